@@ -1,0 +1,119 @@
+namespace Beltaro.Adm.NF.BV.Reports
+{
+    using System;
+    using System.Collections;
+    using System.Web;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Net.Http;
+    using Beltaro.Adm.NF.BV.ManutencaoRegraImposto;
+    using Beltaro.Tools;
+    using Beltaro.Business.Tools;
+    using Telerik.Reporting.Processing;
+    using Telerik.Reporting;
+    using Beltaro.Adm.NF.BV;
+
+    /// <summary>
+    /// Report data source for tax-rule authorisations; builds a query from the report's filters and
+    /// parameters and loads matching records.
+    /// </summary>
+    public class ManutencaoRegraImpostoDataSource
+    {
+        public Beltaro.Adm.NF.BV.ManutencaoRegraImposto.ManutencaoRegraImpostoDomainService _manutencaoRegraImpostoContext;
+        string url = "BeltaroAdmNfManutencaoRegraImposto/";
+        
+        private string[] _detailsForLoading;
+        /// <summary>
+        /// Defines which details should be loaded ["comp1", "comp2" ... "compN"]
+        /// </summary>
+        public string[] DetailsForLoading
+        {
+            get { return _detailsForLoading; }
+            set { _detailsForLoading = value; }
+        } 
+
+        private string GetFilterExpression(Telerik.Reporting.Processing.Report report, System.Type entityType, string[] replacements)
+        {
+            var filterExpressions = BeltaroReportHelper.GetReportFilters(report);
+            //Update filters that have "= Parameters."
+            foreach (var filter in filterExpressions)
+            {
+                // Only values starting exactly with "= Parameters." are replaced with that
+                // parameter's current value; an unknown name throws.
+                if (filter.Value.Split(new char[] { '.' }).GetValue(0).ToString() == "= Parameters")
+                {
+                    var paramName = filter.Value.Split(new char[] { '.' }).GetValue(1).ToString();
+                    filter.Value = report.Parameters[paramName].Value.ToString();
+                }
+            }
+
+            #region Concatenando o filtro pré definido traduzido para o JExpression
+            var expressao = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(expressao))
+            {
+                string jqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                // Changes only the displayed filter text, with ")(" read as " e "; the query
+                // itself is built below.
+                report.Parameters["TranslatedJqueryExpression"].Value = (jqueryExpression + expressao).Replace(")(", " e ");
+            } 
+            #endregion
+
+            string queryExpression = BeltaroReportHelper.ConvertFilterToJExpression(filterExpressions, entityType);
+            if (report.Parameters.ContainsKey("PreDefinedQueryExpression"))
+            {
+                if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(report.Parameters["PreDefinedQueryExpression"].Value))
+                {
+                    queryExpression = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + queryExpression;
+                }
+            }
+
+            // This parameter is read without a ContainsKey check, so the report must declare it.
+            // Final order: JqueryExpression, then predefined, then converted filters.
+            if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(report.Parameters["JqueryExpression"].Value))
+            {
+                queryExpression = report.Parameters["JqueryExpression"].Value.ToString() + queryExpression;
+            }
+
+            if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(queryExpression) && replacements.Length > 0)
+            {
+                foreach (string toReplace in replacements)
+                {
+                    queryExpression = queryExpression.Replace(toReplace + "{", entityType.Name + "{");
+                }
+            }
+
+            return queryExpression;
+        }
+
+        private IEnumerable<Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza> GetLocalLcfImpostoRegraAutoriza(Telerik.Reporting.Processing.Report report)
+        {
+            IEnumerable<Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza> queryResult = null;
+            
+            Dictionary<string, string> headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+           
+            // Created once with the first report's headers and reused after that.
+            if ((object)_manutencaoRegraImpostoContext == null)
+                _manutencaoRegraImpostoContext = new Beltaro.Adm.NF.BV.ManutencaoRegraImposto.ManutencaoRegraImpostoDomainService(headers)
+                {
+                   IsSecure = true
+                };
+
+            string entitySearch = String.Empty;
+
+            var queryExpression = GetFilterExpression(report, typeof(Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza), new string[] {  });
+            if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(queryExpression))
+            {
+                entitySearch = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza), queryExpression, false, false, false);
+            }
+
+            // When both search and expression are empty, the service receives null and "" and
+            // returns every record.
+            if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(entitySearch) || !Beltaro.Tools.ObjectExtension.IsNullOrEmpty(queryExpression))
+                queryResult = _manutencaoRegraImpostoContext.GetLcfImpostoRegraAutorizaByEntitySearchNoAssociations(entitySearch, queryExpression).ToList();
+            else
+                queryResult = _manutencaoRegraImpostoContext.GetLcfImpostoRegraAutorizaByEntitySearchNoAssociations(null,"").ToList();
+
+            return queryResult;
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Web;
+using Telerik.Reporting;
+using Telerik.Reporting.Processing.DataModeling;
+using Newtonsoft.Json.Linq;
+using System.Net.Http.Headers;
+using Beltaro.Business.Tools;
+using System.Security.Cryptography;
+using System.Web.Http;
+using Telerik.Reporting.Processing;
+using Beltaro.CommonComponents;
+using Telerik.Reporting.Services;
+using Telerik.Reporting.Services.WebApi;
+using Beltaro.Tools;
+using Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento;
+
+namespace Beltaro.Adm.NF.BV.Reports
+{
+	/// <summary>
+	/// Report data source for payment conditions of inbound invoices, backed by one lazily created
+	/// domain service.
+	/// </summary>
+	public class NotaFiscalEntradaCondicaoPagamentoDataSource
+	{
+		/// <summary>
+		/// Created on first use from the calling report's headers and then reused, so those headers
+		/// stay fixed for this instance.
+		/// </summary>
+		public Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.NotaFiscalEntradaCondicaoPagamentoDomainService _notaFiscalEntradaCondicaoPagamentoContext;
+		private string[] _detailsForLoading;
+		public string[] DetailsForLoading
+		{
+			get { return _detailsForLoading; }
+			set { _detailsForLoading = value; }
+		}
+		/// <summary>
+		/// Prefix order: JqueryExpression, then PreDefinedQueryExpression, then the converted
+		/// filters. A "X{" prefix listed in replacements is renamed to the entity type's name.
+		/// </summary>
+		private string GetFilterExpression(Telerik.Reporting.Processing.Report report, System.Type entityType, string[] replacements)
+		{
+            var filter = BeltaroReportHelper.GetReportFilters(report);
+            foreach (Filter item in filter)
+            {
+                // "= Parameters.Name.Value" filter values become the named parameter's current
+                // value. A missing parameter throws.
+                if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
+                {
+                    var parameter = item.Value.Split('.').GetValue(1).ToString();
+                    item.Value = report.Parameters[parameter].Value.ToString();
+                }
+            }
+
+			var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+				
+			if(!preDefinedTranslatedJqueryExpression.IsNullOrEmpty()) {
+				var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+				// Display text only: the predefined part is appended and ")(" joins become " e ",
+				// so "(a)(b)" gives "(a e b)". This throws if TranslatedJqueryExpression is
+				// absent.
+				report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
+			}
+
+            string resultadoConsulta = BeltaroReportHelper.ConvertFilterToJExpression(filter, entityType);
+
+			if(report.Parameters.ContainsKey("PreDefinedQueryExpression")) {
+				if (!report.Parameters["PreDefinedQueryExpression"].Value.IsNullOrEmpty())
+				{
+					resultadoConsulta = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + resultadoConsulta;
+				}
+			}
+
+			// JqueryExpression is indexed without a check, so the report must define it.
+			if(!report.Parameters["JqueryExpression"].Value.IsNullOrEmpty())
+				resultadoConsulta = report.Parameters["JqueryExpression"].Value.ToString() + resultadoConsulta;
+
+			if (!resultadoConsulta.IsNullOrEmpty() && replacements.Length > 0)
+			{
+				foreach (string item in replacements)
+				{
+					resultadoConsulta = resultadoConsulta.Replace(item + "{", entityType.Name + "{");
+				}
+			}
+
+			return resultadoConsulta;
+		}
+		private IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada> GetLocalCondicaoNotaFiscalEntrada(Telerik.Reporting.Processing.Report report) 
+		{
+			IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada> returnValue = null;
+			Dictionary<string, string> header = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+			if (_notaFiscalEntradaCondicaoPagamentoContext == null) _notaFiscalEntradaCondicaoPagamentoContext = new Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.NotaFiscalEntradaCondicaoPagamentoDomainService(header) 
+			{
+				IsSecure = true
+			};
+			string genericParentExpression = string.Empty;
+			string expression = this.GetFilterExpression(report, typeof(Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada), new string[] { });
+			if (!expression.IsNullOrEmpty()) 
+			{
+				genericParentExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada), expression, false, false, false);
+			}
+			// With no filter text, every record the service returns is listed.
+			if (!genericParentExpression.IsNullOrEmpty() || !expression.IsNullOrEmpty())
+				returnValue = _notaFiscalEntradaCondicaoPagamentoContext.GetCondicaoNotaFiscalEntradaByEntitySearchNoAssociations(genericParentExpression, expression).ToList();
+			else
+				returnValue = _notaFiscalEntradaCondicaoPagamentoContext.GetCondicaoNotaFiscalEntradaByEntitySearchNoAssociations(null, "").ToList();
+			return returnValue;
+		}
+		private string url = "BeltaroAdmNfNotaFiscalEntradaCondicaoPagamento/";
+    }
+}

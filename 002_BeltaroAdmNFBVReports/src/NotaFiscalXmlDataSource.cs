@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using Telerik.Reporting;
+using Telerik.Reporting.Drawing;
+using System.Linq;
+using Beltaro.Adm.NF.BV.NotaFiscalXml;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using Beltaro.Adm.NF.BV;
+
+namespace Beltaro.Adm.NF.BV.Reports
+{
+    /// <summary>
+    /// Data source for the invoice XML report and its item, SKU and tax sections; one service
+    /// context is shared by all loaders of an instance.
+    /// </summary>
+    public class NotaFiscalXmlDataSource
+    {
+        /// <summary>
+        /// Created lazily with the headers of the first report processed; later reports on the same
+        /// instance reuse it and its headers.
+        /// </summary>
+        public NotaFiscalXmlDomainService _notaFiscalXmlContext;
+        public NotaFiscalXmlDataSource()
+        {
+        }
+        
+        private string url = "BeltaroAdmNfNotaFiscalXml/";
+        
+        private string[] _detailsForLoading;
+        public string[] DetailsForLoading { get => _detailsForLoading; set => _detailsForLoading = value; }
+        /// <summary>
+        /// Builds the search expression for one entity type. The predefined query expression is
+        /// prepended first and the JqueryExpression parameter after it, so the final order is
+        /// JqueryExpression, then PreDefinedQueryExpression, then the converted filters.
+        /// </summary>
+        private string GetFilterExpression(Telerik.Reporting.Processing.Report report, Type entityType, String[] replacements)
+        {
+            List<Telerik.Reporting.Filter> filters = BeltaroReportHelper.GetReportFilters(report);
+            foreach (var f in filters)
+            {
+                // Resolves "= Parameters.X" filter values to the current value of parameter X in
+                // place, before conversion; a missing parameter X throws.
+                if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
+                {
+                    string parameter_name = f.Value.Split('.').GetValue(1).ToString();
+                    f.Value = report.Parameters[parameter_name].Value.ToString();
+                }
+            }
+
+            var preDefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            if (!preDefinedFilter.IsNullOrEmpty())
+            {
+                var reportTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                // Requires a TranslatedJqueryExpression parameter whenever a predefined filter is
+                // present, because the indexer here assigns into it; ")(" between groups becomes "
+                // e ".
+                report.Parameters["TranslatedJqueryExpression"].Value = (reportTranslated + preDefinedFilter).Replace(")(", " e ");
+            }
+
+            String exp_LINQ = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);
+
+            if ((report.Parameters.ContainsKey("PreDefinedQueryExpression")) && (!report.Parameters["PreDefinedQueryExpression"].Value.IsNullOrEmpty()))
+            {
+                exp_LINQ = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + exp_LINQ;
+            }
+
+            // Read without a ContainsKey check, so the report must define a JqueryExpression
+            // parameter.
+            if (!report.Parameters["JqueryExpression"].Value.IsNullOrEmpty())
+            {
+                exp_LINQ = report.Parameters["JqueryExpression"].Value.ToString() + exp_LINQ;
+            }
+
+            // Renames each "Prefix{" to the target type's name followed by "{"; every loader in
+            // this class passes no prefixes, so this step never runs here.
+            if ((!exp_LINQ.IsNullOrEmpty()) && (replacements.Length > 0))
+                foreach (var replacement in replacements)
+                    exp_LINQ = exp_LINQ.Replace(replacement + "{", entityType.Name + "{");
+            return exp_LINQ;
+        }
+
+        private IEnumerable<LnfNotaFiscalXml> GetLocalLnfNotaFiscalXml(Telerik.Reporting.Processing.Report report)
+        {
+            IEnumerable<LnfNotaFiscalXml> LnfNotaFiscalXml = null;
+            Dictionary<string, string> headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            if (_notaFiscalXmlContext == null) _notaFiscalXmlContext = new NotaFiscalXmlDomainService(headers) { IsSecure = true };
+            
+            String exp_TSQL = String.Empty;
+            String exp_LINQ = GetFilterExpression(report, typeof(LnfNotaFiscalXml), new String[]{});
+            if (!exp_LINQ.IsNullOrEmpty())
+            {
+                exp_TSQL = EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalXml), exp_LINQ);
+            }
+            // An empty expression on both sides falls back to loading every record.
+            if ((!exp_TSQL.IsNullOrEmpty()) || (!exp_LINQ.IsNullOrEmpty()))
+                LnfNotaFiscalXml = _notaFiscalXmlContext.GetLnfNotaFiscalXmlByEntitySearchNoAssociations(exp_TSQL, exp_LINQ).ToList();
+            else
+                LnfNotaFiscalXml = _notaFiscalXmlContext.GetLnfNotaFiscalXmlByEntitySearchNoAssociations(null, "").ToList();
+            // DetailsForLoading applies only to invoices and items, each record filled separately
+            // after the list has been materialized.
+            if (DetailsForLoading?.Length > 0)
+            {
+                foreach (var item in LnfNotaFiscalXml)
+                {
+                    item.FillDetails(_notaFiscalXmlContext, null, null, DetailsForLoading, 0);
+                }
+            }
+            
+            return LnfNotaFiscalXml;
+        }
+        private IEnumerable<LnfNotaFiscalItem> GetLocalLnfNotaFiscalItem(Telerik.Reporting.Processing.Report report)
+        {
+            IEnumerable<LnfNotaFiscalItem> LnfNotaFiscalItem = null;
+            Dictionary<string, string> headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            if (_notaFiscalXmlContext == null) _notaFiscalXmlContext = new NotaFiscalXmlDomainService(headers) { IsSecure = true };
+            
+            String exp_TSQL = String.Empty;
+            String exp_LINQ = GetFilterExpression(report, typeof(LnfNotaFiscalItem), new String[]{});
+            if (!exp_LINQ.IsNullOrEmpty())
+            {
+                exp_TSQL = EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalItem), exp_LINQ);
+            }
+            if ((!exp_TSQL.IsNullOrEmpty()) || (!exp_LINQ.IsNullOrEmpty()))
+                LnfNotaFiscalItem = _notaFiscalXmlContext.GetLnfNotaFiscalItemByEntitySearchNoAssociations(exp_TSQL, exp_LINQ).ToList();
+            else
+                LnfNotaFiscalItem = _notaFiscalXmlContext.GetLnfNotaFiscalItemByEntitySearchNoAssociations(null, "").ToList();
+            if (DetailsForLoading?.Length > 0)
+            {
+                foreach (var item in LnfNotaFiscalItem)
+                {
+                    item.FillDetails(_notaFiscalXmlContext, null, null, DetailsForLoading, 0);
+                }
+            }
+            
+            return LnfNotaFiscalItem;
+        }
+        /// <summary>
+        /// Neither SKUs nor taxes get their details filled.
+        /// </summary>
+        private IEnumerable<LnfNotaFiscalItemSku> GetLocalLnfNotaFiscalItemSku(Telerik.Reporting.Processing.Report report)
+        {
+            IEnumerable<LnfNotaFiscalItemSku> LnfNotaFiscalItemSku = null;
+            Dictionary<string, string> headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            if (_notaFiscalXmlContext == null) _notaFiscalXmlContext = new NotaFiscalXmlDomainService(headers) { IsSecure = true };
+            
+            String exp_TSQL = String.Empty;
+            String exp_LINQ = GetFilterExpression(report, typeof(LnfNotaFiscalItemSku), new String[]{});
+            if (!exp_LINQ.IsNullOrEmpty())
+            {
+                exp_TSQL = EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalItemSku), exp_LINQ);
+            }
+            if ((!exp_TSQL.IsNullOrEmpty()) || (!exp_LINQ.IsNullOrEmpty()))
+                LnfNotaFiscalItemSku = _notaFiscalXmlContext.GetLnfNotaFiscalItemSkuByEntitySearchNoAssociations(exp_TSQL, exp_LINQ).ToList();
+            else
+                LnfNotaFiscalItemSku = _notaFiscalXmlContext.GetLnfNotaFiscalItemSkuByEntitySearchNoAssociations(null, "").ToList();
+            
+            return LnfNotaFiscalItemSku;
+        }
+        private IEnumerable<LnfNotaFiscalItemImposto> GetLocalLnfNotaFiscalItemImposto(Telerik.Reporting.Processing.Report report)
+        {
+            IEnumerable<LnfNotaFiscalItemImposto> LnfNotaFiscalItemImposto = null;
+            Dictionary<string, string> headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            if (_notaFiscalXmlContext == null) _notaFiscalXmlContext = new NotaFiscalXmlDomainService(headers) { IsSecure = true };
+            
+            String exp_TSQL = String.Empty;
+            String exp_LINQ = GetFilterExpression(report, typeof(LnfNotaFiscalItemImposto), new String[]{});
+            if (!exp_LINQ.IsNullOrEmpty())
+            {
+                exp_TSQL = EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalItemImposto), exp_LINQ);
+            }
+            if ((!exp_TSQL.IsNullOrEmpty()) || (!exp_LINQ.IsNullOrEmpty()))
+                LnfNotaFiscalItemImposto = _notaFiscalXmlContext.GetLnfNotaFiscalItemImpostoByEntitySearchNoAssociations(exp_TSQL, exp_LINQ).ToList();
+            else
+                LnfNotaFiscalItemImposto = _notaFiscalXmlContext.GetLnfNotaFiscalItemImpostoByEntitySearchNoAssociations(null, "").ToList();
+            
+            return LnfNotaFiscalItemImposto;
+        }
+    }
+}

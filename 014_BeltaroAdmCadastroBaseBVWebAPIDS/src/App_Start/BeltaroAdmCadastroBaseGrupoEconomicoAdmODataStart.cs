@@ -1,0 +1,71 @@
+#pragma warning disable 1591
+
+namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.App_Start
+{
+	using Microsoft.Data.Edm;
+	using System.Web.Http;
+	using System.Web.Http.OData;
+	using System.Web.Http.OData.Builder;
+	using System.Web.Http.OData.Extensions;
+	using System.Web.Http.OData.Routing;
+	using System.Web.Http.OData.Routing.Conventions;
+	using Beltaro.Adm.CadastroBase.BV.LookUp.BO;
+	using Beltaro.Tools;
+	using Beltaro.Adm.Plataforma.BV;
+	using Beltaro.Adm.Plataforma.BV.LookUp.BO;
+    using Beltaro.Adm.CadastroBase.BV.Enums;
+	using Beltaro.Adm.Seguranca.BV.LookUp.BO;
+	using Beltaro.Federado.BM.Interfaces;
+	using Beltaro.Federado.BM.Business;
+	using Beltaro.Federado.BM.LookUp.BO;
+	using Beltaro.Federado.BM.Enums;
+	using Beltaro.Data.Multitenancy;
+
+	using System.Data.SqlClient;
+	using System.Configuration;
+	using Beltaro.Administrativo.BM.Business;
+	using Beltaro.Business.Tools;
+	using Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm;
+
+
+    /// <summary>
+    /// Class to start OData route.
+    /// </summary>
+    public static class BeltaroAdmCadastroBaseGrupoEconomicoAdmODataStart
+    {
+        /// <summary>
+        /// Method to start OData route.
+        /// </summary>
+        public static void Start()
+        {
+			// Default conventions are kept so standard entity-set routing still applies.
+			var conventions = ODataRoutingConventions.CreateDefault();
+			// Inserted ahead of the defaults so containment paths are matched first. The name must
+			// equal the controller name without "Controller".
+			conventions.Insert(0, new Beltaro.DataService.ODataContainmentRoutingConvention("BeltaroAdmCadastroBaseGrupoEconomicoAdmFeed"));
+
+            // A duplicate route name throws, so Start must run only once. The prefix is this
+            // feed's URL root.
+            GlobalConfiguration.Configuration.Routes.MapODataServiceRoute(
+				routeName:	          "BeltaroAdmCadastroBaseGrupoEconomicoAdmODataRoute", 
+                routePrefix:          "BeltaroAdmCadastroBaseGrupoEconomicoAdmOData",
+                model:                GetEdmModel(),
+                pathHandler:	      new DefaultODataPathHandler(), 
+                routingConventions:   conventions);
+        }
+
+		/// <summary>
+		/// Method to get Entity Data Model.
+		/// </summary>
+        private static IEdmModel GetEdmModel()
+        {
+			var builder = new ODataConventionModelBuilder();
+				
+			// The set name is the URL segment clients use, so renaming it breaks them.
+			builder.EntitySet<TbcGrupoEconomico>("TbcGrupoEconomico");
+
+            return builder.GetEdmModel();
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,277 @@
+using Beltaro.Business.Tools;
+using Beltaro.Data;
+using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
+using Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento;
+using Beltaro.Tools;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Web;
+using System.Web.Http;
+
+namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
+{
+    public partial class BeltaroOperacionalLojaCargaMotivoCancelamentoController
+    {
+        
+        /// <summary>
+        /// Recupera um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira'.
+        /// </summary>
+        /// <return>Um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira'.</return>
+        [Route("GetLjvMotivoCancelamentoBandeira")]
+        [HttpGet()]
+        public IQueryable<LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeira()
+        {
+            // This version includes the collection compositions. Use the NoAssociations variant
+            // for flat rows.
+            return repository.Context.GetLjvMotivoCancelamentoBandeira();
+        }      
+    
+        /// <summary>
+        /// Recupera um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira', sem a adição da composição de coleções.
+        /// </summary>
+        /// <return>Um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira', sem a adição da composição de coleções.</return>
+        [Route("GetLjvMotivoCancelamentoBandeiraNoAssociations")]
+        [HttpGet()]
+        public IQueryable<LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeiraNoAssociations()
+        {
+            // Returns the entity without collection compositions. This is the lighter query that
+            // the export methods build on.
+            return repository.Context.GetLjvMotivoCancelamentoBandeiraNoAssociations();      
+        }    
+
+
+        /// <summary>
+        /// Recupera um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira' pelo método 'EntitySearch'.
+        /// </summary>
+        /// <param name='jEntitySearch'>JSON representando o 'EntitySearch'.</param>
+        /// <return>Um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira', filtrado pelo 'EntitySearch'.</return>
+        [Route("GetLjvMotivoCancelamentoBandeiraByEntitySearch")]
+        [HttpGet()]
+        public IQueryable<LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeiraByEntitySearch(string jEntitySearch)
+        {
+            // Passes both the parsed EntitySearch and the raw JSON to the context.
+            return repository.Context.GetLjvMotivoCancelamentoBandeiraByEntitySearch(EntitySearch.ParseFromJEntitySearch(typeof(LjvMotivoCancelamentoBandeira), jEntitySearch), jEntitySearch);          
+        }
+
+        /// <summary>
+        /// Recupera um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira' pelo método 'EntitySearch', sem a adição da composição de coleções.
+        /// </summary>
+        /// <param name='jEntitySearch'>JSON representando o 'EntitySearch'.</param>
+        /// <return>Um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira', filtrado pelo 'EntitySearch', sem a adição da composição de coleções.</return>
+        [Route("GetLjvMotivoCancelamentoBandeiraByEntitySearchNoAssociations")]
+        [HttpGet()]
+        public IQueryable<LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeiraByEntitySearchNoAssociations(string jEntitySearch)
+        {
+            // The same as the search above, but without collection compositions.
+            return repository.Context.GetLjvMotivoCancelamentoBandeiraByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(LjvMotivoCancelamentoBandeira), jEntitySearch), jEntitySearch);          
+        }
+       
+        /// <summary>
+        /// Recupera um arquivo Excel com base na provider resultados filtrados pelo 'EntitySearch'.
+        /// </summary>
+        /// <param name='parameters'>parameters[0] = string : 'EntitySearch'; parameters[1] = string : 'QueryExpression' do Freeform; parameters[2] = string : KeyValuePair com as colunas visíveis e seus captions respectivamente para exporta.</param>
+        /// <returns>string base 64 representando um arquivo Excel.</returns>
+        [Route("GetLjvMotivoCancelamentoBandeiraToExcel")]
+        [HttpPost()]
+        public string GetLjvMotivoCancelamentoBandeiraToExcel(string[] parameters)
+        {
+            // Positional parameters with no length check. Fewer than three entries throws
+            // IndexOutOfRangeException.
+            string jEntitySearch = parameters[0];
+            string jQueryExpression = parameters[1];
+            string jPropertiesDesc = parameters[2];
+
+            // The dictionary's key order becomes the column order, so the client must send the
+            // columns in display order.
+            Dictionary<string, string> propertiesDesc = jPropertiesDesc.ConvertToDictionary();
+
+            // Cria o 'EntitySearch'
+            var searchExpression = EntitySearch.ParseFromJEntitySearch(typeof(LjvMotivoCancelamentoBandeira), jEntitySearch);
+
+            // Adiciona os itens posteriomente.
+            var retFinal = repository.Context.GetLjvMotivoCancelamentoBandeiraByEntitySearchNoAssociations(searchExpression, jEntitySearch).OrderBy("IdMotivoCancelamentoBandeira asc");
+
+            // metaData[0] and First() assume at least one metadata entry for this entity name.
+            var metaData = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvMotivoCancelamentoBandeira", false, false);
+
+            #region Busca os colunas visíveis do grid
+
+            // Efetua a busca com base nas colunas visíveis do componente 'Breeze.Web.Composite.Grid'.
+            if (propertiesDesc.Count > 0)
+            {
+                // Runs only when columns are sent. An empty dictionary keeps the default
+                // visibility, captions and order.
+                foreach (PropertyDefinitions prop in metaData[0].Properties)
+                {
+                    // A property is visible only if the client named it. All others are hidden.
+                    prop.IsBrowsable = propertiesDesc.ContainsKey(prop.Name);
+                    
+                    // An empty caption value keeps the caption from the metadata.
+                    if (prop.IsBrowsable && !propertiesDesc[prop.Name].IsNullOrEmpty())
+                        prop.Caption = propertiesDesc[prop.Name];
+
+                    // Order is the key's index, so "A", "B" and "C" get 0, 1 and 2. Hidden
+                    // properties get -1.
+                    prop.Order = prop.IsBrowsable ? Array.IndexOf(propertiesDesc.Keys.ToArray(), prop.Name) : -1;
+                }
+            }
+
+            #endregion
+
+            // IMPORTANTE
+            //
+            // Foi retirado o método 'Take(200000)' pois o mesmo estava gerando lentidão no retorno a chamada do .NET
+            //
+            if (retFinal.Count() * metaData[0].Properties.Count(p => p.IsBrowsable) < maxObjectExcelReturned)
+                return Convert.ToBase64String(ExcelExport.CreateExcelDocumentFile(new ExcelExport.EntitiesToExport[] { new ExcelExport.EntitiesToExport()
+                {
+                    // The query runs again here, after Count() already ran it once.
+                    Entities = retFinal,
+                    Metadata = metaData.First(),
+                    JExpressionTranslated = jQueryExpression,
+                } }));
+            else
+                return ExcelExportPagination<LjvMotivoCancelamentoBandeira>.CreateExcelDocumentFileMapPath("LjvMotivoCancelamentoBandeira", new ExcelExportPagination<LjvMotivoCancelamentoBandeira>.EntitiesToExport[] { new ExcelExportPagination<LjvMotivoCancelamentoBandeira>.EntitiesToExport()
+                {
+                    // The paginated exporter is used when rows times visible columns reaches the
+                    // limit. It returns its string directly, with no Convert.ToBase64String step.
+                    Entities = retFinal,
+                    Metadata = metaData.First(),
+                    JExpressionTranslated = jQueryExpression,
+                } }); 
+
+        }
+
+        /// <summary>
+        /// Recupera um arquivo Trdx com base na provider resultados filtrados pelo 'EntitySearch'.
+        /// </summary>
+        ///  <param name='parameters'>parameters[0] = string : Report name; parameters[1] = string : 'ReportQueryExpression'; parameters[2] = string : 'QueryExpression' do Freeform; parameters[3] = string : KeyValuePair com as colunas visíveis e seus captions respectivamente para exporta; parameters[4] = string : ServiceBusUrl; parameters[5] = boolean : HasMedia.</param>
+        /// <returns>string base 64 representando um arquivo Trdx.</returns>
+        [Route("GetLjvMotivoCancelamentoBandeiraToReportXml")]
+        [HttpPost()]
+        public string GetLjvMotivoCancelamentoBandeiraToReportXml(string[] parameters)
+        {
+            // Six positional parameters with no length check. parameters[5] must parse as a
+            // boolean.
+            string reportName = parameters[0];
+            string jReportQueryExpression = parameters[1];
+            string jQueryExpression = parameters[2];
+            string jPropertiesDesc = parameters[3];
+            string jServiceBusUrl = parameters[4];
+            // A null string gives false. Text that cannot be parsed throws FormatException.
+            bool hasMedia = Convert.ToBoolean(parameters[5]);
+            // Applies the same column rules as the Excel export.
+            Dictionary<string, string> propertiesDesc = jPropertiesDesc.ConvertToDictionary();
+
+            // 'EntitySearch'
+            var searchExpression = EntitySearch.ParseFromJEntitySearch(typeof(LjvMotivoCancelamentoBandeira), jReportQueryExpression);
+
+            // Adiciona os itens posteriomente.
+            var retFinal = repository.Context.GetLjvMotivoCancelamentoBandeiraByEntitySearchNoAssociations(searchExpression, jReportQueryExpression);
+
+            // The second argument is true, unlike the Excel export, which passes false.
+            var metaData = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvMotivoCancelamentoBandeira", true, false);
+
+            #region Busca os colunas visíveis do grid
+
+            // Efetua a busca com base nas colunas visíveis do componente 'Breeze.Web.Composite.Grid'.
+            if (propertiesDesc.Count > 0)
+            {
+                // The same visibility, caption and order rules as the Excel export.
+                foreach (PropertyDefinitions prop in metaData[0].Properties)
+                {
+                    // Visible only if the client named it.
+                    prop.IsBrowsable = propertiesDesc.ContainsKey(prop.Name);
+
+                    // The caption is overridden only when a non-empty one is sent.
+                    if (prop.IsBrowsable && !propertiesDesc[prop.Name].IsNullOrEmpty())
+                        prop.Caption = propertiesDesc[prop.Name];
+
+                    // Order follows the client's key order, with -1 for hidden properties.
+                    prop.Order = prop.IsBrowsable ? Array.IndexOf(propertiesDesc.Keys.ToArray(), prop.Name) : -1;
+                }
+            }
+
+            #endregion
+            
+            // The report points at GetLjvMotivoCancelamentoBandeira in
+            // MotivoCancelamentoDataSource. That name must stay in step with the Reports library.
+            BeltaroZip beltaroZip = new BeltaroZip();
+
+            // Adicionar o Trdx ao Zip.
+            beltaroZip.AddStringContent( reportName + ".trdx",
+                    ReportExport.CreateXmlReport(new ReportExport.EntitiesToExport()
+                    {
+                        ReportName = reportName,
+                        Metadata = metaData.First(),
+                        DataSourceAssembly = "Beltaro.Operacional.Loja.Carga.BV.Reports",
+                        DataSourceFullName = "Beltaro.Operacional.Loja.Carga.BV.Reports.MotivoCancelamentoDataSource",
+                        DataSourceObject = "GetLjvMotivoCancelamentoBandeira",
+                        JExpressionTranslated = jQueryExpression,
+                        JQueryExpression = jReportQueryExpression,
+                        ServiceBusUrl = jServiceBusUrl,
+                        HasMedia = hasMedia
+                    }));
+
+            // Adicionar os itens ao 'beltaroZip': UI Adapter
+            // Beltaro.Operacional.Loja.Carga.BV.Reports.dll
+            beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
+            // Adicionar os itens ao 'beltaroZip': Dados
+            // Beltaro.Operacional.Loja.Carga.BV.dll
+            beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
+
+            // Retornar o Zip
+            return Convert.ToBase64String(beltaroZip.GetZipBytes());
+        }
+
+        /// <summary>
+        /// Recupera um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira' que serão usados para exibir no upload de Excel template.
+        /// Caso necessite de um filtro específico, alterar o método.
+        /// </summary>
+        /// <param name="details">Configuração do template.</param>
+        /// <return>Um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira', aplicado um 'Take(100)' e sem a composição de coleções.</return>
+        [Route("GetSampleLjvMotivoCancelamentoBandeira")]
+        [HttpGet()]
+        public IQueryable<LjvMotivoCancelamentoBandeira> GetSampleLjvMotivoCancelamentoBandeira(string details)
+        {
+            // At most 100 unfiltered rows, materialized. The details argument is ignored.
+            var retFinal = repository.Context.GetLjvMotivoCancelamentoBandeiraByEntitySearchNoAssociations(null, "").Take(100).ToList();
+            // Materialized first, so the sample does not depend on the context afterwards.
+            return retFinal.AsQueryable();
+        }
+
+        /// <summary>
+        /// Adiciona o 'entitySearch' no cache de resultados.
+        /// </summary>
+        /// <param name='jEntitySearch'>Expressões do 'entitySearch'.</param>
+        [Route("AddLjvMotivoCancelamentoBandeiraEntitySearchId")]
+        [HttpPost()]
+        public Guid AddLjvMotivoCancelamentoBandeiraEntitySearchId(string[] jEntitySearch)
+        {
+            // Only jEntitySearch[0] is used, and an empty array throws. The search is cached
+            // together with its raw JSON.
+            var repositorySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvMotivoCancelamentoBandeira), jEntitySearch[0]);
+
+            // Keep the Guid returned here. It is the key that the ById method below reads back.
+            return UserServiceHelper.AddEntySearchToCache(repositorySearch, jEntitySearch[0]);
+        }
+
+        /// <summary>
+        /// Recupera um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira' pelo identificador EntitySearch.
+        /// Caso necessite de um filtro específico, alterar o método.
+        /// </summary>
+        /// <param name="entitySearchId">Identificador so 'EntitySearch' salvo em cache.</param>
+        /// <return>Um 'IQueryable' da entidade 'LjvMotivoCancelamentoBandeira', aplicado um 'Take(100)' e já aplicado o select do identificador do 'EntitySearch' e sem a composição de coleções.</return>
+        [Route("GetLjvMotivoCancelamentoBandeiraByEntitySearchIdNoAssociations")]
+        [HttpGet()]
+        public IQueryable<LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeiraByEntitySearchIdNoAssociations(Guid entitySearchId)
+        {
+            // Looks up the cached search by the Guid from
+            // AddLjvMotivoCancelamentoBandeiraEntitySearchId.
+            return repository.Context.GetLjvMotivoCancelamentoBandeiraByEntitySearchIdNoAssociations(entitySearchId).AsQueryable();
+        }
+    }
+}

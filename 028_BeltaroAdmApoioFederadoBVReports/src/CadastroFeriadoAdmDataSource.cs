@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Linq;
+using Newtonsoft.Json;
+using System.Web;
+
+using Beltaro.Tools;
+using Beltaro.Tools.Exceptions;
+
+namespace Beltaro.Adm.Apoio.Federado.BV.Reports
+{
+	#region DataSources
+	/// <summary>
+	/// Report data source for FinFeriado records. It combines the report filters and predefined
+	/// expressions into one search and fetches holidays from the domain service.
+	/// </summary>
+	public class CadastroFeriadoAdmDataSource
+	{
+		#region DomainService
+		/// <summary>
+		/// Lazily created by GetLocalFinFeriado and kept for later calls. The headers read on that
+		/// first call stay in effect.
+		/// </summary>
+		public Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.CadastroFeriadoAdmDomainService _cadastroFeriadoAdmContext;
+		#endregion
+		#region DetailsForLoading
+		private string[] _detailsForLoading;
+		public string[] DetailsForLoading
+		{
+			get
+			{
+				return _detailsForLoading;
+			}
+			set
+			{
+				_detailsForLoading = value;
+			}
+		}
+		#endregion
+		/// <summary>
+		/// Pega a expressão Jquery do Relatório
+		/// </summary>
+		/// <param name="report">Objeto que contém os dados do relatório</param>
+		/// <param name="entityType">Tipo da entidade que dará Generics ao EntitySearch</param>
+		/// <param name="replacements">Objetos que em relatórios que possuem a expressão referenciando este objeto e a classe, não podem ser substituídos </param>
+		/// <returns>Retorna a expressão Jquery</returns>
+		private string GetFilterExpression(Telerik.Reporting.Processing.Report report, Type entityType, string[] replacements)
+		{
+			List<Telerik.Reporting.Filter> Filters = (List<Telerik.Reporting.Filter>)Beltaro.Business.Tools.BeltaroReportHelper.GetReportFilters(report);
+			foreach (Telerik.Reporting.Filter filter in Filters)
+			{
+				// A filter value of the form "= Parameters.X" is overwritten with the value of
+				// parameter X, and the filter list is changed in place before conversion.
+				if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
+				{
+					string paramName = filter.Value.Split('.').GetValue(1).ToString();
+					filter.Value = report.Parameters[paramName].Value.ToString();
+				}
+			}
+
+			string predefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+			//Caso tenha um filtro prédefinido, adiciona-o à expressão traduzida do filtro
+			if (!predefinedFilter.IsNullOrEmpty())
+			{
+				string fullFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+				// Concatenates the translated and predefined filters and merges touching groups.
+				// For example, "(A)(B)" becomes "(A e B)". The TranslatedJqueryExpression
+				// parameter must already exist, because the indexer is used to write it.
+				report.Parameters["TranslatedJqueryExpression"].Value = (fullFilter + predefinedFilter).Replace(")(", " e ");
+			}
+			string expression = Beltaro.Business.Tools.BeltaroReportHelper.ConvertFilterToJExpression(Filters, entityType);
+
+			//link sistêmico: possibilidade de pré definição de uma expressão de consulta ao relatório
+			if (report.Parameters.ContainsKey("PreDefinedQueryExpression") && (!report.Parameters["PreDefinedQueryExpression"].Value.IsNullOrEmpty()))
+			{
+				expression = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + expression;
+			}
+
+			//adicionando as condições do filtro Jquery, caso exista
+			if (!report.Parameters["JqueryExpression"].Value.IsNullOrEmpty())
+			{
+				// Each prefix goes in front of what is already there, giving JqueryExpression,
+				// then PreDefinedQueryExpression, then the converted filters.
+				expression = report.Parameters["JqueryExpression"].Value.ToString() + expression;
+			}
+
+			if (!expression.IsNullOrEmpty() && replacements.Length > 0)
+			{
+				foreach (var replacement in replacements)
+				{
+					// Each "Name{" listed in replacements is renamed to the entity type's name
+					// followed by "{".
+					expression = expression.Replace(replacement + "{", entityType.Name + "{");
+				}
+			}
+
+			return expression;
+		}
+		#region FinFeriado
+		/// <summary>
+		/// Pega a listagem de FinFeriado para o relatório
+		/// </summary>
+		/// <param name="report">Objeto que contém os dados do relatório</param>
+		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado> GetLocalFinFeriado(Telerik.Reporting.Processing.Report report)
+		{
+			IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado> ret = null;
+			Dictionary<string, string> headers = Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters);
+
+			if (_cadastroFeriadoAdmContext == null)
+				_cadastroFeriadoAdmContext = new Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.CadastroFeriadoAdmDomainService(headers) { IsSecure = true };
+
+			string jexpression = string.Empty;
+
+			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado), new string[] { });
+
+			//gerando a expressão para ser utilizada na JExpression
+			if (!jqueryfilter.IsNullOrEmpty())
+			{
+
+				jexpression = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado), jqueryfilter, false, false, false);
+			}
+
+			// A non-empty filter always takes this branch. An empty one makes the service search
+			// with null and "".
+			if (!jexpression.IsNullOrEmpty() || jqueryfilter.IsNullOrEmpty() == false)
+				ret = _cadastroFeriadoAdmContext.GetFinFeriadoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
+			else
+				ret = _cadastroFeriadoAdmContext.GetFinFeriadoByEntitySearchNoAssociations(null, "").ToList();
+			return ret;
+		}
+		#endregion
+		private string url = "BeltaroAdmApoioFederadoCadastroFeriadoAdm/";
+	}
+	#endregion
+}

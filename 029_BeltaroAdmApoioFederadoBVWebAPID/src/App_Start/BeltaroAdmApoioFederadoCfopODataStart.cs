@@ -1,0 +1,60 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Principal;
+using System.Web;
+using System.Web.Http;
+using System.Web.Http.Controllers;
+using System.Web.Http.Filters;
+using System.Web.Http.ModelBinding;
+using System.Web.Http.OData;
+using System.Web.Http.OData.Builder;
+using System.Web.Http.OData.Extensions;
+using System.Web.Http.OData.Formatter;
+using System.Web.Http.OData.Query;
+using System.Web.Http.OData.Query.Validators;
+using System.Web.Http.OData.Routing;
+using System.Web.Http.OData.Routing.Conventions;
+using System.Web.Http.Routing;
+
+using Breeze.ContextProvider;
+
+using Beltaro.DataService;
+
+using Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms;
+using Beltaro.Adm.Apoio.Federado.BV.Cfop;
+using Beltaro.Adm.Apoio.Federado.BV.ClassificacaoFiscal;
+using Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico;
+using Beltaro.Adm.Apoio.Federado.BV.Finalidade;
+using Beltaro.Adm.Apoio.Federado.BV.Imposto;
+using Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj;
+using Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal;
+using Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao;
+using Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria;
+using Beltaro.Adm.Apoio.Federado.BV.RegimeTributario;
+using Beltaro.Adm.Apoio.Federado.BV.TextoLegal;
+using Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade;
+
+namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.App_Start {
+  /// <summary>
+  /// Registers the OData endpoint for operation codes under its own route name and URL prefix.
+  /// </summary>
+  public static class BeltaroAdmApoioFederadoCfopODataStart {
+    public static void Start() {
+      var conventions = ODataRoutingConventions.CreateDefault();
+      // Inserted at index 0 so this convention is tried before the default ones.
+      conventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroAdmApoioFederadoCfopFeed"));
+      // A second call would add the same route name again, which the route table rejects, so this
+      // must run only once at startup.
+      GlobalConfiguration.Configuration.Routes.MapODataServiceRoute("BeltaroAdmApoioFederadoCfopODataRoute",
+        "BeltaroAdmApoioFederadoCfopOData", GetEdmModel(), new DefaultODataPathHandler(), conventions);
+    }
+
+    static Microsoft.Data.Edm.IEdmModel GetEdmModel() {
+      var builder = new ODataConventionModelBuilder();
+      // The set name is the URL segment clients use, so renaming it changes the public address.
+      builder.EntitySet<LcfCodigoFiscalOperacao>("LcfCodigoFiscalOperacao");
+      return builder.GetEdmModel();
+    }
+  }
+}

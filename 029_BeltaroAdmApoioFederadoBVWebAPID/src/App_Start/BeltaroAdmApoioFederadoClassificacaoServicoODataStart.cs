@@ -1,0 +1,61 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Principal;
+using System.Web;
+using System.Web.Http;
+using System.Web.Http.Controllers;
+using System.Web.Http.Filters;
+using System.Web.Http.ModelBinding;
+using System.Web.Http.OData;
+using System.Web.Http.OData.Builder;
+using System.Web.Http.OData.Extensions;
+using System.Web.Http.OData.Formatter;
+using System.Web.Http.OData.Query;
+using System.Web.Http.OData.Query.Validators;
+using System.Web.Http.OData.Routing;
+using System.Web.Http.OData.Routing.Conventions;
+using System.Web.Http.Routing;
+
+using Breeze.ContextProvider;
+
+using Beltaro.DataService;
+
+using Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms;
+using Beltaro.Adm.Apoio.Federado.BV.Cfop;
+using Beltaro.Adm.Apoio.Federado.BV.ClassificacaoFiscal;
+using Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico;
+using Beltaro.Adm.Apoio.Federado.BV.Finalidade;
+using Beltaro.Adm.Apoio.Federado.BV.Imposto;
+using Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj;
+using Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal;
+using Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao;
+using Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria;
+using Beltaro.Adm.Apoio.Federado.BV.RegimeTributario;
+using Beltaro.Adm.Apoio.Federado.BV.TextoLegal;
+using Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade;
+
+namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.App_Start {
+  /// <summary>
+  /// Registers the OData endpoint for service codes, whose model holds three entity sets.
+  /// </summary>
+  public static class BeltaroAdmApoioFederadoClassificacaoServicoODataStart {
+    public static void Start() {
+      var conventions = ODataRoutingConventions.CreateDefault();
+      // Index 0 gives this convention priority over the defaults.
+      conventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroAdmApoioFederadoClassificacaoServicoFeed"));
+      // Calling Start more than once throws, because the route name is already in the table.
+      GlobalConfiguration.Configuration.Routes.MapODataServiceRoute("BeltaroAdmApoioFederadoClassificacaoServicoODataRoute",
+        "BeltaroAdmApoioFederadoClassificacaoServicoOData", GetEdmModel(), new DefaultODataPathHandler(), conventions);
+    }
+
+    static Microsoft.Data.Edm.IEdmModel GetEdmModel() {
+      var builder = new ODataConventionModelBuilder();
+      // All three set names must differ, and each one becomes a URL segment under the prefix.
+      builder.EntitySet<LcfClassifFiscalServico>("LcfClassifFiscalServico");
+      builder.EntitySet<LcfClassificacaoServico>("LcfClassificacaoServico");
+      builder.EntitySet<LcfClassificacaoServicoParentComposition>("LcfClassificacaoServicoParentComposition");
+      return builder.GetEdmModel();
+    }
+  }
+}

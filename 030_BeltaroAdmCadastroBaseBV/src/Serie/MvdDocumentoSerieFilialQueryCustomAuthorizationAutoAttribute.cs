@@ -1,0 +1,71 @@
+namespace Beltaro.Adm.CadastroBase.BV.Serie
+{
+    #region Usings
+    using Beltaro.Tools;
+    using System.ComponentModel.DataAnnotations;
+    using System.Security.Principal;
+    using Beltaro.Business.Tools;
+    #endregion
+
+    /// <summary>
+    /// CustomAuthorizationAutoAttribute class;
+    /// </summary>
+    public class MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Methods
+
+        /// <summary>
+        /// IsAuthorized method;
+        /// </summary>
+        /// <param name="principal">IPrincipal principal parameter;</param>
+        /// <param name="authorizationContext">AuthorizationContext authorizationContext parameter;</param>
+        /// <returns>
+        /// AuthorizationResult value;
+        /// </returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service found on the first call is kept in the field, so later calls on the same
+            // attribute instance reuse it instead of asking the context again.
+            if (_domainService == null)
+            {
+                // The null-conditional operator lets this run from Authorize, which passes a null
+                // context; the domain service then stays null.
+                _domainService = authorizationContext?.GetService(typeof(SerieDomainService)) as SerieDomainService;
+            }
+
+            // Caso tenha selecionado a opção de não usar autorização, apenas valida se está logado;
+            if (_domainService != null && _domainService.IsSecure == false)
+            {
+                // With IsSecure off, the permission lookup is skipped entirely and any caller is
+                // allowed.
+                return AuthorizationResult.Allowed;
+            }
+            // Without a domain service the headers come from ServiceHelper; otherwise the
+            // service's own headers are used. The resource key names the MvdDocumentoSerie entity,
+            // checked for Query.
+            return 
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.Serie#Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie", 
+                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+        }
+
+        /// <summary>
+        /// Authorize method;
+        /// </summary>
+        /// <param name="domainService">SerieDomainService domainService parameter;</param>
+        /// <returns>
+        /// AuthorizationResult value;
+        /// </returns>
+        public AuthorizationResult Authorize(SerieDomainService domainService = null)
+        {
+            // This overwrites any service cached by an earlier call, including with null, so
+            // passing nothing forces the header fallback.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+        #endregion
+
+        #region Private Declarations
+        private SerieDomainService _domainService = null;
+        #endregion
+    } // MvdDocumentoSerieFilialQueryCustomAuthorizationAutoAttribute
+} // Beltaro.Adm.CadastroBase.BV.Serie

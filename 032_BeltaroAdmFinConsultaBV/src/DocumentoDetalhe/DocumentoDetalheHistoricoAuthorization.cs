@@ -1,0 +1,107 @@
+using System.Security.Principal;
+using System.ServiceModel.DomainServices.Server;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe;
+
+    
+namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
+{   
+    /// <summary>
+    /// Authorizes updates to history of a document detail; the other three attributes below repeat
+    /// this logic and differ only in the AuthorizationType passed.
+    /// </summary>
+    public class DocumentoHistoricoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DocumentoDetalheDomainService _domainService = null;
+        
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service is cached only once: after a first non-null value, later contexts never
+            // replace it, so one attribute instance keeps the first service it saw.
+            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			// A secure service skips header validation entirely, so IsSecure must be true only for
+			// trusted in-process callers.
+			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			// With no service, headers come from the current HTTP request; otherwise the service's
+			// own headers are used, so a direct call needs no HTTP context.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        /// <summary>
+        /// Direct entry point for code outside the RIA pipeline. Passing null clears any cached
+        /// service, so the check falls back to the request headers.
+        /// </summary>
+        public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
+        {   
+            _domainService = domainService;
+            // Null principal and context are fine here: IsAuthorized ignores the principal and
+            // uses the null-conditional operator on the context.
+            return IsAuthorized(null, null);
+        } 
+    }   	
+    
+    /// <summary>
+    /// Same check as the update attribute, for inserts.
+    /// </summary>
+    public class DocumentoHistoricoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DocumentoDetalheDomainService _domainService = null;
+        
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
+        {   
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        } 
+    }   	
+    
+    /// <summary>
+    /// Same check as the update attribute, for deletes.
+    /// </summary>
+    public class DocumentoHistoricoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DocumentoDetalheDomainService _domainService = null;
+        
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
+        {   
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        } 
+    }   	
+    
+    /// <summary>
+    /// Same check as the update attribute, for queries.
+    /// </summary>
+    public class DocumentoHistoricoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DocumentoDetalheDomainService _domainService = null;
+        
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
+        {   
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        } 
+    }   	
+}

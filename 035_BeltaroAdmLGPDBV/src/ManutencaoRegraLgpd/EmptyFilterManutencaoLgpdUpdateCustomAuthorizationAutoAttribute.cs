@@ -1,0 +1,33 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd
+{
+    public class EmptyFilterManutencaoLgpdUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ManutencaoRegraLgpdDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			// Se tivemos sucesso ao obter o objeto de dados se recorre a ele, caso contrario utiliza o fallback
+			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ManutencaoRegraLgpdDomainService)) as ManutencaoRegraLgpdDomainService;
+            // Allows at once when the domain service reports IsSecure; otherwise asks
+            // BeltaroAutorization for Update on this entity path, using the service headers or,
+            // with no service, the current HTTP headers.
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd#Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd.EmptyFilterManutencaoLgpd", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+	    /// <summary>
+	    /// Direct entry for callers outside the attribute pipeline; a null argument leaves only the
+	    /// HTTP header fallback.
+	    /// </summary>
+	    public AuthorizationResult Authorize(ManutencaoRegraLgpdDomainService domainService = null)
+	    {
+		    // Overwrites any cached service, so an earlier value never leaks into this check.
+		    _domainService = domainService;
+		    return IsAuthorized(null, null);
+	    }
+	}
+}

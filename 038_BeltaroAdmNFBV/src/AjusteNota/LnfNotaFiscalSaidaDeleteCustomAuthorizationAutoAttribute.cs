@@ -1,0 +1,33 @@
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using Beltaro.Adm.NF.BV.AjusteNota;
+
+namespace Beltaro.Adm.NF.BV.AjusteNota {
+    /// <summary>
+    /// Grants delete access to outgoing invoices in the invoice adjustment service, by the secure
+    /// flag or the permission check.
+    /// </summary>
+    public class LnfNotaFiscalSaidaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+        private AjusteNotaDomainService _domainService = null;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
+            // Resolved once; a service cached from an earlier call is kept.
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AjusteNotaDomainService)) as AjusteNotaDomainService;
+
+            // A secure service skips the permission check entirely.
+            if (this._domainService != null && this._domainService.IsSecure) {
+                return AuthorizationResult.Allowed;
+            }
+
+            // Headers come from the service when present, otherwise from the current HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.AjusteNota#Beltaro.Adm.NF.BV.AjusteNota.LnfNotaFiscalSaida",this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(AjusteNotaDomainService domainService = null) {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }    
+}

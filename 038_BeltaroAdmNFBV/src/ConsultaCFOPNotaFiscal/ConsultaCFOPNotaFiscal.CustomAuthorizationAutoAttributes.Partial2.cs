@@ -1,0 +1,35 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
+{
+    /// <summary>
+    /// Gate for reading invoices: a secure domain service passes, otherwise Query rights are
+    /// validated on the invoice entity key.
+    /// </summary>
+    public class LnfNotaFiscalQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ConsultaCFOPNotaFiscalDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Cached after the first successful resolve; a null context leaves it null.
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaCFOPNotaFiscalDomainService)) as ConsultaCFOPNotaFiscalDomainService;
+            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            // Headers come from the HTTP request when no domain service is known.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal.LnfNotaFiscal", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+
+        /// <summary>
+        /// Direct check entry point; the argument replaces the cached service, null falls back to
+        /// request headers.
+        /// </summary>
+        public AuthorizationResult Authorize(ConsultaCFOPNotaFiscalDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Beltaro.Adm.NF.BV.DomainApp {
+    using Beltaro.Administrativo.View.BM;
+    using Beltaro.Tools;
+
+    /// <summary>
+    /// The status is nullable, and when it is set it holds a value from the receipt status list.
+    /// </summary>
+    public class NotasRetorno {
+
+        public long IdNotaFiscalEntrada { get; set; }
+
+        public byte? LxStatusRecebimento { get; set; }
+
+    }
+ }

@@ -1,0 +1,75 @@
+using Beltaro.Tools;
+using System;
+using System.Collections.Generic;
+
+namespace Beltaro.Adm.NF.BV.Domains
+{
+   
+   public partial class LX_TIPO_CFOP
+   {
+      // Atributo estático para preenchimento do dicionário de domínios
+      private static System.Collections.Generic.Dictionary<System.String, System.String> domainValues;
+
+      /// <summary>
+      /// Returns the shared cached dictionary, built on first call. It uses the same keys and texts
+      /// as LX_TIPO_NF, but it is a separate instance.
+      /// </summary>
+      public static System.Collections.Generic.Dictionary<System.String, System.String> GetValues()
+      {
+         if (domainValues == null)
+         {
+            domainValues = new Dictionary<string, string>();
+            domainValues.Add("1", "Entrada");
+            domainValues.Add("2", "Saída");
+
+         }
+
+         return domainValues;
+      }
+
+      /// <summary>
+      /// Builds a new dictionary on every call. Its keys must match GetValues.
+      /// </summary>
+      public static System.Collections.Generic.Dictionary<System.String, System.String> GetNames()
+      {
+         var names = new Dictionary<string, string>();
+         names.Add("1", "Entrada");
+         names.Add("2", "Saida");
+
+         return names;
+      }
+        
+      /// <summary>
+      /// The attribute text must keep matching _Entrada.
+      /// </summary>
+      [FunctionalPoint("Value[1];DisplayName[Entrada]")]
+      public static DomainKeyPair Entrada
+      {
+         get
+         {
+            return _Entrada;
+         }
+      }
+
+      [FunctionalPoint("Value[2];DisplayName[Saída]")]
+      public static DomainKeyPair Saida
+      {
+         get
+         {
+            return _Saida;
+         }
+      }
+   }
+   #region Funcional Points
+
+   public partial class LX_TIPO_CFOP
+   {
+      /// <summary>
+      /// These pairs are separate objects from the ones in the other Entrada/Saída lists.
+      /// </summary>
+      private static DomainKeyPair _Entrada = new DomainKeyPair(){ Value = "1" , DisplayName = "Entrada" };
+      private static DomainKeyPair _Saida = new DomainKeyPair(){ Value = "2" , DisplayName = "Saída" };
+   }//End of class
+
+   #endregion
+}

@@ -1,0 +1,46 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.Web;
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.Security.Principal;
+
+namespace Beltaro.Adm.NF.BV.NFRelacionada
+{
+    /// <summary>
+    /// Atributo de autorização customizado para QueryCustomAuthorization LnfNotaFiscal
+    /// </summary>
+    public class LnfNotaFiscalQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NFRelacionadaDomainService _domainService = null;
+
+        /// <summary>
+        /// Allows without a permission check when the domain service reports IsSecure. Otherwise
+        /// Query rights are checked against the LnfNotaFiscal resource key.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Resolved once and kept in the field. Later calls on the same instance reuse it
+            // rather than asking the context again.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(NFRelacionadaDomainService)) as NFRelacionadaDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            // With no domain service, the headers are taken from the current HTTP request through
+            // ServiceHelper.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NFRelacionada#Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// For direct calls. Passing null clears any held service, and since the context is null
+        /// the headers then come from the HTTP request.
+        /// </summary>
+        public AuthorizationResult Authorize(NFRelacionadaDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

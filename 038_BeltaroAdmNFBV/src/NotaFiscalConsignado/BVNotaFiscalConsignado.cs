@@ -1,0 +1,442 @@
+#region
+
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Administrativo.BM.CadastroBaseBeltaro;
+using Beltaro.Administrativo.BM.ErrosSistema;
+using Beltaro.Administrativo.BM.Esocial;
+using Beltaro.Administrativo.BM.Fiscal;
+using Beltaro.Administrativo.BM.Fiscal.ModeloNotaFiscal;
+using Beltaro.Administrativo.BM.Fiscal.Views;
+using Beltaro.Administrativo.BM.Importacao;
+using Beltaro.Administrativo.BM.Producao;
+using Beltaro.Administrativo.BM.Resource;
+using Beltaro.Administrativo.BM.Tools;
+using Beltaro.Adm.BM.Integracao;
+using Beltaro.Adm.BM.Integracao.ProcessoIntegracaoNumero;
+using Beltaro.Adm.Proxy;
+using Beltaro.Adm.Proxy.Entidades.Esocial;
+using Beltaro.Adm.Proxy.Entidades.Fiscal;
+using Beltaro.Adm.Proxy.Fiscal;
+using Beltaro.Business.Tools;
+using Beltaro.Data;
+using Beltaro.Ensemble.Component;
+using Beltaro.LinqExtensions;
+using Beltaro.Tools;
+using TipoCampo = Beltaro.Administrativo.BM.CadastroBaseBeltaro.TipoCampo;
+
+#endregion
+
+namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
+{
+    public partial class NotaFiscalConsignadoDomainService : DomainService, IDataServiceContext
+    {
+    }
+
+    /// <summary>
+    /// Guards updates to ListaNotasEmitidas. The other attributes in this namespace repeat this
+    /// exact pattern and differ only in the right and resource key they check, so a change to the
+    /// bypass or header rules has to be made in all of them.
+    /// </summary>
+    public class ListaNotasEmitidasUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// The service is resolved lazily on the first call and only replaced through Authorize.
+        /// </summary>
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        /// <summary>
+        /// Returns Allowed only for a service marked IsSecure. Every other outcome is decided by
+        /// BeltaroAutorization.ValidateAuthorization.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A service handed in through Authorize takes precedence over the one in the context.
+            // Once stored, it is reused by every later call on this same attribute instance. With
+            // a null context the ?. yields null, and "as" also yields null when the registered
+            // service is of another type. In both cases the check below takes its headers from
+            // ServiceHelper.GetHttpHeaders().
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            // A service flagged IsSecure is allowed outright and no permission lookup runs.
+            // Otherwise the Update right is checked against the '#'-separated resource key. The
+            // principal argument is not read in either branch. Headers come from the service when
+            // one is known, and from ServiceHelper otherwise.
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        /// <summary>
+        /// Runs the same check directly, outside the RIA attribute pipeline. The principal and
+        /// context are passed as null. Calling it with no argument clears any service stored
+        /// earlier, so IsSecure is never consulted and the result rests only on ServiceHelper's
+        /// headers.
+        /// </summary>
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            // This must be assigned before IsAuthorized runs. With a null context, this field is
+            // the only way the service can reach the check.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Insert right for ListaNotasEmitidas, using the same service lookup and IsSecure bypass as
+    /// the Update attribute.
+    /// </summary>
+    public class ListaNotasEmitidasInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Delete right for ListaNotasEmitidas, using the same service lookup and IsSecure bypass as
+    /// the Update attribute.
+    /// </summary>
+    public class ListaNotasEmitidasDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Query right for ListaNotasEmitidas. A trusted service can therefore read the list without
+    /// any permission lookup.
+    /// </summary>
+    public class ListaNotasEmitidasQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Update check used for ListaNotasOrigem, following the same lookup and bypass rules as the
+    /// ListaNotasEmitidas attributes.
+    /// </summary>
+    public class ListaNotasOrigemUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Insert check used for ListaNotasOrigem, following the same lookup and bypass rules.
+    /// </summary>
+    public class ListaNotasOrigemInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Delete check used for ListaNotasOrigem, following the same lookup and bypass rules.
+    /// </summary>
+    public class ListaNotasOrigemDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Query check used for ListaNotasOrigem, following the same lookup and bypass rules.
+    /// </summary>
+    public class ListaNotasOrigemQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Update check used for LnfNotaFiscalItemEntrada. A caller using Authorize() with no service
+    /// is judged by ServiceHelper's headers alone.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Insert check used for LnfNotaFiscalItemEntrada, following the same lookup and bypass rules.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Delete check used for LnfNotaFiscalItemEntrada, following the same lookup and bypass rules.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Query check used for LnfNotaFiscalItemEntrada, following the same lookup and bypass rules.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Update right on LnfNotaFiscalItemEntradaFiltro, following the same lookup and bypass rules.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaFiltroUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Insert right on LnfNotaFiscalItemEntradaFiltro, following the same lookup and bypass rules.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaFiltroInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Delete right on LnfNotaFiscalItemEntradaFiltro, following the same lookup and bypass rules.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaFiltroDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Query right on LnfNotaFiscalItemEntradaFiltro, following the same lookup and bypass rules.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaFiltroQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Update right on LnfNotaFiscalItemEntradaTotais. This is the only attribute here that checks
+    /// that key.
+    /// </summary>
+    public class LnfNotaFiscalItemEntradaTotaisUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalConsignadoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+        }
+
+        public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
+{
+    using System.Linq;
+    using System.ServiceModel.DomainServices.Server;
+    using System.ComponentModel.DataAnnotations;
+    using System.Security.Principal;
+    using Beltaro.Tools;
+
+    /// <summary>
+    /// Custom authorization attribute.
+    /// </summary>
+    /// <remarks>
+    /// Detailed class description:
+    /// <p>
+    /// <ul>
+    /// <br/>Business Entity: LnfNotaFiscalSaida
+    /// </br>
+    /// </p>
+    /// </remarks>
+    public class LnfNotaFiscalItemObsFiscoContDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private NotaFiscalSaidaDomainService _domainService = null;
+
+        /// <summary>
+        /// Override the IsAuthorized logic.
+        /// </summary>
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			if(_domainService == null)
+				_domainService = (authorizationContext == null? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService);
+		
+            if (_domainService == null || !_domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// The Authorize method is an alternative implementation of the IsAuthorized method
+        /// that provides the same validation but is easier to call from common code paths.
+        /// It internally generates an AuthorizationContext that it passes to IsAuthorized.
+        /// </summary>
+        /// <param name="domainService">Domainservice that cares for the custom authorization</param>
+        /// <returns></returns>
+        public AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null)
+        {
+             _domainService = domainService;
+			 
+             return this.IsAuthorized(null, null);
+        }
+
+    }
+}

@@ -1,0 +1,361 @@
+using Beltaro.Administrativo.BM.Contracts;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo 
+{
+	#region Custom Authorization
+
+	/// <summary>
+	/// Authorizes updates of the balance. When no domain service is found or the service is secure,
+	/// the check goes to BeltaroAutorization with the Update type; only a resolved service with
+	/// IsSecure false is let through without a check.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// The service is resolved once and cached in the field, so later calls on the same
+			// attribute instance reuse it and never look it up again from a new context.
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            // A null service is treated like a secure one, so a missing context leads to the check
+            // rather than to Allowed. Headers then come from ServiceHelper.GetHttpHeaders()
+            // instead of the service.
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		/// <summary>
+		/// Lets code outside the RIA pipeline run the same check. Passing null clears any cached
+		/// service, so the call resolves nothing and always goes to the header-based validation.
+		/// </summary>
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            // Both arguments are null, so the outcome depends only on the service just stored; the
+            // principal is never consulted.
+            return IsAuthorized(null, null);
+		}
+
+		/// <summary>
+		/// Per-instance cache shared by IsAuthorized and Authorize; Authorize overwrites it on
+		/// every call, including with null.
+		/// </summary>
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+
+	/// <summary>
+	/// Insert counterpart of the update attribute. It follows the same resolve, cache and
+	/// secure-or-null rule, and only the AuthorizationType differs.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+
+	/// <summary>
+	/// Delete counterpart. Its logic matches the update attribute except for
+	/// AuthorizationType.Delete.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+    
+	/// <summary>
+	/// Query counterpart. A secure or unresolved service sends reads through ValidateAuthorization
+	/// with AuthorizationType.Query.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+    
+	/// <summary>
+	/// Entries attribute for updates. It validates against the same resource key string as the
+	/// balance attributes, so permissions for the balance decide access to its entries.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+
+	/// <summary>
+	/// Entries insert check. It uses the balance resource key and AuthorizationType.Insert.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoEntradaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+
+	/// <summary>
+	/// Entries delete check. It uses the balance resource key and AuthorizationType.Delete.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoEntradaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+    
+	/// <summary>
+	/// Entries query check. It uses the balance resource key and AuthorizationType.Query.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoEntradaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+    
+	/// <summary>
+	/// Integration-record update check. Like the entries attributes, it validates against the
+	/// balance resource key, not a separate one.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoIntegracaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+
+	/// <summary>
+	/// Integration-record insert check. It uses the balance resource key and
+	/// AuthorizationType.Insert.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoIntegracaoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+
+	/// <summary>
+	/// Integration-record delete check. It uses the balance resource key and
+	/// AuthorizationType.Delete.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoIntegracaoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+    
+	/// <summary>
+	/// Integration-record query check. It uses the balance resource key and
+	/// AuthorizationType.Query.
+	/// </summary>
+	public class LnfNotaFiscalStSaldoIntegracaoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
+                    as NotaFiscalSaldoDomainService;
+
+            if (_domainService == null || _domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			else
+				return AuthorizationResult.Allowed;
+		}
+		
+		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+		}
+
+		private NotaFiscalSaldoDomainService _domainService = null;
+	}
+
+	#endregion
+}

@@ -1,0 +1,56 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Server.ApplicationServices;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
+{
+    /// <summary>
+    /// Implementa o atributo de autorização da regra 'LcfImpostoRegraAutorizaDeleteCustomAuthorization'
+    /// </summary>
+    public class LcfImpostoRegraAutorizaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Privadas
+
+        private WizardSelecaoRegraImpostoDomainService _domainService = null;
+
+        #endregion
+
+        #region Métodos Protegidos
+
+        /// <summary>
+        /// Método que implementa a autorização.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Caches the service from the context the first time one is available; a null context
+            // keeps the field null.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+
+            // Secure mode skips the check; otherwise delete rights on the LcfImpostoRegraAutoriza
+            // key decide.
+            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegraAutoriza", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        #endregion
+
+        #region Métodos Públicos
+
+        /// <summary>
+        /// Método que executa a autorização.
+        /// </summary>
+        /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
+        public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
+        {
+            // Overwrites the cache, so a null argument clears any service found earlier.
+            _domainService = domainService;
+            // The principal is never read, so null is passed for both arguments.
+            return IsAuthorized(null, null);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,55 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Server.ApplicationServices;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
+{
+    /// <summary>
+    /// Implementa o atributo de autorização da regra 'LcfImpostoRegraAutorizaQueryCustomAuthorization'
+    /// </summary>
+    public class LcfImpostoRegraAutorizaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Privadas
+
+        private WizardSelecaoRegraImpostoDomainService _domainService = null;
+
+        #endregion
+
+        #region Métodos Protegidos
+
+        /// <summary>
+        /// Método que implementa a autorização.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service is fetched only once per attribute instance and reused afterwards.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+
+            // Secure mode allows reads; otherwise query rights on the LcfImpostoRegraAutoriza key
+            // decide, with HTTP headers used when no service is known.
+            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegraAutoriza", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        #endregion
+
+        #region Métodos Públicos
+
+        /// <summary>
+        /// Método que executa a autorização.
+        /// </summary>
+        /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
+        public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
+        {
+            // Resets the cached service to the argument, null included.
+            _domainService = domainService;
+            // Both arguments are null because only the stored service and headers matter.
+            return IsAuthorized(null, null);
+        }
+
+        #endregion
+    }
+}

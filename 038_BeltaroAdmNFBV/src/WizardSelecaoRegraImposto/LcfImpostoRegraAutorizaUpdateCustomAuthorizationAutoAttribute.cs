@@ -1,0 +1,57 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Server.ApplicationServices;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
+{
+    /// <summary>
+    /// Implementa o atributo de autorização da regra 'LcfImpostoRegraAutorizaUpdateCustomAuthorization'
+    /// </summary>
+    public class LcfImpostoRegraAutorizaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Privadas
+
+        private WizardSelecaoRegraImpostoDomainService _domainService = null;
+
+        #endregion
+
+        #region Métodos Protegidos
+
+        /// <summary>
+        /// Método que implementa a autorização.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The first service found is kept for the life of this instance; a null context leaves
+            // it null and the check then uses HTTP headers.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+
+            // Secure mode bypasses the check; otherwise update rights are checked against the
+            // LcfImpostoRegraAutoriza key, not LcfImpostoRegra.
+            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegraAutoriza", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        #endregion
+
+        #region Métodos Públicos
+
+        /// <summary>
+        /// Método que executa a autorização.
+        /// </summary>
+        /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
+        public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
+        {
+            // Replaces the cached service, so passing null makes the next check depend on HTTP
+            // headers alone.
+            _domainService = domainService;
+            // Principal and context are ignored by the check, so passing null for both is enough.
+            return IsAuthorized(null, null);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,55 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Server.ApplicationServices;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
+{
+    /// <summary>
+    /// Implementa o atributo de autorização da regra 'LcfImpostoRegraResultDeleteCustomAuthorization'
+    /// </summary>
+    public class LcfImpostoRegraResultDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Privadas
+
+        private WizardSelecaoRegraImpostoDomainService _domainService = null;
+
+        #endregion
+
+        #region Métodos Protegidos
+
+        /// <summary>
+        /// Método que implementa a autorização.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Cached after the first successful lookup; a null context leaves it unset.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+
+            // Secure mode allows the delete; otherwise delete rights on the LcfImpostoRegra key
+            // decide.
+            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        #endregion
+
+        #region Métodos Públicos
+
+        /// <summary>
+        /// Método que executa a autorização.
+        /// </summary>
+        /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
+        public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
+        {
+            // Clears or replaces the cached service before the check.
+            _domainService = domainService;
+            // Only the stored service or HTTP headers drive the result.
+            return IsAuthorized(null, null);
+        }
+
+        #endregion
+    }
+}

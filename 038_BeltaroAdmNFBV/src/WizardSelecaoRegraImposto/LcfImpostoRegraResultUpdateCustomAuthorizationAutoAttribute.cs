@@ -1,0 +1,56 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Server.ApplicationServices;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
+{
+    /// <summary>
+    /// Implementa o atributo de autorização da regra 'LcfImpostoRegraResultUpdateCustomAuthorization'
+    /// </summary>
+    public class LcfImpostoRegraResultUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Privadas
+
+        private WizardSelecaoRegraImpostoDomainService _domainService = null;
+
+        #endregion
+
+        #region Métodos Protegidos
+
+        /// <summary>
+        /// Método que implementa a autorização.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Kept once found; if the context is null the service stays null and HTTP headers are
+            // used.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+
+            // This result attribute checks update rights on the LcfImpostoRegra key, the same key
+            // as the rule query check.
+            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        #endregion
+
+        #region Métodos Públicos
+
+        /// <summary>
+        /// Método que executa a autorização.
+        /// </summary>
+        /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
+        public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
+        {
+            // Replaces the cache, so a null argument clears any service found before.
+            _domainService = domainService;
+            // Nulls are passed since the principal plays no part in the decision.
+            return IsAuthorized(null, null);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,44 @@
+using System.Web.Http;
+using Microsoft.Data.Edm;
+using Microsoft.Data.OData;
+using Beltaro.DataService;
+using Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscalImposto;
+using System.Web.Http.OData.Extensions;
+using System.Web.Http.OData.Builder;
+using Beltaro.DataService.Tools;
+using System.Web.Http.OData.Routing;
+using System.Web.Http.OData.Routing.Conventions;
+using Beltaro.DataService.Tools.UploadFileFilters;
+using System.Web;
+using System.Web.Http;
+using System.Web.Http.Controllers;
+using System.Web.Http.Filters;
+using System.Web.Http.OData.Routing;
+using System.Web.Http.OData.Routing.Conventions;
+using System.Web.Http.Routing;
+using Beltaro.DataService.ODataExtensions;
+
+/* NOME DA SOLUÇÃO: ConsultaAgrupadaNotaFiscalImposto.DS */
+
+namespace Beltaro.Adm.NF.BV.WebAPI.DS.App_Start
+{
+    public static class BeltaroAdmNfConsultaAgrupadaNotaFiscalImpostoODataStart
+    {
+        public static void Start()
+        {
+            var routingConventions = ODataRoutingConventions.CreateDefault();
+            routingConventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroAdmNfConsultaAgrupadaNotaFiscalImpostoFeed"));
+
+
+            GlobalConfiguration.Configuration.Routes.MapODataServiceRoute("BeltaroAdmNfConsultaAgrupadaNotaFiscalImpostoODataRoute", "BeltaroAdmNfConsultaAgrupadaNotaFiscalImpostoOData", BeltaroAdmNfConsultaAgrupadaNotaFiscalImpostoODataStart.GetEdmModel(), new DefaultODataPathHandler(), routingConventions);
+        }
+
+        private static IEdmModel GetEdmModel()
+        {
+            var builder = new ODataConventionModelBuilder();
+
+            builder.EntitySet<WLnfNotaFiscalImposto>("WLnfNotaFiscalImposto");
+            return builder.GetEdmModel();
+        }
+    }
+}

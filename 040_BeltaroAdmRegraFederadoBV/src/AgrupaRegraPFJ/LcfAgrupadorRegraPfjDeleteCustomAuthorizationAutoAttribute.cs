@@ -1,0 +1,34 @@
+namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.Security.Principal;
+    using Beltaro.Tools;
+    using Beltaro.Business.Tools;
+    
+    /// <summary>
+    /// Permission check for removing LcfAgrupadorRegraPfj records. A domain service marked IsSecure
+    /// is allowed without reading any headers.
+    /// </summary>
+    public class LcfAgrupadorRegraPfjDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+		private AgrupaRegraPFJDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service found first is kept in the field, so later calls do not ask the context
+            // again.
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AgrupaRegraPFJDomainService)) as AgrupaRegraPFJDomainService;
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+            // With no domain service, the current HTTP request headers decide.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ.LcfAgrupadorRegraPfj", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         }
+         /// <summary>
+         /// Direct call path: a null service means the HTTP request headers decide.
+         /// </summary>
+         public AuthorizationResult Authorize(AgrupaRegraPFJDomainService domainService = null)
+         {
+				_domainService = domainService;
+            return IsAuthorized(null, null);
+         }
+    }
+}

@@ -1,0 +1,126 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Xml.Serialization;
+using Beltaro.Data;
+using Beltaro.Tools;
+
+namespace Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI
+{
+    #region - Authorizations -
+
+    /// <summary>
+    /// Authorizes updates of LcfEnquadramentoLegal records. The attribute caches the domain service
+    /// in a field, so once set it is reused by later checks on the same attribute instance.
+    /// </summary>
+    public class LcfEnquadramentoLegalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private EnquadramentoLegalIPIDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Resolve the domain service from the context only when none is cached yet. A null
+            // context, as passed by Authorize, leaves the field null.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService : null;
+
+            // A domain service flagged IsSecure skips the permission check entirely. Otherwise the
+            // check goes to BeltaroAutorization, using the service's headers when a service is
+            // known and the current HTTP headers when not.
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+            else
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        /// <summary>
+        /// Lets code outside the attribute pipeline run the same check. Passing null clears any
+        /// cached service, so the check falls back to the current HTTP headers.
+        /// </summary>
+        public AuthorizationResult Authorize(EnquadramentoLegalIPIDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same check as the update attribute, for inserts of LcfEnquadramentoLegal.
+    /// </summary>
+    public class LcfEnquadramentoLegalInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private EnquadramentoLegalIPIDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Only the first successful lookup is kept; later calls reuse it.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService : null;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+            else
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(EnquadramentoLegalIPIDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same check as the update attribute, for deletes of LcfEnquadramentoLegal.
+    /// </summary>
+    public class LcfEnquadramentoLegalDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private EnquadramentoLegalIPIDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Only the first successful lookup is kept; later calls reuse it.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService : null;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+            else
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(EnquadramentoLegalIPIDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same check as the update attribute, for queries of LcfEnquadramentoLegal.
+    /// </summary>
+    public class LcfEnquadramentoLegalQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private EnquadramentoLegalIPIDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Only the first successful lookup is kept; later calls reuse it.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService : null;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+            else
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(EnquadramentoLegalIPIDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    #endregion
+}

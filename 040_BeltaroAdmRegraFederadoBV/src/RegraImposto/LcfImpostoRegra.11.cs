@@ -1,0 +1,592 @@
+namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
+    using Beltaro.Data;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel.Composition;
+    using System.Linq;
+    
+    /// <summary>
+    /// Especificação de regras de imposto
+    /// </summary>
+    [Serializable()]
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="LcfImpostoRegra")]
+    [Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="LCF_IMPOSTO_REGRA.ID_IMPOSTO_REGRA", IsUpdatable=false, EdmName="Beltaro.Federado.BM.BeltaroFederado")]
+    [Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHi" +
+        "erarchy[LcfImpostoRegra,LcfImpostoRegra.LcfImpostoRegraNcm,LcfImpostoRegra.LcfImpostoRegraOperacao];IsO" +
+        "lap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLoca" +
+        "lResultEntityAdapters[false];TemporaryKeyName[IdImpostoRegra];ReadOnly[false];Entities[LCF_IMPOSTO_REG" +
+        "RA:IdImpostoRegra" +
+        "|LCF_AGRUPADOR_REGRA_FILIAL:IdAgrupadorRegraFilial|LCF_AGRUPADOR_REGRA_PFJ:IdAgrupadorR" +
+        "egraPfj|LCF_AGRUPADOR_REGRA_PRODUTO:IdAgrupadorRegraPrd|LCF_ENQUADRAMENTO_LEGAL:IdEnquadr" +
+        "amentoLegal|LCF_FORMULA:IdFormula|LCF_MOTIVO_DESONERACAO:IdMotivoDesoneracao|GEO_MUNICIPIO:IdMunicipi" +
+        "oDestino|GEO_MUNICIPIO:IdMunicipioOrigem|LCF_NATUREZA_RECEITA:IdNaturezaReceita|:IdCod" +
+        "igoBeneficioFiscal];SubQueryInfo[];EdmEntityName[LCF_IMPOSTO_REGRA];EntityRelations[GEO_MUNICIPIO(GEO" +
+        "_MUNICIPIO)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#GEO_PAIS(GEO_PAIS)#GEO_MOEDA_INDICADOR(GEO_MOE" +
+        "DA_INDICADOR)#GEO_MUNICIPIO1(GEO_MUNICIPIO)#GEO_PAIS1(GEO_PAIS)#GEO_PAIS2(GEO_PAIS)#LCF_FINALIDAD" +
+        "E(LCF_FINALIDADE)#LCF_FINALIDADE1(LCF_FINALIDADE)#LCF_FINALIDADE2(LCF_FINALIDADE)#LCF_INDICADOR_FISCAL_P" +
+        "FJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_INDICADOR_FISCAL_PFJ1(LCF_INDICADOR_FISCAL_PFJ)#LCF_OPERACAO(LCF_OPERAC" +
+        "AO)#LCF_ORIGEM_MERCADORIA(LCF_ORIGEM_MERCADORIA)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_REGIME" +
+        "_TRIBUTARIO1(LCF_REGIME_TRIBUTARIO)#GEO_UNIDADE_FEDERACAO1(GEO_UNIDADE_FEDERACAO)#LCF_IMPOSTO(LCF_" +
+        "IMPOSTO)#LCF_IMPOSTO1(LCF_IMPOSTO)#LCF_IMPOSTO_CST(LCF_IMPOSTO_CST)#LCF_IMPOSTO_MODALIDADE_BASE(LCF_IM" +
+        "POSTO_MODALIDADE_BASE)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#LCF_AGRUPADOR_REGRA_F" +
+        "ILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#LCF_AGRUPADOR_REGRA_PRODUTO(LCF_AGRUPADOR_REGRA_PRODUTO)#LCF_MO" +
+        "TIVO_DESONERACAO(LCF_MOTIVO_DESONERACAO)#LCF_FORMULA(LCF_FORMULA)#LCF_CLASSIF_FISCAL(LCF_CLASSIF" +
+        "_FISCAL)#LCF_CLASSIFICACAO_FISCAL1(LCF_CLASSIFICACAO_FISCAL)#LCF_CLASSIF_FISCAL1(LCF_CLA" +
+        "SSIF_FISCAL)#LCF_CODIGO_FISCAL_OPERACAO(LCF_CODIGO_FISCAL_OPERACAO)#LCF_CODIGO_FISCAL_OPERAC" +
+        "AO1(LCF_CODIGO_FISCAL_OPERACAO)#ID_CFOP_INTERESTADUAL_S(LCF_CODIGO_FISCAL_OPERACAO)#ID_CFOP_EX" +
+        "TERIOR_S(LCF_CODIGO_FISCAL_OPERACAO)#LCF_NATUREZA_RECEITA(LCF_NATUREZA_RECEITA)#LCF_ENQUADRAMENTO" +
+        "_LEGAL(LCF_ENQUADRAMENTO_LEGAL)];EdmParentEntityName[];IsIQueryable[true]")]
+    [Export(typeof(object))]
+    [ExportMetadata("ImplementationName", "Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra")]
+    public partial class LcfImpostoRegra : Entity
+    {
+
+        #region Methods
+
+        public override System.Collections.Generic.List<Beltaro.Data.EdmEntityMetaData> CreateMetaDataMaps()
+        {
+            var _maps = base.CreateMetaDataMaps();
+            var _map = _maps.Where((Beltaro.Data.EdmEntityMetaData e) => e.QualifiedEntitySetName == "BeltaroFederado.LCF_IMPOSTO_REGRA").FirstOrDefault();
+            if (_map == null)
+            {
+                _map = new Beltaro.Data.EdmEntityMetaData
+                {
+                    CheckExistence = false,
+                    EdmEntityType = typeof(Beltaro.Federado.BM.LCF_IMPOSTO_REGRA),
+                    QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                };
+                _maps.Add(_map);
+            }
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.INATIVO",
+                        Source = "Inativo",
+                        Target = "INATIVO",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.PONTUACAO",
+                        Source = "Pontuacao",
+                        Target = "PONTUACAO",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.VIGENCIA_DE",
+                        Source = "VigenciaDe",
+                        Target = "VIGENCIA_DE",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.VIGENCIA_ATE",
+                        Source = "VigenciaAte",
+                        Target = "VIGENCIA_ATE",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.ID_BELTARO_LOCAL",
+                        Source = "IdBeltaroLocal",
+                        Target = "ID_BELTARO_LOCAL",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LX_INCIDENCIA",
+                        Source = "LxIncidencia",
+                        Target = "LX_INCIDENCIA",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.PORC_RETENCAO",
+                        Source = "PorcRetencao",
+                        Target = "PORC_RETENCAO",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.PORC_PAGAMENTO",
+                        Source = "PorcPagamento",
+                        Target = "PORC_PAGAMENTO",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.VALOR_ALIQUOTA",
+                        Source = "ValorAliquota",
+                        Target = "VALOR_ALIQUOTA",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.ALIQUOTA_IMPOSTO",
+                        Source = "AliquotaImposto",
+                        Target = "ALIQUOTA_IMPOSTO",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.ID_IMPOSTO_REGRA",
+                        Source = "IdImpostoRegra",
+                        Target = "ID_IMPOSTO_REGRA",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = true,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.GEO_PAIS.ID_PAIS",
+                        Source = "IdPais",
+                        Target = "ID_PAIS",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.GEO_PAIS",
+                        RelationPropertyName = "GEO_PAIS"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.INDICA_LISTA_NCM",
+                        Source = "IndicaListaNcm",
+                        Target = "INDICA_LISTA_NCM",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.PORC_DIFERIMENTO",
+                        Source = "PorcDiferimento",
+                        Target = "PORC_DIFERIMENTO",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.PORC_RECUPERACAO",
+                        Source = "PorcRecuperacao",
+                        Target = "PORC_RECUPERACAO",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.GEO_PAIS2.ID_PAIS",
+                        Source = "IdPaisDestino",
+                        Target = "ID_PAIS",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.GEO_PAIS",
+                        RelationPropertyName = "GEO_PAIS2"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.GEO_PAIS1.ID_PAIS",
+                        Source = "IdPaisOrigem",
+                        Target = "ID_PAIS",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.GEO_PAIS",
+                        RelationPropertyName = "GEO_PAIS1"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.PORC_REDUCAO_BASE",
+                        Source = "PorcReducaoBase",
+                        Target = "PORC_REDUCAO_BASE",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.DESC_IMPOSTO_REGRA",
+                        Source = "DescImpostoRegra",
+                        Target = "DESC_IMPOSTO_REGRA",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.INDICA_CONSUMO_FINAL",
+                        Source = "IndicaConsumoFinal",
+                        Target = "INDICA_CONSUMO_FINAL",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.PORC_MARGEM_AGREGADA",
+                        Source = "PorcMargemAgregada",
+                        Target = "PORC_MARGEM_AGREGADA",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LX_INDICADOR_PRESENCA",
+                        Source = "LxIndicadorPresenca",
+                        Target = "LX_INDICADOR_PRESENCA",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_FORMULA.ID_FORMULA",
+                        Source = "IdFormula",
+                        Target = "ID_FORMULA",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_FORMULA",
+                        RelationPropertyName = "LCF_FORMULA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_IMPOSTO.ID_IMPOSTO",
+                        Source = "IdImposto",
+                        Target = "ID_IMPOSTO",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO",
+                        RelationPropertyName = "LCF_IMPOSTO"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.COD_CLASSIF_FISCAL_FINAL",
+                        Source = "CodClassifFiscalFinal",
+                        Target = "COD_CLASSIF_FISCAL_FINAL",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_OPERACAO.ID_OPERACAO",
+                        Source = "IdOperacao",
+                        Target = "ID_OPERACAO",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_OPERACAO",
+                        RelationPropertyName = "LCF_OPERACAO"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.COD_CLASSIF_FISCAL_INICIAL",
+                        Source = "CodClassifFiscalInicial",
+                        Target = "COD_CLASSIF_FISCAL_INICIAL",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.ID_CFOP_EXTERIOR_S.ID_CFOP",
+                        Source = "IdCfopExterior",
+                        Target = "ID_CFOP",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_CODIGO_FISCAL_OPERACAO",
+                        RelationPropertyName = "ID_CFOP_EXTERIOR_S"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.GEO_MUNICIPIO.ID_MUNICIPIO",
+                        Source = "IdMunicipioOrigem",
+                        Target = "ID_MUNICIPIO",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.GEO_MUNICIPIO",
+                        RelationPropertyName = "GEO_MUNICIPIO"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.GEO_MUNICIPIO1.ID_MUNICIPIO",
+                        Source = "IdMunicipioDestino",
+                        Target = "ID_MUNICIPIO",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.GEO_MUNICIPIO",
+                        RelationPropertyName = "GEO_MUNICIPIO1"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.GEO_UNIDADE_FEDERACAO.ID_UF",
+                        Source = "IdUfOrigem",
+                        Target = "ID_UF",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.GEO_UNIDADE_FEDERACAO",
+                        RelationPropertyName = "GEO_UNIDADE_FEDERACAO"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.TEXTO_LEGAL_COMPLEMENTAR_NF",
+                        Source = "TextoLegalComplementarNf",
+                        Target = "TEXTO_LEGAL_COMPLEMENTAR_NF",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_FINALIDADE.ID_FINALIDADE",
+                        Source = "IdFinalidade",
+                        Target = "ID_FINALIDADE",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_FINALIDADE",
+                        RelationPropertyName = "LCF_FINALIDADE"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.GEO_UNIDADE_FEDERACAO1.ID_UF",
+                        Source = "IdUfDestino",
+                        Target = "ID_UF",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.GEO_UNIDADE_FEDERACAO",
+                        RelationPropertyName = "GEO_UNIDADE_FEDERACAO1"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_FINALIDADE1.ID_FINALIDADE",
+                        Source = "IdFinalidadeItemFiscal",
+                        Target = "ID_FINALIDADE",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_FINALIDADE",
+                        RelationPropertyName = "LCF_FINALIDADE1"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_FINALIDADE2.ID_FINALIDADE",
+                        Source = "IdFinalidadeStkMov",
+                        Target = "ID_FINALIDADE",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_FINALIDADE",
+                        RelationPropertyName = "LCF_FINALIDADE2"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.INDICA_OPERACAO_INTERESTADUAL",
+                        Source = "IndicaOperacaoInterestadual",
+                        Target = "INDICA_OPERACAO_INTERESTADUAL",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = false,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_REGRA",
+                        RelationPropertyName = "LCF_IMPOSTO_REGRA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_IMPOSTO_CST.ID_IMPOSTO_CST",
+                        Source = "IdImpostoCst",
+                        Target = "ID_IMPOSTO_CST",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_CST",
+                        RelationPropertyName = "LCF_IMPOSTO_CST"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.ID_CFOP_INTERESTADUAL_S.ID_CFOP",
+                        Source = "IdCfopInterestadual",
+                        Target = "ID_CFOP",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_CODIGO_FISCAL_OPERACAO",
+                        RelationPropertyName = "ID_CFOP_INTERESTADUAL_S"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_CODIGO_FISCAL_OPERACAO.ID_CFOP",
+                        Source = "IdCfop",
+                        Target = "ID_CFOP",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_CODIGO_FISCAL_OPERACAO",
+                        RelationPropertyName = "LCF_CODIGO_FISCAL_OPERACAO"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_CLASSIF_FISCAL.ID_CLASSIF_FISCAL",
+                        Source = "IdClassifFiscal",
+                        Target = "ID_CLASSIF_FISCAL",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_CLASSIFICACAO_FISCAL",
+                        RelationPropertyName = "LCF_CLASSIF_FISCAL"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_CLASSIF_FISCAL1.ID_CLASSIF_FISCAL",
+                        Source = "IdClassifFiscalFinal",
+                        Target = "ID_CLASSIF_FISCAL",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_CLASSIFICACAO_FISCAL",
+                        RelationPropertyName = "LCF_CLASSIF_FISCAL1"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_NATUREZA_RECEITA.ID_NATUREZA_RECEITA",
+                        Source = "IdNaturezaReceita",
+                        Target = "ID_NATUREZA_RECEITA",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_NATUREZA_RECEITA",
+                        RelationPropertyName = "LCF_NATUREZA_RECEITA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA",
+                        Source = "IdAgrupadorRegraPfj",
+                        Target = "ID_AGRUPADOR_REGRA",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_AGRUPADOR_REGRA",
+                        RelationPropertyName = "LCF_AGRUPADOR_REGRA_PFJ"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_ORIGEM_MERCADORIA.ID_ORIGEM_MERCADORIA",
+                        Source = "IdOrigemMercadoria",
+                        Target = "ID_ORIGEM_MERCADORIA",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_ORIGEM_MERCADORIA",
+                        RelationPropertyName = "LCF_ORIGEM_MERCADORIA"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO",
+                        Source = "IdRegimeTributarioPfj",
+                        Target = "ID_REGIME_TRIBUTARIO",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_REGIME_TRIBUTARIO",
+                        RelationPropertyName = "LCF_REGIME_TRIBUTARIO"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_REGIME_TRIBUTARIO1.ID_REGIME_TRIBUTARIO",
+                        Source = "IdRegimeTributarioFilial",
+                        Target = "ID_REGIME_TRIBUTARIO",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_REGIME_TRIBUTARIO",
+                        RelationPropertyName = "LCF_REGIME_TRIBUTARIO1"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_MOTIVO_DESONERACAO.ID_MOTIVO_DESONERACAO",
+                        Source = "IdMotivoDesoneracao",
+                        Target = "ID_MOTIVO_DESONERACAO",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_MOTIVO_DESONERACAO",
+                        RelationPropertyName = "LCF_MOTIVO_DESONERACAO"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_AGRUPADOR_REGRA_FILIAL.ID_AGRUPADOR_REGRA",
+                        Source = "IdAgrupadorRegraFilial",
+                        Target = "ID_AGRUPADOR_REGRA",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_AGRUPADOR_REGRA",
+                        RelationPropertyName = "LCF_AGRUPADOR_REGRA_FILIAL"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_AGRUPADOR_REGRA_PRODUTO.ID_AGRUPADOR_REGRA",
+                        Source = "IdAgrupadorRegraPrd",
+                        Target = "ID_AGRUPADOR_REGRA",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_AGRUPADOR_REGRA",
+                        RelationPropertyName = "LCF_AGRUPADOR_REGRA_PRODUTO"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_ENQUADRAMENTO_LEGAL.ID_ENQUADRAMENTO_LEGAL",
+                        Source = "IdEnquadramentoLegal",
+                        Target = "ID_ENQUADRAMENTO_LEGAL",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_ENQUADRAMENTO_LEGAL",
+                        RelationPropertyName = "LCF_ENQUADRAMENTO_LEGAL"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_INDICADOR_FISCAL_PFJ.ID_INDICADOR_FISCAL_PFJ",
+                        Source = "IdIndicadorFiscalPfj",
+                        Target = "ID_INDICADOR_FISCAL_PFJ",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_INDICADOR_FISCAL_PFJ",
+                        RelationPropertyName = "LCF_INDICADOR_FISCAL_PFJ"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_INDICADOR_FISCAL_PFJ1.ID_INDICADOR_FISCAL_PFJ",
+                        Source = "IdIndicadorFiscalFilial",
+                        Target = "ID_INDICADOR_FISCAL_PFJ",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_INDICADOR_FISCAL_PFJ",
+                        RelationPropertyName = "LCF_INDICADOR_FISCAL_PFJ1"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_IMPOSTO_MODALIDADE_BASE.ID_IMPOSTO_MODALIDADE_BASE",
+                        Source = "IdImpostoModalidadeBase",
+                        Target = "ID_IMPOSTO_MODALIDADE_BASE",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_IMPOSTO_MODALIDADE_BASE",
+                        RelationPropertyName = "LCF_IMPOSTO_MODALIDADE_BASE"});
+            _map.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap {
+                        EdmKey = "LCF_IMPOSTO_REGRA.LCF_CODIGO_BENEFICIO_FISCAL.ID_CODIGO_BENEFICIO_FISCAL",
+                        Source = "IdCodigoBeneficioFiscal",
+                        Target = "ID_CODIGO_BENEFICIO_FISCAL",
+                        TargetKeyName = "",
+                        NoUpdatable = false,
+                        IsKey = false,
+                        IsFK = true,
+                        QualifiedEntitySetName = "BeltaroFederado.LCF_CODIGO_BENEFICIO_FISCAL",
+                        RelationPropertyName = "LCF_CODIGO_BENEFICIO_FISCAL"});
+            return _maps;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,51 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.Composition;
+using System.Data.Objects;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Xml.Serialization;
+using Beltaro.Federado.BM;
+using Beltaro.Tools;
+using Beltaro.Adm.Regra.Federado.BV;
+using Beltaro.Adm.Regra.Federado.BV.Domains;
+using Beltaro.Adm.Regra.Federado.BV.RegraImposto;
+using Beltaro.Administrativo.BM;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using RegraImpostoEntity = Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra;
+namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
+{
+    public class LcfImpostoRegraOperacaoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// override of default method IsAuthorized
+        /// </summary>
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult
+        IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service is cached on first use, so later calls ignore the context passed in.
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoDomainService))
+                as RegraImpostoDomainService;
+            // A secure service allows without checking; otherwise a New permission check runs on
+            // the tax rule entity, using service headers or, with no service, the HTTP headers.
+            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization
+                    .ValidateAuthorization(AuthorizationType.New, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraImposto#Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        RegraImpostoDomainService _domainService = null;
+
+        /// <summary>
+        /// Passing null clears the cached service and makes the check use the current HTTP headers.
+        /// </summary>
+        public AuthorizationResult Authorize(RegraImpostoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Data.Entity;
+using System.Data.Entity.ModelConfiguration;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Beltaro.Tools.Interfaces;
+
+namespace Beltaro.Administrativo.BM
+{
+	/// <summary>
+	/// No fluent rules. The attributes on the entity define the mapping.
+	/// </summary>
+	public class LCF_IMPOSTO_REGRA_OPERACAOConfiguration : EntityTypeConfiguration<LCF_IMPOSTO_REGRA_OPERACAO>
+	{
+		public LCF_IMPOSTO_REGRA_OPERACAOConfiguration()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Data.Entity;
+using System.Data.Entity.ModelConfiguration;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Beltaro.Tools.Interfaces;
+
+namespace Beltaro.Administrativo.BM
+{
+	/// <summary>
+	/// No fluent rules. The attributes on the entity define the mapping.
+	/// </summary>
+	public class LCF_OPERACAO_RELACIONADAConfiguration : EntityTypeConfiguration<LCF_OPERACAO_RELACIONADA>
+	{
+		public LCF_OPERACAO_RELACIONADAConfiguration()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Spatial;
+using Beltaro.Tools;
+// CODE FIRST
+using System.Data.Entity.ModelConfiguration;
+namespace Beltaro.Administrativo.BM
+{
+	/// <summary>
+	/// No fluent rules; mapping comes entirely from attributes.
+	/// </summary>
+	public class LNF_NOTA_FISCAL_SAIDA_ATENDIMENTOConfiguration : EntityTypeConfiguration<LNF_NOTA_FISCAL_SAIDA_ATENDIMENTO>
+	{
+		public LNF_NOTA_FISCAL_SAIDA_ATENDIMENTOConfiguration()
+		{
+		}
+	}
+}

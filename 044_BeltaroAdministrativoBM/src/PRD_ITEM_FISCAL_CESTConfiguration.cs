@@ -1,0 +1,14 @@
+using System.Data.Entity.ModelConfiguration;
+
+namespace Beltaro.Administrativo.BM
+{
+	/// <summary>
+	/// Holds no fluent settings; the mapping comes entirely from the attributes on the entity.
+	/// </summary>
+	public class PRD_ITEM_FISCAL_CESTConfiguration : EntityTypeConfiguration<PRD_ITEM_FISCAL_CEST>
+	{
+		public   PRD_ITEM_FISCAL_CESTConfiguration():base()
+		{
+		} 
+	}
+}

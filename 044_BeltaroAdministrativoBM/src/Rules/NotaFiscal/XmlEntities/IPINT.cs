@@ -1,0 +1,17 @@
+using Beltaro.Documento.BM.Entities;
+using System;
+using System.Xml.Serialization;
+
+namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities
+{
+    /// <summary>
+    /// Holds only the situation code.
+    /// </summary>
+    [Serializable]
+    [XmlType("IPINT")]
+    public class IPINT
+    {
+        [XmlElement("CST")]
+        public string CST { get; set; }
+    }
+}

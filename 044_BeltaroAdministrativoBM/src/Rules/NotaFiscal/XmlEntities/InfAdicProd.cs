@@ -1,0 +1,17 @@
+using Beltaro.Documento.BM.Entities;
+using System;
+using System.Xml.Serialization;
+
+namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities
+{
+    /// <summary>
+    /// Element name case must match the XML exactly.
+    /// </summary>
+    [Serializable]
+    [XmlType("InfAdicProd")]
+    public class InfAdicProd
+    {
+        [XmlElement("InfAdProd")]
+        public string InfAdProd { get; set; }
+    }
+}

@@ -1,0 +1,42 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+
+namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda
+{
+    /// <summary>
+    /// Insert permission check for instalments, used by RIA Services or called directly through
+    /// Authorize.
+    /// </summary>
+    public class
+        LnfCondicaoPagamentoParcelaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private CondicaoPagamentoRetaguardaDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Resolved once from the context and kept; a null context leaves the field null.
+            if (_domainService == null)
+                _domainService = (authorizationContext) != null ? authorizationContext.GetService(typeof(CondicaoPagamentoRetaguardaDomainService)) as CondicaoPagamentoRetaguardaDomainService : null;
+            // A secure service always returns Allowed here.
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            return BeltaroAutorization.ValidateAuthorization(
+              AuthorizationType.Insert,
+              "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda.LnfCondicaoPagamento",
+              (_domainService) == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+
+        public
+        AuthorizationResult
+        Authorize(CondicaoPagamentoRetaguardaDomainService domainService = null)
+        {
+            // Replaces any stored service. With null, the check relies on the HTTP request
+            // headers.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

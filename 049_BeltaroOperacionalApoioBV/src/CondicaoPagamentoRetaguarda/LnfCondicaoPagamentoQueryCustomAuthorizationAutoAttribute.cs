@@ -1,0 +1,42 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+
+namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda
+{
+    /// <summary>
+    /// Query permission check for LnfCondicaoPagamento, reached through RIA Services or through a
+    /// direct Authorize call.
+    /// </summary>
+    public class
+        LnfCondicaoPagamentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private CondicaoPagamentoRetaguardaDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The context lookup runs only while no service is held; a null context yields null.
+            if (_domainService == null)
+                _domainService = (authorizationContext) != null ? authorizationContext.GetService(typeof(CondicaoPagamentoRetaguardaDomainService)) as CondicaoPagamentoRetaguardaDomainService : null;
+            // A secure service returns Allowed before any permission lookup.
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            return BeltaroAutorization.ValidateAuthorization(
+              AuthorizationType.Query,
+              "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda.LnfCondicaoPagamento",
+              (_domainService) == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+
+        public
+        AuthorizationResult
+        Authorize(CondicaoPagamentoRetaguardaDomainService domainService = null)
+        {
+            // The principal and context are passed as null, so the outcome rests on this service
+            // or on the HTTP request headers.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

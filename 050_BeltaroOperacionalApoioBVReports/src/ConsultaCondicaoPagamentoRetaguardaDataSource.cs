@@ -1,0 +1,123 @@
+using Beltaro.Tools;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda;
+using Telerik.Reporting.XmlSerialization;
+using Telerik.Reporting;
+using Newtonsoft.Json;
+using Telerik.Reporting.Processing;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Beltaro.Business.Tools;
+
+namespace Beltaro.Operacional.Apoio.BV.Reports
+{
+    /// <summary>
+    /// Report data source for payment-term filters in the lookup context, loaded through a search
+    /// expression built from the report.
+    /// </summary>
+    public class ConsultaCondicaoPagamentoRetaguardaDataSource
+    {
+        /// <summary>
+        /// Created on first use with the headers of that report and reused afterwards.
+        /// </summary>
+        public ConsultaCondicaoPagamentoRetaguardaDomainService _consultaCondicaoPagamentoRetaguardaContext;
+
+        private string[] _detailsForLoading;
+
+        /// <summary>
+        /// Stored but not read by the loader in this class.
+        /// </summary>
+        public string[] DetailsForLoading
+        {
+            get { return _detailsForLoading; }
+            set { _detailsForLoading = value; }
+        }
+
+        /// <summary>
+        /// Method for generating a jexpression.
+        /// </summary>
+        private string GetFilterExpression(Telerik.Reporting.Processing.Report report, Type entityType, string[] replacements)
+        {
+            // Filters written as "= Parameters.Name" are replaced in place by the parameter value;
+            // a missing parameter or a null value throws.
+            var reportFilters = BeltaroReportHelper.GetReportFilters(report);
+
+            foreach (Telerik.Reporting.Filter item in reportFilters)
+            {
+                if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
+                {
+                    string parameter = item.Value.Split('.').GetValue(1).ToString();
+                    item.Value = report.Parameters[parameter].Value.ToString();
+                }
+
+            }
+
+            // The display text gets the predefined part appended, with adjacent groups joined by "
+            // e ".
+            var condition = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            if (!condition.IsNullOrEmpty())
+            {
+                var condition2 = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                report.Parameters["TranslatedJqueryExpression"].Value = (condition2 + condition).Replace(")(", " e ");
+            }
+
+            // Final order: JqueryExpression, then PreDefinedQueryExpression, then the converted
+            // filters.
+            string filterExp = BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);
+
+            //hack condition filters
+            if (report.Parameters.ContainsKey("PreDefinedQueryExpression") && !report.Parameters["PreDefinedQueryExpression"].Value.IsNullOrEmpty())
+            {
+                filterExp = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + filterExp;
+            }
+
+            // This parameter is expected to exist; only the predefined one is guarded by
+            // ContainsKey.
+            if (!report.Parameters["JqueryExpression"].Value.IsNullOrEmpty())
+            {
+                filterExp = report.Parameters["JqueryExpression"].Value.ToString() + filterExp;
+            }
+
+            // Renames each listed type prefix before "{" to the target entity name.
+            if (!filterExp.IsNullOrEmpty() && replacements.Length != 0)
+            {
+                foreach (string _string in replacements)
+                {
+                    filterExp = filterExp.Replace(_string + "{", entityType.Name + "{");
+                }
+            }
+
+            return filterExp;
+        }
+        
+        #region GetNoAssociation
+        private IEnumerable<LnfCondicaoPagamentoFiltro> GetLocalLnfCondicaoPagamentoFiltro(Telerik.Reporting.Processing.Report report)
+        {
+            IEnumerable<LnfCondicaoPagamentoFiltro> _LnfCondicaoPagamentoFiltroList = null;
+            var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            if (this._consultaCondicaoPagamentoRetaguardaContext == null)
+                this._consultaCondicaoPagamentoRetaguardaContext = new ConsultaCondicaoPagamentoRetaguardaDomainService(headers) { IsSecure= true};
+
+            string jsonFilter = string.Empty;
+            string jExpressionFilter = GetFilterExpression(report, typeof(LnfCondicaoPagamentoFiltro), new string[] { });
+
+            if (!jExpressionFilter.IsNullOrEmpty())
+            {
+                jsonFilter = EntitySearch.ParseFromJEntitySearch(typeof(LnfCondicaoPagamentoFiltro), jExpressionFilter);
+            }
+
+            // An empty expression means the service is called with a null JSON filter, returning
+            // unfiltered results.
+            if (!jsonFilter.IsNullOrEmpty() || !jExpressionFilter.IsNullOrEmpty())
+                _LnfCondicaoPagamentoFiltroList = _consultaCondicaoPagamentoRetaguardaContext.GetLnfCondicaoPagamentoFiltroByEntitySearchNoAssociations(jsonFilter, jExpressionFilter).ToList();
+            else
+                _LnfCondicaoPagamentoFiltroList = _consultaCondicaoPagamentoRetaguardaContext.GetLnfCondicaoPagamentoFiltroByEntitySearchNoAssociations(null, "").ToList();
+
+            return _LnfCondicaoPagamentoFiltroList;
+        }
+        #endregion
+        private string url = "BeltaroOperacionalApoioConsultaCondicaoPagamentoRetaguarda/";
+    }
+}

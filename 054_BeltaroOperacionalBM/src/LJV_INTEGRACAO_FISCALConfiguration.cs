@@ -1,0 +1,25 @@
+using Beltaro.Administrativo.BM;
+using Beltaro.Financeiro.BM.Contracts;
+using System.Data.Entity;
+using System.Data.Entity.ModelConfiguration;
+
+namespace Beltaro.Operacional.BM
+{
+    /// <summary>
+    /// Fluent mapping with no extra settings.
+    /// </summary>
+    public class LJV_INTEGRACAO_FISCALConfiguration : EntityTypeConfiguration<LJV_INTEGRACAO_FISCAL> 
+	{ 
+		/// <summary>
+		/// Empty; the entity annotations alone define the table.
+		/// </summary>
+		public LJV_INTEGRACAO_FISCALConfiguration() 
+		{ 
+			#region Propriedades 
+ 
+			//ATENCAO: Nunca apague as linhas abaixo! 
+			 
+			#endregion 
+		} 
+	} 
+}

@@ -1,0 +1,15 @@
+namespace Beltaro.Operacional.BM
+{
+    using System.Data.Entity.ModelConfiguration;
+    using System.Linq.Expressions;
+
+    /// <summary>
+    /// No fluent overrides; mapping comes only from the attributes on the entity.
+    /// </summary>
+    public class LJ_ETL_PROCESSO_CALCULA_ESTOQUEConfiguration : EntityTypeConfiguration<LJ_ETL_PROCESSO_CALCULA_ESTOQUE>
+    {
+        public LJ_ETL_PROCESSO_CALCULA_ESTOQUEConfiguration()
+        {
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Beltaro.Business.Common;
+using Beltaro.Tools;
+using Beltaro.Tools.Common;
+using System.Data.Entity;
+using System.Data.Entity.ModelConfiguration;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Beltaro.Operacional.BM
+{
+    #region ModelConfiguration
+    /// <summary>
+    /// Fluent precision gives the numeric columns their size in EF, matching the attributes.
+    /// </summary>
+    public class STK_SALDO_SKUConfiguration : EntityTypeConfiguration<STK_SALDO_SKU>
+    {
+        public STK_SALDO_SKUConfiguration()
+        {
+            this.Property(p => p.QTDE_ESTOQUE).HasPrecision(15, 5);
+            this.Property(p => p.QTDE_ENTRADA_PENDENTE).HasPrecision(15, 5);
+            this.Property(p => p.QTDE_SAIDA_PENDENTE).HasPrecision(15, 5);
+            this.Property(p => p.SALDO_TERCEIRO).HasPrecision(15, 5).IsOptional();
+            // Scale 0 here, so the blocked balance holds only whole numbers, while the third-party
+            // balance keeps 5 decimals.
+            this.Property(p => p.SALDO_BLOQUEADO).HasPrecision(15, 0).IsOptional();
+        }
+    }
+    #endregion
+
+}

@@ -1,0 +1,18 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Beltaro.Operacional.BM
+{
+    /// <summary>
+    /// Only the data annotations on the entity drive this mapping; the constructor adds nothing
+    /// fluent.
+    /// </summary>
+    public class W_PRD_VALOR_ATRIBUTO_MERCADOLOGICOConfiguration : System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<W_PRD_VALOR_ATRIBUTO_MERCADOLOGICO>
+    {
+        /// <summary>
+        /// Construtor Default para o mapeamento de valor de atributo mercadológico.
+        /// </summary>
+        public W_PRD_VALOR_ATRIBUTO_MERCADOLOGICOConfiguration()
+        {
+        }
+    }
+}

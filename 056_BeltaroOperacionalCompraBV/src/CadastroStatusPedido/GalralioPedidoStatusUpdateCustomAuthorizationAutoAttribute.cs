@@ -1,0 +1,39 @@
+using System.Security;
+using System.Security.Principal;
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Tools;
+
+namespace Beltaro.Operacional.Compra.BV.CadastroStatusPedido
+{
+    /// <summary>
+    /// Grants or refuses updating an GalralioPedidoStatus, identified to the permission check by the
+    /// "#"-joined assembly, namespace and type path.
+    /// </summary>
+    public class GalralioPedidoStatusUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service is looked up only while the field is still null; a null context leaves
+            // it null.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroStatusPedidoDomainService)) as CadastroStatusPedidoDomainService;
+
+            // A secure service is allowed outright. Otherwise Update is validated against the
+            // service's headers, or the current HTTP headers when no service was found.
+            return null != _domainService &&  _domainService.IsSecure ? AuthorizationResult.Allowed : Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.CadastroStatusPedido#Beltaro.Operacional.Compra.BV.CadastroStatusPedido.GalralioPedidoStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        } 
+        
+        public AuthorizationResult Authorize(CadastroStatusPedidoDomainService domainService = null)
+        {
+            // Passing null clears any earlier service, so the check falls back to the HTTP
+            // headers.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+        CadastroStatusPedidoDomainService _domainService = null;
+
+    }
+} 

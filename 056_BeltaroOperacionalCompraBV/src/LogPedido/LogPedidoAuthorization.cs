@@ -1,0 +1,144 @@
+#pragma warning disable 1591
+namespace Beltaro.Operacional.Compra.BV.LogPedido
+{
+	using System.ComponentModel.DataAnnotations;
+	using System.Security.Principal;
+	using System.Web.Security;
+	using global::System.ServiceModel.DomainServices.Hosting;
+	using global::System.ServiceModel.DomainServices.Server;
+	using global::System.ServiceModel.DomainServices.Server.ApplicationServices;
+	using Beltaro.Tools;
+	/// <summary>
+	/// Custom authorization attribute that implements the ServiceAuthorization interface for the <see cref="AdtLogOcorrenciaDetalhe"/> Update operation.
+	/// </summary>
+	public class AdtLogOcorrenciaDetalheUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+        /// <summary>
+        /// Cached per attribute instance; after the first lookup, later calls reuse it rather than
+        /// asking the context again.
+        /// </summary>
+        private LogPedidoDomainService _domainService = null;
+        /// <summary>
+        /// Allows any operation from a secure log service; otherwise checks Update rights on the
+        /// log detail entity using the request headers.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                // Without a context the service stays null and the check reads headers from the
+                // current HTTP request.
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
+            }
+            if (_domainService != null && _domainService.IsSecure)
+            {
+                return AuthorizationResult.Allowed;
+            }
+            // The key ends in the log detail entity, so rights on the order entity above do not
+            // grant this.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.LogPedido#Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+		/// <summary>
+		/// Direct Update check; the argument replaces the cached service even when null.
+		/// </summary>
+		public AuthorizationResult Authorize(LogPedidoDomainService domainService = null)
+		{
+			_domainService = domainService; 
+			return IsAuthorized(null, null);
+		}
+    }
+	
+	/// <summary>
+	/// Custom authorization attribute that implements the ServiceAuthorization interface for the <see cref="AdtLogOcorrenciaDetalhe"/> Insert operation.
+	/// </summary>
+	public class AdtLogOcorrenciaDetalheInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+        private LogPedidoDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
+            }
+            // The secure flag is checked before headers are read, so trusted calls need no user
+            // rights.
+            if (_domainService != null && _domainService.IsSecure)
+            {
+                return AuthorizationResult.Allowed;
+            }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.LogPedido#Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+		/// <summary>
+		/// Direct Insert check; a null argument makes the decision depend on the current HTTP
+		/// headers.
+		/// </summary>
+		public AuthorizationResult Authorize(LogPedidoDomainService domainService = null)
+		{
+			_domainService = domainService; 
+			return IsAuthorized(null, null);
+		}
+    }
+	
+	/// <summary>
+	/// Custom authorization attribute that implements the ServiceAuthorization interface for the <see cref="AdtLogOcorrenciaDetalhe"/> Delete operation.
+	/// </summary>
+	public class AdtLogOcorrenciaDetalheDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+        private LogPedidoDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
+            }
+            // The secure service bypass applies to Delete the same way as to the other operations.
+            if (_domainService != null && _domainService.IsSecure)
+            {
+                return AuthorizationResult.Allowed;
+            }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.LogPedido#Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+		/// <summary>
+		/// Direct Delete check on the log detail entity.
+		/// </summary>
+		public AuthorizationResult Authorize(LogPedidoDomainService domainService = null)
+		{
+			_domainService = domainService; 
+			return IsAuthorized(null, null);
+		}
+    }
+	
+	/// <summary>
+	/// Custom authorization attribute that implements the ServiceAuthorization interface for the <see cref="AdtLogOcorrenciaDetalhe"/> Query operation.
+	/// </summary>
+	public class AdtLogOcorrenciaDetalheQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+        private LogPedidoDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
+            }
+            // Viewing the change log from a secure service skips the user's rights.
+            if (_domainService != null && _domainService.IsSecure)
+            {
+                return AuthorizationResult.Allowed;
+            }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.LogPedido#Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+		/// <summary>
+		/// Direct Query check; without a service, headers come from the current HTTP request.
+		/// </summary>
+		public AuthorizationResult Authorize(LogPedidoDomainService domainService = null)
+		{
+			_domainService = domainService; 
+			return IsAuthorized(null, null);
+		}
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,44 @@
+using System.Security.Principal;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using System.ServiceModel.DomainServices.Server;
+
+namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
+{
+	/// <summary>
+	/// Update check on the item log, using the GalralioPedido key. A service whose IsSecure is true
+	/// skips ValidateAuthorization.
+	/// </summary>
+	public class LogPedidoItemUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private PedidoCompraProdutoDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// Resolves the service from the context only when none is stored. A null context
+			// leaves the field null.
+			if (_domainService == null)
+				_domainService = authorizationContext?.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
+
+			return _domainService != null && _domainService.IsSecure
+				? AuthorizationResult.Allowed
+				: BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
+				"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido",
+				_domainService == null ?
+											ServiceHelper.GetHttpHeaders() :
+											_domainService.Headers);
+		}
+
+		/// <summary>
+		/// Direct entry point. The argument replaces any stored service, and passing null makes the
+		/// check read the HTTP headers.
+		/// </summary>
+		public AuthorizationResult Authorize(PedidoCompraProdutoDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return IsAuthorized(null, null);
+		}
+
+	}
+}

@@ -1,0 +1,477 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Xml.Serialization;
+using Beltaro.Operacional.BM;
+using Beltaro.Operacional.BM.Metadata;
+using Beltaro.Business.Tools;
+using EfxObservable = Beltaro.Data.DomainService.EntityFramework.EfxObjectReferencesTracker;
+using Beltaro.Tools;
+using Beltaro.Administrativo.BM.Domain;
+using Beltaro.Administrativo.BM.Domain.Services;
+using Beltaro.Documento.BM.Configuration;
+using Beltaro.Tools.Serialization;
+using Beltaro.Data.EdmEntityObject;
+using Beltaro.Documento.BM.Options;
+
+namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
+{
+    /// <summary>
+    /// Metadata Definition of class LookUpLjvLojaAgrupamento
+    /// </summary>
+    [Serializable]
+    [DataContract(IsReference=false)]
+	  [FunctionalPoint("ClassDescription[Look Up LJV_LOJA_AGRUPAMENTO];DisplayName[Look Up LJV_LOJA_AGRUPAMENTO];Height[0];Width[0];EdmEntityName[LJV_LOJA_AGRUPAMENTO]")]
+    public class LookUpLjvLojaAgrupamento
+    {
+        #region "Attributes"
+
+        // Private field for the IdLojaAgrupamento property
+        private Nullable<int> _IdLojaAgrupamento;
+
+        #endregion
+        #region "Properties"
+
+        /// <summary>
+        /// Metadata Definition of property IdLojaAgrupamento
+        /// </summary>
+        [DataMember]
+        [Key]
+        [XmlAttribute]
+        [Editable(true)]
+        [Display(Name="Id Loja Agrupamento",Description="",Order=0,AutoGenerateField=true,GroupName="",ResourceType=null)]
+		    [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA_AGRUPAMENTO.ID_LOJA_AGRUPAMENTO]")]
+        public Nullable<int> IdLojaAgrupamento
+        {
+            get
+            {
+                return _IdLojaAgrupamento;
+            }
+            set
+            {
+                // No change notification is raised here, so assigning an equal value has the same
+                // effect as assigning a different one. The value may be null because the key
+                // property is a nullable int.
+                if (_IdLojaAgrupamento != value)
+                {
+                    _IdLojaAgrupamento = value;
+                }
+            }
+        }
+        #endregion
+    }
+    /// <summary>
+    /// Metadata Definition of class LookUpPrdSkuProduto
+    /// </summary>
+    [Serializable]
+    [DataContract(IsReference=false)]
+	  [FunctionalPoint("ClassDescription[Look Up PRD_SKU_PRODUTO];DisplayName[Look Up PRD_SKU_PRODUTO];Height[0];Width[0];Entities[PRD_SKU_PRODUTO:IdSku];EdmEntityName[PRD_SKU_PRODUTO]")]
+    public class LookUpPrdSkuProduto
+    {
+        #region "Attributes"
+
+        // Private field for the CodSku property
+        private string _CodSku;
+
+        // Private field for the DescSku property
+        private string _DescSku;
+
+        // Private field for the IdSku property
+        private int _IdSku;
+
+
+        #endregion
+        #region "Properties"
+
+        /// <summary>
+        /// Metadata Definition of property CodSku
+        /// </summary>
+        [DataMember]
+        [XmlAttribute]
+        [Editable(true)]
+        [Display(Name="Cod Sku",Description="",Order=0,AutoGenerateField=true,GroupName="",ResourceType=null)]
+		    [StringLength(25)]
+		    [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.COD_SKU]")]
+        public string CodSku
+        {
+            get
+            {
+                return _CodSku;
+            }
+            set
+            {
+                // Assigning null is allowed. The 25-character limit from StringLength is not
+                // checked in the setter; it applies only where data annotations are validated.
+                if (_CodSku != value)
+                {
+                    _CodSku = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Metadata Definition of property DescSku
+        /// </summary>
+        [DataMember]
+        [XmlAttribute]
+        [Editable(true)]
+        [Display(Name="Desc Sku",Description="",Order=1,AutoGenerateField=true,GroupName="",ResourceType=null)]
+		    [StringLength(120)]
+		    [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.DESC_SKU]")]
+        public string DescSku
+        {
+            get
+            {
+                return _DescSku;
+            }
+            set
+            {
+                // The 120-character limit from StringLength is not enforced by this setter.
+                if (_DescSku != value)
+                {
+                    _DescSku = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Metadata Definition of property IdSku
+        /// </summary>
+        [DataMember]
+        [Key]
+        [XmlAttribute]
+        [Editable(true)]
+        [Display(Name="Id Sku",Description="",Order=2,AutoGenerateField=true,GroupName="",ResourceType=null)]
+		    [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.ID_SKU]")]
+        public int IdSku
+        {
+            get
+            {
+                return _IdSku;
+            }
+            set
+            {
+                // IdSku is the key and defaults to 0 until it is set, since it is a non-nullable
+                // int.
+                if (_IdSku != value)
+                {
+                    _IdSku = value;
+                }
+            }
+        }
+        #endregion
+    }
+    
+
+
+    /// <summary>
+    /// Metadata Definition of class StkLojaSortimentoUpdateCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class StkLojaSortimentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Private Fields
+
+        /// <summary>
+        /// Cached per attribute instance between calls. It is set either by Authorize or by the
+        /// first context lookup that finds a SugestaoCompraDomainService.
+        /// </summary>
+        private SugestaoCompraDomainService _domainService = null;
+
+        #endregion
+
+
+        #region Public Members
+
+        /// <summary>
+        /// The RIA pipeline calls this for the update operation. It returns Allowed for a secure
+        /// service, or whatever the central system decides.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service is looked up from the authorization context only while the field is
+            // empty. Once it is set, every later call on this attribute instance reuses it and
+            // ignores the context passed in. With a null context, as Authorize passes, the lookup
+            // yields null and the field stays empty.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+
+            // Access is granted without asking the central authorization system only when a domain
+            // service was found and its IsSecure is exactly true. A null service or IsSecure false
+            // both fall through to ValidateAuthorization. The resource key joins the assembly,
+            // namespace and entity names with "#", and this update check builds the same key as
+            // the insert, delete and query checks, so only AuthorizationType tells them apart.
+            // Headers come from the domain service when there is one; otherwise they come from
+            // ServiceHelper.GetHttpHeaders for the current request.
+            var result = _domainService?.IsSecure == true
+                        ? AuthorizationResult.Allowed
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+
+            return result;
+        }
+
+        /// <summary>
+        /// Lets code call the check directly, outside the RIA pipeline. Whatever is passed replaces
+        /// any cached service, including null. With null, the check falls back to the current
+        /// request's HTTP headers and the central validation, because no context is available to
+        /// find a service.
+        /// </summary>
+        public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
+        {
+            _domainService = domainService;
+            // Both arguments are null because this class never reads the principal. The context is
+            // only used to locate the domain service, which the previous line has already supplied
+            // or deliberately cleared.
+            return this.IsAuthorized(null, null);
+        }
+        #endregion
+    }
+
+
+
+
+    /// <summary>
+    /// Metadata Definition of class StkLojaSortimentoInsertCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class StkLojaSortimentoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Private Fields
+
+        private SugestaoCompraDomainService _domainService = null;
+
+        #endregion
+
+
+        #region Public Members
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Cached after the first lookup that succeeds, exactly as in the update check.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+
+            var result = _domainService?.IsSecure == true
+                        ? AuthorizationResult.Allowed
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+
+            return result;
+        }
+
+        public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
+        {
+            _domainService = domainService;
+            // Passing null clears any cached service before checking, so headers come from the
+            // current HTTP request.
+            return this.IsAuthorized(null, null);
+        }
+        #endregion
+    }
+    /// <summary>
+    /// Metadata Definition of class StkLojaSortimentoDeleteCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class StkLojaSortimentoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Private Fields
+
+        private SugestaoCompraDomainService _domainService = null;
+
+        #endregion
+
+
+        #region Public Members
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+
+            var result = _domainService?.IsSecure == true
+                        ? AuthorizationResult.Allowed
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+
+            return result;
+        }
+
+        public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Metadata Definition of class StkLojaSortimentoQueryCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class StkLojaSortimentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Private Fields
+
+        private SugestaoCompraDomainService _domainService = null;
+
+        #endregion
+
+
+        #region Public Members
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+
+            var result = _domainService?.IsSecure == true
+                        ? AuthorizationResult.Allowed
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+
+            return result;
+        }
+
+        public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Metadata Definition of class StkLojaSortimentoSkuUpdateCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class StkLojaSortimentoSkuUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Private Fields
+
+        private SugestaoCompraDomainService _domainService = null;
+
+        #endregion
+
+
+        #region Public Members
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+
+            var result = _domainService?.IsSecure == true
+                        ? AuthorizationResult.Allowed
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+
+            return result;
+        }
+
+        public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+        #endregion
+    }
+
+
+
+
+    /// <summary>
+    /// Metadata Definition of class StkLojaSortimentoSkuInsertCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class StkLojaSortimentoSkuInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Private Fields
+
+        private SugestaoCompraDomainService _domainService = null;
+
+        #endregion
+
+
+        #region Public Members
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+
+            var result = _domainService?.IsSecure == true
+                        ? AuthorizationResult.Allowed
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+
+            return result;
+        }
+
+        public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+        #endregion
+    }
+    /// <summary>
+    /// Metadata Definition of class StkLojaSortimentoSkuDeleteCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class StkLojaSortimentoSkuDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Private Fields
+
+        private SugestaoCompraDomainService _domainService = null;
+
+        #endregion
+
+
+        #region Public Members
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+
+            var result = _domainService?.IsSecure == true
+                        ? AuthorizationResult.Allowed
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+
+            return result;
+        }
+
+        public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Metadata Definition of class StkLojaSortimentoSkuQueryCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class StkLojaSortimentoSkuQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Private Fields
+
+        private SugestaoCompraDomainService _domainService = null;
+
+        #endregion
+
+
+        #region Public Members
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+
+            var result = _domainService?.IsSecure == true
+                        ? AuthorizationResult.Allowed
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+
+            return result;
+        }
+
+        public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using Telerik.Reporting;
+using Telerik.Reporting.Drawing;
+using System.Web;
+using System.Linq;
+using Telerik.Reporting.Processing;
+using Newtonsoft.Json;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using Beltaro.Operacional.Compra.BV.CadastroStatusPedido;
+namespace Beltaro.Operacional.Compra.BV.Reports
+{
+    /// <summary>
+    /// Summary description for CadastroStatusPedidoDataSource.
+    /// </summary>
+    public class CadastroStatusPedidoDataSource
+    {
+        public CadastroStatusPedidoDomainService _cadastroStatusPedidoContext;
+
+        /// <summary>
+        /// Names of related details to load. Null or empty means none.
+        /// </summary>
+        private string[] _detailsForLoading;
+        public string[] DetailsForLoading { get { return _detailsForLoading; } set { _detailsForLoading = value; } }
+        string url = "BeltaroOperacionalCompraCadastroStatusPedido/";
+
+        /// <summary>
+        /// Builds the search string for entityType. Any JqueryExpression goes first, then
+        /// PreDefinedQueryExpression, then the expression made from the report filters, because
+        /// each one is put in front of the current text.
+        /// </summary>
+        private string GetFilterExpression(Telerik.Reporting.Processing.Report report, Type entityType, string[] replacements)
+        {
+            var oReportFilters = BeltaroReportHelper.GetReportFilters(report);
+            foreach (Filter f in oReportFilters)
+            {
+                // A filter value like "= Parameters.Name" is replaced by that parameter's value. A
+                // missing parameter or a null value throws.
+                if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
+                {
+                    string parameterName = f.Value.Split('.').GetValue(1).ToString();
+                    f.Value = report.Parameters[parameterName].Value.ToString();
+                }
+            }
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            // The predefined translated text is appended to TranslatedJqueryExpression, with ")("
+            // turned into " e ". The report parameter itself is overwritten.
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            {
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
+            }
+            string filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(oReportFilters, entityType);
+            if (report.Parameters.ContainsKey("PreDefinedQueryExpression") && !report.Parameters["PreDefinedQueryExpression"].Value.IsNullOrEmpty())
+            {
+                filterExpression = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + filterExpression;
+            }
+            // There is no ContainsKey guard here, so the report must define JqueryExpression.
+            if (!report.Parameters["JqueryExpression"].Value.IsNullOrEmpty())
+            {
+                filterExpression = report.Parameters["JqueryExpression"].Value.ToString() + filterExpression;
+            }
+            // Each "Name{" is rewritten to "<entityType.Name>{". An empty replacements array
+            // leaves the expression as it is.
+            if (!filterExpression.IsNullOrEmpty() && replacements.Length > 0)
+            {
+                foreach (string replacement in replacements)
+                {
+                    filterExpression = filterExpression.Replace(replacement + "{", entityType.Name + "{");
+                }
+            }
+            return filterExpression;
+        }
+
+        #region GalralioPedidoStatus
+        /// <summary>
+        /// The service is created lazily with the headers of the first report and kept for later
+        /// calls.
+        /// </summary>
+        private IEnumerable<GalralioPedidoStatus> GetLocalGalralioPedidoStatus(Telerik.Reporting.Processing.Report report)
+        {
+            IEnumerable<GalralioPedidoStatus> listLocalGalralioPedidoStatus = null;
+            Dictionary<string, string> reportHeaders = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            if (_cadastroStatusPedidoContext == null)
+                _cadastroStatusPedidoContext = new CadastroStatusPedidoDomainService(reportHeaders)
+                {
+                    IsSecure = true
+                };
+            string filterNamespace = string.Empty;
+            string filterExpression = GetFilterExpression(report, typeof(GalralioPedidoStatus), new string[] { });
+            if (!filterExpression.IsNullOrEmpty())
+            {
+                filterNamespace = EntitySearch.ParseFromJEntitySearch(typeof(GalralioPedidoStatus), filterExpression);
+            }
+            // Without an expression or a namespace, every status record is loaded with no filter.
+            if (!filterNamespace.IsNullOrEmpty() || !filterExpression.IsNullOrEmpty())
+                listLocalGalralioPedidoStatus = _cadastroStatusPedidoContext.GetGalralioPedidoStatusByEntitySearchNoAssociations(filterNamespace, filterExpression).ToList();
+            else
+                listLocalGalralioPedidoStatus = _cadastroStatusPedidoContext.GetGalralioPedidoStatusByEntitySearchNoAssociations().ToList();
+            return listLocalGalralioPedidoStatus;
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using Microsoft.Data.Edm;
+using System.Web.Http;
+using System.Web.Http.OData.Extensions;
+using System.Web.Http.OData.Builder;
+using Beltaro.DataService;
+using System.Web.Http.OData.Routing.Conventions;
+using System.Web.Http.OData.Routing;
+
+
+namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.App_Start
+{
+    public static class BeltaroOperacionalCompraLogPedidoODataStart
+    {
+        /// <summary>
+        /// Must run once at startup. A second call maps the same route name again.
+        /// </summary>
+        public static void Start()
+        {
+            IList<IODataRoutingConvention> conventions = ODataRoutingConventions.CreateDefault();
+            // Inserted first so containment routing wins over the default conventions for this
+            // feed.
+            conventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroOperacionalCompraLogPedidoFeed"));
+            GlobalConfiguration.Configuration.Routes.MapODataServiceRoute("BeltaroOperacionalCompraLogPedidoODataRoute", "BeltaroOperacionalCompraLogPedidoOData", GetEdmModel(), new DefaultODataPathHandler(), conventions);
+        }
+        private static IEdmModel GetEdmModel()
+        {
+            ODataConventionModelBuilder builder = new ODataConventionModelBuilder();
+
+            // Exposes only AdtLogOcorrenciaDetalhe, under the
+            // "BeltaroOperacionalCompraLogPedidoOData" prefix.
+            builder.EntitySet<Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe>("AdtLogOcorrenciaDetalhe");
+            return builder.GetEdmModel();
+        }
+    }
+}

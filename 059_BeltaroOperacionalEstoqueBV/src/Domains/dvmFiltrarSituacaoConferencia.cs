@@ -1,0 +1,76 @@
+namespace Beltaro.Operacional.Estoque.BV.Domains
+{
+    using Beltaro.Tools;
+    using System.Collections.Generic;
+    
+    /// <summary>
+    /// Filter options for checking shipments, keyed "1" to "5" but listed in a different order. The
+    /// twin class dvmFiltrarSituacaoConferenciaPedido uses the same codes with labels about orders
+    /// instead.
+    /// </summary>
+    public class dvmFiltrarSituacaoConferencia {
+        private static Dictionary<string, string> domainValues;
+        public static Dictionary<string, string> GetValues() {
+            // This is a lazy, shared cache with no lock. Every caller gets the same instance.
+            if ((domainValues == null)) {
+                domainValues = new Dictionary<string, string>();
+                domainValues.Add("4", "Exibir romaneios a conferir");
+                // Trailing spaces are part of the label, and the attribute and key pair repeat
+                // them, so comparing against a trimmed label fails.
+                domainValues.Add("2", "Exibir conferências em andamento - Somente itens pendentes ");
+                domainValues.Add("3", "Exibir conferências em andamento - Todos os itens ");
+                domainValues.Add("1", "Exibir conferências finalizadas");
+                domainValues.Add("5", "Exibir romaneios - Todos os status (Inclusive a Conferir)");
+            }
+            return domainValues;
+        }
+        public static Dictionary<string, string> GetNames() {
+            Dictionary<string, string> d = new Dictionary<string, string>();
+            // This builds a new dictionary on each call.
+            d.Add("4", "aConferir");
+            d.Add("2", "emAndamentoPendentes");
+            d.Add("3", "emAndamentoTodos");
+            d.Add("1", "finalizadas");
+            // The trailing space is part of the value, so this string differs from the property
+            // name independeStatus. Comparing the two without trimming finds no match.
+            d.Add("5", "independeStatus ");
+            return d;
+        }
+        [FunctionalPoint("Value[4];DisplayName[Exibir romaneios a conferir]")]
+        public static DomainKeyPair aConferir {
+            get {
+                return _aConferir;
+            }
+        }
+        [FunctionalPoint("Value[2];DisplayName[Exibir conferências em andamento - Somente itens pendentes ]")]
+        public static DomainKeyPair emAndamentoPendentes {
+            get {
+                return _emAndamentoPendentes;
+            }
+        }
+        [FunctionalPoint("Value[3];DisplayName[Exibir conferências em andamento - Todos os itens ]")]
+        public static DomainKeyPair emAndamentoTodos {
+            get {
+                return _emAndamentoTodos;
+            }
+        }
+        [FunctionalPoint("Value[1];DisplayName[Exibir conferências finalizadas]")]
+        public static DomainKeyPair finalizadas {
+            get {
+                return _finalizadas;
+            }
+        }
+        [FunctionalPoint("Value[5];DisplayName[Exibir romaneios - Todos os status (Inclusive a Conferir)]")]
+        public static DomainKeyPair independeStatus {
+            get {
+                return _independeStatus;
+            }
+        }
+        
+        private static DomainKeyPair _aConferir = new DomainKeyPair() { Value = "4", DisplayName = "Exibir romaneios a conferir" };
+        private static DomainKeyPair _emAndamentoPendentes = new DomainKeyPair() { Value = "2", DisplayName = "Exibir conferências em andamento - Somente itens pendentes " };
+        private static DomainKeyPair _emAndamentoTodos = new DomainKeyPair() { Value = "3", DisplayName = "Exibir conferências em andamento - Todos os itens " };
+        private static DomainKeyPair _finalizadas = new DomainKeyPair() { Value = "1", DisplayName = "Exibir conferências finalizadas" };
+        private static DomainKeyPair _independeStatus = new DomainKeyPair() { Value = "5", DisplayName = "Exibir romaneios - Todos os status (Inclusive a Conferir)" };
+    }
+}

@@ -1,0 +1,15 @@
+using Beltaro.Operacional.Estoque.BV.CrossCutting.Response.STK_SALDO_SKU;
+using Beltaro.Operacional.Estoque.BV.DomainApp.Filter;
+
+namespace Beltaro.Operacional.Estoque.BV.Helper
+{
+    /// <summary>
+    /// Has no members beyond an empty constructor.
+    /// </summary>
+    public class STK_SALDO_SKU_Helper
+    {
+        public STK_SALDO_SKU_Helper()
+        {
+        }
+    }
+}

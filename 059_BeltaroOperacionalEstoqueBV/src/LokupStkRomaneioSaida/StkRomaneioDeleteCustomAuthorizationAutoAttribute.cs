@@ -1,0 +1,54 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida;
+using Beltaro.Tools;
+
+namespace Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida
+{
+    /// <summary>
+    ///  Extens?o do m?todo stk_romaneio_delete para customiza??o de seguran?a.
+    /// </summary>
+    public class StkRomaneioDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LokupStkRomaneioSaidaDomainService _domainService = null;
+
+        /// <summary>
+        ///  Valida as personaliza??es de autoriza??o de stk_romaneio_delete.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A service already set by Authorize is kept. Otherwise it is looked up from the
+            // context, and stays null when no context is given.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LokupStkRomaneioSaidaDomainService)) as LokupStkRomaneioSaidaDomainService : null;
+
+            // Requests whose service is marked IsSecure are allowed without any rights check.
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            // Checks Delete rights. With no service, the headers come from the current HTTP
+            // request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida#Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Lets code run the check directly. A null argument clears any stored service, so the HTTP
+        /// request headers are used.
+        /// </summary>
+        public AuthorizationResult Authorize(LokupStkRomaneioSaidaDomainService domainService = null)
+        {
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+        }
+
+        #region Constructor
+
+        public StkRomaneioDeleteCustomAuthorizationAutoAttribute()
+        {
+        }
+
+        #endregion Constructor
+    }
+}

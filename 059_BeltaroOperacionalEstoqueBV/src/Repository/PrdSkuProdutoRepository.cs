@@ -1,0 +1,14 @@
+using LINQ = Beltaro.Business.Tools.BeltaroSql;
+using System.Data.SqlClient;
+using BM = Beltaro.Operacional.BM;
+
+namespace Beltaro.Operacional.Estoque.BV.Repository
+{
+    /// <summary>
+    /// Prd Sku produto
+    /// </summary>
+    public class PrdSkuProdutoRepository : Repository, Interfaces.IPrdSkuProdutoRepository
+    {
+
+    }
+}

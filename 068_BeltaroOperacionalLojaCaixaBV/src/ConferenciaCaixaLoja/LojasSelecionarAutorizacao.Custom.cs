@@ -1,0 +1,154 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
+{
+	/// <summary>
+	/// Classe base para a autorização de alteração do Lojas do usuario.
+	/// </summary>
+	public class LojasSelecionarUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		#region [Propriedades]
+
+		/// <summary>
+		/// Serviço que será utilizado pela autorização.
+		/// </summary>
+		private ConferenciaCaixaLojaDomainService _domainService = null;
+
+		#endregion [Propriedades]
+
+		/// <summary>
+		/// Verifica autorização.
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext"></param>
+		/// <returns></returns>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// A service set by Authorize takes precedence. The context is asked only while the
+			// field is null.
+			if (_domainService == null)
+				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+
+			// A secure service allows the update before any right or header is read.
+			if (_domainService != null && _domainService.IsSecure)
+				return AuthorizationResult.Allowed;
+
+			// The key names Filtro, not LojasSelecionar, and is shared with LojaPeriodoSelecionar
+			// and LojasDataSelecionar.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+		}
+
+		/// <summary>
+		/// Padrão de autorização para entidade Lojas do usuario.
+		/// </summary>
+		/// <param name="domainService">Instância do Domain Service</param>
+		/// <returns></returns>
+		public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
+		{
+			// The field is overwritten even with null, the default. Null then leads to
+			// ServiceHelper.GetHttpHeaders().
+			_domainService = domainService;
+			// No context is passed, so only the service given here can allow access early.
+			return IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Classe base para a autorização de inclusão do Lojas do usuario.
+	/// </summary>
+	public class LojasSelecionarInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		#region [Propriedades]
+
+		/// <summary>
+		/// Serviço que será utilizado pela autorização.
+		/// </summary>
+		private ConferenciaCaixaLojaDomainService _domainService = null;
+
+		#endregion [Propriedades]
+
+		/// <summary>
+		/// Verifica autorização.
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext"></param>
+		/// <returns></returns>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// A null context, or one holding no ConferenciaCaixaLojaDomainService, leaves the
+			// field null.
+			if (_domainService == null)
+				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+
+			// A secure service may insert without the Insert right being checked.
+			if (_domainService != null && _domainService.IsSecure)
+				return AuthorizationResult.Allowed;
+
+			// Insert on the shared Filtro key also governs the other Selecionar entities.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+		}
+
+		/// <summary>
+		/// Padrão de autorização para entidade Lojas do usuario.
+		/// </summary>
+		/// <param name="domainService">Instância do Domain Service</param>
+		/// <returns></returns>
+		public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
+		{
+			// A null argument discards any service kept from an earlier call.
+			_domainService = domainService;
+			return IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Classe base para a autorização de deleção do Lojas do usuario.
+	/// </summary>
+	public class LojasSelecionarDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		#region [Propriedades]
+
+		/// <summary>
+		/// Serviço que será utilizado pela autorização.
+		/// </summary>
+		private ConferenciaCaixaLojaDomainService _domainService = null;
+
+		#endregion [Propriedades]
+
+		/// <summary>
+		/// Verifica autorização.
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext"></param>
+		/// <returns></returns>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// The lookup runs only when no service was handed in.
+			if (_domainService == null)
+				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+
+			// A secure service skips the Remove right entirely.
+			if (_domainService != null && _domainService.IsSecure)
+				return AuthorizationResult.Allowed;
+
+			// Remove is checked on Filtro, the key used by every check in this file.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+		}
+
+		/// <summary>
+		/// Padrão de autorização para entidade Lojas do usuario.
+		/// </summary>
+		/// <param name="domainService">Instância do Domain Service</param>
+		/// <returns></returns>
+		public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
+		{
+			// Passing null, the default, makes the check read ServiceHelper.GetHttpHeaders().
+			_domainService = domainService;
+			// The principal is never read, so passing null loses nothing.
+			return IsAuthorized(null, null);
+		}
+	}
+}

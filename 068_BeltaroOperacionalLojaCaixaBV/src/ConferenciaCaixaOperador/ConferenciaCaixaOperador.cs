@@ -1,0 +1,112 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Data.Common;
+using System.Xml.Serialization;
+using Beltaro.LinqExtensions;
+using Beltaro.Business.Tools;
+using Beltaro.Framework.Autorizacao.BM;
+
+namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
+{
+	/// <summary>
+    /// Classe que representa o atributo de segurança do domínio do objeto Filtro
+	/// </summary>
+    public class ConferenciasUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Holds the domain service between calls. It is set either by Authorize or by the first
+        /// context lookup.
+        /// </summary>
+        private ConferenciaCaixaOperadorDomainService _domainService = null;
+
+	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+	{
+        // The service is resolved from the context only when none is cached yet. A null context
+        // leaves the field null.
+        _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        // IsSecure on the service grants update without consulting permissions.
+        if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+        // Permissions are checked against the Filtro entity of ConferenciaCaixaOperador, not
+        // against a Conferencias entity, so all four Conferencias attributes share one resource
+        // key and differ only by operation type.
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		/// <summary>
+		/// Calling this replaces the cached service, including with null, and then runs the check
+		/// with no principal or context.
+		/// </summary>
+		public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+	/// <summary>
+    /// Classe que representa o atributo de segurança do domínio do objeto Filtro
+	/// </summary>
+    public class ConferenciasInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ConferenciaCaixaOperadorDomainService _domainService = null;
+
+	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+	{
+        _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+	/// <summary>
+    /// Classe que representa o atributo de segurança do domínio do objeto Filtro
+	/// </summary>
+    public class ConferenciasDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ConferenciaCaixaOperadorDomainService _domainService = null;
+
+	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+	{
+        _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+        // Delete uses the same Filtro resource key. When no service is available, the HTTP headers
+        // of the current request are used.
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+	/// <summary>
+    /// Classe que representa o atributo de segurança do domínio do objeto Filtro
+	/// </summary>
+    public class ConferenciasQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ConferenciaCaixaOperadorDomainService _domainService = null;
+
+	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+	{
+        _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using Breeze.WebApi2;
+using Beltaro.Tools.Exceptions;
+using Beltaro.LinqExtensions;
+
+namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.AppStart {
+    public partial class RuntimeCompilationAppStart {
+    }
+}

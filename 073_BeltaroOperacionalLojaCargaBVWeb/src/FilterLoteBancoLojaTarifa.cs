@@ -1,0 +1,8 @@
+namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
+{
+    public class FilterLoteBancoLojaTarifa
+    {
+        public int FiltroChaveInt1 { get; set; }
+        public byte LxTipoOperacao { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
+{
+    using Beltaro.Framework.BV.SeedWork;
+}

@@ -1,0 +1,55 @@
+namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
+{
+	using System.ComponentModel.DataAnnotations;
+	using System.Security.Principal;
+	using Beltaro.Tools;
+	using Beltaro.Business.Tools;
+	
+	/// <summary>
+	/// StkRomaneioExtratoConsolidadoInsertCustomAuthorizationAutoAttribute authorization attribute.
+	/// </summary>
+	public class StkRomaneioExtratoConsolidadoInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{        
+		/// <summary>
+		/// Reused across calls once assigned, the same as in the other authorization attributes.
+		/// </summary>
+		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
+		
+		/// <summary>
+		/// Specifies whether access is authorized.
+		/// </summary>
+        /// <param name="principal">The principal whose authorizations must be checked.</param>
+        /// <param name="authorizationContext">The context used for authorization.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			// Resolves from the context only while no service is held; a null context leaves it
+			// null.
+			if ((_domainService == null))
+                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			
+			// A secure service grants Create without consulting the central authorization.
+			if (((_domainService != null) 
+						&& (_domainService.IsSecure == true)))
+                return AuthorizationResult.Allowed;
+			// Asks for Create rights on the StkSaldoSku resource key. Headers come from the
+			// service when one is present, otherwise from the current HTTP request.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+		}
+
+		/// <summary>
+		/// Specifies whether access is authorized via a synchronous callback.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		public AuthorizationResult Authorize(ExtratoMovimentacaoDomainService domainService = default(ExtratoMovimentacaoDomainService))
+		{
+			// Overwrites any stored service, including with null, so each direct call starts from
+			// the argument given.
+			_domainService = domainService;
+			// Null principal and context mean only the stored service decides where the headers
+			// come from.
+			return IsAuthorized(null, null);
+		}
+    }
+}

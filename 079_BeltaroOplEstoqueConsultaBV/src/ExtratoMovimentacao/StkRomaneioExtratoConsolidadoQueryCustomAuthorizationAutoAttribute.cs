@@ -1,0 +1,53 @@
+namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
+{
+	using System.ComponentModel.DataAnnotations;
+	using System.Security.Principal;
+	using Beltaro.Tools;
+	using Beltaro.Business.Tools;
+	
+	/// <summary>
+	/// StkRomaneioExtratoConsolidadoQueryCustomAuthorizationAutoAttribute authorization attribute.
+	/// </summary>
+	public class StkRomaneioExtratoConsolidadoQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{        
+		/// <summary>
+		/// Held across calls once set, so a service from an earlier call still applies to later
+		/// ones.
+		/// </summary>
+		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
+		
+		/// <summary>
+		/// Specifies whether access is authorized.
+		/// </summary>
+        /// <param name="principal">The principal whose authorizations must be checked.</param>
+        /// <param name="authorizationContext">The context used for authorization.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			// Resolution from the context happens only while the field is null.
+			if ((_domainService == null))
+                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			
+			// A secure service allows queries at once; every other case goes to the central check.
+			if (((_domainService != null) 
+						&& (_domainService.IsSecure == true)))
+                return AuthorizationResult.Allowed;
+			// Asks for Query rights on the same StkSaldoSku resource key used by the insert,
+			// update and remove checks.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+		}
+
+		/// <summary>
+		/// Specifies whether access is authorized via a synchronous callback.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		public AuthorizationResult Authorize(ExtratoMovimentacaoDomainService domainService = default(ExtratoMovimentacaoDomainService))
+		{
+			// Sets the service used for this check; null makes the check use the HTTP headers.
+			_domainService = domainService;
+			// Principal and context are unused on this path and are passed as null.
+			return IsAuthorized(null, null);
+		}
+    }
+}

@@ -1,0 +1,58 @@
+namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
+{
+	using System.ComponentModel.DataAnnotations;
+	using System.Security.Principal;
+	using Beltaro.Tools;
+	using Beltaro.Business.Tools;
+	
+	/// <summary>
+	/// StkRomaneioExtratoConsolidadoUpdateCustomAuthorizationAutoAttribute authorization attribute.
+	/// </summary>
+	public class StkRomaneioExtratoConsolidadoUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{        
+		/// <summary>
+		/// Kept between calls. Once set by Authorize or resolved from a context, later checks reuse
+		/// it instead of looking the service up again.
+		/// </summary>
+		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
+		
+		/// <summary>
+		/// Specifies whether access is authorized.
+		/// </summary>
+        /// <param name="principal">The principal whose authorizations must be checked.</param>
+        /// <param name="authorizationContext">The context used for authorization.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			// Looks up the service only when none is held. With a null context, for example from
+			// Authorize, the field stays null.
+			if ((_domainService == null))
+                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			
+			// A service already flagged IsSecure skips the central check entirely. IsSecure ==
+			// true is the only path that allows without asking.
+			if (((_domainService != null) 
+						&& (_domainService.IsSecure == true)))
+                return AuthorizationResult.Allowed;
+			// Without a service, headers come from ServiceHelper for the current HTTP request;
+			// otherwise the service's Headers are forwarded. The resource key lists assembly,
+			// namespace and type separated by '#'.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+		}
+
+		/// <summary>
+		/// Specifies whether access is authorized via a synchronous callback.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		public AuthorizationResult Authorize(ExtratoMovimentacaoDomainService domainService = default(ExtratoMovimentacaoDomainService))
+		{
+			// Stores the given service, or null, before checking. A null argument clears any
+			// earlier service, so the check then relies on the HTTP headers.
+			_domainService = domainService;
+			// Principal and context are passed as null; the decision depends only on the stored
+			// service or the request headers.
+			return IsAuthorized(null, null);
+		}
+    }
+}

@@ -1,0 +1,53 @@
+namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
+{
+	using System.Collections.Generic;
+	using System.ComponentModel.DataAnnotations;
+	using System.Security.Principal;
+	using Beltaro.Tools;
+	using Beltaro.Business.Tools;
+	
+	/// <summary>
+	/// StkRomaneioItemDeleteCustomAuthorizationAutoAttribute authorization attribute.
+	/// </summary>
+	public class StkRomaneioItemDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{        
+		/// <summary>
+		/// Kept after the first lookup and reused by this instance.
+		/// </summary>
+		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
+		
+		/// <summary>
+		/// Specifies whether access is authorized.
+		/// </summary>
+        /// <param name="principal">The principal whose authorizations must be checked.</param>
+        /// <param name="authorizationContext">The context used for authorization.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			// Looked up from the context only while unset; with a null context it stays null.
+			if ((_domainService == null))
+                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			
+			// A secure service allows removal without consulting the central authorization.
+			if (((_domainService != null) 
+						&& (_domainService.IsSecure == true)))
+                return AuthorizationResult.Allowed;
+			// Remove rights are checked on the StkSaldoSku key. Headers come from the service, or
+			// from the HTTP request when there is none.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+		}
+
+		/// <summary>
+		/// Specifies whether access is authorized via a synchronous callback.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		public AuthorizationResult Authorize(ExtratoMovimentacaoDomainService domainService = default(ExtratoMovimentacaoDomainService))
+		{
+			// Overwrites the cached service, including with null.
+			_domainService = domainService;
+			// Null arguments leave the decision to the stored service or the request headers.
+			return IsAuthorized(null, null);
+		}
+    }
+}

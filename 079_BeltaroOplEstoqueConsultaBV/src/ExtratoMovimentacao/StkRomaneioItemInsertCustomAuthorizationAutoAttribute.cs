@@ -1,0 +1,53 @@
+namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
+{
+	using System.ComponentModel.DataAnnotations;
+	using System.Security.Principal;
+	using Beltaro.Tools;
+	using Beltaro.Business.Tools;
+	
+	/// <summary>
+	/// StkRomaneioItemInsertCustomAuthorizationAutoAttribute authorization attribute.
+	/// </summary>
+	public class StkRomaneioItemInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{        
+		/// <summary>
+		/// Cached between calls once resolved.
+		/// </summary>
+		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
+		
+		/// <summary>
+		/// Specifies whether access is authorized.
+		/// </summary>
+        /// <param name="principal">The principal whose authorizations must be checked.</param>
+        /// <param name="authorizationContext">The context used for authorization.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			// Fills the field from the context only when it is empty and a context is given.
+			if ((_domainService == null))
+                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			
+			// A service marked IsSecure grants Create directly.
+			if (((_domainService != null) 
+						&& (_domainService.IsSecure == true)))
+                return AuthorizationResult.Allowed;
+			// Create rights are checked on the shared StkSaldoSku key, with service headers or
+			// request headers.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+		}
+
+		/// <summary>
+		/// Specifies whether access is authorized via a synchronous callback.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+        /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
+		public AuthorizationResult Authorize(ExtratoMovimentacaoDomainService domainService = default(ExtratoMovimentacaoDomainService))
+		{
+			// Stores the argument as the service used for the check; null falls back to the
+			// request headers.
+			_domainService = domainService;
+			// No principal or context is supplied on this direct path.
+			return IsAuthorized(null, null);
+		}
+    }
+}

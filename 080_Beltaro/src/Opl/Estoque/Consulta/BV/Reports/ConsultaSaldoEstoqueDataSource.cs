@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Telerik.Reporting.Processing;
+using System.Data;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
+{
+	/// <summary>
+	/// Loads stock balance records per SKU for a report, building one search from the report's
+	/// filters and query parameters.
+	/// </summary>
+	public class ConsultaSaldoEstoqueDataSource
+    {
+        /// <summary>
+        /// Created on first use from the first report's headers and reused afterwards.
+        /// </summary>
+        public ConsultaSaldoEstoque.ConsultaSaldoEstoqueDomainService _consultaSaldoEstoqueContext;
+        private string[] _detailsForLoading;
+
+        public string[] DetailsForLoading
+        {
+            get
+            {
+                return this._detailsForLoading;
+            }
+            set
+            {
+                this._detailsForLoading = value;
+            }
+        }
+
+        /// <summary>
+        /// Builds the search expression in this order: the query expression, then the predefined
+        /// expression, then the converted filters, because each later step is prepended to the
+        /// result.
+        /// </summary>
+        private string GetFilterExpression(Telerik.Reporting.Processing.Report report, Type entityType, string[] replacements)
+        {
+            var filters = BeltaroReportHelper.GetReportFilters(report);
+
+            foreach (Telerik.Reporting.Filter item in filters)
+            {
+                // A filter value of the form "= Parameters.Name" is replaced with that parameter's
+                // value; the parameter must exist.
+                if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
+                {
+                    string parameterName = item.Value.Split('.').GetValue(1).ToString();
+                    item.Value = report.Parameters[parameterName].Value.ToString();
+                }
+            }
+
+            // Joins the predefined translated text to the translated parameter and writes the
+            // result back to the report, turning ")(" into " e ".
+            var translated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            if (!translated.IsNullOrEmpty())
+            {
+                var jTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                report.Parameters["TranslatedJqueryExpression"].Value = (jTranslated + translated).Replace(")(", " e ");
+            }
+
+            string expr = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);
+
+            if (report.Parameters.ContainsKey("PreDefinedQueryExpression") && !report.Parameters["PreDefinedQueryExpression"].Value.IsNullOrEmpty())
+            {
+                expr = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + expr;
+            }
+            // JqueryExpression is read without a key check, so the report must define that
+            // parameter.
+            if (!report.Parameters["JqueryExpression"].Value.IsNullOrEmpty())
+            {
+                expr = report.Parameters["JqueryExpression"].Value.ToString() + expr;
+            }
+
+            if (!expr.IsNullOrEmpty() && replacements.Length > 0)
+            {
+                foreach (var item in replacements)
+                {
+                    expr = expr.Replace(item + "{", entityType.Name + "{");
+                }
+            }
+
+            return expr;
+        }
+        /// <summary>
+        /// Requests every balance record when both the parsed search and the expression are empty.
+        /// </summary>
+        private IEnumerable<ConsultaSaldoEstoque.StkSaldoSku> GetLocalStkSaldoSku(Telerik.Reporting.Processing.Report report)
+        {
+            IEnumerable<ConsultaSaldoEstoque.StkSaldoSku> result = null;
+            var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            if (this._consultaSaldoEstoqueContext == null)
+                this._consultaSaldoEstoqueContext = new ConsultaSaldoEstoque.ConsultaSaldoEstoqueDomainService(headers) { IsSecure = true };
+
+            var entitySearch = string.Empty;
+            var jSearchExpression = this.GetFilterExpression(report, typeof(ConsultaSaldoEstoque.StkSaldoSku), new string[] { });
+
+            if (!jSearchExpression.IsNullOrEmpty())
+            {
+                entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(ConsultaSaldoEstoque.StkSaldoSku), jSearchExpression, false, false, false);
+            }
+
+            if (!entitySearch.IsNullOrEmpty() || !jSearchExpression.IsNullOrEmpty())
+                result = this._consultaSaldoEstoqueContext.GetStkSaldoSkuByEntitySearchNoAssociations(entitySearch, jSearchExpression).ToList();
+            else
+                result = this._consultaSaldoEstoqueContext.GetStkSaldoSkuByEntitySearchNoAssociations(null, "").ToList();
+            return result;
+        }
+
+        private string url = "BeltaroOplEstoqueConsultaConsultaSaldoEstoque/";
+	}
+}

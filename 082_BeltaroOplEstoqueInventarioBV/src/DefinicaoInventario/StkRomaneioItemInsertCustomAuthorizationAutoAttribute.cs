@@ -1,0 +1,37 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
+{
+	/// <summary>
+	/// Implementa a autorização Beltaro para o método Insert da view StkRomaneioAjuste.
+	/// </summary>
+	public class StkRomaneioItemInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private DefinicaoInventarioDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// Once a service is cached on this instance, later calls skip the context lookup.
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService;
+
+			// Allowed only when a domain service exists and IsSecure is true; otherwise Insert
+			// permission on StkRomaneioAjuste is checked against the service headers or, with no
+			// service, the HTTP headers.
+			return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		/// <summary>
+		/// Overwrites the cached service, null included. The check then runs without a context, so
+		/// null falls back to HTTP headers.
+		/// </summary>
+		public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return IsAuthorized(null, null);
+		}
+	}
+}

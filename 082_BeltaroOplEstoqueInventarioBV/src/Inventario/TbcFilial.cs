@@ -1,0 +1,217 @@
+namespace Beltaro.Opl.Estoque.Inventario.BV.Inventario
+{
+    using Beltaro.Business.Tools;
+    using Beltaro.Tools;
+    using System.ComponentModel.DataAnnotations;
+    using System.Security.Principal;
+
+    /// <summary>
+    /// Classe que cont√©m os m√©todos de autoriza√ß√£o da VA TbcFilial para Altera√ß√£o.
+    /// </summary>
+    public class TbcFilialUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Internas
+        /// <summary>
+        /// Dom√≠nio atribuido a atribute.
+        /// </summary>
+        private InventarioDomainService _domainService = null;
+        #endregion
+
+        #region M√©todos
+        /// <summary>
+        /// Valida se o usu√°rio corrente possui acesso a VA para Alterar.
+        /// </summary>
+        /// <param name="principal">Principal.</param>
+        /// <param name="authorizationContext">Contexto da autoriza√ß√£o corrente.</param>
+        /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Once the field is set, it is kept for later calls on this attribute instance. A
+            // context passed to a later call is then not consulted.
+            if (_domainService == null)
+            {
+                // The context is null when the call comes through Authorize, so the lookup yields
+                // null there. The cast also gives null when the context holds no
+                // InventarioDomainService.
+                _domainService = authorizationContext?.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
+            }
+            // A service already marked as secure is let through with no call to the central store.
+            // The store is reached only when no service was found or IsSecure is false.
+            if (_domainService != null && _domainService.IsSecure)
+            {
+                return AuthorizationResult.Allowed;
+            }
+            // The key joins assembly, namespace and type with '#' and names the TbcFilial resource
+            // in the store. It must match the key the store holds for this resource, or the check
+            // will not apply to it. The headers come from the domain service when there is one,
+            // otherwise from the current HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Valida se o usu√°rio corrente possui acesso a VA para Alterar.
+        /// </summary>
+        /// <param name="domainService">Dom√≠nio de Autoriza√ß√£o.</param>
+        /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
+        public AuthorizationResult Authorize(InventarioDomainService domainService = null)
+        {
+            // Whatever is passed here replaces any service kept from an earlier call, including
+            // null. With null, the next line looks the service up again and, finding none, falls
+            // back to the HTTP headers of the current request.
+            _domainService = domainService;
+            // Both arguments are null, so the check relies on the field set just above. The
+            // null-conditional lookup in IsAuthorized is what keeps this call from throwing.
+            return IsAuthorized(null, null);
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Classe que cont√©m os m√©todos de autoriza√ß√£o da VA TbcFilial para Adi√ß√£o.
+    /// </summary>
+    public class TbcFilialInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Internas
+        /// <summary>
+        /// Dom√≠nio atribuido a atribute.
+        /// </summary>
+        private InventarioDomainService _domainService = null;
+        #endregion
+
+        #region M√©todos
+        /// <summary>
+        /// Valida se o usu√°rio corrente possui acesso a VA para Adi√ß√£o.
+        /// </summary>
+        /// <param name="principal">Principal.</param>
+        /// <param name="authorizationContext">Contexto da autoriza√ß√£o corrente.</param>
+        /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Same lookup and caching rule as the update check: a service set once stays for later
+            // calls on this instance.
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext?.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
+            }
+            // A secure service skips the insert check entirely.
+            if (_domainService != null && _domainService.IsSecure)
+            {
+                return AuthorizationResult.Allowed;
+            }
+            // The key is the same as in the other TbcFilial checks. Only AuthorizationType.Insert
+            // tells this check apart.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Valida se o usu√°rio corrente possui acesso a VA para Adi√ß√£o.
+        /// </summary>
+        /// <param name="domainService">Dom√≠nio de Autoriza√ß√£o.</param>
+        /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
+        public AuthorizationResult Authorize(InventarioDomainService domainService = null)
+        {
+            // Replaces any kept service, null included, before checking.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Classe que cont√©m os m√©todos de autoriza√ß√£o da VA TbcFilial para Exclus√£o.
+    /// </summary>
+    public class TbcFilialDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Internas
+        /// <summary>
+        /// Dom√≠nio atribuido a atribute.
+        /// </summary>
+        private InventarioDomainService _domainService = null;
+        #endregion
+
+        #region M√©todos
+        /// <summary>
+        /// Valida se o usu√°rio corrente possui acesso a VA para Exclus√£o.
+        /// </summary>
+        /// <param name="principal">Principal.</param>
+        /// <param name="authorizationContext">Contexto da autoriza√ß√£o corrente.</param>
+        /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Same lookup and caching rule as the update check.
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext?.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
+            }
+            // A secure service skips the delete check entirely.
+            if (_domainService != null && _domainService.IsSecure)
+            {
+                return AuthorizationResult.Allowed;
+            }
+            // Only AuthorizationType.Delete differs from the other TbcFilial checks.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Valida se o usu√°rio corrente possui acesso a VA para Exclus√£o.
+        /// </summary>
+        /// <param name="domainService">Dom√≠nio de Autoriza√ß√£o.</param>
+        /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
+        public AuthorizationResult Authorize(InventarioDomainService domainService = null)
+        {
+            // Replaces any kept service, null included, before checking.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Classe que cont√©m os m√©todos de autoriza√ß√£o da VA TbcFilial para Consulta.
+    /// </summary>
+    public class TbcFilialQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region Propriedades Internas
+        /// <summary>
+        /// Dom√≠nio atribuido a atribute.
+        /// </summary>
+        private InventarioDomainService _domainService = null;
+        #endregion
+
+        #region M√©todos
+        /// <summary>
+        /// Valida se o usu√°rio corrente possui acesso a VA para Consultar.
+        /// </summary>
+        /// <param name="principal">Principal.</param>
+        /// <param name="authorizationContext">Contexto da autoriza√ß√£o corrente.</param>
+        /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Same lookup and caching rule as the update check.
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext?.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
+            }
+            // A secure service skips the query check entirely.
+            if (_domainService != null && _domainService.IsSecure)
+            {
+                return AuthorizationResult.Allowed;
+            }
+            // Only AuthorizationType.Query differs from the other TbcFilial checks.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Valida se o usu√°rio corrente possui acesso a VA para Consultar.
+        /// </summary>
+        /// <param name="domainService">Dom√≠nio de Autoriza√ß√£o.</param>
+        /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
+        public AuthorizationResult Authorize(InventarioDomainService domainService = null)
+        {
+            // Replaces any kept service, null included, before checking.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+using Beltaro.Tools;
+using System.Linq.Expressions;
+using Beltaro.Data.Attributes;
+using System.Data.Entity.Core.Objects;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Data;
+using Beltaro.Operacional.BM;
+
+namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta
+{
+    [MetadataType(typeof(InventarioConsultaDomainService.StkInventarioSetorMetadata))]
+    public partial class StkInventarioSetor: IHaveChangedMemberList
+    {
+    }
+}

@@ -1,0 +1,55 @@
+namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
+{
+    /* Attributes for this class */
+
+    using System.ComponentModel.DataAnnotations;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.Xml.Serialization;
+    using System.ServiceModel.DomainServices.Server;
+    using Beltaro.Tools;
+    using Beltaro.Opl.Operacional;
+    using System.Data.Objects;
+    using System.Data.Common;
+    
+    /// <summary>
+    /// Delete authorization for LjvCargaZenratixSyncLog entities.
+    /// </summary>
+    public class LjvCargaZenratixSyncLogDeleteCustomAuthorizationAutoAttribute: AuthorizationAttribute
+    {
+        private IntegracaoZenratixDomainService _domainService = null;
+        
+        /// <summary>
+        /// Delete variant of the same check; the secure flag bypasses validation before any header
+        /// lookup.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			if (this._domainService == null)             
+            {
+                // Resolved once and cached; a null context keeps it null.
+                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
+            }
+           
+            // It's a security operation
+            if (this._domainService != null && this._domainService.IsSecure)
+            {
+                // Secure operations may delete logs without a user permission.
+                return AuthorizationResult.Allowed;
+            }
+            
+            // Rights are looked up by delete type plus the fully qualified entity key.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+        
+        /// <summary>
+        /// Manual delete check; null service falls back to HTTP request headers.
+        /// </summary>
+        public AuthorizationResult Authorize(IntegracaoZenratixDomainService domainService = null)
+        {          			
+			// Always replaces the cached service, including with null.
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+        }
+        
+    }
+}

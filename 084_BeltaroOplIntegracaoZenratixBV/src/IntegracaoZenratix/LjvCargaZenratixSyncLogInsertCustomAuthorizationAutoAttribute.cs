@@ -1,0 +1,56 @@
+namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
+{
+    /* Attributes for this class */
+
+    using System.ComponentModel.DataAnnotations;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.Xml.Serialization;
+    using System.ServiceModel.DomainServices.Server;
+    using Beltaro.Tools;
+    using Beltaro.Opl.Operacional;
+    using System.Data.Objects;
+    using System.Data.Common;
+    
+    /// <summary>
+    /// Insert authorization for LjvCargaZenratixSyncLog entities.
+    /// </summary>
+    public class LjvCargaZenratixSyncLogInsertCustomAuthorizationAutoAttribute: AuthorizationAttribute
+    {
+        private IntegracaoZenratixDomainService _domainService = null;
+        
+        /// <summary>
+        /// Same flow as the update check, but asks the validator for insert rights on the sync log
+        /// entity.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			if (this._domainService == null)             
+            {
+                // With no context and no cached service, the header fallback below is used.
+                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
+            }
+           
+            // It's a security operation
+            if (this._domainService != null && this._domainService.IsSecure)
+            {
+                // Secure service operations may insert logs without a user permission.
+                return AuthorizationResult.Allowed;
+            }
+            
+            // Entity key must stay identical across the four sync log checks; only the
+            // AuthorizationType differs.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+        
+        /// <summary>
+        /// Manual insert check; a null service means headers come from the current HTTP request.
+        /// </summary>
+        public AuthorizationResult Authorize(IntegracaoZenratixDomainService domainService = null)
+        {          			
+			// Replaces the cached service so a previous caller's state is not reused.
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+        }
+        
+    }
+}

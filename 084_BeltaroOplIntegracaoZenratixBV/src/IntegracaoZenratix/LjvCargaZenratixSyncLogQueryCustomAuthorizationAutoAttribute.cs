@@ -1,0 +1,54 @@
+namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
+{
+    /* Attributes for this class */
+
+    using System.ComponentModel.DataAnnotations;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.Xml.Serialization;
+    using System.ServiceModel.DomainServices.Server;
+    using Beltaro.Tools;
+    using Beltaro.Opl.Operacional;
+    using System.Data.Objects;
+    using System.Data.Common;
+    
+    /// <summary>
+    /// Query authorization for LjvCargaZenratixSyncLog entities.
+    /// </summary>
+    public class LjvCargaZenratixSyncLogQueryCustomAuthorizationAutoAttribute: AuthorizationAttribute
+    {
+        private IntegracaoZenratixDomainService _domainService = null;
+        
+        /// <summary>
+        /// Query variant; reading sync logs follows the same secure bypass and header fallback.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			if (this._domainService == null)             
+            {
+                // Cached for later calls on this attribute instance.
+                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
+            }
+           
+            // It's a security operation
+            if (this._domainService != null && this._domainService.IsSecure)
+            {
+                // Secure operations may read logs without a user permission.
+                return AuthorizationResult.Allowed;
+            }
+                        
+            // Rights are looked up by query type against the same entity key as the write checks.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+        
+        /// <summary>
+        /// Manual query check; null service uses HTTP request headers.
+        /// </summary>
+        public AuthorizationResult Authorize(IntegracaoZenratixDomainService domainService = null)
+        {          			
+			// Replaces any cached service before evaluating.
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+        }
+        
+    }
+}

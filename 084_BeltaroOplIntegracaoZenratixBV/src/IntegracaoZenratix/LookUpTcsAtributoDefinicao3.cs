@@ -1,0 +1,85 @@
+namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
+{
+    /* Attributes for this class */
+    
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using System.ComponentModel.DataAnnotations;
+    using System;
+    using Beltaro.Tools;
+    using Beltaro.Opl.Operacional;
+    
+    /// <summary>
+    /// Third category slot over the same table.
+    /// </summary>
+    [Serializable()]
+    [DataContract(IsReference = false)] 
+    [FunctionalPoint("ClassDescription[Look Up TCS_ATRIBUTO_DEFINICAO];DisplayName[Categoria 3];Height[0];Width[0];EdmEntityName[TCS_ATRIBUTO_DEFINICAO]")]
+    public class LookUpTcsAtributoDefinicao3
+    {
+        #region Attibutes
+
+        #region DescResumidaAtributo3
+        
+        /// <summary>
+        /// Limited to 60 characters.
+        /// </summary>
+        private String _DescResumidaAtributo3;
+        
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display( Name="Categoria", Description = "", Order = 0, AutoGenerateField = true, GroupName="", ResourceType = null)]
+        [StringLength(60)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TCS_ATRIBUTO_DEFINICAO.DESC_RESUMIDA_ATRIBUTO]")]
+        public String DescResumidaAtributo3
+		{
+            get
+            {
+                return _DescResumidaAtributo3;
+            }
+            set
+            {
+                if ((_DescResumidaAtributo3 != value))
+                {
+                    _DescResumidaAtributo3 = value;
+                }
+            }
+        }
+        #endregion
+
+        #region IdAtributoDefinicao3
+        
+        /// <summary>
+        /// Key of this lookup; 0 until loaded.
+        /// </summary>
+        private int _IdAtributoDefinicao3 = 0;
+        
+        [DataMember()]
+        [Key()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display( Name="Código", Description = "", Order = 1, AutoGenerateField = true, GroupName="", ResourceType = null)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TCS_ATRIBUTO_DEFINICAO.ID_ATRIBUTO_DEFINICAO]")]
+        public int IdAtributoDefinicao3
+		{
+            get
+            {
+                return _IdAtributoDefinicao3;
+            }
+            set
+            {
+                if ((_IdAtributoDefinicao3 != value))
+                {
+                    _IdAtributoDefinicao3 = value;
+                }
+            }
+        }
+        #endregion
+        
+        #endregion
+        
+        #region Constructors/Destructors
+        #endregion
+    }
+}

@@ -1,0 +1,42 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
+{
+    /// <summary>
+    /// Delete rule for LjvZenratixTenantMain records. It mirrors the other three rules except for
+    /// AuthorizationType.Delete.
+    /// </summary>
+    public class LjvZenratixTenantMainDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private TenantZenratixDomainService _domainService = null;
+	
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // An existing service is kept. Otherwise it is fetched from the context, and a wrong
+            // type or a missing service gives null.
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+		    if (_domainService != null && _domainService.IsSecure)
+            {
+				return AuthorizationResult.Allowed;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
+			    "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
+			    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Entry point for callers outside the pipeline. Passing null forces the headers to come
+        /// from ServiceHelper.
+        /// </summary>
+        public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
+        {
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+        }
+    }
+}

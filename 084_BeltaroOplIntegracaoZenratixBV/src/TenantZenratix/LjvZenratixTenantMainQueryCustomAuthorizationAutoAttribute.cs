@@ -1,0 +1,42 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
+{
+    /// <summary>
+    /// Query rule for LjvZenratixTenantMain reads. The resource string must stay in step with the one
+    /// used by the Update, Insert and Delete rules.
+    /// </summary>
+    public class LjvZenratixTenantMainQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private TenantZenratixDomainService _domainService = null;
+	
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Only looked up when unset, so a service passed to Authorize takes priority over the
+            // context.
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+		    if (_domainService != null && _domainService.IsSecure)
+            {
+				return AuthorizationResult.Allowed;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
+			    "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
+			    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Without a service, IsSecure cannot apply, and the result always comes from
+        /// BeltaroAutorization.
+        /// </summary>
+        public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
+        {
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,255 @@
+using System.Security.Principal;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Business.Tools;
+using Beltaro.Data;
+using Beltaro.Tools;
+
+#region Acesso CadastroOrigemVendaLojaDomainService
+
+namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
+
+    /// <summary>
+    /// Grants or denies update access to the LjvCanalVendaLoja registry; the other attribute
+    /// classes below follow the same three steps and differ only in the operation type passed on.
+    /// </summary>
+    public class LjvCanalVendaLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+
+        /// <summary>
+        /// Cached across calls once resolved, so a service found on one call is reused on later
+        /// calls of the same attribute instance.
+        /// </summary>
+        private CadastroOrigemVendaLojaDomainService _domainService = null;
+
+        /// <summary>
+        /// Order matters: resolve the domain service, let a secure service through at once, and
+        /// only otherwise ask BeltaroAutorization with the entity path and request headers.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            #region Codigo Auto-Gerado
+
+            // Only looked up when nothing is cached yet, so a service set through Authorize takes
+            // precedence over the one the context would supply.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+
+            // A service reporting IsSecure skips the permission lookup entirely and is always
+            // allowed.
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            #endregion Codigo Auto-Gerado
+
+            // The path joins assembly, namespace and entity with '#'; when no domain service
+            // exists the headers come from the current HTTP request instead of the service.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Entry point for checking permission outside the framework pipeline; principal and
+        /// context are passed as null, so the check relies only on the given service or the HTTP
+        /// headers.
+        /// </summary>
+        public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
+            // Overwrites any cached service, including with null, which makes the next
+            // IsAuthorized resolve the service again from its context.
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same check as the update attribute, but asks for insert permission on LjvCanalVendaLoja.
+    /// </summary>
+    public class LjvCanalVendaLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+
+        private CadastroOrigemVendaLojaDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            #region Codigo Auto-Gerado
+
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            #endregion Codigo Auto-Gerado
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same check as the update attribute, but asks for delete permission on LjvCanalVendaLoja.
+    /// </summary>
+    public class LjvCanalVendaLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+
+        private CadastroOrigemVendaLojaDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            #region Codigo Auto-Gerado
+
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            #endregion Codigo Auto-Gerado
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same check as the update attribute, but asks for query (read) permission on
+    /// LjvCanalVendaLoja.
+    /// </summary>
+    public class LjvCanalVendaLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+
+        private CadastroOrigemVendaLojaDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            #region Codigo Auto-Gerado
+
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            #endregion Codigo Auto-Gerado
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Autorizacao variant of the update check; it validates against the same LjvCanalVendaLoja
+    /// path and operation as the plain update attribute, so both grant or deny together.
+    /// </summary>
+    public class LjvCanalVendaLojaAutorizacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+
+        private CadastroOrigemVendaLojaDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            #region Codigo Auto-Gerado
+
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            #endregion Codigo Auto-Gerado
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Autorizacao variant of the insert check, using the same path and operation as the plain
+    /// insert attribute.
+    /// </summary>
+    public class LjvCanalVendaLojaAutorizacaoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+
+        private CadastroOrigemVendaLojaDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            #region Codigo Auto-Gerado
+
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            #endregion Codigo Auto-Gerado
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Autorizacao variant of the delete check, using the same path and operation as the plain
+    /// delete attribute.
+    /// </summary>
+    public class LjvCanalVendaLojaAutorizacaoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+
+        private CadastroOrigemVendaLojaDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            #region Codigo Auto-Gerado
+
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            #endregion Codigo Auto-Gerado
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Autorizacao variant of the query check, using the same path and operation as the plain query
+    /// attribute.
+    /// </summary>
+    public class LjvCanalVendaLojaAutorizacaoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+
+        private CadastroOrigemVendaLojaDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            #region Codigo Auto-Gerado
+
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            #endregion Codigo Auto-Gerado
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+}
+#endregion Acesso CadastroOrigemVendaLojaDomainService

@@ -1,0 +1,107 @@
+namespace Beltaro.CadastroBase.BV.Reports {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Web;
+    using Telerik.Reporting;
+    using Beltaro.Business.Tools;
+    using Beltaro.CadastroBase.BV.CadastroClienteAtacado;
+    using Beltaro.Tools;
+    
+    /// <summary>
+    /// Report data source for TbcPfj records; the domain service is created on first use and kept
+    /// for later calls on the same instance.
+    /// </summary>
+    public class CadastroClienteAtacadoDataSource {
+        public Beltaro.CadastroBase.BV.CadastroClienteAtacado.CadastroClienteAtacadoDomainService _cadastroClienteAtacadoContext;
+        private string url = "BeltaroCadastroBaseCadastroClienteAtacado/";
+        private string[] _detailsForLoading;
+        
+        public string[] DetailsForLoading {
+            get {
+                return _detailsForLoading;
+            }
+            set {
+                _detailsForLoading = value;
+            }
+        }
+        
+        /// <summary>
+        /// Builds one filter string from the report's filters plus the predefined and user
+        /// expressions; this rewrites filter values and the TranslatedJqueryExpression parameter in
+        /// place.
+        /// </summary>
+        private string GetFilterExpression(Telerik.Reporting.Processing.Report report, System.Type entityType, string[] replacements) {
+            List<Telerik.Reporting.Filter> filters = BeltaroReportHelper.GetReportFilters(report);
+            string PreDefinedTranslatedJqueryExpression;
+            string filterExpression;
+            // A filter value like "= Parameters.Name" is replaced by the current value of
+            // parameter Name, so the converted filter holds the literal, not the expression. A
+            // value with no dot has nothing at index 1, so only the first segment is compared.
+            foreach (Filter filter in filters) {
+                if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters") {
+                    string splittedValue = filter.Value.Split('.').GetValue(1).ToString();
+                    filter.Value = report.Parameters[splittedValue].Value.ToString();
+                }
+            }
+            PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty()) {
+                string TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                // Joins the translated texts so "(a)(b)" reads "(a e b)"; this assumes the
+                // TranslatedJqueryExpression parameter exists, even when the ContainsKey check
+                // above found it missing.
+                report.Parameters["TranslatedJqueryExpression"].Value = (TranslatedJqueryExpression + PreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
+            }
+            filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);
+            // Prefixes are applied in order, so the final string is JqueryExpression, then
+            // PreDefinedQueryExpression, then the converted filters. Example: "J" + "P" + "F"
+            // gives "JPF".
+            if (report.Parameters.ContainsKey("PreDefinedQueryExpression") && !report.Parameters["PreDefinedQueryExpression"].Value.IsNullOrEmpty()) {
+                filterExpression = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + filterExpression;
+            }
+            // JqueryExpression is read without a ContainsKey check, so the report must define that
+            // parameter.
+            if (!report.Parameters["JqueryExpression"].Value.IsNullOrEmpty()) {
+                filterExpression = report.Parameters["JqueryExpression"].Value.ToString() + filterExpression;
+            }
+            // Each replacement name before "{" is renamed to the entity type name; an empty array
+            // leaves the expression as is.
+            if (!filterExpression.IsNullOrEmpty() && replacements.Length != 0) {
+                foreach (string replacement in replacements) {
+                    filterExpression = filterExpression.Replace(replacement + "{", entityType.Name + "{");
+                }
+            }
+            return filterExpression;
+        }
+        
+        /// <summary>
+        /// Loads TbcPfj records matching the report filter, as a materialized list.
+        /// </summary>
+        private System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj> GetLocalTbcPfj(Telerik.Reporting.Processing.Report report) {
+            System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj> result = null;
+            Dictionary<string, string> reportHeaders = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            // Headers are read on every call but only used when the service is first created, so
+            // later calls keep the first headers.
+            if ((this._cadastroClienteAtacadoContext == null)) {
+                this._cadastroClienteAtacadoContext = new Beltaro.CadastroBase.BV.CadastroClienteAtacado.CadastroClienteAtacadoDomainService(reportHeaders) {IsSecure = true};
+            }
+            string entitySearch = string.Empty;
+            string filterExpression;
+            filterExpression = GetFilterExpression(report, typeof(Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj), new string[] {
+                        });
+            if (!filterExpression.IsNullOrEmpty()) {
+                entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj), filterExpression, false, false, false);
+            }
+            // With no filter the service is still called, with a null search and an empty
+            // expression.
+            if ((!entitySearch.IsNullOrEmpty() || !filterExpression.IsNullOrEmpty())) {
+                result = _cadastroClienteAtacadoContext.GetTbcPfjByEntitySearchNoAssociations(entitySearch, filterExpression).ToList();
+            }
+            else {
+                result = _cadastroClienteAtacadoContext.GetTbcPfjByEntitySearchNoAssociations(null, "").ToList();
+            }
+            return result;
+        }
+    }
+}

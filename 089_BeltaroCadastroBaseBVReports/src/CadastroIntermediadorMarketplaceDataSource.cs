@@ -1,0 +1,139 @@
+namespace Beltaro.CadastroBase.BV.Reports {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Web;
+    using Telerik.Reporting;
+    using Beltaro.Business.Tools;
+    using Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace;
+    using Beltaro.Tools;
+    
+    /// <summary>
+    /// Report data source for intermediary transactions and their branches; both loaders share one
+    /// domain service, created by whichever runs first.
+    /// </summary>
+    public class CadastroIntermediadorMarketplaceDataSource {
+        public Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.CadastroIntermediadorMarketplaceDomainService _cadastroIntermediadorMarketplaceContext;
+        private string url = "BeltaroCadastroBaseCadastroIntermediadorMarketplace/";
+        private string[] _detailsForLoading;
+        
+        public string[] DetailsForLoading {
+            get {
+                return _detailsForLoading;
+            }
+            set {
+                _detailsForLoading = value;
+            }
+        }
+        
+        /// <summary>
+        /// Builds one filter string from the report's filters plus the predefined and user
+        /// expressions; this rewrites filter values and the TranslatedJqueryExpression parameter in
+        /// place.
+        /// </summary>
+        private string GetFilterExpression(Telerik.Reporting.Processing.Report report, System.Type entityType, string[] replacements) {
+            List<Telerik.Reporting.Filter> filters = BeltaroReportHelper.GetReportFilters(report);
+            string PreDefinedTranslatedJqueryExpression;
+            string filterExpression;
+            // A filter value like "= Parameters.Name" is replaced by the current value of
+            // parameter Name, so the converted filter holds the literal, not the expression.
+            foreach (Filter filter in filters) {
+                if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters") {
+                    string splittedValue = filter.Value.Split('.').GetValue(1).ToString();
+                    filter.Value = report.Parameters[splittedValue].Value.ToString();
+                }
+            }
+            PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty()) {
+                string TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                // Joins the translated texts so "(a)(b)" reads "(a e b)"; this assumes the
+                // TranslatedJqueryExpression parameter exists, even when the ContainsKey check
+                // above found it missing.
+                report.Parameters["TranslatedJqueryExpression"].Value = (TranslatedJqueryExpression + PreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
+            }
+            filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);
+            // Prefixes are applied in order, so the final string is JqueryExpression, then
+            // PreDefinedQueryExpression, then the converted filters. Example: "J" + "P" + "F"
+            // gives "JPF".
+            if (report.Parameters.ContainsKey("PreDefinedQueryExpression") && !report.Parameters["PreDefinedQueryExpression"].Value.IsNullOrEmpty()) {
+                filterExpression = report.Parameters["PreDefinedQueryExpression"].Value.ToString() + filterExpression;
+            }
+            // JqueryExpression is read without a ContainsKey check, so the report must define that
+            // parameter.
+            if (!report.Parameters["JqueryExpression"].Value.IsNullOrEmpty()) {
+                filterExpression = report.Parameters["JqueryExpression"].Value.ToString() + filterExpression;
+            }
+            if (!filterExpression.IsNullOrEmpty() && replacements.Length != 0) {
+                foreach (string replacement in replacements) {
+                    filterExpression = filterExpression.Replace(replacement + "{", entityType.Name + "{");
+                }
+            }
+            return filterExpression;
+        }
+        
+        /// <summary>
+        /// Loads matching transactions and, when DetailsForLoading names any, fills those details
+        /// on each item.
+        /// </summary>
+        private System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao> GetLocalTbcIntermediadorTransacao(Telerik.Reporting.Processing.Report report) {
+            System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao> result = null;
+            Dictionary<string, string> reportHeaders = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            // The service keeps the headers of the first call that creates it.
+            if ((this._cadastroIntermediadorMarketplaceContext == null)) {
+                this._cadastroIntermediadorMarketplaceContext = new Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.CadastroIntermediadorMarketplaceDomainService(reportHeaders) {IsSecure = true};
+            }
+            string entitySearch = string.Empty;
+            string filterExpression;
+            filterExpression = GetFilterExpression(report, typeof(Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao), new string[] {
+                        });
+            if (!filterExpression.IsNullOrEmpty()) {
+                entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao), filterExpression, false, false, false);
+            }
+            // With no filter the service is still called, with a null search and an empty
+            // expression.
+            if ((!entitySearch.IsNullOrEmpty() || !filterExpression.IsNullOrEmpty())) {
+                result = _cadastroIntermediadorMarketplaceContext.GetTbcIntermediadorTransacaoByEntitySearchNoAssociations(entitySearch, filterExpression).ToList();
+            }
+            else {
+                result = _cadastroIntermediadorMarketplaceContext.GetTbcIntermediadorTransacaoByEntitySearchNoAssociations(null, "").ToList();
+            }
+            // Null or empty DetailsForLoading skips detail loading; each item then costs one extra
+            // FillDetails call against the same service.
+            if (((this.DetailsForLoading != null) 
+                        && (this.DetailsForLoading.Length != 0))) {
+                foreach (Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao item in result) {
+                    item.FillDetails(_cadastroIntermediadorMarketplaceContext, null, null, this.DetailsForLoading, 0);
+                }
+            }
+            return result;
+        }
+        
+        /// <summary>
+        /// Loads matching branch records; DetailsForLoading is not applied here.
+        /// </summary>
+        private System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacaoFilial> GetLocalTbcIntermediadorTransacaoFilial(Telerik.Reporting.Processing.Report report) {
+            System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacaoFilial> result = null;
+            Dictionary<string, string> reportHeaders = BeltaroReportHelper.GetReportHeaders(report.Parameters);
+            if ((this._cadastroIntermediadorMarketplaceContext == null)) {
+                this._cadastroIntermediadorMarketplaceContext = new Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.CadastroIntermediadorMarketplaceDomainService(reportHeaders) {IsSecure = true};
+            }
+            string entitySearch = string.Empty;
+            string filterExpression;
+            filterExpression = GetFilterExpression(report, typeof(Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacaoFilial), new string[] {
+                        });
+            if (!filterExpression.IsNullOrEmpty()) {
+                entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacaoFilial), filterExpression, false, false, false);
+            }
+            // With no filter the service is still called, with a null search and an empty
+            // expression.
+            if ((!entitySearch.IsNullOrEmpty() || !filterExpression.IsNullOrEmpty())) {
+                result = _cadastroIntermediadorMarketplaceContext.GetTbcIntermediadorTransacaoFilialByEntitySearchNoAssociations(entitySearch, filterExpression).ToList();
+            }
+            else {
+                result = _cadastroIntermediadorMarketplaceContext.GetTbcIntermediadorTransacaoFilialByEntitySearchNoAssociations(null, "").ToList();
+            }
+            return result;
+        }
+    }
+}

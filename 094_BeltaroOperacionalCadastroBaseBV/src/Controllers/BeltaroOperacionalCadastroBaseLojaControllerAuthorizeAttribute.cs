@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+using System.Net.Http;
+using System.Web.Http;
+using System.Web.Http.Controllers;
+using System.Security.Principal;
+using System.Web;
+
+namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
+{
+  public class BeltaroOperacionalCadastroBaseLojaControllerAuthorizeAttribute : AuthorizeAttribute
+    {
+        protected override bool IsAuthorized(HttpActionContext actionContext)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
+{
+	using System.Net.Http;
+	using System.Web.Http;
+	using System.Web.Http.Controllers;
+	using Beltaro.DataService;
+
+	public class BeltaroOperacionalCadastroBaseRegiaoComercialControllerAuthorizeAttribute : AuthorizeAttribute
+    {
+        protected override bool IsAuthorized(HttpActionContext actionContext)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+
+namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
+{
+    /// <summary>
+    /// Checks Update rights on the ConsultaAtendimentoLojaVendedorFiltro entity before the
+    /// operation runs.
+    /// </summary>
+    public class ConsultaAtendimentoLojaVendedorFiltroUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ConsultaAtendimentoLojaVendedorDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Once a domain service is held, the context is not consulted again; a null context
+            // leaves the field null.
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
+            // Only a held service with IsSecure set is allowed outright; otherwise the central
+            // check runs, with request HTTP headers when no service is held.
+            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : 
+																						 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        /// <summary>
+        /// Replaces any held service, so a null argument forces the HTTP-header path.
+        /// </summary>
+        public AuthorizationResult Authorize(ConsultaAtendimentoLojaVendedorDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

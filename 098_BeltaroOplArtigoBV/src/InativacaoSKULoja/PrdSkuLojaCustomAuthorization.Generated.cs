@@ -1,0 +1,192 @@
+namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
+{
+	using System.ComponentModel.DataAnnotations;
+	using System.Linq.Expressions;
+	using System.Security.Principal;
+	using System.ServiceModel.DomainServices.Hosting;
+	using System.ServiceModel.DomainServices.Server;
+	using Beltaro.Business.Tools;
+	using Beltaro.Tools;
+
+	/// <summary>
+	/// This class allows you to define roles/users for Update operation.
+	/// This class is used with the <see cref="PrdSkuLojaUpdateCustomAuthorizationAutoAttribute"/> attribute, found in the domain service.
+	/// </summary>
+	public class PrdSkuLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// Cached service instance. Once it is non-null, later calls reuse it and never ask the
+		/// authorization context again, until Authorize replaces it.
+		/// </summary>
+		private InativacaoSKULojaDomainService _domainService = null;
+
+		/// <summary>
+		/// Authorizes the User.
+		/// </summary>
+		/// <param name="principal">The principal.</param>
+		/// <param name="authorizationContext">The authorization context.</param>
+		/// <returns>An AuthorizationResult that denotes the status of the authorization</returns>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// The context lookup runs only when nothing is cached yet. A null context, or a
+			// context without this domain service, leaves the field null.
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
+
+			// If the service reports IsSecure, the request is allowed without any further check.
+			// Otherwise the decision goes to ValidateAuthorization for Update on the given
+			// resource key. Headers come from the service when one is known, and from the current
+			// HTTP request when none is.
+			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		/// <summary>
+		/// Authorizes this instance.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+		/// <returns>An AuthorizationResult containing the result of the authorization.</returns>
+		public AuthorizationResult Authorize(InativacaoSKULojaDomainService domainService = null)
+		{
+			// This overwrites any cached service, including with null. A null argument therefore
+			// forces the check to use the current HTTP request headers.
+			_domainService = domainService;
+			// Both arguments are null on purpose. The principal is not read, and a null context
+			// keeps the service just assigned instead of looking one up.
+			return IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// This class allows you to define roles/users for Insert operation.
+	/// This class is used with the <see cref="PrdSkuLojaInsertCustomAuthorizationAutoAttribute"/> attribute, found in the domain service.
+	/// </summary>
+	public class PrdSkuLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// Cached service instance. Once it is non-null, later calls reuse it and never ask the
+		/// authorization context again, until Authorize replaces it.
+		/// </summary>
+		private InativacaoSKULojaDomainService _domainService = null;
+
+		/// <summary>
+		/// Authorizes the User.
+		/// </summary>
+		/// <param name="principal">The principal.</param>
+		/// <param name="authorizationContext">The authorization context.</param>
+		/// <returns>An AuthorizationResult that denotes the status of the authorization</returns>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// The context lookup runs only when nothing is cached yet. A null context leaves the
+			// field null.
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
+
+			// IsSecure on the service allows the request at once. Otherwise the decision goes to
+			// ValidateAuthorization for Insert, using headers from the service or, without one,
+			// from the current HTTP request.
+			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		/// <summary>
+		/// Authorizes this instance.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+		/// <returns>An AuthorizationResult containing the result of the authorization.</returns>
+		public AuthorizationResult Authorize(InativacaoSKULojaDomainService domainService = null)
+		{
+			// This overwrites any cached service, including with null. Passing null sends the
+			// check to the current HTTP request headers.
+			_domainService = domainService;
+			// The principal is not read. The null context keeps the service just assigned.
+			return IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// This class allows you to define roles/users for Delete operation.
+	/// This class is used with the <see cref="PrdSkuLojaDeleteCustomAuthorizationAutoAttribute"/> attribute, found in the domain service.
+	/// </summary>
+	public class PrdSkuLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// Cached service instance, reused on later calls once it is set.
+		/// </summary>
+		private InativacaoSKULojaDomainService _domainService = null;
+
+		/// <summary>
+		/// Authorizes the User.
+		/// </summary>
+		/// <param name="principal">The principal.</param>
+		/// <param name="authorizationContext">The authorization context.</param>
+		/// <returns>An AuthorizationResult that denotes the status of the authorization</returns>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// The context lookup runs only when nothing is cached. A null context leaves the field
+			// null.
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
+
+			// IsSecure allows the request at once. Otherwise the decision goes to
+			// ValidateAuthorization for Delete, using service headers or, without a service, HTTP
+			// request headers.
+			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		/// <summary>
+		/// Authorizes this instance.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+		/// <returns>An AuthorizationResult containing the result of the authorization.</returns>
+		public AuthorizationResult Authorize(InativacaoSKULojaDomainService domainService = null)
+		{
+			// This overwrites any cached service, including with null.
+			_domainService = domainService;
+			// A null context keeps the service just assigned. The principal is not read.
+			return IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// This class allows you to define roles/users for Query operation.
+	/// This class is used with the <see cref="PrdSkuLojaQueryCustomAuthorizationAutoAttribute"/> attribute, found in the domain service.
+	/// </summary>
+	public class PrdSkuLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// Cached service instance, reused on later calls once it is set.
+		/// </summary>
+		private InativacaoSKULojaDomainService _domainService = null;
+
+		/// <summary>
+		/// Authorizes the User.
+		/// </summary>
+		/// <param name="principal">The principal.</param>
+		/// <param name="authorizationContext">The authorization context.</param>
+		/// <returns>An AuthorizationResult that denotes the status of the authorization</returns>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// The context lookup runs only when nothing is cached. A null context leaves the field
+			// null.
+			if (_domainService == null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
+
+			// IsSecure allows the request at once. Otherwise the decision goes to
+			// ValidateAuthorization for Query, using service headers or, without a service, HTTP
+			// request headers.
+			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		/// <summary>
+		/// Authorizes this instance.
+		/// </summary>
+		/// <param name="domainService">The domain service.</param>
+		/// <returns>An AuthorizationResult containing the result of the authorization.</returns>
+		public AuthorizationResult Authorize(InativacaoSKULojaDomainService domainService = null)
+		{
+			// This overwrites any cached service, including with null.
+			_domainService = domainService;
+			// A null context keeps the service just assigned. The principal is not read.
+			return IsAuthorized(null, null);
+		}
+	}
+}
