@@ -1,0 +1,1 @@
+<%@ Application Inherits="Beltaro.Web.Global" Language="C#" %>

@@ -1,0 +1,4 @@
+namespace Beltaro.Tools
+{
+    internal static class AssemblyMarker { }
+}

@@ -1,0 +1,4 @@
+namespace Beltaro.LinqExtensions
+{
+    internal static class AssemblyMarker { }
+}

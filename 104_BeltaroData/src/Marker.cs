@@ -1,0 +1,4 @@
+namespace Beltaro.Data
+{
+    internal static class AssemblyMarker { }
+}
