@@ -1,4 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.Data.Entity;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Web.Http;
 using System.Web.Routing;
 using Beltaro.Internet.Application.Framework.Core;
@@ -6,7 +11,7 @@ using Beltaro.Internet.Application.Framework.Web.Core.Core;
 
 namespace Beltaro.Web
 {
-    /// <summary>The program's start: composes the modules found in bin/ and maps what they serve.</summary>
+    /// <summary>The program's start: composes the modules found in bin/, maps what they serve and prepares the database.</summary>
     public static class Startup
     {
         public static IList<LoadedModule> Modules { get; private set; }
@@ -18,6 +23,35 @@ namespace Beltaro.Web
                 foreach (var file in module.Files)
                     routes.Add(new Route(file.Key.TrimStart('~', '/'), new EmbeddedFileRouteHandler(file.Value)));
             config.MapHttpAttributeRoutes();
+            CreateDatabases(binPath);
+        }
+
+        /// <summary>Creates the missing tables of every EF context that the assemblies in bin/ declare.</summary>
+        private static void CreateDatabases(string binPath)
+        {
+            var dataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory") as string;
+            if (dataDirectory != null)
+                Directory.CreateDirectory(dataDirectory);
+            var bin = Path.GetFullPath(binPath).TrimEnd(Path.DirectorySeparatorChar);
+            var contexts = AppDomain.CurrentDomain.GetAssemblies()
+                .Where(a => !a.IsDynamic && string.Equals(Path.GetDirectoryName(a.Location), bin, StringComparison.Ordinal))
+                .SelectMany(LoadableTypes)
+                .Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null);
+            foreach (var type in contexts)
+                using (var context = (DbContext)Activator.CreateInstance(type))
+                    DatabaseSchema.CreateMissingTables(context);
+        }
+
+        private static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null);
+            }
         }
     }
 }
