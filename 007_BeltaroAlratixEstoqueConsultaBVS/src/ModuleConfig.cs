@@ -9,7 +9,6 @@ using Beltaro.Internet.Application.Framework.Web;
 using System.Web.Mvc;
 using System.Web.Http.Filters;
 using System.Web.Http;
-using System.Web.Mvc.Filters;
 
 namespace Beltaro.Alratix.Estoque.Consulta.BV.SPA.App_Start
 {

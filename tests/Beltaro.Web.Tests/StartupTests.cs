@@ -32,7 +32,7 @@ namespace Beltaro.Web.Tests
         {
             "beltaro-adm-apoio-federado-bv-spaservices", "beltaro-adm-cadastrobase-bv-spaservices", "beltaro-adm-fin-consulta-bv-spaservices",
             "beltaro-adm-lgpd-bv-spaservices", "beltaro-adm-nf-bv-spaservices", "beltaro-adm-regra-federado-bv-spaservices",
-            "beltaro-alratix-integracao-zenratix-bv-spaservices", "beltaro-cadastrobase-bv-spaservices",
+            "beltaro-alratix-estoque-consulta-bv-spaservices", "beltaro-alratix-integracao-zenratix-bv-spaservices", "beltaro-cadastrobase-bv-spaservices",
             "beltaro-operacional-artigopreco-bv-spaservices", "beltaro-operacional-cadastrobase-bv-spaservices",
             "beltaro-operacional-compra-bv-spaservices", "beltaro-operacional-estoque-bv-spaservices",
             "beltaro-operacional-estoque-calculo-bv-spaservices", "beltaro-operacional-loja-apoio-bv-spaservices",

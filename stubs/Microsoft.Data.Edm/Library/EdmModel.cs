@@ -2,25 +2,12 @@
 // the in-memory model that ODataConventionModelBuilder.GetEdmModel builds.
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using Microsoft.Data.Edm.Library.Annotations;
 
 namespace Microsoft.Data.Edm.Library
 {
     public class EdmModel : IEdmModel
     {
-        readonly List<IEdmStructuredType> types = new List<IEdmStructuredType>();
         readonly Dictionary<string, IEdmEntitySet> entitySets = new Dictionary<string, IEdmEntitySet>();
-        readonly EdmDirectValueAnnotationsManager annotations = new EdmDirectValueAnnotationsManager();
-
-        public IEnumerable<IEdmEntitySet> EntitySets { get { return entitySets.Values; } }
-        public IEnumerable<IEdmStructuredType> StructuredTypes { get { return types; } }
-        public IEdmDirectValueAnnotationsManager DirectValueAnnotationsManager { get { return annotations; } }
-
-        public void AddElement(IEdmStructuredType type)
-        {
-            types.Add(type);
-        }
 
         public EdmEntitySet AddEntitySet(string name, IEdmEntityType elementType)
         {
@@ -36,11 +23,6 @@ namespace Microsoft.Data.Edm.Library
             IEdmEntitySet set;
             return entitySets.TryGetValue(name, out set) ? set : null;
         }
-
-        public IEdmStructuredType FindType(string qualifiedName)
-        {
-            return types.FirstOrDefault(t => t.Namespace + "." + t.Name == qualifiedName);
-        }
     }
 
     public class EdmEntitySet : IEdmEntitySet
@@ -55,91 +37,54 @@ namespace Microsoft.Data.Edm.Library
         public IEdmEntityType ElementType { get; private set; }
     }
 
-    public abstract class EdmStructuredType : IEdmStructuredType
+    public class EdmEntityType : IEdmEntityType
     {
-        readonly List<IEdmProperty> properties = new List<IEdmProperty>();
+        readonly List<IEdmStructuralProperty> key = new List<IEdmStructuralProperty>();
+        readonly List<IEdmNavigationProperty> navigationProperties = new List<IEdmNavigationProperty>();
 
-        protected EdmStructuredType(string namespaceName, string name)
+        public EdmEntityType(string name)
         {
-            Namespace = namespaceName;
             Name = name;
         }
 
         public string Name { get; private set; }
-        public string Namespace { get; private set; }
-        public IEnumerable<IEdmProperty> DeclaredProperties { get { return properties; } }
-
-        public IEdmProperty FindProperty(string name)
-        {
-            return properties.FirstOrDefault(p => p.Name == name);
-        }
-
-        public EdmStructuralProperty AddStructuralProperty(string name)
-        {
-            var property = new EdmStructuralProperty(this, name);
-            properties.Add(property);
-            return property;
-        }
-
-        public EdmNavigationProperty AddNavigationProperty(string name, IEdmEntityType target, bool isCollection)
-        {
-            var property = new EdmNavigationProperty(this, name, target, isCollection);
-            properties.Add(property);
-            return property;
-        }
-    }
-
-    public class EdmComplexType : EdmStructuredType, IEdmComplexType
-    {
-        public EdmComplexType(string namespaceName, string name) : base(namespaceName, name)
-        {
-        }
-    }
-
-    public class EdmEntityType : EdmStructuredType, IEdmEntityType
-    {
-        readonly List<IEdmStructuralProperty> key = new List<IEdmStructuralProperty>();
-
-        public EdmEntityType(string namespaceName, string name) : base(namespaceName, name)
-        {
-        }
-
         public IEnumerable<IEdmStructuralProperty> DeclaredKey { get { return key; } }
-        public IEnumerable<IEdmNavigationProperty> NavigationProperties { get { return DeclaredProperties.OfType<IEdmNavigationProperty>(); } }
+        public IEnumerable<IEdmNavigationProperty> NavigationProperties { get { return navigationProperties; } }
 
         public void AddKeys(IEnumerable<IEdmStructuralProperty> keyProperties)
         {
             key.AddRange(keyProperties);
         }
+
+        public EdmNavigationProperty AddNavigationProperty(string name, IEdmEntityType target, bool isCollection)
+        {
+            var property = new EdmNavigationProperty(name, target, isCollection);
+            navigationProperties.Add(property);
+            return property;
+        }
     }
 
     public class EdmStructuralProperty : IEdmStructuralProperty
     {
-        public EdmStructuralProperty(IEdmStructuredType declaringType, string name)
+        public EdmStructuralProperty(string name)
         {
-            DeclaringType = declaringType;
             Name = name;
         }
 
         public string Name { get; private set; }
-        public IEdmStructuredType DeclaringType { get; private set; }
-        public EdmPropertyKind PropertyKind { get { return EdmPropertyKind.Structural; } }
     }
 
     public class EdmNavigationProperty : IEdmNavigationProperty
     {
-        public EdmNavigationProperty(IEdmStructuredType declaringType, string name, IEdmEntityType target, bool isCollection)
+        public EdmNavigationProperty(string name, IEdmEntityType target, bool isCollection)
         {
-            DeclaringType = declaringType;
             Name = name;
             ToEntityType = target;
             IsCollection = isCollection;
         }
 
         public string Name { get; private set; }
-        public IEdmStructuredType DeclaringType { get; private set; }
         public IEdmEntityType ToEntityType { get; private set; }
         public bool IsCollection { get; private set; }
-        public EdmPropertyKind PropertyKind { get { return EdmPropertyKind.Navigation; } }
     }
 }
