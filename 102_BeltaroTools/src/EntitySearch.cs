@@ -1,0 +1,374 @@
+// Beltaro framework (Beltaro.Tools), missing from the first commit: the entity search that clients, services and
+// reports pass around as text. One EntitySearch is a token list "Field Operator Value (Condition Field Operator
+// Value)*"; the searches of a list are joined with AND when a query is built (Beltaro.Data.DbContextExtensions).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Beltaro.Tools
+{
+    public class EntitySearchExpression
+    {
+        public EntitySearchExpression() { }
+
+        public EntitySearchExpression(string name, object value)
+        {
+            Name = name;
+            Value = value;
+        }
+
+        public EntitySearchExpression(EntitySearchExpressionName name, object value) : this(name.ToString(), value) { }
+
+        public string Name { get; set; }
+
+        /// <summary>The token kind as an EntitySearchExpressionName (the same as Name).</summary>
+        [JsonIgnore]
+        public EntitySearchExpressionName Expression
+        {
+            get { EntitySearchExpressionName e; return System.Enum.TryParse(Name, out e) ? e : default(EntitySearchExpressionName); }
+            set { Name = value.ToString(); }
+        }
+
+        /// <summary>The token name (the same as Name).</summary>
+        [JsonIgnore]
+        public string PropertyName
+        {
+            get { return Name; }
+            set { Name = value; }
+        }
+
+        /// <summary>An excluded token takes its whole condition out of the search.</summary>
+        public bool Excluded { get; set; }
+
+        public object Value
+        {
+            get { return _value; }
+            set
+            {
+                _value = value is System.Enum ? value.ToString() : value;
+                ValueType = _value == null || _value is string ? null : _value.GetType().FullName;
+            }
+        }
+        private object _value;
+
+        /// <summary>The CLR type of Value, kept so a number or date comes back with its own type after a round trip.</summary>
+        public string ValueType { get; set; }
+
+        [OnDeserialized]
+        private void RestoreValueType(StreamingContext context)
+        {
+            if (ValueType == null || _value == null) return;
+            var type = Type.GetType(ValueType);
+            if (type == null || type.IsInstanceOfType(_value)) return;
+            var keep = ValueType;
+            if (type == typeof(Guid)) _value = new Guid(_value.ToString());
+            else if (type == typeof(DateTime) && _value is string) _value = DateTime.Parse((string)_value, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
+            else if (type == typeof(DateTimeOffset)) _value = DateTimeOffset.Parse(_value.ToString(), CultureInfo.InvariantCulture);
+            else if (_value is IConvertible && typeof(IConvertible).IsAssignableFrom(type)) _value = System.Convert.ChangeType(_value, type, CultureInfo.InvariantCulture);
+            ValueType = keep;
+        }
+
+        public override string ToString() { return Name + "=" + Value; }
+    }
+
+    /// <summary>One condition read from an entity search: Connector (before it), Field, Operator and Value.</summary>
+    public class EntitySearchCondition
+    {
+        public string Connector { get; set; }
+        public string Field { get; set; }
+        public string Operator { get; set; }
+        public object Value { get; set; }
+    }
+
+    public class EntitySearch
+    {
+        private static readonly string[] Connectors = { "&&", "||", "and", "or", "andalso", "orelse" };
+
+        public EntitySearch()
+        {
+            Expressions = new List<EntitySearchExpression>();
+        }
+
+        public EntitySearch(string entityName) : this()
+        {
+            EntityName = entityName;
+        }
+
+        /// <summary>The BV class the fields belong to.</summary>
+        public string EntityName { get; set; }
+
+        /// <summary>The model entity the fields are mapped to (set by ReplaceFieldToFilterDataKey).</summary>
+        public string EdmEntityName { get; set; }
+
+        /// <summary>The parent model entity of the BV class (FunctionalPoint EdmParentEntityName).</summary>
+        public string EdmParentEntityName { get; set; }
+
+        /// <summary>The sub-query text of the BV class (FunctionalPoint SubQueryInfo).</summary>
+        public string SubQueryInfo { get; set; }
+
+        /// <summary>The model tables the BV class reads, comma separated (from FunctionalPoint Entities).</summary>
+        public string BaseEntityNames { get; set; }
+
+        public List<EntitySearchExpression> Expressions { get; set; }
+
+        public static bool IsConnector(object value)
+        {
+            var s = value as string;
+            return s != null && Connectors.Contains(s.Trim().ToLowerInvariant());
+        }
+
+        /// <summary>Reads the tokens by position: a field, its operator and its value; a logical token joins two conditions.</summary>
+        public List<EntitySearchCondition> GetConditions()
+        {
+            var result = new List<EntitySearchCondition>();
+            EntitySearchCondition current = null;
+            string pendingConnector = null;
+            int step = 0;
+            bool excluded = false;
+            foreach (var token in Expressions ?? new List<EntitySearchExpression>())
+            {
+                if (step == 0 && IsConnector(token.Value))
+                {
+                    pendingConnector = ((string)token.Value).Trim();
+                    continue;
+                }
+                if (step == 0)
+                {
+                    excluded = false;
+                    current = new EntitySearchCondition { Connector = result.Count == 0 ? null : (pendingConnector ?? "&&"), Field = System.Convert.ToString(token.Value, CultureInfo.InvariantCulture) };
+                    pendingConnector = null;
+                    step = 1;
+                }
+                else if (step == 1)
+                {
+                    current.Operator = System.Convert.ToString(token.Value, CultureInfo.InvariantCulture);
+                    step = 2;
+                }
+                else
+                {
+                    current.Value = token.Value;
+                    if (!(excluded || token.Excluded)) result.Add(current);
+                    step = 0;
+                }
+                excluded |= token.Excluded;
+            }
+            if (result.Count > 0) result[0].Connector = null;
+            return result;
+        }
+
+        /// <summary>Rebuilds the token list from conditions.</summary>
+        public void SetConditions(IEnumerable<EntitySearchCondition> conditions)
+        {
+            var tokens = new List<EntitySearchExpression>();
+            foreach (var c in conditions)
+            {
+                if (tokens.Count > 0) tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, c.Connector ?? "&&"));
+                tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, c.Field));
+                tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, c.Operator));
+                tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, c.Value));
+            }
+            Expressions = tokens;
+        }
+
+        /// <summary>The value compared with field in its occurrence-th condition (1 = first), or null.</summary>
+        public object GetExpressionValue(string field, int occurrence = 1)
+        {
+            var match = GetConditions().Where(c => string.Equals(c.Field, field, StringComparison.OrdinalIgnoreCase)).Skip(Math.Max(0, occurrence - 1)).FirstOrDefault();
+            return match == null ? null : match.Value;
+        }
+
+        /// <summary>Removes the conditions whose "EntityName|Field" is in excludedFilters.</summary>
+        public static void AdjustExcludedFilters(List<EntitySearch> entitySearches, List<string> excludedFilters)
+        {
+            if (entitySearches == null || excludedFilters == null || excludedFilters.Count == 0) return;
+            foreach (var search in entitySearches)
+            {
+                var conditions = search.GetConditions();
+                var kept = conditions.Where(c => !excludedFilters.Contains(search.EntityName + "|" + c.Field)).ToList();
+                if (kept.Count != conditions.Count)
+                {
+                    if (kept.Count > 0) kept[0].Connector = null;
+                    search.SetConditions(kept);
+                }
+            }
+            entitySearches.RemoveAll(s => s.Expressions.Count == 0);
+        }
+
+        /// <summary>
+        /// Replaces each field (a property of bvType) by its filter data key: the FunctionalPoint FilterDataKey or the
+        /// BeltaroPublicationField EdmKey ("TABLE.COLUMN"), and records the model entity of bvType. With
+        /// removeUnmapped, conditions on properties that have no key are dropped; otherwise they keep their name.
+        /// </summary>
+        public static List<EntitySearch> ReplaceFieldToFilterDataKey(List<EntitySearch> entitySearches, Type bvType, bool removeUnmapped = false)
+        {
+            var result = new List<EntitySearch>();
+            if (entitySearches == null) return result;
+            var keys = bvType.GetFunctionalPoints(false, true).Where(p => !string.IsNullOrEmpty(p.FilterDataKey)).ToDictionary(p => p.Name, p => p.FilterDataKey, StringComparer.OrdinalIgnoreCase);
+            var edmEntityName = bvType.GetFunctionalPointOfType("EdmEntityName");
+            var entities = bvType.GetFunctionalPointOfType("Entities");
+            var baseEntityNames = string.IsNullOrEmpty(entities) ? null : string.Join(",", entities.Split('|').Select(e => e.Split(':')[0]));
+            foreach (var search in entitySearches)
+            {
+                var copy = new EntitySearch(search.EntityName)
+                {
+                    EdmEntityName = search.EdmEntityName ?? edmEntityName,
+                    EdmParentEntityName = search.EdmParentEntityName ?? bvType.GetFunctionalPointOfType("EdmParentEntityName"),
+                    SubQueryInfo = search.SubQueryInfo ?? bvType.GetFunctionalPointOfType("SubQueryInfo"),
+                    BaseEntityNames = search.BaseEntityNames ?? baseEntityNames
+                };
+                var conditions = new List<EntitySearchCondition>();
+                foreach (var c in search.GetConditions())
+                {
+                    string key;
+                    if (keys.TryGetValue(c.Field ?? "", out key)) c.Field = key;
+                    else if (removeUnmapped && !(c.Field ?? "").Contains(".")) continue;
+                    if (conditions.Count == 0) c.Connector = null;
+                    conditions.Add(c);
+                }
+                copy.SetConditions(conditions);
+                if (copy.Expressions.Count > 0) result.Add(copy);
+            }
+            return result;
+        }
+
+        /// <summary>A search "Property == value" for every public property of entity that holds a non-default value.</summary>
+        public static List<EntitySearch> ReadQueryFromEntityObject(object entity)
+        {
+            var result = new List<EntitySearch>();
+            if (entity == null) return result;
+            var search = new EntitySearch(entity.GetType().Name);
+            var conditions = new List<EntitySearchCondition>();
+            foreach (var prop in entity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!prop.CanRead || !prop.CanWrite || prop.GetIndexParameters().Length > 0) continue;
+                var type = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
+                if (!(type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid) || type == typeof(DateTimeOffset))) continue;
+                var value = prop.GetValue(entity, null);
+                if (value == null || (value is string && ((string)value).Length == 0)) continue;
+                if (prop.PropertyType.IsValueType && Nullable.GetUnderlyingType(prop.PropertyType) == null && value.Equals(Activator.CreateInstance(prop.PropertyType))) continue;
+                conditions.Add(new EntitySearchCondition { Connector = "&&", Field = prop.Name, Operator = value is string && ((string)value).Contains("%") ? "Like" : "==", Value = value });
+            }
+            if (conditions.Count == 0) return result;
+            conditions[0].Connector = null;
+            search.SetConditions(conditions);
+            result.Add(search);
+            return result;
+        }
+
+        /// <summary>The distinct fields the searches filter on.</summary>
+        public static string[] GetValidProperties(List<EntitySearch> entitySearches)
+        {
+            return (entitySearches ?? new List<EntitySearch>()).SelectMany(s => s.GetConditions()).Select(c => c.Field).Where(f => !string.IsNullOrEmpty(f)).Distinct().ToArray();
+        }
+
+        /// <summary>
+        /// Keeps, from a serialized search of sourceEntity, the conditions on the fields named by "source#target" pairs,
+        /// renamed to the target field and moved to targetEntity. With maxConditions &gt; 0 at most that many are kept.
+        /// </summary>
+        public static string FilterExpressionFields(string serializedEntitySearch, string sourceEntity, string targetEntity, int maxConditions, params string[] fieldPairs)
+        {
+            if (string.IsNullOrEmpty(serializedEntitySearch)) return serializedEntitySearch;
+            var map = (fieldPairs ?? new string[0]).Select(p => p.Split('#')).Where(p => p.Length == 2).ToDictionary(p => p[0], p => p[1], StringComparer.OrdinalIgnoreCase);
+            var result = new List<EntitySearch>();
+            foreach (var search in SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) ?? new List<EntitySearch>())
+            {
+                if (!string.IsNullOrEmpty(search.EntityName) && !string.IsNullOrEmpty(sourceEntity) && search.EntityName != sourceEntity) continue;
+                var conditions = new List<EntitySearchCondition>();
+                foreach (var c in search.GetConditions())
+                {
+                    string target;
+                    if (!map.TryGetValue(c.Field ?? "", out target)) continue;
+                    if (maxConditions > 0 && conditions.Count >= maxConditions) break;
+                    c.Field = target;
+                    if (conditions.Count == 0) c.Connector = null;
+                    conditions.Add(c);
+                }
+                if (conditions.Count == 0) continue;
+                var copy = new EntitySearch(targetEntity);
+                copy.SetConditions(conditions);
+                result.Add(copy);
+            }
+            return SerializationManager<List<EntitySearch>>.ObjectToString(result);
+        }
+
+        /// <summary>Reads a client search (JSON) into a serialized List&lt;EntitySearch&gt;; see ParseConditions for the format.</summary>
+        public static string ParseFromJEntitySearch(string jEntitySearch, bool ignoreEmptyValues = false)
+        {
+            return ParseFromJEntitySearch(null, jEntitySearch, false, false, ignoreEmptyValues);
+        }
+
+        public static string ParseFromJEntitySearch(Type bvType, string jEntitySearch)
+        {
+            return ParseFromJEntitySearch(bvType, jEntitySearch, false, false, false);
+        }
+
+        /// <summary>
+        /// Reads a client search for bvType. With mapToDataKeys the fields are replaced by their filter data keys
+        /// (removeUnmapped drops fields without one); ignoreEmptyValues drops conditions whose value is null or "".
+        /// An empty input gives an empty text.
+        /// </summary>
+        public static string ParseFromJEntitySearch(Type bvType, string jEntitySearch, bool mapToDataKeys, bool removeUnmapped = false, bool ignoreEmptyValues = false)
+        {
+            if (string.IsNullOrWhiteSpace(jEntitySearch)) return "";
+            var conditions = ParseConditions(jEntitySearch).Where(c => !ignoreEmptyValues || !(c.Value == null || (c.Value is string && ((string)c.Value).Length == 0))).ToList();
+            if (conditions.Count == 0) return "";
+            conditions[0].Connector = null;
+            var search = new EntitySearch(bvType == null ? null : bvType.Name);
+            search.SetConditions(conditions);
+            var list = new List<EntitySearch> { search };
+            if (mapToDataKeys && bvType != null) list = ReplaceFieldToFilterDataKey(list, bvType, removeUnmapped);
+            return SerializationManager<List<EntitySearch>>.ObjectToString(list);
+        }
+
+        /// <summary>
+        /// Client search format: a JSON array (or one object) of conditions {"Field"|"PropertyName", "Operator",
+        /// "Value", "Condition"}; "Condition" ("&amp;&amp;" or "||") joins the condition to the previous one. A serialized
+        /// List&lt;EntitySearch&gt; (objects with "Expressions") is read as well.
+        /// </summary>
+        public static List<EntitySearchCondition> ParseConditions(string jEntitySearch)
+        {
+            var result = new List<EntitySearchCondition>();
+            var token = JToken.Parse(jEntitySearch);
+            var items = token is JArray ? ((JArray)token).Children() : new[] { token }.AsEnumerable();
+            foreach (var item in items.OfType<JObject>())
+            {
+                if (item["Expressions"] != null)
+                {
+                    foreach (var c in item.ToObject<EntitySearch>().GetConditions())
+                    {
+                        if (c.Connector == null && result.Count > 0) c.Connector = "&&";
+                        result.Add(c);
+                    }
+                    continue;
+                }
+                Func<string[], JToken> get = names => names.Select(n => item.GetValue(n, StringComparison.OrdinalIgnoreCase)).FirstOrDefault(t => t != null);
+                var field = get(new[] { "Field", "PropertyName", "Property", "Name" });
+                if (field == null) continue;
+                var op = get(new[] { "Operator", "Op" });
+                var value = get(new[] { "Value" });
+                var connector = get(new[] { "Condition", "Connector", "LogicalOperator" });
+                result.Add(new EntitySearchCondition
+                {
+                    Connector = result.Count == 0 ? null : (connector == null ? "&&" : connector.ToString()),
+                    Field = field.ToString(),
+                    Operator = op == null ? "==" : op.ToString(),
+                    Value = value == null || value.Type == JTokenType.Null ? null : value is JArray ? (object)value.ToObject<List<object>>() : ((JValue)value).Value
+                });
+            }
+            return result;
+        }
+    }
+
+    public static class EntitySearchExtension
+    {
+        public static void AdjustExcludedFilters(this List<EntitySearch> entitySearches, List<string> excludedFilters)
+        {
+            EntitySearch.AdjustExcludedFilters(entitySearches, excludedFilters);
+        }
+    }
+}

@@ -1,4 +1,0 @@
-namespace Beltaro.Tools
-{
-    internal static class AssemblyMarker { }
-}

@@ -1,4 +1,0 @@
-namespace Beltaro.LinqExtensions
-{
-    internal static class AssemblyMarker { }
-}

@@ -1,0 +1,242 @@
+// Beltaro framework (Beltaro.Data), missing from the first commit: turns entity searches into the string predicate
+// and named parameters that the model sets' Where(string, params) takes, and describes model entities.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Beltaro.Tools;
+
+namespace Beltaro.Data
+{
+    public static class DbContextExtensions
+    {
+        /// <summary>
+        /// Appends to whereClause the predicate of the searches (each search in parentheses, searches joined with
+        /// AND; its conditions joined by their own connectors) and adds one ObjectParameter per value, named "p" and
+        /// its number (startIndex plus the parameters already in the list). Fields are model paths
+        /// ("TABLE.COLUMN"; the leading table name of the search's model entity is dropped), written as
+        /// alias.prefix.path ("it.ID_LOJA" by default). Values are converted to the type of the field when known.
+        /// </summary>
+        public static void GetEntityQueryExpression(this DbContext context, List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix = "", string alias = "it", int startIndex = 0)
+        {
+            BuildQueryExpression(entitySearches, ref whereClause, parameters, prefix, alias, startIndex, name => FindEntityType(context, name));
+        }
+
+        public static void GetEntityQueryExpression(this List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix = "", string alias = "it", int startIndex = 0)
+        {
+            BuildQueryExpression(entitySearches, ref whereClause, parameters, prefix, alias, startIndex, name => null);
+        }
+
+        private static void BuildQueryExpression(List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix, string alias, int startIndex, Func<string, System.Type> entityType)
+        {
+            if (entitySearches == null) return;
+            var sb = new StringBuilder(whereClause ?? "");
+            foreach (var search in entitySearches)
+            {
+                var conditions = search.GetConditions();
+                if (conditions.Count == 0) continue;
+                var root = string.IsNullOrEmpty(search.EdmEntityName) ? null : entityType(search.EdmEntityName);
+                var group = new StringBuilder();
+                foreach (var condition in conditions)
+                {
+                    if (group.Length > 0) group.Append(IsOr(condition.Connector) ? " || " : " && ");
+                    var path = RelativePath(condition.Field, search.EdmEntityName);
+                    if (!string.IsNullOrEmpty(prefix)) path = prefix.TrimEnd('.') + "." + path;
+                    group.Append(BuildCondition(path, string.IsNullOrEmpty(alias) ? path : alias + "." + path, condition.Operator, condition.Value, root, parameters, startIndex));
+                }
+                if (sb.Length > 0) sb.Append(" && ");
+                sb.Append('(').Append(group).Append(')');
+            }
+            whereClause = sb.ToString();
+        }
+
+        internal static bool IsOr(string connector)
+        {
+            var c = (connector ?? "").Trim().ToLowerInvariant();
+            return c == "||" || c == "or" || c == "orelse";
+        }
+
+        internal static string RelativePath(string field, string edmEntityName)
+        {
+            field = (field ?? "").Trim();
+            if (!string.IsNullOrEmpty(edmEntityName) && field.StartsWith(edmEntityName + ".", StringComparison.Ordinal))
+                return field.Substring(edmEntityName.Length + 1);
+            return field;
+        }
+
+        /// <summary>One condition as dynamic-LINQ text; the value becomes a new named parameter.</summary>
+        internal static string BuildCondition(string typePath, string path, string op, object value, System.Type root, List<ObjectParameter> parameters, int startIndex)
+        {
+            var fieldType = root == null ? null : PathType(root, typePath);
+            var o = (op ?? "==").Trim().ToLowerInvariant();
+            if (value == null || o == "isnull" || o == "isnotnull")
+                return path + (o == "!=" || o == "<>" || o == "notequal" || o == "isnotnull" ? " != null" : " == null");
+
+            Func<object, string> param = v =>
+            {
+                var name = "p" + (startIndex + parameters.Count).ToString(CultureInfo.InvariantCulture);
+                parameters.Add(new ObjectParameter(name, v ?? DBNull.Value));
+                return "@" + name;
+            };
+            Func<object, object> convert = v =>
+            {
+                if (fieldType == null || v == null) return v;
+                try { return ObjectExtension.ChangeType(v, fieldType); }
+                catch (FormatException) { return v; }
+                catch (InvalidCastException) { return v; }
+            };
+
+            switch (o)
+            {
+                case "like":
+                    var text = Convert.ToString(value, CultureInfo.InvariantCulture);
+                    bool starts = text.EndsWith("%"), ends = text.StartsWith("%");
+                    var core = text.Trim('%');
+                    if (starts && ends) return path + ".Contains(" + param(core) + ")";
+                    if (starts) return path + ".StartsWith(" + param(core) + ")";
+                    if (ends) return path + ".EndsWith(" + param(core) + ")";
+                    return path + " == " + param(core);
+                case "contains": return path + ".Contains(" + param(Convert.ToString(value, CultureInfo.InvariantCulture)) + ")";
+                case "startswith": return path + ".StartsWith(" + param(Convert.ToString(value, CultureInfo.InvariantCulture)) + ")";
+                case "endswith": return path + ".EndsWith(" + param(Convert.ToString(value, CultureInfo.InvariantCulture)) + ")";
+                case "in":
+                case "notin":
+                    var items = (value as IEnumerable) != null && !(value is string) ? ((IEnumerable)value).Cast<object>() : new[] { value };
+                    var list = items.Select(i => "" + path + " == " + param(convert(i))).ToList();
+                    if (list.Count == 0) return o == "in" ? "false" : "true";
+                    return (o == "notin" ? "!" : "") + "(" + string.Join(" || ", list) + ")";
+                case "=": case "==": case "equal": case "eq": return path + " == " + param(convert(value));
+                case "!=": case "<>": case "notequal": case "ne": return path + " != " + param(convert(value));
+                case ">": case "greaterthan": case "gt": return path + " > " + param(convert(value));
+                case ">=": case "greaterthanorequal": case "ge": return path + " >= " + param(convert(value));
+                case "<": case "lessthan": case "lt": return path + " < " + param(convert(value));
+                case "<=": case "lessthanorequal": case "le": return path + " <= " + param(convert(value));
+                default: throw new NotSupportedException("Operador de pesquisa não suportado: " + op);
+            }
+        }
+
+        /// <summary>The CLR type of a dotted property path on type, or null when a step is missing.</summary>
+        internal static System.Type PathType(System.Type type, string path)
+        {
+            foreach (var part in path.Split('.'))
+            {
+                var prop = type.GetProperty(part, BindingFlags.Public | BindingFlags.Instance);
+                if (prop == null) return null;
+                type = prop.PropertyType;
+            }
+            return type;
+        }
+
+        /// <summary>The entity type of the context set named entitySetName (a DbSet, IDbSet or ExtendedDbSet property).</summary>
+        public static System.Type FindEntityType(DbContext context, string entitySetName)
+        {
+            if (context == null || string.IsNullOrEmpty(entitySetName)) return null;
+            var prop = context.GetType().GetProperty(entitySetName, BindingFlags.Public | BindingFlags.Instance);
+            if (prop == null) return null;
+            var set = prop.PropertyType.GetInterfaces().Concat(new[] { prop.PropertyType })
+                .FirstOrDefault(i => i.IsGenericType && (i.GetGenericTypeDefinition() == typeof(IQueryable<>)));
+            return set == null ? null : set.GetGenericArguments()[0];
+        }
+
+        /// <summary>
+        /// The "TABLE.COLUMN" names of the model entity tableName whose property carries a FunctionalPoint with
+        /// ExcludedAsFilter true.
+        /// </summary>
+        public static string[] GetFilteringDisabledList(this DbContext context, string tableName)
+        {
+            var type = FindEntityType(context, tableName);
+            if (type == null) return new string[0];
+            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => ObjectExtension.ToBoolean(p.GetFunctionalPoint("ExcludedAsFilter")))
+                .Select(p => tableName + "." + ColumnName(p))
+                .ToArray();
+        }
+
+        internal static string ColumnName(PropertyInfo property)
+        {
+            var column = property.GetCustomAttributes(typeof(ColumnAttribute), true).OfType<ColumnAttribute>().FirstOrDefault();
+            return column != null && !string.IsNullOrEmpty(column.Name) ? column.Name : property.Name;
+        }
+
+        /// <summary>The properties of the model entity entityName (a set of the context), for a filter builder.</summary>
+        public static List<BmMetaDataProperty> GetBmEntityProperties(this DbContext context, string entityName, string parentDataPath)
+        {
+            return EntityFilterHelper.GetBmEntityProperties(context, entityName, parentDataPath);
+        }
+    }
+
+    public static class EntityFilterHelper
+    {
+        /// <summary>
+        /// The predicate of a client search (see global::Beltaro.Tools.EntitySearch.ParseConditions) over model paths, with its values
+        /// added to parameters; empty when the search has no condition.
+        /// </summary>
+        public static string JExpressionToEntitySql(this DbContext context, string jEntitySearch, List<ObjectParameter> parameters)
+        {
+            if (string.IsNullOrWhiteSpace(jEntitySearch)) return "";
+            var conditions = global::Beltaro.Tools.EntitySearch.ParseConditions(jEntitySearch);
+            var sb = new StringBuilder();
+            foreach (var c in conditions)
+            {
+                if (sb.Length > 0) sb.Append(DbContextExtensions.IsOr(c.Connector) ? " || " : " && ");
+                var path = c.Field ?? "";
+                System.Type root = null;
+                int dot = path.IndexOf('.');
+                if (dot > 0)
+                {
+                    root = DbContextExtensions.FindEntityType(context, path.Substring(0, dot));
+                    if (root != null) path = path.Substring(dot + 1);
+                }
+                sb.Append(DbContextExtensions.BuildCondition(path, "it." + path, c.Operator, c.Value, root, parameters, 0));
+            }
+            return sb.Length == 0 ? "" : "(" + sb + ")";
+        }
+
+        /// <summary>
+        /// The scalar and navigation properties of the model entity entityName (a set of the context, or a
+        /// navigation path below it given by parentDataPath), each with its data path from the root entity.
+        /// </summary>
+        public static List<BmMetaDataProperty> GetBmEntityProperties(DbContext context, string entityName, string parentDataPath)
+        {
+            var result = new List<BmMetaDataProperty>();
+            var type = DbContextExtensions.FindEntityType(context, entityName);
+            if (type == null) return result;
+            var prefix = string.IsNullOrEmpty(parentDataPath) ? "" : parentDataPath + ".";
+            if (!string.IsNullOrEmpty(parentDataPath))
+            {
+                type = DbContextExtensions.PathType(type, DbContextExtensions.RelativePath(parentDataPath, entityName));
+                if (type == null) return result;
+                if (type.IsGenericType && typeof(IEnumerable).IsAssignableFrom(type)) type = type.GetGenericArguments()[0];
+            }
+            var keys = type.GetKeyProperties();
+            foreach (var prop in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (prop.GetIndexParameters().Length > 0 || prop.IsDefined(typeof(NotMappedAttribute), true)) continue;
+                var pt = prop.PropertyType;
+                var underlying = Nullable.GetUnderlyingType(pt) ?? pt;
+                bool collection = pt != typeof(string) && typeof(IEnumerable).IsAssignableFrom(pt) && pt != typeof(byte[]);
+                bool navigation = collection || (!underlying.IsValueType && underlying != typeof(string) && underlying != typeof(byte[]));
+                var maxLength = prop.GetCustomAttributes(typeof(System.ComponentModel.DataAnnotations.MaxLengthAttribute), true).OfType<System.ComponentModel.DataAnnotations.MaxLengthAttribute>().FirstOrDefault();
+                result.Add(new BmMetaDataProperty
+                {
+                    Name = prop.Name,
+                    DataPath = prefix + prop.Name,
+                    EntityName = type.Name,
+                    DataType = collection ? pt.GetGenericArguments().Select(a => a.Name).FirstOrDefault() : underlying.Name,
+                    IsKey = keys.Contains(prop.Name),
+                    IsNullable = !pt.IsValueType || Nullable.GetUnderlyingType(pt) != null,
+                    IsNavigation = navigation,
+                    IsCollection = collection,
+                    MaxLength = maxLength == null ? (int?)null : maxLength.Length
+                });
+            }
+            return result;
+        }
+    }
+}

@@ -1,4 +1,0 @@
-namespace Beltaro.Data
-{
-    internal static class AssemblyMarker { }
-}
