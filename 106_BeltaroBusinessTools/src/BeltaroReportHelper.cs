@@ -1,0 +1,95 @@
+// Beltaro framework (Beltaro.Business.Tools), missing from the first commit: what the report data sources read from the
+// report being processed: the caller's headers (from the report parameters) and the report's filters as an entity search.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.Linq;
+using Newtonsoft.Json;
+using Telerik.Reporting;
+
+namespace Beltaro.Business.Tools
+{
+    public static class BeltaroReportHelper
+    {
+        /// <summary>
+        /// Every report parameter with a value, as text, plus "Authorization" taken from the AuthorizationToken parameter,
+        /// so the domain services of the data source see the same caller as the request that asked for the report.
+        /// </summary>
+        public static Dictionary<string, string> GetReportHeaders(IDictionary<string, Telerik.Reporting.Processing.Parameter> parameters)
+        {
+            var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (var parameter in parameters.Where(p => p.Value != null && p.Value.Value != null))
+                headers[parameter.Key] = Convert.ToString(parameter.Value.Value, CultureInfo.InvariantCulture);
+            string token;
+            if (headers.TryGetValue("AuthorizationToken", out token) && !string.IsNullOrEmpty(token))
+                headers["Authorization"] = token;
+            return headers;
+        }
+
+        /// <summary>Copies of the filters of the report definition (callers rewrite their values).</summary>
+        public static List<Filter> GetReportFilters(Telerik.Reporting.Processing.Report report)
+        {
+            return report.ItemDefinition.Filters.Select(f => new Filter(f.Expression, f.Operator, f.Value)).ToList();
+        }
+
+        /// <summary>
+        /// The filters as a client entity search: a JSON array of {Field, Operator, Value, Condition} joined with AND, the field
+        /// taken from "= Fields.Name" and the value converted to the type of the entity's property.
+        /// </summary>
+        public static string ConvertFilterToJExpression(List<Filter> filters, Type entityType)
+        {
+            if (filters == null || filters.Count == 0)
+                return string.Empty;
+            var conditions = filters.Select(f =>
+            {
+                var field = FieldName(f.Expression);
+                var property = entityType == null ? null : entityType.GetProperty(field);
+                object value = f.Value;
+                if (f.Operator == FilterOperator.In || f.Operator == FilterOperator.NotIn)
+                    value = (f.Value ?? "").Split(',').Select(v => ToType(v.Trim(), property)).ToList();
+                else if (f.Operator != FilterOperator.Like)
+                    value = ToType(f.Value, property);
+                return new Dictionary<string, object>
+                {
+                    { "Field", field },
+                    { "Operator", Operator(f.Operator) },
+                    { "Value", value },
+                    { "Condition", "&&" }
+                };
+            }).ToList();
+            return JsonConvert.SerializeObject(conditions);
+        }
+
+        static string FieldName(string expression)
+        {
+            var text = (expression ?? "").Trim().TrimStart('=').Trim();
+            return text.StartsWith("Fields.", StringComparison.OrdinalIgnoreCase) ? text.Substring("Fields.".Length) : text;
+        }
+
+        static object ToType(string value, System.Reflection.PropertyInfo property)
+        {
+            if (value == null || property == null)
+                return value;
+            var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            return type == typeof(string) ? value : TypeDescriptor.GetConverter(type).ConvertFromString(null, CultureInfo.InvariantCulture, value);
+        }
+
+        static string Operator(FilterOperator filterOperator)
+        {
+            switch (filterOperator)
+            {
+                case FilterOperator.Equal: return "==";
+                case FilterOperator.NotEqual: return "!=";
+                case FilterOperator.GreaterThan: return ">";
+                case FilterOperator.GreaterOrEqual: return ">=";
+                case FilterOperator.LessThan: return "<";
+                case FilterOperator.LessOrEqual: return "<=";
+                case FilterOperator.Like: return "like";
+                case FilterOperator.In: return "in";
+                case FilterOperator.NotIn: return "notin";
+                default: throw new NotSupportedException("Operador de filtro não suportado: " + filterOperator);
+            }
+        }
+    }
+}
