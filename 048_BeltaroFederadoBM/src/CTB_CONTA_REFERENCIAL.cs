@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
-using Beltaro.Tools.Caching;
 
 namespace Beltaro.Federado.BM
 {

@@ -1,6 +1,5 @@
 namespace Beltaro.Federado.BM
 {
-    using Beltaro.LinqExtensions.ModelClasses;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
     using System;

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Tools;
 using System.Security.Principal;
-using Beltaro.Federado.Entities;
 using System.Linq.Expressions;
 namespace Beltaro.Federado.BM
 {

@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
-using Beltaro.Tools.Caching;
 
 namespace Beltaro.Federado.BM
 {
