@@ -24,8 +24,9 @@ namespace Beltaro.Web
                 if (!created.Add(table))
                     continue;
                 var identity = set.ElementType.KeyMembers.Count == 1 && ((EdmProperty)set.ElementType.KeyMembers[0]).IsStoreGeneratedIdentity;
-                // A single INTEGER key is SQLite's row id, which numbers new rows as SQL Server's identity does.
-                var columns = set.ElementType.Properties.Select(p => $"\"{p.Name}\" {(identity && p.Name == set.ElementType.KeyMembers[0].Name ? "INTEGER" : p.TypeUsage.EdmType.Name)}{(p.Nullable ? "" : " NOT NULL")}");
+                // A single INTEGER key is SQLite's row id, which numbers new rows as SQL Server's identity does. SQLite
+                // takes only numbers in a type's parentheses: SQL Server's varchar(max) is declared varchar.
+                var columns = set.ElementType.Properties.Select(p => $"\"{p.Name}\" {(identity && p.Name == set.ElementType.KeyMembers[0].Name ? "INTEGER" : p.TypeUsage.EdmType.Name.Replace("(max)", ""))}{(p.Nullable ? "" : " NOT NULL")}");
                 var keys = string.Join(", ", set.ElementType.KeyMembers.Select(k => $"\"{k.Name}\""));
                 context.Database.ExecuteSqlCommand($"CREATE TABLE IF NOT EXISTS \"{table}\" ({string.Join(", ", columns)}, PRIMARY KEY ({keys}))");
             }

@@ -18,6 +18,7 @@ namespace Beltaro.Web
 
         public static void Configure(HttpConfiguration config, RouteCollection routes, string binPath)
         {
+            SqlServerStoreTypes.Register();
             Modules = ModuleComposer.Compose(binPath);
             foreach (var module in Modules)
                 foreach (var file in module.Files)
@@ -33,8 +34,12 @@ namespace Beltaro.Web
             if (dataDirectory != null)
                 Directory.CreateDirectory(dataDirectory);
             var bin = Path.GetFullPath(binPath).TrimEnd(Path.DirectorySeparatorChar);
+            // ASP.NET runs shadow copies of bin's assemblies, and Mono looks for the native SQLite library beside the copy.
+            var copies = Path.GetDirectoryName(typeof(System.Data.SQLite.SQLiteConnection).Assembly.Location);
+            if (!File.Exists(Path.Combine(copies, "SQLite.Interop.dll")) && File.Exists(Path.Combine(bin, "SQLite.Interop.dll")))
+                File.Copy(Path.Combine(bin, "SQLite.Interop.dll"), Path.Combine(copies, "SQLite.Interop.dll"));
             var contexts = AppDomain.CurrentDomain.GetAssemblies()
-                .Where(a => !a.IsDynamic && string.Equals(Path.GetDirectoryName(a.Location), bin, StringComparison.Ordinal))
+                .Where(a => !a.IsDynamic && string.Equals(Path.GetDirectoryName(new Uri(a.CodeBase).LocalPath), bin, StringComparison.Ordinal))
                 .SelectMany(LoadableTypes)
                 .Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null);
             foreach (var type in contexts)
