@@ -2,22 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Financeiro.BM.Contracts.Cotacao;
-using Beltaro.Operacional.BM.Apresentacao.App.ManterRomaneiosNotaFiscal;
 using Beltaro.Operacional.BM.Contracts;
 using Beltaro.Operacional.BM.Contracts.Utils;
-using Beltaro.Operacional.BM.Exceptions;
 using Beltaro.Operacional.BM.Rules.Compras;
 using Beltaro.Operacional.BM.Rules.Estoque;
-using Beltaro.Operacional.BM.Rules.Loja;
-using Beltaro.Operacional.BM.Rules.Produto;
-using Beltaro.Operacional.BM.Rules.Tabela;
-using Beltaro.Operacional.BM.Rules.Pfj;
 using Beltaro.Tools;
 using System.ComponentModel.Composition;
 using Beltaro.Business.Tools;
-using Beltaro.Documento.BM.Rules.Sequencial;
 namespace Beltaro.Operacional.BM.Implementations
 {
     /// <summary>

@@ -3,9 +3,6 @@ namespace Beltaro.Operacional.BM
     using System;
     using Beltaro.LinqExtensions;
     using System.Linq;
-    using Beltaro.LinqExtensions.Search.Ordering;
-    using Beltaro.LinqExtensions.Search.Selecting;
-    using Beltaro.LinqExtensions.Search.Filtering;
     using System.Data.Entity;
 
     public partial class BeltaroOperacional
@@ -23,7 +20,7 @@ namespace Beltaro.Operacional.BM
                 {
                     // The view is built from this type's own GetQuery over this context, with
                     // GetQueryByParam passed for parameterised reads.
-                    _w_PRD_GRUPO_MERCADOLOGICO = new DbSetView<W_PRD_GRUPO_MERCADOLOGICO>(this, W_PRD_GRUPO_MERCADOLOGICO.GetQuery(this), W_PRD_GRUPO_MERCADOLOGICO.GetQueryByParam);
+                    _w_PRD_GRUPO_MERCADOLOGICO = new DbSetView<W_PRD_GRUPO_MERCADOLOGICO>(this, Beltaro.Operacional.BM.W_PRD_GRUPO_MERCADOLOGICO.GetQuery(this), Beltaro.Operacional.BM.W_PRD_GRUPO_MERCADOLOGICO.GetQueryByParam);
                     // Zero or a negative tenant id leaves the view unfiltered, so rows of every
                     // tenant are visible.
                     if(IdBeltaro > 0)
@@ -51,7 +48,7 @@ namespace Beltaro.Operacional.BM
             {
                 if (_w_PRD_SKU_MERCADOLOGICO == null) 
                 {
-                    _w_PRD_SKU_MERCADOLOGICO = new DbSetView<W_PRD_SKU_MERCADOLOGICO>(this, W_PRD_SKU_MERCADOLOGICO.GetQuery(this), W_PRD_SKU_MERCADOLOGICO.GetQueryByParam);
+                    _w_PRD_SKU_MERCADOLOGICO = new DbSetView<W_PRD_SKU_MERCADOLOGICO>(this, Beltaro.Operacional.BM.W_PRD_SKU_MERCADOLOGICO.GetQuery(this), Beltaro.Operacional.BM.W_PRD_SKU_MERCADOLOGICO.GetQueryByParam);
                     if(IdBeltaro > 0)
                         _w_PRD_SKU_MERCADOLOGICO.SetFilter(e => e.ID_BELTARO == _idBeltaro, true);
 
@@ -75,7 +72,7 @@ namespace Beltaro.Operacional.BM
             {
                 if (_w_PRD_SKU_PRODUTO_REGRA_FISCAL == null) 
                 {
-                    _w_PRD_SKU_PRODUTO_REGRA_FISCAL = new DbSetView<W_PRD_SKU_PRODUTO_REGRA_FISCAL>(this, W_PRD_SKU_PRODUTO_REGRA_FISCAL.GetQuery(this), W_PRD_SKU_PRODUTO_REGRA_FISCAL.GetQueryByParam);
+                    _w_PRD_SKU_PRODUTO_REGRA_FISCAL = new DbSetView<W_PRD_SKU_PRODUTO_REGRA_FISCAL>(this, Beltaro.Operacional.BM.W_PRD_SKU_PRODUTO_REGRA_FISCAL.GetQuery(this), Beltaro.Operacional.BM.W_PRD_SKU_PRODUTO_REGRA_FISCAL.GetQueryByParam);
 
                 }
                 return _w_PRD_SKU_PRODUTO_REGRA_FISCAL;

@@ -6,7 +6,6 @@ namespace Beltaro.Operacional.BM
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Linq;
-    using RULE = Beltaro.Operacional.BM.Rule;
 
     public partial class BeltaroOperacional : DbContext
     {

@@ -4,9 +4,6 @@ using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System;
 using Beltaro.LinqExtensions;
-using Beltaro.LinqExtensions.DynamicOrderBy;
-using Beltaro.Operacional.BM.Queries;
-using Beltaro.Administrativo.BM.Queries;
 using System.Linq.Expressions;
 
 
@@ -391,7 +388,7 @@ namespace Beltaro.Operacional.BM
                 // The view's rows come from GetQuery(this), and no filter is added here. Any
                 // tenant or branch restriction depends only on that query.
                 if (this._w_LJV_REGRA_FISCAL_LOJA == null)
-                    this._w_LJV_REGRA_FISCAL_LOJA = new DbSetView<W_LJV_REGRA_FISCAL_LOJA>(this, W_LJV_REGRA_FISCAL_LOJA.GetQuery(this), W_LJV_REGRA_FISCAL_LOJA.GetQueryByParam);
+                    this._w_LJV_REGRA_FISCAL_LOJA = new DbSetView<W_LJV_REGRA_FISCAL_LOJA>(this, Beltaro.Operacional.BM.W_LJV_REGRA_FISCAL_LOJA.GetQuery(this), Beltaro.Operacional.BM.W_LJV_REGRA_FISCAL_LOJA.GetQueryByParam);
                 return this._w_LJV_REGRA_FISCAL_LOJA;
             }
             set
@@ -407,7 +404,7 @@ namespace Beltaro.Operacional.BM
                 // As with the store tax-rule view, no filter is added here; the rows are whatever
                 // GetQuery(this) returns.
                 if (this._w_LJV_REGRA_FISCAL_LOJA_IMPOSTO == null)
-                    this._w_LJV_REGRA_FISCAL_LOJA_IMPOSTO = new DbSetView<W_LJV_REGRA_FISCAL_LOJA_IMPOSTO>(this, W_LJV_REGRA_FISCAL_LOJA_IMPOSTO.GetQuery(this), W_LJV_REGRA_FISCAL_LOJA_IMPOSTO.GetQueryByParam);
+                    this._w_LJV_REGRA_FISCAL_LOJA_IMPOSTO = new DbSetView<W_LJV_REGRA_FISCAL_LOJA_IMPOSTO>(this, Beltaro.Operacional.BM.W_LJV_REGRA_FISCAL_LOJA_IMPOSTO.GetQuery(this), Beltaro.Operacional.BM.W_LJV_REGRA_FISCAL_LOJA_IMPOSTO.GetQueryByParam);
                 return this._w_LJV_REGRA_FISCAL_LOJA_IMPOSTO;
             }
             set
@@ -424,7 +421,7 @@ namespace Beltaro.Operacional.BM
               {
                 // This view gets tenant and branch filters but no group filter, unlike the tables
                 // above.
-                this._lJV_ATENDIMENTO_VEND_AUX1_W = new DbSetView<LJV_ATENDIMENTO_VEND_AUX1_W>(this, LJV_ATENDIMENTO_VEND_AUX1_W.GetQuery(this), LJV_ATENDIMENTO_VEND_AUX1_W.GetQueryByParam);
+                this._lJV_ATENDIMENTO_VEND_AUX1_W = new DbSetView<LJV_ATENDIMENTO_VEND_AUX1_W>(this, Beltaro.Operacional.BM.LJV_ATENDIMENTO_VEND_AUX1_W.GetQuery(this), Beltaro.Operacional.BM.LJV_ATENDIMENTO_VEND_AUX1_W.GetQueryByParam);
                 if (IdBeltaro > 0)
                     this._lJV_ATENDIMENTO_VEND_AUX1_W.SetFilter(e => e.ID_BELTARO == this._idBeltaro, true);
                 // An empty or null Filiais leaves the view unrestricted by branch.

@@ -14,7 +14,6 @@ using EntityFramework.Utilities;
 using Beltaro.LinqExtensions;
 using System.Diagnostics;
 using Beltaro.Tools;
-using Beltaro.Tools.Common;
 
 namespace Beltaro.Operacional.BM
 {
@@ -204,7 +203,7 @@ namespace Beltaro.Operacional.BM
             {
                 // Every added IBeltaro entity gets the current tenant, replacing any value it
                 // already had. ToArray takes a snapshot before the entities are changed.
-                foreach (var entry in ChangeTracker.Entries().Where(c => ((c.State == EntityState.Added) && (c.Entity is Beltaro.Tools.IBeltaro))).ToArray())
+                foreach (var entry in ChangeTracker.Entries().Where(c => ((c.State == System.Data.Entity.EntityState.Added) && (c.Entity is Beltaro.Tools.IBeltaro))).ToArray())
                 {
                     ((Beltaro.Tools.IBeltaro)entry.Entity).ID_BELTARO = IdBeltaro;
                 }
@@ -215,7 +214,7 @@ namespace Beltaro.Operacional.BM
         {
             if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(IdGpecon))
             {
-                foreach (var entry in ChangeTracker.Entries().Where(c => ((c.State == EntityState.Added) && (c.Entity is Beltaro.Tools.IGpecon))).ToArray())
+                foreach (var entry in ChangeTracker.Entries().Where(c => ((c.State == System.Data.Entity.EntityState.Added) && (c.Entity is Beltaro.Tools.IGpecon))).ToArray())
                 {
                     // When IdApp is 1 the group is always overwritten; otherwise a group already
                     // set on the entity is kept and only an empty one is filled.

@@ -3,6 +3,9 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using System.Transactions;
+using Beltaro.Operacional.BM.Contracts;
+using Beltaro.Operacional.BM.Rules.Estoque;
+using Beltaro.Operacional.BM.Rules.Loja;
 
 namespace Beltaro.Operacional.BM
 {

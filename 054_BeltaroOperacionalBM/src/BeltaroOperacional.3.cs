@@ -1,11 +1,9 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
-using Beltaro.Financeiro.BM.Contracts;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using Beltaro.Documento.BM;
 
 namespace Beltaro.Operacional.BM
 {

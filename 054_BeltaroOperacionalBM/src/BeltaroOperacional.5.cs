@@ -12,7 +12,7 @@ namespace Beltaro.Operacional.BM
         /// Each property below lazily creates a filtered set that is cached for the life of this
         /// context, and most add only the tenant filter.
         /// </summary>
-        public ExtendedDbSet<Model.CRM_CAMPANHA_ACAO_OBJETIVO_ACAO> CRM_CAMPANHA_ACAO_OBJETIVO_ACAO
+        public ExtendedDbSet<CRM_CAMPANHA_ACAO_OBJETIVO_ACAO> CRM_CAMPANHA_ACAO_OBJETIVO_ACAO
         {
             get
             {
@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.BM
                 // values change later, this set keeps the filters it was built with.
                 if (this._cRM_CAMPANHA_ACAO_OBJETIVO_ACAO == null)
                 {
-                    this._cRM_CAMPANHA_ACAO_OBJETIVO_ACAO = new ExtendedDbSet<Model.CRM_CAMPANHA_ACAO_OBJETIVO_ACAO>(this);
+                    this._cRM_CAMPANHA_ACAO_OBJETIVO_ACAO = new ExtendedDbSet<CRM_CAMPANHA_ACAO_OBJETIVO_ACAO>(this);
 
                     // With IdBeltaro at zero or below, no tenant filter is added and the set
                     // returns rows of every tenant.
@@ -42,7 +42,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_CAMPANHA_ACAO_TIPO> CRM_CAMPANHA_ACAO_TIPO
+        public ExtendedDbSet<CRM_CAMPANHA_ACAO_TIPO> CRM_CAMPANHA_ACAO_TIPO
         {
             get
             {
@@ -50,7 +50,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_CAMPANHA_ACAO_TIPO == null)
                 {
-                    this._cRM_CAMPANHA_ACAO_TIPO = new ExtendedDbSet<Model.CRM_CAMPANHA_ACAO_TIPO>(this);
+                    this._cRM_CAMPANHA_ACAO_TIPO = new ExtendedDbSet<CRM_CAMPANHA_ACAO_TIPO>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_CAMPANHA_ACAO_TIPO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_CAMPANHA_ACAO_VEICULO> CRM_CAMPANHA_ACAO_VEICULO
+        public ExtendedDbSet<CRM_CAMPANHA_ACAO_VEICULO> CRM_CAMPANHA_ACAO_VEICULO
         {
             get
             {
@@ -73,7 +73,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_CAMPANHA_ACAO_VEICULO == null)
                 {
-                    this._cRM_CAMPANHA_ACAO_VEICULO = new ExtendedDbSet<Model.CRM_CAMPANHA_ACAO_VEICULO>(this);
+                    this._cRM_CAMPANHA_ACAO_VEICULO = new ExtendedDbSet<CRM_CAMPANHA_ACAO_VEICULO>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_CAMPANHA_ACAO_VEICULO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -88,7 +88,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_CAMPANHA_ACAO_VENDA> CRM_CAMPANHA_ACAO_VENDA
+        public ExtendedDbSet<CRM_CAMPANHA_ACAO_VENDA> CRM_CAMPANHA_ACAO_VENDA
         {
             get
             {
@@ -96,7 +96,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_CAMPANHA_ACAO_VENDA == null)
                 {
-                    this._cRM_CAMPANHA_ACAO_VENDA = new ExtendedDbSet<Model.CRM_CAMPANHA_ACAO_VENDA>(this);
+                    this._cRM_CAMPANHA_ACAO_VENDA = new ExtendedDbSet<CRM_CAMPANHA_ACAO_VENDA>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_CAMPANHA_ACAO_VENDA.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -136,7 +136,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_CAMPANHA_GERACAO_AUTOMATICA> CRM_CAMPANHA_GERACAO_AUTOMATICA
+        public ExtendedDbSet<CRM_CAMPANHA_GERACAO_AUTOMATICA> CRM_CAMPANHA_GERACAO_AUTOMATICA
         {
             get
             {
@@ -144,7 +144,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_CAMPANHA_GERACAO_AUTOMATICA == null)
                 {
-                    this._cRM_CAMPANHA_GERACAO_AUTOMATICA = new ExtendedDbSet<Model.CRM_CAMPANHA_GERACAO_AUTOMATICA>(this);
+                    this._cRM_CAMPANHA_GERACAO_AUTOMATICA = new ExtendedDbSet<CRM_CAMPANHA_GERACAO_AUTOMATICA>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_CAMPANHA_GERACAO_AUTOMATICA.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -159,7 +159,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_EVENTO_ACAO_ITEM> CRM_EVENTO_ACAO_ITEM
+        public ExtendedDbSet<CRM_EVENTO_ACAO_ITEM> CRM_EVENTO_ACAO_ITEM
         {
             get
             {
@@ -167,7 +167,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_EVENTO_ACAO_ITEM == null)
                 {
-                    this._cRM_EVENTO_ACAO_ITEM = new ExtendedDbSet<Model.CRM_EVENTO_ACAO_ITEM>(this);
+                    this._cRM_EVENTO_ACAO_ITEM = new ExtendedDbSet<CRM_EVENTO_ACAO_ITEM>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_EVENTO_ACAO_ITEM.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -182,7 +182,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_EVENTO_MAIL_MARKETING> CRM_EVENTO_MAIL_MARKETING
+        public ExtendedDbSet<CRM_EVENTO_MAIL_MARKETING> CRM_EVENTO_MAIL_MARKETING
         {
             get
             {
@@ -190,7 +190,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_EVENTO_MAIL_MARKETING == null)
                 {
-                    this._cRM_EVENTO_MAIL_MARKETING = new ExtendedDbSet<Model.CRM_EVENTO_MAIL_MARKETING>(this);
+                    this._cRM_EVENTO_MAIL_MARKETING = new ExtendedDbSet<CRM_EVENTO_MAIL_MARKETING>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_EVENTO_MAIL_MARKETING.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_PARCEIRO_ENVIO> CRM_PARCEIRO_ENVIO
+        public ExtendedDbSet<CRM_PARCEIRO_ENVIO> CRM_PARCEIRO_ENVIO
         {
             get
             {
@@ -213,7 +213,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_PARCEIRO_ENVIO == null)
                 {
-                    this._cRM_PARCEIRO_ENVIO = new ExtendedDbSet<Model.CRM_PARCEIRO_ENVIO>(this);
+                    this._cRM_PARCEIRO_ENVIO = new ExtendedDbSet<CRM_PARCEIRO_ENVIO>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_PARCEIRO_ENVIO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -228,7 +228,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_TIPO_OFERTA> CRM_TIPO_OFERTA
+        public ExtendedDbSet<CRM_TIPO_OFERTA> CRM_TIPO_OFERTA
         {
             get
             {
@@ -236,7 +236,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_TIPO_OFERTA == null)
                 {
-                    this._cRM_TIPO_OFERTA = new ExtendedDbSet<Model.CRM_TIPO_OFERTA>(this);
+                    this._cRM_TIPO_OFERTA = new ExtendedDbSet<CRM_TIPO_OFERTA>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_TIPO_OFERTA.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -251,7 +251,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_CARTEIRA> CRM_CARTEIRA
+        public ExtendedDbSet<CRM_CARTEIRA> CRM_CARTEIRA
         {
             get
             {
@@ -259,7 +259,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_CARTEIRA == null)
                 {
-                    this._cRM_CARTEIRA = new ExtendedDbSet<Model.CRM_CARTEIRA>(this);
+                    this._cRM_CARTEIRA = new ExtendedDbSet<CRM_CARTEIRA>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_CARTEIRA.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -298,7 +298,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_REGRA_ALOCACAO> CRM_REGRA_ALOCACAO
+        public ExtendedDbSet<CRM_REGRA_ALOCACAO> CRM_REGRA_ALOCACAO
         {
             get
             {
@@ -306,7 +306,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_REGRA_ALOCACAO == null)
                 {
-                    this._cRM_REGRA_ALOCACAO = new ExtendedDbSet<Model.CRM_REGRA_ALOCACAO>(this);
+                    this._cRM_REGRA_ALOCACAO = new ExtendedDbSet<CRM_REGRA_ALOCACAO>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_REGRA_ALOCACAO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.PRD_CLASSE> PRD_CLASSE
+        public ExtendedDbSet<PRD_CLASSE> PRD_CLASSE
         {
             get
             {
@@ -329,7 +329,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._pRD_CLASSE == null)
                 {
-                    this._pRD_CLASSE = new ExtendedDbSet<Model.PRD_CLASSE>(this);
+                    this._pRD_CLASSE = new ExtendedDbSet<PRD_CLASSE>(this);
 
                     if (IdBeltaro > 0)
                         this._pRD_CLASSE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -344,13 +344,13 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.PRD_CLASSE_ATRIBUTO> PRD_CLASSE_ATRIBUTO
+        public ExtendedDbSet<PRD_CLASSE_ATRIBUTO> PRD_CLASSE_ATRIBUTO
         {
             get
             {
                 if (this._pRD_CLASSE_ATRIBUTO == null)
                 {
-                    this._pRD_CLASSE_ATRIBUTO = new ExtendedDbSet<Model.PRD_CLASSE_ATRIBUTO>(this);
+                    this._pRD_CLASSE_ATRIBUTO = new ExtendedDbSet<PRD_CLASSE_ATRIBUTO>(this);
 
                     if (IdBeltaro > 0)
                         this._pRD_CLASSE_ATRIBUTO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -365,13 +365,13 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.PRD_GRUPO_CLASSE> PRD_GRUPO_CLASSE
+        public ExtendedDbSet<PRD_GRUPO_CLASSE> PRD_GRUPO_CLASSE
         {
             get
             {
                 if (this._pRD_GRUPO_CLASSE == null)
                 {
-                    this._pRD_GRUPO_CLASSE = new ExtendedDbSet<Model.PRD_GRUPO_CLASSE>(this);
+                    this._pRD_GRUPO_CLASSE = new ExtendedDbSet<PRD_GRUPO_CLASSE>(this);
 
                     if (IdBeltaro > 0)
                         this._pRD_GRUPO_CLASSE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -386,7 +386,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.PRD_CLASSE_ATRIBUTO_FILTRO> PRD_CLASSE_ATRIBUTO_FILTRO
+        public ExtendedDbSet<PRD_CLASSE_ATRIBUTO_FILTRO> PRD_CLASSE_ATRIBUTO_FILTRO
         {
             get
             {
@@ -394,7 +394,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._pRD_CLASSE_ATRIBUTO_FILTRO == null)
                 {
-                    this._pRD_CLASSE_ATRIBUTO_FILTRO = new ExtendedDbSet<Model.PRD_CLASSE_ATRIBUTO_FILTRO>(this);
+                    this._pRD_CLASSE_ATRIBUTO_FILTRO = new ExtendedDbSet<PRD_CLASSE_ATRIBUTO_FILTRO>(this);
 
                     if (IdBeltaro > 0)
                         this._pRD_CLASSE_ATRIBUTO_FILTRO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -409,7 +409,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.PRD_CLASSE_VARIANTE_NIVEL> PRD_CLASSE_VARIANTE_NIVEL
+        public ExtendedDbSet<PRD_CLASSE_VARIANTE_NIVEL> PRD_CLASSE_VARIANTE_NIVEL
         {
             get
             {
@@ -417,7 +417,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._pRD_CLASSE_VARIANTE_NIVEL == null)
                 {
-                    this._pRD_CLASSE_VARIANTE_NIVEL = new ExtendedDbSet<Model.PRD_CLASSE_VARIANTE_NIVEL>(this);
+                    this._pRD_CLASSE_VARIANTE_NIVEL = new ExtendedDbSet<PRD_CLASSE_VARIANTE_NIVEL>(this);
 
                     if (IdBeltaro > 0)
                         this._pRD_CLASSE_VARIANTE_NIVEL.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -432,7 +432,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.PRD_CLASSE_VARIANTE> PRD_CLASSE_VARIANTE
+        public ExtendedDbSet<PRD_CLASSE_VARIANTE> PRD_CLASSE_VARIANTE
         {
             get
             {
@@ -440,7 +440,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._pRD_CLASSE_VARIANTE == null)
                 {
-                    this._pRD_CLASSE_VARIANTE = new ExtendedDbSet<Model.PRD_CLASSE_VARIANTE>(this);
+                    this._pRD_CLASSE_VARIANTE = new ExtendedDbSet<PRD_CLASSE_VARIANTE>(this);
 
                     if (IdBeltaro > 0)
                         this._pRD_CLASSE_VARIANTE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -455,7 +455,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_PFJ_END_ELETRONICO> CRM_PFJ_END_ELETRONICO
+        public ExtendedDbSet<CRM_PFJ_END_ELETRONICO> CRM_PFJ_END_ELETRONICO
         {
             get
             {
@@ -463,7 +463,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_PFJ_END_ELETRONICO == null)
                 {
-                    this._cRM_PFJ_END_ELETRONICO = new ExtendedDbSet<Model.CRM_PFJ_END_ELETRONICO>(this);
+                    this._cRM_PFJ_END_ELETRONICO = new ExtendedDbSet<CRM_PFJ_END_ELETRONICO>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_PFJ_END_ELETRONICO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -478,7 +478,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_PFJ_ENDERECO> CRM_PFJ_ENDERECO
+        public ExtendedDbSet<CRM_PFJ_ENDERECO> CRM_PFJ_ENDERECO
         {
             get
             {
@@ -486,7 +486,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_PFJ_ENDERECO == null)
                 {
-                    this._cRM_PFJ_ENDERECO = new ExtendedDbSet<Model.CRM_PFJ_ENDERECO>(this);
+                    this._cRM_PFJ_ENDERECO = new ExtendedDbSet<CRM_PFJ_ENDERECO>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_PFJ_ENDERECO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -501,7 +501,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_PFJ_ATRIBUTO> CRM_PFJ_ATRIBUTO
+        public ExtendedDbSet<CRM_PFJ_ATRIBUTO> CRM_PFJ_ATRIBUTO
         {
             get
             {
@@ -509,7 +509,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_PFJ_ATRIBUTO == null)
                 {
-                    this._cRM_PFJ_ATRIBUTO = new ExtendedDbSet<Model.CRM_PFJ_ATRIBUTO>(this);
+                    this._cRM_PFJ_ATRIBUTO = new ExtendedDbSet<CRM_PFJ_ATRIBUTO>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_PFJ_ATRIBUTO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -524,7 +524,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_PFJ> CRM_PFJ
+        public ExtendedDbSet<CRM_PFJ> CRM_PFJ
         {
             get
             {
@@ -532,7 +532,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_PFJ == null)
                 {
-                    this._cRM_PFJ = new ExtendedDbSet<Model.CRM_PFJ>(this);
+                    this._cRM_PFJ = new ExtendedDbSet<CRM_PFJ>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_PFJ.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -547,7 +547,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_PFJ_TELEFONE> CRM_PFJ_TELEFONE
+        public ExtendedDbSet<CRM_PFJ_TELEFONE> CRM_PFJ_TELEFONE
         {
             get
             {
@@ -555,7 +555,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_PFJ_TELEFONE == null)
                 {
-                    this._cRM_PFJ_TELEFONE = new ExtendedDbSet<Model.CRM_PFJ_TELEFONE>(this);
+                    this._cRM_PFJ_TELEFONE = new ExtendedDbSet<CRM_PFJ_TELEFONE>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_PFJ_TELEFONE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -570,7 +570,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_ESCOLARIDADE> CRM_ESCOLARIDADE
+        public ExtendedDbSet<CRM_ESCOLARIDADE> CRM_ESCOLARIDADE
         {
             get
             {
@@ -578,7 +578,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_ESCOLARIDADE == null)
                 {
-                    this._cRM_ESCOLARIDADE = new ExtendedDbSet<Model.CRM_ESCOLARIDADE>(this);
+                    this._cRM_ESCOLARIDADE = new ExtendedDbSet<CRM_ESCOLARIDADE>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_ESCOLARIDADE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -593,7 +593,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_PROFISSAO> CRM_PROFISSAO
+        public ExtendedDbSet<CRM_PROFISSAO> CRM_PROFISSAO
         {
             get
             {
@@ -601,7 +601,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_PROFISSAO == null)
                 {
-                    this._cRM_PROFISSAO = new ExtendedDbSet<Model.CRM_PROFISSAO>(this);
+                    this._cRM_PROFISSAO = new ExtendedDbSet<CRM_PROFISSAO>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_PROFISSAO.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -616,7 +616,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_FAIXA_RENDA> CRM_FAIXA_RENDA
+        public ExtendedDbSet<CRM_FAIXA_RENDA> CRM_FAIXA_RENDA
         {
             get
             {
@@ -624,7 +624,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_FAIXA_RENDA == null)
                 {
-                    this._cRM_FAIXA_RENDA = new ExtendedDbSet<Model.CRM_FAIXA_RENDA>(this);
+                    this._cRM_FAIXA_RENDA = new ExtendedDbSet<CRM_FAIXA_RENDA>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_FAIXA_RENDA.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -639,7 +639,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_TIPO_CLIENTE> CRM_TIPO_CLIENTE
+        public ExtendedDbSet<CRM_TIPO_CLIENTE> CRM_TIPO_CLIENTE
         {
             get
             {
@@ -647,7 +647,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_TIPO_CLIENTE == null)
                 {
-                    this._cRM_TIPO_CLIENTE = new ExtendedDbSet<Model.CRM_TIPO_CLIENTE>(this);
+                    this._cRM_TIPO_CLIENTE = new ExtendedDbSet<CRM_TIPO_CLIENTE>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_TIPO_CLIENTE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -662,7 +662,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_SUBTIPO_CLIENTE> CRM_SUBTIPO_CLIENTE
+        public ExtendedDbSet<CRM_SUBTIPO_CLIENTE> CRM_SUBTIPO_CLIENTE
         {
             get
             {
@@ -670,7 +670,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_SUBTIPO_CLIENTE == null)
                 {
-                    this._cRM_SUBTIPO_CLIENTE = new ExtendedDbSet<Model.CRM_SUBTIPO_CLIENTE>(this);
+                    this._cRM_SUBTIPO_CLIENTE = new ExtendedDbSet<CRM_SUBTIPO_CLIENTE>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_SUBTIPO_CLIENTE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -685,7 +685,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_CLASSIFICACAO_CLIENTE> CRM_CLASSIFICACAO_CLIENTE
+        public ExtendedDbSet<CRM_CLASSIFICACAO_CLIENTE> CRM_CLASSIFICACAO_CLIENTE
         {
             get
             {
@@ -693,7 +693,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_CLASSIFICACAO_CLIENTE == null)
                 {
-                    this._cRM_CLASSIFICACAO_CLIENTE = new ExtendedDbSet<Model.CRM_CLASSIFICACAO_CLIENTE>(this);
+                    this._cRM_CLASSIFICACAO_CLIENTE = new ExtendedDbSet<CRM_CLASSIFICACAO_CLIENTE>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_CLASSIFICACAO_CLIENTE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -708,7 +708,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.CRM_SEGMENTO_CLIENTE> CRM_SEGMENTO_CLIENTE
+        public ExtendedDbSet<CRM_SEGMENTO_CLIENTE> CRM_SEGMENTO_CLIENTE
         {
             get
             {
@@ -716,7 +716,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_SEGMENTO_CLIENTE == null)
                 {
-                    this._cRM_SEGMENTO_CLIENTE = new ExtendedDbSet<Model.CRM_SEGMENTO_CLIENTE>(this);
+                    this._cRM_SEGMENTO_CLIENTE = new ExtendedDbSet<CRM_SEGMENTO_CLIENTE>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_SEGMENTO_CLIENTE.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -731,7 +731,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public Beltaro.LinqExtensions.ExtendedDbSet<Beltaro.Operacional.BM.Model.CRM_PFJ_COAF> CRM_PFJ_COAF
+        public Beltaro.LinqExtensions.ExtendedDbSet<Beltaro.Operacional.BM.CRM_PFJ_COAF> CRM_PFJ_COAF
         {
             get
             {
@@ -739,7 +739,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._cRM_PFJ_COAF == null)
                 {
-                    this._cRM_PFJ_COAF = new ExtendedDbSet<Model.CRM_PFJ_COAF>(this);
+                    this._cRM_PFJ_COAF = new ExtendedDbSet<CRM_PFJ_COAF>(this);
 
                     if (IdBeltaro > 0)
                         this._cRM_PFJ_COAF.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -754,13 +754,13 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.STK_COLETA> STK_COLETA
+        public ExtendedDbSet<STK_COLETA> STK_COLETA
         {
             get
             {
                 if (this._sTK_COLETA == null)
                 {
-                    this._sTK_COLETA = new ExtendedDbSet<Model.STK_COLETA>(this);
+                    this._sTK_COLETA = new ExtendedDbSet<STK_COLETA>(this);
 
                     if (IdBeltaro > 0)
                         this._sTK_COLETA.SetFilter(e => e.ID_BELTARO == this._idBeltaro);
@@ -795,7 +795,7 @@ namespace Beltaro.Operacional.BM
             }
         }
 
-        public ExtendedDbSet<Model.STK_COLETA_ITEM> STK_COLETA_ITEM
+        public ExtendedDbSet<STK_COLETA_ITEM> STK_COLETA_ITEM
         {
             get
             {
@@ -803,7 +803,7 @@ namespace Beltaro.Operacional.BM
 
                 if (this._sTK_COLETA_ITEM == null)
                 {
-                    this._sTK_COLETA_ITEM = new ExtendedDbSet<Model.STK_COLETA_ITEM>(this);
+                    this._sTK_COLETA_ITEM = new ExtendedDbSet<STK_COLETA_ITEM>(this);
 
                     if (IdBeltaro > 0)
                         this._sTK_COLETA_ITEM.SetFilter(e => e.ID_BELTARO == this._idBeltaro);

@@ -1,8 +1,6 @@
 namespace Beltaro.Operacional.BM {
     using System;
     using System.Linq;
-    using Beltaro.Operacional.BM.Entities;
-    using Linq.EntityFramework;
     using Beltaro.LinqExtensions;
     using Beltaro.Operacional.BM;
 

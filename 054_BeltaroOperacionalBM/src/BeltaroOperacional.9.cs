@@ -23,8 +23,8 @@ namespace Beltaro.Operacional.BM
                 {
                     _w_LJV_META_COMPARA_LOJA_VENDEDOR = new DbSetView<W_LJV_META_COMPARA_LOJA_VENDEDOR>
                     ( this, 
-                      W_LJV_META_COMPARA_LOJA_VENDEDOR.GetQuery(this),
-                      W_LJV_META_COMPARA_LOJA_VENDEDOR.GetQueryByParam
+                      Beltaro.Operacional.BM.W_LJV_META_COMPARA_LOJA_VENDEDOR.GetQuery(this),
+                      Beltaro.Operacional.BM.W_LJV_META_COMPARA_LOJA_VENDEDOR.GetQueryByParam
                     );
 
                     // The tenant filter is added only for a positive IdBeltaro. With zero or a
@@ -67,8 +67,8 @@ namespace Beltaro.Operacional.BM
                 {
                     _w_LJV_META_LOJA = new DbSetView<W_LJV_META_LOJA>
                     ( this, 
-                      W_LJV_META_LOJA.GetQuery(this),
-                      W_LJV_META_LOJA.GetQueryByParam
+                      Beltaro.Operacional.BM.W_LJV_META_LOJA.GetQuery(this),
+                      Beltaro.Operacional.BM.W_LJV_META_LOJA.GetQueryByParam
                     );
 
                     if (IdBeltaro > 0) _w_LJV_META_LOJA.SetFilter(e => e.ID_BELTARO == _idBeltaro);
@@ -95,8 +95,8 @@ namespace Beltaro.Operacional.BM
                 {
                     _w_LJV_META_COMPARA_LOJA = new DbSetView<W_LJV_META_COMPARA_LOJA>
                     ( this, 
-                      W_LJV_META_COMPARA_LOJA.GetQuery(this),
-                      W_LJV_META_COMPARA_LOJA.GetQueryByParam
+                      Beltaro.Operacional.BM.W_LJV_META_COMPARA_LOJA.GetQuery(this),
+                      Beltaro.Operacional.BM.W_LJV_META_COMPARA_LOJA.GetQueryByParam
                     );
 
                     if (IdBeltaro > 0) _w_LJV_META_COMPARA_LOJA.SetFilter(e => e.ID_BELTARO == _idBeltaro);
@@ -123,8 +123,8 @@ namespace Beltaro.Operacional.BM
                 {
                     _w_LJV_META_ATENDIMENTO_FIDELIDADE_RESGATE = new DbSetView<W_LJV_META_ATENDIMENTO_FIDELIDADE_RESGATE>
                     ( this, 
-                      W_LJV_META_ATENDIMENTO_FIDELIDADE_RESGATE.GetQuery(this),
-                      W_LJV_META_ATENDIMENTO_FIDELIDADE_RESGATE.GetQueryByParam
+                      Beltaro.Operacional.BM.W_LJV_META_ATENDIMENTO_FIDELIDADE_RESGATE.GetQuery(this),
+                      Beltaro.Operacional.BM.W_LJV_META_ATENDIMENTO_FIDELIDADE_RESGATE.GetQueryByParam
                     );
 
                 }
@@ -146,8 +146,8 @@ namespace Beltaro.Operacional.BM
                 {
                     _w_LJV_META_REALIZADO_LOJA_BASE = new DbSetView<W_LJV_META_REALIZADO_LOJA_BASE>
                     ( this, 
-                      W_LJV_META_REALIZADO_LOJA_BASE.GetQuery(this),
-                      W_LJV_META_REALIZADO_LOJA_BASE.GetQueryByParam
+                      Beltaro.Operacional.BM.W_LJV_META_REALIZADO_LOJA_BASE.GetQuery(this),
+                      Beltaro.Operacional.BM.W_LJV_META_REALIZADO_LOJA_BASE.GetQueryByParam
                     );
 
                     if (IdBeltaro > 0) _w_LJV_META_REALIZADO_LOJA_BASE.SetFilter(e => e.ID_BELTARO == _idBeltaro);
@@ -283,8 +283,8 @@ namespace Beltaro.Operacional.BM
                 {
                     _modelClass1 = new DbSetView<ModelClass1>
                     ( this, 
-                      ModelClass1.GetQuery(this),
-                      ModelClass1.GetQueryByParam
+                      Beltaro.Operacional.BM.ModelClass1.GetQuery(this),
+                      Beltaro.Operacional.BM.ModelClass1.GetQueryByParam
                     );
 
                 }

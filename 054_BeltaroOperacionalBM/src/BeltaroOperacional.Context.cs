@@ -1,7 +1,6 @@
 namespace Beltaro.Operacional.BM
 {
     using Beltaro.LinqExtensions;
-    using Beltaro.Operacional.BM.Attributes;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Data.Entity;
@@ -264,7 +263,7 @@ namespace Beltaro.Operacional.BM
             {
                 if (this._w_LJV_META_ATENDIMENTO == null)
                 {
-                    this._w_LJV_META_ATENDIMENTO = new DbSetView<W_LJV_META_ATENDIMENTO>(this, W_LJV_META_ATENDIMENTO.GetQuery(this), W_LJV_META_ATENDIMENTO.GetQueryByParam);
+                    this._w_LJV_META_ATENDIMENTO = new DbSetView<W_LJV_META_ATENDIMENTO>(this, Beltaro.Operacional.BM.W_LJV_META_ATENDIMENTO.GetQuery(this), Beltaro.Operacional.BM.W_LJV_META_ATENDIMENTO.GetQueryByParam);
                     if (IdBeltaro > 0) this._w_LJV_META_ATENDIMENTO.SetFilter(e => e.ID_BELTARO == _idBeltaro, true);
                     // Same precedence as the tables. A list of two or more groups wins over
                     // IdGpecon.
@@ -295,7 +294,7 @@ namespace Beltaro.Operacional.BM
             {
                 if (this._w_LJV_META_REALIZADO == null)
                 {
-                    this._w_LJV_META_REALIZADO = new DbSetView<W_LJV_META_REALIZADO>(this, W_LJV_META_REALIZADO.GetQuery(this), W_LJV_META_REALIZADO.GetQueryByParam);
+                    this._w_LJV_META_REALIZADO = new DbSetView<W_LJV_META_REALIZADO>(this, Beltaro.Operacional.BM.W_LJV_META_REALIZADO.GetQuery(this), Beltaro.Operacional.BM.W_LJV_META_REALIZADO.GetQueryByParam);
                     if (IdBeltaro > 0) this._w_LJV_META_REALIZADO.SetFilter(e => e.ID_BELTARO == _idBeltaro, true);
                     if (IdGpeconList != null && IdGpeconList.Count() > 1)
                     {
@@ -324,7 +323,7 @@ namespace Beltaro.Operacional.BM
             {
                 if (this._w_LJV_META_ATENDIMENTO_ITEM == null)
                 {
-                    this._w_LJV_META_ATENDIMENTO_ITEM = new DbSetView<W_LJV_META_ATENDIMENTO_ITEM>(this, W_LJV_META_ATENDIMENTO_ITEM.GetQuery(this), W_LJV_META_ATENDIMENTO_ITEM.GetQueryByParam);
+                    this._w_LJV_META_ATENDIMENTO_ITEM = new DbSetView<W_LJV_META_ATENDIMENTO_ITEM>(this, Beltaro.Operacional.BM.W_LJV_META_ATENDIMENTO_ITEM.GetQuery(this), Beltaro.Operacional.BM.W_LJV_META_ATENDIMENTO_ITEM.GetQueryByParam);
                     if (IdBeltaro > 0) this._w_LJV_META_ATENDIMENTO_ITEM.SetFilter(e => e.ID_BELTARO == _idBeltaro, true);
                     if (IdGpeconList != null && IdGpeconList.Count() > 1)
                     {
@@ -351,7 +350,7 @@ namespace Beltaro.Operacional.BM
             {
                 if (this._w_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP == null)
                 {
-                    this._w_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP = new DbSetView<W_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP>(this, W_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP.GetQuery(this), W_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP.GetQueryByParam);
+                    this._w_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP = new DbSetView<W_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP>(this, Beltaro.Operacional.BM.W_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP.GetQuery(this), Beltaro.Operacional.BM.W_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP.GetQueryByParam);
                     if (IdBeltaro > 0) this._w_LJV_META_REALIZADO_LOJA_VENDEDOR_BACKUP.SetFilter(e => e.ID_BELTARO == _idBeltaro, true);
                     if (IdGpeconList != null && IdGpeconList.Count() > 1)
                     {
@@ -378,7 +377,7 @@ namespace Beltaro.Operacional.BM
             {
                 if (this._w_LJV_META_REALIZADO_LOJA_BACKUP == null)
                 {
-                    this._w_LJV_META_REALIZADO_LOJA_BACKUP = new DbSetView<W_LJV_META_REALIZADO_LOJA_BACKUP>(this, W_LJV_META_REALIZADO_LOJA_BACKUP.GetQuery(this), W_LJV_META_REALIZADO_LOJA_BACKUP.GetQueryByParam);
+                    this._w_LJV_META_REALIZADO_LOJA_BACKUP = new DbSetView<W_LJV_META_REALIZADO_LOJA_BACKUP>(this, Beltaro.Operacional.BM.W_LJV_META_REALIZADO_LOJA_BACKUP.GetQuery(this), Beltaro.Operacional.BM.W_LJV_META_REALIZADO_LOJA_BACKUP.GetQueryByParam);
                     if (IdBeltaro > 0) this._w_LJV_META_REALIZADO_LOJA_BACKUP.SetFilter(e => e.ID_BELTARO == _idBeltaro, true);
                     if (IdGpeconList != null && IdGpeconList.Count() > 1)
                     {
@@ -406,7 +405,7 @@ namespace Beltaro.Operacional.BM
             {
                 if (this._w_LJV_META_LOJA_VENDEDOR == null)
                 {
-                    this._w_LJV_META_LOJA_VENDEDOR = new DbSetView<W_LJV_META_LOJA_VENDEDOR>(this, W_LJV_META_LOJA_VENDEDOR.GetQuery(this), W_LJV_META_LOJA_VENDEDOR.GetQueryByParam);
+                    this._w_LJV_META_LOJA_VENDEDOR = new DbSetView<W_LJV_META_LOJA_VENDEDOR>(this, Beltaro.Operacional.BM.W_LJV_META_LOJA_VENDEDOR.GetQuery(this), Beltaro.Operacional.BM.W_LJV_META_LOJA_VENDEDOR.GetQueryByParam);
                     if (IdBeltaro > 0) this._w_LJV_META_LOJA_VENDEDOR.SetFilter(e => e.ID_BELTARO == _idBeltaro, true);
                     if (IdGpeconList != null && IdGpeconList.Count() > 1)
                     {

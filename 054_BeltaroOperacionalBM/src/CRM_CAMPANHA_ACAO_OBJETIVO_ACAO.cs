@@ -8,11 +8,8 @@ using System.Data.SqlTypes;
 using System.Linq.Expressions;
 using System.Web.Http;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Administrativo.BM.Tools;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Common.Contracts;
-using Beltaro.Business.Common.Enumeracoes;
 using Beltaro.Framework.BV;
 
 using Beltaro.Tools;

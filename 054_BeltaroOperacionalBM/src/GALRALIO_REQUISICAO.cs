@@ -1,5 +1,4 @@
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

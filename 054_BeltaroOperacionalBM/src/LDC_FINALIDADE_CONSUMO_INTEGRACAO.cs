@@ -6,7 +6,6 @@ using System.Data.Entity.ModelConfiguration;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using Beltaro.Administrativo.BM;
-using Beltaro.Financeiro.BM.Contracts;
 
 namespace Beltaro.Operacional.BM
 {

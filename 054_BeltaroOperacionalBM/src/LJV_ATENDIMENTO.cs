@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
 

@@ -10,8 +10,6 @@ using System.Data.SqlTypes;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
-using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Documento.BM;
 
 namespace Beltaro.Operacional.BM
 {

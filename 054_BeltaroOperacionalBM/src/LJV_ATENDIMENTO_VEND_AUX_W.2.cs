@@ -1,11 +1,9 @@
 using Beltaro.LinqExtensions;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Tools;
-using Beltaro.Framework.BV.Parametros;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using Beltaro.Tools.Caching;
 using System.Collections.Generic;
 
 namespace Beltaro.Operacional.BM

@@ -1,5 +1,4 @@
 using Beltaro.LinqExtensions;
-using Beltaro.Tools.Core;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
@@ -8,7 +7,6 @@ namespace Beltaro.Operacional.BM
 {
     #region LJV_ATENDIMENTO_VEND_AUX_W Implementation
     [Beltaro.Tools.Audit]
-    [Table("LJV_ATENDIMENTO_VEND_AUX_W", Schema = "dbo")]
     public partial class LJV_ATENDIMENTO_VEND_AUX_W : Beltaro.Tools.IBeltaro
     {
         public void RefreshComposedKeys()

@@ -8,7 +8,6 @@ using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
 using Beltaro.Framework.BV;
 using Beltaro.Administrativo.BM;
-using Beltaro.Financeiro.BM;
 
 namespace Beltaro.Operacional.BM
 {

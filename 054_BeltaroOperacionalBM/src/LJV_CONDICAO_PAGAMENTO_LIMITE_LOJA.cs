@@ -6,7 +6,6 @@ using Beltaro.Tools;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Financeiro.BM;
 
 namespace Beltaro.Operacional.BM
 {

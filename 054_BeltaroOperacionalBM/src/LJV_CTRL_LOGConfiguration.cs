@@ -8,9 +8,6 @@ namespace Beltaro.Operacional.BM
     using System.Data.SqlClient;
     using System.Transactions;
     using Beltaro.Tools;
-    using Beltaro.Operacional.BM.Common.Query.Params;
-    using Beltaro.Operacional.BM.Lib.Core;
-    using Beltaro.Operacional.BM.Lib.Core.GerenciadorLibs.GeradorCrud;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     #endregion

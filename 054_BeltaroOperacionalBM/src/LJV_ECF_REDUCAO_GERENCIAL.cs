@@ -1,7 +1,6 @@
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Tools.Localization;
 
 namespace Beltaro.Operacional.BM
 {

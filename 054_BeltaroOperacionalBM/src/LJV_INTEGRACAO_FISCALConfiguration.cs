@@ -1,5 +1,4 @@
 using Beltaro.Administrativo.BM;
-using Beltaro.Financeiro.BM.Contracts;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
 

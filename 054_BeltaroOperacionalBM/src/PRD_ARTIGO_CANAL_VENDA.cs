@@ -1,6 +1,5 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Tools;
 using System.Transactions;
 using System.ComponentModel.DataAnnotations;

@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.ModelConfiguration;
 using Beltaro.Tools;
-using Beltaro.Tools.Infra;
 
 
 namespace Beltaro.Operacional.BM 

@@ -3,10 +3,8 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Operacional = Beltaro.Operacional.BM;
 using Administrativo = Beltaro.Administrativo.BM;
-using Documento = Beltaro.Documento.BM;
 using System.Data.Entity.Spatial;
 using System.Data.Entity.ModelConfiguration;
-using Beltaro.Tools.Interfaces;
 
 namespace Beltaro.Operacional.BM
 {

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Administrativo.BM;
-using Beltaro.Financeiro.BM;
 
 namespace Beltaro.Operacional.BM
 {

@@ -2,7 +2,6 @@ namespace Beltaro.Operacional.BM
 {
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;

@@ -12,7 +12,6 @@ using EFU = EntityFramework.Utilities;
 using System.Transactions;
 using System.Data.Entity.SqlServer;
 using Newtonsoft.Json;
-using Beltaro.Tools.Reflection.Expressions;
 
 namespace Beltaro.Operacional.BM
 {

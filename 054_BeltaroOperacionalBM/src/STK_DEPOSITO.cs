@@ -1,8 +1,5 @@
 using Beltaro.Business.Common;
 using Beltaro.Tools;
-using Beltaro.Tools.Common;
-using Beltaro.Tools.Exceptions;
-using Beltaro.Tools.Responses;
 using Newtonsoft.Json;
 using System;
 using System.Data.Entity;

@@ -1,6 +1,5 @@
 using Beltaro.Business.Common;
 using Beltaro.Tools;
-using Beltaro.Tools.Common;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,5 +1,3 @@
-using Beltaro.Administrativo.BM.Contracts.Tabelas;
-using Beltaro.Financeiro.BM.Contracts.Tabelas;
 using Beltaro.Operacional.BM.Contracts;
 using Beltaro.Tools;
 using Newtonsoft.Json;

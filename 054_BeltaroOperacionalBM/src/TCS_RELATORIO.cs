@@ -2,7 +2,6 @@ using Beltaro.Tools;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Tools.Localization;
 
 namespace Beltaro.Operacional.BM
 {

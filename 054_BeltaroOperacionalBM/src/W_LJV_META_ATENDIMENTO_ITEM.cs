@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using deTransaction = Beltaro.Documento.BM.Transaction;
 using System.Data.Entity.Core.Objects;
 
 namespace Beltaro.Operacional.BM

@@ -1,20 +1,14 @@
 using System;
 	using Beltaro.Tools;
-	using Beltaro.Tools.GlobalResource;
-    using Beltaro.Entity;
 	using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Transactions;
-    using Beltaro.Financeiro.BM.Contracts;
 	using Beltaro.Administrativo.BM.Contracts;
-	using Beltaro.Documento.BM.Contracts;
 				using Beltaro.Administrativo.BM;
-    				using Beltaro.Documento.BM;
     				using Beltaro.Framework.BV;
     				
 		namespace Beltaro.Operacional.BM
 		{
-						    		using Utils;
 		    		using System.Linq;
 		    		using System.Data;
 		    		using System.Linq.Expressions;

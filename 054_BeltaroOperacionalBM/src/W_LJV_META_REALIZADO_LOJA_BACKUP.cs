@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.BM
     /// </summary>
     [Beltaro.Tools.AuditAttribute(Beltaro.Tools.AuditType.None)]
     [Table("W_LJV_META_REALIZADO_LOJA_BACKUP", Schema = "dbo")]
-    public class W_LJV_META_REALIZADO_LOJA_BACKUP : Beltaro.Tools.IBeltaro, Beltaro.Tools.IGpecon
+    public partial class W_LJV_META_REALIZADO_LOJA_BACKUP : Beltaro.Tools.IBeltaro, Beltaro.Tools.IGpecon
     {
         /// <summary>
         /// Left empty because this type has no composed key to rebuild from its parts.

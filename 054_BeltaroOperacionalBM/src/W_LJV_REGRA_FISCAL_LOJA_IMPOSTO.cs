@@ -1,9 +1,4 @@
-using Beltaro.Documento.BM;
-using Beltaro.Financeiro.BM;
-using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Generics;
 using System;
-using Beltaro.Generics.Validations;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using System.Linq;
@@ -13,7 +8,6 @@ using System.Data.Entity;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
-using Beltaro.Generics.Exceptions;
 
 namespace Beltaro.Operacional.BM
 {

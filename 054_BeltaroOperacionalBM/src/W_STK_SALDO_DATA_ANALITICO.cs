@@ -10,9 +10,7 @@ using System.Data.Entity.Infrastructure;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions;
-using Beltaro.Business.Common.ExpressionResolver;
 using Beltaro.Operacional.BM.Contracts;
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Administrativo.BM.Contracts;
 
 namespace Beltaro.Operacional.BM

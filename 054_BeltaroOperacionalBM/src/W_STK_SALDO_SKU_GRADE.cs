@@ -6,7 +6,6 @@ using System.Data.Entity.Core.Objects;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Financeiro.BM.Contracts;
 
 namespace Beltaro.Operacional.BM
 {

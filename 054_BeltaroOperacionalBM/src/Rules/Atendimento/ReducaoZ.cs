@@ -1,7 +1,5 @@
-using Beltaro.Operacional.BM.Contratos;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using Beltaro.Tools.Base;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Beltaro.Business.Common;
-using Beltaro.Operacional.BM.Rules.PedidoEntrada;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,4 @@
-using Beltaro.Operacional.BM.Contratos;
 using Beltaro.Tools;
-using Beltaro.Tools.Base;
 using System;
 using System.Collections.Generic;
 

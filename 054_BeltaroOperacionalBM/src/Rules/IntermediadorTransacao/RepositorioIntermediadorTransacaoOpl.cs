@@ -1,6 +1,5 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Rules.IntermediadorTransicao;
-using Beltaro.Business.Common.Mensagens;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions;
 using System.Collections.Generic;
