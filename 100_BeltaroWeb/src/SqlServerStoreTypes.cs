@@ -22,10 +22,8 @@ namespace Beltaro.Web
         /// <summary>SQL Server store type name and the SQLite manifest type that stands for it.</summary>
         private static readonly Dictionary<string, string> Aliases = new Dictionary<string, string>
         {
-            { "numeric", "decimal" }, { "money", "decimal" }, { "smallmoney", "decimal" }, { "bigint", "integer" },
-            { "varchar(max)", "varchar" }, { "text", "varchar" }, { "nvarchar(max)", "nvarchar" }, { "ntext", "nvarchar" },
-            { "varbinary(max)", "blob" }, { "varbinary", "blob" }, { "binary", "blob" }, { "image", "blob" },
-            { "date", "datetime" }, { "datetime2", "datetime" }, { "smalldatetime", "datetime" },
+            { "numeric", "decimal" }, { "bigint", "integer" }, { "varchar(max)", "varchar" }, { "varbinary(max)", "blob" },
+            { "date", "datetime" },
         };
 
         private static readonly string[] InvariantNames = { "System.Data.SQLite", "System.Data.SQLite.EF6" };
@@ -38,6 +36,7 @@ namespace Beltaro.Web
             if (registered)
                 return;
             registered = true;
+            System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new SqlServerStatements());
             DbConfiguration.Loaded += (sender, e) => e.ReplaceService<DbProviderServices>((services, key) =>
                 services != null && !(services is Provider) && InvariantNames.Contains(key as string) ? Wrappers.GetOrAdd(services, s => new Provider(s)) : services);
         }

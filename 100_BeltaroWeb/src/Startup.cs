@@ -24,7 +24,34 @@ namespace Beltaro.Web
                 foreach (var file in module.Files)
                     routes.Add(new Route(file.Key.TrimStart('~', '/'), new EmbeddedFileRouteHandler(file.Value)));
             config.MapHttpAttributeRoutes();
+            StartModuleRoutes(binPath);
             CreateDatabases(binPath);
+        }
+
+        /// <summary>
+        /// Runs the route starts of the modules (the static <c>Start()</c> of each class in an <c>App_Start</c> namespace:
+        /// OData routes, attribute routing), but for those that WebActivatorEx already ran before the application started.
+        /// </summary>
+        private static void StartModuleRoutes(string binPath)
+        {
+            foreach (var assembly in ModuleAssemblies(binPath))
+            {
+                var activated = assembly.GetCustomAttributes(typeof(WebActivatorEx.BaseActivationMethodAttribute), false)
+                    .Cast<WebActivatorEx.BaseActivationMethodAttribute>().Select(a => a.Type).ToList();
+                var starts = LoadableTypes(assembly)
+                    .Where(t => t.IsAbstract && t.IsSealed && t.Namespace != null && t.Namespace.EndsWith(".App_Start", StringComparison.Ordinal) && !activated.Contains(t))
+                    .Select(t => t.GetMethod("Start", BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null))
+                    .Where(m => m != null);
+                foreach (var start in starts)
+                    start.Invoke(null, null);
+            }
+        }
+
+        private static IEnumerable<Assembly> ModuleAssemblies(string binPath)
+        {
+            var bin = Path.GetFullPath(binPath).TrimEnd(Path.DirectorySeparatorChar);
+            return AppDomain.CurrentDomain.GetAssemblies()
+                .Where(a => !a.IsDynamic && string.Equals(Path.GetDirectoryName(new Uri(a.CodeBase).LocalPath), bin, StringComparison.Ordinal));
         }
 
         /// <summary>Creates the missing tables of every EF context that the assemblies in bin/ declare.</summary>
@@ -38,8 +65,7 @@ namespace Beltaro.Web
             var copies = Path.GetDirectoryName(typeof(System.Data.SQLite.SQLiteConnection).Assembly.Location);
             if (!File.Exists(Path.Combine(copies, "SQLite.Interop.dll")) && File.Exists(Path.Combine(bin, "SQLite.Interop.dll")))
                 File.Copy(Path.Combine(bin, "SQLite.Interop.dll"), Path.Combine(copies, "SQLite.Interop.dll"));
-            var contexts = AppDomain.CurrentDomain.GetAssemblies()
-                .Where(a => !a.IsDynamic && string.Equals(Path.GetDirectoryName(new Uri(a.CodeBase).LocalPath), bin, StringComparison.Ordinal))
+            var contexts = ModuleAssemblies(binPath)
                 .SelectMany(LoadableTypes)
                 .Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null);
             foreach (var type in contexts)
