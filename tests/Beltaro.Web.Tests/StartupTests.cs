@@ -1,15 +1,13 @@
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Web.Http;
 using System.Web.Routing;
 using Beltaro.Internet.Application.Framework.Classes;
 using Beltaro.Internet.Application.Framework.Web;
+using Beltaro.Tests;
 using NUnit.Framework;
 
 namespace Beltaro.Web.Tests
@@ -58,25 +56,13 @@ namespace Beltaro.Web.Tests
         }
 
         [Test]
-        public void StartCommandServesTheSite()
+        public void StartCommandServesTheSiteAndCreatesTheDatabases()
         {
-            var site = Path.GetFullPath(Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "..", "..", "100_BeltaroWeb"));
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var host = Process.Start(new ProcessStartInfo("mono", $"\"{site}/bin/IisStandIn.exe\" -root \"{site}\" -port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
-            try
+            using (var host = SiteHost.Start())
+            using (var response = host.Client.GetAsync("no-such-page").Result)
             {
-                Assert.That(host.StandardOutput.ReadLine(), Does.StartWith("Serving"));
-                var request = (HttpWebRequest)WebRequest.Create($"http://127.0.0.1:{port}/no-such-page");
-                request.Timeout = 60000;
-                var error = Assert.Throws<WebException>(() => request.GetResponse());
-                Assert.AreEqual(HttpStatusCode.NotFound, ((HttpWebResponse)error.Response).StatusCode, "the application started and routed the request");
-            }
-            finally
-            {
-                host.Kill();
+                Assert.AreEqual(HttpStatusCode.NotFound, response.StatusCode, "the application started and routed the request");
+                Assert.IsTrue(File.Exists(Path.Combine(host.Root, "App_Data", "BeltaroOperacional.db")));
             }
         }
     }
