@@ -9,7 +9,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
     public partial class FeedOperacionalBMController : ODataController
     {
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_BANDEIRA_MAIL_MARKETING> GetCRM_PARCEIRO_ENVIO__CRM_BANDEIRA_MAIL_MARKETING(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING> GetCRM_PARCEIRO_ENVIO__CRM_BANDEIRA_MAIL_MARKETING(int key, string navigation)
         {
             // Looks up the shipment partner by its int key and eager-loads the path named in
             // navigation, so the related value is already in memory when it is read below. The
@@ -31,8 +31,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // this entity type goes to the collection cast, so a property of some other type
                 // throws InvalidCastException there. A null value fails the is test and also takes
                 // that branch.
-                if (result is Modelo.CRM_BANDEIRA_MAIL_MARKETING) return (new Modelo.CRM_BANDEIRA_MAIL_MARKETING[] { (Modelo.CRM_BANDEIRA_MAIL_MARKETING)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_BANDEIRA_MAIL_MARKETING>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING) return (new Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING[] { (Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING>)result).AsQueryable();
             }
 
             // Reached only when the partner key matched no row.
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// methods should be copied to every sibling.
         /// </summary>
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.PRM_PROMOCAO_BRINDE_TERCEIRO> GetCRM_PARCEIRO_ENVIO__PRM_PROMOCAO_BRINDE_TERCEIRO(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO> GetCRM_PARCEIRO_ENVIO__PRM_PROMOCAO_BRINDE_TERCEIRO(int key, string navigation)
         {
             // The key is int here but long on the CRM_PFJ methods, because each one follows its
             // own entity's key property.
@@ -57,8 +57,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 // A single related entity becomes a one-element sequence. A collection is passed
                 // through as it is.
-                if (result is Modelo.PRM_PROMOCAO_BRINDE_TERCEIRO) return (new Modelo.PRM_PROMOCAO_BRINDE_TERCEIRO[] { (Modelo.PRM_PROMOCAO_BRINDE_TERCEIRO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.PRM_PROMOCAO_BRINDE_TERCEIRO>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO) return (new Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO>)result).AsQueryable();
             }
 
             return null;
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// still be composed onto the query.
         /// </summary>
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_PFJ> GetCRM_PFJ(long key)
+        public IQueryable<Beltaro.Operacional.BM.CRM_PFJ> GetCRM_PFJ(long key)
         {
             // Where instead of FirstOrDefault keeps the query deferred. A duplicate key would
             // return every matching row, not just the first.
@@ -82,7 +82,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// OData query handling outside this method.
         /// </summary>
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_PFJ> GetCRM_PFJ()
+        public IQueryable<Beltaro.Operacional.BM.CRM_PFJ> GetCRM_PFJ()
         {
             // The DbSet is already IQueryable. AsQueryable only fixes the declared type, and the
             // query runs when the result is enumerated.
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// of the method's element type. Only the type differs.
         /// </summary>
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.TBC_BANDEIRA_REDE> GetCRM_PFJ__TBC_BANDEIRA_REDE(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE> GetCRM_PFJ__TBC_BANDEIRA_REDE(long key, string navigation)
         {
             // One database round trip loads the customer together with the named navigation. If
             // this Include were dropped, reading the property below would depend on lazy loading.
@@ -108,15 +108,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 // Wraps a reference navigation in a one-element array. Collections go through the
                 // cast in the else branch.
-                if (result is Modelo.TBC_BANDEIRA_REDE) return (new Modelo.TBC_BANDEIRA_REDE[] { (Modelo.TBC_BANDEIRA_REDE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.TBC_BANDEIRA_REDE>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE) return (new Beltaro.Operacional.BM.TBC_BANDEIRA_REDE[] { (Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.GEO_CEP> GetCRM_PFJ__GEO_CEP(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.GEO_CEP> GetCRM_PFJ__GEO_CEP(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -124,15 +124,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.GEO_CEP) return (new Modelo.GEO_CEP[] { (Modelo.GEO_CEP)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.GEO_CEP>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.GEO_CEP) return (new Beltaro.Operacional.BM.GEO_CEP[] { (Beltaro.Operacional.BM.GEO_CEP)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_CEP>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.LJV_LOJA> GetCRM_PFJ__LJV_LOJA(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.LJV_LOJA> GetCRM_PFJ__LJV_LOJA(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -142,15 +142,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // below covers both, so the method does not need to know which one it is.
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.LJV_LOJA) return (new Modelo.LJV_LOJA[] { (Modelo.LJV_LOJA)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.LJV_LOJA>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.LJV_LOJA) return (new Beltaro.Operacional.BM.LJV_LOJA[] { (Beltaro.Operacional.BM.LJV_LOJA)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_ESCOLARIDADE> GetCRM_PFJ__CRM_ESCOLARIDADE(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_ESCOLARIDADE> GetCRM_PFJ__CRM_ESCOLARIDADE(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -158,15 +158,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_ESCOLARIDADE) return (new Modelo.CRM_ESCOLARIDADE[] { (Modelo.CRM_ESCOLARIDADE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_ESCOLARIDADE>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_ESCOLARIDADE) return (new Beltaro.Operacional.BM.CRM_ESCOLARIDADE[] { (Beltaro.Operacional.BM.CRM_ESCOLARIDADE)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_ESCOLARIDADE>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_PROFISSAO> GetCRM_PFJ__CRM_PROFISSAO(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_PROFISSAO> GetCRM_PFJ__CRM_PROFISSAO(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -174,15 +174,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_PROFISSAO) return (new Modelo.CRM_PROFISSAO[] { (Modelo.CRM_PROFISSAO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_PROFISSAO>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_PROFISSAO) return (new Beltaro.Operacional.BM.CRM_PROFISSAO[] { (Beltaro.Operacional.BM.CRM_PROFISSAO)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PROFISSAO>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_FAIXA_RENDA> GetCRM_PFJ__CRM_FAIXA_RENDA(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_FAIXA_RENDA> GetCRM_PFJ__CRM_FAIXA_RENDA(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -190,15 +190,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_FAIXA_RENDA) return (new Modelo.CRM_FAIXA_RENDA[] { (Modelo.CRM_FAIXA_RENDA)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_FAIXA_RENDA>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_FAIXA_RENDA) return (new Beltaro.Operacional.BM.CRM_FAIXA_RENDA[] { (Beltaro.Operacional.BM.CRM_FAIXA_RENDA)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_FAIXA_RENDA>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_TIPO_CLIENTE> GetCRM_PFJ__CRM_TIPO_CLIENTE(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_TIPO_CLIENTE> GetCRM_PFJ__CRM_TIPO_CLIENTE(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -206,15 +206,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_TIPO_CLIENTE) return (new Modelo.CRM_TIPO_CLIENTE[] { (Modelo.CRM_TIPO_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_TIPO_CLIENTE>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_TIPO_CLIENTE) return (new Beltaro.Operacional.BM.CRM_TIPO_CLIENTE[] { (Beltaro.Operacional.BM.CRM_TIPO_CLIENTE)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_SUBTIPO_CLIENTE> GetCRM_PFJ__CRM_SUBTIPO_CLIENTE(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE> GetCRM_PFJ__CRM_SUBTIPO_CLIENTE(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -224,15 +224,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // reaches the collection cast instead of this wrapping.
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_SUBTIPO_CLIENTE) return (new Modelo.CRM_SUBTIPO_CLIENTE[] { (Modelo.CRM_SUBTIPO_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_SUBTIPO_CLIENTE>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE) return (new Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE[] { (Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_CLASSIFICACAO_CLIENTE> GetCRM_PFJ__CRM_CLASSIFICACAO_CLIENTE(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE> GetCRM_PFJ__CRM_CLASSIFICACAO_CLIENTE(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -240,15 +240,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_CLASSIFICACAO_CLIENTE) return (new Modelo.CRM_CLASSIFICACAO_CLIENTE[] { (Modelo.CRM_CLASSIFICACAO_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_CLASSIFICACAO_CLIENTE>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE) return (new Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE[] { (Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_SEGMENTO_CLIENTE> GetCRM_PFJ__CRM_SEGMENTO_CLIENTE(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE> GetCRM_PFJ__CRM_SEGMENTO_CLIENTE(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -256,15 +256,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_SEGMENTO_CLIENTE) return (new Modelo.CRM_SEGMENTO_CLIENTE[] { (Modelo.CRM_SEGMENTO_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_SEGMENTO_CLIENTE>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE) return (new Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE[] { (Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.GEO_PAIS> GetCRM_PFJ__GEO_PAIS(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.GEO_PAIS> GetCRM_PFJ__GEO_PAIS(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -272,15 +272,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.GEO_PAIS) return (new Modelo.GEO_PAIS[] { (Modelo.GEO_PAIS)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.GEO_PAIS>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.GEO_PAIS) return (new Beltaro.Operacional.BM.GEO_PAIS[] { (Beltaro.Operacional.BM.GEO_PAIS)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.LCF_REGIME_TRIBUTARIO> GetCRM_PFJ__LCF_REGIME_TRIBUTARIO(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO> GetCRM_PFJ__LCF_REGIME_TRIBUTARIO(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -288,15 +288,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.LCF_REGIME_TRIBUTARIO) return (new Modelo.LCF_REGIME_TRIBUTARIO[] { (Modelo.LCF_REGIME_TRIBUTARIO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.LCF_REGIME_TRIBUTARIO>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO) return (new Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO[] { (Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.LCF_INDICADOR_FISCAL_PFJ> GetCRM_PFJ__LCF_INDICADOR_FISCAL_PFJ(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ> GetCRM_PFJ__LCF_INDICADOR_FISCAL_PFJ(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -304,15 +304,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.LCF_INDICADOR_FISCAL_PFJ) return (new Modelo.LCF_INDICADOR_FISCAL_PFJ[] { (Modelo.LCF_INDICADOR_FISCAL_PFJ)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.LCF_INDICADOR_FISCAL_PFJ>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ) return (new Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ[] { (Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_CAMPANHA_ACAO_ITEM> GetCRM_PFJ__CRM_CAMPANHA_ACAO_ITEM(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM> GetCRM_PFJ__CRM_CAMPANHA_ACAO_ITEM(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -320,15 +320,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_CAMPANHA_ACAO_ITEM) return (new Modelo.CRM_CAMPANHA_ACAO_ITEM[] { (Modelo.CRM_CAMPANHA_ACAO_ITEM)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_CAMPANHA_ACAO_ITEM>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM) return (new Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM[] { (Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_CARGA_LOJA_VENDA> GetCRM_PFJ__CRM_CARGA_LOJA_VENDA(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA> GetCRM_PFJ__CRM_CARGA_LOJA_VENDA(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -338,15 +338,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // means any further OData options are applied in memory, not in SQL.
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_CARGA_LOJA_VENDA) return (new Modelo.CRM_CARGA_LOJA_VENDA[] { (Modelo.CRM_CARGA_LOJA_VENDA)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_CARGA_LOJA_VENDA>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA) return (new Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA[] { (Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_FID_CLIENTE> GetCRM_PFJ__CRM_FID_CLIENTE(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_FID_CLIENTE> GetCRM_PFJ__CRM_FID_CLIENTE(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -357,15 +357,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // else branch.
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_FID_CLIENTE) return (new Modelo.CRM_FID_CLIENTE[] { (Modelo.CRM_FID_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_FID_CLIENTE>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_FID_CLIENTE) return (new Beltaro.Operacional.BM.CRM_FID_CLIENTE[] { (Beltaro.Operacional.BM.CRM_FID_CLIENTE)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_FID_CLIENTE>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_PFJ_ATRIBUTO> GetCRM_PFJ__CRM_PFJ_ATRIBUTO(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO> GetCRM_PFJ__CRM_PFJ_ATRIBUTO(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -373,15 +373,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_PFJ_ATRIBUTO) return (new Modelo.CRM_PFJ_ATRIBUTO[] { (Modelo.CRM_PFJ_ATRIBUTO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_PFJ_ATRIBUTO>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO) return (new Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO[] { (Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_PFJ_COAF> GetCRM_PFJ__CRM_PFJ_COAF(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_PFJ_COAF> GetCRM_PFJ__CRM_PFJ_COAF(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -389,15 +389,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_PFJ_COAF) return (new Modelo.CRM_PFJ_COAF[] { (Modelo.CRM_PFJ_COAF)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_PFJ_COAF>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_PFJ_COAF) return (new Beltaro.Operacional.BM.CRM_PFJ_COAF[] { (Beltaro.Operacional.BM.CRM_PFJ_COAF)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_COAF>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_PFJ_END_ELETRONICO> GetCRM_PFJ__CRM_PFJ_END_ELETRONICO(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO> GetCRM_PFJ__CRM_PFJ_END_ELETRONICO(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -405,15 +405,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_PFJ_END_ELETRONICO) return (new Modelo.CRM_PFJ_END_ELETRONICO[] { (Modelo.CRM_PFJ_END_ELETRONICO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_PFJ_END_ELETRONICO>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO) return (new Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO[] { (Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_PFJ_ENDERECO> GetCRM_PFJ__CRM_PFJ_ENDERECO(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_PFJ_ENDERECO> GetCRM_PFJ__CRM_PFJ_ENDERECO(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -423,15 +423,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // that a reference navigation of this type also works.
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_PFJ_ENDERECO) return (new Modelo.CRM_PFJ_ENDERECO[] { (Modelo.CRM_PFJ_ENDERECO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_PFJ_ENDERECO>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_PFJ_ENDERECO) return (new Beltaro.Operacional.BM.CRM_PFJ_ENDERECO[] { (Beltaro.Operacional.BM.CRM_PFJ_ENDERECO)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_ENDERECO>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.CRM_PFJ_TELEFONE> GetCRM_PFJ__CRM_PFJ_TELEFONE(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.CRM_PFJ_TELEFONE> GetCRM_PFJ__CRM_PFJ_TELEFONE(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -439,15 +439,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.CRM_PFJ_TELEFONE) return (new Modelo.CRM_PFJ_TELEFONE[] { (Modelo.CRM_PFJ_TELEFONE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.CRM_PFJ_TELEFONE>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.CRM_PFJ_TELEFONE) return (new Beltaro.Operacional.BM.CRM_PFJ_TELEFONE[] { (Beltaro.Operacional.BM.CRM_PFJ_TELEFONE)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_TELEFONE>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.LJV_ATENDIMENTO> GetCRM_PFJ__LJV_ATENDIMENTO(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.LJV_ATENDIMENTO> GetCRM_PFJ__LJV_ATENDIMENTO(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -455,15 +455,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.LJV_ATENDIMENTO) return (new Modelo.LJV_ATENDIMENTO[] { (Modelo.LJV_ATENDIMENTO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.LJV_ATENDIMENTO>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.LJV_ATENDIMENTO) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)result).AsQueryable();
             }
 
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Modelo.LJV_CAIXA_RECEBIMENTO> GetCRM_PFJ__LJV_CAIXA_RECEBIMENTO(long key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO> GetCRM_PFJ__LJV_CAIXA_RECEBIMENTO(long key, string navigation)
         {
             var obj = Context.CRM_PFJ.Include(navigation).FirstOrDefault(e => e.ID_CRM_PFJ == key);
 
@@ -473,8 +473,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // customer with many receipts is read in full on each call.
                 var result = obj.GetPropertyValue(navigation);
 
-                if (result is Modelo.LJV_CAIXA_RECEBIMENTO) return (new Modelo.LJV_CAIXA_RECEBIMENTO[] { (Modelo.LJV_CAIXA_RECEBIMENTO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Modelo.LJV_CAIXA_RECEBIMENTO>)result).AsQueryable();
+                if (result is Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO) return (new Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO[] { (Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO)result }).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO>)result).AsQueryable();
             }
 
             return null;

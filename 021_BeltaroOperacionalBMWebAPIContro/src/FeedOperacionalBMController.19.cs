@@ -8,8 +8,6 @@ using System.Linq;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 
-using Beltaro.Operacional.BM.Tables;
-using Beltaro.Operacional.BM.Framework.Security;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers
 {
@@ -22,7 +20,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// navigation property on the parent type.
         /// </summary>
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.PRD_SKU_CEST> GetGEO_UNIDADE_FEDERACAO__PRD_SKU_CEST(short key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.PRD_SKU_CEST> GetGEO_UNIDADE_FEDERACAO__PRD_SKU_CEST(short key, string navigation)
         {
             // FirstOrDefault takes only the first row matching the key; any other matches are
             // ignored.
@@ -35,15 +33,15 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 object obj = res.GetPropertyValue(navigation);
                 // A reference navigation yields a single entity, which is wrapped in a one-element
                 // array so that both reference and collection navigations come back as IQueryable.
-                if (obj is Tables.PRD_SKU_CEST) return new Tables.PRD_SKU_CEST[] { (Tables.PRD_SKU_CEST)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.PRD_SKU_CEST>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.PRD_SKU_CEST) return new Beltaro.Operacional.BM.PRD_SKU_CEST[] { (Beltaro.Operacional.BM.PRD_SKU_CEST)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_CEST>)obj).AsQueryable();
             };
             // When no parent row matches the key the method returns null, not an empty set.
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.PRM_PROMOCAO_FILTRO_LOJA> GetGEO_UNIDADE_FEDERACAO__PRM_PROMOCAO_FILTRO_LOJA(short key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA> GetGEO_UNIDADE_FEDERACAO__PRM_PROMOCAO_FILTRO_LOJA(short key, string navigation)
         {
             var res = Context.GEO_UNIDADE_FEDERACAO.Include(navigation).FirstOrDefault(e => (e.ID_UF == key));
             if (res != null)
@@ -51,14 +49,14 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // Same pattern as the state-to-SKU getter: a single related entity becomes a
                 // one-element set, a collection is cast and returned as is.
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.PRM_PROMOCAO_FILTRO_LOJA) return new Tables.PRM_PROMOCAO_FILTRO_LOJA[] { (Tables.PRM_PROMOCAO_FILTRO_LOJA)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.PRM_PROMOCAO_FILTRO_LOJA>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA) return new Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.STK_ROMANEIO_NF> GetGEO_UNIDADE_FEDERACAO__STK_ROMANEIO_NF(short key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.STK_ROMANEIO_NF> GetGEO_UNIDADE_FEDERACAO__STK_ROMANEIO_NF(short key, string navigation)
         {
             var res = Context.GEO_UNIDADE_FEDERACAO.Include(navigation).FirstOrDefault(e => (e.ID_UF == key));
             if (res != null)
@@ -66,21 +64,21 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // If the included reference is null, the type check fails and null is cast to the
                 // collection type, so AsQueryable throws ArgumentNullException.
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.STK_ROMANEIO_NF) return new Tables.STK_ROMANEIO_NF[] { (Tables.STK_ROMANEIO_NF)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.STK_ROMANEIO_NF>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.STK_ROMANEIO_NF) return new Beltaro.Operacional.BM.STK_ROMANEIO_NF[] { (Beltaro.Operacional.BM.STK_ROMANEIO_NF)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.STK_ROMANEIO_NF>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.TBC_PFJ> GetGEO_UNIDADE_FEDERACAO__TBC_PFJ(short key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.TBC_PFJ> GetGEO_UNIDADE_FEDERACAO__TBC_PFJ(short key, string navigation)
         {
             var res = Context.GEO_UNIDADE_FEDERACAO.Include(navigation).FirstOrDefault(e => (e.ID_UF == key));
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.TBC_PFJ) return new Tables.TBC_PFJ[] { (Tables.TBC_PFJ)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.TBC_PFJ>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.TBC_PFJ) return new Beltaro.Operacional.BM.TBC_PFJ[] { (Beltaro.Operacional.BM.TBC_PFJ)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_PFJ>)obj).AsQueryable();
             };
             return null;
         }
@@ -90,7 +88,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// gives an empty set, and OData query options are applied on top before the query runs.
         /// </summary>
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA> GetLCF_AGRUPADOR_REGRA(int key)
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA> GetLCF_AGRUPADOR_REGRA(int key)
         {
             return Context.LCF_AGRUPADOR_REGRA.Where(e => e.ID_AGRUPADOR_REGRA == key);
         }
@@ -101,14 +99,14 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// options the caller sends.
         /// </summary>
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA> GetLCF_AGRUPADOR_REGRA()
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA> GetLCF_AGRUPADOR_REGRA()
         {
             return Context.LCF_AGRUPADOR_REGRA;
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.GEO_PAIS> GetLCF_AGRUPADOR_REGRA__GEO_PAIS(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.GEO_PAIS> GetLCF_AGRUPADOR_REGRA__GEO_PAIS(int key, string navigation)
         {
             // The grouping is matched on ID_AGRUPADOR_REGRA, the same column used by the keyed
             // getter above.
@@ -116,21 +114,21 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.GEO_PAIS) return new Tables.GEO_PAIS[] { (Tables.GEO_PAIS)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.GEO_PAIS>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.GEO_PAIS) return new Beltaro.Operacional.BM.GEO_PAIS[] { (Beltaro.Operacional.BM.GEO_PAIS)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.TBC_CLIENTE_ATACADO> GetLCF_AGRUPADOR_REGRA__TBC_CLIENTE_ATACADO(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO> GetLCF_AGRUPADOR_REGRA__TBC_CLIENTE_ATACADO(int key, string navigation)
         {
             var res = Context.LCF_AGRUPADOR_REGRA.Include(navigation).FirstOrDefault(e => (e.ID_AGRUPADOR_REGRA == key));
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.TBC_CLIENTE_ATACADO) return new Tables.TBC_CLIENTE_ATACADO[] { (Tables.TBC_CLIENTE_ATACADO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.TBC_CLIENTE_ATACADO>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO) return new Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO[] { (Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO>)obj).AsQueryable();
             };
             return null;
         }
@@ -140,21 +138,21 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// one key can match several rows, and this method returns all of them.
         /// </summary>
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_FILIAL> GetLCF_AGRUPADOR_REGRA_FILIAL(int key)
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_FILIAL> GetLCF_AGRUPADOR_REGRA_FILIAL(int key)
         {
             return Context.LCF_AGRUPADOR_REGRA_FILIAL.Where(e => e.ID_AGRUPADOR_REGRA == key);
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_FILIAL> GetLCF_AGRUPADOR_REGRA_FILIAL()
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_FILIAL> GetLCF_AGRUPADOR_REGRA_FILIAL()
         {
             return Context.LCF_AGRUPADOR_REGRA_FILIAL;
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.TBC_FILIAL> GetLCF_AGRUPADOR_REGRA_FILIAL__TBC_FILIAL(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.TBC_FILIAL> GetLCF_AGRUPADOR_REGRA_FILIAL__TBC_FILIAL(int key, string navigation)
         {
             // Because ID_AGRUPADOR_REGRA may match several branch links, FirstOrDefault picks one
             // of them with no ordering, and only that row's navigation is returned.
@@ -162,8 +160,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.TBC_FILIAL) return new Tables.TBC_FILIAL[] { (Tables.TBC_FILIAL)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.TBC_FILIAL>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.TBC_FILIAL) return new Beltaro.Operacional.BM.TBC_FILIAL[] { (Beltaro.Operacional.BM.TBC_FILIAL)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)obj).AsQueryable();
             };
             return null;
         }
@@ -173,47 +171,47 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// party and product links.
         /// </summary>
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_LOCAL> GetLCF_AGRUPADOR_REGRA_LOCAL(int key)
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL> GetLCF_AGRUPADOR_REGRA_LOCAL(int key)
         {
             return Context.LCF_AGRUPADOR_REGRA_LOCAL.Where(e => e.ID_LCF_AGRUPADOR_REGRA_LOCAL == key);
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_LOCAL> GetLCF_AGRUPADOR_REGRA_LOCAL()
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL> GetLCF_AGRUPADOR_REGRA_LOCAL()
         {
             return Context.LCF_AGRUPADOR_REGRA_LOCAL;
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.TBC_GRUPO_ECONOMICO> GetLCF_AGRUPADOR_REGRA_LOCAL__TBC_GRUPO_ECONOMICO(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO> GetLCF_AGRUPADOR_REGRA_LOCAL__TBC_GRUPO_ECONOMICO(int key, string navigation)
         {
             var res = Context.LCF_AGRUPADOR_REGRA_LOCAL.Include(navigation).FirstOrDefault(e => (e.ID_LCF_AGRUPADOR_REGRA_LOCAL == key));
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.TBC_GRUPO_ECONOMICO) return new Tables.TBC_GRUPO_ECONOMICO[] { (Tables.TBC_GRUPO_ECONOMICO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.TBC_GRUPO_ECONOMICO>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO) return new Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO[] { (Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.TBC_BANDEIRA_REDE> GetLCF_AGRUPADOR_REGRA_LOCAL__TBC_BANDEIRA_REDE(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE> GetLCF_AGRUPADOR_REGRA_LOCAL__TBC_BANDEIRA_REDE(int key, string navigation)
         {
             var res = Context.LCF_AGRUPADOR_REGRA_LOCAL.Include(navigation).FirstOrDefault(e => (e.ID_LCF_AGRUPADOR_REGRA_LOCAL == key));
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.TBC_BANDEIRA_REDE) return new Tables.TBC_BANDEIRA_REDE[] { (Tables.TBC_BANDEIRA_REDE)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.TBC_BANDEIRA_REDE>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE) return new Beltaro.Operacional.BM.TBC_BANDEIRA_REDE[] { (Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_LOCAL_PRD> GetLCF_AGRUPADOR_REGRA_LOCAL__LCF_AGRUPADOR_REGRA_LOCAL_PRD(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD> GetLCF_AGRUPADOR_REGRA_LOCAL__LCF_AGRUPADOR_REGRA_LOCAL_PRD(int key, string navigation)
         {
             // A location link leads to its product rows, so the navigation is expected to be a
             // collection here, and the else branch casts it to IEnumerable of the product-link
@@ -222,21 +220,21 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.LCF_AGRUPADOR_REGRA_LOCAL_PRD) return new Tables.LCF_AGRUPADOR_REGRA_LOCAL_PRD[] { (Tables.LCF_AGRUPADOR_REGRA_LOCAL_PRD)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.LCF_AGRUPADOR_REGRA_LOCAL_PRD>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD) return new Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD[] { (Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_LOCAL_PRD> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD(int key)
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD(int key)
         {
             return Context.LCF_AGRUPADOR_REGRA_LOCAL_PRD.Where(e => e.ID_LCF_AGRUPADOR_REGRA_LOCAL_PRD == key);
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_LOCAL_PRD> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD()
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD()
         {
             return Context.LCF_AGRUPADOR_REGRA_LOCAL_PRD;
         }
@@ -247,60 +245,60 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// to its location, which normally comes back as a one-element set.
         /// </summary>
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_LOCAL> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD__LCF_AGRUPADOR_REGRA_LOCAL(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD__LCF_AGRUPADOR_REGRA_LOCAL(int key, string navigation)
         {
             var res = Context.LCF_AGRUPADOR_REGRA_LOCAL_PRD.Include(navigation).FirstOrDefault(e => (e.ID_LCF_AGRUPADOR_REGRA_LOCAL_PRD == key));
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.LCF_AGRUPADOR_REGRA_LOCAL) return new Tables.LCF_AGRUPADOR_REGRA_LOCAL[] { (Tables.LCF_AGRUPADOR_REGRA_LOCAL)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.LCF_AGRUPADOR_REGRA_LOCAL>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL) return new Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL[] { (Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.PRD_SKU_PRODUTO> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD__PRD_SKU_PRODUTO(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD__PRD_SKU_PRODUTO(int key, string navigation)
         {
             var res = Context.LCF_AGRUPADOR_REGRA_LOCAL_PRD.Include(navigation).FirstOrDefault(e => (e.ID_LCF_AGRUPADOR_REGRA_LOCAL_PRD == key));
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.PRD_SKU_PRODUTO) return new Tables.PRD_SKU_PRODUTO[] { (Tables.PRD_SKU_PRODUTO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.PRD_SKU_PRODUTO>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.PRD_SKU_PRODUTO) return new Beltaro.Operacional.BM.PRD_SKU_PRODUTO[] { (Beltaro.Operacional.BM.PRD_SKU_PRODUTO)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.TBC_GRUPO_ECONOMICO> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD__TBC_GRUPO_ECONOMICO(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO> GetLCF_AGRUPADOR_REGRA_LOCAL_PRD__TBC_GRUPO_ECONOMICO(int key, string navigation)
         {
             var res = Context.LCF_AGRUPADOR_REGRA_LOCAL_PRD.Include(navigation).FirstOrDefault(e => (e.ID_LCF_AGRUPADOR_REGRA_LOCAL_PRD == key));
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.TBC_GRUPO_ECONOMICO) return new Tables.TBC_GRUPO_ECONOMICO[] { (Tables.TBC_GRUPO_ECONOMICO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.TBC_GRUPO_ECONOMICO>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO) return new Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO[] { (Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_PFJ> GetLCF_AGRUPADOR_REGRA_PFJ(int key)
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_PFJ> GetLCF_AGRUPADOR_REGRA_PFJ(int key)
         {
             return Context.LCF_AGRUPADOR_REGRA_PFJ.Where(e => e.ID_AGRUPADOR_REGRA == key);
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_PFJ> GetLCF_AGRUPADOR_REGRA_PFJ()
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_PFJ> GetLCF_AGRUPADOR_REGRA_PFJ()
         {
             return Context.LCF_AGRUPADOR_REGRA_PFJ;
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.TBC_PFJ> GetLCF_AGRUPADOR_REGRA_PFJ__TBC_PFJ(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.TBC_PFJ> GetLCF_AGRUPADOR_REGRA_PFJ__TBC_PFJ(int key, string navigation)
         {
             // As with branches, several party links can share ID_AGRUPADOR_REGRA; only the first
             // row found is used for the navigation.
@@ -308,36 +306,36 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.TBC_PFJ) return new Tables.TBC_PFJ[] { (Tables.TBC_PFJ)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.TBC_PFJ>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.TBC_PFJ) return new Beltaro.Operacional.BM.TBC_PFJ[] { (Beltaro.Operacional.BM.TBC_PFJ)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_PFJ>)obj).AsQueryable();
             };
             return null;
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_PRODUTO> GetLCF_AGRUPADOR_REGRA_PRODUTO(int key)
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_PRODUTO> GetLCF_AGRUPADOR_REGRA_PRODUTO(int key)
         {
             return Context.LCF_AGRUPADOR_REGRA_PRODUTO.Where(e => e.ID_AGRUPADOR_REGRA == key);
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_AGRUPADOR_REGRA_PRODUTO> GetLCF_AGRUPADOR_REGRA_PRODUTO()
+        public IQueryable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_PRODUTO> GetLCF_AGRUPADOR_REGRA_PRODUTO()
         {
             return Context.LCF_AGRUPADOR_REGRA_PRODUTO;
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.PRD_SKU_PRODUTO> GetLCF_AGRUPADOR_REGRA_PRODUTO__PRD_SKU_PRODUTO(int key, string navigation)
+        public IQueryable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO> GetLCF_AGRUPADOR_REGRA_PRODUTO__PRD_SKU_PRODUTO(int key, string navigation)
         {
             // Same single-row caveat for product links sharing ID_AGRUPADOR_REGRA.
             var res = Context.LCF_AGRUPADOR_REGRA_PRODUTO.Include(navigation).FirstOrDefault(e => (e.ID_AGRUPADOR_REGRA == key));
             if (res != null)
             {
                 object obj = res.GetPropertyValue(navigation);
-                if (obj is Tables.PRD_SKU_PRODUTO) return new Tables.PRD_SKU_PRODUTO[] { (Tables.PRD_SKU_PRODUTO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Tables.PRD_SKU_PRODUTO>)obj).AsQueryable();
+                if (obj is Beltaro.Operacional.BM.PRD_SKU_PRODUTO) return new Beltaro.Operacional.BM.PRD_SKU_PRODUTO[] { (Beltaro.Operacional.BM.PRD_SKU_PRODUTO)obj }.AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)obj).AsQueryable();
             };
             return null;
         }
@@ -347,14 +345,14 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// key must fit in that range.
         /// </summary>
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_CLASSIF_FISCAL> GetLCF_CLASSIF_FISCAL(short key)
+        public IQueryable<Beltaro.Operacional.BM.LCF_CLASSIF_FISCAL> GetLCF_CLASSIF_FISCAL(short key)
         {
             return Context.LCF_CLASSIF_FISCAL.Where(e => e.ID_CLASSIF_FISCAL == key);
         }
 
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<Tables.LCF_CLASSIF_FISCAL> GetLCF_CLASSIF_FISCAL()
+        public IQueryable<Beltaro.Operacional.BM.LCF_CLASSIF_FISCAL> GetLCF_CLASSIF_FISCAL()
         {
             return Context.LCF_CLASSIF_FISCAL;
         }

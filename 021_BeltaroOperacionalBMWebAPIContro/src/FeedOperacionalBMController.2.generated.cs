@@ -7,8 +7,6 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	using System.Web.Http.OData;
 	using Microsoft.Data.Edm;
 	using Microsoft.Data.Edm.Library;
-	using Microsoft.Data.Edm.Library.Values;
-	using Beltaro.WebServices;
 	using Beltaro.Tools;
 	using Beltaro.Business.Tools;
 

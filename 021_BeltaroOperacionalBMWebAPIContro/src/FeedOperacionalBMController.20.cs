@@ -9,7 +9,6 @@ using System.Net.Http;
 using System.Web;
 using System.Web.Http;
 using System.Web.Http.OData;
-using System.Web.Http.Cors;
 using Newtonsoft.Json;
 using System.Data.SqlClient;
 using System.Data;

@@ -7,11 +7,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
     using System.Web.Http.OData;
     using System.Web.Http.OData.Routing;
     using Beltaro.Business.Tools;
-    using Beltaro.Operacional.BM.Models;
     using Beltaro.Tools;
-    using Beltaro.Operacional.BM.Models.Collections;
     using Beltaro.LinqExtensions;
-    using Beltaro.Operacional.BM.WebAPI.Attributes;
     using System.Collections.Generic;
     using System.Security.Principal;
     using System.Xml.XPath;

@@ -9,7 +9,6 @@ using System.Data.Entity;
 using System.Net.Http;
 using System.Security.Principal;
 using Beltaro.Operacional.BM;
-using Beltaro.Business.Tools.Security;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions;

@@ -6,9 +6,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 	using System.Linq;
 	using System.Linq.Expressions;
 	using Beltaro.Business.Tools;
-	using Beltaro.DataService.Connect.WebApi2;
 	using Beltaro.LinqExtensions;
-	using Beltaro.Operacional.BM.Model;
 	using System.Web.Http;
 	using System.Web.Http.OData;
 	using Beltaro.Tools;

@@ -17,16 +17,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 	/// Basic authentication applies to every action in this controller, and each action also
 	/// carries its own authorization attribute, so a request must pass both checks.
 	/// </summary>
-	[ODataBasicAuthenticationFilter]
-	public class FeedOperacionalBMController : ODataController
+	public partial class FeedOperacionalBMController : ODataController
 	{
-		//A propriedade abaixo representa o contexto de dados a ser utilizado em todos os Web APIS.
-		public BeltaroOperacional Context
-		{
-			// Every read of this property builds a new context from the configured connection
-			// string, so two reads in one method never share tracked entities.
-			get { return new BeltaroOperacional(BaseInfoUtil.GetConnectionString()); }
-		}
 		[FeedOperacionalBMControllerAuthorize()]
 		public IQueryable<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO> GetLJV_ADM_CARTAO__LJV_CONDICAO_PAGAMENTO(System.Int16 key, string navigation)
 		{

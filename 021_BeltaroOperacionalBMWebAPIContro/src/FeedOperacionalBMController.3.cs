@@ -6,7 +6,6 @@ using System.Web.Http;
 using System.Web.Http.OData;
 using System.Linq.Expressions;
 using System.Data.Entity;
-using Beltaro.LINQExtensions;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 

@@ -3,7 +3,6 @@ using Beltaro.Business.Tools;
 using System.Web.Http;
 using System.Linq;
 using Beltaro.Operacional.BM;
-using Beltaro.Business.Tools.Controller;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.Data.Entity;

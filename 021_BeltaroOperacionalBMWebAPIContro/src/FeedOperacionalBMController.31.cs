@@ -5,8 +5,6 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
     using System.Web.Http;
     using System.Web.Http.OData;
     using System.Web.Http.OData.Routing;
-    using Beltaro.Operacional.BM.WebAPI.Models;
-    using Beltaro.Operacional.BM.WebAPI.Models.Entidades;
     using System.Collections.Generic;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;

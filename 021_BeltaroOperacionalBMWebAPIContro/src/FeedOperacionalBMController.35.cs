@@ -14,7 +14,6 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
     using System.Web.Http.OData.Query;
     using System.Web.Http.OData.Routing;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.WebAPI.Models;
     using Beltaro.Business.Tools;
     
     public partial class FeedOperacionalBMController : ODataController

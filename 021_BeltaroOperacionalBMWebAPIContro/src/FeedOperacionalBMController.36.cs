@@ -11,11 +11,9 @@ using System.Web.Http.OData.Query;
 using System.Security.Principal;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Business.Rest;
 using System.Linq.Expressions;
 using System.Security.Policy;
 using System.Web.Http.Controllers;
-using Beltaro.Tools.Extensions;
 using System.Linq;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers

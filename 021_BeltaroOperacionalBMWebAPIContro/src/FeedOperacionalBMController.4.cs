@@ -12,7 +12,6 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
     
     using Beltaro.Business.Tools;
     using Beltaro.Operacional.BM;
-    using Beltaro.DataService.Core;
     using Beltaro.Tools;
     
     /// <summary>

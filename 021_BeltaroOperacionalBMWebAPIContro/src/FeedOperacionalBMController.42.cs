@@ -3,7 +3,6 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 	#region using...
 
 	using Beltaro.Business.Tools;
-	using Beltaro.Operacional.BM.WebAPI.Models;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;

@@ -347,7 +347,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 	    /// Service method get related entity from LJV_INTEGRACAO_FISCAL records.
 	    /// </summary>
 	    [FeedOperacionalBMControllerAuthorizeAttribute]
-	    public IQueryable<Beltaro.Business.PRD_SKU_PRODUTO> GetLJV_INTEGRACAO_FISCAL__PRD_SKU_PRODUTO(long key, string navigation)
+	    public IQueryable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO> GetLJV_INTEGRACAO_FISCAL__PRD_SKU_PRODUTO(long key, string navigation)
 	    {
 			// PRD_SKU_PRODUTO comes from the Beltaro.Business namespace rather than
 			// Operacional.BM, but it is loaded through the same context and navigation path.
@@ -355,10 +355,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (result != null)
 			{
 			    var relationValue = result.GetPropertyValue(navigation);
-			    if (relationValue is Beltaro.Business.PRD_SKU_PRODUTO)
-                    return new[]{((Beltaro.Business.PRD_SKU_PRODUTO)relationValue)}.AsQueryable();
+			    if (relationValue is Beltaro.Operacional.BM.PRD_SKU_PRODUTO)
+                    return new[]{((Beltaro.Operacional.BM.PRD_SKU_PRODUTO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Business.PRD_SKU_PRODUTO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)relationValue)).AsQueryable();
             }
 			
 		    return null;

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.BM.WebAPI.Models;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
@@ -26,15 +25,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
     /// first; each action also carries its own authorize attribute, so a new action without that
     /// attribute would rely on this filter alone.
     /// </summary>
-    [ODataBasicAuthenticationFilter]
-    public class FeedOperacionalBMController : ODataController
+    public partial class FeedOperacionalBMController : ODataController
     {
-
-        /// <summary>
-        /// Context is get-only and is never assigned in this class, so every action depends on it
-        /// being set before any request is routed here.
-        /// </summary>
-        public BeltaroOperacional Context { get; }
 
         [FeedOperacionalBMControllerAuthorize]
         public IQueryable<LJV_LANCAMENTO_TIPO_LOJA> GetLJV_LANCAMENTO_TIPO__LJV_LANCAMENTO_TIPO_LOJA(short key, string navigation)

@@ -2,12 +2,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 {
     #region using
     using Beltaro.Business.Tools;
-    using Beltaro.Operacional.BM.DataService;
-    using Beltaro.Operacional.BM.Metadata;
     using System.Data.Entity;
     using System.Linq;
     using System.Web.Http;
-    using Beltaro.Business.Tools.Authorization;
     using static Beltaro.Tools.ObjectExtension;
     #endregion using
 

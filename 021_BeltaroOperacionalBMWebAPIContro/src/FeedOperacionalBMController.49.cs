@@ -1,5 +1,4 @@
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Database;
 using Breeze.WebApi2;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
@@ -20,8 +19,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// authorization check. A new action added to this partial class needs it too, or it will
         /// not be checked the same way.
         /// </summary>
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO> GetLJV_MOTIVO_CANCELAMENTO([FromODataUri] short key)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO> GetLJV_MOTIVO_CANCELAMENTO([FromODataUri] short key)
         {
 			// The Where on the DbSet is translated to SQL, so only the matching row is read. The
 			// result is a sequence of zero or one items, not a single entity, and an unknown key
@@ -31,8 +30,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO> GetLJV_MOTIVO_CANCELAMENTO()
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO> GetLJV_MOTIVO_CANCELAMENTO()
         {
 			// Nothing runs against the database here. The unfiltered set is returned as a query
 			// and executes only when the caller enumerates it.
@@ -40,8 +39,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_ITEM> GetLJV_MOTIVO_CANCELAMENTO__LJV_ATENDIMENTO_ITEM([FromODataUri] short key, string navigation)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM> GetLJV_MOTIVO_CANCELAMENTO__LJV_ATENDIMENTO_ITEM([FromODataUri] short key, string navigation)
 		{
 			// Include eager-loads the relation named by the caller's navigation string, so the
 			// property is already filled when it is read below. FirstOrDefault runs the query at
@@ -59,17 +58,17 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// A reference navigation gives a single entity, which is wrapped in a one-item
 				// list so that both kinds of navigation return the same shape. Anything else is
 				// treated as a collection of the target type.
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_ITEM)
-					return new List<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_ITEM>() { ((Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_ITEM)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM)
+					return new List<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>() { ((Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_ITEM>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>)navigationValue).AsQueryable();
 			}
 			// This null is reached only when no parent row matched the key.
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO> GetLJV_MOTIVO_CANCELAMENTO__LJV_ATENDIMENTO([FromODataUri] short key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_ATENDIMENTO> GetLJV_MOTIVO_CANCELAMENTO__LJV_ATENDIMENTO([FromODataUri] short key, string navigation)
 		{
 			// This follows the same pattern as the ATENDIMENTO_ITEM navigation above. The result
 			// is already materialized, so the returned IQueryable runs over objects in memory, not
@@ -80,16 +79,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO)
-					return new List<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO>() { ((Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO)
+					return new List<Beltaro.Operacional.BM.LJV_ATENDIMENTO>() { ((Beltaro.Operacional.BM.LJV_ATENDIMENTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO_BANDEIRA> GetLJV_MOTIVO_CANCELAMENTO__LJV_MOTIVO_CANCELAMENTO_BANDEIRA([FromODataUri] short key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA> GetLJV_MOTIVO_CANCELAMENTO__LJV_MOTIVO_CANCELAMENTO_BANDEIRA([FromODataUri] short key, string navigation)
 		{
 			// The parent is looked up by ID_MOTIVO_CANCELAMENTO, so the navigation name must be a
 			// property of LJV_MOTIVO_CANCELAMENTO.
@@ -99,10 +98,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO_BANDEIRA)
-					return new List<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>() { ((Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO_BANDEIRA)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA)
+					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
@@ -111,23 +110,23 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// <summary>
         /// The brand-assignment key is an int, unlike the short key of the reason tables.
         /// </summary>
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO_BANDEIRA> GetLJV_MOTIVO_CANCELAMENTO_BANDEIRA([FromODataUri] int key)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA> GetLJV_MOTIVO_CANCELAMENTO_BANDEIRA([FromODataUri] int key)
         {
 			return Context.LJV_MOTIVO_CANCELAMENTO_BANDEIRA
 				.Where(e => e.ID_MOTIVO_CANCELAMENTO_BANDEIRA == key)
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO_BANDEIRA> GetLJV_MOTIVO_CANCELAMENTO_BANDEIRA()
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA> GetLJV_MOTIVO_CANCELAMENTO_BANDEIRA()
         {
 			return Context.LJV_MOTIVO_CANCELAMENTO_BANDEIRA
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO> GetLJV_MOTIVO_CANCELAMENTO_BANDEIRA__LJV_MOTIVO_CANCELAMENTO([FromODataUri] int key, string navigation)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO> GetLJV_MOTIVO_CANCELAMENTO_BANDEIRA__LJV_MOTIVO_CANCELAMENTO([FromODataUri] int key, string navigation)
 		{
 			// The lookup is on ID_MOTIVO_CANCELAMENTO_BANDEIRA. Here the navigation leads back to
 			// the single parent reason, so the single-entity branch below normally applies.
@@ -137,16 +136,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO)
-					return new List<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO>() { ((Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO)
+					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_CANCELAMENTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE> GetLJV_MOTIVO_CANCELAMENTO_BANDEIRA__TBC_BANDEIRA_REDE([FromODataUri] int key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE> GetLJV_MOTIVO_CANCELAMENTO_BANDEIRA__TBC_BANDEIRA_REDE([FromODataUri] int key, string navigation)
 		{
 			// TBC_BANDEIRA_REDE is reached through the assignment row. When the navigation is a
 			// reference, at most one item is returned.
@@ -156,10 +155,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE)
-					return new List<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
+					return new List<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
@@ -169,23 +168,23 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// The discount reasons use the same key-type rule as the cancellation reasons, a short
         /// compared to ID_MOTIVO_DESCONTO.
         /// </summary>
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO> GetLJV_MOTIVO_DESCONTO([FromODataUri] short key)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO> GetLJV_MOTIVO_DESCONTO([FromODataUri] short key)
         {
 			return Context.LJV_MOTIVO_DESCONTO
 				.Where(e => e.ID_MOTIVO_DESCONTO == key)
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO> GetLJV_MOTIVO_DESCONTO()
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO> GetLJV_MOTIVO_DESCONTO()
         {
 			return Context.LJV_MOTIVO_DESCONTO
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.TBC_GRUPO_ECONOMICO> GetLJV_MOTIVO_DESCONTO__TBC_GRUPO_ECONOMICO([FromODataUri] short key, string navigation)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO> GetLJV_MOTIVO_DESCONTO__TBC_GRUPO_ECONOMICO([FromODataUri] short key, string navigation)
 		{
 			// The lookup is on ID_MOTIVO_DESCONTO. The navigation name is resolved against
 			// LJV_MOTIVO_DESCONTO both for Include and for the property read.
@@ -195,16 +194,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.TBC_GRUPO_ECONOMICO)
-					return new List<Beltaro.Operacional.BM.Database.TBC_GRUPO_ECONOMICO>() { ((Beltaro.Operacional.BM.Database.TBC_GRUPO_ECONOMICO)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO)
+					return new List<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>() { ((Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.TBC_GRUPO_ECONOMICO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_DESCONTO> GetLJV_MOTIVO_DESCONTO__LJV_ATENDIMENTO_DESCONTO([FromODataUri] short key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO> GetLJV_MOTIVO_DESCONTO__LJV_ATENDIMENTO_DESCONTO([FromODataUri] short key, string navigation)
 		{
 			var queryResult = Context.LJV_MOTIVO_DESCONTO.Include(navigation).FirstOrDefault(e => e.ID_MOTIVO_DESCONTO == key);
 
@@ -212,16 +211,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_DESCONTO)
-					return new List<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_DESCONTO>() { ((Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_DESCONTO)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO)
+					return new List<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>() { ((Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO_DESCONTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO_BANDEIRA> GetLJV_MOTIVO_DESCONTO__LJV_MOTIVO_DESCONTO_BANDEIRA([FromODataUri] short key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA> GetLJV_MOTIVO_DESCONTO__LJV_MOTIVO_DESCONTO_BANDEIRA([FromODataUri] short key, string navigation)
 		{
 			var queryResult = Context.LJV_MOTIVO_DESCONTO.Include(navigation).FirstOrDefault(e => e.ID_MOTIVO_DESCONTO == key);
 
@@ -229,10 +228,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO_BANDEIRA)
-					return new List<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO_BANDEIRA>() { ((Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO_BANDEIRA)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA)
+					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO_BANDEIRA>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
@@ -241,16 +240,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// <summary>
         /// The discount brand assignments take an int key, matching ID_MOTIVO_DESCONTO_BANDEIRA.
         /// </summary>
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO_BANDEIRA> GetLJV_MOTIVO_DESCONTO_BANDEIRA([FromODataUri] int key)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA> GetLJV_MOTIVO_DESCONTO_BANDEIRA([FromODataUri] int key)
         {
 			return Context.LJV_MOTIVO_DESCONTO_BANDEIRA
 				.Where(e => e.ID_MOTIVO_DESCONTO_BANDEIRA == key)
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO_BANDEIRA> GetLJV_MOTIVO_DESCONTO_BANDEIRA()
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA> GetLJV_MOTIVO_DESCONTO_BANDEIRA()
         {
 			return Context.LJV_MOTIVO_DESCONTO_BANDEIRA
 				.AsQueryable();
@@ -260,8 +259,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// This reverses the navigation at line 188 and goes from an assignment row back to its
         /// discount reason.
         /// </summary>
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO> GetLJV_MOTIVO_DESCONTO_BANDEIRA__LJV_MOTIVO_DESCONTO([FromODataUri] int key, string navigation)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO> GetLJV_MOTIVO_DESCONTO_BANDEIRA__LJV_MOTIVO_DESCONTO([FromODataUri] int key, string navigation)
 		{
 			var queryResult = Context.LJV_MOTIVO_DESCONTO_BANDEIRA.Include(navigation).FirstOrDefault(e => e.ID_MOTIVO_DESCONTO_BANDEIRA == key);
 
@@ -269,16 +268,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO)
-					return new List<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO>() { ((Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO)
+					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DESCONTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE> GetLJV_MOTIVO_DESCONTO_BANDEIRA__TBC_BANDEIRA_REDE([FromODataUri] int key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE> GetLJV_MOTIVO_DESCONTO_BANDEIRA__TBC_BANDEIRA_REDE([FromODataUri] int key, string navigation)
 		{
 			var queryResult = Context.LJV_MOTIVO_DESCONTO_BANDEIRA.Include(navigation).FirstOrDefault(e => e.ID_MOTIVO_DESCONTO_BANDEIRA == key);
 
@@ -286,10 +285,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE)
-					return new List<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
+					return new List<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
@@ -299,23 +298,23 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// The return reasons follow the same pattern, with a short key compared to
         /// ID_MOTIVO_DEVOLUCAO.
         /// </summary>
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO> GetLJV_MOTIVO_DEVOLUCAO([FromODataUri] short key)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO> GetLJV_MOTIVO_DEVOLUCAO([FromODataUri] short key)
         {
 			return Context.LJV_MOTIVO_DEVOLUCAO
 				.Where(e => e.ID_MOTIVO_DEVOLUCAO == key)
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO> GetLJV_MOTIVO_DEVOLUCAO()
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO> GetLJV_MOTIVO_DEVOLUCAO()
         {
 			return Context.LJV_MOTIVO_DEVOLUCAO
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.CRM_CARGA_LOJA_VENDA> GetLJV_MOTIVO_DEVOLUCAO__CRM_CARGA_LOJA_VENDA([FromODataUri] short key, string navigation)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA> GetLJV_MOTIVO_DEVOLUCAO__CRM_CARGA_LOJA_VENDA([FromODataUri] short key, string navigation)
 		{
 			// The lookup is on ID_MOTIVO_DEVOLUCAO. The related CRM_CARGA_LOJA_VENDA rows come
 			// only from what Include loaded in this single query.
@@ -325,16 +324,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.CRM_CARGA_LOJA_VENDA)
-					return new List<Beltaro.Operacional.BM.Database.CRM_CARGA_LOJA_VENDA>() { ((Beltaro.Operacional.BM.Database.CRM_CARGA_LOJA_VENDA)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA)
+					return new List<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>() { ((Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.CRM_CARGA_LOJA_VENDA>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO> GetLJV_MOTIVO_DEVOLUCAO__LJV_ATENDIMENTO([FromODataUri] short key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_ATENDIMENTO> GetLJV_MOTIVO_DEVOLUCAO__LJV_ATENDIMENTO([FromODataUri] short key, string navigation)
 		{
 			var queryResult = Context.LJV_MOTIVO_DEVOLUCAO.Include(navigation).FirstOrDefault(e => e.ID_MOTIVO_DEVOLUCAO == key);
 
@@ -342,16 +341,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO)
-					return new List<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO>() { ((Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO)
+					return new List<Beltaro.Operacional.BM.LJV_ATENDIMENTO>() { ((Beltaro.Operacional.BM.LJV_ATENDIMENTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_ATENDIMENTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO_BANDEIRA> GetLJV_MOTIVO_DEVOLUCAO__LJV_MOTIVO_DEVOLUCAO_BANDEIRA([FromODataUri] short key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA> GetLJV_MOTIVO_DEVOLUCAO__LJV_MOTIVO_DEVOLUCAO_BANDEIRA([FromODataUri] short key, string navigation)
 		{
 			var queryResult = Context.LJV_MOTIVO_DEVOLUCAO.Include(navigation).FirstOrDefault(e => e.ID_MOTIVO_DEVOLUCAO == key);
 
@@ -359,10 +358,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO_BANDEIRA)
-					return new List<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>() { ((Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO_BANDEIRA)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA)
+					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
@@ -371,23 +370,23 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// <summary>
         /// The return brand assignments take an int key, matching ID_MOTIVO_DEVOLUCAO_BANDEIRA.
         /// </summary>
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO_BANDEIRA> GetLJV_MOTIVO_DEVOLUCAO_BANDEIRA([FromODataUri] int key)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA> GetLJV_MOTIVO_DEVOLUCAO_BANDEIRA([FromODataUri] int key)
         {
 			return Context.LJV_MOTIVO_DEVOLUCAO_BANDEIRA
 				.Where(e => e.ID_MOTIVO_DEVOLUCAO_BANDEIRA == key)
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO_BANDEIRA> GetLJV_MOTIVO_DEVOLUCAO_BANDEIRA()
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA> GetLJV_MOTIVO_DEVOLUCAO_BANDEIRA()
         {
 			return Context.LJV_MOTIVO_DEVOLUCAO_BANDEIRA
 				.AsQueryable();
         }
         
-        [FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO> GetLJV_MOTIVO_DEVOLUCAO_BANDEIRA__LJV_MOTIVO_DEVOLUCAO([FromODataUri] int key, string navigation)
+        [FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO> GetLJV_MOTIVO_DEVOLUCAO_BANDEIRA__LJV_MOTIVO_DEVOLUCAO([FromODataUri] int key, string navigation)
 		{
 			// This reverses the navigation at line 305 and goes from an assignment row back to its
 			// return reason.
@@ -397,16 +396,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO)
-					return new List<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO>() { ((Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO)
+					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.LJV_MOTIVO_DEVOLUCAO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO>)navigationValue).AsQueryable();
 			}
 			return null;
 		}
 		
-		[FeedOperacionalBMController.FeedOperacionalBMControllerAuthorizeAttribute]
-        public IQueryable<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE> GetLJV_MOTIVO_DEVOLUCAO_BANDEIRA__TBC_BANDEIRA_REDE([FromODataUri] int key, string navigation)
+		[FeedOperacionalBMControllerAuthorizeAttribute]
+        public IQueryable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE> GetLJV_MOTIVO_DEVOLUCAO_BANDEIRA__TBC_BANDEIRA_REDE([FromODataUri] int key, string navigation)
 		{
 			var queryResult = Context.LJV_MOTIVO_DEVOLUCAO_BANDEIRA.Include(navigation).FirstOrDefault(e => e.ID_MOTIVO_DEVOLUCAO_BANDEIRA == key);
 
@@ -414,10 +413,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var navigationValue = queryResult.GetPropertyValue(navigation);
 
-				if (navigationValue is Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE)
-					return new List<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
+				if (navigationValue is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
+					return new List<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.Database.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
 			}
 			return null;
 		}

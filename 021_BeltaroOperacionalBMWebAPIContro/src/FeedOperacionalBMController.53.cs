@@ -9,12 +9,8 @@ using System.Web.Http;
 using System.Web.Http.OData;
 using System.Web.Http.OData.Extensions;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BM.Controllers;
-using Beltaro.Operacional.BM.Metadata;
 using Beltaro.Tools;
 using Beltaro.DataService;
-using Beltaro.DataService.Controllers;
-using DTO = Beltaro.Operacional.BM.Metadata;
 
 
 #endregion

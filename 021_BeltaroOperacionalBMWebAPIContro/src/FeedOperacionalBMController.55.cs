@@ -9,7 +9,6 @@ using System.Web.Http.OData.Builder;
 using System.Web.Http.OData.Extensions;
 using System.Web.Http.OData.Query;
 using System.Web.Http.OData.Routing;
-using Beltaro.Operacional.BM.Business.Entities;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers
 {

@@ -6,7 +6,6 @@ using System.Web.Http.OData;
 using System.Web.Http.OData.Routing;
 
 using System.Data.Entity;
-using Beltaro.Operacional.BM.BusinessEntities;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 

@@ -1,9 +1,7 @@
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BM.Model.Context;
 using System.Linq;
 using System.Web.Http;
 using System.Web.Http.OData;
-using Beltaro.Operacional.BM.Model.Context.CustomEntities;
 using Beltaro.Tools;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.BM.DataService;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,6 @@ using System.Web.Http.OData;
 using System.Web.Http.Controllers;
 using Beltaro.DataService;
 using Beltaro.Operacional.BM.WebAPI;
-using Beltaro.Operacional.BM.W;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 
@@ -15,7 +14,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 	public partial class FeedOperacionalBMController : ODataController
 	{
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_ARTIGO> GetPRD_CLASSE_VARIANTE_NIVEL__PRD_ARTIGO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_ARTIGO> GetPRD_CLASSE_VARIANTE_NIVEL__PRD_ARTIGO(int key, string navigation)
 		{
 			// The navigation name is passed to Include as a string path, so it must name a
 			// navigation property of PRD_CLASSE_VARIANTE_NIVEL exactly as written. That loads the
@@ -35,9 +34,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// A single-valued navigation yields one entity, which is wrapped in a one-element
 				// array so that both cardinalities come back as IQueryable. Any other value is
 				// cast to a collection of the declared element type.
-				if (value is Beltaro.Operacional.BM.W.PRD_ARTIGO)
-					return new Beltaro.Operacional.BM.W.PRD_ARTIGO[] {(Beltaro.Operacional.BM.W.PRD_ARTIGO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_ARTIGO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_ARTIGO)
+					return new Beltaro.Operacional.BM.PRD_ARTIGO[] {(Beltaro.Operacional.BM.PRD_ARTIGO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value).AsQueryable();
 			}
 			else
 				return null;
@@ -48,7 +47,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 		/// so a new action without it would be served without that check.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_COLECAO> GetPRD_COLECAO(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_COLECAO> GetPRD_COLECAO(int key)
 		{
 			// A filter is returned instead of a single entity, so a missing key yields an empty
 			// result rather than null. Web API OData can still apply query options over it before
@@ -57,7 +56,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_COLECAO> GetPRD_COLECAO()
+		public IQueryable<Beltaro.Operacional.BM.PRD_COLECAO> GetPRD_COLECAO()
 		{
 			// The whole set is returned unexecuted, so paging, filtering and ordering from the
 			// request are translated into the database query. They are not applied in memory.
@@ -65,7 +64,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO> GetPRD_COLECAO__TCS_ATRIBUTO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.TCS_ATRIBUTO> GetPRD_COLECAO__TCS_ATRIBUTO(int key, string navigation)
 		{
 			// The collection is looked up by ID_COLECAO_ATRIBUTO, the same column the single-key
 			// action filters on. The two lookups stay consistent as long as they share it.
@@ -77,16 +76,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				// Same one-or-many wrapping as for the other navigations. The declared element
 				// type here is TCS_ATRIBUTO.
-				if (value is Beltaro.Operacional.BM.W.TCS_ATRIBUTO)
-					return new Beltaro.Operacional.BM.W.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.W.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
+					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_CATALOGO> GetPRD_COLECAO__PRD_CATALOGO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_CATALOGO> GetPRD_COLECAO__PRD_CATALOGO(int key, string navigation)
 		{
 			// Same lookup as the TCS_ATRIBUTO navigation. Only the expected target type differs,
 			// so the route decides which method handles a given navigation name.
@@ -96,16 +95,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_colecao.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_CATALOGO)
-					return new Beltaro.Operacional.BM.W.PRD_CATALOGO[] {(Beltaro.Operacional.BM.W.PRD_CATALOGO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_CATALOGO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_CATALOGO)
+					return new Beltaro.Operacional.BM.PRD_CATALOGO[] {(Beltaro.Operacional.BM.PRD_CATALOGO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_CATALOGO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_COORDENADO_CARTELA> GetPRD_COORDENADO_CARTELA(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_COORDENADO_CARTELA> GetPRD_COORDENADO_CARTELA(int key)
 		{
 			// The key for PRD_COORDENADO_CARTELA is ID_PRD_CARTELA. The navigation methods below
 			// must keep filtering on that same column.
@@ -113,13 +112,13 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_COORDENADO_CARTELA> GetPRD_COORDENADO_CARTELA()
+		public IQueryable<Beltaro.Operacional.BM.PRD_COORDENADO_CARTELA> GetPRD_COORDENADO_CARTELA()
 		{
 			return Context.PRD_COORDENADO_CARTELA.AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_ARTIGO_COORDENADO> GetPRD_COORDENADO_CARTELA__PRD_ARTIGO_COORDENADO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO> GetPRD_COORDENADO_CARTELA__PRD_ARTIGO_COORDENADO(int key, string navigation)
 		{
 			// Included and read back by name. The result is returned as PRD_ARTIGO_COORDENADO.
 			var prd_coordenado_cartela = Context.PRD_COORDENADO_CARTELA.Include(navigation).FirstOrDefault(e => e.ID_PRD_CARTELA == key);
@@ -128,16 +127,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_coordenado_cartela.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_ARTIGO_COORDENADO)
-					return new Beltaro.Operacional.BM.W.PRD_ARTIGO_COORDENADO[] {(Beltaro.Operacional.BM.W.PRD_ARTIGO_COORDENADO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_ARTIGO_COORDENADO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO)
+					return new Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO[] {(Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_SKU_COORDENADO> GetPRD_COORDENADO_CARTELA__PRD_SKU_COORDENADO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_SKU_COORDENADO> GetPRD_COORDENADO_CARTELA__PRD_SKU_COORDENADO(int key, string navigation)
 		{
 			// Same parent lookup as above. The result is returned as PRD_SKU_COORDENADO.
 			var prd_coordenado_cartela = Context.PRD_COORDENADO_CARTELA.Include(navigation).FirstOrDefault(e => e.ID_PRD_CARTELA == key);
@@ -146,29 +145,29 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_coordenado_cartela.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_SKU_COORDENADO)
-					return new Beltaro.Operacional.BM.W.PRD_SKU_COORDENADO[] {(Beltaro.Operacional.BM.W.PRD_SKU_COORDENADO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_SKU_COORDENADO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_SKU_COORDENADO)
+					return new Beltaro.Operacional.BM.PRD_SKU_COORDENADO[] {(Beltaro.Operacional.BM.PRD_SKU_COORDENADO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_COORDENADO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_COR_BASICA> GetPRD_COR_BASICA(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_COR_BASICA> GetPRD_COR_BASICA(int key)
 		{
 			// The key column for this set is ID_COR_ATRIBUTO.
 			return Context.PRD_COR_BASICA.Where(e => e.ID_COR_ATRIBUTO == key).AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_COR_BASICA> GetPRD_COR_BASICA()
+		public IQueryable<Beltaro.Operacional.BM.PRD_COR_BASICA> GetPRD_COR_BASICA()
 		{
 			return Context.PRD_COR_BASICA.AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO> GetPRD_COR_BASICA__TCS_ATRIBUTO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.TCS_ATRIBUTO> GetPRD_COR_BASICA__TCS_ATRIBUTO(int key, string navigation)
 		{
 			var prd_cor_basica = Context.PRD_COR_BASICA.Include(navigation).FirstOrDefault(e => e.ID_COR_ATRIBUTO == key);
 
@@ -176,16 +175,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_cor_basica.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.TCS_ATRIBUTO)
-					return new Beltaro.Operacional.BM.W.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.W.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
+					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_GRADE> GetPRD_GRADE(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_GRADE> GetPRD_GRADE(int key)
 		{
 			// The key column for this set is ID_GRADE. The three PRD_GRADE navigation methods
 			// below filter on it too.
@@ -193,13 +192,13 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_GRADE> GetPRD_GRADE()
+		public IQueryable<Beltaro.Operacional.BM.PRD_GRADE> GetPRD_GRADE()
 		{
 			return Context.PRD_GRADE.AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO_DEFINICAO> GetPRD_GRADE__TCS_ATRIBUTO_DEFINICAO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO> GetPRD_GRADE__TCS_ATRIBUTO_DEFINICAO(int key, string navigation)
 		{
 			// The result is returned as TCS_ATRIBUTO_DEFINICAO. A single related record becomes a
 			// one-element sequence.
@@ -209,16 +208,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_grade.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.TCS_ATRIBUTO_DEFINICAO)
-					return new Beltaro.Operacional.BM.W.TCS_ATRIBUTO_DEFINICAO[] {(Beltaro.Operacional.BM.W.TCS_ATRIBUTO_DEFINICAO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO_DEFINICAO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO)
+					return new Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_ARTIGO> GetPRD_GRADE__PRD_ARTIGO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_ARTIGO> GetPRD_GRADE__PRD_ARTIGO(int key, string navigation)
 		{
 			var prd_grade = Context.PRD_GRADE.Include(navigation).FirstOrDefault(e => e.ID_GRADE == key);
 
@@ -226,16 +225,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_grade.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_ARTIGO)
-					return new Beltaro.Operacional.BM.W.PRD_ARTIGO[] {(Beltaro.Operacional.BM.W.PRD_ARTIGO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_ARTIGO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_ARTIGO)
+					return new Beltaro.Operacional.BM.PRD_ARTIGO[] {(Beltaro.Operacional.BM.PRD_ARTIGO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_GRADE_POSICAO> GetPRD_GRADE__PRD_GRADE_POSICAO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_GRADE_POSICAO> GetPRD_GRADE__PRD_GRADE_POSICAO(int key, string navigation)
 		{
 			// This navigation leads from a grade to its positions. GetPRD_GRADE_POSICAO__PRD_GRADE
 			// goes the other way and looks the parent up by ID_GRADE_POSICAO.
@@ -245,29 +244,29 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_grade.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_GRADE_POSICAO)
-					return new Beltaro.Operacional.BM.W.PRD_GRADE_POSICAO[] {(Beltaro.Operacional.BM.W.PRD_GRADE_POSICAO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_GRADE_POSICAO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_GRADE_POSICAO)
+					return new Beltaro.Operacional.BM.PRD_GRADE_POSICAO[] {(Beltaro.Operacional.BM.PRD_GRADE_POSICAO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_GRADE_POSICAO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_GRADE_POSICAO> GetPRD_GRADE_POSICAO(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_GRADE_POSICAO> GetPRD_GRADE_POSICAO(int key)
 		{
 			// The key column for this set is ID_GRADE_POSICAO.
 			return Context.PRD_GRADE_POSICAO.Where(e => e.ID_GRADE_POSICAO == key).AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_GRADE_POSICAO> GetPRD_GRADE_POSICAO()
+		public IQueryable<Beltaro.Operacional.BM.PRD_GRADE_POSICAO> GetPRD_GRADE_POSICAO()
 		{
 			return Context.PRD_GRADE_POSICAO.AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_GRADE> GetPRD_GRADE_POSICAO__PRD_GRADE(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_GRADE> GetPRD_GRADE_POSICAO__PRD_GRADE(int key, string navigation)
 		{
 			// Navigating from a position back to its grade usually yields one entity, which the
 			// single-entity branch wraps.
@@ -277,16 +276,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_grade_posicao.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_GRADE)
-					return new Beltaro.Operacional.BM.W.PRD_GRADE[] {(Beltaro.Operacional.BM.W.PRD_GRADE)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_GRADE>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_GRADE)
+					return new Beltaro.Operacional.BM.PRD_GRADE[] {(Beltaro.Operacional.BM.PRD_GRADE)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_GRADE>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO> GetPRD_GRADE_POSICAO__TCS_ATRIBUTO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.TCS_ATRIBUTO> GetPRD_GRADE_POSICAO__TCS_ATRIBUTO(int key, string navigation)
 		{
 			var prd_grade_posicao = Context.PRD_GRADE_POSICAO.Include(navigation).FirstOrDefault(e => e.ID_GRADE_POSICAO == key);
 
@@ -294,9 +293,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_grade_posicao.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.TCS_ATRIBUTO)
-					return new Beltaro.Operacional.BM.W.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.W.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
+					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
 			}
 			else
 				return null;
@@ -307,20 +306,20 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 		/// this action.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_GRUPO_CLASSE> GetPRD_GRUPO_CLASSE(short key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_GRUPO_CLASSE> GetPRD_GRUPO_CLASSE(short key)
 		{
 			// The key column for this set is ID_GRUPO_CLASSE, compared as short.
 			return Context.PRD_GRUPO_CLASSE.Where(e => e.ID_GRUPO_CLASSE == key).AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_GRUPO_CLASSE> GetPRD_GRUPO_CLASSE()
+		public IQueryable<Beltaro.Operacional.BM.PRD_GRUPO_CLASSE> GetPRD_GRUPO_CLASSE()
 		{
 			return Context.PRD_GRUPO_CLASSE.AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_CLASSE> GetPRD_GRUPO_CLASSE__PRD_CLASSE(short key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_CLASSE> GetPRD_GRUPO_CLASSE__PRD_CLASSE(short key, string navigation)
 		{
 			// The navigation action takes the key as short too, so it matches
 			// GetPRD_GRUPO_CLASSE(short).
@@ -330,29 +329,29 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_grupo_classe.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_CLASSE)
-					return new Beltaro.Operacional.BM.W.PRD_CLASSE[] {(Beltaro.Operacional.BM.W.PRD_CLASSE)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_CLASSE>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_CLASSE)
+					return new Beltaro.Operacional.BM.PRD_CLASSE[] {(Beltaro.Operacional.BM.PRD_CLASSE)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_CLASSE>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_INSTRUCAO_LAVAGEM> GetPRD_INSTRUCAO_LAVAGEM(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_INSTRUCAO_LAVAGEM> GetPRD_INSTRUCAO_LAVAGEM(int key)
 		{
 			// The key column for this set is ID_INSTRUCAO_LAVAGEM_ATRIBUTO.
 			return Context.PRD_INSTRUCAO_LAVAGEM.Where(e => e.ID_INSTRUCAO_LAVAGEM_ATRIBUTO == key).AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_INSTRUCAO_LAVAGEM> GetPRD_INSTRUCAO_LAVAGEM()
+		public IQueryable<Beltaro.Operacional.BM.PRD_INSTRUCAO_LAVAGEM> GetPRD_INSTRUCAO_LAVAGEM()
 		{
 			return Context.PRD_INSTRUCAO_LAVAGEM.AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO> GetPRD_INSTRUCAO_LAVAGEM__TCS_ATRIBUTO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.TCS_ATRIBUTO> GetPRD_INSTRUCAO_LAVAGEM__TCS_ATRIBUTO(int key, string navigation)
 		{
 			var prd_instrucao_lavagem = Context.PRD_INSTRUCAO_LAVAGEM.Include(navigation).FirstOrDefault(e => e.ID_INSTRUCAO_LAVAGEM_ATRIBUTO == key);
 
@@ -360,16 +359,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_instrucao_lavagem.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.TCS_ATRIBUTO)
-					return new Beltaro.Operacional.BM.W.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.W.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
+					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_MARCA_FABRICANTE> GetPRD_MARCA_FABRICANTE(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_MARCA_FABRICANTE> GetPRD_MARCA_FABRICANTE(int key)
 		{
 			// The key column for this set is ID_MARCA_FABRICANTE_ATRIBUTO. Both navigation methods
 			// below filter on it.
@@ -377,13 +376,13 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_MARCA_FABRICANTE> GetPRD_MARCA_FABRICANTE()
+		public IQueryable<Beltaro.Operacional.BM.PRD_MARCA_FABRICANTE> GetPRD_MARCA_FABRICANTE()
 		{
 			return Context.PRD_MARCA_FABRICANTE.AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO> GetPRD_MARCA_FABRICANTE__TCS_ATRIBUTO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.TCS_ATRIBUTO> GetPRD_MARCA_FABRICANTE__TCS_ATRIBUTO(int key, string navigation)
 		{
 			var prd_marca_fabricante = Context.PRD_MARCA_FABRICANTE.Include(navigation).FirstOrDefault(e => e.ID_MARCA_FABRICANTE_ATRIBUTO == key);
 
@@ -391,16 +390,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_marca_fabricante.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.TCS_ATRIBUTO)
-					return new Beltaro.Operacional.BM.W.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.W.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.TCS_ATRIBUTO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
+					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_ARTIGO> GetPRD_MARCA_FABRICANTE__PRD_ARTIGO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_ARTIGO> GetPRD_MARCA_FABRICANTE__PRD_ARTIGO(int key, string navigation)
 		{
 			// Same parent lookup as the TCS_ATRIBUTO navigation. The result is returned as
 			// PRD_ARTIGO.
@@ -410,29 +409,29 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_marca_fabricante.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_ARTIGO)
-					return new Beltaro.Operacional.BM.W.PRD_ARTIGO[] {(Beltaro.Operacional.BM.W.PRD_ARTIGO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_ARTIGO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_ARTIGO)
+					return new Beltaro.Operacional.BM.PRD_ARTIGO[] {(Beltaro.Operacional.BM.PRD_ARTIGO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_MEDIDA_PRODUTO> GetPRD_MEDIDA_PRODUTO(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_MEDIDA_PRODUTO> GetPRD_MEDIDA_PRODUTO(int key)
 		{
 			// The key column for this set is ID_MEDIDA_PRODUTO.
 			return Context.PRD_MEDIDA_PRODUTO.Where(e => e.ID_MEDIDA_PRODUTO == key).AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_MEDIDA_PRODUTO> GetPRD_MEDIDA_PRODUTO()
+		public IQueryable<Beltaro.Operacional.BM.PRD_MEDIDA_PRODUTO> GetPRD_MEDIDA_PRODUTO()
 		{
 			return Context.PRD_MEDIDA_PRODUTO.AsQueryable();
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_TABELA_MEDIDA_PRODUTO> GetPRD_MEDIDA_PRODUTO__PRD_TABELA_MEDIDA_PRODUTO(int key, string navigation)
+		public IQueryable<Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO> GetPRD_MEDIDA_PRODUTO__PRD_TABELA_MEDIDA_PRODUTO(int key, string navigation)
 		{
 			// The result is returned as PRD_TABELA_MEDIDA_PRODUTO. A null parent gives null, as in
 			// the other navigation actions.
@@ -442,16 +441,16 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = prd_medida_produto.GetPropertyValue(navigation);
 
-				if (value is Beltaro.Operacional.BM.W.PRD_TABELA_MEDIDA_PRODUTO)
-					return new Beltaro.Operacional.BM.W.PRD_TABELA_MEDIDA_PRODUTO[] {(Beltaro.Operacional.BM.W.PRD_TABELA_MEDIDA_PRODUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.W.PRD_TABELA_MEDIDA_PRODUTO>)value).AsQueryable();
+				if (value is Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO)
+					return new Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO[] {(Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO)value}.AsQueryable(); else
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO>)value).AsQueryable();
 			}
 			else
 				return null;
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_MERCADOLOGICO> GetPRD_MERCADOLOGICO(int key)
+		public IQueryable<Beltaro.Operacional.BM.PRD_MERCADOLOGICO> GetPRD_MERCADOLOGICO(int key)
 		{
 			// The key column for this set is ID_PRD_MERCADOLOGICO. No navigation action is defined
 			// for this set here, so only the list and single-key reads route to it.
@@ -459,7 +458,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 		}
 
 		[FeedOperacionalBMControllerAuthorizeAttribute]
-		public IQueryable<Beltaro.Operacional.BM.W.PRD_MERCADOLOGICO> GetPRD_MERCADOLOGICO()
+		public IQueryable<Beltaro.Operacional.BM.PRD_MERCADOLOGICO> GetPRD_MERCADOLOGICO()
 		{
 			return Context.PRD_MERCADOLOGICO.AsQueryable();
 		}

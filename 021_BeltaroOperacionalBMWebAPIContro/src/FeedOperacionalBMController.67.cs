@@ -16,7 +16,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_TABELA_PRECO> GetPRD_REMARCACAO__PRD_TABELA_PRECO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_TABELA_PRECO> GetPRD_REMARCACAO__PRD_TABELA_PRECO([FromODataUri] int key, string navigation)
 		{
 			// Include loads the property named by navigation in the same query as the parent row,
 			// so the read below finds it already filled in. The navigation string must name a
@@ -34,12 +34,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// A reference navigation gives a single PRD_TABELA_PRECO. Putting it in a
 				// one-element array lets a reference and a collection share the same IQueryable
 				// return type. For example, one price table comes back as a sequence of length 1.
-				if(value is Beltaro.Operacional.BM.Entity.PRD_TABELA_PRECO) return new[] { (Beltaro.Operacional.BM.Entity.PRD_TABELA_PRECO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_TABELA_PRECO) return new[] { (Beltaro.Operacional.BM.PRD_TABELA_PRECO)value }.AsQueryable();
 
 				// A collection navigation is cast to its element type. AsQueryable here wraps
 				// objects that are already in memory, so any further OData query options run in
 				// memory and not in the database. An empty collection gives an empty result.
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_TABELA_PRECO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_PRECO>)value).AsQueryable();
 			}
 			
 			// Reached only when the key matched no PRD_REMARCACAO row.
@@ -50,7 +50,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.LJV_LOJA> GetPRD_REMARCACAO__LJV_LOJA([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.LJV_LOJA> GetPRD_REMARCACAO__LJV_LOJA([FromODataUri] int key, string navigation)
 		{
 			// Same pattern as the price table lookup, with LJV_LOJA as the target. The navigation
 			// must name a store property or a store collection of PRD_REMARCACAO.
@@ -62,9 +62,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				// A single store is wrapped so one store and many stores share the same return
 				// shape.
-				if(value is Beltaro.Operacional.BM.Entity.LJV_LOJA) return new[] { (Beltaro.Operacional.BM.Entity.LJV_LOJA)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.LJV_LOJA) return new[] { (Beltaro.Operacional.BM.LJV_LOJA)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.LJV_LOJA>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)value).AsQueryable();
 			}
 			
 			return null;
@@ -74,7 +74,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRM_PROMOCAO> GetPRD_REMARCACAO__PRM_PROMOCAO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRM_PROMOCAO> GetPRD_REMARCACAO__PRM_PROMOCAO([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting PRM_PROMOCAO through the named navigation.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -83,9 +83,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.PRM_PROMOCAO) return new[] { (Beltaro.Operacional.BM.Entity.PRM_PROMOCAO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRM_PROMOCAO) return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRM_PROMOCAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO>)value).AsQueryable();
 			}
 			
 			return null;
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.GEO_MUNICIPIO> GetPRD_REMARCACAO__GEO_MUNICIPIO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.GEO_MUNICIPIO> GetPRD_REMARCACAO__GEO_MUNICIPIO([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting GEO_MUNICIPIO. The cast below assumes the named property
 			// holds that type or a collection of it.
@@ -105,9 +105,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.GEO_MUNICIPIO) return new[] { (Beltaro.Operacional.BM.Entity.GEO_MUNICIPIO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.GEO_MUNICIPIO) return new[] { (Beltaro.Operacional.BM.GEO_MUNICIPIO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.GEO_MUNICIPIO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.GEO_MUNICIPIO>)value).AsQueryable();
 			}
 			
 			return null;
@@ -117,7 +117,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.GEO_PAIS> GetPRD_REMARCACAO__GEO_PAIS([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.GEO_PAIS> GetPRD_REMARCACAO__GEO_PAIS([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting GEO_PAIS.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -126,9 +126,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.GEO_PAIS) return new[] { (Beltaro.Operacional.BM.Entity.GEO_PAIS)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.GEO_PAIS) return new[] { (Beltaro.Operacional.BM.GEO_PAIS)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.GEO_PAIS>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)value).AsQueryable();
 			}
 			
 			return null;
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.GEO_REGIAO> GetPRD_REMARCACAO__GEO_REGIAO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.GEO_REGIAO> GetPRD_REMARCACAO__GEO_REGIAO([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting GEO_REGIAO.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -147,9 +147,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.GEO_REGIAO) return new[] { (Beltaro.Operacional.BM.Entity.GEO_REGIAO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.GEO_REGIAO) return new[] { (Beltaro.Operacional.BM.GEO_REGIAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.GEO_REGIAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.GEO_REGIAO>)value).AsQueryable();
 			}
 			
 			return null;
@@ -159,7 +159,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.GEO_UNIDADE_FEDERACAO> GetPRD_REMARCACAO__GEO_UNIDADE_FEDERACAO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO> GetPRD_REMARCACAO__GEO_UNIDADE_FEDERACAO([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting GEO_UNIDADE_FEDERACAO.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -168,9 +168,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.GEO_UNIDADE_FEDERACAO) return new[] { (Beltaro.Operacional.BM.Entity.GEO_UNIDADE_FEDERACAO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO) return new[] { (Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.GEO_UNIDADE_FEDERACAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO>)value).AsQueryable();
 			}
 			
 			return null;
@@ -180,7 +180,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.LJV_CANAL_VENDA> GetPRD_REMARCACAO__LJV_CANAL_VENDA([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.LJV_CANAL_VENDA> GetPRD_REMARCACAO__LJV_CANAL_VENDA([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting LJV_CANAL_VENDA.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -189,9 +189,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.LJV_CANAL_VENDA) return new[] { (Beltaro.Operacional.BM.Entity.LJV_CANAL_VENDA)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.LJV_CANAL_VENDA) return new[] { (Beltaro.Operacional.BM.LJV_CANAL_VENDA)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.LJV_CANAL_VENDA>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_CANAL_VENDA>)value).AsQueryable();
 			}
 			
 			return null;
@@ -201,7 +201,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.TBC_REGIAO_COMERCIAL> GetPRD_REMARCACAO__TBC_REGIAO_COMERCIAL([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL> GetPRD_REMARCACAO__TBC_REGIAO_COMERCIAL([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting TBC_REGIAO_COMERCIAL.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -210,9 +210,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.TBC_REGIAO_COMERCIAL) return new[] { (Beltaro.Operacional.BM.Entity.TBC_REGIAO_COMERCIAL)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL) return new[] { (Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.TBC_REGIAO_COMERCIAL>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL>)value).AsQueryable();
 			}
 			
 			return null;
@@ -222,7 +222,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.LCF_REGIME_TRIBUTARIO> GetPRD_REMARCACAO__LCF_REGIME_TRIBUTARIO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO> GetPRD_REMARCACAO__LCF_REGIME_TRIBUTARIO([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting LCF_REGIME_TRIBUTARIO.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -231,9 +231,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.LCF_REGIME_TRIBUTARIO) return new[] { (Beltaro.Operacional.BM.Entity.LCF_REGIME_TRIBUTARIO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO) return new[] { (Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.LCF_REGIME_TRIBUTARIO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO>)value).AsQueryable();
 			}
 			
 			return null;
@@ -243,7 +243,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.TBC_FILIAL> GetPRD_REMARCACAO__TBC_FILIAL([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.TBC_FILIAL> GetPRD_REMARCACAO__TBC_FILIAL([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting TBC_FILIAL.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -252,9 +252,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.TBC_FILIAL) return new[] { (Beltaro.Operacional.BM.Entity.TBC_FILIAL)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.TBC_FILIAL) return new[] { (Beltaro.Operacional.BM.TBC_FILIAL)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.TBC_FILIAL>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)value).AsQueryable();
 			}
 			
 			return null;
@@ -264,7 +264,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_FILIAL> GetPRD_REMARCACAO__PRD_REMARCACAO_FILIAL([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL> GetPRD_REMARCACAO__PRD_REMARCACAO_FILIAL([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting PRD_REMARCACAO_FILIAL. These are the branch rows that point
 			// back to this markdown.
@@ -274,9 +274,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_FILIAL) return new[] { (Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_FILIAL)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL) return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_FILIAL>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL>)value).AsQueryable();
 			}
 			
 			return null;
@@ -286,7 +286,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_STG> GetPRD_REMARCACAO__PRD_REMARCACAO_STG([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO_STG> GetPRD_REMARCACAO__PRD_REMARCACAO_STG([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting the staged markdowns in PRD_REMARCACAO_STG.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -295,9 +295,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_STG) return new[] { (Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_STG)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_REMARCACAO_STG) return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO_STG)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_STG>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO_STG>)value).AsQueryable();
 			}
 			
 			return null;
@@ -307,7 +307,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_SKU_PRECO_STK> GetPRD_REMARCACAO__PRD_SKU_PRECO_STK([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_SKU_PRECO_STK> GetPRD_REMARCACAO__PRD_SKU_PRECO_STK([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting PRD_SKU_PRECO_STK.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -316,9 +316,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.PRD_SKU_PRECO_STK) return new[] { (Beltaro.Operacional.BM.Entity.PRD_SKU_PRECO_STK)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_SKU_PRECO_STK) return new[] { (Beltaro.Operacional.BM.PRD_SKU_PRECO_STK)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_SKU_PRECO_STK>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRECO_STK>)value).AsQueryable();
 			}
 			
 			return null;
@@ -328,7 +328,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_SKU_REMARCACAO> GetPRD_REMARCACAO__PRD_SKU_REMARCACAO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO> GetPRD_REMARCACAO__PRD_SKU_REMARCACAO([FromODataUri] int key, string navigation)
 		{
 			// Same pattern, targeting PRD_SKU_REMARCACAO.
 			var data = Context.PRD_REMARCACAO.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO == key);
@@ -337,9 +337,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.PRD_SKU_REMARCACAO) return new[] { (Beltaro.Operacional.BM.Entity.PRD_SKU_REMARCACAO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_SKU_REMARCACAO) return new[] { (Beltaro.Operacional.BM.PRD_SKU_REMARCACAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_SKU_REMARCACAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO>)value).AsQueryable();
 			}
 			
 			return null;
@@ -349,7 +349,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets an entity from the List_OD_GetPRD_REMARCACAO_FILIAL by its key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_FILIAL> GetPRD_REMARCACAO_FILIAL([FromODataUri] int key)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL> GetPRD_REMARCACAO_FILIAL([FromODataUri] int key)
 		{
 			// Where is used instead of FirstOrDefault so the result stays a deferred database
 			// query. OData options such as $select or $expand can then be turned into SQL. The
@@ -361,7 +361,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the List_OD_GetPRD_REMARCACAO_FILIAL.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_FILIAL> GetPRD_REMARCACAO_FILIAL()
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL> GetPRD_REMARCACAO_FILIAL()
 		{
 			// Returns the whole set without running it, so OData filtering and paging are done by
 			// the database and not in memory.
@@ -372,7 +372,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO_FILIAL entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO> GetPRD_REMARCACAO_FILIAL__PRD_REMARCACAO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO> GetPRD_REMARCACAO_FILIAL__PRD_REMARCACAO([FromODataUri] int key, string navigation)
 		{
 			// The lookup here is on the branch entity, keyed by ID_REMARCACAO_FILIAL and not by
 			// the markdown id. The navigation must name a property of PRD_REMARCACAO_FILIAL.
@@ -384,9 +384,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				// A branch row points to one markdown, so this branch is the usual path. The
 				// collection cast below covers navigations that hold many.
-				if(value is Beltaro.Operacional.BM.Entity.PRD_REMARCACAO) return new[] { (Beltaro.Operacional.BM.Entity.PRD_REMARCACAO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_REMARCACAO) return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO>)value).AsQueryable();
 			}
 			
 			// Reached only when no branch row has this key.
@@ -397,7 +397,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO_FILIAL entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.LJV_LOJA> GetPRD_REMARCACAO_FILIAL__LJV_LOJA([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.LJV_LOJA> GetPRD_REMARCACAO_FILIAL__LJV_LOJA([FromODataUri] int key, string navigation)
 		{
 			// Same pattern on the branch entity, targeting LJV_LOJA.
 			var data = Context.PRD_REMARCACAO_FILIAL.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO_FILIAL == key);
@@ -406,9 +406,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.LJV_LOJA) return new[] { (Beltaro.Operacional.BM.Entity.LJV_LOJA)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.LJV_LOJA) return new[] { (Beltaro.Operacional.BM.LJV_LOJA)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.LJV_LOJA>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)value).AsQueryable();
 			}
 			
 			return null;
@@ -418,7 +418,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO_FILIAL entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.TBC_FILIAL> GetPRD_REMARCACAO_FILIAL__TBC_FILIAL([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.TBC_FILIAL> GetPRD_REMARCACAO_FILIAL__TBC_FILIAL([FromODataUri] int key, string navigation)
 		{
 			// Same pattern on the branch entity, targeting TBC_FILIAL.
 			var data = Context.PRD_REMARCACAO_FILIAL.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO_FILIAL == key);
@@ -427,9 +427,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.TBC_FILIAL) return new[] { (Beltaro.Operacional.BM.Entity.TBC_FILIAL)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.TBC_FILIAL) return new[] { (Beltaro.Operacional.BM.TBC_FILIAL)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.TBC_FILIAL>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)value).AsQueryable();
 			}
 			
 			return null;
@@ -439,7 +439,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets an entity from the List_OD_GetPRD_REMARCACAO_KIT_LOG by its key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_KIT_LOG> GetPRD_REMARCACAO_KIT_LOG([FromODataUri] int key)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO_KIT_LOG> GetPRD_REMARCACAO_KIT_LOG([FromODataUri] int key)
 		{
 			// Filtered by ID_PRD_REMARCACAO_KIT_LOG and left deferred, so the kit log row is read
 			// only when OData runs the query.
@@ -450,7 +450,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the List_OD_GetPRD_REMARCACAO_KIT_LOG.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_KIT_LOG> GetPRD_REMARCACAO_KIT_LOG()
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO_KIT_LOG> GetPRD_REMARCACAO_KIT_LOG()
 		{
 			// The full kit log set is returned unexecuted, so the caller's query options decide
 			// how many rows are read.
@@ -461,7 +461,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets an entity from the List_OD_GetPRD_REMARCACAO_STG by its key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_STG> GetPRD_REMARCACAO_STG([FromODataUri] int key)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO_STG> GetPRD_REMARCACAO_STG([FromODataUri] int key)
 		{
 			// Keyed by ID_REMARCACAO_STG. The query stays deferred and yields zero or one staged
 			// markdown.
@@ -472,7 +472,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the List_OD_GetPRD_REMARCACAO_STG.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO_STG> GetPRD_REMARCACAO_STG()
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO_STG> GetPRD_REMARCACAO_STG()
 		{
 			// The whole staging set is returned unexecuted so OData options compose into the
 			// database query.
@@ -483,7 +483,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO_STG entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO> GetPRD_REMARCACAO_STG__PRD_REMARCACAO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_REMARCACAO> GetPRD_REMARCACAO_STG__PRD_REMARCACAO([FromODataUri] int key, string navigation)
 		{
 			// The lookup is on the staged markdown by ID_REMARCACAO_STG. The navigation must name
 			// a property of PRD_REMARCACAO_STG.
@@ -494,9 +494,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				var value = data.GetPropertyValue(navigation);
 			
 				// A staged row that refers to one markdown comes back as a one-element sequence.
-				if(value is Beltaro.Operacional.BM.Entity.PRD_REMARCACAO) return new[] { (Beltaro.Operacional.BM.Entity.PRD_REMARCACAO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_REMARCACAO) return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_REMARCACAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO>)value).AsQueryable();
 			}
 			
 			// Reached only when no staged markdown has this key.
@@ -507,7 +507,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO_STG entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_TABELA_PRECO> GetPRD_REMARCACAO_STG__PRD_TABELA_PRECO([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_TABELA_PRECO> GetPRD_REMARCACAO_STG__PRD_TABELA_PRECO([FromODataUri] int key, string navigation)
 		{
 			// Same pattern on the staged entity, targeting PRD_TABELA_PRECO.
 			var data = Context.PRD_REMARCACAO_STG.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO_STG == key);
@@ -516,9 +516,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.PRD_TABELA_PRECO) return new[] { (Beltaro.Operacional.BM.Entity.PRD_TABELA_PRECO)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_TABELA_PRECO) return new[] { (Beltaro.Operacional.BM.PRD_TABELA_PRECO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_TABELA_PRECO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_PRECO>)value).AsQueryable();
 			}
 			
 			return null;
@@ -528,7 +528,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO_STG entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.TBC_BANDEIRA_REDE> GetPRD_REMARCACAO_STG__TBC_BANDEIRA_REDE([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE> GetPRD_REMARCACAO_STG__TBC_BANDEIRA_REDE([FromODataUri] int key, string navigation)
 		{
 			// Same pattern on the staged entity, targeting TBC_BANDEIRA_REDE.
 			var data = Context.PRD_REMARCACAO_STG.Include(navigation).FirstOrDefault(e => e.ID_REMARCACAO_STG == key);
@@ -537,9 +537,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.TBC_BANDEIRA_REDE) return new[] { (Beltaro.Operacional.BM.Entity.TBC_BANDEIRA_REDE)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE) return new[] { (Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.TBC_BANDEIRA_REDE>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)value).AsQueryable();
 			}
 			
 			return null;
@@ -549,7 +549,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the value of a navigation property of the PRD_REMARCACAO_STG entity with the given key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_SKU_REMARCACAO_STG> GetPRD_REMARCACAO_STG__PRD_SKU_REMARCACAO_STG([FromODataUri] int key, string navigation)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG> GetPRD_REMARCACAO_STG__PRD_SKU_REMARCACAO_STG([FromODataUri] int key, string navigation)
 		{
 			// Same pattern on the staged entity, targeting PRD_SKU_REMARCACAO_STG. This is usually
 			// a collection, so the cast below is the common path.
@@ -559,9 +559,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			{
 				var value = data.GetPropertyValue(navigation);
 			
-				if(value is Beltaro.Operacional.BM.Entity.PRD_SKU_REMARCACAO_STG) return new[] { (Beltaro.Operacional.BM.Entity.PRD_SKU_REMARCACAO_STG)value }.AsQueryable();
+				if(value is Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG) return new[] { (Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.Entity.PRD_SKU_REMARCACAO_STG>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG>)value).AsQueryable();
 			}
 			
 			return null;
@@ -571,7 +571,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets an entity from the List_OD_GetPRD_SKU_CEST by its key.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_SKU_CEST> GetPRD_SKU_CEST([FromODataUri] long key)
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_SKU_CEST> GetPRD_SKU_CEST([FromODataUri] long key)
 		{
 			// This key is a long, unlike the int keys used elsewhere in this controller, because
 			// ID_SKU_CEST is compared directly with it. The result is zero or one tax code row,
@@ -583,7 +583,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 		/// Gets the List_OD_GetPRD_SKU_CEST.
 		/// </summary>
 		[FeedOperacionalBMControllerAuthorize]
-		public System.Linq.IQueryable<Beltaro.Operacional.BM.Entity.PRD_SKU_CEST> GetPRD_SKU_CEST()
+		public System.Linq.IQueryable<Beltaro.Operacional.BM.PRD_SKU_CEST> GetPRD_SKU_CEST()
 		{
 			// The full SKU tax code set is returned unexecuted, so filtering and paging run in the
 			// database.

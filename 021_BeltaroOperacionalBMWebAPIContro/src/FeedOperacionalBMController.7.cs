@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Web.Http.OData;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BM.Models;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers

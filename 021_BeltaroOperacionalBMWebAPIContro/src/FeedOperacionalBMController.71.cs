@@ -1,7 +1,5 @@
 using System.Linq;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BM.Persist;
-using Beltaro.Operacional.BM.Entity;
 
 using System.Web.Http.OData;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 	using Beltaro.DataService;
 	using Beltaro.Operacional.BM;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Exception;
 	using System.Web.Http;
 	using System.Web.Http.OData;
 

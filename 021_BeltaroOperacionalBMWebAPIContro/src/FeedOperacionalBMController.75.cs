@@ -7,7 +7,6 @@ using System.Web;
 using System.Web.Http;
 using System.Web.Http.OData;
 using Beltaro.Tools;
-using Beltaro.Operacional.BM.WebAPI.Models;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers
 {

@@ -5,8 +5,6 @@ using Beltaro.Tools;
 using System.Data;
 using System.Web.Http;
 using System.Web.Http.OData;
-using Models.OperacionalBM;
-using Beltaro.Operacional.BM.WebAPI.Models.OperacionalBM;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers

@@ -18,14 +18,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 	/// authorize attribute on each method; a new action without that attribute skips the permission
 	/// check.
 	/// </summary>
-	[ODataBasicAuthenticationFilter]
-	public class FeedOperacionalBMController : ODataController
+	public partial class FeedOperacionalBMController : ODataController
 	{
-		/// <summary>
-		/// Has no setter, so it can only be assigned in a constructor.
-		/// </summary>
-		public BeltaroOperacional Context { get; }
-
 		[FeedOperacionalBMControllerAuthorizeAttribute]
 		public IQueryable<STK_ROMANEIO_AJUSTE_INTEGRACAO> GetSTK_ROMANEIO_AJUSTE_INTEGRACAO(long key) 
 		{

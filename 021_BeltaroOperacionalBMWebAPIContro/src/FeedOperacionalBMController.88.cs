@@ -8,6 +8,7 @@ using System.Web.Http.OData;
 using System.Web.Http.OData.Query;
 using System.Web.Http.OData.Routing;
 using Beltaro.Business.Tools;
+using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers

@@ -15,17 +15,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
     /// Basic authentication runs at controller level before the per-action authorization attribute,
     /// so every action below needs credentials first and then passes the authorization check.
     /// </summary>
-    [ODataBasicAuthenticationFilter]
-    public class FeedOperacionalBMController : ODataController
+    public partial class FeedOperacionalBMController : ODataController
     {
-        /// <summary>
-        /// The context has only a getter, so it is set once per controller instance and shared by
-        /// every action in the request. Queries returned as IQueryable run against it after the
-        /// action returns, so it must stay open until the response is written.
-        /// </summary>
-        public BeltaroOperacional Context {
-                        get; }
-
         /// <summary>
         /// The GetTBC_PFJ__ actions all follow one pattern: find the TBC_PFJ by ID_PFJ, load the
         /// named navigation, and return it as a sequence of the action's element type. Only the

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.BM.Model;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
@@ -6,9 +5,7 @@ using System.Web.Http;
 using System.Web.Http.OData;
 using System.Web.Http.OData.Builder;
 using System.Web.Http.OData.Extensions;
-using Beltaro.Operacional.BM.WebAPI.Models;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BM.Model.Entities;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Http.OData;
 using System.Web.Http.OData.Routing;
-using Beltaro.Operacional.BM.WebAPI.Models;
 
 namespace Beltaro.Operacional.BM.WebAPI.Controllers
 {

@@ -27,7 +27,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The constructor arguments are passed as they stand. Whatever they select
                     // applies to every feed this controller serves.
-                    _context = new BeltaroOperacional("", null);
+                    _context = new BeltaroOperacional("", (System.Collections.Generic.Dictionary<string, string>)null);
                 }
                 return _context;
             }

@@ -34,6 +34,9 @@ namespace Beltaro.Operacional.BM
         public Boolean INATIVO { get; set; }
         [Column("ID_MOEDA_INDICADOR", Order = 9, TypeName = "smallint"), Required()]
         public Int16 ID_MOEDA_INDICADOR { get; set; }
+
+        /// <summary>The states of the country (the feed's GEO_PAIS(key)/GEO_UNIDADE_FEDERACAO).</summary>
+        public virtual ICollection<GEO_UNIDADE_FEDERACAO> GEO_UNIDADE_FEDERACAO { get; set; }
     }
 
     /// <summary>

@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Beltaro.Operacional.BM
 {
     /// <summary>
-    /// Table PRD_COORDENADO_CARTELA; its columns are the ones the BM feed (key ID_PRD_COORDENADO_CARTELA) use.
+    /// Table PRD_COORDENADO_CARTELA; its columns are the ones the BM feed (key ID_PRD_CARTELA) use.
     /// </summary>
     [Audit(AuditType.NoAudited)]
     [Table("PRD_COORDENADO_CARTELA", Schema = "LX_PRD")]
@@ -18,11 +18,11 @@ namespace Beltaro.Operacional.BM
         [Precision(10)]
         public int ID_BELTARO { get; set; }
         [Key]
-        [Column("ID_PRD_COORDENADO_CARTELA", TypeName = "int", Order = 1)]
+        [Column("ID_PRD_CARTELA", TypeName = "int", Order = 1)]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         [Required]
         [Precision(10)]
-        public int ID_PRD_COORDENADO_CARTELA { get; set; }
+        public int ID_PRD_CARTELA { get; set; }
     }
 
     /// <summary>

@@ -169,7 +169,9 @@ namespace System.Web.Http.OData.Query
                 query = (IQueryable)typeof(System.Data.Entity.QueryableExtensions).GetMethods()
                     .First(m => m.Name == "Include" && m.IsGenericMethod && m.GetParameters()[1].ParameterType == typeof(string))
                     .MakeGenericMethod(query.ElementType).Invoke(null, new object[] { query, path });
-            var result = query.Cast<object>().ToList();
+            var result = new List<object>();
+            foreach (var item in query) // Entity Framework can't cast an entity query to object
+                result.Add(item);
             truncated = pageSize > 0 && result.Count > pageSize && (Top == null || Top > pageSize);
             if (truncated)
                 result.RemoveAt(result.Count - 1);

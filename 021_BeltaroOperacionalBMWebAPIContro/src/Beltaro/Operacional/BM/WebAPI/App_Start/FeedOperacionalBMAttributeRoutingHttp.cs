@@ -2,7 +2,6 @@ namespace Beltaro.Operacional.BM.WebAPI.App_Start
 {
     using System.Web.Http;
     using Microsoft.Data.Edm;
-    using System.Web.Http.OData.Batch;
     using System.Web.Http.OData.Builder;
     using System.Web.Http.OData.Extensions;
     using System.Web.Http.OData.Routing;
