@@ -10,19 +10,13 @@ using System.Reflection.Emit;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using System.Linq.Dynamic;
 using System.Transactions;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja;
 using Beltaro.Data;
-using Beltaro.Data.EF;
-using Beltaro.Data.EF.Logging;
-using Beltaro.OLAP.Gerencial.Loja.BV;
 using Beltaro.Tools;
-using TriggerAction = Beltaro.Applications.Triggers.TriggerAction;
 
 namespace Beltaro.Operacional.Loja.Meta.BV {
     namespace ConsultaMetaLoja {

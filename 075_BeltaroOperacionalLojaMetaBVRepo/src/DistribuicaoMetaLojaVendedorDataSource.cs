@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.UI.WebControls;
 using Telerik.Reporting;
-using Telerik.Reporting.Expressions;
 using Telerik.Reporting.Processing;
 using System.Net.Http;
 using System.Net.Http.Headers;

@@ -2,11 +2,8 @@ using Breeze.WebApi2;
 using Breeze.ContextProvider;
 
 using Beltaro.DataService;
-using Beltaro.DataService.Library;
 using Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor;
 using Beltaro.Operacional.Loja.Meta.BV;
-using Beltaro.Operacional.Loja.Meta.BV.WebApiHelper;
-using Beltaro.Operacional.Loja.Meta.BV.Domains;
 using Beltaro.Tools;
 
 using Newtonsoft.Json.Linq;
@@ -16,7 +13,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Web.Http;
-using System.Web.Http.Cors;
 using System.Web.Http.Description;
 
 using Beltaro.LinqExtensions.Dynamic;

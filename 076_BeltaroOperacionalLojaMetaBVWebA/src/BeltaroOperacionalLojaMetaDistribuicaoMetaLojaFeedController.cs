@@ -19,8 +19,6 @@ using Beltaro.Business.Tools;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Data;
-using Beltaro.Data.DataAccess;
-using Beltaro.Data.DataAccess.Filters;
 using System.Linq.Expressions;
 
 namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.Controllers

@@ -5,7 +5,6 @@ using Beltaro.Data;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.DataService;
 using Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta;
-using Beltaro.Operacional.Loja.Meta.BV.Domains;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using System;
@@ -20,16 +19,8 @@ using static Beltaro.Tools.ObjectExtension;
 namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.Controllers
 {
 	#region Atributo que controla os privilégios de acesso
-	public class BeltaroOperacionalLojaMetaConsultaTendenciaMetaControllerAuthorize : ODataAuthorizeAttribute
-	{
-		public override BeltaroOperationTypeEnum OperationType
-		{
-			get
-			{
-				return BeltaroOperationTypeEnum.None;
-			}
-		}
-	}
+	// BeltaroOperacionalLojaMetaConsultaTendenciaMetaControllerAuthorize: the one copy is the AuthorizeAttribute in
+	// BeltaroOperacionalLojaMetaConsultaTendenciaMetaFeedController.cs.
 	#endregion
 
 	#region Validação do Controller

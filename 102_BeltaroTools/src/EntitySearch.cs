@@ -85,7 +85,7 @@ namespace Beltaro.Tools
         public object Value { get; set; }
     }
 
-    public class EntitySearch
+    public partial class EntitySearch
     {
         private static readonly string[] Connectors = { "&&", "||", "and", "or", "andalso", "orelse" };
 

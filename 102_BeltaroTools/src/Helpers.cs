@@ -36,7 +36,7 @@ namespace Beltaro.Tools
     }
 
     /// <summary>A process-wide cache of texts (entity searches) by key, with optional expiry in hours and region.</summary>
-    public static class WebCacheHelper
+    public static partial class WebCacheHelper
     {
         public enum CacheOption { NoAutoExpiration }
         public enum WebCacheDisplayName { GeneralQueryCache }

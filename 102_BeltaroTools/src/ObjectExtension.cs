@@ -14,7 +14,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Beltaro.Tools
 {
-    public static class ObjectExtension
+    public static partial class ObjectExtension
     {
         /// <summary>True for null, DBNull, an empty or blank string, an empty collection and an empty Guid.</summary>
         public static bool IsNullOrEmpty(this object value)
@@ -242,7 +242,7 @@ namespace Beltaro.Tools
         public Dictionary<string, string> Values { get; set; }
     }
 
-    public static class StringExtension
+    public static partial class StringExtension
     {
         public static bool InList(this string value, params string[] list)
         {

@@ -14,7 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.Data
 {
-    public static class DbContextExtensions
+    public static partial class DbContextExtensions
     {
         /// <summary>
         /// Appends to whereClause the predicate of the searches (each search in parentheses, searches joined with

@@ -10,7 +10,7 @@ using System.Web;
 
 namespace Beltaro.Data
 {
-    public static class ServiceExtensions
+    public static partial class ServiceExtensions
     {
         /// <summary>Initializes the service with a Submit context whose user is the current request's (or thread's) principal.</summary>
         public static void Initialize<T>(this T service) where T : global::System.ServiceModel.DomainServices.Server.DomainService

@@ -23,6 +23,11 @@ namespace Beltaro.DataService
         /// <summary>Optional view map (see <see cref="ViewMapHelper"/>) linking the entities to a parent component saved before.</summary>
         public string ViewMapInfo { get; set; }
 
+        public void Validate()
+        {
+            Validate<T>();
+        }
+
         public void Validate<TEntity>()
         {
             if (typeof(TEntity) != typeof(T))
@@ -41,8 +46,7 @@ namespace Beltaro.DataService
     {
         public string ComponentName { get; set; }
 
-        /// <summary>A List&lt;object&gt; with the returned entities.</summary>
-        public object ListReturnedObjects { get; set; }
+        public List<object> ListReturnedObjects { get; set; }
     }
 
     /// <summary>
@@ -97,7 +101,7 @@ namespace Beltaro.DataService
         }
 
         /// <summary>Runs the queued saves in one transaction and removes the queue; returns one tracker per save.</summary>
-        public List<ChangeTracker> SubmitTansaction()
+        public ChangeTracker[] SubmitTansaction()
         {
             var changes = new List<ChangeTracker>();
             using (var scope = new TransactionScope(TransactionScopeOption.Required, TimeSpan.FromMinutes(10)))
@@ -129,7 +133,7 @@ namespace Beltaro.DataService
                 scope.Complete();
             }
             DeleteCache();
-            return changes;
+            return changes.ToArray();
         }
 
         public void DeleteCache()

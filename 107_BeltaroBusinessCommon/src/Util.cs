@@ -22,6 +22,40 @@ namespace Beltaro.Business.Common
             return valor.HasValue ? FormataValor(valor.Value, casasDecimais) : null;
         }
 
+        /// <summary>
+        /// A number written as text (an NF-e tag value "10.50" or a pt-BR "10,50": the last dot or comma is the decimal
+        /// separator, NF-e values carry no thousands separator) formatted as the decimal overload does; null or blank
+        /// text gives null.
+        /// </summary>
+        public static string FormataValor(string valor, int casasDecimais)
+        {
+            if (string.IsNullOrWhiteSpace(valor))
+                return null;
+            var text = valor.Trim();
+            var separador = text.LastIndexOfAny(new[] { '.', ',' });
+            if (separador >= 0)
+                text = text.Substring(0, separador).Replace(".", string.Empty).Replace(",", string.Empty) + "." + text.Substring(separador + 1);
+            return FormataValor(decimal.Parse(text, NumberStyles.Number, CultureInfo.InvariantCulture), casasDecimais);
+        }
+
+        /// <summary>
+        /// Text fit for an NF-e tag: accents removed, the XML-reserved and control characters replaced (&amp; by "e",
+        /// quotes, angle brackets and control characters by spaces) and runs of spaces reduced to one.
+        /// </summary>
+        public static string SubstituiCaracteresEspeciais(string texto)
+        {
+            if (texto == null)
+                return null;
+            var builder = new StringBuilder(texto.Length);
+            foreach (var c in Xml.RemoveAcentos(texto))
+            {
+                if (c == '&') builder.Append('e');
+                else if (c == '<' || c == '>' || c == '"' || c == '\'' || char.IsControl(c)) builder.Append(' ');
+                else builder.Append(c);
+            }
+            return System.Text.RegularExpressions.Regex.Replace(builder.ToString(), " {2,}", " ");
+        }
+
         /// <summary>Only the digits of a phone number.</summary>
         public static string RetiraMascaraTelefone(string telefone)
         {

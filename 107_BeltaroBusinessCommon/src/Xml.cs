@@ -75,19 +75,19 @@ namespace Beltaro.Business.Common
             return Regex.Replace(valor.Replace("\r", " ").Replace("\n", " ").Replace("\t", " "), " {2,}", " ").Trim();
         }
 
-        /// <summary>The entity as XML (no declaration, no xsi/xsd namespace declarations).</summary>
-        public static string SerializarEntidade(Type type, object entity)
+        /// <summary>The entity as an XML element (no xsi/xsd namespace declarations); callers rename it and add it to
+        /// the document they build.</summary>
+        public static XElement SerializarEntidade(Type type, object entity)
         {
             var serializer = new XmlSerializer(type);
             var namespaces = new XmlSerializerNamespaces();
             namespaces.Add(string.Empty, string.Empty);
-            var settings = new XmlWriterSettings { OmitXmlDeclaration = true, Encoding = new UTF8Encoding(false) };
-            using (var writer = new StringWriter(CultureInfo.InvariantCulture))
-            {
-                using (var xmlWriter = XmlWriter.Create(writer, settings))
-                    serializer.Serialize(xmlWriter, entity, namespaces);
-                return writer.ToString();
-            }
+            var document = new XDocument();
+            using (var xmlWriter = document.CreateWriter())
+                serializer.Serialize(xmlWriter, entity, namespaces);
+            var root = document.Root;
+            root.Remove();
+            return root;
         }
 
         internal static string RemoveAcentos(string text)

@@ -5,7 +5,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.Framework.BV
 {
-    public static class BusinessUserServiceHelper
+    public static partial class BusinessUserServiceHelper
     {
         /// <summary>See <see cref="UserServiceHelper.GetEnvironmentInfo"/>.</summary>
         public static Dictionary<string, string> GetEnvironmentInfo(int environment, Dictionary<string, string> headers = null)

@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.DAO
         /// Some methods take the caller's context, so their reads share that context instead of
         /// opening their own.
         /// </summary>
-        List<AtendimentoItemDAOModel> RetornarTodosAtendimentos(Beltaro.Operacional.BM.BeltaroOperacional beltaroOperacionalContext, Beltaro.Operacional.Estoque.Calculo.BV.Model.FilialLojaModel filialLoja, DateTime? dataIni, DateTime? dataFim, bool cancelado);
+        List<AtendimentoItemDAOModel> RetornarTodosAtendimentos(Beltaro.Operacional.BM.BeltaroOperacional beltaroOperacionalContext, Beltaro.Operacional.Estoque.Calculo.BV.Model.FilialLojaModel filialLoja, DateTime? dataIni, DateTime? dataFim, bool cancelado = false);
         List<Beltaro.Operacional.Estoque.Calculo.BV.Model.RomaneiosDivergentesDAOModel> RetornaTodosRomaneiosDivergentes(Beltaro.Operacional.BM.BeltaroOperacional beltaroOperacionalContext, Beltaro.Operacional.Estoque.Calculo.BV.Model.FilialLojaModel filialLoja);
         MvdDocumentoTipo RetornarDocumentoTipo(Beltaro.Operacional.BM.BeltaroOperacional beltaroOperacionalEdm, string sigla);
         LcfOperacaoFinalidade RetornarOperacaoFinalidade(int idFinalidade);

@@ -18,7 +18,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.DAO
     /// Read-only lookups for the stock-balance calculation; each method opens its own domain
     /// service unless a context is passed in, and none writes.
     /// </summary>
-    public class RomaneioDAO : IRomaneioDAO
+    public partial class RomaneioDAO : IRomaneioDAO
     {
         /// <summary>
         /// Consulta Romaneio por data

@@ -4,7 +4,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Documento.BM;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 using System.Data;
@@ -27,12 +26,12 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
          /// mapped columns are selected.
          /// </summary>
          [Ignore()]
-         public IQueryable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.StkSaldoSku> GetStkSaldoSkuNoAssociations()
+         public IQueryable<StkSaldoSku> GetStkSaldoSkuNoAssociations()
          {
              
                  // The projection maps each column to a DTO property by name. A column added to
                  // STK_SALDO_SKU does not reach the DTO unless it is added here.
-                 return DbContext.STK_SALDO_SKU.Select(entity => new Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.StkSaldoSku{ DataAjuste = entity.DATA_AJUSTE, IdSku = entity.ID_SKU, IdStkDeposito = entity.ID_STK_DEPOSITO, IdStkSaldoSku = entity.ID_STK_SALDO_SKU});
+                 return DbContext.STK_SALDO_SKU.Select(entity => new StkSaldoSku{ DataAjuste = entity.DATA_AJUSTE, IdSku = entity.ID_SKU, IdStkDeposito = entity.ID_STK_DEPOSITO, IdStkSaldoSku = entity.ID_STK_SALDO_SKU});
          }
          
          /// <summary>
@@ -40,9 +39,9 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
          /// call it receive no rows.
          /// </summary>
          [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimento> GetLjvAtendimento()
+        public IEnumerable<LjvAtendimento> GetLjvAtendimento()
          {
-                 return new List<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimento>();
+                 return new List<LjvAtendimento>();
          }
          
          /// <summary>
@@ -50,26 +49,26 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
          /// no difference to the result.
          /// </summary>
          [Ignore()]
-         public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimento> GetLjvAtendimentoNoAssociations()
+         public IEnumerable<LjvAtendimento> GetLjvAtendimentoNoAssociations()
          {
              
-                 return new List<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimento>();
+                 return new List<LjvAtendimento>();
          }
          
          /// <summary>
          /// This always returns an empty list of attendance items, with no database access.
          /// </summary>
          [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimentoItem> GetLjvAtendimentoItem()
+        public IEnumerable<LjvAtendimentoItem> GetLjvAtendimentoItem()
          {
-                 return new List<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimentoItem>();
+                 return new List<LjvAtendimentoItem>();
          }
          
          [Ignore()]
-         public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimentoItem> GetLjvAtendimentoItemNoAssociations()
+         public IEnumerable<LjvAtendimentoItem> GetLjvAtendimentoItemNoAssociations()
          {
              
-                 return new List<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimentoItem>();
+                 return new List<LjvAtendimentoItem>();
          }
          
 
@@ -77,18 +76,18 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         /// This always returns an empty list of transfer items, with no database access.
         /// </summary>
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.StkRomaneioItem> GetStkRomaneioItem()
+        public IEnumerable<StkRomaneioItem> GetStkRomaneioItem()
         {
-            return new List<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.StkRomaneioItem>();
+            return new List<StkRomaneioItem>();
         }
 
         /// <summary>
         /// The NoAssociations variant also returns an empty list.
         /// </summary>
         [Ignore()]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.StkRomaneioItem> GetStkRomaneioItemNoAssociations()
+        public IEnumerable<StkRomaneioItem> GetStkRomaneioItemNoAssociations()
         {
-            return new List<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.StkRomaneioItem>();
+            return new List<StkRomaneioItem>();
         }
 
         /// <summary>
@@ -369,7 +368,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
             return this.GetStkSaldoSkuByEntitySearchNoAssociations(result, string.Empty);
         }
         [Ignore()]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimento> GetLjvAtendimentoByEntitySearchId(Guid entitySearchId)
+        public IEnumerable<LjvAtendimento> GetLjvAtendimentoByEntitySearchId(Guid entitySearchId)
         {
             // The ById and ByExample paths all return the search overload's result as they get it.
             // For the DTO types that result is an IEnumerable, not an IQueryable, so any further
@@ -380,14 +379,14 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [Ignore()]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimento> GetLjvAtendimentoByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IEnumerable<LjvAtendimento> GetLjvAtendimentoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string result = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
 
             return this.GetLjvAtendimentoByEntitySearchNoAssociations(result, string.Empty);
         }
         [Ignore()]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimentoItem> GetLjvAtendimentoItemByEntitySearchId(Guid entitySearchId)
+        public IEnumerable<LjvAtendimentoItem> GetLjvAtendimentoItemByEntitySearchId(Guid entitySearchId)
         {
             string result = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
 
@@ -395,7 +394,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [Ignore()]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.LjvAtendimentoItem> GetLjvAtendimentoItemByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IEnumerable<LjvAtendimentoItem> GetLjvAtendimentoItemByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string result = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
 
@@ -403,7 +402,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [Ignore()]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.StkRomaneioItem> GetStkRomaneioItemByEntitySearchId(Guid entitySearchId)
+        public IEnumerable<StkRomaneioItem> GetStkRomaneioItemByEntitySearchId(Guid entitySearchId)
         {
             string result = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
 
@@ -411,7 +410,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         }
 
         [Ignore()]
-        public IEnumerable<Beltaro.Operacional.BV.BibliotecasClasses.ModelosDto.StkRomaneioItem> GetStkRomaneioItemByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IEnumerable<StkRomaneioItem> GetStkRomaneioItemByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string result = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
 

@@ -7,8 +7,6 @@ using System.Linq;
 using System.ComponentModel.Composition;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.BM.Metadata;
-using Beltaro.Data.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using BeltaroOperacional = Beltaro.Operacional.BM.BeltaroOperacional;
@@ -155,7 +153,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(cEntitySearchList, GetExcludedFilters());
             var filterList = EntitySearch.ReplaceFieldToFilterDataKey(cEntitySearchList, typeof(TbcFilial), true);
-            DataServiceContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters, "");
+            DbContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters, "");
             if (!jEntitySearch.IsNullOrEmpty())
             {
                 var jResult = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, objectParameters);
@@ -183,7 +181,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(cEntitySearchList, GetExcludedFilters());
             var filterList = EntitySearch.ReplaceFieldToFilterDataKey(cEntitySearchList, typeof(TbcFilial), true);
-            DataServiceContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters);
+            DbContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters);
             if (whereClause.IsNullOrEmpty()) whereClause = "true";
             return DbContext.TBC_FILIAL.Where(whereClause, objectParameters.ToArray()).Select(entity => 1).Count();
         }
@@ -195,7 +193,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(cEntitySearchList, GetExcludedFilters());
             var filterList = EntitySearch.ReplaceFieldToFilterDataKey(cEntitySearchList, typeof(LjvLoja), true);
-            DataServiceContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters, "");
+            DbContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters, "");
             IQueryable<LjvLoja> query;
             if (!jEntitySearch.IsNullOrEmpty())
             {
@@ -222,7 +220,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(cEntitySearchList, GetExcludedFilters());
             var filterList = EntitySearch.ReplaceFieldToFilterDataKey(cEntitySearchList, typeof(LjvLoja), true);
-            DataServiceContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters);
+            DbContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters);
             if (whereClause.IsNullOrEmpty()) whereClause = "true";
             return DbContext.LJV_LOJA.Where(whereClause, objectParameters.ToArray()).Select(entity => 1).Count();
         }
@@ -238,7 +236,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(cEntitySearchList, GetExcludedFilters());
             var filterList = EntitySearch.ReplaceFieldToFilterDataKey(cEntitySearchList, typeof(MvdDocumentoTipo), true);
-            DataServiceContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters, "");
+            DbContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters, "");
             if (!jEntitySearch.IsNullOrEmpty())
             {
                 var jResult = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, objectParameters);
@@ -259,7 +257,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(cEntitySearchList, GetExcludedFilters());
             var filterList = EntitySearch.ReplaceFieldToFilterDataKey(cEntitySearchList, typeof(MvdDocumentoTipo), true);
-            DataServiceContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters);
+            DbContextExtensions.GetEntityQueryExpression(filterList, ref whereClause, objectParameters);
             if (whereClause.IsNullOrEmpty()) whereClause = "true";
             return DbContext.MVD_DOCUMENTO_TIPO.Where(whereClause, objectParameters.ToArray()).Select(entity => 1).Count();
         }

@@ -361,7 +361,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView {
                             if(!entKeyValue.IsNullOrEmpty()) this._keyMappings.Add(new DataKeyMapping() {
                                 EntityTypeName = entityType.FullName,
                                 RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete) ? null : entKeyValue,
-                                TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? tempKeyValues[entry.Entity] : entKeyValue});
+                                TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? tempKeyValues[entry.Entity] as string : entKeyValue});
                         }
                     }
                     

@@ -1,8 +1,6 @@
 namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView
 {
     using System;
-    using Beltaro.Documento.BM.BillOfMaterials;
-    using Beltaro.Documento.BM.FaturamentoFatorEndereco;
     using System.ComponentModel.Composition;
     using Beltaro.Tools;
     using System.Runtime.Serialization;
@@ -11,12 +9,8 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Linq.Expressions;
-    using Beltaro.Documento.BM;
     using Beltaro.Data;
-    using Beltaro.Operacional.BM.EstoqueView;
-    using Beltaro.Tools.Resources;
     using Beltaro.LinqExtensions;
-    using Beltaro.Tools.ServiceModel;
     using System.Transactions;    
 	
 	/// <summary>

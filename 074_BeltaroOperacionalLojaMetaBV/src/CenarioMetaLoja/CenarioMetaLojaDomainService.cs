@@ -20,7 +20,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
     
     [EnableClientAccessAttribute()]
     [DomainIdentifierAttribute("ProcessorOverviewCenarioMetaLojaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class CenarioMetaLojaDomainService : DomainService, IDataServiceContext {
+    public partial class CenarioMetaLojaDomainService : DomainService, IDataServiceContext {
         
         private bool _isInitialized;
         
@@ -387,7 +387,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
                                 _keyMappings.Add(new Beltaro.Data.DataKeyMapping {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entryUniqueKey),
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? sucessEntries[entry.Entity] : entryUniqueKey)
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? sucessEntries[entry.Entity] as string : entryUniqueKey)
                                 });
                             }
                         }

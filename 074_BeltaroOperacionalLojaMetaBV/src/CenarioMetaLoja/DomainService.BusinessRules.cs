@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.EntityClient;
 using System.Data.SqlClient;
 using System.Data.Objects;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;

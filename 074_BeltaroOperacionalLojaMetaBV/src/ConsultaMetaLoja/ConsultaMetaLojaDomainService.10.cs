@@ -14,7 +14,6 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
     using Beltaro.Tools;
     using Beltaro.LinqExtensions;
     using Business.Tools;
-    using Meta.BV.ConsultaMetaLoja.Resources;
     
     
     public partial class ConsultaMetaLojaDomainService : DomainService, IDataServiceContext

@@ -395,7 +395,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
             // calls outside the named operation until IsSecure is set.
             if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null) || !(this.ServiceContext.Operation.Name == "UpdateWLjvMetaComparaLoja")))
             {
-                var authorizationResult = new WLjvMetaComparaLojaUpdateCustomAuthorizationAutoAttribute().Authorize((IDataServiceContext)this);
+                var authorizationResult = new WLjvMetaComparaLojaUpdateCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
                 this.IsSecure = true;
@@ -414,7 +414,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
             // name.
             if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null) || !(this.ServiceContext.Operation.Name == "InsertWLjvMetaComparaLoja")))
             {
-                var authorizationResult = new WLjvMetaComparaLojaInsertCustomAuthorizationAutoAttribute().Authorize((IDataServiceContext)this);
+                var authorizationResult = new WLjvMetaComparaLojaInsertCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
                 this.IsSecure = true;
@@ -432,7 +432,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
             // name.
             if (!this.IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null) || !(this.ServiceContext.Operation.Name == "DeleteWLjvMetaComparaLoja")))
             {
-                var authorizationResult = new WLjvMetaComparaLojaDeleteCustomAuthorizationAutoAttribute().Authorize((IDataServiceContext)this);
+                var authorizationResult = new WLjvMetaComparaLojaDeleteCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)
                     throw new DomainException(authorizationResult.ErrorMessage);
                 this.IsSecure = true;

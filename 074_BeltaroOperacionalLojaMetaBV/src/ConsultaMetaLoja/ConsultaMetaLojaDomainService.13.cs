@@ -10,10 +10,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
     using System.ServiceModel.DomainServices.Server;
     using System.Data.Entity;
     using System.Transactions;
-    using Beltaro.Business.Library.Types;
     using Beltaro.Data;
-    using Beltaro.Data.Entity;
-    using Beltaro.Data.Entity.Extensions;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
 

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Operacional.Loja.Meta.BV.Architecture;
 using Beltaro.Operacional.BM;
 using Beltaro.Data;
 using Beltaro.Tools;

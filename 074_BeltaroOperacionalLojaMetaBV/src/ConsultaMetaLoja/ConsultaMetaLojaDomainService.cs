@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Meta.BV.Modelos;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
@@ -435,7 +434,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
                                     {
                                         EntityTypeName = entityType.FullName,
                                         RealValue = changeSet.GetChangeOperation(current.Entity) == ChangeOperation.Delete ? null : key,
-                                        TempValue = changeSet.GetChangeOperation(current.Entity) == ChangeOperation.Insert ? tempKeys[current.Entity] : key
+                                        TempValue = changeSet.GetChangeOperation(current.Entity) == ChangeOperation.Insert ? tempKeys[current.Entity] as string : key
                                     });
                                 }
                             }

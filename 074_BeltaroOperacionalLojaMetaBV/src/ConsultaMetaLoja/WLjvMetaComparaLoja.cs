@@ -7,7 +7,6 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
 	using System.Data;
-	using Beltaro.Tools.UIDSL.Helpers;
 	using System.Xml.Serialization;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Xml.Schema;

@@ -4,7 +4,6 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Data;
 using Beltaro.Data;
 using System.Linq;
 using System.Data;

@@ -10,14 +10,9 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor
     using System.Threading;
     using System.Xml.Serialization;
     using Beltaro.Data;
-using Beltaro.Operacional.BM.Exceptions;
-using Beltaro.Operacional.Loja.Meta.BV.Reports.ConsultaMetaLojaVendedor;
 using Beltaro.Tools;
 using Timer = System.Timers.Timer;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.ENM;
-using Beltaro.LinqExtensions.Extensions.Any;
-using Beltaro.LinqExtensions.Extensions.Queryable;
 
     /// <summary>
     /// Scenario lookup keyed by IdMetaCenario. The FunctionalPoint Entities entry ties the key to

@@ -5,16 +5,11 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.SqlClient;
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Data;
-using Beltaro.Data.Entities;
-using Beltaro.Tools.Configuration;
-using Beltaro.Framework.Data;
-using Beltaro.Framework.Data.CommandObjects;
 using System.Data.Common;
 using System.Transactions;
 

@@ -1,14 +1,8 @@
 namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor
 {
     using Beltaro.Data;
-    using Beltaro.Data.Descriptors;
-    using Beltaro.Data.Expressions;
-    using Beltaro.Data.Querying;
-    using Beltaro.KeyField;
     using Beltaro.LinqExtensions;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.ContextExtender;
-    using Beltaro.Operacional.DomainServiceCustomization;
     using System;
     using System.Collections.Generic;
     using System.Linq;

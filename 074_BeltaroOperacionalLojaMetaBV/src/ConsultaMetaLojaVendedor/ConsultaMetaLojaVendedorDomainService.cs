@@ -21,7 +21,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor
     /// </summary>
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewConsultaMetaLojaVendedorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class ConsultaMetaLojaVendedorDomainService : DomainService, IDataServiceContext
+    public partial class ConsultaMetaLojaVendedorDomainService : DomainService, IDataServiceContext
     {
         bool _isInitialized = false;
         string connectionString = "";
@@ -429,7 +429,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete) ? null : keysVal,
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? keyMappingsSourceVals[entry.Entity] : keysVal
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? keyMappingsSourceVals[entry.Entity] as string : keysVal
                                 });
                             }
                         }

@@ -26,7 +26,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta {
     /// </summary>
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewConsultaTendenciaMetaDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public class ConsultaTendenciaMetaDomainService : DomainService, IDataServiceContext {
+    public partial class ConsultaTendenciaMetaDomainService : DomainService, IDataServiceContext {
         
         /// <summary>
         /// Indica se o DomainService foi inicializado com sucesso.
@@ -477,7 +477,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta {
                                identifiers.Add("EntityUniqueKey");
                             string keyValue = string.Join(":::", identifiers.Select(p => entry.Entity.GetPropertyValue(p)).ToArray());
                             if(!keyValue.IsNullOrEmpty())
-                                this._keyMappings.Add(new DataKeyMapping { EntityTypeName = entityType.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete) ? null : keyValue, TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? keyList[entry.Entity] : keyValue});
+                                this._keyMappings.Add(new DataKeyMapping { EntityTypeName = entityType.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete) ? null : keyValue, TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? keyList[entry.Entity] as string : keyValue});
                         }
                     }
 

@@ -10,8 +10,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
-using System.Linq.Dynamic;
-using Beltaro.Operacional.Loja.Meta.BV.Tools;
 using System.Text;
 using Beltaro.Business.Tools;
 namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta

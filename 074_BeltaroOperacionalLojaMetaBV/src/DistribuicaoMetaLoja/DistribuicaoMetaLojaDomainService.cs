@@ -5,6 +5,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
 	using System.Linq;
+	using System.ServiceModel.DomainServices;
 	using System.ServiceModel.DomainServices.Server;
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.Linq.Expressions;
@@ -15,6 +16,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	using Beltaro.Operacional.BM;
+	using Beltaro.LinqExtensions.Dynamic;
 
 using System.Transactions;
 
@@ -1147,7 +1149,7 @@ return query.Count();
 				foreach (EntitySearch entitySearch in entitySearchList.Where(e => e.EntityName == "LjvMetaPeriodo"))
 				{
 					//Filters
-					foreach (EntitySearchExpression filterExpression in entitySearch.Expressions.Where(e => e.Name == EntitySearchExpressionName.Field && (e.Value.ToString() == "DataGeracaoInicialOriginal" || e.Value.ToString() == "null")))
+					foreach (EntitySearchExpression filterExpression in entitySearch.Expressions.Where(e => e.Name == EntitySearchExpressionName.Field.ToString() && (e.Value.ToString() == "DataGeracaoInicialOriginal" || e.Value.ToString() == "null")))
 					{
                       // A field is expected to be followed by an Operator and a Value. A filter on
                       // the last two positions, or out of that order, is ignored.
@@ -1155,7 +1157,7 @@ return query.Count();
                       if (resultIndex + 2 < entitySearch.Expressions.Count)
                       {
                         if (entitySearch.Expressions[resultIndex + 1].Name ==
-                            EntitySearchExpressionName.Operator && entitySearch.Expressions[resultIndex + 2].Name == EntitySearchExpressionName.Value)
+                            EntitySearchExpressionName.Operator.ToString() && entitySearch.Expressions[resultIndex + 2].Name == EntitySearchExpressionName.Value.ToString())
                         {
                           string operatorName = entitySearch.Expressions[resultIndex + 1].Value.ToString();
                           object value = (object)entitySearch.Expressions[resultIndex + 2].Value;

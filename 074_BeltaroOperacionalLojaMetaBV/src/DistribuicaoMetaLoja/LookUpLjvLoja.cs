@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Operacional.Loja.Meta.BV.Util;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja {

@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
 {
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccessAttribute()]
     [System.ServiceModel.DomainServices.DomainIdentifierAttribute("ProcessorOverviewDistribuicaoMetaLojaVendedorDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public class DistribuicaoMetaLojaVendedorDomainService : System.ServiceModel.DomainServices.Server.DomainService, Beltaro.Data.IDataServiceContext {
+    public partial class DistribuicaoMetaLojaVendedorDomainService : System.ServiceModel.DomainServices.Server.DomainService, Beltaro.Data.IDataServiceContext {
         
         private bool _isInitialized;
 
@@ -429,7 +429,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (this.currentChangeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realValue),
-                                    TempValue = (this.currentChangeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? changes[entry.Entity] : realValue)
+                                    TempValue = (this.currentChangeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? changes[entry.Entity] as string : realValue)
                                 });
                             }
                         }
