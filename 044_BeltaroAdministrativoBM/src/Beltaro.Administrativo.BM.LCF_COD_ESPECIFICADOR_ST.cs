@@ -6,7 +6,6 @@ namespace Beltaro.Administrativo.BM {
     using System.Data.SqlClient;
     using System.Collections.Generic;
     using System.Collections;
-    using Beltaro.Tools.Integracao.Entity;
 
     #endregion
 
@@ -131,7 +130,6 @@ namespace Beltaro.Administrativo.BM {
     using System.Data.SqlClient;
     using System.Collections.Generic;
     using System.Collections;
-    using Beltaro.Tools.Integracao.Entity;
 
     #endregion
 

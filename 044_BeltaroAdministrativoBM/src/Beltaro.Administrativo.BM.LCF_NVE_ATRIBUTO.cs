@@ -6,7 +6,6 @@ namespace Beltaro.Administrativo.BM {
     using System.Data.SqlClient;
     using System.Collections.Generic;
     using System.Collections;
-    using Beltaro.Tools.Integracao.Entity;
 
     #endregion
 
@@ -138,7 +137,6 @@ namespace Beltaro.Administrativo.BM {
     using System.Data.SqlClient;
     using System.Collections.Generic;
     using System.Collections;
-    using Beltaro.Tools.Integracao.Entity;
 
     #endregion
 

@@ -6,7 +6,6 @@ namespace Beltaro.Administrativo.BM {
     using System.Data.SqlClient;
     using System.Collections.Generic;
     using System.Collections;
-    using Beltaro.Tools.Integracao.Entity;
 
     #endregion
 
@@ -121,7 +120,6 @@ namespace Beltaro.Administrativo.BM {
     using System.Data.SqlClient;
     using System.Collections.Generic;
     using System.Collections;
-    using Beltaro.Tools.Integracao.Entity;
 
     #endregion
 

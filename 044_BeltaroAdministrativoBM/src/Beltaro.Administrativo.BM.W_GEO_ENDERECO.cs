@@ -6,7 +6,6 @@ namespace Beltaro.Administrativo.BM {
     using System.Linq;
     using System.Data.Entity;
     using System.Data.SqlClient;
-    using Beltaro.Tools.Integracao.Entity;
 
     #endregion
     [Beltaro.Tools.Audit(Beltaro.Tools.AuditType.Full)]
@@ -242,7 +241,6 @@ namespace Beltaro.Administrativo.BM {
     using System.Linq;
     using System.Data.Entity;
     using System.Data.SqlClient;
-    using Beltaro.Tools.Integracao.Entity;
 
     #endregion
 

@@ -1,6 +1,3 @@
-using Beltaro.Documento.BM.Entidades;
-using Beltaro.Financeiro.BM.Entidades;
-using Beltaro.Operacional.BM.Entidades;
 using System.Data.Entity;
 
 namespace Beltaro.Administrativo.BM

@@ -1,3 +1,4 @@
+using Beltaro.Adm.Proxy;
 using System;
 using System.Data.Common;
 using System.Data.Entity;
@@ -8,14 +9,9 @@ using System.Data.Entity.Infrastructure;
 using System.Data.Entity.ModelConfiguration;
 using System.Linq;
 using System.Security;
-using Beltaro.Adm.Proxy;
-using Beltaro.Administrativo.BM.SendNFe;
-using Beltaro.Framework.BM;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM.Contracts;
-using Beltaro.Operacional.BM.Contracts.DTO;
 using Beltaro.Tools;
-using Beltaro.Tools.Configurations;
 
 namespace Beltaro.Administrativo.BM
 {

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Beltaro.LinqExtensions;
 using System.ComponentModel.Composition;
-using Beltaro.Triangle.CrossCutting.Context;
-using Beltaro.Business.Tools.Conexoes;
 using Beltaro.Business.Common;
 
 

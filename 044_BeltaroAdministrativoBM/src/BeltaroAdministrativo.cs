@@ -25,7 +25,7 @@ namespace Beltaro.Administrativo.BM
         /// used and is shared by every context instance and thread; whatever it holds must not
         /// depend on the state of one context.
         /// </summary>
-        static ISecurityHelper _securityHelper = SecurityHelper.Create();
+        static ISecurityHelper _securityHelper = Beltaro.Business.Tools.SecurityHelper.Create();
         #endregion
 
         #region Atributos

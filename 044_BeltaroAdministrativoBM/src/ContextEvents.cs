@@ -4,6 +4,7 @@ using System.Linq;
 using System;
 using System.Data.Entity;
 using Beltaro.Business.Tools;
+using EntityState = System.Data.Entity.EntityState;
 
 namespace Beltaro.Administrativo.BM
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beltaro.Tools.Configuracoes;
 using Beltaro.Tools;
-using Beltaro.Tools.Log;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity.ModelConfiguration;
 using System.Data.Entity.ModelConfiguration.Configuration;

@@ -1,7 +1,5 @@
 using System;
-using Beltaro.Tools.Configuracoes;
 using Beltaro.Tools;
-using Beltaro.Tools.Log;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity.ModelConfiguration;
 using System.Data.Entity.ModelConfiguration.Configuration;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Beltaro.Framework.BV;
-using Beltaro.Tools.Common;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;

@@ -2,7 +2,6 @@ using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Tools.Interfaces;
 
 namespace Beltaro.Administrativo.BM
 {

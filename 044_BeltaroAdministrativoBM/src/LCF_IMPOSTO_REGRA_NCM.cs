@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.Common;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 

@@ -4,9 +4,7 @@ namespace Beltaro.Administrativo.BM
     using System.Data.Entity.ModelConfiguration;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Beltaro.Tools.Entidades;
     using Beltaro.Tools;
-    using Beltaro.Tools.Attributes;
     using System.Linq.Expressions;
     using System.Transactions;
 

@@ -1,8 +1,7 @@
 namespace Beltaro.Administrativo.BM
 {
-    using Beltaro.Administrativo.BM.Especial.BR;
-    using Beltaro.Administrativo.Proxy;
     using System.Data.Entity;
+    using Beltaro.Administrativo.Proxy;
     using System.Data.Entity.ModelConfiguration;
 
     /// <summary>

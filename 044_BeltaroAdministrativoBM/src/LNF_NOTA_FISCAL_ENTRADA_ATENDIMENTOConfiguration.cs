@@ -1,6 +1,6 @@
+using Beltaro.Administrativo.Proxy;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
-using Beltaro.Administrativo.Proxy;
 using Beltaro.Tools;
 
 namespace Beltaro.Administrativo.BM

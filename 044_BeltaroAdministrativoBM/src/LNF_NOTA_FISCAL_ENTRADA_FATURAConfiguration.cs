@@ -1,8 +1,7 @@
+using Beltaro.Administrativo.Proxy;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
-using Beltaro.Administrativo.Proxy;
 using Beltaro.Tools;
-using Beltaro.Tools.Excecoes;
 
 namespace Beltaro.Administrativo.BM
 {

@@ -1,9 +1,9 @@
+using Beltaro.Financeiro.BM.Contracts;
 using System;
 using Beltaro.Tools;
 
 using System.Linq.Expressions;
 
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Operacional.BM;
 
 using Beltaro.Operacional.BM.Contracts;

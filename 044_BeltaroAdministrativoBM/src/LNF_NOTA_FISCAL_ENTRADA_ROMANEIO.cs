@@ -1,9 +1,9 @@
+using Beltaro.Administrativo.Proxy;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration;
-using Beltaro.Administrativo.Proxy;
 using Beltaro.Tools;
 
 namespace Beltaro.Administrativo.BM

@@ -2,7 +2,6 @@ namespace Beltaro.Administrativo.BM
 {
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Beltaro.Framework.BV.Data.Attributes;
     using System.Data.Entity.ModelConfiguration;
     using Beltaro.Tools;
 

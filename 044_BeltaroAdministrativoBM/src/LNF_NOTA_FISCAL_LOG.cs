@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics.CodeAnalysis;
-using Beltaro.Operacional.BM.Contracts.Constantes;
 using Beltaro.Tools;
 
 namespace Beltaro.Administrativo.BM {

@@ -1,10 +1,10 @@
+using Beltaro.Financeiro.BM.Contracts;
 using System;
 using System.Collections.Generic;
 using Beltaro.Tools;
 
 using System.Linq.Expressions;
 
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Operacional.BM;
 
 using Beltaro.Operacional.BM.Contracts;

@@ -1,8 +1,4 @@
-using Beltaro.Administrativo.BM.Contratos.Faturamento;
-using Beltaro.Administrativo.BM.Validadores;
-using Beltaro.Operacional.BM.Contracts.Predacao;
 using Beltaro.Tools;
-using Beltaro.Tools.Audit;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,4 @@
-using Beltaro.Administrativo.BM.Contratos.Faturamento;
-using Beltaro.Administrativo.BM.Validadores;
 using Beltaro.Tools;
-using Beltaro.Tools.Audit;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.ModelConfiguration;

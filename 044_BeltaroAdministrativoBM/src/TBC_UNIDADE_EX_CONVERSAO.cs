@@ -1,5 +1,4 @@
 using Beltaro.Framework.BV;
-using Beltaro.Tools.Common;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;

@@ -14,7 +14,7 @@ namespace Beltaro.Administrativo.BM.Common
 		/// Never throws. The outcome is always in NumberError, where 0 or 1 means the lock was
 		/// granted and a negative number means it was not.
 		/// </summary>
-		public SqlAppLock ValidationAppLock(CrossCutting.EntityFramework.Context.BeltaroAdministrativo contexto, AppLockerModel appLockerModel)
+		public SqlAppLock ValidationAppLock(BeltaroAdministrativo contexto, AppLockerModel appLockerModel)
 		{
 			StringBuilder sql = new StringBuilder();
 			sql.AppendLine("DECLARE @result INT = 0");
@@ -68,7 +68,7 @@ namespace Beltaro.Administrativo.BM.Common
 		/// Releases the lock only if this session holds it. When it holds none, the result is 1
 		/// instead of the error sp_releaseapplock would raise.
 		/// </summary>
-		public SqlAppLock ReleaseAppLock(CrossCutting.EntityFramework.Context.BeltaroAdministrativo contexto, AppLockerModel appLockerModel)
+		public SqlAppLock ReleaseAppLock(BeltaroAdministrativo contexto, AppLockerModel appLockerModel)
 		{
 			StringBuilder sql = new StringBuilder();
 			sql.AppendLine("DECLARE @result INT = 0");

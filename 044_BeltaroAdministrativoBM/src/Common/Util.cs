@@ -1,9 +1,6 @@
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Rules.Import;
 using Beltaro.Business.Common;
-using Beltaro.Domain;
 using Beltaro.Tools;
-using NFe.ConvertTxt;
 using System;
 using System.Collections.Generic;
 using System.Net.Mail;
@@ -220,7 +217,7 @@ namespace Beltaro.Administrativo.BM.Common
         /// An empty tag gives 0. Under a pt-BR culture, the dot decimal separator is switched to a
         /// comma so that Convert.ToDecimal reads "10.50" as 10,50 and not 1050.
         /// </summary>
-        public static decimal GetDecimalValueFromXElement(XElement element, string tagName)
+        public static decimal GetDecimalValueFromXElement(this XElement element, string tagName)
         {
             string valor = Xml.GetConteudoTag(element?.ToString(), tagName);
             bool isPtBr = Thread.CurrentThread.CurrentCulture.Name.Equals("pt-BR", StringComparison.OrdinalIgnoreCase);
@@ -237,7 +234,7 @@ namespace Beltaro.Administrativo.BM.Common
         /// <summary>
         /// Same conversion, but an empty or absent tag gives null instead of 0.
         /// </summary>
-        public static decimal? GetDecimalOrNullValueFromXElement(XElement element, string tagName)
+        public static decimal? GetDecimalOrNullValueFromXElement(this XElement element, string tagName)
         {
             string valor = Xml.GetConteudoTag(element?.ToString(), tagName);
             bool isPtBr = Thread.CurrentThread.CurrentCulture.Name.Equals("pt-BR", StringComparison.OrdinalIgnoreCase);

@@ -3,7 +3,6 @@ using System.Data.Entity.Infrastructure;
 using Beltaro.Framework.BV;
 using System.Configuration;
 using Beltaro.Tools;
-using Beltaro.Administrativo.BM.Entidades;
 
 namespace Beltaro.Administrativo.BM.Repository
 {

@@ -1,12 +1,11 @@
 using Beltaro.Administrativo.BM.DomainApp;
-using Beltaro.Administrativo.BM.Repository.Contracts.Proc;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
 namespace Beltaro.Administrativo.BM.Repository
 {
-    public class TCSParametroValorRepository : Repository, Repository.Contracts.ITCSParametroValorRepository
+    public class TCSParametroValorRepository : Repository, Contracts.ITCSParametroValorRepository
     {
         /// <summary>
         /// Returns every value row for the parameter and company pair, inactive rows included. A
@@ -137,7 +136,7 @@ namespace Beltaro.Administrativo.BM.Repository
         }
     }
 
-    public class TCSParametroAutorizacaoRepository : Repository, Repository.Contracts.ITCSParametroAutorizacaoRepository
+    public class TCSParametroAutorizacaoRepository : Repository, Contracts.ITCSParametroAutorizacaoRepository
     {
         /// <summary>
         /// Only the argument is lowercased, so whether a title matches depends on how stored titles

@@ -1,6 +1,5 @@
 #region Namespaces
 
-using Beltaro.Administrativo.BM.Entidades;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using System;

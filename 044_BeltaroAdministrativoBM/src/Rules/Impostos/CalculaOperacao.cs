@@ -1,4 +1,3 @@
-using Beltaro.Administrativo.BM.Entidades;
 using Beltaro.Business.Common;
 using System;
 using System.Collections.Generic;

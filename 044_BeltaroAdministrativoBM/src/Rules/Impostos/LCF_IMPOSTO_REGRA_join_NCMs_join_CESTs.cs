@@ -2,7 +2,6 @@ using System.Data.Entity;
 using System.Linq.Expressions;
 using Beltaro.Administrativo.BM;
 using Beltaro.Business.Tools;
-using Beltaro.Linq;
 namespace Beltaro.Administrativo.BM.Rules.Impostos
 {
     /// <summary>

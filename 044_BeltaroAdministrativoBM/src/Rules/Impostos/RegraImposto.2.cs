@@ -6,8 +6,8 @@ using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Administrativo.BM.Rules.Impostos.Calculadora;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlFactory;
 using Beltaro.Tools;
+using static Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlFactory;
 
 namespace Beltaro.Administrativo.BM.Rules.Impostos
 {

@@ -8,18 +8,9 @@ using Beltaro.Administrativo.BM.Domains;
 using System.Transactions;
 using EntityFramework.Utilities;
 
-using Beltaro.Administrativo.BM.Entidades;
-using Beltaro.Operacional.BM.Entities;
-using Beltaro.Nfe.Xml.BM.Contracts;
-using Beltaro.Nfe.Xml.BM.Entidades;
-using Beltaro.CadastroBase.BM.Entidades;
-using Beltaro.Nfe.Danfe.Entities;
-using Beltaro.Adm.Proxy.Desktop;
-using Beltaro.Adm.Proxy.Web.Services;
-using Beltaro.Adm.Proxy.Entidade;
-using Beltaro.Operacional.BM.DbContexts;
 using Beltaro.Operacional.BM.Contracts;
 using Beltaro.Operacional.BM.Domains;
+using LX_INDICADOR_PRESENCA = Beltaro.Administrativo.BM.Domains.LX_INDICADOR_PRESENCA;
 
 namespace Beltaro.Administrativo.BM.Rules.Impostos
 {

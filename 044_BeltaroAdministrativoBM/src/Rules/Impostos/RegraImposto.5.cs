@@ -3,32 +3,16 @@ namespace Beltaro.Administrativo.BM.Rules.Impostos
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Beltaro.Adm.Proxy.Entidades;
     using Beltaro.Administrativo.BM.Domains;
-    using Beltaro.Administrativo.BM.Entities;
-    using Beltaro.Administrativo.BM.Repositories.Impostos;
-    using Beltaro.Administrativo.BM.Rules.DTO.DocFiscal;
-    using Beltaro.Administrativo.BM.Rules.Util;
-    using Beltaro.Administrativo.BM.Util;
-    using Beltaro.Administrativo.BM.Util.EmiteNotasFiscais;
-    using Beltaro.Administrativo.lib;
     using Beltaro.Business.Tools;
-    using Beltaro.Framework.Bv;
     using Beltaro.Tools;
     using System.Data.SqlClient;
     using System.Data.Entity;
-    using Beltaro.Administrativo.BM.Util.CalculoImpostos;
-    using Beltaro.Administrativo.BM.Util.EmiteNotasFiscaisPISCOFINS;
     using System.Data;
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.SqlServer;
     using System.Data.Entity.Core.EntityClient;
     using System.Data.Entity.Core.Objects;
-    using Beltaro.Administrativo.BM.DTOs;
-    using Beltaro.Administrativo.BM.Util.EmiteNotaFiscaisPISCOFINS;
-    using Beltaro.LinqExtensions.Extensions;
-    using Beltaro.Administrativo.BM.RepositoriesPadrao;
-    using Beltaro.Administrativo.BM.Rules.ConfiguracaoRegistroProdutos;
 
     public partial class RegraImposto
     {

@@ -1,17 +1,9 @@
-using Beltaro.CadastroBase.BM.Domains;
-using Beltaro.CadastroBase.BM.Domains.Entidades.Exceptions;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlFactory;
-using Beltaro.Fiscal.ProjetoTranspIBS.Core.Dominio;
-using Beltaro.Fiscal.ProjetoTranspIBS.Core.Service;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Global.IBPT;
-using Beltaro.Operacional.BM.Rules.IBPT;
 using Beltaro.Tools;
 using System.Collections.Generic;
-using Beltaro.Administrativo.BM.Contracts.Impostos;
-using Beltaro.Administrativo.BM.Rules.ImportacaoGeral;
 using Beltaro.Administrativo.BM.Domains;
+using static Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlFactory;
 
 namespace Beltaro.Administrativo.BM.Rules.Impostos
 {

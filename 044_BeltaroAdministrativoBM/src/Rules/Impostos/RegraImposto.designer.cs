@@ -1,10 +1,6 @@
-using Beltaro.Administrativo.BM.DataAnnotations;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Rules.DocumentoFiscal;
-using Beltaro.Administrativo.BM.Tools;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Tools.Utils;
 using System.Linq;
 
 namespace Beltaro.Administrativo.BM.Rules.Impostos

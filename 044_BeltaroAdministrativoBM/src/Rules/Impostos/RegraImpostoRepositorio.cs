@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
 using System.ComponentModel.Composition;
-using Beltaro.Framework.BV.Repository;
 using System.Data;
 using Beltaro.Tools;
 using System.Data.Entity;
 using System.Data.SqlClient;
-using Beltaro.Operacional.BM.Proxy.Entidades;
 using Newtonsoft.Json;
 
 namespace Beltaro.Administrativo.BM.Rules.Impostos

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using Beltaro.Resources;
 
 namespace Beltaro.Administrativo.BM.Rules.IntermediadorTransicao
 {

@@ -1,4 +1,3 @@
-using Beltaro.Financeiro.BM.Configuracao;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {

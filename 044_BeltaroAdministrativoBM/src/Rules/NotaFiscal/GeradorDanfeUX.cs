@@ -1,3 +1,4 @@
+using Beltaro.Nfe.DanfeGenerator;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +7,6 @@ using System.Reflection;
 using System.Text;
 using System.Xml;
 using Beltaro.Business.Tools;
-using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.Tools;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal

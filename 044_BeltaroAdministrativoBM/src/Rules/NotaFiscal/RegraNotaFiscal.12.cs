@@ -1,3 +1,4 @@
+using Beltaro.CadastroBase.BM;
 using System;
 using System.Linq;
 using Beltaro.Tools;
@@ -7,10 +8,8 @@ using Beltaro.Administrativo.BM.Domains;
 using System.Xml;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
-using Beltaro.CadastroBase.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.SerieDocumento;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal

@@ -1,23 +1,15 @@
+using Beltaro.Financeiro.BM.Contracts;
+using Beltaro.Adm.Configuracao.BM;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Data.Entity;
 using System.Linq;
-using Beltaro.Administrativo.BM.Rules.Operacional.Parametro;
-using Beltaro.Administrativo.BM.Proxy.Entidades;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Business.Tools;
-using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Framework.BM;
-using Beltaro.Linq.Extensions;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using MVD_DOCUMENTO_SERIE = Beltaro.Documento.BM.Domains.MVD_DOCUMENTO_SERIE;
-using Beltaro.Administrativo.BM.Rules.Operacional.PessoaConfiguracao;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Retencao;
-using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Administrativo.BM.Rules.Operacional.Pedido;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {

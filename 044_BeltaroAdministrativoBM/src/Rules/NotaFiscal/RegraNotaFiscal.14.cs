@@ -3,7 +3,6 @@ using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie;
-using Beltaro.Administrativo.BM.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Contracts;
 using Beltaro.Tools;

@@ -1,34 +1,14 @@
-using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Adm.Configuracao.BM.Contracts.RepLocalizacao;
-using Beltaro.Adm.Configuracao.BM.Contracts.RepProduto;
-using Beltaro.Adm.Configuracao.BM.Models;
-using Beltaro.Adm.Configuracao.BM.Models.GerenciarLocalizacao;
-using Beltaro.Adm.Configuracao.BM.Models.GerenciarNegocio;
-using Beltaro.Adm.Configuracao.BM.Models.GerenciarProduto;
-using Beltaro.Adm.Configuracao.BM.Rules.ConsultaLocalizacao;
-using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 using Beltaro.CadastroBase.BM;
+using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
+using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Models.Cadastro;
-using Beltaro.Operacional.BM.Models.Espelho;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Tools.Extensions;
-using Beltaro.Tools.Persistencia;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.SqlServer;
 using System.Linq;
-using Beltaro.Financeiro.BM.Contracts.RepositorioCondicao;
-using Beltaro.Financeiro.BM.Contracts.Tabelas;
-using Beltaro.Financeiro.BM.Models;
-using Beltaro.Financeiro.BM.Models.Cadastro;
-using Beltaro.Financeiro.BM.Models.Contato;
-using Beltaro.Administrativo.BM.Domains.Enum;
-using Beltaro.Administrativo.BM.Domains.Static;
-using Beltaro.Adm.Configuracao.BM.Models.Fiscais;
 using System.Xml.Serialization;
-using Beltaro.CadastroBase.BM.Models;
 
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal

@@ -1,12 +1,11 @@
+using Beltaro.Documento.BM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 using Beltaro.Framework.BV;
 
-using Beltaro.Administrativo.BM.Rules.NotaFiscalPendente.Cooperado;
 using Beltaro.Business.Common;
-using Beltaro.Documento.BM;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal

@@ -1,11 +1,6 @@
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Services.ML.Fiscal;
 using Beltaro.Business.Common;
-using Beltaro.Framework.BV.Parametro;
-using Beltaro.Framework.Daf.Entity.Services;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Rules.Beltaro.Util;
-using Beltaro.Operacional.BV;
 using Beltaro.Tools;
 using System;
 using System.Linq.Expressions;

@@ -1,18 +1,12 @@
+using Beltaro.Financeiro.BM.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Administrativo.Proxy.Interfaces;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Xml;
-using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Framework.ServiceProxy;
-using Beltaro.LinqExtensions.ResolveExpressions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Interfaces;
 using Beltaro.Operacional.BM.Rules;
-using Beltaro.Operacional.BM.Rules.Parceiro;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {

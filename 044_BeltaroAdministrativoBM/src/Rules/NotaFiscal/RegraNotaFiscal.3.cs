@@ -1,23 +1,12 @@
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {
+    using Beltaro.Documento.BM;
+    using Beltaro.Financeiro.BM;
     using Domains;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BM.Configuration;
-    using Beltaro.Administrativo.BM.Contracts.CombustivelEspecial;
-    using Beltaro.Administrativo.BM.Contracts.NotaFiscal;
-    using Beltaro.Administrativo.BM.Contracts.NotaFiscal.PrevisaoDeImpostoAproximado;
-    using Beltaro.Administrativo.BM.Rules.NotaFiscal.CRT;
     using Beltaro.Administrativo.BM.Rules.NotaFiscal.Extensions;
-    using Beltaro.Administrativo.BM.Rules.NotaFiscal.FaturaNF;
-    using Beltaro.Administrativo.BM.Rules.NotaFiscal.PrevisaoImpostosAproximados;
-    using Beltaro.Administrativo.Proxy.Entidades.NotaFiscal.Extensions;
     using Beltaro.Business.Common;
-    using Beltaro.Documento.BM;
-    using Beltaro.Framework.BM.Contracts;
-    using Beltaro.Financeiro.BM;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.Contracts.CalcularImpostos;
-    using Operacional.BM.Rules.BaixaEstoqueRule;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -3,41 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Beltaro.Business.Tools;
-using Beltaro.Documento.BM.DataEntities;
-using Beltaro.Framework.BV.Exceptions;
 
-using Beltaro.Administrativo.BM.Rules.ParamGeral;
-using Beltaro.Administrativo.BM.Repositories;
 using Beltaro.Administrativo.BM.Exceptions;
 
-using BeltaroCliPf = Beltaro.Administrativo.Proxy.BeltaroAdmCad.DataEntities.LX_CLI_PF;
-using BeltaroMovNotaCompra = Beltaro.Administrativo.Proxy.DataEntities.LNF_NOTA_FISCAL_ENTRADA_COMPRA;
-using BeltaroCliPfEndEntrega = Beltaro.Administrativo.Proxy.BeltaroAdmCad.DataEntities.TBE_CLI_PF_ENDERECO_ENTREGA;
 using Beltaro.Business.Common;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Interfaces;
-using Beltaro.Administrativo.BM.Proxy;
-using Beltaro.Administrativo.BM.Proxy.Entidades;
-using Beltaro.Administrativo.BM.Rules.Configuracao;
-using Beltaro.Administrativo.BM.Rules.FMP_CONTA_RECEBER;
 using Beltaro.Administrativo.BM.Rules.PFJ;
-using Beltaro.Administrativo.BM.Rules.PipeLineAtualizacaoNotaFiscalXml;
-using Beltaro.Administrativo.BM.Rules.TES;
-using Beltaro.Administrativo.BM.BusinessEntities;
-using Beltaro.Operacional.BM.Contracts.BusinessNotaFiscal;
-using Beltaro.Operacional.BM.Contracts.ServicesNotaFiscal;
-using Beltaro.Administrativo.BM.Proxy.Contracts;
-using Beltaro.Administrativo.BM.Proxy.Entidades.TbcMunicipio;
-using Beltaro.Administrativo.BM.Seedwork;
-using Beltaro.Administrativo.Proxy.BeltaroAdmMovimentacao.Functions.FnIndicMarketing;
-using Beltaro.Documento.BM.DataEntities.Storage;
-using Beltaro.Financeiro.BM.Contracts.DataContracts;
-using Beltaro.Financeiro.BM.Contracts.DataContracts.ContaReceber;
-using Beltaro.Financeiro.BM.Contracts.DataContracts.ControleCaixa;
-using Beltaro.Financeiro.BM.Contracts.DataContracts.LocalCobrancaContaReceberRoyaltie;
-using Beltaro.Financeiro.BM.Contracts.ServicesContracts;
-using Beltaro.Financeiro.BM.Contracts.ServicesContracts.ContaReceberPagarRoyaltie;
-using Beltaro.Financeiro.BM.Contracts.ServicesContracts.LocalCobrancaContaReceberRoyaltie;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {

@@ -1,15 +1,7 @@
 using Beltaro.Adm.Proxy;
-using Beltaro.Adm.Proxy.Entidades;
 using Beltaro.Administrativo.BM.Contracts;
-using Beltaro.Administrativo.BM.Contracts.DTOs;
-using Beltaro.Administrativo.BM.Contracts.Entities;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
-using Beltaro.Administrativo.BM.Utilities;
 using Beltaro.Business.Common;
-using Beltaro.Business.Tools.Entity;
-using Beltaro.Documento.BM.Contracts.Entities;
-using Beltaro.Nfe.DanfeGenerator.Models;
-using Beltaro.Nfe.DanfeGenerator.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using System;

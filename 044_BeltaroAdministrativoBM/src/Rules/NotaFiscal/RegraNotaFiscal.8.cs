@@ -1,5 +1,7 @@
 #region Using
 
+using Beltaro.Nfe.DanfeGenerator;
+using Beltaro.Adm.Configuracao.BM;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -10,9 +12,6 @@ using System.Threading;
 using System.Xml;
 using System.Xml.XPath;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Proxy;
-using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Nfe.DanfeGenerator;
 
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Rules;

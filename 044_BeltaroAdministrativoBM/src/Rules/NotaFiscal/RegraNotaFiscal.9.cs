@@ -3,7 +3,6 @@ using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Rules.Ecomm;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -1,43 +1,27 @@
-using Beltaro.Framework.Model;
+using Beltaro.Nfe.DanfeGenerator;
+using Beltaro.Adm.Configuracao.BM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.CadastroBase.BM.ViewModel;
 using System.Data.Entity;
 using Beltaro.Tools;
+using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Contracts;
-using Beltaro.Administrativo.BM.Extensions;
 using Beltaro.Framework.BV;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Nfe.DanfeGenerator;
 using System.Data;
 using System.Data.Entity.Infrastructure;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Framework.Transactions;
-using Beltaro.Framework.Updater.Common;
-using Beltaro.Framework.Archive.Common;
-using Beltaro.Framework.Mail.Common;
-using Beltaro.Framework.Mail;
-using Beltaro.WebServices.Proxy.OmniFacil.Client;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions;
 using System.Xml.XPath;
-using Beltaro.Cache.Common;
-using Beltaro.Cache.BM.Interfaces;
-using Beltaro.Portal.Tools;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
-using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida;
 using System.Configuration;
-using Beltaro.Administrativo.BM.Rules.Atendimento;
-using Beltaro.Framework.Domain_NotaFiscal;
-using Beltaro.WebServices.NFe.Core.Common;
-using Beltaro.Administrativo.BM.Rules.Movimentacao;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Administrativo.BM.Rules.ViewModel;
 
 
 
@@ -154,8 +138,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         public IList<HeaderNF> GetHeadersNFAGerarXml()
         {
             IList<HeaderNF> headersnf = new List<HeaderNF>();
-            List<Domains.LNF_NOTA_FISCAL_XML> nfsAEncontrarXml = repositorioNotaFiscal.GetNotasSolicitarXml(true).ToList();
-            List<Domains.LNF_NOTA_FISCAL_XML> nfsSAPnaoSimplesnacionl = repositorioNotaFiscal.GetNotasSolicitarXml(false).ToList();
+            List<LNF_NOTA_FISCAL_XML> nfsAEncontrarXml = repositorioNotaFiscal.GetNotasSolicitarXml(true).ToList();
+            List<LNF_NOTA_FISCAL_XML> nfsSAPnaoSimplesnacionl = repositorioNotaFiscal.GetNotasSolicitarXml(false).ToList();
             // Union drops any note returned by both queries, under the entity's equality, so a
             // note gets only one header.
             var nfsComXml = nfsAEncontrarXml.Union(nfsSAPnaoSimplesnacionl.AsEnumerable()).ToList();
@@ -190,16 +174,16 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             return headersnf;
         }
 
-        public List<Domains.LNF_NOTA_FISCAL_XML> GetNotasCancelarInutilizar()
+        public List<LNF_NOTA_FISCAL_XML> GetNotasCancelarInutilizar()
         {
             try
             {
-                List<Domains.LNF_NOTA_FISCAL_XML> notas = repositorioNotaFiscal.GetNotasCancelarInutilizar();
+                List<LNF_NOTA_FISCAL_XML> notas = repositorioNotaFiscal.GetNotasCancelarInutilizar();
 
                 // Notes already cancelled or voided have their pending flag cleared. These changes
                 // are saved before the remaining notes are returned, so the cleared notes are not
                 // offered again on the next call.
-                List<Domains.LNF_NOTA_FISCAL_XML> notasCanceladasInutilizadas = notas.Where(f => (f.LX_STATUS_NFE == Convert.ToByte(LX_STATUS_NFE.Cancelado.Value)) || 
+                List<LNF_NOTA_FISCAL_XML> notasCanceladasInutilizadas = notas.Where(f => (f.LX_STATUS_NFE == Convert.ToByte(LX_STATUS_NFE.Cancelado.Value)) || 
                                                                                             (f.LX_STATUS_NFE == Convert.ToByte(LX_STATUS_NFE.Inutilizado.Value))).ToList();
                 foreach (var item in notasCanceladasInutilizadas)
                 {
@@ -212,7 +196,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 // Except works on the same materialized instances, so only the notes whose flag
                 // was just cleared are removed. For example, 5 notes with 2 cancelled gives 3
                 // returned.
-                List<Domains.LNF_NOTA_FISCAL_XML> notasDisponiveis = notas.Except(notasCanceladasInutilizadas).ToList();
+                List<LNF_NOTA_FISCAL_XML> notasDisponiveis = notas.Except(notasCanceladasInutilizadas).ToList();
 
                 return notasDisponiveis;
             }
@@ -224,11 +208,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             }
         }
 
-        public Domains.LNF_NOTA_FISCAL_XML GetNotasSolicitarXml(long idNota, bool indicaSaida)
+        public LNF_NOTA_FISCAL_XML GetNotasSolicitarXml(long idNota, bool indicaSaida)
         {
             try
             {
-                Domains.LNF_NOTA_FISCAL_XML xml = repositorioNotaFiscal.GetNotasSolicitarXml(idNota, indicaSaida);
+                LNF_NOTA_FISCAL_XML xml = repositorioNotaFiscal.GetNotasSolicitarXml(idNota, indicaSaida);
 
                 return xml;
             }
@@ -238,11 +222,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             }
         }
 
-        public Domains.LNF_NOTA_FISCAL_XML GetNotaEspelho(long idNota, bool indicaSaida)
+        public LNF_NOTA_FISCAL_XML GetNotaEspelho(long idNota, bool indicaSaida)
         {
             try
             {
-                Domains.LNF_NOTA_FISCAL_XML xml = repositorioNotaFiscal.GetNotasEspelhoXml(idNota, indicaSaida);
+                LNF_NOTA_FISCAL_XML xml = repositorioNotaFiscal.GetNotasEspelhoXml(idNota, indicaSaida);
 
                 return xml;
             }
@@ -252,11 +236,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             }
         }
 
-        public Domains.LNF_NOTA_FISCAL_XML GeraXmlNotaPendenteXml(long idNota,bool indicaSaida)
+        public LNF_NOTA_FISCAL_XML GeraXmlNotaPendenteXml(long idNota,bool indicaSaida)
         {
             try
             {
-                Domains.LNF_NOTA_FISCAL_XML xml = repositorioNotaFiscal.GetNotasSolicitarXml(idNota, indicaSaida);
+                LNF_NOTA_FISCAL_XML xml = repositorioNotaFiscal.GetNotasSolicitarXml(idNota, indicaSaida);
 
                 if (xml != null)
                 {
@@ -273,11 +257,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         }
 
 
-        public Domains.LNF_NOTA_FISCAL_XML GeraXmlNotaNaoEletronica(long idNota, bool indicaSaida)
+        public LNF_NOTA_FISCAL_XML GeraXmlNotaNaoEletronica(long idNota, bool indicaSaida)
         {
             try
             {
-                Domains.LNF_NOTA_FISCAL_XML xml = repositorioNotaFiscal.GetNotasNaoEletronica(idNota, indicaSaida);
+                LNF_NOTA_FISCAL_XML xml = repositorioNotaFiscal.GetNotasNaoEletronica(idNota, indicaSaida);
 
                 if (xml != null)
                 {
@@ -293,7 +277,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                         // On failure, a log entry tied to whichever side of the note exists is
                         // saved first and then the error is rethrown. The outer catch wraps it
                         // again with the same message.
-                        repositorioNotaFiscal.AddLog(new Domains.LNF_NOTA_FISCAL_LOG()
+                        repositorioNotaFiscal.AddLog(new LNF_NOTA_FISCAL_LOG()
                         {
                             LNF_NOTA_FISCAL_ENTRADA = xml.LNF_NOTA_FISCAL_ENTRADA == null ? null : xml.LNF_NOTA_FISCAL_ENTRADA,
                             LNF_NOTA_FISCAL_SAIDA = xml.LNF_NOTA_FISCAL_SAIDA == null ? null : xml.LNF_NOTA_FISCAL_SAIDA,
@@ -319,8 +303,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             try
             {
 
-                List<Domains.LNF_NOTA_FISCAL_XML> nfsAEncontrarXml = repositorioNotaFiscal.GetNotasSolicitarXml(true).ToList();
-                List<Domains.LNF_NOTA_FISCAL_XML> nfsSAPnaoSimplesnacionl = repositorioNotaFiscal.GetNotasSolicitarXml(false).ToList();
+                List<LNF_NOTA_FISCAL_XML> nfsAEncontrarXml = repositorioNotaFiscal.GetNotasSolicitarXml(true).ToList();
+                List<LNF_NOTA_FISCAL_XML> nfsSAPnaoSimplesnacionl = repositorioNotaFiscal.GetNotasSolicitarXml(false).ToList();
                 var nfsComXml = nfsAEncontrarXml.Union(nfsSAPnaoSimplesnacionl.AsEnumerable()).ToList();
                 foreach (var xml in nfsComXml)
                 {

@@ -1,11 +1,8 @@
+using Beltaro.Adm.Proxy;
+using Beltaro.Adm.Configuracao.BM;
+using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Helpers;
-using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Adm.Configuracao.BM.Rules;
-using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
-using Beltaro.Adm.Configuracao.BM.Rules.TabelasApoio;
-using Beltaro.Adm.Proxy;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;
@@ -14,6 +11,7 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using Newtonsoft.Json;
+using EntityState = System.Data.Entity.EntityState;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {

@@ -20,12 +20,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     // model. Its pfj and modeloFiscal fields then come back as defaults from the
                     // query. A relation with several item rows appears once per item, so the
                     // result can hold repeated IDNFRelacionada values.
-                    return (from relacionada in _contexto.LNF_NOTA_FISCAL_RELACIONADA
-                            join itemrelacionada in _contexto.LNF_NOTA_FISCAL_ITEM_RELACIONADA on relacionada.ID_NOTA_FISCAL_RELACIONADA equals itemrelacionada.ID_NOTA_FISCAL_RELACIONADA into loj_Item
+                    return (from relacionada in contexto.LNF_NOTA_FISCAL_RELACIONADA
+                            join itemrelacionada in contexto.LNF_NOTA_FISCAL_ITEM_RELACIONADA on relacionada.ID_NOTA_FISCAL_RELACIONADA equals itemrelacionada.ID_NOTA_FISCAL_RELACIONADA into loj_Item
                             from itemrelacionada in loj_Item.DefaultIfEmpty()
-                            join pfj in _contexto.TBC_PFJ on relacionada.CNPJ_EMITENTE_NF equals pfj.CPFCNPJ into loj_Pfj
+                            join pfj in contexto.TBC_PFJ on relacionada.CNPJ_EMITENTE_NF equals pfj.CNPJ_CPF into loj_Pfj
                             from pfj in loj_Pfj.DefaultIfEmpty()
-                            join modeloFiscal in _contexto.LCF_MODELO_FISCAL on relacionada.COD_MODELO_FISCAL equals modeloFiscal.COD_MODELO_FISCAL into loj_ModeloFiscal
+                            join modeloFiscal in contexto.LCF_MODELO_FISCAL on relacionada.COD_MODELO_FISCAL equals modeloFiscal.COD_MODELO_FISCAL into loj_ModeloFiscal
                             from modeloFiscal in loj_ModeloFiscal.DefaultIfEmpty()
                             where relacionada.ID_NOTA_FISCAL_SAIDA == idNota
                             select new NFRelacionadas
@@ -51,12 +51,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 {
                     // Same query as the issued branch except for the filter column and IDNFOrigem.
                     // Keep both branches in step when adding fields.
-                    return (from relacionada in _contexto.LNF_NOTA_FISCAL_RELACIONADA
-                            join itemrelacionada in _contexto.LNF_NOTA_FISCAL_ITEM_RELACIONADA on relacionada.ID_NOTA_FISCAL_RELACIONADA equals itemrelacionada.ID_NOTA_FISCAL_RELACIONADA into loj_Item
+                    return (from relacionada in contexto.LNF_NOTA_FISCAL_RELACIONADA
+                            join itemrelacionada in contexto.LNF_NOTA_FISCAL_ITEM_RELACIONADA on relacionada.ID_NOTA_FISCAL_RELACIONADA equals itemrelacionada.ID_NOTA_FISCAL_RELACIONADA into loj_Item
                             from itemrelacionada in loj_Item.DefaultIfEmpty()
-                            join pfj in _contexto.TBC_PFJ on relacionada.CNPJ_EMITENTE_NF equals pfj.CPFCNPJ into loj_Pfj
+                            join pfj in contexto.TBC_PFJ on relacionada.CNPJ_EMITENTE_NF equals pfj.CNPJ_CPF into loj_Pfj
                             from pfj in loj_Pfj.DefaultIfEmpty()
-                            join modeloFiscal in _contexto.LCF_MODELO_FISCAL on relacionada.COD_MODELO_FISCAL equals modeloFiscal.COD_MODELO_FISCAL into loj_ModeloFiscal
+                            join modeloFiscal in contexto.LCF_MODELO_FISCAL on relacionada.COD_MODELO_FISCAL equals modeloFiscal.COD_MODELO_FISCAL into loj_ModeloFiscal
                             from modeloFiscal in loj_ModeloFiscal.DefaultIfEmpty()
                             where relacionada.ID_NOTA_FISCAL_ENTRADA == idNota
                             select new NFRelacionadas
@@ -95,9 +95,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     // a nested CASE. Codes not listed give an empty string rather than null.
                     // Example: 20 gives "Devolução" and 40 gives "". A new relation code has to be
                     // added in both branches.
-                    List<NFCupom> listaCupomRelacionado = (from referenciada in _contexto.LNF_NOTA_FISCAL_CUPOM_REFERENCIADO
-                                                           join modeloFiscal in _contexto.LCF_MODELO_FISCAL on referenciada.ID_MODELO_FISCAL equals modeloFiscal.ID_MODELO_FISCAL
-                                                           join notaSaida in _contexto.LNF_NOTA_FISCAL_SAIDA on referenciada.ID_NOTA_FISCAL_SAIDA equals notaSaida.ID_NOTA_FISCAL_SAIDA
+                    List<NFCupom> listaCupomRelacionado = (from referenciada in contexto.LNF_NOTA_FISCAL_CUPOM_REFERENCIADO
+                                                           join modeloFiscal in contexto.LCF_MODELO_FISCAL on referenciada.ID_MODELO_FISCAL equals modeloFiscal.ID_MODELO_FISCAL
+                                                           join notaSaida in contexto.LNF_NOTA_FISCAL_SAIDA on referenciada.ID_NOTA_FISCAL_SAIDA equals notaSaida.ID_NOTA_FISCAL_SAIDA
                                                            where notaSaida.ID_NOTA_FISCAL_SAIDA == idNota
                                                            select new NFCupom
                                                            {
@@ -136,9 +136,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 }
                 else
                 {
-                    List<NFCupom> listaCupomRelacionado = (from referenciada in _contexto.LNF_NOTA_FISCAL_CUPOM_REFERENCIADO
-                                                           join modeloFiscal in _contexto.LCF_MODELO_FISCAL on referenciada.ID_MODELO_FISCAL equals modeloFiscal.ID_MODELO_FISCAL
-                                                           join notaEntrada in _contexto.LNF_NOTA_FISCAL_ENTRADA on referenciada.ID_NOTA_FISCAL_ENTRADA equals notaEntrada.ID_NOTA_FISCAL_ENTRADA
+                    List<NFCupom> listaCupomRelacionado = (from referenciada in contexto.LNF_NOTA_FISCAL_CUPOM_REFERENCIADO
+                                                           join modeloFiscal in contexto.LCF_MODELO_FISCAL on referenciada.ID_MODELO_FISCAL equals modeloFiscal.ID_MODELO_FISCAL
+                                                           join notaEntrada in contexto.LNF_NOTA_FISCAL_ENTRADA on referenciada.ID_NOTA_FISCAL_ENTRADA equals notaEntrada.ID_NOTA_FISCAL_ENTRADA
                                                            where notaEntrada.ID_NOTA_FISCAL_ENTRADA == idNota
                                                            select new NFCupom
                                                            {

@@ -11,11 +11,8 @@ using System.Data.Common;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.LinqExtensions;
 using Newtonsoft.Json;
-using Beltaro.Administrativo.BM.DTOs;
 using Beltaro.Tools;
-using Beltaro.Adm.Proxy.Admin;
 using System.Security.Cryptography;
-using Beltaro.Adm.Proxy.Entidades;
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {
     public partial class RepositorioNotaFiscal

@@ -7,10 +7,7 @@ using System.Transactions;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using Beltaro.LinqExtensions;
-using Beltaro.Administrativo.Resources;
-using Beltaro.Documento.Resources;
 
-using Beltaro.Framework.Exceptions;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {

@@ -1,13 +1,8 @@
-using Beltaro.Adm.Proxy.EntidadesBase;
 using Beltaro.Administrativo.BM.Common;
-using Beltaro.Administrativo.BM.Rules.Cfop;
-using Beltaro.Administrativo.BM.Rules.Pessoa;
 using Beltaro.Administrativo.BM.Rules.Produto;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.BV.Extensions;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM.Contracts;
-using Beltaro.Operacional.BM.Rules.Endereco;
 using Beltaro.Tools;
 using System;
 using System.Linq;

@@ -5,13 +5,9 @@ using System.Data.SqlTypes;
 using System.Linq;
 using System.Linq.Expressions;
 using Beltaro.Administrativo.BM.Contracts;
-using Beltaro.Administrativo.BM.Contracts.Enum;
-using Beltaro.Administrativo.BM.Entities;
-using Beltaro.Documento.BM.Contracts;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Operacional.BM.Contracts;
-using Beltaro.Operacional.BM.Contracts.Enum;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {

@@ -6,7 +6,6 @@ using Beltaro.Administrativo.BM;
 using System.Data.Entity;
 using Beltaro.Tools;
 using System.Configuration;
-using Beltaro.CadastroBase.BM.Domains;
 using Beltaro.Business.Common;
 using Beltaro.Administrativo.BM.Domains;
 

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.BM.Rules.NotaFiscal;
 using System;
 using System.Configuration;
 using System.Data.SqlClient;

@@ -1,3 +1,4 @@
+using Beltaro.Adm.Configuracao.BM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,21 +7,18 @@ using System.Xml;
 
 using Beltaro.Business.Common;
 using System.Xml.Linq;
-using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Framework.BV;
 using Beltaro.Administrativo.BM.Exceptions;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using Beltaro.Administrativo.BM.DanfeWS;
 using System.Xml.Schema;
 using Beltaro.Business.Tools;
-using Beltaro.Administrativo.BM.Helpers;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM.Domains;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
 {
-    public class Xml
+    public partial class Xml
     {
         private string _tpAmb;
         public Xml(string tpAmb)

@@ -9,7 +9,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
     /// <summary>
     /// Holds the situation code enums used to choose tax groups.
     /// </summary>
-    public class XmlFactory
+    public partial class XmlFactory
     {
         #region Construtor
         public XmlFactory()
@@ -80,7 +80,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             CSTIPI53 = 53,
             CSTIPI54 = 54,
             CSTIPI55 = 55,
-            CSTIPI99 = 99
+            CSTIPI99 = 99,
+            CSTIPINull = -1
         }
 
         public enum enumCSTIS

@@ -1,9 +1,9 @@
+using Beltaro.Adm.Proxy;
+using Beltaro.Adm.Configuracao.BM;
 using System.Xml.Serialization;
 using System.Xml;
 using Beltaro.Framework.BV;
-using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Adm.Proxy;
 
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal

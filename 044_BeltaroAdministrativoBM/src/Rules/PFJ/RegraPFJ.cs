@@ -1,12 +1,10 @@
 using Beltaro.Administrativo.BM;
-using Beltaro.Operacional.BM.Rules.Filial;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using Endereco = Beltaro.Administrativo.BM.Endereco;
-using Beltaro.Operacional.BM.Rules.Pfj;
 using BeltaroOperacional = Beltaro.Operacional.BM.BeltaroOperacional;
 
 namespace Beltaro.Administrativo.BM.Rules.PFJ

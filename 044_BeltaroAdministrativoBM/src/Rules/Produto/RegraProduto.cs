@@ -2,7 +2,6 @@ using Beltaro.Administrativo.BM.Helper;
 using Beltaro.Administrativo.BM.Repository;
 using Beltaro.Administrativo.BM.Repository.Contracts;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BM.Rules.Produto;
 using Beltaro.Tools;
 using System;
 using System.Linq;

@@ -3,7 +3,6 @@ using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Administrativo.BM.Rules.CFOP;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Contracts.Agenda;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

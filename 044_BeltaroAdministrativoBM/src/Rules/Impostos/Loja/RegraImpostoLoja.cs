@@ -10,6 +10,9 @@ using System.Linq;
 
 namespace Beltaro.Administrativo.BM.Rules.Impostos.Loja
 {
+    // The stores are read from the operational context, so LJV_LOJA here is the operational entity.
+    using LJV_LOJA = Beltaro.Operacional.BM.LJV_LOJA;
+
     /// <summary>
     /// Builds the tax payload for the point of sale: tax rules, SKUs with CFOP and rule links, and
     /// embedded tax rates. It owns the context given to it or created by it, and disposes it.

@@ -1,21 +1,10 @@
+using Beltaro.CadastroBase.BM;
+using Beltaro.Adm.Proxy;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using Beltaro.Adm.Proxy;
 using Beltaro.Business.Common;
-using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BM.Validation;
 using Beltaro.Operacional.BM;
-using GEO_FACE = Beltaro.CadastroBase.BM.GEO_FACE;
-using GEO_LOCALIDADE = Beltaro.CadastroBase.BM.GEO_LOCALIDADE;
-using GEO_LOGRADOURO = Beltaro.CadastroBase.BM.GEO_LOGRADOURO;
-using GEO_MUNICIPIO = Beltaro.CadastroBase.BM.GEO_MUNICIPIO;
-using GEO_PAIS = Beltaro.CadastroBase.BM.GEO_PAIS;
-using GEO_TIPO_LOGRADOURO = Beltaro.CadastroBase.BM.GEO_TIPO_LOGRADOURO;
-using GEO_UNIDADE_FEDERACAO = Beltaro.CadastroBase.BM.GEO_UNIDADE_FEDERACAO;
-using GEO_ZONA = Beltaro.CadastroBase.BM.GEO_ZONA;
-using GRUPO_PONTO_RELACAO = Beltaro.CadastroBase.BM.GRUPO_PONTO_RELACAO;
-using LCF_REGIME_TRIBUTARIO = Beltaro.CadastroBase.BM.LCF_REGIME_TRIBUTARIO;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {

@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Administrativo.BM.AutoMapper;
 using Beltaro.Administrativo.BM.Common;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Enums;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Extensions;
-using Beltaro.Administrativo.BM.HeaderDetail;
-using Beltaro.Administrativo.BM.NotaFiscal;
 using Beltaro.Administrativo.BM.Rules.CFOP;
-using Beltaro.Administrativo.BM.Rules.EntradaNotaFiscal;
 using Beltaro.Business.Tools;
-using Beltaro.Framework.Transaction.Core.Context;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Administrativo.BM.DomainServices.Proxy.NotaFiscal;
-using Beltaro.Administrativo.BM.DomainServices.Contracts.Proxy.BeltaroNotaFiscal;
 
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Fiscal.BM.Domains.Proxy.NotaFiscal.Tipos;
 using Beltaro.Administrativo.BM.Exceptions;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada

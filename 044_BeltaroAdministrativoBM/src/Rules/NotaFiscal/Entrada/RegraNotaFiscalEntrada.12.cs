@@ -1,20 +1,13 @@
+using Beltaro.CadastroBase.BM;
+using Beltaro.Financeiro.BM.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Administrativo.BM.Contracts.Banco;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Helpers;
 using Beltaro.Business.Common;
-using Beltaro.Financeiro.BM.Params;
-using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BM.Helpers;
-using Beltaro.Administrativo.BM.Dtos.NotaFiscal;
-using Beltaro.Administrativo.BM.Contracts.NotaFiscal;
-using Beltaro.Administrativo.BM.Models;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {

@@ -1,14 +1,6 @@
+using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Messages;
-using Beltaro.Administrativo.BM.Messages.NotaFiscal.Entrada;
-using Beltaro.Administrativo.BM.Resources.NotaFiscalEntradaNotifications;
-using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
-using Beltaro.Business.Common.ContractBase.Contracts.Validate;
-using Beltaro.Business.Common.Services;
-using Beltaro.Framework.BV.Globalization;
-using Beltaro.Nfe.DanfeGenerator.v1.Domain.NFe;
-using Beltaro.Nfe.DanfeGenerator.v1.Parsers;
 using System;
 using System.Collections.Generic;
 using System.Linq;

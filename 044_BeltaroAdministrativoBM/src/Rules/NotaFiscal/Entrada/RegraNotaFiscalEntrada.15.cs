@@ -1,9 +1,5 @@
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Entities;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Repositories;
-using Beltaro.Operacional.BM.Entities;
-using Beltaro.Operacional.BM.Resources;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

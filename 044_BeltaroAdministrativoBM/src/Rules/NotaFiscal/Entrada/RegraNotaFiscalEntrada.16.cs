@@ -3,17 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Dtos.NotaFiscal;
 using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Administrativo.BM.Rules.CFOP;
-using Beltaro.Administrativo.BM.Rules.Genericas;
-using Beltaro.Administrativo.BM.Rules.ImpostosAdicionaisNotaFiscal;
-using Beltaro.Administrativo.Dto.BaseCalculoCofins;
-using Beltaro.Administrativo.Dto.BaseCalculoCsll;
-using Beltaro.Administrativo.Dto.BaseCalculoIpi;
-using Beltaro.Administrativo.Dto.BaseCalculoIrpj;
-using Beltaro.Administrativo.Dto.BaseCalculoPis;
-using Beltaro.Administrativo.Dto.BaseCalculoPisCofins;
 using Beltaro.Tools;
 using Debug = System.Diagnostics.Debug;
 

@@ -1,6 +1,9 @@
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {
+	using Beltaro.Documento.BM.Rules.Sequencial;
 	using System;
+	using Beltaro.Administrativo.Proxy;
+	using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 	using System.Collections.Generic;
 	using System.ComponentModel.Composition;
 	using System.Data;
@@ -8,27 +11,15 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 	using System.Transactions;
 	using Beltaro.Administrativo.BM.Domains;
 	using Beltaro.Administrativo.BM.Exceptions;
-	using Beltaro.Administrativo.Proxy;
-	using Beltaro.Administrativo.Proxy.Entidades;
-	using Beltaro.Adm.Configuracao.BM.Proxy;
 	using Beltaro.Business.Tools;
-	using Beltaro.CadastroBase.BM.Domains;
-	using Beltaro.Documento.BM.Environment;
-	using Beltaro.Documento.BM.Exceptions;
-	using Beltaro.Documento.BM.Proxy;
-	using Beltaro.Documento.BM.Rules.Sequencial;
-	using Beltaro.Financeiro.BM.Contracts.FormaCobranca;
-	using Beltaro.Financeiro.BM.Contracts.MoedaCotacao;
 	using Beltaro.Operacional.BM;
 	using Beltaro.Operacional.BM.Domains;
-	using Beltaro.Operacional.BM.Environment.RPC.VO;
-	using Beltaro.Operacional.BM.Exceptions;
-	using Beltaro.Operacional.BM.Proxy;
-	using Beltaro.Operacional.BM.Proxy.Entidades;
 	using Beltaro.Operacional.BM.Rules;
-	using Beltaro.Operacional.BM.Rules.TabFinanceira;
 	using Beltaro.Tools;
-	using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
+	// The invoice header is built from the administrative entities (the names are also in Beltaro.Operacional.BM).
+	using TBC_PFJ = Beltaro.Administrativo.BM.TBC_PFJ;
+	using LCF_OPERACAO_FINALIDADE = Beltaro.Administrativo.BM.LCF_OPERACAO_FINALIDADE;
+	using LNF_CONDICAO_PAGAMENTO = Beltaro.Administrativo.BM.LNF_CONDICAO_PAGAMENTO;
 
 	public partial class RegraNotaFiscalEntrada
 	{

@@ -1,5 +1,6 @@
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {
+    using Beltaro.Financeiro.BM.Contracts;
     using Domains;
     using Exceptions;
     using Beltaro.LinqExtensions;
@@ -8,7 +9,6 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Beltaro.Financeiro.BM.Contracts;
 
     /// <summary>
     /// Classe que implementa as regras  Nota Fiscal

@@ -1,28 +1,14 @@
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {
-    using Beltaro.Administrativo.BM.Contracts.NotaFiscal;
-    using Beltaro.Administrativo.BM.Repositories;
     using System;
     using System.Linq;
     using System.Xml;
     using System.Xml.Linq;
     using Tools;
     using Beltaro.Business.Common;
-    using Configuracao.Contracts;
-    using Documentos.Contracts;
-    using Documento.Contracts.Transferencia;
     using Domains;
     using Exceptions;
-    using Framework.Proxy;
-    using Framework.Proxy.Classes;
-    using Localizacao.BM.DataContracts;
-    using Localizacao.BM.DataContracts.Fields;
-    using Localizacao.BM.Repositories;
     using Operacional.BM.Contracts;
-    using Operacional.BM.DataContracts;
-    using Operacional.BM.DataContracts.Fields;
-    using Operacional.BM.Repositories;
-    using Tools.Xml;
 
     public partial class RegraNotaFiscalEntrada
     {

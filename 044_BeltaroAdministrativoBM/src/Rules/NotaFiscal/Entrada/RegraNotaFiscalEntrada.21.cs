@@ -1,7 +1,6 @@
 using Beltaro.Business.Tools;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Validator;
 using Beltaro.Framework.BV;
 using Beltaro.Operacional.BM.Rules.Estoque;
 using Beltaro.Tools;
@@ -12,7 +11,7 @@ using System.Linq;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {
-    public class RegraNotaFiscalEntrada
+    public partial class RegraNotaFiscalEntrada
     {
         /// <summary>
         /// Responsável por gerar o romaneio das entradas de estoque do Operacional.

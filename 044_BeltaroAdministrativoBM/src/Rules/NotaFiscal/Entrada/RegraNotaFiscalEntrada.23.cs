@@ -1,6 +1,6 @@
+using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Administrativo.BM.Rules;
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -1,15 +1,14 @@
+using Beltaro.Documento.BM;
+using Beltaro.CadastroBase.BM;
+using Beltaro.Financeiro.BM.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Business.Tools;
-using Beltaro.CadastroBase.BM;
-using Beltaro.Documento.BM;
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Contracts.Enums;
 using Beltaro.Operacional.BM.Domains;
 using Beltaro.Tools;
 

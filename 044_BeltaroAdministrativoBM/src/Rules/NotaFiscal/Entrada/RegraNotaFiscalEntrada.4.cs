@@ -1,11 +1,10 @@
+using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Adm.Proxy.Entidades;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.BM;

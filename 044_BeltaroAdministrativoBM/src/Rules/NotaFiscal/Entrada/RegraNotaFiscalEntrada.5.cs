@@ -1,10 +1,6 @@
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Entities;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Repositories;
-using Beltaro.Administrativo.BM.Views;
 using Beltaro.Business.Common;
-using Beltaro.Nfe.DanfeGenerator.ImportCommon;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

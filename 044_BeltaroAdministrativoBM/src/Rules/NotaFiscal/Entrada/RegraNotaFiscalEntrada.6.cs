@@ -1,27 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Framework.BM.Entities.Validator;
-using Beltaro.Framework.BV.Validators;
-using Beltaro.Framework.BM.Entities.Types;
-using Beltaro.Administrativo.BM.DTO;
 using System.Data;
 using System.Xml;
 using System.Threading;
 using System.Globalization;
 using System.Data.Entity;
 using Beltaro.Business.Common;
-using Beltaro.Administrativo.BM.Transacoes;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.Proxy.Entidades;
-using Beltaro.Administrativo.BM.DTO.Contadores;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Administrativo.BM.ParametrosConsulta.ParametrosLX_IBPT;
-using Beltaro.Administrativo.BM.DTO.Parametrizacoes;
 using Beltaro.Business.Tools;
-using Beltaro.Administrativo.BM.DTO.Gestao;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.DTO.CooperativaMembros;
 using Beltaro.Tools;
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {

@@ -1,9 +1,8 @@
+using Beltaro.Nfe.DanfeGenerator;
+using Beltaro.Documento.BM;
 using Beltaro.Administrativo.BM.Common;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Business.Common;
-using Beltaro.Documento.BM;
-using Beltaro.Documento.BM.Domains;
-using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;
@@ -11,6 +10,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Xml;
+using Util = Beltaro.Administrativo.BM.Common.Util;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {
@@ -110,7 +110,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 // CST-or-CSOSN choice just made.
                 switch (_cstOrigICMS)
                 {
-                    case Domains.XmlFactory.enumCST.CST00:
+                    case XmlFactory.enumCST.CST00:
                         #region CST00
                         itensimposto.ID_IMPOSTO = 10;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -150,7 +150,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST10:
+                    case XmlFactory.enumCST.CST10:
                         #region CST10
                         itensimposto.ID_IMPOSTO = 10;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -245,7 +245,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST20:
+                    case XmlFactory.enumCST.CST20:
                         #region CST20
                         itensimposto.ID_IMPOSTO = 10;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -312,7 +312,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST30:
+                    case XmlFactory.enumCST.CST30:
                         #region CST30
                         // CST 30 has no own-operation ICMS in the XML, so the main record itself
                         // is the ST record (id 15), filled from the ST tags.
@@ -383,7 +383,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST40:
+                    case XmlFactory.enumCST.CST40:
                         #region CST40
                         itensimposto.ID_IMPOSTO = 10;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -396,7 +396,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         ImpostoOrig.VALOR_IMPOSTO_ORIG = !String.IsNullOrEmpty(Xml.GetConteudoTag(xmlICMS, "vICMS")) ? Convert.ToDecimal(Xml.GetConteudoTag(xmlICMS, "vICMS")) : 0;
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST41:
+                    case XmlFactory.enumCST.CST41:
                         #region CST41
                         itensimposto.ID_IMPOSTO = 10;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -405,7 +405,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         ImpostoOrig.VALOR_IMPOSTO_ORIG = !String.IsNullOrEmpty(Xml.GetConteudoTag(xmlICMS, "vICMS")) ? Convert.ToDecimal(Xml.GetConteudoTag(xmlICMS, "vICMS")) : 0;
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST50:
+                    case XmlFactory.enumCST.CST50:
                         #region CST50
                         itensimposto.ID_IMPOSTO = 10;
                         // CST 50 records no base, rate or value on the main record. Only the
@@ -441,7 +441,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST51:
+                    case XmlFactory.enumCST.CST51:
                         #region CST51
                         itensimposto.ID_IMPOSTO = 10;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -480,7 +480,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST60:
+                    case XmlFactory.enumCST.CST60:
 
                         #region CST60
                         indicaNfPropria = false;
@@ -627,7 +627,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST70:
+                    case XmlFactory.enumCST.CST70:
                         #region CST70
                         itensimposto.ID_IMPOSTO = 10;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -748,7 +748,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CST90:
+                    case XmlFactory.enumCST.CST90:
                         #region CST90
 
                         itensimposto.ID_IMPOSTO = 10;
@@ -871,7 +871,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CSTPart:
+                    case XmlFactory.enumCST.CSTPart:
                         #region CSTPart
                         // CSTPart is handled like CST 70 without the FCP or desonerated records:
                         // own ICMS (10) plus ST (15).
@@ -911,7 +911,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         listaItensImps.Add(itensimpostoST);
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CSOSN101:
+                    case XmlFactory.enumCST.CSOSN101:
                         #region CSOSN101
                         // Simples Nacional items use id 91. Rate and value hold the credit rate
                         // pCredSN and the credit value vCredICMSSN, not an ICMS charge, and no
@@ -923,10 +923,10 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         ImpostoOrig.VALOR_IMPOSTO_ORIG = !String.IsNullOrEmpty(Xml.GetConteudoTag(xmlICMS, "vCredICMSSN")) ? Convert.ToDecimal(Xml.GetConteudoTag(xmlICMS, "vCredICMSSN")) : 0;
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CSOSN102:
-                    case Domains.XmlFactory.enumCST.CSOSN103:
-                    case Domains.XmlFactory.enumCST.CSOSN300:
-                    case Domains.XmlFactory.enumCST.CSOSN400:
+                    case XmlFactory.enumCST.CSOSN102:
+                    case XmlFactory.enumCST.CSOSN103:
+                    case XmlFactory.enumCST.CSOSN300:
+                    case XmlFactory.enumCST.CSOSN400:
                         #region CSOSN102,103,300,400
                         // These CSOSN codes record only the code itself. Base, rate and value stay
                         // unset and become 0 on the working record.
@@ -934,7 +934,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CSOSN201:
+                    case XmlFactory.enumCST.CSOSN201:
                         #region CSOSN201
                         itensimposto.ID_IMPOSTO = 91;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -1002,8 +1002,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CSOSN202:
-                    case Domains.XmlFactory.enumCST.CSOSN203:
+                    case XmlFactory.enumCST.CSOSN202:
+                    case XmlFactory.enumCST.CSOSN203:
                         #region CSOSN202,203
                         // As with CST 30, the main record for CSOSN 202 and 203 is the ST record
                         // (id 15), and there is no separate own-operation record.
@@ -1049,7 +1049,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CSOSN500:
+                    case XmlFactory.enumCST.CSOSN500:
                         #region CSOSN500
                         indicaNfPropria = false;
 
@@ -1183,7 +1183,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         #endregion
                         break;
-                    case Domains.XmlFactory.enumCST.CSOSN900:
+                    case XmlFactory.enumCST.CSOSN900:
                         #region CSOSN900
                         itensimposto.ID_IMPOSTO = 91;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstICMSRetira;
@@ -1498,8 +1498,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
                 switch (_cstOrigTributario)
                 {
-                    case Domains.XmlFactory.enumCSTPIS.CSTPIS01:
-                    case Domains.XmlFactory.enumCSTPIS.CSTPIS02:
+                    case XmlFactory.enumCSTPIS.CSTPIS01:
+                    case XmlFactory.enumCSTPIS.CSTPIS02:
                         #region Default
                         itensimposto.ID_IMPOSTO = 50;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstPISretira;
@@ -1604,8 +1604,8 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
                 switch (_cstOrigTributario)
                 {
-                    case Domains.XmlFactory.enumCSTCOFINS.CSTCOFINS01:
-                    case Domains.XmlFactory.enumCSTCOFINS.CSTCOFINS02:
+                    case XmlFactory.enumCSTCOFINS.CSTCOFINS01:
+                    case XmlFactory.enumCSTCOFINS.CSTCOFINS02:
                         #region Default
                         itensimposto.ID_IMPOSTO = 60;
                         ImpostoOrig.COD_SITUACAO_TRIBUTARIA = cstCOFINSretira;

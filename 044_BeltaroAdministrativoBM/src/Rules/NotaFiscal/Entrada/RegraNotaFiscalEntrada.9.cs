@@ -16,17 +16,17 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
         /// result is sorted and has duplicates removed. It is null when nothing is referenced,
         /// never an empty list.
         /// </summary>
-        private List<Domains.Referenciado> PopulaListaDeNotasReferenciadas(HeaderNF novaHeaderNF, LNF_NOTA_FISCAL_ENTRADA nota)
+        private List<Referenciado> PopulaListaDeNotasReferenciadas(HeaderNF novaHeaderNF, LNF_NOTA_FISCAL_ENTRADA nota)
         {
-            IList<Domains.Referenciado> lstReferenciada = null;
-            Domains.Referenciado objReferenciada = null;
+            IList<Referenciado> lstReferenciada = null;
+            Referenciado objReferenciada = null;
 
             var objBeltaroNotaFiscalSaida = null as LNF_NOTA_FISCAL_SAIDA;
             var objBeltaroNotaFiscalEntrada = null as LNF_NOTA_FISCAL_ENTRADA;
             var objBeltaroNotaFiscalRelacionada = null as LNF_NOTA_FISCAL_RELACIONADA;
 
-            List<Domains.Referenciado> lstReferenciadaTemp;
-            Domains.Referenciado referenciadaAnterior;
+            List<Referenciado> lstReferenciadaTemp;
+            Referenciado referenciadaAnterior;
 
             //Notas referenciadas utilizadas para emissão de NFC-e com referência de cupom fiscal
             if (nota.LNF_NOTA_FISCAL_CUPOM_REFERENCIADO_LISTA != null
@@ -34,13 +34,13 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             {
                 // The list is created lazily in every branch, so it stays null when no source adds
                 // anything, and that null passes through to the return value.
-                if (lstReferenciada == null) lstReferenciada = new List<Domains.Referenciado>();
+                if (lstReferenciada == null) lstReferenciada = new List<Referenciado>();
 
                 foreach (var itemCupom in nota.LNF_NOTA_FISCAL_CUPOM_REFERENCIADO_LISTA)
                 {
                     // An empty coupon or COO number becomes null. A non-numeric one makes
                     // Convert.ToInt32 throw a FormatException.
-                    objReferenciada = new Domains.Referenciado()
+                    objReferenciada = new Referenciado()
                     {
                         IdNf = novaHeaderNF.IdNf,
                         ModeloDocumentoFiscal = repositorioNotaFiscal.GetModeloFiscal(itemCupom.ID_MODELO_FISCAL).COD_MODELO_FISCAL,
@@ -63,11 +63,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         //NF-e Complementar, Ajuste, Devolução
                         if (itemRelacionado.LNF_NOTA_FISCAL_RELACIONADA != null)
                         {
-                            if (lstReferenciada == null) lstReferenciada = new List<Domains.Referenciado>();
+                            if (lstReferenciada == null) lstReferenciada = new List<Referenciado>();
 
                             objBeltaroNotaFiscalRelacionada = itemRelacionado.LNF_NOTA_FISCAL_RELACIONADA;
 
-                            objReferenciada = new Domains.Referenciado()
+                            objReferenciada = new Referenciado()
                             {
                                 ModeloDocumentoFiscal = repositorioNotaFiscal.GetModeloFiscal(objBeltaroNotaFiscalRelacionada.ID_MODELO_FISCAL.Value).COD_MODELO_FISCAL,
                                 SerieNfRelacionada = objBeltaroNotaFiscalRelacionada.SERIE_NF,
@@ -112,14 +112,14 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                         }
                         else
                         {
-                            if (lstReferenciada == null) lstReferenciada = new List<Domains.Referenciado>();
+                            if (lstReferenciada == null) lstReferenciada = new List<Referenciado>();
 
                             //NF-e Complementar, Ajuste, Devolução de NF-e de Entrada
                             if (itemRelacionado.LX_DOCTO_RELACIONADO == Convert.ToInt16(LX_DOCTO_RELACIONADO.IdNFExIdNFE.Value) && itemRelacionado.ID_NOTA_FISCAL_ITEM_ENTRADA_RELACIONADA.HasValue)
                             {
                                 objBeltaroNotaFiscalEntrada = repositorioNotaFiscal.GetNotaFiscalEntradaByAnyItem(itemRelacionado.ID_NOTA_FISCAL_ITEM_ENTRADA_RELACIONADA.Value);
 
-                                objReferenciada = new Domains.Referenciado()
+                                objReferenciada = new Referenciado()
                                 {
                                     SerieNfRelacionada = objBeltaroNotaFiscalEntrada.NF_SERIE,
                                     NumeroNfRelacionada = objBeltaroNotaFiscalEntrada.NF_NUMERO.ToString(),
@@ -172,7 +172,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                                 // outbound item id, because .Value is read without a check.
                                 objBeltaroNotaFiscalSaida = repositorioNotaFiscal.GetNotaFiscalSaidaByAnyItem(itemRelacionado.ID_NOTA_FISCAL_ITEM_SAIDA_RELACIONADA.Value);
 
-                                objReferenciada = new Domains.Referenciado()
+                                objReferenciada = new Referenciado()
                                 {
                                     SerieNfRelacionada = objBeltaroNotaFiscalSaida.NF_SERIE,
                                     NumeroNfRelacionada = objBeltaroNotaFiscalSaida.NF_NUMERO.ToString(),
@@ -221,7 +221,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             referenciadaAnterior = null;
             if (lstReferenciada != null && lstReferenciada.Count > 0)
             {
-                lstReferenciadaTemp = new List<Domains.Referenciado>();
+                lstReferenciadaTemp = new List<Referenciado>();
 
                 foreach (var referenciada in lstReferenciada
                     .OrderBy(o => o.CnpjNfRelacionada)
@@ -264,18 +264,18 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
         /// Builds the billing record for the invoice. It returns null when the invoice has no
         /// billing rows and otherwise a single-element list.
         /// </summary>
-        public IList<Domains.Fatura> PopulaListaDeFaturas(HeaderNF novaHeaderNF, LNF_NOTA_FISCAL_ENTRADA nota)
+        public IList<Fatura> PopulaListaDeFaturas(HeaderNF novaHeaderNF, LNF_NOTA_FISCAL_ENTRADA nota)
         {
-            IList<Domains.Fatura> lFatura = null;
+            IList<Fatura> lFatura = null;
 
             if (nota.LNF_NOTA_FISCAL_ENTRADA_FATURA_LISTA != null
             && nota.LNF_NOTA_FISCAL_ENTRADA_FATURA_LISTA.Count > 0)
             {
                 // Only the first billing row is used, and any further rows are ignored.
                 var beltaroFatura = nota.LNF_NOTA_FISCAL_ENTRADA_FATURA_LISTA.First();
-                lFatura = new List<Domains.Fatura>();
+                lFatura = new List<Fatura>();
 
-                Domains.Fatura fatura = new Domains.Fatura();
+                Fatura fatura = new Fatura();
                 fatura.IdFatura = beltaroFatura.ID_NOTA_FISCAL_FATURA;
                 fatura.NumeroFatura = beltaroFatura.NUMERO_FATURA;
                 // Net and original values both equal the invoice total, with a zero discount. The
@@ -283,12 +283,12 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 fatura.ValorLiquidoFatura = nota.VALOR_TOTAL_NF;
                 fatura.ValorOriginalFatura = nota.VALOR_TOTAL_NF;
                 fatura.ValorDescontoFatura = 0;
-                fatura.Duplicata_LISTA = new List<Domains.Duplicata>();
+                fatura.Duplicata_LISTA = new List<Duplicata>();
 
                 //Parcelas
                 beltaroFatura.LNF_NOTA_FISCAL_ENTRADA_PARCELA_LISTA.ToList().ForEach(dupl =>
                 {
-                    var dupl2 = new Domains.Duplicata();
+                    var dupl2 = new Duplicata();
 
                     dupl2.DataVencimento = dupl.DATA_VENCIMENTO;
                     dupl2.IdDuplicata = dupl.ID_PARCELA;
@@ -310,11 +310,11 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
         /// Copies each item's batch tracking rows one-to-one. It always returns a list, which is
         /// empty when the item has no tracking rows.
         /// </summary>
-        private IList<Domains.ItemNFRastro> PopulaListaDeRastros(ItemNF itemNF, LNF_NOTA_FISCAL_ITEM_ENTRADA item)
+        private IList<ItemNFRastro> PopulaListaDeRastros(ItemNF itemNF, LNF_NOTA_FISCAL_ITEM_ENTRADA item)
         {
-            var lItemRastro = new List<Domains.ItemNFRastro>();
+            var lItemRastro = new List<ItemNFRastro>();
 
-            item.LNF_NOTA_FISCAL_ITEM_RASTRO_LISTA.Foreach(f => lItemRastro.Add(new Domains.ItemNFRastro()
+            item.LNF_NOTA_FISCAL_ITEM_RASTRO_LISTA.Foreach(f => lItemRastro.Add(new ItemNFRastro()
             {
                 CodAgregacao = f.COD_AGREGACAO,
                 DataFabricacao = f.DATA_FABRICACAO,

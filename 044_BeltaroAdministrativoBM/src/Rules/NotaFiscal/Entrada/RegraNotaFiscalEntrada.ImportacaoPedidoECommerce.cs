@@ -1,13 +1,10 @@
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {
-    using Beltaro.Administrativo.BM.Domains;
-    using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada.DTO;
-    using Beltaro.CadastroBase.BM;
     using Beltaro.Documento.BM;
-    using Beltaro.Documento.BM.Contracts;
+    using Beltaro.CadastroBase.BM;
+    using Beltaro.Administrativo.BM.Domains;
     using Beltaro.Operacional.BM;
     using Beltaro.Operacional.BM.Contracts;
-    using Beltaro.Operacional.Enumeradores;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;

@@ -1,18 +1,9 @@
+using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.Administrativo.BM.Contracts;
-using Beltaro.Administrativo.BM.Contracts.Messages.NotaFiscal.Entrada.EquivalenciaCustomizada;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Rules.PlanoContas;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
-using Beltaro.Financeiro.BM.Contracts.Messages;
-using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Contracts.Messages.Parameters;
-using Beltaro.Operacional.BM.Rules.CondicaoPagamentoNegociacao.Plugin;
-using Beltaro.Operacional.BM.Rules.FormaPagamento;
-using Beltaro.Operacional.BM.Rules.Impostos;
-using Beltaro.Operacional.BM.Rules.NotaFiscal;
-using Beltaro.Operacional.BM.Rules.NotaFiscal.Entrada;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
@@ -21,7 +12,6 @@ using System.Globalization;
 using System.Threading;
 using System.Transactions;
 using System.Xml;
-using TBC_PFJ = Beltaro.Administrativo.BM.Domains.TBC_PFJ;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 {

@@ -10,7 +10,6 @@ using Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida;
 using Beltaro.Business.Common;
 using Beltaro.Tools;
-using Beltaro.Tools.LinqExpressionParser;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Extensions
 {

@@ -8,7 +8,6 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
     using System;
     using System.Linq;
     using System.Xml.Linq;
-    using XmlFactory = Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte.XmlFactory;
 
     /// <summary>
     /// Builds the cobr group: one fat element per invoice, followed by that invoice's dup elements,

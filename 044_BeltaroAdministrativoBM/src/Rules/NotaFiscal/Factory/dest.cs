@@ -7,7 +7,6 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
     using Beltaro.Tools;
     using System;
     using System.Xml.Linq;
-    using XmlFactory = Beltaro.Administrativo.BM.Rules.NotaFiscal.FabricaXml.Suporte.XmlFactory;
 
     /// <summary>
     /// Builds the dest group: recipient identification, name, address, tax registration and e-mail.

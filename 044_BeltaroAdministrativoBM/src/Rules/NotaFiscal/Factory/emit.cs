@@ -1,12 +1,9 @@
 using System;
 using Beltaro.Tools;
-using Beltaro.Operacional.BM.FilialBM;
-using Beltaro.Operacional.Proxy;
 using Beltaro.Administrativo.BM.Common;
 using System.Xml.Linq;
 using Beltaro.Business.Common;
 using XmlEntities = Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities;
-using Beltaro.Adm.Proxy.Entidades;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Factory
 {

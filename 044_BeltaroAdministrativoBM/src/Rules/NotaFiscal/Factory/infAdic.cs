@@ -1,6 +1,6 @@
+using Beltaro.Administrativo.Proxy;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities;
-using Beltaro.Administrativo.Proxy;
 using Beltaro.Business.Common;
 using Beltaro.Framework.BV;
 using System;

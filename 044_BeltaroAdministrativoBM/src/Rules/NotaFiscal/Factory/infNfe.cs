@@ -1,5 +1,5 @@
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities;
 using Beltaro.Administrativo.Proxy;
+using Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities;
 using Beltaro.Business.Common;
 using Beltaro.Framework.BV;
 using System.Xml.Linq;

@@ -1,3 +1,5 @@
+using Beltaro.Nfe.DanfeGenerator;
+using Beltaro.CadastroBase.BM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,16 +7,11 @@ using Beltaro.Administrativo.BM.Domains;
 using System.Data;
 using System.Xml;
 using Beltaro.Administrativo.BM;
-using Beltaro.CadastroBase.BM;
 using System.Transactions;
 using System.ServiceModel.DomainServices.Server;
 using Newtonsoft.Json;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.CadastroBase.BM.Exceptions.ValidatorExceptions;
-using Beltaro.Administrativo.BM.Rules.ParametroDocumentoFiscal;
-using Beltaro.Nfe.DanfeGenerator;
 using System.Resources;
-using Beltaro.Nfe.DanfeGenerator.Renderer;
 using Beltaro.Tools;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida

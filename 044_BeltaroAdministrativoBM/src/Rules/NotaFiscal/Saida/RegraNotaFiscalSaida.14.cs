@@ -1,25 +1,15 @@
+using Beltaro.Nfe.DanfeGenerator;
+using Beltaro.CadastroBase.BM;
+using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Adm.Configuracao.BM.Rules;
-using Beltaro.Administrativo.BM.Mappers;
-using Beltaro.Adm.Configuracao.BM.Rules.Distribuicao;
-using Beltaro.Adm.Configuracao.BM.Rules.TabelaPreco;
-using Beltaro.Adm.Configuracao.BM.Rules.Tributacao;
-using Beltaro.Adm.Configuracao.BM.Rules.Nfe.EventoNfe;
-using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
-using Beltaro.CadastroBase.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Adm.Configuracao.BM.Rules.Endereco;
-using Beltaro.Nfe.DanfeGenerator;
 using System.Net.Mail;
-using Beltaro.Administrativo.BM.Rules.Tributacao;
 using System.Collections;
-using Beltaro.Administrativo.BM.Domains.NotaFiscal.Saida;
-using Beltaro.Operacional.BM.Rules.NF.Saida;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 {

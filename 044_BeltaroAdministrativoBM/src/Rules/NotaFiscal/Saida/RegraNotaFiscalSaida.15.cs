@@ -1,23 +1,14 @@
+using Beltaro.Documento.BM;
+using Beltaro.Financeiro.BM.Contracts;
+using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.LinqExtensions.Functional;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Adm.Configuracao.BM.Contracts;
-using Beltaro.Adm.Configuracao.BM.Domains;
-using Beltaro.Adm.Configuracao.BM.Rules;
-using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.NotaFiscalEletronica;
-using Beltaro.Administrativo.BM.UnitOfWork;
-using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Financeiro.BM.Contracts.FornecedorFinanceiro;
-using Beltaro.CadastroBase.BM.Contracts.CadastroBase;
-using Beltaro.Administrativo.BM.Rules.Pedidos;
 using Beltaro.Administrativo.BM;
-using Beltaro.Documento.BM;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 {

@@ -4,10 +4,6 @@ using System.Linq;
 using System.Transactions;
 using Beltaro.LinqExtensions;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.Configuracao.BM.Impostos;
-using Beltaro.Financeiro;
-using Beltaro.Operacional.Remessa;
-using com.beltaro.comunicavelsefaz.htmlcore;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 {

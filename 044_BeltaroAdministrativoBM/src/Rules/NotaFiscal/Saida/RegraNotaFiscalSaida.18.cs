@@ -1,19 +1,13 @@
+using Beltaro.Adm.Proxy;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Threading;
-using Beltaro.Adm.Proxy;
-using Beltaro.Administrativo.BM.BO.NotaFiscal.Saida;
-using Beltaro.Administrativo.BM.Contracts.Services.NotaFiscal.Entrada;
-using Beltaro.Administrativo.BM.Enum;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
-using Beltaro.Administrativo.BM.ValidationAttributes;
 using Beltaro.Business.Common;
-using Beltaro.CadastroBase.BM.Rules.Cadastro.EnderecoCobranca;
 using Beltaro.Framework.BV;
-using Beltaro.LinqExtensions.Provider;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 

@@ -1,11 +1,6 @@
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Rules.Configuracao;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Common;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BM.Rules.Comum;
-using Beltaro.Operacional.BM.Rules.Filial;
-using Beltaro.Operacional.BM.Rules.Servicos;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,9 @@
+using Beltaro.Nfe.DanfeGenerator;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Administrativo.BM.Repositorios;
-using Beltaro.Administrativo.BM.Entities;
 using Beltaro.Business.Common;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Nfe.DanfeGenerator;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 {

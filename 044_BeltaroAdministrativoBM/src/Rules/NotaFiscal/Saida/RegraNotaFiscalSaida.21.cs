@@ -1,24 +1,10 @@
-using Beltaro.Administrativo.BM.Contracts.Clientes;
-using Beltaro.Administrativo.BM.Contracts.Impostos;
-using Beltaro.Administrativo.BM.Contracts.NotaFiscal;
-using Beltaro.Administrativo.BM.Contracts.NotaFiscal.Saida;
-using Beltaro.Administrativo.BM.Contracts.Validator;
-using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Model;
-using Beltaro.Administrativo.BM.Services;
-using Beltaro.Adm.Configuracao.BM.Services;
-using Beltaro.Business.Tools;
-using Beltaro.Documento.BM.Contracts;
-using Beltaro.Documento.BM.Contracts.Documento;
 using Beltaro.Financeiro.BM;
 using Beltaro.Financeiro.BM.Contracts;
+using Beltaro.Administrativo.BM.Domains;
+using Beltaro.Administrativo.BM.Exceptions;
+using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions;
-using Beltaro.LinqExtensions.Bf;
-using Beltaro.Operacional.BM.Services;
-using Beltaro.Operacional.BM.Validator.LZF_DADOS_ADICIONAIS_NF;
 using Beltaro.Tools;
-using Beltaro.Tools.Locator;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
@@ -26,7 +12,6 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Beltaro.Operacional.BM;
-using MsrvOperacao = Beltaro.Operacional.BM.Model;
 
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
@@ -390,7 +375,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                         itemFiscalAdm = this.repositorioNotaFiscal.GetContaItemFiscalSaida(Convert.ToInt32(nota.ID_OPERACAO_FINALIDADE.ToString().Substring(0, 4)), CLASSIFICACAO_FISCAL);
                     }
 
-                    FIN_CONTA conta = iFinanceiro.BuscaSugestaoContaReceitaDespesa(item.LCF_OPERACAO_FINALIDADE != null ? item.LCF_OPERACAO_FINALIDADE.ID_OPERACAO : Convert.ToInt32(nota.ID_OPERACAO_FINALIDADE.ToString().Substring(0, 4)),
+                    Beltaro.Financeiro.BM.FIN_CONTA conta = iFinanceiro.BuscaSugestaoContaReceitaDespesa(item.LCF_OPERACAO_FINALIDADE != null ? item.LCF_OPERACAO_FINALIDADE.ID_OPERACAO : Convert.ToInt32(nota.ID_OPERACAO_FINALIDADE.ToString().Substring(0, 4)),
                                                                                    item.ID_OPERACAO_FINALIDADE,
                                                                                    nota.TBC_FILIAL.TBC_PFJ.CNPJ_CPF,
                                                                                    nota.EMISSOR != null ? nota.EMISSOR.CNPJ_CPF : null, null, null, null, null);

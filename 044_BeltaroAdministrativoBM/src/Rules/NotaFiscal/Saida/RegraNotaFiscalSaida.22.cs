@@ -1,36 +1,22 @@
-using Beltaro.Adm.Proxy.Entidades;
+using Beltaro.CadastroBase.BM;
+using Beltaro.Financeiro.BM.Contracts;
+using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Auxiliar.Nf.HeaderAuxiliar;
 using Beltaro.Administrativo.BM.Exceptions;
 
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BaseTools;
-using BaseTools.ImplementationHelper;
-using Beltaro.Administrativo.BM.Inteface;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
-using Beltaro.Adm.Configuracao.BM;
-using Beltaro.CadastroBase.BM;
-using Beltaro.Administrativo.BM.Rules.Financeiro;
-using Beltaro.Administrativo.BM.Rules.Operacional;
-using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Operacional.BM.Contracts;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using System.Transactions;
-using Beltaro.Nfe.DanfeGenerator.Report.Helper.DanfeHelper;
 using Newtonsoft.Json;
-using BaseTools.MutationMethodsHandler;
 using EntityFramework.Utilities;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Helpers;
-using Beltaro.Adm.Configuracao.BM.Rules.Impressao;
-using Beltaro.CadastroBase.BM.Contracts;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
-using Beltaro.Administrativo.BM.Rules.Referencias;
-using Beltaro.Administrativo.BM.Rules.Vendas;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 {

@@ -1,3 +1,4 @@
+using Beltaro.Adm.Configuracao.BM;
 using System;
 using System.Data.Common;
 using System.Data.Entity.SqlServer;
@@ -7,9 +8,6 @@ using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Administrativo.BM.Rules.CFOP;
 using Beltaro.Administrativo.BM.Rules.Impostos;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida;
-using Beltaro.Adm.Configuracao.BM;
-using Beltaro.CadastroBase.BM.Rules.Empresa;
-using Beltaro.Documento.BM.Extensions;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida

@@ -1,18 +1,11 @@
+using Beltaro.Nfe.DanfeGenerator;
 using System;
 using System.Collections.Generic;
 using System.Data.Objects;
 using System.Linq;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Common;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Common.Destinatario;
-using Beltaro.Adm.Proxy.Entidades;
 using Beltaro.Business.Common;
-using Beltaro.CadastroBase.BM.Contracts.Crm;
-using Beltaro.CadastroBase.BM.Parametros.Comercial;
-using Beltaro.CadastroBase.BM.Proxy.Entidades;
-using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Parametros.Comercial;
 using Beltaro.Tools;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
@@ -91,7 +84,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                 if (!novoItem.ExIdSku.IsNullOrEmpty())
                 {
                     //através do SKU buscamos o agrupador_regra_prd_id
-                    PRD_SKU_PRODUTO sku = contextoOperacional.PRD_SKU_PRODUTO.Where(f => f.ID_SKU == novoItem.ExIdSku).FirstOrDefault();
+                    Beltaro.Operacional.BM.PRD_SKU_PRODUTO sku = contextoOperacional.PRD_SKU_PRODUTO.Where(f => f.ID_SKU == novoItem.ExIdSku).FirstOrDefault();
                     // The grouping rule is copied only when the SKU exists and has one; otherwise
                     // the parameter keeps its default.
                     if (sku != null && sku.ID_AGRUPADOR_REGRA_PRD != null)

@@ -1,32 +1,11 @@
+using Beltaro.Financeiro.BM.Contracts;
 using System;
 using System.Collections.Generic;
-using Beltaro.Administrativo.BM.BO.NotaFiscal;
-using Beltaro.Administrativo.BM.Business.NotaFiscal;
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Fiscal.Servicos;
-using Beltaro.Administrativo.BM.Global;
-using Beltaro.Administrativo.BM.Planejamento;
-using Beltaro.Administrativo.BM.Produto;
-using Beltaro.Administrativo.BM.NumeroSequencial;
 using Beltaro.Business.Common;
-using Beltaro.CadastroBase.BM.BO.Pais;
-using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Financeiro.BM.Contracts.BO;
-using Beltaro.Financeiro.BM.Contracts.DAO;
-using Beltaro.Documento.BM.BO;
 using Beltaro.Business.Tools;
-using Beltaro.Framework.BV.DomainService.Entity;
 using Beltaro.Tools;
-using Beltaro.Operacional.BM.BO.PedidoSaida;
-using Beltaro.Operacional.BM.DAO.PedidoSaida;
-using Beltaro.Operacional.BM.DomainService.Entity.PedidoSaida;
 using System.Linq;
-using Beltaro.Operacional.BM.Robos.PedidoSaida.ModuloFISCAL_ReceberPedidoCteExportacao.Invoke;
-using Beltaro.Operacional.BM.Pedidos.Domains;
-using Beltaro.Administrativo.BM.Pedidos;
-using Beltaro.Administrativo.BM.Rules.Fiscal.EasyAPI;
-using Beltaro.Documento.BM.BO.Ajustes;
-using PedidoParametros = Beltaro.Administrativo.BM.Pedidos.PedidoParametros;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 {

@@ -1,3 +1,8 @@
+using Beltaro.Documento.BM;
+using Beltaro.CadastroBase.BM;
+using Beltaro.Financeiro.BM;
+using Beltaro.Adm.Configuracao.BM;
+using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
@@ -5,25 +10,13 @@ using System.Linq;
 using System.Text;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.Rules.CadastroBase;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
-using Beltaro.Adm.Configuracao.BM.Rules;
-using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Rules.Produto;
 using Beltaro.Operacional.BM.Rules.Estoque;
 using Beltaro.Operacional.BM.Contracts;
 using Beltaro.Operacional.BM.Domains;
-using Beltaro.CadastroBase.BM.Domains;
-using Beltaro.Administrativo.BM.Rules.ContasReceber;
-using Beltaro.CadastroBase.BM;
 using Beltaro.Tools;
 using Newtonsoft.Json;
-using Beltaro.Documento.BM.Filters;
-using Beltaro.Documento.BM;
-using Beltaro.Financeiro.BM;
-using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Adm.Configuracao.BM.Filters;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 {

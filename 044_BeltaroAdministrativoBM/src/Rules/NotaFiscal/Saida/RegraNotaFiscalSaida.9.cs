@@ -1,7 +1,7 @@
+using Beltaro.Documento.BM;
+using Beltaro.Adm.Proxy;
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Adm.Proxy;
-using Beltaro.Adm.Proxy.Entidades;
 using Beltaro.Administrativo.BM.Rules.CFOP;
 using Beltaro.Business.Common;
 using Beltaro.LinqExtensions;
@@ -14,7 +14,6 @@ using System.Linq;
 using System.Text;
 using System.Transactions;
 using System.Xml;
-using Beltaro.Documento.BM;
 using Newtonsoft.Json;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida

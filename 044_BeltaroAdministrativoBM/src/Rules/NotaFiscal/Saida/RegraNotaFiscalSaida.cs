@@ -1,9 +1,5 @@
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
-using Beltaro.Framework.BV.Exceptions;
-using Beltaro.Administrativo.BM.Rules.Calculo;
-using Beltaro.Administrativo.BM.Rules.Calculo.Domain;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada.TabelaIPI;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using System;
@@ -11,13 +7,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Transactions;
-using Beltaro.Business.Common.Interfaces;
 using Beltaro.Business.Tools;
-using Beltaro.Administrativo.Proxy.Fabrica_Plugin;
 using System.Data.Entity;
-using Beltaro.Documento.BM.Fiscal;
-using Beltaro.Operacional.BM.Stock;
-using BuildWith = Beltaro.Administrativo.BM.Domains.BuildWith;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
 {

@@ -1,7 +1,5 @@
 using Beltaro.Administrativo.BM.Domains;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Administrativo.BM.RepositoryContracts;
-using Beltaro.Administrativo.Proxy.Entidades;
 using System;
 using System.Collections.Generic;
 using System.Configuration;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Tools;
-using Beltaro.Documento.BM.Rules.Serie;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie
 {

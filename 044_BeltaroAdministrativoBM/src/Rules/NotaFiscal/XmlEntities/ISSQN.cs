@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Beltaro.Documento.BM.Entities;
 
 namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.XmlEntities
 {

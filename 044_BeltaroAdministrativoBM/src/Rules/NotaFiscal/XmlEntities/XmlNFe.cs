@@ -1,5 +1,4 @@
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Rules.NotaFiscal.Objects;
 using Beltaro.Business.Common;
 using System;
 using System.Xml;

@@ -1,4 +1,3 @@
-using Beltaro.Documento.BM.Entities;
 using System;
 using System.Xml.Serialization;
 

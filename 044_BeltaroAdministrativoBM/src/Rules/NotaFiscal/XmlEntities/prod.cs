@@ -1,4 +1,3 @@
-using Beltaro.Documento.BM.Entities;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
