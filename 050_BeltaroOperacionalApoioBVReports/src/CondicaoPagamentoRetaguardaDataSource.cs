@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda;
-using Telerik.Reporting.XmlSerialization;
 using Telerik.Reporting;
 using Newtonsoft.Json;
 using Telerik.Reporting.Processing;

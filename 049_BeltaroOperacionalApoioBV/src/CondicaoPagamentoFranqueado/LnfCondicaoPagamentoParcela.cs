@@ -9,13 +9,10 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado {
     using System.Linq;
 	
     using Beltaro.Data;
-    using Beltaro.Data.CodeDom;
-    using Beltaro.Data.DataServices;
 	
 	
     using Beltaro.Tools;
 	
-    using Beltaro.Data.DataServices.Filters;
 
     /// <summary>
     /// The 'LnfCondicaoPagamentoParcela' entity class.

@@ -7,7 +7,6 @@ using global::System.Runtime.Serialization;
 using global::System.Reflection;
 using global::System.Xml.Serialization;
 using global::Beltaro.Data;
-using global::Beltaro.Tools.Multitenant;
 using global::Beltaro.Tools;
 using global::Beltaro.Business.Tools;
 using global::Beltaro.Operacional.BM;

@@ -4,16 +4,12 @@ using System.Linq;
 using System.ComponentModel.Composition;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Data.Expressions;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using System.Xml;
-using Beltaro.Data.Abstractions;
 using System.Data.Entity;
-using Beltaro.Data.ExpressionBuilder;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.LinqExtensions.Parsing;
 namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
 {
     public partial class LnfCondicaoPagamentoFiltro : Beltaro.Data.Entity

@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 
 using Beltaro.Data;
 
-using Beltaro.Ensemble.Component;
 
 
 namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda {

@@ -11,7 +11,6 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
     using Beltaro.Data;
     using System.Linq.Expressions;
     using System.Collections.Generic;
-    using Beltaro.Tools.LookUp;
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Serialization;
