@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using System.Web;
 
 using Beltaro.Tools;
-using Beltaro.Tools.Exceptions;
 
 namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 {

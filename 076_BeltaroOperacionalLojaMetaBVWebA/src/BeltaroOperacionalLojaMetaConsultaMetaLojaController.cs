@@ -17,6 +17,7 @@ using Beltaro.Data;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
+using Beltaro.Operacional.Loja.Meta.BV.Domains;
 using Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja;
 
 namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.Controllers

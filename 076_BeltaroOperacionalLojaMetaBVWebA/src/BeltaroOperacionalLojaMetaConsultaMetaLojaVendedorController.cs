@@ -1,4 +1,5 @@
 using Breeze.WebApi2;
+using Beltaro.Operacional.Loja.Meta.BV.Domains;
 using Breeze.ContextProvider;
 
 using Beltaro.DataService;

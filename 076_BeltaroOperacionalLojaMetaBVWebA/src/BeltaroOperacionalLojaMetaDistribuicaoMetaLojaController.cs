@@ -6,6 +6,7 @@ using Beltaro.Data;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Tools;
 using Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja;
+using Beltaro.Operacional.Loja.Meta.BV.Domains;
 using Beltaro.Operacional.Loja.Meta.BV;
 using Newtonsoft.Json.Linq;
 using System;

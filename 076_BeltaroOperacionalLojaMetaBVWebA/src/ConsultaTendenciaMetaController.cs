@@ -5,6 +5,7 @@ using Beltaro.Data;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.DataService;
 using Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta;
+using Beltaro.Operacional.Loja.Meta.BV.Domains;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using System;

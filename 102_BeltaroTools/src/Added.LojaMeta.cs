@@ -34,64 +34,6 @@ namespace Beltaro.Tools
         }
     }
 
-    /// <summary>
-    /// The value lists of the domains (the classes of the model "*.Domains" namespaces, e.g. Beltaro.Operacional.BM.Domains.
-    /// LX_FUNCAO_VENDEDOR, or enums there) of the assemblies loaded, by the domain's class name.
-    /// </summary>
-    public static class DomainHelper
-    {
-        /// <summary>The domain type named domainName (a class with a static GetValues(), DomainKeyPair properties, or an enum).</summary>
-        public static Type FindDomain(string domainName)
-        {
-            if (string.IsNullOrWhiteSpace(domainName)) return null;
-            domainName = domainName.Trim();
-            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
-            {
-                Type[] types;
-                try { types = assembly.GetTypes(); }
-                catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
-                var found = types.FirstOrDefault(t => t.Name == domainName && t.Namespace != null && t.Namespace.EndsWith(".Domains"));
-                if (found != null) return found;
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// Value and display name of each item of the domain: its GetValues() when it has one, else its static
-        /// DomainKeyPair properties, else (an enum) the numeric value and the member name. Unknown domain: empty.
-        /// </summary>
-        public static Dictionary<string, string> GetDomainValues(string domainName)
-        {
-            var type = FindDomain(domainName);
-            var values = new Dictionary<string, string>();
-            if (type == null) return values;
-            var getValues = type.GetMethod("GetValues", BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null);
-            if (getValues != null && typeof(Dictionary<string, string>).IsAssignableFrom(getValues.ReturnType))
-                return new Dictionary<string, string>((Dictionary<string, string>)getValues.Invoke(null, null));
-            if (type.IsEnum)
-            {
-                foreach (var name in Enum.GetNames(type)) values[Convert.ToInt64(Enum.Parse(type, name)).ToString()] = name;
-                return values;
-            }
-            foreach (var property in type.GetProperties(BindingFlags.Public | BindingFlags.Static).Where(p => p.PropertyType == typeof(DomainKeyPair)))
-            {
-                var pair = (DomainKeyPair)property.GetValue(null, null);
-                if (pair != null && pair.Value != null) values[pair.Value] = pair.DisplayName;
-            }
-            return values;
-        }
-
-        /// <summary>
-        /// One JSON object per domain of the list (names separated by ',' or ';'): {"Name": name, "Values": {value: display name}}.
-        /// </summary>
-        public static string[] GetDomainsInfo(string domainNames)
-        {
-            if (string.IsNullOrWhiteSpace(domainNames)) return new string[0];
-            return domainNames.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(n => n.Trim()).Where(n => n.Length > 0)
-                .Select(n => JsonConvert.SerializeObject(new { Name = n, Values = GetDomainValues(n) })).ToArray();
-        }
-    }
-
     public static class ExportExtensions
     {
         /// <summary>ExcelExport.CreateExcelDocumentFile of the exports.</summary>

@@ -60,3 +60,67 @@ namespace Beltaro.Tools
         }
     }
 }
+
+namespace Beltaro.Tools
+{
+    using System.Collections.Generic;
+
+    public static partial class ObjectExtensionOperacionalCadastroBase
+    {
+        /// <summary>The generated GetMetaDataObject methods call GetFunctionalPoints(forceAll: ...): same as (false, forceAll).</summary>
+        public static List<PropertyDefinitions> GetFunctionalPoints(this Type type, bool forceAll)
+        {
+            return ObjectExtension.GetFunctionalPoints(type, false, forceAll);
+        }
+    }
+}
+
+namespace Beltaro.Tools
+{
+    /// <summary>Named cache lifetimes; Massive keeps an entry for a day.</summary>
+    public enum CacheExpiration { Massive }
+
+    public static partial class WebCacheHelper
+    {
+        public static void AddWebCache(string key, object value, CacheExpiration expiration)
+        {
+            switch (expiration)
+            {
+                case CacheExpiration.Massive: AddWebCache(key, value, 24); break;
+            }
+        }
+    }
+}
+
+namespace Beltaro.Tools
+{
+    using System.Collections.Generic;
+
+    public static class EntitySearchListExtension
+    {
+        /// <summary>Extension form of EntitySearch.ReplaceFieldToFilterDataKey (searches.ReplaceFieldToFilterDataKey(typeof(View))).</summary>
+        public static List<EntitySearch> ReplaceFieldToFilterDataKey(this List<EntitySearch> entitySearches, Type bvType, bool removeUnmapped = false)
+        {
+            return EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, bvType, removeUnmapped);
+        }
+    }
+}
+
+namespace Beltaro.Tools
+{
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public partial class EntitySearch
+    {
+        /// <summary>
+        /// The search a serialized search text holds (the text ParseFromJEntitySearch returns): its first entry, or null
+        /// for an empty text. Generated feeds keep the parsed client search as one EntitySearch.
+        /// </summary>
+        public static implicit operator EntitySearch(string serializedEntitySearch)
+        {
+            if (string.IsNullOrWhiteSpace(serializedEntitySearch)) return null;
+            return SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch)?.FirstOrDefault();
+        }
+    }
+}

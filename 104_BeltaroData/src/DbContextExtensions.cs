@@ -171,7 +171,7 @@ namespace Beltaro.Data
         }
     }
 
-    public static class EntityFilterHelper
+    public static partial class EntityFilterHelper
     {
         /// <summary>
         /// The predicate of a client search (see global::Beltaro.Tools.EntitySearch.ParseConditions) over model paths, with its values

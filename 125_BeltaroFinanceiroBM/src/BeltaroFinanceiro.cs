@@ -244,6 +244,12 @@ namespace Beltaro.Financeiro.BM
             modelBuilder.Configurations.Add(new FIN_IMPORTACAO_DOCConfiguration());
             modelBuilder.Configurations.Add(new FIN_VISAO_CONTAConfiguration());
             modelBuilder.Configurations.Add(new FIN_VISAO_CONTA_ANALITICAConfiguration());
+            // Read by the LGPD screens (BeltaroFinanceiro.Lgpd.cs).
+            modelBuilder.Entity<FIN_CONTA_MOV>();
+            modelBuilder.Entity<FIN_PAGAR_CHEQUE>();
+            modelBuilder.Entity<FIN_PAGAR_DOC>();
+            modelBuilder.Entity<FIN_IMPORTACAO_BOTICARIO>();
+            modelBuilder.Entity<MVD_DOCUMENTO_TIPO>();
             #endregion
 
             base.OnModelCreating(modelBuilder);

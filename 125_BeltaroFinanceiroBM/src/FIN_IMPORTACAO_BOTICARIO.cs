@@ -22,10 +22,10 @@ namespace Beltaro.Financeiro.BM
         [Required]
         public Int32 ID_IMPORTACAO_BOTICARIO { get; set; }
 
-        [Column("ARQUIVO_ORIGEM", TypeName = "varchar", Order = 2)]
+        [Column("ARQUIVO_ORIGEM", TypeName = "varchar(max)", Order = 2)]
         public String ARQUIVO_ORIGEM { get; set; }
 
-        [Column("SCRIPT_BANCO", TypeName = "varchar", Order = 3)]
+        [Column("SCRIPT_BANCO", TypeName = "varchar(max)", Order = 3)]
         public String SCRIPT_BANCO { get; set; }
     }
 }

@@ -20,11 +20,11 @@ namespace Beltaro.Financeiro.BM
 
         [Column("SIGLA_DOCUMENTO_TIPO", TypeName = "varchar", Order = 1)]
         [Required(AllowEmptyStrings = true)]
-        [MaxLength(25)]
+        [MaxLength(10)]
         public String SIGLA_DOCUMENTO_TIPO { get; set; }
 
         [Column("DESC_DOCUMENTO_TIPO", TypeName = "varchar", Order = 2)]
-        [MaxLength(100)]
+        [MaxLength(40)]
         public String DESC_DOCUMENTO_TIPO { get; set; }
     }
 }

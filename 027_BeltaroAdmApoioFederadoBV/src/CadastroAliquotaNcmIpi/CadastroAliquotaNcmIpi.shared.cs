@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.ValidationExceptions;
 using System.ComponentModel;
 
 namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi

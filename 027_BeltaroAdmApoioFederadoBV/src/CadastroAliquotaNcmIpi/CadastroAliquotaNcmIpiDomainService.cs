@@ -412,7 +412,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
                                 {
                                     EntityTypeName = type.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keys[entry.Entity] : entityKey
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keys[entry.Entity] : entityKey
                                 });
                             }
                         }

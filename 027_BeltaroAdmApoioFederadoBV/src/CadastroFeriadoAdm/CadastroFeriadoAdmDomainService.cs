@@ -13,18 +13,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm {
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Data;
     using System.Data.Entity.Core.Objects;
-    using Beltaro.Data.Att;
-    using Beltaro.Data.Att.ActionFilter;
-    using Beltaro.Data.Att.QueryFunction;
-    using Beltaro.Data.Att.QueryPlanFunction;
-    using Beltaro.Data.Att.Validation;
-    using Beltaro.Data.CustomEntityFramework;
-    using Beltaro.Data.Managers;
     using Beltaro.Tools;
-    using Beltaro.Tools.Helpers.Crypto;
-    using Beltaro.Data.Att.QueryPlanFunction.Base;
-    using Beltaro.Data.Att.DependencySearch;
-    using Beltaro.Tools.Report;
 
 
     [EnableClientAccess()]
@@ -412,7 +401,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm {
                                 _keyMappings.Add(new DataKeyMapping() {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? KeysToMap[entry.Entity] : realKey
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)KeysToMap[entry.Entity] : realKey
                                 });
                             }
                         }
@@ -524,7 +513,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm {
                 IdMunicipio = entity.ID_MUNICIPIO,
 
                 // Utilizado pelo metodo OnLookingUp
-                EntityTypeName = entity.E__ENTITY_TYPE_NAME
+                EntityTypeName = "GEO_MUNICIPIO"
             });
 
             // Filtering by IdUfMun returns only the distinct state ids, with the description and
@@ -603,7 +592,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm {
                 IdPais = entity.ID_PAIS,
 
                 // Utilizado pelo metodo OnLookingUp
-                EntityTypeName = entity.E__ENTITY_TYPE_NAME
+                EntityTypeName = "GEO_PAIS"
             });
 
             return entitys;
@@ -667,7 +656,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm {
                 IdPaisUf = entity.GEO_PAIS.ID_PAIS,
 
                 // Utilizado pelo metodo OnLookingUp
-                EntityTypeName = entity.E__ENTITY_TYPE_NAME
+                EntityTypeName = "GEO_UNIDADE_FEDERACAO"
             });
 
             // Filtering by IdPaisUf returns only the distinct country ids, with the other fields
@@ -714,7 +703,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm {
                     QueryMethodName = "GetPagedFinFeriado",
                     CountingMethodName = "GetFinFeriadoCounting",
                     EdmEntityName = typeof(Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado).GetFunctionalPointOfType("EdmEntityName"),
-                    Properties = Type.GetType("Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado").GetFunctionalPoints(forceEntityAll: forceAll)
+                    Properties = Type.GetType("Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado").GetFunctionalPoints(false, forceAll)
                 });
             }
             return entities;

@@ -506,7 +506,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
                                 {
 									EntityTypeName = type.FullName, 
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : value,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeys[entry.Entity] : value
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeys[entry.Entity] : value
 								});
 							}
 						}

@@ -16,9 +16,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Cfop
     using System.Xml.Serialization;
 #if !Silverlight
     using Beltaro.Tools;
-    using Beltaro.Data.SQLServer;
 #else
-    using Beltaro.Tools.Silverlight;
 #endif
     #endregion
 

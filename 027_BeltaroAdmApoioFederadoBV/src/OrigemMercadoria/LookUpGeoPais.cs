@@ -4,7 +4,6 @@ using Beltaro.Tools;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Federado.BM.OrigemMercadoria;
 
 namespace Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria
 {

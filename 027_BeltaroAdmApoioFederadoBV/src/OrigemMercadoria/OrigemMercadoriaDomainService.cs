@@ -12,8 +12,6 @@ namespace Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria {
     using System.Transactions;
     using Beltaro.Tools;
     using System.Xml.Serialization;
-    using Beltaro.Data.Storages;
-    using Beltaro.Data.Helper;
     using Beltaro.Federado.BM;
     using System.ComponentModel.DataAnnotations;
     using LinqExtensions;

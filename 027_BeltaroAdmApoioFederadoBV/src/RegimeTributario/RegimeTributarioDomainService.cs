@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.ComponentModel.DataAnnotations;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Tools;
 using System.Reflection;
 using System.ComponentModel.Composition;
@@ -387,7 +386,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.RegimeTributario
 							{
 								// For a delete, RealValue is null. For an insert, TempValue is the
 								// key captured before saving. Otherwise both hold the current key.
-								_keyMappings.Add(new DataKeyMapping{EntityTypeName = entityType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : value, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? objMaps[entry.Entity] : value});
+								_keyMappings.Add(new DataKeyMapping{EntityTypeName = entityType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : value, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)objMaps[entry.Entity] : value});
 							}
 						}
 					}	

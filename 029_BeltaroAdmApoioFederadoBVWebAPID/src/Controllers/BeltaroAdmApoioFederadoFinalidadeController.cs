@@ -16,9 +16,8 @@ using System.Web.Http.OData.Query;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.DataService;
-using Beltaro.DataService.Context;
-using Beltaro.DataService.Security;
 using Beltaro.Business.Tools;
+using Beltaro.Data;
 
 using Beltaro.Adm.Apoio.Federado.BV;
 using Beltaro.Adm.Apoio.Federado.BV.Domains;
@@ -221,7 +220,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
 
             var columns = ColumnListSelected.ConvertToDictionary(",","[",":","]");
 
-            EntitySearch _entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfFinalidade), jQueryExpression, false, false, false);
+            var _entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfFinalidade), jQueryExpression, false, false, false);
             IQueryable<LcfFinalidade> queryExpression = repository.Context.GetLcfFinalidadeByEntitySearchNoAssociations(_entitySearch, jQueryExpression).OrderBy("IdFinalidade asc");
 
             List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Adm.Apoio.Federado.BV.Finalidade.LcfFinalidade");
@@ -282,7 +281,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
 
             var columns = ColumnListSelected.ConvertToDictionary(",","[",":","]");
 
-            EntitySearch _entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfFinalidade), jQueryExpression, false, false, false);
+            var _entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfFinalidade), jQueryExpression, false, false, false);
             IQueryable<LcfFinalidade> queryExpression = repository.Context.GetLcfFinalidadeByEntitySearchNoAssociations(_entitySearch, jQueryExpression);
             List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Adm.Apoio.Federado.BV.Finalidade.LcfFinalidade", true);
 

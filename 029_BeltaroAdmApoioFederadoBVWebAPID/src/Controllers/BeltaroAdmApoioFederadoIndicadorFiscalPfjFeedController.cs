@@ -10,9 +10,7 @@ using Newtonsoft.Json.Linq;
 using Breeze.WebApi2;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Business.Tools.SecurityProvider;
 using System.Security.Principal;
-using Beltaro.Data.Attributes;
 using System.Text;
 using Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj;
 

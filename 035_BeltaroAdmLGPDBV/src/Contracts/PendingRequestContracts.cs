@@ -1,5 +1,4 @@
 using System;
-using Beltaro.LGPD.BM.Enums;
 
 namespace Beltaro.Adm.LGPD.BV.Contracts
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.LGPD.BM;
 using Beltaro.LGPD.BM.Enums;
 
 namespace Beltaro.Adm.LGPD.BV.Contracts

@@ -121,7 +121,7 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 			if (changeSetEntries.Count == 0) return null;
 
 			// The service acts as its own context when called outside the hosting pipeline.
-			this.Initialize(this);
+			ServiceExtensions.Initialize(this);
 			this._keyMappings.Clear();
 			// Key mapping is switched on only for the duration of this Submit call.
 			this._controlKeyMapping = ctrlKeyMapping;
@@ -220,7 +220,7 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 			// member names must match. HasMemberChanges is forced on so that updates are not
 			// skipped.
 			ChangeSetEntry[] entries = new ChangeSetEntry[] { new ChangeSetEntry(0, changedEntity, originalEntity, (DomainOperation)Enum.Parse(typeof(DomainOperation), operation.ToString())) { HasMemberChanges = true } };
-			if (context == null) this.Initialize(this);
+			if (context == null) ServiceExtensions.Initialize(this);
 			else this.Initialize(context);
 			this.Submit(new ChangeSet(entries));
 		}
@@ -236,7 +236,7 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 				// change set.
 				changeSetEntries.Add(new ChangeSetEntry(i, entityChanges[i].Entity, entityChanges[i].Original, (DomainOperation)Enum.Parse(typeof(DomainOperation), entityChanges[i].Operation.ToString())) { HasMemberChanges = true });
 			}
-			if (context == null) this.Initialize(this);
+			if (context == null) ServiceExtensions.Initialize(this);
 			else this.Initialize(context);
 			this.Submit(new ChangeSet(changeSetEntries));
 		}
@@ -333,7 +333,7 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValues,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? mappingList[entry.Entity] : keyValues
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)mappingList[entry.Entity] : keyValues
 								});
 							}
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
-using Beltaro.LGPD.BM;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Data;

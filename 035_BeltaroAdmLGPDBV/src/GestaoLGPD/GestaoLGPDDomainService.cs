@@ -17,7 +17,6 @@ namespace Beltaro.Adm.LGPD.BV.GestaoLGPD
     using System.ComponentModel.DataAnnotations;
     using System.Collections.Generic;
     using Beltaro.Tools;
-    using Beltaro.Tools.Configuration;
     using Beltaro.Data;
 	using System.Reflection;
 	using Beltaro.Tools;
@@ -500,7 +499,7 @@ namespace Beltaro.Adm.LGPD.BV.GestaoLGPD
 						            RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : key,
 						            TempValue =
 						                changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert
-						                    ? values[entry.Entity]
+						                    ? (string)values[entry.Entity]
 						                    : key
 						        });
 						    }

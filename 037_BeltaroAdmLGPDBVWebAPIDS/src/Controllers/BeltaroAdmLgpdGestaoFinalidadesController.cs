@@ -13,6 +13,7 @@ using Beltaro.Business.Tools;
 using System.Net.Http;
 using Beltaro.Adm.LGPD.BV.GestaoFinalidades;
 using Beltaro.Adm.LGPD.BV.Domains;
+using DomainHelper = Beltaro.Adm.LGPD.BV.Domains.DomainHelper;
 using Beltaro.Adm.LGPD.BV.Contracts.Request;
 using Beltaro.Adm.LGPD.BV.Contracts.Response;
 using Beltaro.LGPD.BM;

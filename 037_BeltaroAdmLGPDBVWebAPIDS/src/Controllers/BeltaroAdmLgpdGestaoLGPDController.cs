@@ -25,6 +25,7 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
     using Beltaro.Tools;
     using Beltaro.LinqExtensions.Dynamic;
     using Beltaro.Adm.LGPD.BV.Domains;
+    using DomainHelper = Beltaro.Adm.LGPD.BV.Domains.DomainHelper;
     using Beltaro.Adm.LGPD.BV.Contracts.Response;
     using OfficeOpenXml;
     using Beltaro.Adm.LGPD.BV.Contracts.Request;

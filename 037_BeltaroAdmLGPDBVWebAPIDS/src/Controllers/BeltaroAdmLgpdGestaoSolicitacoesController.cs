@@ -1,5 +1,4 @@
 using Beltaro.Adm.LGPD.BV.Contracts;
-using Beltaro.Adm.LGPD.BV.Contracts.Enums;
 using Beltaro.Adm.LGPD.BV.Contracts.Response;
 using Beltaro.Adm.LGPD.BV.Entities;
 using Beltaro.Adm.LGPD.BV.WebAPI.DS.Helpers;
@@ -10,7 +9,6 @@ using Beltaro.LGPD.BM.Rules;
 using Beltaro.LGPD.BM.Rules.Model;
 using Beltaro.LGPD.BM.WebAPI.Controllers;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.ClienteVarejo.BV;
 using Beltaro.Operacional.ClienteVarejo.BV.ClienteVarejo;
 using Beltaro.Operacional.ClienteVarejo.BV.WebAPI.Controllers;
 using Newtonsoft.Json;
@@ -23,7 +21,6 @@ using System.Net.Http;
 using System.Text;
 using System.Web.Http;
 using Breeze.WebApi2;
-using Beltaro.Operacional.ClienteVarejo.BV.BOR;
 using Newtonsoft.Json.Serialization;
 
 namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers

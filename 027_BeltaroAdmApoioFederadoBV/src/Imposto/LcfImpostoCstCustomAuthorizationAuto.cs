@@ -1,0 +1,112 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.Adm.Apoio.Federado.BV.Imposto
+{
+    /// <summary>
+    /// Update permission check for LcfImpostoCst: a secure domain service skips it, otherwise the permission is validated
+    /// against the service's headers, or the current HTTP headers when no service is known.
+    /// </summary>
+    public class LcfImpostoCstUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ImpostoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ImpostoDomainService)) as ImpostoDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Imposto#Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCst", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(ImpostoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Insert permission check for LcfImpostoCst: a secure domain service skips it, otherwise the permission is validated
+    /// against the service's headers, or the current HTTP headers when no service is known.
+    /// </summary>
+    public class LcfImpostoCstInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ImpostoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ImpostoDomainService)) as ImpostoDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Imposto#Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCst", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(ImpostoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Delete permission check for LcfImpostoCst: a secure domain service skips it, otherwise the permission is validated
+    /// against the service's headers, or the current HTTP headers when no service is known.
+    /// </summary>
+    public class LcfImpostoCstDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ImpostoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ImpostoDomainService)) as ImpostoDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Imposto#Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCst", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(ImpostoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Query permission check for LcfImpostoCst: a secure domain service skips it, otherwise the permission is validated
+    /// against the service's headers, or the current HTTP headers when no service is known.
+    /// </summary>
+    public class LcfImpostoCstQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private ImpostoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ImpostoDomainService)) as ImpostoDomainService;
+
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Imposto#Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCst", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(ImpostoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+}
