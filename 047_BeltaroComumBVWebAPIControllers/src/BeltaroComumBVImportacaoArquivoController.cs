@@ -1,3 +1,4 @@
+using Beltaro.Comum.BV.DomainApp;
 using Beltaro.Comum.BV.Utils;
 using Beltaro.Comum.BV.Utils.ImportacaoArquivos;
 using Beltaro.Comum.BV.WebAPI.Infrastructure;

@@ -73,3 +73,15 @@ namespace Beltaro.Tools
         }
     }
 }
+
+namespace Beltaro.Tools
+{
+    public static partial class StringExtension
+    {
+        /// <summary>string.Format with the text as the format ("{0}#{1}".FormatString(a, b)).</summary>
+        public static string FormatString(this string format, params object[] args)
+        {
+            return string.Format(format, args);
+        }
+    }
+}

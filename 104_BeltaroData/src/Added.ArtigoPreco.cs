@@ -70,18 +70,26 @@ namespace Beltaro.Data
     public static partial class EntityFilterHelper
     {
         /// <summary>
-        /// Removes the conditions whose field is neither a property of the view type nor one of its filter data keys,
-        /// so a search built for another screen can't name a column the view's query doesn't know.
+        /// Validates the searches against the view type's metadata: fields named by a view property are written as the
+        /// property's filter data key ("TABLE.COLUMN"), and conditions whose field is neither a property nor a data key
+        /// of the view are removed, so a search built for another screen can't name a column the query doesn't know.
         /// </summary>
         public static List<EntitySearch> RemoveInvalidFilterExpressionsByMetadata(List<EntitySearch> entitySearches, Type viewType)
         {
             if (entitySearches == null || viewType == null) return entitySearches ?? new List<EntitySearch>();
-            var valid = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            foreach (var p in viewType.GetProperties()) valid.Add(p.Name);
+            var keys = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (var p in viewType.GetFunctionalPoints(false, true))
-                if (!string.IsNullOrEmpty(p.FilterDataKey)) valid.Add(p.FilterDataKey);
+                if (!string.IsNullOrEmpty(p.FilterDataKey) && !keys.ContainsKey(p.Name)) keys.Add(p.Name, p.FilterDataKey);
+            var valid = new HashSet<string>(keys.Values, StringComparer.OrdinalIgnoreCase);
             foreach (var search in entitySearches)
-                RemoveFieldConditions(search, field => !valid.Contains(field) && !valid.Contains(field.Split('.').Last()));
+            {
+                foreach (var e in search.Expressions.Where(x => x.Name == EntitySearchExpressionName.Field.ToString() && x.Value != null))
+                {
+                    string key;
+                    if (keys.TryGetValue(e.Value.ToString(), out key)) e.Value = key;
+                }
+                RemoveFieldConditions(search, field => !valid.Contains(field));
+            }
             return entitySearches;
         }
 

@@ -68,9 +68,9 @@ namespace Beltaro.Business.Tools
             return user == null ? null : user.Uid;
         }
 
-        public static int? GetCurrentIdGpecon()
+        public static int? GetCurrentIdGpecon(Dictionary<string, string> headers = null)
         {
-            var user = User();
+            var user = User(headers);
             return user == null ? null : user.IdGpecon;
         }
 

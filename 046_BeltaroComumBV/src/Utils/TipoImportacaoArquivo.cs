@@ -89,6 +89,26 @@ namespace Beltaro.Comum.BV.Utils
         /// <summary>
         /// Arquivo com Itens do Romaneio de Conferência
         /// </summary>
-        ArquivosProdutos_RomaneioConferencia = 17
+        ArquivosProdutos_RomaneioConferencia = 17,
+
+        /// <summary>
+        /// Configuração de Estoque de Atacado por SKU (no importer in this module yet)
+        /// </summary>
+        ConfiguracaoEstoqueAtacadoPorSKU = 18,
+
+        /// <summary>
+        /// Configuração de Estoque de Atacado por Estampa (no importer in this module yet)
+        /// </summary>
+        ConfiguracaoEstoqueAtacadoPorEstampa = 19,
+
+        /// <summary>
+        /// Sugestões da Configuração de Estoque de Atacado (no importer in this module yet)
+        /// </summary>
+        ConfiguracaoEstoqueAtacadoSugestoes = 20,
+
+        /// <summary>
+        /// Importação de Descontos (no importer in this module yet)
+        /// </summary>
+        ImportacaoDesconto = 21
     }
 }

@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
                 @"EdmParentEntityName[PRD_REMARCACAO];" +
                 @"IsIQueryable[true]")]
     [System.Runtime.Serialization.DataContract(IsReference=false, Name="PrdRemarcacaoFilial")]
-    public class PrdRemarcacaoFilial
+    public partial class PrdRemarcacaoFilial
         : Beltaro.Data.Entity
     {
         private string _CodigoFilial;

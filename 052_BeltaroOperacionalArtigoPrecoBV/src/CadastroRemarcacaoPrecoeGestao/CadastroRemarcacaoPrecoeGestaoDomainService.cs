@@ -26,7 +26,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
     /// </summary>
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewCadastroRemarcacaoPrecoeGestaoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class CadastroRemarcacaoPrecoeGestaoDomainService : DomainService, IDataServiceContext
+    public partial class CadastroRemarcacaoPrecoeGestaoDomainService : DomainService, IDataServiceContext
     {
         private bool _isInitialized;
         
@@ -266,7 +266,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
             // A null context falls back to the parameterless Initialize; otherwise the given
             // context is used.
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 Initialize(context);
             Submit(new ChangeSet(tmpEntry));
@@ -287,7 +287,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
             }
             
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 Initialize(context);
             Submit(new ChangeSet(entrys));
@@ -488,7 +488,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete) ? null : keyValue,
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? keyMap[entry.Entity] : keyValue
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? (string)keyMap[entry.Entity] : keyValue
                                 });
                             }
                         }

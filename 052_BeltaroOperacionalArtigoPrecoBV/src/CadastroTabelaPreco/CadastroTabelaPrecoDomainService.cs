@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
@@ -22,10 +21,8 @@ using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core;
 using System.Data.Entity.Core.Mapping;
 using Beltaro.Operacional.BM;
-using Beltaro.Business.Tools.Helper;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Tools.Helpers;
 using System.Data.Entity.Spatial;
 using Excel;
 
@@ -34,7 +31,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroTabelaPreco
     // Implements application logic using the BeltaroOperacional context.
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewCadastroTabelaPrecoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class CadastroTabelaPrecoDomainService : DomainService, IDataServiceContext
+    public partial class CadastroTabelaPrecoDomainService : DomainService, IDataServiceContext
     {
         #region Context Control
 
@@ -1155,7 +1152,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroTabelaPreco
                     // The economic group description is not a column of the filtered table, so
                     // filters on it are applied here through the navigation path. The filter is
                     // read as a Field, Operator, Value triple.
-                    foreach (EntitySearchExpression expression in entitySearch.Expressions.Where(e => e.Name == EntitySearchExpressionName.Field && (e.Value.ToString() == "DescGrupoEconomico" || e.Value.ToString() == "PRD_TABELA_PRECO.PRD_TABELA_PRECO_GRUPO.TBC_GRUPO_ECONOMICO.DESC_GRUPO_ECONOMICO")))
+                    foreach (EntitySearchExpression expression in entitySearch.Expressions.Where(e => e.Expression == EntitySearchExpressionName.Field && (e.Value.ToString() == "DescGrupoEconomico" || e.Value.ToString() == "PRD_TABELA_PRECO.PRD_TABELA_PRECO_GRUPO.TBC_GRUPO_ECONOMICO.DESC_GRUPO_ECONOMICO")))
                     {
                         Int32 expressionIndex = entitySearch.Expressions.IndexOf(expression);
 
@@ -1163,8 +1160,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroTabelaPreco
                         // triple is ignored.
                         if (expressionIndex + 2 < entitySearch.Expressions.Count)
                         {
-                            if (entitySearch.Expressions[expressionIndex + 1].Name == EntitySearchExpressionName.Operator &&
-                                entitySearch.Expressions[expressionIndex + 2].Name == EntitySearchExpressionName.Value)
+                            if (entitySearch.Expressions[expressionIndex + 1].Expression == EntitySearchExpressionName.Operator &&
+                                entitySearch.Expressions[expressionIndex + 2].Expression == EntitySearchExpressionName.Value)
                             {
                                 String operatorValue = entitySearch.Expressions[expressionIndex + 1].Value.ToString();
                                 object value = entitySearch.Expressions[expressionIndex + 2].Value;

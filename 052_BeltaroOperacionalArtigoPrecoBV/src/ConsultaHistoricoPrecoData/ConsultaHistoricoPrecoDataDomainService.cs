@@ -576,7 +576,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
                                 {
                                     EntityTypeName = type.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : tempValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? dicTempIdRealId[entry.Entity] : tempValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)dicTempIdRealId[entry.Entity] : tempValue
                                 });
                             }
                         }
@@ -1181,7 +1181,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
 								QueryMethodName = "GetPagedPrdSkuPrecoHistoricoAgrupado",
 								CountingMethodName = "GetPrdSkuPrecoHistoricoAgrupadoCounting",
 								EdmEntityName = (typeof(PrdSkuPrecoHistoricoAgrupado)).GetFunctionalPointOfType("EdmEntityName"),
-								Properties = typeof(PrdSkuPrecoHistoricoAgrupado).GetFunctionalPoints(onlySearchable: false, forceAll: forceAll)
+								Properties = typeof(PrdSkuPrecoHistoricoAgrupado).GetFunctionalPoints(false, forceAll)
 							});
 			}
 
@@ -1200,7 +1200,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
 								QueryMethodName = "GetPagedPrdSkuPrecoHistorico",
 								CountingMethodName = "GetPrdSkuPrecoHistoricoCounting",
 								EdmEntityName = (typeof(PrdSkuPrecoHistorico)).GetFunctionalPointOfType("EdmEntityName"),
-								Properties = typeof(PrdSkuPrecoHistorico).GetFunctionalPoints(onlySearchable: false, forceAll: forceAll)
+								Properties = typeof(PrdSkuPrecoHistorico).GetFunctionalPoints(false, forceAll)
 							});
 			}
 

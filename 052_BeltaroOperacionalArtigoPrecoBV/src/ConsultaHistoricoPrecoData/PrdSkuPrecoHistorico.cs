@@ -11,7 +11,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
 	[global::Beltaro.Tools.BeltaroPublicationView(PrimaryKeys = "PRD_SKU_PRECO_HISTORICO.ID_SKU_PRECO_HISTORICO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="PrdSkuPrecoHistorico")]
-	public class PrdSkuPrecoHistorico : global::Beltaro.Data.Entity
+	public partial class PrdSkuPrecoHistorico : global::Beltaro.Data.Entity
 	{
 		
 		/// <summary>

@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         "PRD_SKU_PRECO_HISTORICO.ID_SKU_PRECO_HISTORICO," +
         "PRD_SKU_PRECO_HISTORICO.PRD_TABELA_PRECO.ID_TAB_PRECO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
     #endregion
-    public class PrdSkuPrecoHistoricoAgrupado : Beltaro.Data.Entity
+    public partial class PrdSkuPrecoHistoricoAgrupado : Beltaro.Data.Entity
     {
         #region Private Fields
         // Each row groups history entries by IdFilialPfj, IdTabPreco, IdLoja, IdSku and

@@ -9,8 +9,6 @@ using Beltaro.Data;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity.Core.Objects;
-using System.Linq.Dynamic;
-using Beltaro.Tools.Cnfg;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData

@@ -12,8 +12,6 @@ using Beltaro.Tools;
 using Beltaro.LinqExtensions;
 using Excel;
 using Beltaro.Data;
-using Beltaro.Operacional.ArtigoPreco.BM;
-using Beltaro.Operacional.ArtigoPreco.BM.ConsultaPrecoData;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData
 {

@@ -9,7 +9,6 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData
 
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Operacional.ArtigoPreco.BV.Domains;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
 

@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.LinqExtensions.CollectionExtensions;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using Beltaro.LinqExtensions;

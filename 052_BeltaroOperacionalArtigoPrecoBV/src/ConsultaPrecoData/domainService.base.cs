@@ -7,10 +7,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Business.Common;
 using Beltaro.Data;
-using Beltaro.Data.Security;
 using Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData;
-using Beltaro.Operacional.BM.Operacional;
-using Beltaro.Operacional.BM.Operacional.JPA;
 using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData

@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity.Infrastructure;
 using System.Collections.Generic;
-using Beltaro.Operacional.Types;
-using Beltaro.Operacional.BV.FunctionException;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.Models

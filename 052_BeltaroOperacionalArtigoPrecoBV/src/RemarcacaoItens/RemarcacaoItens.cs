@@ -12,8 +12,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
 
-using Beltaro.Business.BeltaroCoreInterface;
-using Beltaro.Business.CrossCutting;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions;
 

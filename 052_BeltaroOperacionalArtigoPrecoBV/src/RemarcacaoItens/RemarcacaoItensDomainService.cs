@@ -312,7 +312,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
             // Without a context, the parameterless Initialize is used. Repeated calls are ignored
             // by the _isInitialized guard.
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 Initialize(context);
 
@@ -335,7 +335,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
             }
 
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 Initialize(context);
 
@@ -470,7 +470,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == System.ServiceModel.DomainServices.Server.ChangeOperation.Delete ? null : newKeyHash,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? keyMap[entry.Entity] : newKeyHash
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? (string)keyMap[entry.Entity] : newKeyHash
                                 });
                             }
                         }

@@ -18,7 +18,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco
 {
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewReprocessamentoRemarcacaoPrecoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public class ReprocessamentoRemarcacaoPrecoDomainService : DomainService, IDataServiceContext
+    public partial class ReprocessamentoRemarcacaoPrecoDomainService : DomainService, IDataServiceContext
     {
         #region Fields
         private bool _isInitialized;

@@ -1,5 +1,4 @@
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 using Beltaro.Operacional.BM;
 using System;
 using System.Collections.Generic;
@@ -10,6 +9,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Threading.Tasks;
 using Beltaro.Tools;
 using Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao;
+using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.Rules
 {

@@ -1,4 +1,3 @@
-using Beltaro.Linq.Extensions;
 using Beltaro.Operacional.BM;
 using System;
 using System.Collections.Generic;

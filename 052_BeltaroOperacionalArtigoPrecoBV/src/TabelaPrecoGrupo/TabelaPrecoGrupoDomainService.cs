@@ -12,7 +12,6 @@ using System.Transactions;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Dynamic;
 using System.Linq.Expressions;
 using System.Data.Entity;
@@ -535,7 +534,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
                                     ,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue
                                     ,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempEntities[entry.Entity] : keyValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempEntities[entry.Entity] : keyValue
                                 });
                             }
                         }

@@ -330,7 +330,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
         {
             // The search JSON is first turned into an expression, and then both the expression and
             // the raw JSON are handed to the context.
-            string expression = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistoricoAgrupado), jEntitySearch, inForm: false, serverRun: false, parseMasterDetail: false);
+            string expression = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistoricoAgrupado), jEntitySearch, false, false, false);
             return repository.Context.GetPrdSkuPrecoHistoricoAgrupadoByEntitySearch(expression, jEntitySearch);
         }
 
@@ -339,7 +339,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<PrdSkuPrecoHistoricoAgrupado> GetPrdSkuPrecoHistoricoAgrupadoByEntitySearchNoAssociations(string jEntitySearch)
         {
-            string expression = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistoricoAgrupado), jEntitySearch, inForm: false, serverRun: false, parseMasterDetail: false);
+            string expression = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistoricoAgrupado), jEntitySearch, false, false, false);
             return repository.Context.GetPrdSkuPrecoHistoricoAgrupadoByEntitySearchNoAssociations(expression, jEntitySearch);
         }
 
@@ -354,7 +354,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
             string jTranslated = parameters[1];
             string captions = parameters[2];
             var captionsList = captions.ConvertToDictionary(",", "[", ":", "]");
-            string evalSearch = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistoricoAgrupado), jSearch, inForm: false, serverRun: false, parseMasterDetail: false);
+            string evalSearch = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistoricoAgrupado), jSearch, false, false, false);
             // The fixed multi-key ordering makes the export rows come out in the same sequence for
             // the same search on every run.
             var objs = repository.Context.GetPrdSkuPrecoHistoricoAgrupadoByEntitySearchNoAssociations(evalSearch, jSearch).OrderBy("IdFilialPfj asc, IdSku asc, IdSkuMenor asc, IdSkuPrecoHistoricoAgrupado asc, IdTabPreco asc");
@@ -405,7 +405,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
             string serviceBusUrl = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
             var captionsList = captions.ConvertToDictionary(",", "[", ":", "]");
-            string evalSearch = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistoricoAgrupado), jSearch, inForm: false, serverRun: false, parseMasterDetail: false);
+            string evalSearch = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistoricoAgrupado), jSearch, false, false, false);
             var objs = repository.Context.GetPrdSkuPrecoHistoricoAgrupadoByEntitySearchNoAssociations(evalSearch, jSearch);
             // The second argument here is true, while the Excel export passes false, so report
             // metadata is requested differently from export metadata.
@@ -488,7 +488,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<PrdSkuPrecoHistorico> GetPrdSkuPrecoHistoricoByEntitySearch(string jEntitySearch)
         {
-            string expression = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistorico), jEntitySearch, inForm: false, serverRun: false, parseMasterDetail: false);
+            string expression = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistorico), jEntitySearch, false, false, false);
             return repository.Context.GetPrdSkuPrecoHistoricoByEntitySearch(expression, jEntitySearch);
         }
 
@@ -497,7 +497,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<PrdSkuPrecoHistorico> GetPrdSkuPrecoHistoricoByEntitySearchNoAssociations(string jEntitySearch)
         {
-            string expression = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistorico), jEntitySearch, inForm: false, serverRun: false, parseMasterDetail: false);
+            string expression = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistorico), jEntitySearch, false, false, false);
             return repository.Context.GetPrdSkuPrecoHistoricoByEntitySearchNoAssociations(expression, jEntitySearch);
         }
 
@@ -510,7 +510,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
             string jTranslated = parameters[1];
             string captions = parameters[2];
             var captionsList = captions.ConvertToDictionary(",", "[", ":", "]");
-            string evalSearch = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistorico), jSearch, inForm: false, serverRun: false, parseMasterDetail: false);
+            string evalSearch = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistorico), jSearch, false, false, false);
             // Newest price changes come first in the export.
             var objs = repository.Context.GetPrdSkuPrecoHistoricoByEntitySearchNoAssociations(evalSearch, jSearch).OrderBy("DataSkuPreco desc");
             var metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistorico", false, false);
@@ -549,7 +549,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
             string serviceBusUrl = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
             var captionsList = captions.ConvertToDictionary(",", "[", ":", "]");
-            string evalSearch = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistorico), jSearch, inForm: false, serverRun: false, parseMasterDetail: false);
+            string evalSearch = EntitySearch.ParseFromJEntitySearch(typeof (PrdSkuPrecoHistorico), jSearch, false, false, false);
             var objs = repository.Context.GetPrdSkuPrecoHistoricoByEntitySearchNoAssociations(evalSearch, jSearch);
             var metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistorico", true, false);
             //Ajusta Captions e ordenação

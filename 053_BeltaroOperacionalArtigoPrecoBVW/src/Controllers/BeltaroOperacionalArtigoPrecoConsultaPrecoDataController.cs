@@ -14,7 +14,6 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers {
     using Beltaro.LinqExtensions.Dynamic;
     using Beltaro.Operacional.ArtigoPreco.BV;
     using Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData;
-    using Beltaro.Operacional.ArtigoPreco.BV.Web;
     using Beltaro.Tools;
     using Newtonsoft.Json.Linq;
     

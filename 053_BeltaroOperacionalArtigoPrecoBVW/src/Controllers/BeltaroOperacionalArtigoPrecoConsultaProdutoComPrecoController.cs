@@ -12,8 +12,8 @@ using Beltaro.DataService;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 using Beltaro.Operacional.ArtigoPreco.BV.ConsultaProdutoComPreco;
+using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 {

@@ -12,7 +12,6 @@ using System.Web.Http;
 using System.Web.Http.Filters;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Operacional.ArtigoPreco.BV.LimiteDescontoSKU;
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Newtonsoft.Json;
@@ -26,8 +25,9 @@ using Beltaro.Operacional.ArtigoPreco.BV.Rules;
 using Beltaro.Data;
 using Beltaro.DataService;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Infrastructure;
 using Beltaro.Operacional.ArtigoPreco.BV.Models;
+using Beltaro.Operacional.ArtigoPreco.BV.LimiteDescontoSKU;
+using Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Infrastructure;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 {

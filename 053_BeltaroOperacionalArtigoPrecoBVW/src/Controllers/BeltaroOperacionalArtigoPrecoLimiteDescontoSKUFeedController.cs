@@ -1,9 +1,9 @@
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.ArtigoPreco.BV.LimiteDescontoSKU;
 using Beltaro.Tools;
 using System.Linq;
 using System.Text;
 using System.Web.Http.OData;
+using Beltaro.Operacional.ArtigoPreco.BV.LimiteDescontoSKU;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 {

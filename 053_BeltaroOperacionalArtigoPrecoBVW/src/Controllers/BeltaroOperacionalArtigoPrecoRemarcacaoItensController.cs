@@ -13,9 +13,9 @@ using Beltaro.Data;
 using Beltaro.DataService;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 using Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens;
 using Beltaro.Business.Tools;
+using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 {

@@ -4,7 +4,6 @@ using Breeze.WebApi2;
 using Breeze.ContextProvider; 
 using System; 
 using Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco;  
-using Beltaro.Operacional.ArtigoPreco.BV.Domains;   
 using System.ServiceModel.DomainServices.Server;
 using System.Collections.Generic;
 using Beltaro.Operacional.ArtigoPreco.BV;
@@ -16,6 +15,7 @@ using System.Dynamic;
 using System.Security.Principal;
 using Beltaro.DataService;
 using Newtonsoft.Json.Linq;
+using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 {

@@ -12,49 +12,18 @@ using Breeze.WebApi2;
 using Beltaro.Business.Tools;
 using System.ServiceModel.DomainServices.Server;
 using System.Web;
-using Beltaro.IntegrationInterop.TabletPDV.OrdemServicoContainer;
 using System.Dynamic;
-using Beltaro.IntegrationInterop.TabletPDV.LotePromocional;
-using Beltaro.IntegrationInterop.TabletPDV.ProgramaPDV;
-using Beltaro.IntegrationInterop.TabletPDV.AvisoTomadaDecisao;
-using Beltaro.IntegrationInterop.FluxoCaixaAberturaFechamento;
-using Beltaro.IntegrationInterop.TabletPDV.TipoContainer;
-using Beltaro.IntegrationInterop.ControlePagamentoContainer;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Tools.EntityFramework;
-using Beltaro.IntegrationInterop.TabletPDV.DivisaoVenda;
-using Beltaro.IntegrationInterop.TabletPDV.CaixaLimite;
-using Beltaro.IntegrationInterop.FluxoCaixaFechamento;
-using Beltaro.IntegrationInterop.TabletPDV.TabelaArredondamento;
-using Beltaro.IntegrationInterop.TabletPDV.CampanhaPromocional;
-using Beltaro.IntegrationInterop.TabletPDV.ContainerRetorno;
-using Beltaro.IntegrationInterop.TipoAgrupamentoTerminal;
-using Beltaro.IntegrationInterop.TabletPDV.DescontoAutomatico;
-using Beltaro.IntegrationInterop.FluxoCaixaSangriaContainer;
-using Beltaro.IntegrationInterop.TabletPDV.SubTipoContainer;
-using Beltaro.IntegrationInterop.MovimentoCaixaContainer;
-using Beltaro.Operacional.ArtigoPreco.BV.VersaoParametrizacao;
-using Beltaro.Operacional.ArtigoPreco.BV.TabelaPreco;
-using Beltaro.Operacional.ArtigoPreco.BV.RegioaoMarketingPromocao;
-using Beltaro.IntegrationInterop.TabletPDV.ApelidoDesconto;
-using Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoBasica;
-using Beltaro.Operacional.ArtigoPreco.BV.RegiaoMarketing;
-using Beltaro.IntegrationInterop.DivisaoContainer;
-using Beltaro.IntegrationInterop.TabletPDV.VendaPromocional;
-using Beltaro.IntegrationInterop.AgrupamentoTerminais;
-using Beltaro.Operacional.ArtigoPreco.BV.PrecoArtigo;
-using Beltaro.Operacional.ArtigoPreco.BV.TipoPreco;
 using Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco;
-using Beltaro.Operacional.ArtigoPreco.BV.TipoRemarcacao;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 {
 	/// <summary>
 	/// ReprocessamentoRemarcacaoPreco
 	/// </summary>
-	[ODataBasicAuthenticationFilterAttribute]
+	[ODataBasicAuthenticationFilter]
 	public class BeltaroOperacionalArtigoPrecoReprocessamentoRemarcacaoPrecoFeedController : ODataController
 	{
 

@@ -6,12 +6,12 @@ using System.Web;
 using System.Web.Http;
 using Beltaro.DataService;
 using Beltaro.Operacional.ArtigoPreco.BV;
-using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 using Breeze.WebApi2;
+using Beltaro.Operacional.ArtigoPreco.BV.Domains;
 
 namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 {

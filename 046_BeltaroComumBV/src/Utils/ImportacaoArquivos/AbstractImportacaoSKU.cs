@@ -1,4 +1,3 @@
-using Beltaro.Comum.BV.Validacao;
 using Beltaro.Operacional.BM;
 using System;
 using System.Collections.Generic;

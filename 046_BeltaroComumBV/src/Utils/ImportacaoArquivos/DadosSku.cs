@@ -2,7 +2,6 @@ using Beltaro.Operacional.BM;
 using Beltaro.Operacional.ArtigoPreco.BV;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using Beltaro.Comum.BV.Validacao;
 
 namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
 {

@@ -16,8 +16,6 @@ using Beltaro.Operacional.BM;
 using Beltaro.Business.Tools;
 using System.Data.Entity.Validation;
 using Beltaro.Tools;
-using Beltaro.Financeiro.BM.Enums;
-using Beltaro.Operacional.ArtigoPreco.BV.Utils;
 using Beltaro.Comum.BV.Utils;
 using System.Linq.Expressions;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Entity;
-using Beltaro.Comum.BV.Validacao;
 using System.Web;
 using System.Web.Mvc;
 using Beltaro.Operacional.BM;

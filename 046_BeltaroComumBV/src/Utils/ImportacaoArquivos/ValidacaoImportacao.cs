@@ -16,7 +16,7 @@ namespace Beltaro.Comum.BV.Utils.ImportacaoArquivos
         }
 
         public void ConverteDadosParaTipoImportacao(List<DadosArquivoCSV> dadosArquivo, ref string mensagemRetorno,
-                  ref bool geraArquivoTexto,ref bool temErro, ref int qtdeImportados, string origemRequisicao)
+                  ref bool geraArquivoTexto,ref bool temErro, ref int qtdeImportados, string origemRequisicao = null)
         {
             _tipoValidacao.ConverteDadosParaTipoImportacao(dadosArquivo, ref mensagemRetorno, ref geraArquivoTexto, ref temErro, ref qtdeImportados, origemRequisicao);
         }

@@ -1,0 +1,73 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Beltaro.Tools;
+
+namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
+{
+    // Gerado a partir do JoinEdmEntity: PRD_TABELA_PRECO
+    [Serializable()]
+    [DataContract(IsReference = false, Name = "LookUpPrdTabelaPreco")]
+    [FunctionalPoint("ClassDescription[LookUpPrdTabelaPreco];DisplayName[LookUpPrdTabelaPreco];Height[0];Width[0];EdmEntityName[PRD_TABELA_PRECO]")]
+    public class LookUpPrdTabelaPreco
+    {
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "CodTabelaPreco", AutoGenerateField = true, Description = "", Order = 0)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.COD_TABELA_PRECO]")]
+        public string CodTabelaPreco { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "DescTabelaPreco", AutoGenerateField = true, Description = "", Order = 1)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.DESC_TABELA_PRECO]")]
+        public string DescTabelaPreco { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "IdTabPreco", AutoGenerateField = true, Description = "", Order = 2)]
+        [Key()]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.ID_TAB_PRECO]")]
+        public int IdTabPreco { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "DescGrupoEconomico", AutoGenerateField = true, Description = "", Order = 3)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.DESC_GRUPO_ECONOMICO]")]
+        public string DescGrupoEconomico { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "IdGpecon", AutoGenerateField = true, Description = "", Order = 4)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.ID_GPECON]")]
+        public int IdGpecon { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "IdBandeiraRede", AutoGenerateField = true, Description = "", Order = 5)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
+        public int? IdBandeiraRede { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "Inativo", AutoGenerateField = true, Description = "", Order = 6)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.INATIVO]")]
+        public bool Inativo { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "LxTipoPreco", AutoGenerateField = true, Description = "", Order = 7)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_TABELA_PRECO.LX_TIPO_PRECO]")]
+        public byte LxTipoPreco { get; set; }
+
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Beltaro.Tools;
+
+namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaProdutoComPreco
+{
+    // Gerado a partir do JoinEdmEntity: PRD_SKU_PRODUTO
+    [Serializable()]
+    [DataContract(IsReference = false, Name = "LookUpPrdSkuProduto")]
+    [FunctionalPoint("ClassDescription[LookUpPrdSkuProduto];DisplayName[LookUpPrdSkuProduto];Height[0];Width[0];EdmEntityName[PRD_SKU_PRODUTO]")]
+    public class LookUpPrdSkuProduto
+    {
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "IdSku", AutoGenerateField = true, Description = "", Order = 0)]
+        [Key()]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.ID_SKU]")]
+        public int IdSku { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "CodSku", AutoGenerateField = true, Description = "", Order = 1)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.COD_SKU]")]
+        public string CodSku { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "DescSku", AutoGenerateField = true, Description = "", Order = 2)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.DESC_SKU]")]
+        public string DescSku { get; set; }
+
+        [DataMember()]
+        [XmlAttribute()]
+        [Editable(true)]
+        [Display(Name = "IdArtigo", AutoGenerateField = true, Description = "", Order = 3)]
+        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.ID_ARTIGO]")]
+        public int IdArtigo { get; set; }
+
+    }
+}
