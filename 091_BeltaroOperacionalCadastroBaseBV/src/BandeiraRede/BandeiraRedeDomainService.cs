@@ -8,7 +8,6 @@ using System.Web.Script.Serialization;
 using System.Collections;
 using System.Data;
 using System.Data.Entity;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.ServiceModel.DomainServices;
@@ -18,8 +17,6 @@ using System.Web;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Data.Authorization;
-using Beltaro.Data.Reports;
 using System.Transactions;
 using Beltaro.LinqExtensions;
 
@@ -495,7 +492,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.BandeiraRede
                                     {
                                         EntityTypeName = entityType.FullName,
                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey, 
-                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entitiyKeys[entry.Entity] : entityKey
+                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entitiyKeys[entry.Entity] : entityKey
                                     });
                             }
                         }

@@ -421,7 +421,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda
 								{
 									EntityTypeName = type.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKeyValue,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entityTempKeys[entry.Entity] : realKeyValue
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entityTempKeys[entry.Entity] : realKeyValue
 								});
 							}
 						}
@@ -777,9 +777,9 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda
 		{
 			 if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetLjvCanalVendaByEntitySearch"))
 			{
-				var result = new LjvCanalVendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
-				if (result != AuthorizationResult.Allowed)
-					throw new DomainException(result.ErrorMessage);
+				var authResult = new LjvCanalVendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authResult != AuthorizationResult.Allowed)
+					throw new DomainException(authResult.ErrorMessage);
 				this.IsSecure = true;
 			}
 			
@@ -836,9 +836,9 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda
 		{
 			 if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetLjvCanalVendaByEntitySearchNoAssociations"))
 			{
-				var result = new LjvCanalVendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
-				if (result != AuthorizationResult.Allowed)
-					throw new DomainException(result.ErrorMessage);
+				var authResult = new LjvCanalVendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authResult != AuthorizationResult.Allowed)
+					throw new DomainException(authResult.ErrorMessage);
 				this.IsSecure = true;
 			}
 			

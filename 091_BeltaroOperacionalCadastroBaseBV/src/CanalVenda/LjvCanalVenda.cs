@@ -48,7 +48,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda {
 
     
     [Beltaro.Tools.FunctionalPoint(@"Precision[6:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_CANAL_VENDA.COD_CANAL_VENDA];IsMeasure[false]")]
-    [Beltaro.Tools.BeltaroPublicationFieldAttributeAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_CANAL_VENDA.COD_CANAL_VENDA")]
+    [Beltaro.Tools.BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_CANAL_VENDA.COD_CANAL_VENDA")]
     [Beltaro.Tools.BeltaroStringLengthAttribute(6)]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(Order=1, AutoGenerateField=true, Description="", Name="Código do Canal Venda", GroupName="")]
     [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
@@ -73,7 +73,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda {
     }
 
     [Beltaro.Tools.FunctionalPoint(@"Precision[60:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_CANAL_VENDA.DESC_CANAL_VENDA];IsMeasure[false]")]
-    [Beltaro.Tools.BeltaroPublicationFieldAttributeAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_CANAL_VENDA.DESC_CANAL_VENDA")]
+    [Beltaro.Tools.BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_CANAL_VENDA.DESC_CANAL_VENDA")]
     [Beltaro.Tools.BeltaroStringLengthAttribute(60)]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(Order=2, AutoGenerateField=true, Description="", Name="Canal de Venda", GroupName="")]
     [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda {
     /// sequence rather than from the user.
     /// </summary>
     [Beltaro.Tools.FunctionalPoint(@"Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[true];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_CANAL_VENDA.ID_LJV_CANAL_VENDA];IsMeasure[false]")]
-    [Beltaro.Tools.BeltaroPublicationFieldAttributeAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_CANAL_VENDA.ID_LJV_CANAL_VENDA")]
+    [Beltaro.Tools.BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_CANAL_VENDA.ID_LJV_CANAL_VENDA")]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(Order=3, AutoGenerateField=true, Description="", Name="Id Ljv Canal Venda", GroupName="")]
     [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
     [System.ComponentModel.DataAnnotations.KeyAttribute()]

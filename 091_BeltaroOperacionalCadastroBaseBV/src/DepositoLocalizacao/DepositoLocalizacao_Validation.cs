@@ -1,8 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Framework.Validation;
-using IModifiableObject = Beltaro.Framework.BV.IModifiableEntity;
 
 namespace Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao
 {

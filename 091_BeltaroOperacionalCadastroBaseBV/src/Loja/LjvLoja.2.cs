@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Framework.BV;
 using System.ServiceModel;
-using Beltaro.Documento.BM;
 using Beltaro.Operacional.BM;
 using System.ServiceModel.DomainServices.Hosting;
 

@@ -14,7 +14,6 @@ using Beltaro.Operacional.BM;
 using Beltaro.Operacional.CadastroBase.BV;
 using Beltaro.Operacional.CadastroBase.BV.Loja;
 using Beltaro.Tools;
-using Beltaro.Tools.LinqExtensions;
 
 namespace Beltaro.Operacional.CadastroBase.BV.Loja
 {

@@ -6,14 +6,9 @@ using Beltaro.LinqExtensions;
 using System;
 using System.Linq.Expressions;
 using Beltaro.Tools;
-using Beltaro.Operacional.CadastroBase.BV.Rules.Base;
-using Beltaro.Operacional.CadastroBase.BV.Model;
 using Beltaro.Operacional.CadastroBase.BV.CrossCutting.Base;
-using Beltaro.Operacional.CadastroBase.BV.CrossCutting.Entity;
 using Beltaro.Operacional.CadastroBase.BV.Helpers;
-using Beltaro.Operacional.CadastroBase.BV.Constants;
 using Beltaro.Operacional.CadastroBase.BV.Domains;
-using Beltaro.Operacional.CadastroBase.BV.Tributario;
 
 namespace Beltaro.Operacional.CadastroBase.BV.Loja
 {

@@ -11,7 +11,6 @@ using System.Transactions;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.Operacional.BM.DTO;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Operacional.CadastroBase.BV.Domains;
 using Beltaro.Business.Tools;

@@ -6,16 +6,11 @@ using System.ServiceModel.DomainServices.Server;
 using System.Linq;
 using System.Transactions;
 using Beltaro.Data;
-using Beltaro.Data.Entity;
-using Beltaro.Data.Enum;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Framework.BV;
 using Beltaro.Tools;
 using System.Collections.Generic;
-using System.ServiceModel.DomainServices.Server.Authorization;
 using System.Data;
-using System.ServiceModel.DomainServices.Server.Tracing;
 
 namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
 {

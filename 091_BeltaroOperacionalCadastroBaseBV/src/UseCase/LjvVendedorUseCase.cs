@@ -1,12 +1,9 @@
 using Beltaro.Business.Tools;
-using Beltaro.Documento.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.CadastroBase.BV.CrossCutting.Base;
-using Beltaro.Operacional.CadastroBase.BV.CrossCutting.Registry;
 using Beltaro.Operacional.CadastroBase.BV.CrossCutting.Request;
 using Beltaro.Operacional.CadastroBase.BV.CrossCutting.Response;
 using Beltaro.Operacional.CadastroBase.BV.Helpers;
-using Beltaro.Operacional.CadastroBase.BV.Models;
 using Beltaro.Operacional.CadastroBase.BV.Repository;
 using Beltaro.Operacional.CadastroBase.BV.Repository.Interfaces;
 using Beltaro.Operacional.CadastroBase.BV.UseCase.Interfaces;
@@ -196,7 +193,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.UseCase
                     {
                         // Success is set only when at least one entry was built. When the request
                         // is empty, the response stays unsuccessful with no summary.
-                        response = consultaVendedorPorId.ToListResponse(); 
+                        response = LjvVendedorHelper.ToListResponse(consultaVendedorPorId); 
                         response.Success = true;
                     }
                 }

@@ -8,10 +8,7 @@ using System.ServiceModel;
 using System.Data.Common;
 using Beltaro.Business.Tools;
 using Beltaro.Business.Common;
-using Beltaro.Data.Exceptions;
-using Beltaro.Access.Abstracts;
 using Beltaro.Tools;
-using Beltaro.Configuration.CoreTypes;
 using Beltaro.Operacional.CadastroBase.BV.Vendedor;
 
 namespace Beltaro.Operacional.CadastroBase.BV.Vendedor

@@ -13,10 +13,7 @@ using System.Data.Entity.Core.Objects;
 using Beltaro.Data;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel;
-using Beltaro.Data.Exceptions;
-using Beltaro.Tools.Resources;
 using System.Data.SqlClient;
-using Beltaro.Tools.Routines;
 
 namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.BM;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.CadastroBase.BV.Vendedor

@@ -18,7 +18,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
 	/// </summary>
 	[Serializable]
 	[DataContract(IsReference=false, Name="LjvComissaoRegraBaseGerente")]
-	public class LjvComissaoRegraBaseGerente
+	public partial class LjvComissaoRegraBaseGerente
 	{
 		#region Atributos
 		/// <summary>

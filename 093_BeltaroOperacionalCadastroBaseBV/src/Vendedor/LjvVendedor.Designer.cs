@@ -14,7 +14,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
 	/// </summary>
 	[Serializable]
 	[DataContract(IsReference=false, Name="LjvVendedor")]
-	public class LjvVendedor
+	public partial class LjvVendedor
 	{
 		private string _CodLoja;
 		private string _CodSupervisor;

@@ -11,7 +11,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
 	/// </summary>
 	[System.Serializable()]
 	[DataContract(IsReference = false, Name = "LjvVendedorHorario")]
-	public class LjvVendedorHorario
+	public partial class LjvVendedorHorario
 	{
 		/// <summary>
 		/// Bit mask of working weekdays, per the publication keys of the day flags: Sunday 1,

@@ -11,7 +11,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
 	/// </summary>
 	[System.Serializable()]
 	[DataContract(IsReference = false, Name = "LjvVendedorLoja")]
-	public class LjvVendedorLoja
+	public partial class LjvVendedorLoja
 	{
 		/// <summary>
 		/// Store code read through the LJV_LOJA lookup; the lookup field holds length 20 and is

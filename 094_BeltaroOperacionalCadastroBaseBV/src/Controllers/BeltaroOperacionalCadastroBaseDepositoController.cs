@@ -13,6 +13,7 @@ using Beltaro.DataService;
 using Beltaro.Operacional.CadastroBase.BV.Deposito;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Business.Tools;
 using Newtonsoft.Json.Linq;
 using Breeze.ContextProvider;

@@ -10,7 +10,6 @@ using System.Web.Http.OData.Extensions;
 using Breeze.WebApi2;
 using Breeze.ContextProvider;
 using Beltaro.Operacional.CadastroBase.BV.Loja;
-using Beltaro.Operacional.CadastroBase.BV.Loja.Resources;
 using System.Resources;
 using Beltaro.Tools;
 using System.Data.Common;
