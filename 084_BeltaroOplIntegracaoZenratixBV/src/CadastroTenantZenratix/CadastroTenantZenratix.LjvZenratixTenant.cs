@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.Web.Services;
-using Beltaro.Data.Queryables;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data;

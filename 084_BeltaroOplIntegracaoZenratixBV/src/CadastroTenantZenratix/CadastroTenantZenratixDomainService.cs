@@ -428,7 +428,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKeyValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? controlKeyMapping[entry.Entity] : realKeyValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)controlKeyMapping[entry.Entity] : realKeyValue
                                 });
                             }
                         }

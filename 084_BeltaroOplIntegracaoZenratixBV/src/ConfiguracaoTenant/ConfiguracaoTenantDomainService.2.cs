@@ -1,10 +1,7 @@
 using Beltaro;
 using Beltaro.Data;
 using Beltaro.Framework.BV;
-using Beltaro.Opl.Integracao.Zenratix.BM;
-using Beltaro.Opl.Notificacao.BV;
 using Beltaro.Tools;
-using Beltaro.Tools.Log;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

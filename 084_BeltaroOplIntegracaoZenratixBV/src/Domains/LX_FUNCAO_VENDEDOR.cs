@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using Beltaro.Tools;
-using Beltaro.Tools.Value;
-using Beltaro.Tools.Racf;
-using Beltaro.Tools.Entity.Data;
 namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains {public class LX_FUNCAO_VENDEDOR{private static System.Collections.Generic.Dictionary<string,string>domainValues;public static System.Collections.Generic.Dictionary<string,string>GetValues() {if(domainValues == null) {domainValues=new System.Collections.Generic.Dictionary<string,string>();domainValues.Add("3","Caixa");domainValues.Add("2","Gerente");domainValues.Add("1","Vendedor");}return domainValues;}public static System.Collections.Generic.Dictionary<string,string>GetNames() {System.Collections.Generic.Dictionary<string,string>domainNames;domainNames=new System.Collections.Generic.Dictionary<string,string>();domainNames.Add("3","Caixa");domainNames.Add("2","Gerente");domainNames.Add("1","Vendedor");return domainNames;}
 /// <summary>
 /// Each entry pairs a string code with its label, and the FunctionalPoint text repeats both. The

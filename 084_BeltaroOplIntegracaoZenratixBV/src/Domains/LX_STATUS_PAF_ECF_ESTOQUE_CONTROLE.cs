@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using Beltaro.Tools;
-using Beltaro.Tools.Value;
-using Beltaro.Tools.Racf;
-using Beltaro.Tools.Entity.Data;
 namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains {public class LX_STATUS_PAF_ECF_ESTOQUE_CONTROLE{private static System.Collections.Generic.Dictionary<string,string>domainValues;public static System.Collections.Generic.Dictionary<string,string>GetValues() {if(domainValues == null) {domainValues=new System.Collections.Generic.Dictionary<string,string>();domainValues.Add("2","Aprovado");domainValues.Add("1","Gerado");}return domainValues;}public static System.Collections.Generic.Dictionary<string,string>GetNames() {System.Collections.Generic.Dictionary<string,string>domainNames;domainNames=new System.Collections.Generic.Dictionary<string,string>();domainNames.Add("2","Aprovado");domainNames.Add("1","Gerado");return domainNames;}
 /// <summary>
 /// Code "2" is added before "1" in both tables. Nothing depends on that order, because callers read

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using Beltaro.Tools;
-using Beltaro.Tools.Value;
-using Beltaro.Tools.Racf;
-using Beltaro.Tools.Entity.Data;
 
 namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains {
 	/// <summary>

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using Beltaro.Tools;
-using Beltaro.Tools.Value;
-using Beltaro.Tools.Racf;
-using Beltaro.Tools.Entity.Data;
 namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains {public class LX_TIPO_COMISSAO{private static System.Collections.Generic.Dictionary<string,string>domainValues;public static System.Collections.Generic.Dictionary<string,string>GetValues() {if(domainValues == null) {domainValues=new System.Collections.Generic.Dictionary<string,string>();domainValues.Add("1","Oficial");domainValues.Add("2","Simulação");}return domainValues;}public static System.Collections.Generic.Dictionary<string,string>GetNames() {System.Collections.Generic.Dictionary<string,string>domainNames;domainNames=new System.Collections.Generic.Dictionary<string,string>();domainNames.Add("1","Oficial");domainNames.Add("2","Simulação");return domainNames;}
 /// <summary>
 /// In this list, the key in GetNames and the label in GetValues are the same text, including the

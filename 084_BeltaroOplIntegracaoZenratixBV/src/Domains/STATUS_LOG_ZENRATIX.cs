@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using Beltaro.Tools;
-using Beltaro.Tools.Value;
-using Beltaro.Tools.Racf;
-using Beltaro.Tools.Entity.Data;
 namespace Beltaro.Opl.Integracao.Zenratix.BV.Domains {public class STATUS_LOG_ZENRATIX{private static System.Collections.Generic.Dictionary<string,string>domainValues;public static System.Collections.Generic.Dictionary<string,string>GetValues() {if(domainValues == null) {domainValues=new System.Collections.Generic.Dictionary<string,string>();domainValues.Add("1","Com Erro");domainValues.Add("2","Enviado");domainValues.Add("3","Procesado");}return domainValues;}public static System.Collections.Generic.Dictionary<string,string>GetNames() {System.Collections.Generic.Dictionary<string,string>domainNames;domainNames=new System.Collections.Generic.Dictionary<string,string>();domainNames.Add("1","Erro");domainNames.Add("2","Enviado");domainNames.Add("3","Processado");return domainNames;}
 /// <summary>
 /// The member and name are "Erro", while the label is "Com Erro". Lookups by name and by label

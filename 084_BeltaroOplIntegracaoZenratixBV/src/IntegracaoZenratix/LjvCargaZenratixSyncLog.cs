@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
     [ExportMetadata("ImplementationName", "Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog")]
     [BeltaroPublicationView(PrimaryKeys = "LjvCargaZenratixSyncLog.EntityUniqueKey", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
     [FunctionalPoint( @"ClassDescription[ ];DisplayName[Logs];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LjvCargaZenratixSyncLog];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LJV_CARGA_ZENRATIX_SYNC_LOG];EntityRelations[LJV_CARGA_ZENRATIX_MERCADOLOGICO(LJV_CARGA_ZENRATIX_MERCADOLOGICO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#TCS_ATRIBUTO_DEFINICAO(TCS_ATRIBUTO_DEFINICAO)#ATRIBUTO_DEFINICAO_SUPERIOR(TCS_ATRIBUTO_DEFINICAO)#TCS_ATRIBUTO_TIPO(TCS_ATRIBUTO_TIPO)#TCS_ATRIBUTO_DEFINICAO1(TCS_ATRIBUTO_DEFINICAO)#TCS_ATRIBUTO_DEFINICAO2(TCS_ATRIBUTO_DEFINICAO)#TCS_ATRIBUTO_DEFINICAO3(TCS_ATRIBUTO_DEFINICAO)#TCS_ATRIBUTO_DEFINICAO4(TCS_ATRIBUTO_DEFINICAO)];EdmParentEntityName[];IsIQueryable[true]")]
-    public class LjvCargaZenratixSyncLog : global::Beltaro.Data.Entity
+    public partial class LjvCargaZenratixSyncLog : global::Beltaro.Data.Entity
     {
         public LjvCargaZenratixSyncLog()
         {

@@ -3,11 +3,9 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
     /* Attributes for this class */
 
     using System.ComponentModel.DataAnnotations;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.Xml.Serialization;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.Opl.Operacional;
     using System.Data.Objects;
     using System.Data.Common;
     

@@ -7,7 +7,6 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
     using System.ComponentModel.DataAnnotations;
     using System;
     using Beltaro.Tools;
-    using Beltaro.Opl.Operacional;
     
     /// <summary>
     /// Lookup row for the first category slot; the five LookUpTcsAtributoDefinicao types share one

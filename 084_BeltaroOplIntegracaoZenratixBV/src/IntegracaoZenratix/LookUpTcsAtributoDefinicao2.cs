@@ -7,7 +7,6 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
     using System.ComponentModel.DataAnnotations;
     using System;
     using Beltaro.Tools;
-    using Beltaro.Opl.Operacional;
     
     /// <summary>
     /// Second category slot over the same table as the other category lookups.

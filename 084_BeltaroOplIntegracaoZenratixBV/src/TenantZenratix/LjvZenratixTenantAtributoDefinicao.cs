@@ -24,7 +24,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
     [DataContract(IsReference = false, Name = "LjvZenratixTenantAtributoDefinicao")]
     [System.ComponentModel.Composition.ExportMetadata("ImplementationName", "Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao")]
 	[global::System.ComponentModel.Composition.Export(typeof(object))]
-    public class LjvZenratixTenantAtributoDefinicao : global::Beltaro.Data.Entity
+    public partial class LjvZenratixTenantAtributoDefinicao : global::Beltaro.Data.Entity
 	{
         // Returns this record first, then each item's flattened entities in list order, so a
         // parent always comes before its children. With no items, the result holds only this

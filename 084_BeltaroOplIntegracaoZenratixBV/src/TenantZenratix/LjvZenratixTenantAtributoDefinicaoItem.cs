@@ -1,8 +1,6 @@
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Extensions;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.BM.Extension;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -7,13 +7,10 @@ using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Framework.BV.Asynchronous;
 using Beltaro.Tools;
-using Beltaro.Data.BV;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Framework.BV;
 using Beltaro.Operacional.BM;
-using Excecoes = Beltaro.Operacional.BM.Excecoes;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix

@@ -22,7 +22,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
     [System.Runtime.Serialization.DataContractAttribute(IsReference = false, Name = "LjvZenratixTenantAtributoDefinicao_Leitura")]
     [BeltaroPublicationView(PrimaryKeys = "LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO.ID_TENANT_ATRIBUTO_DEFINICAO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[true];SubQueryInfo[Select 1 From #ParentAlias#.LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_LISTA as #Alias#];EdmEntityName[LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO];EntityRelations[LJV_ZENRATIX_TENANT_MAIN(LJV_ZENRATIX_TENANT_MAIN)#LJV_ZENRATIX_TENANT_AUTENTICACAO(LJV_ZENRATIX_TENANT_AUTENTICACAO)#LJV_ZENRATIX_TENANT_CONEXAO(LJV_ZENRATIX_TENANT_CONEXAO)#LJV_ZENRATIX_TENANT_CONFIG(LJV_ZENRATIX_TENANT_CONFIG)#LJV_ZENRATIX_TENANT_TYPE(LJV_ZENRATIX_TENANT_TYPE)#LJV_ZENRATIX_TENANT_MAIN1(LJV_ZENRATIX_TENANT_MAIN)#TCS_ATRIBUTO_DEFINICAO(TCS_ATRIBUTO_DEFINICAO)#ATRIBUTO_DEFINICAO_SUPERIOR(TCS_ATRIBUTO_DEFINICAO)#TCS_ATRIBUTO_TIPO(TCS_ATRIBUTO_TIPO)];EdmParentEntityName[LJV_ZENRATIX_TENANT_MAIN];IsIQueryable[true]")]
-    public class LjvZenratixTenantAtributoDefinicao_Leitura : Beltaro.Data.Entity
+    public partial class LjvZenratixTenantAtributoDefinicao_Leitura : Beltaro.Data.Entity
     {
 		#region Declaração dos campos das propriedades
 

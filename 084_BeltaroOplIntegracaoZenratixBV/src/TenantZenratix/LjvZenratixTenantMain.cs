@@ -26,7 +26,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LjvZenratixTenantMain,LjvZenratixTenantMain.LjvZenratixTenantGpecon,LjvZenratixTenantMain.LjvZenratixTenantAtributoDefinicao_Leitura,LjvZenratixTenantAtributoDefinicao_Leitura.LjvZenratixTenantAtributoDefinicaoItem_Leitura];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LJV_ZENRATIX_TENANT_MAIN];EntityRelations[LJV_ZENRATIX_TENANT_AUTENTICACAO(LJV_ZENRATIX_TENANT_AUTENTICACAO)#LJV_ZENRATIX_TENANT_CONEXAO(LJV_ZENRATIX_TENANT_CONEXAO)#LJV_ZENRATIX_TENANT_CONFIG(LJV_ZENRATIX_TENANT_CONFIG)#LJV_ZENRATIX_TENANT_TYPE(LJV_ZENRATIX_TENANT_TYPE)#LJV_ZENRATIX_TENANT_MAIN1(LJV_ZENRATIX_TENANT_MAIN)];EdmParentEntityName[];IsIQueryable[true]")]
 	[DataContract(IsReference=false, Name = "LjvZenratixTenantMain")]
 	[Export(typeof(object)), ExportMetadata("ImplementationName", "Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain")]
-	public class LjvZenratixTenantMain : Entity
+	public partial class LjvZenratixTenantMain : Entity
 	{
 		private string _ClientId;
 

@@ -4,12 +4,10 @@ using System.Data;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Business.Tools.Compartilhado;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
 
 namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix

@@ -9,14 +9,9 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Framework.BusinessRule;
-using Beltaro.Framework.Resolver;
-using Beltaro.Framework.SharpChildView;
-using Beltaro.Framework.Utils.Extension;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Data.Security;
 using Beltaro.Business.Tools;
 using Beltaro.Opl.Integracao.Zenratix.BV;
 

@@ -17,7 +17,6 @@ using Beltaro.LinqExtensions;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Dashboard.BM;
 using Beltaro.Opl.Integracao.Zenratix.BV;
 using Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix;
 using Beltaro.Opl.Integracao.Zenratix.BV.Domains;

@@ -1,9 +1,9 @@
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Beltaro.Business.Tools;
-using Beltaro.DataService;
 using Beltaro.Dashboard.BM;
 using Beltaro.Dashboard.BM.Model;
+using Beltaro.DataService;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
 using Beltaro.Opl.Integracao.Zenratix.BV.Common;

@@ -16,7 +16,7 @@ using System.Net.Http;
 #pragma warning disable CS0109
 namespace Beltaro.Opl.Integracao.Zenratix.BV.WebAPI.DS.Controllers
 {
-	[ODataBasicAuthenticationFilterAttribute]
+	[ODataBasicAuthenticationFilter]
 	public partial class BeltaroOplIntegracaoZenratixTenantZenratixFeedController : ODataController
 	{
 
