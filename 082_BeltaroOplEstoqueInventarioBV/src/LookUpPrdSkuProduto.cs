@@ -6,12 +6,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Opl.Estoque.Inventario.BV.Helpers.Pessoa;
 using Beltaro.Opl.Estoque.Inventario.BV.Domains;
 using System.Transactions;
 using Beltaro.Business.Tools;
-using Beltaro.Opl.Estoque.Inventario.BV.Helpers.Pessoa.LookUp;
-using Beltaro.Administrativo.BM.CampanhaPromocional; using Beltaro.Administrativo.BM._Parametro; using Beltaro.Administrativo.BM._Usuario; using Beltaro.Administrativo.BM.Assistente; using Beltaro.Administrativo.BM.BDI; using Beltaro.Administrativo.BM.BonusTroca; using Beltaro.Administrativo.BM.BonusTrocaFP; using Beltaro.Administrativo.BM.ClasseFiscalGrupoFP; using Beltaro.Administrativo.BM.CST; using Beltaro.Administrativo.BM.Login; using Beltaro.Administrativo.BM.Loja; using Beltaro.Administrativo.BM.Perspectiva; using Beltaro.Administrativo.BM.RelatorioFP; using Beltaro.Administrativo.BM.Request; using Beltaro.Administrativo.BM.Sistema; using Beltaro.Administrativo.BM.Tributacao; using Beltaro.Administrativo.BM.TributacaoEstadual; using Beltaro.Administrativo.BM.UsuarioSistema; using Beltaro.Administrativo.BM.ValorPadrao;namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
+namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
     
     /// <summary>
     /// Read-only lookup row for a product SKU with its article status. The composite key is made of

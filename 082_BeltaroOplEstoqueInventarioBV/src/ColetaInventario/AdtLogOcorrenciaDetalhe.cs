@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Xml.Serialization;
-using Beltaro.Tools.Exceptions;
 using System.Transactions;
 
 namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario

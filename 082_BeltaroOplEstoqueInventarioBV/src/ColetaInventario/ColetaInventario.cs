@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Transactions;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Documento.BM;

@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.DataBaseTools;
 using Beltaro.Opl.Estoque.Inventario.BV;
 using Beltaro.Tools;
 using Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario;

@@ -2,9 +2,7 @@
 
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Opl.Estoque.Inventario.BV.Coleta;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BV.TypedContexts;
 using System;
 using System.Collections.Generic;
 using System.Data;

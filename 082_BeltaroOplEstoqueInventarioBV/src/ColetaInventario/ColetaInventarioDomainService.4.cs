@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Dominio;
 using Beltaro.Tools;
 using Beltaro.Data;
 

@@ -15,7 +15,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 	using Beltaro.Data;
 	using Beltaro.Operacional.BM;
 	using Beltaro.Tools;
-	using ESTADO = Beltaro.Operacional.BM.ESTADO;
 
 
 	public partial class ColetaInventarioDomainService : DomainService, IDataServiceContext

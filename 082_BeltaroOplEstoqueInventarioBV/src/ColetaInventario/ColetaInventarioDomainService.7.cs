@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
     public partial class ColetaInventarioDomainService : DomainService, IDataServiceContext {
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.StkColetaItem> GetStkColetaItemByExample(Beltaro.Opl.Estoque.Inventario.BV.StkColetaItem entity) {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem> GetStkColetaItemByExample(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem entity) {
             // The example entity is turned into filters and then serialized, so it goes through
             // the same authorized search path as a client filter string. The empty second argument
             // means no extra clause is added.
@@ -26,7 +26,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia> GetAdtLogOcorrenciaByExample(Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia entity) {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> GetAdtLogOcorrenciaByExample(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia entity) {
             // Same round-trip as the collected-item example search: the example becomes serialized
             // filters, and the authorization check runs inside the called search.
             List<EntitySearch> entityQuerySearch = EntitySearch.ReadQueryFromEntityObject
@@ -36,7 +36,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe> GetAdtLogOcorrenciaDetalheByExample(Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe entity) {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe> GetAdtLogOcorrenciaDetalheByExample(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe entity) {
             List<EntitySearch> entityQuerySearch = EntitySearch.ReadQueryFromEntityObject
                 (entity);
             string serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(entityQuerySearch);
@@ -44,7 +44,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.StkColeta> GetStkColetaByExampleNoAssociations(Beltaro.Opl.Estoque.Inventario.BV.StkColeta entity) {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta> GetStkColetaByExampleNoAssociations(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta entity) {
             List<EntitySearch> entityQuerySearch = EntitySearch.ReadQueryFromEntityObject
                 (entity);
             string serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(entityQuerySearch);
@@ -52,7 +52,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.StkColetaItem> GetStkColetaItemByExampleNoAssociations(Beltaro.Opl.Estoque.Inventario.BV.StkColetaItem entity) {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem> GetStkColetaItemByExampleNoAssociations(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem entity) {
             List<EntitySearch> entityQuerySearch = EntitySearch.ReadQueryFromEntityObject
                 (entity);
             string serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(entityQuerySearch);
@@ -60,7 +60,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia> GetAdtLogOcorrenciaByExampleNoAssociations(Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia entity) {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> GetAdtLogOcorrenciaByExampleNoAssociations(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia entity) {
             List<EntitySearch> entityQuerySearch = EntitySearch.ReadQueryFromEntityObject
                 (entity);
             string serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(entityQuerySearch);
@@ -68,7 +68,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe> GetAdtLogOcorrenciaDetalheByExampleNoAssociations(Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe entity) {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe> GetAdtLogOcorrenciaDetalheByExampleNoAssociations(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe entity) {
             List<EntitySearch> entityQuerySearch = EntitySearch.ReadQueryFromEntityObject
                 (entity);
             string serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(entityQuerySearch);
@@ -76,7 +76,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public Beltaro.Opl.Estoque.Inventario.BV.StkColeta GetStkColetaByKey(int idColeta) {
+        public Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta GetStkColetaByKey(int idColeta) {
             // The key lookup is built as a single filter, Field IdColeta, Operator ==, Constant
             // idColeta. For idColeta 5 this matches only the record with IdColeta 5.
             List<EntitySearch> entityQuerySearch = new List<EntitySearch>();
@@ -92,7 +92,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public Beltaro.Opl.Estoque.Inventario.BV.StkColetaItem GetStkColetaItemByKey(int idColetaItem) {
+        public Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem GetStkColetaItemByKey(int idColetaItem) {
             List<EntitySearch> entityQuerySearch = new List<EntitySearch>();
             EntitySearch filter0 = new EntitySearch("StkColetaItem");
             filter0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdColetaItem"));
@@ -105,7 +105,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia GetAdtLogOcorrenciaByKey(int idLogOcorrencia) {
+        public Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia GetAdtLogOcorrenciaByKey(int idLogOcorrencia) {
             List<EntitySearch> entityQuerySearch = new List<EntitySearch>();
             EntitySearch filter0 = new EntitySearch("AdtLogOcorrencia");
             filter0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdLogOcorrencia"));
@@ -119,7 +119,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         }
 
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe GetAdtLogOcorrenciaDetalheByKey(int idLogOcorrenciaDetalhe) {
+        public Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe GetAdtLogOcorrenciaDetalheByKey(int idLogOcorrenciaDetalhe) {
             List<EntitySearch> entityQuerySearch = new List<EntitySearch>();
             EntitySearch filter0 = new EntitySearch("AdtLogOcorrenciaDetalhe");
             filter0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdLogOcorrenciaDetalhe"));
@@ -134,7 +134,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         
         [AdtLogOcorrenciaQueryCustomAuthorizationAuto()]
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia> GetAdtLogOcorrenciaByEntitySearch(string serializedEntitySearch, string jEntitySearch = "") {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> GetAdtLogOcorrenciaByEntitySearch(string serializedEntitySearch, string jEntitySearch = "") {
             // The authorization attribute is only applied by the framework when this method is the
             // operation being served. When it is called from another method, from a by-example or
             // by-key helper, or with no authorization context, the same rule is run here by hand.
@@ -165,7 +165,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
             // Excluded filters are adjusted in place on the parsed list. The adjusted list is what
             // reaches both the key replacement and OnSearchingReplacement below.
             EntitySearch.AdjustExcludedFilters(entityQuerySearch, GetExcludedFilters());
-            List<EntitySearch> entityQuerySearchAux = EntitySearch.ReplaceFieldToFilterDataKey(entityQuerySearch, typeof(Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia), true);
+            List<EntitySearch> entityQuerySearchAux = EntitySearch.ReplaceFieldToFilterDataKey(entityQuerySearch, typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia), true);
             // The parameter list is filled here and then shared with the extra clause below. Both
             // parts of the final expression must use the same array and distinct parameter names.
             DbContextExtensions.GetEntityQueryExpression(entityQuerySearchAux, ref odataExpression, parameters, "", "it", 0);
@@ -186,8 +186,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
             }
             // OnSearchingReplacement builds the query from the entity type itself. It gets the
             // adjusted entityQuerySearch, not the key-replaced copy used to build the expression.
-            IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia> beltaroQueryable = 
-                Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia.OnSearchingReplacement(this.DbContext, odataExpression, parameters, entityQuerySearch)
+            IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> beltaroQueryable = 
+                Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia.OnSearchingReplacement(this.DbContext, odataExpression, parameters, entityQuerySearch)
                 .Select(entity0 => entity0)
                 ;
             return beltaroQueryable;
@@ -195,7 +195,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         
         [AdtLogOcorrenciaDetalheQueryCustomAuthorizationAuto()]
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe> GetAdtLogOcorrenciaDetalheByEntitySearch(string serializedEntitySearch, string jEntitySearch = "") {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe> GetAdtLogOcorrenciaDetalheByEntitySearch(string serializedEntitySearch, string jEntitySearch = "") {
             // Same rule as the log-occurrence search, checked against this operation's own name
             // and its detail authorization attribute.
             if ((this.IsSecure == false) 
@@ -216,7 +216,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
             string odataExpression = string.Empty;
             List<ObjectParameter> parameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(entityQuerySearch, GetExcludedFilters());
-            List<EntitySearch> entityQuerySearchAux = EntitySearch.ReplaceFieldToFilterDataKey(entityQuerySearch, typeof(Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe), true);
+            List<EntitySearch> entityQuerySearchAux = EntitySearch.ReplaceFieldToFilterDataKey(entityQuerySearch, typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe), true);
             DbContextExtensions.GetEntityQueryExpression(entityQuerySearchAux, ref odataExpression, parameters, "", "it", 0);
             if ((jEntitySearch.IsNullOrEmpty() == false)) {
                 string jSearchClause = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parameters);
@@ -232,10 +232,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
             // are then projected into the detail type. IdLogOcorrencia is read through the parent
             // navigation and cast to nullable int, so the projection can carry a null when there
             // is no parent.
-            IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe> beltaroQueryable = 
+            IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe> beltaroQueryable = 
                 this.DbContext.ADT_LOG_OCORRENCIA_DETALHE.Where(odataExpression, parameters.ToArray())
                 .Select(entity0 => 
-                    new Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrenciaDetalhe()
+                    new Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe()
                     {
                         IdLogOcorrencia =((System.Nullable<int>)(entity0.ADT_LOG_OCORRENCIA.ID_LOG_OCORRENCIA)),
                         IdLogOcorrenciaDetalhe = entity0.ID_LOG_OCORRENCIA_DETALHE,
@@ -248,7 +248,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
         
         [AdtLogOcorrenciaQueryCustomAuthorizationAuto()]
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
-        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia> GetAdtLogOcorrenciaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "") {
+        public IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> GetAdtLogOcorrenciaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "") {
             // Same check as GetAdtLogOcorrenciaByEntitySearch. The operation name compared here
             // must match this method's name, or the manual check runs even when the framework has
             // already authorized the call.
@@ -270,7 +270,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
             string odataExpression = string.Empty;
             List<ObjectParameter> parameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(entityQuerySearch, GetExcludedFilters());
-            List<EntitySearch> entityQuerySearchAux = EntitySearch.ReplaceFieldToFilterDataKey(entityQuerySearch, typeof(Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia), true);
+            List<EntitySearch> entityQuerySearchAux = EntitySearch.ReplaceFieldToFilterDataKey(entityQuerySearch, typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia), true);
             DbContextExtensions.GetEntityQueryExpression(entityQuerySearchAux, ref odataExpression, parameters, "", "it", 0);
             if ((jEntitySearch.IsNullOrEmpty() == false)) {
                 string jSearchClause = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parameters);
@@ -284,8 +284,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
             }
             // This uses the same source as the search with associations. Both methods return the
             // queryable from OnSearchingReplacement unchanged.
-            IQueryable<Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia> beltaroQueryable = 
-                Beltaro.Opl.Estoque.Inventario.BV.AdtLogOcorrencia.OnSearchingReplacement(this.DbContext, odataExpression, parameters, entityQuerySearch)
+            IQueryable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> beltaroQueryable = 
+                Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia.OnSearchingReplacement(this.DbContext, odataExpression, parameters, entityQuerySearch)
                 .Select(entity0 => entity0)
                 ;
             return beltaroQueryable;

@@ -14,12 +14,10 @@ using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Data.SqlTypes;
-using Beltaro.Data.Raw;
 using Beltaro.Operacional.BM;
 using Beltaro.Administrativo.BM;
 using Beltaro.Opl.Estoque.Inventario.BV;
 using Beltaro.Opl.Estoque.Inventario.BV.Domains;
-using Beltaro.Data.Beltaro.HL;
 using System.ComponentModel.Composition;
 using Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario;
 

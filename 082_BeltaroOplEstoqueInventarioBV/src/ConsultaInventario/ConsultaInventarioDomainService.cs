@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.ServiceModel.DomainServices;
@@ -17,8 +16,6 @@ using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Documento.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Lib.Contabil;
-using Beltaro.Lib.Contabil.BV;
 using System.Web.Hosting;
 using System.Diagnostics.Contracts;
 

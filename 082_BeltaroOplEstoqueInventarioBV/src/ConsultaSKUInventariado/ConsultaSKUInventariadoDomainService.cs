@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Media.DomainServices;
 using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
@@ -23,7 +22,6 @@ using System.Data.Entity.Core.EntityClient;
 using System.ComponentModel.Composition;
 using System.Data.SqlClient;
 using System.ComponentModel.Composition.Hosting;
-using Beltaro.Data.BoundedContextServices;
 
 namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Media;
 using System.Data.Entity.Core.Objects;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;

@@ -9,7 +9,6 @@ using Beltaro.Tools;
 using Beltaro.LinqExtensions;
 using System.Data.Entity;
 using System.Transactions;
-using Beltaro.Data.EntityFramework;
 using Beltaro.Business.Tools;
 
 

@@ -7,7 +7,6 @@ using Beltaro.Tools;
 using Beltaro.LinqExtensions;
 using System.Data.Entity;
 using System.Transactions;
-using Beltaro.Data.EntityFramework;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado

@@ -9,7 +9,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 
 	using System.Linq;
 	using System.Data.Linq;
-	using Beltaro.Data.Linq;
 	using Beltaro.Opl;
 	using Beltaro.Data;
 	using Beltaro.Documento.BM;

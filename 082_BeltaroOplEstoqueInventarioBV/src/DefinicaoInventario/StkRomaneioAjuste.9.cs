@@ -12,10 +12,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
-using Beltaro.Data.Utilities;
 using Beltaro.Data;
-using Beltaro.Tools.Interfaces;
-using Beltaro.Data.Interfaces;
 using Beltaro.Opl.Estoque.Inventario.BV.Domains;
 using Beltaro.Opl.Estoque.Inventario.BV.Rules;
 using Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario;
@@ -23,10 +20,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Administrativo.BM;
 using Beltaro.Operacional.BM;
 using System.Data.Entity;
-using Beltaro.Administrativo.BM.Tables;
-using Beltaro.Administrativo.BM.Entities;
-using Beltaro.Operacional.BM.Tables;
-using Beltaro.Operacional.BM.Entities;
 
 namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 {

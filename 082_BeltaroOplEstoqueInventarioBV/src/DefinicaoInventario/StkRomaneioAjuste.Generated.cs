@@ -10,9 +10,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 	using System.Security.Principal;
 	using Beltaro.Operacional.BM;
 	using Beltaro.LinqExtensions;
-	using Beltaro.Operacional.BM.Resources;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Resources;
 
 	public partial class StkRomaneioAjuste : Beltaro.Data.Entity
 	{

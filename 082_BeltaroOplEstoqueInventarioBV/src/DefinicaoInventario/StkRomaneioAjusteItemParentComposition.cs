@@ -1,5 +1,3 @@
-using Beltaro.Commons.Queries;
-using Beltaro.Commons.Translations;
 using Beltaro.Data;
 using Beltaro.Opl.Estoque.Inventario.BV.Domains;
 using Beltaro.Operacional.BM;
@@ -9,8 +7,6 @@ using System.Collections.Generic;
 using System.ServiceModel.DomainServices.Server;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Commons.BusinessComponentFramework.BV.DomainLogic;
-using Beltaro.Commons.DataAccess.BV;
 using System.Linq;
 using Beltaro.Documento.BM;
 using Beltaro.Administrativo.BM;

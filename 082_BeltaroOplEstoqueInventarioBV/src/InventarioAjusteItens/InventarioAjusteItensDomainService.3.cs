@@ -8,7 +8,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     using Beltaro.Data;
     using Beltaro.Documento.BM;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Utilities;
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;

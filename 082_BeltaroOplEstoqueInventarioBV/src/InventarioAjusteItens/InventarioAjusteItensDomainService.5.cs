@@ -14,7 +14,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
 	
     // Classes/interface referenciados no código gerado
     using Beltaro.Documento.BM;
-    using Beltaro.Documento.BM.Generated;
 
     public partial class InventarioAjusteItensDomainService : DomainService, Beltaro.Data.IDataServiceContext
     {

@@ -7,7 +7,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Administrativo.BM.Entities;
     using Beltaro.Tools;
 
     public partial class InventarioAjusteItensDomainService : DomainService, Beltaro.Data.IDataServiceContext

@@ -14,7 +14,6 @@ using System.Data.OleDb;
 using System.Data;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Data;
 using Beltaro.Documento.BM;
 using Beltaro.Administrativo.BM;
 using Beltaro.Operacional.BM;

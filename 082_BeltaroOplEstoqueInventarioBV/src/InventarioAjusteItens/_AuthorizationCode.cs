@@ -6,9 +6,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Business.Tools;
-    using Beltaro.Operacional.BM.Estoque;
     using Beltaro.Tools;
-    using Beltaro.Tools.Extensions;
 
     /// <summary>
     /// Validation Attribute for Authorization StkRomaneioAjusteItemAux - Insert

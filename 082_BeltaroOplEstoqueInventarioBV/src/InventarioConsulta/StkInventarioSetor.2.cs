@@ -1,6 +1,5 @@
 using Beltaro.Tools;
 using System.Linq.Expressions;
-using Beltaro.Data.Attributes;
 using System.Data.Entity.Core.Objects;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;

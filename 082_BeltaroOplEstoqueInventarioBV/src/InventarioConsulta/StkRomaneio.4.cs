@@ -7,7 +7,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
     using Beltaro.Data;
     using BM = Beltaro.Operacional.BM;
     using System.Xml.Serialization;
-    using Beltaro.Tools.EntityValidators;
     using Domains = Beltaro.Opl.Estoque.Inventario.BV.Domains;
     
     

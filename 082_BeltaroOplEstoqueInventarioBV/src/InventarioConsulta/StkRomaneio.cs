@@ -7,7 +7,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
     using System.Runtime.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.EntityValidators;
     using BM = Beltaro.Operacional.BM;
     using System.ComponentModel.Composition;
     

@@ -6,15 +6,11 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     using System.Collections.Generic;
     using System.Data;
     using System.Linq;
-    using System.Linq.Dynamic;
     using System.Reflection;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.Comm.ServiceModel.Enum;
-    using System.Comm.ServiceModel.Helper;
     using Beltaro.Data;
-    using Beltaro.Messaging;
     using Beltaro.Opl.Estoque.Inventario.BV;
     using Beltaro.Tools;
     using Beltaro.Operacional.BM;

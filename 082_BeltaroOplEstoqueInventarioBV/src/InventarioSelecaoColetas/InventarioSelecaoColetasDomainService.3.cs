@@ -1,8 +1,6 @@
 namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
 {
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.Core;
-    using Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.Resources;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;

@@ -9,15 +9,10 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Administrativo.BM;
-using Beltaro.Business.Tools.Search;
 using Beltaro.Data;
-using Beltaro.Data.Core;
-using Beltaro.Data.Security;
 using Beltaro.Documento.BM;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.Models;
-using Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.Security;
 using Beltaro.Tools;
 namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
 {

@@ -13,9 +13,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas {
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations.Schema;
     using Beltaro.Data;
-    using Beltaro.Data.Cache;
-    using Beltaro.Data.CustomEntityFramework;
-    using Beltaro.Opl.Estoque.Inventario.BV.Resources;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
     using System.Data.Entity;

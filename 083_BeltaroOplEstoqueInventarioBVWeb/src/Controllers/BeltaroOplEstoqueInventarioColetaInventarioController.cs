@@ -8,8 +8,6 @@ using System.ServiceModel.DomainServices.Server;
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Beltaro.Data;
-using Beltaro.BusinessCommon;
-using Beltaro.Business.DomainServices;
 using Beltaro.Business.Tools;
 using Beltaro.DataService;
 using Beltaro.LinqExtensions.Dynamic;

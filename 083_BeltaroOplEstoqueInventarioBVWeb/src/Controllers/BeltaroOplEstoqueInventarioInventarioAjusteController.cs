@@ -14,7 +14,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
 	using System.Text;
 	using System.Net.Http;
 	using Beltaro.Data;
-	using Beltaro.DataService.Controllers;
 	using Beltaro.LinqExtensions;
 	using Beltaro.LinqExtensions.Dynamic;
 	using Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers;

@@ -18,7 +18,6 @@ using System.Data.Entity;
 using System.Reflection;
 using Beltaro.Data;
 using Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario;
-using FieldInfo = Beltaro.DataService.FieldInfo;
 
 namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
 {
