@@ -2,7 +2,6 @@ using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Services;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;

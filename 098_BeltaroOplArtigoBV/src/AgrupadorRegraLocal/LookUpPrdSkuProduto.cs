@@ -1,8 +1,6 @@
 using System;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Resources;
-using Beltaro.Tools.Services;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;

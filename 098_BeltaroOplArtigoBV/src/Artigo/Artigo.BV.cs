@@ -1,13 +1,6 @@
 namespace Beltaro.Opl.Artigo.BV.Artigo {
     using Beltaro.Data;
-    using Beltaro.Opl.Artigo.BE.Artigo;
-    using Beltaro.Opl.Artigo.BV.Artigo.Integracao;
-    using Beltaro.Opl.Artigo.BV.Common;
-    using Beltaro.Operacional.BE.Operacional;
-    using Beltaro.Administrativo.BE.Administrativo;
-    using Beltaro.Adm.Configuracao.BE.Configuracao;
     using Beltaro.Tools;
-    using Beltaro.Tools.Extensions;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
@@ -18,12 +11,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
     using System.Linq;
     using System.Linq.Expressions;
     using System.ServiceModel.DomainServices;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
-    using Beltaro.Opl.Artigo.BV.Artigo.Resources;
-    using Beltaro.Opl.Artigo.BV.Artigo.Extensions;
 
     // DomainService to expose the PrdArtigo database entities and EDM Metadata Description Classes to the client.
     [EnableClientAccess()]

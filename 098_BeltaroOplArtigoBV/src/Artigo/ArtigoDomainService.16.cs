@@ -9,7 +9,6 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Entities;
 using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.Opl.Artigo.BV.Artigo

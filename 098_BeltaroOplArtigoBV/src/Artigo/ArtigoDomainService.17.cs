@@ -4,14 +4,13 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Opl.Artigo.BV;
-using Beltaro.Opl.Comum.BV;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Opl.Artigo.BV.Artigo
@@ -23,9 +22,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
         #region Controles internos
 
-        public bool IsSecure { get; set; }
 
-		protected BeltaroOperacional DbContext { get { return (BeltaroOperacional)this.ObjectContext; } }
         #endregion 
 
         #region [GetWPrdArtigoGradeParentCompositionByEntitySearch] Methods

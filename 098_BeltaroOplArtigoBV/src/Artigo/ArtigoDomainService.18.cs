@@ -8,19 +8,13 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	using System.ServiceModel.DomainServices.Server;
 	using System.Data;
     using Beltaro.Data;
-    using Beltaro.Opl.Artigo.BM;
     using Beltaro.Opl.Artigo.BV;
 	using Beltaro.Opl.Artigo.BV.Artigo;
-	using Beltaro.Tools.Web;
 	using System.Data;
 	using System.Collections.Generic;
     
-	using Impl = Beltaro.Opl.Artigo.BM;
-	using Mod = Beltaro.Opl.Artigo.BM;
 	using Beltaro.Tools;
 	using System.Collections.Concurrent;
-	using Beltaro.Tools.Conexoes.Ambiente;
-	using Beltaro.Tools.Conexoes;
     using Beltaro.LinqExtensions;
 
 	public partial class ArtigoDomainService : DomainService, IDataServiceContext

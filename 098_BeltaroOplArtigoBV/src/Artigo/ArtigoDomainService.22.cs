@@ -4,8 +4,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 using System.ComponentModel.Composition;
-using LinqDyn.Interfaces;
-using LinqDyn.Common;
 using Beltaro.Operacional.BM;
 using Beltaro.Data;
 using Beltaro.Tools;

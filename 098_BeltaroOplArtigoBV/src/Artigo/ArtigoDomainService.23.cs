@@ -1,4 +1,3 @@
-using Beltaro.Opl.Artigo.BM;
 using System.ComponentModel.Composition;
 using Beltaro.Operacional.BM;
 using Beltaro.Data;

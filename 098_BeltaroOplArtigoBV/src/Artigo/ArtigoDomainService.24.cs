@@ -10,22 +10,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	using System.Runtime.Serialization;
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
-	using System.ServiceModel.DomainServices.Server.ApplicationServices;
 	using System.Xml.Serialization;
 	using Beltaro.Data;
-	using Beltaro.Opl.Artigo.BM.Artigo;
-	using Beltaro.Opl.Artigo.Entities;
-	using Beltaro.Operacional.Comum.Integracoes;
 	using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
-    using Beltaro.Opl.Tools.Log;
-    using Beltaro.Tools.Log;
-    using Beltaro.Opl.Artigo.BM.Artigo.Resources;
-    using Beltaro.Opl.Artigo.Entities.Struct;
-    using Beltaro.Opl.Artigo.Entities.Validator;
-    using Beltaro.Opl.Artigo.BM;
-    using BusinessDataModel = Beltaro.Opl.Artigo.BM.Artigo.ParametrosCadArtigoBM;
-    using Beltaro.Opl.Artigo.Entities.Struct.Results;
     using Beltaro.Business.Tools;
 
    #endregion

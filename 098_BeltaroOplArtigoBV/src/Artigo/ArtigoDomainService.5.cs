@@ -7,14 +7,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity.Core.Objects;
 using System.Data;
-using Beltaro.Opl.Artigo.BV.Artigo.Faturamento;
-using Beltaro.Opl.Artigo.BV.Artigo.Entrada;
-using Beltaro.Opl.Artigo.BV.Artigo.Estoque;
-using Beltaro.Opl.Artigo.BV.Artigo.Precificacao;
-using Beltaro.Opl.Artigo.BV.Artigo.Scripts;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.BM.Tools.Core;
 
 namespace Beltaro.Opl.Artigo.BV.Artigo
 {

@@ -2,19 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.Context;
 using Beltaro.Data;
 using System.Data.Entity;
 using System.ComponentModel;
-using Beltaro.Business.Workflow;
 using Beltaro.Business;
-using Beltaro.Business.Configuration;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using System.Reflection;
 using System.ComponentModel.Composition;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Data.Extension;
 using System.Transactions;
 
 namespace Beltaro.Opl.Artigo.BV.Artigo

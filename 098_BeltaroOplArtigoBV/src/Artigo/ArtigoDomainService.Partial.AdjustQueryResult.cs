@@ -4,7 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Collections.Generic;
 
 using Beltaro.Operacional.BM;
@@ -13,12 +12,8 @@ using Beltaro.Tools;
 
 using System.Data.Entity.Core.Objects;
 using System.ComponentModel.Composition;
-using Beltaro.Opl.Artigo.BE;
-using Beltaro.Administrativo.BE;
 using Beltaro.Administrativo.BM;
-using Beltaro.Coffee.BE;
 using Beltaro.LinqExtensions;
-using Beltaro.Opl.Artigo.BE.TipoSituacaoTributaria;
 
 namespace Beltaro.Opl.Artigo.BV.Artigo {
     // Implements application logic using the BeltaroOperacional context.

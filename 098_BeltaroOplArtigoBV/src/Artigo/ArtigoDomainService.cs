@@ -11,10 +11,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Operacional.BM.Entidades;
-    using Beltaro.Operacional.BM.Enumeradores;
-    using Administrativo.BM.Entidades;
-    using Administrativo.BM.Enumeradores;
 
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewArtigoDomainService", CodeProcessor = typeof(Tools.MethodPatchingCodeProcessor))]

@@ -12,8 +12,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
     using Beltaro.Adm.Configuracao.BM;
     using Beltaro.Administrativo.BM;
     using Beltaro.Data;
-    using Beltaro.Data.Authorization;
-    using Beltaro.Data.Internal;
     using Beltaro.LinqExtensions;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;

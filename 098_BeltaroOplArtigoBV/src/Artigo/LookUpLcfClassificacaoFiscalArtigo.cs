@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.Opl.Artigo.BM;
-using Beltaro.Operacional.BM.Artigo;
 
 namespace Beltaro.Opl.Artigo.BV.Artigo
 {

@@ -1,10 +1,7 @@
 #region Imports Directives
 
 using Beltaro.Data;
-using Beltaro.Data.Enum;
-using Beltaro.Data.Serialization.Resource;
 using Beltaro.LinqExtensions;
-using Beltaro.Opl.Artigo.BM;
 using Beltaro.Tools;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -11,15 +11,10 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Transactions;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.SqlDataAccess.Mapping;
 using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Adm.Configuracao.BM.SqlDataAccess.Mapping;
 using Beltaro.Data;
-using Beltaro.Data.Configuration;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.SqlDataAccess.Mapping;
 using Beltaro.Tools;
-using Beltaro.Tools.Configuration;
 using Beltaro.LinqExtensions;
 namespace Beltaro.Opl.Artigo.BV.Artigo
 {
@@ -69,18 +64,8 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 				private System.Nullable<decimal> _QtdeLoteEconomicoCompra;
 
 								
-		        public System.Nullable<short> IdUnidadeMedida
-        {
-            get;
-            set;
-        }
 
         		
-		        public string SimboloUnidade
-        {
-            get;
-            set;
-        }
 
         				[XmlAttribute]
         [EditableAttribute(true)]

@@ -15,31 +15,17 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
     // The data contract name "PrdArtigo" is what serializers match on, so renaming the class
     // leaves the wire format unchanged but changing Name breaks existing clients. IsReference =
     // false means an object reached twice in one graph is written twice, not as a reference.
-    [Serializable]
-    [DataContract(IsReference = false, Name = "PrdArtigo")]
-    [BeltaroPublicationViewAttribute(PrimaryKeys = "PRD_ARTIGO.ID_ARTIGO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
     [Export(typeof(object))]
     [ExportMetadata("ImplementationName", "Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo")]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[PrdArtigo,PrdArtigo.PrdArtigoBandeira,PrdArtigo.PrdArtigoCanalVenda,PrdArtigo.PrdArtigoAtributo,PrdArtigo.PrdArtigoVarianteValor1,PrdArtigo.PrdArtigoVarianteValor2,PrdArtigo.PrdArtigoVarianteValor3,PrdArtigo.PrdArtigoVarianteValor4,PrdArtigo.PrdSkuProduto,PrdSkuProduto.PrdSkuCodigoBarra,PrdSkuProduto.PrdSkuFornecedor,PrdSkuProduto.PrdSkuCest,PrdArtigo.WPrdArtigoGrade,PrdArtigo.PrdGrade,PrdArtigo.PrdArtigoVarianteValorGrade];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];Entities[PRD_CLASSE_VARIANTE:IdClasseVariante|TBC_GRUPO_ECONOMICO:IdGpecon|PRD_GRADE:IdGrade|PRD_MARCA_FABRICANTE:IdMarcaFabricanteAtributo|PRD_CLASSE_VARIANTE_NIVEL:IdPrdClasseVarianteNivel1|PRD_CLASSE_VARIANTE_NIVEL:IdPrdClasseVarianteNivel2|PRD_CLASSE_VARIANTE_NIVEL:IdPrdClasseVarianteNivel3|PRD_CLASSE_VARIANTE_NIVEL:IdPrdClasseVarianteNivel4|PRD_MERCADOLOGICO:Merc1IdPrdMercadologico];SubQueryInfo[];EdmEntityName[PRD_ARTIGO];EntityRelations[PRD_STATUS(PRD_STATUS)#PRD_CLASSE(PRD_CLASSE)#PRD_GRUPO_CLASSE(PRD_GRUPO_CLASSE)#PRD_MERCADOLOGICO_GRUPO(PRD_MERCADOLOGICO_GRUPO)#PRD_GRUPO_MERCADOLOGICO_SUPERIOR(PRD_MERCADOLOGICO_GRUPO)#PRD_GRUPO_MERCADOLOGICO_AUX1(PRD_MERCADOLOGICO_GRUPO)#PRD_GRUPO_MERCADOLOGICO_AUX2(PRD_MERCADOLOGICO_GRUPO)#PRD_CLASSE_VARIANTE(PRD_CLASSE_VARIANTE)#TCS_ATRIBUTO_DEFINICAO(TCS_ATRIBUTO_DEFINICAO)#ATRIBUTO_DEFINICAO_SUPERIOR(TCS_ATRIBUTO_DEFINICAO)#TCS_ATRIBUTO_TIPO(TCS_ATRIBUTO_TIPO)#PRD_MARCA_FABRICANTE(PRD_MARCA_FABRICANTE)#MARCA_FABRICANTE_ATRIBUTO(TCS_ATRIBUTO)#ATRIBUTO_SUPERIOR(TCS_ATRIBUTO)#CATALOGO_ATRIBUTO_LISTA(PRD_CATALOGO)#PRD_COLECAO(PRD_COLECAO)#CATALOGO_ATRIBUTO(TCS_ATRIBUTO)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#COLECAO_ATRIBUTO_LISTA(PRD_COLECAO)#COLECAO_ATRIBUTO(TCS_ATRIBUTO)#COR_ATRIBUTO_LISTA(PRD_COR_BASICA)#COR_ATRIBUTO(TCS_ATRIBUTO)#GRUPO_COR_ATRIBUTO(TCS_ATRIBUTO)#INSTRUCAO_LAVAGEM_ATRIBUTO_LISTA(PRD_INSTRUCAO_LAVAGEM)#INSTRUCAO_LAVAGEM_ATRIBUTO(TCS_ATRIBUTO)#MARCA_FABRICANTE_ATRIBUTO_LISTA(PRD_MARCA_FABRICANTE)#PRD_TABELA_MEDIDA_LISTA(PRD_TABELA_MEDIDA)#TCS_ATRIBUTO(TCS_ATRIBUTO)#PRD_MERCADOLOGICO_AUX2(PRD_MERCADOLOGICO)#ATRIBUTO_08(TCS_ATRIBUTO)#ATRIBUTO_05(TCS_ATRIBUTO)#ATRIBUTO_03(TCS_ATRIBUTO)#ATRIBUTO_04(TCS_ATRIBUTO)#ATRIBUTO_09(TCS_ATRIBUTO)#ATRIBUTO_10(TCS_ATRIBUTO)#ATRIBUTO_07(TCS_ATRIBUTO)#ATRIBUTO_01(TCS_ATRIBUTO)#ATRIBUTO_02(TCS_ATRIBUTO)#ATRIBUTO_06(TCS_ATRIBUTO)#PRD_MERCADOLOGICO_AUX1(PRD_MERCADOLOGICO)#PRD_MERCADOLOGICO(PRD_MERCADOLOGICO)#TBC_UNIDADE_MEDIDA(TBC_UNIDADE_MEDIDA)#TBC_UNIDADE_MEDIDA1(TBC_UNIDADE_MEDIDA)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#PRD_GRADE(PRD_GRADE)#PRD_CLASSE_VARIANTE_NIVEL1(PRD_CLASSE_VARIANTE_NIVEL)#PRD_CLASSE_VARIANTE_NIVEL2(PRD_CLASSE_VARIANTE_NIVEL)#PRD_CLASSE_VARIANTE_NIVEL3(PRD_CLASSE_VARIANTE_NIVEL)#PRD_CLASSE_VARIANTE_NIVEL4(PRD_CLASSE_VARIANTE_NIVEL)];EdmParentEntityName[];IsIQueryable[true]")]
     public partial class PrdArtigo
         : Entity
     {
         // This property has no DataMember, and the class opts in with DataContract, so the data
         // contract serializer never sends it. Its setter also raises no change notification,
         // unlike the fields below.
-        public short? IdUnidadeMedida
-        {
-            get;
-            set;
-        }
 
         // This property is not a data member either, so the unit name does not travel with the
         // entity. Only SimboloUnidade carries the unit over the wire.
-        public string NomeUnidade
-        {
-            get;
-            set;
-        }
         // Precision 15:5 in the metadata allows ten integer digits and five decimals, for example
         // 1234567890.12345. Format N5 always shows five places, so 2 displays as "2.00000".
         private decimal? _QtdeMinCompra;

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Transactions;
 using System.Diagnostics.CodeAnalysis;
 using System.Security;

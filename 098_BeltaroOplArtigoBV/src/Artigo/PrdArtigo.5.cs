@@ -12,10 +12,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	using Beltaro.Tools;
 	using Beltaro.Data;
 	using Linxx = Beltaro.Tools;
-	using Beltaro.Tools.KeyGenerator;
-	using Beltaro.Tools.GenericMessage;
-	using Beltaro.Tools.Internationalization;
-	using Beltaro.Opl.Artigo.BV.Datasource.Artigo;
 
 	#endregion
 

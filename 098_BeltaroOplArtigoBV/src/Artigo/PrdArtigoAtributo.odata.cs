@@ -3,7 +3,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
     using Beltaro.Business.Tools;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.Properties;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -22,9 +22,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
 	// Entity for one attribute entry of an article. The DataContract name is "PrdArtigoAtributo",
 	// not the class name, so clients and serialized payloads bind to that contract name. Renaming
 	// the class does not change the wire shape, but changing Name does.
-	[Serializable]
-	[DataContract(IsReference=false, Name="PrdArtigoAtributo")]
-	[FunctionalPoint("ClassDescription[ ];DisplayName[Atributos];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdArtigoAtributo];ReadOnly[false];Entities[PRD_ARTIGO_ATRIBUTO:IdArtigoAtributo|TCS_ATRIBUTO:IdAtributo|TCS_ATRIBUTO_DEFINICAO:IdAtributoDefinicao];SubQueryInfo[Select 1 From #ParentAlias#.PRD_ARTIGO_ATRIBUTO_LISTA as #Alias#];EdmEntityName[PRD_ARTIGO_ATRIBUTO];EntityRelations[PRD_ARTIGO(PRD_ARTIGO)#PRD_STATUS(PRD_STATUS)#PRD_CLASSE(PRD_CLASSE)#PRD_GRUPO_CLASSE(PRD_GRUPO_CLASSE)#PRD_MERCADOLOGICO_GRUPO(PRD_MERCADOLOGICO_GRUPO)#PRD_GRUPO_MERCADOLOGICO_SUPERIOR(PRD_MERCADOLOGICO_GRUPO)#PRD_GRUPO_MERCADOLOGICO_AUX1(PRD_MERCADOLOGICO_GRUPO)#PRD_GRUPO_MERCADOLOGICO_AUX2(PRD_MERCADOLOGICO_GRUPO)#PRD_CLASSE_VARIANTE(PRD_CLASSE_VARIANTE)#TCS_ATRIBUTO_DEFINICAO(TCS_ATRIBUTO_DEFINICAO)#ATRIBUTO_DEFINICAO_SUPERIOR(TCS_ATRIBUTO_DEFINICAO)#TCS_ATRIBUTO_TIPO(TCS_ATRIBUTO_TIPO)#PRD_MARCA_FABRICANTE(PRD_MARCA_FABRICANTE)#MARCA_FABRICANTE_ATRIBUTO(TCS_ATRIBUTO)#ATRIBUTO_SUPERIOR(TCS_ATRIBUTO)#CATALOGO_ATRIBUTO_LISTA(PRD_CATALOGO)#COLECAO_ATRIBUTO_LISTA(PRD_COLECAO)#COR_ATRIBUTO_LISTA(PRD_COR_BASICA)#INSTRUCAO_LAVAGEM_ATRIBUTO_LISTA(PRD_INSTRUCAO_LAVAGEM)#MARCA_FABRICANTE_ATRIBUTO_LISTA(PRD_MARCA_FABRICANTE)#PRD_TABELA_MEDIDA_LISTA(PRD_TABELA_MEDIDA)#PRD_MERCADOLOGICO_AUX2(PRD_MERCADOLOGICO)#ATRIBUTO_08(TCS_ATRIBUTO)#ATRIBUTO_05(TCS_ATRIBUTO)#ATRIBUTO_03(TCS_ATRIBUTO)#ATRIBUTO_04(TCS_ATRIBUTO)#ATRIBUTO_09(TCS_ATRIBUTO)#ATRIBUTO_10(TCS_ATRIBUTO)#ATRIBUTO_07(TCS_ATRIBUTO)#ATRIBUTO_01(TCS_ATRIBUTO)#ATRIBUTO_02(TCS_ATRIBUTO)#ATRIBUTO_06(TCS_ATRIBUTO)#PRD_MERCADOLOGICO_AUX1(PRD_MERCADOLOGICO)#PRD_MERCADOLOGICO(PRD_MERCADOLOGICO)#TBC_UNIDADE_MEDIDA(TBC_UNIDADE_MEDIDA)#TBC_UNIDADE_MEDIDA1(TBC_UNIDADE_MEDIDA)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#PRD_GRADE(PRD_GRADE)#TCS_ATRIBUTO(TCS_ATRIBUTO)];EdmParentEntityName[PRD_ARTIGO];IsIQueryable[true]")]
 	public partial class PrdArtigoAtributoParentComposition : Beltaro.Data.Entity 
 	{
 		#region Metodos Parciais
@@ -115,22 +112,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
 		private Nullable<Int32> _Nivel3Atributo;
 		private Nullable<Int32> _Nivel4Atributo;
 		private String _NomeUnidade;
-		private Nullable<Byte> _NumeroDecimais;
-		private Byte _NumeroDecimaisMax;
-		private Nullable<Decimal> _Peso;
-		private Nullable<Decimal> _PesoBruto;
-		private Nullable<Decimal> _PesoLiquido;
-		private Nullable<Decimal> _QtdeLoteEconomicoCompra;
-		private Nullable<Decimal> _QtdeMinCompra;
-		private Nullable<Decimal> _QtdeMultiploCompra;
-		private String _SimboloUnidade;
-		private Boolean _VariaPrecoSku;
-		private String _ObsSku;
-		private Boolean _GeraCBSku;
-		private String _CodArtigoCopia;
-		private String _DescArtigoCopia;
-		private Int32 _IdArtigoCopia;
-		private Boolean _PermiteEditar;
 		private Nullable<Decimal> _Altura;
 		private Nullable<Decimal> _Espessura;
 		private Nullable<Decimal> _Comprimento;

@@ -1,7 +1,6 @@
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Tools.Ioc;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -5,13 +5,10 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Tools.Util.ChangeTracker;
 using Beltaro.Operacional.BM;
 using System.Diagnostics.CodeAnalysis;
 using Beltaro.Opl.Artigo.BV.Domains;
 using System.Linq;
-using Beltaro.Framework.Tools;
-using Beltaro.Tools.ChangeTracker;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 

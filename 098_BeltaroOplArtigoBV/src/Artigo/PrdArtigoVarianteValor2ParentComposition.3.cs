@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Tools.Interfaces;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;

@@ -13,7 +13,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	using Beltaro.Tools;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using Beltaro.Data.Enums;
 
 	public partial class PrdArtigoVarianteValor4ParentComposition 
 		: Entity 

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Opl.Artigo.BM.Artigo;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;

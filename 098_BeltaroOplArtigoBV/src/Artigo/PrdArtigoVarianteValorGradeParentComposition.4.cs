@@ -64,7 +64,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         "#TCS_ATRIBUTO(TCS_ATRIBUTO)];" +
         "EdmParentEntityName[PRD_ARTIGO];IsIQueryable[true]")]
     [DataContract(IsReference = false, Name = "PrdArtigoVarianteValorGrade")]
-    public class PrdArtigoVarianteValorGradeParentComposition : Entity
+    public partial class PrdArtigoVarianteValorGradeParentComposition : Entity
     {
         // Builds the property-to-column maps used to persist this record. Every call appends fresh
         // entries to the map, so calling it twice on the same list would add each column twice.
@@ -274,11 +274,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 }
             }
         }
-        public int IdArtigo { get; set; }
-        public int IdAtributo { get; set; }
-        public int IdAtributoDefinicao { get; set; }
-        public int IdPrdVarianteValor { get; set; }
-        public string Label { get; set; }
         // A byte holds 0 to 255, which bounds the codes this field can carry.
         public byte LxCodigoItemFiscal { get; set; }
         public byte LxEmbalagem { get; set; }

@@ -4,14 +4,11 @@ using System.ServiceModel;
 using System.Transactions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.Applications.DataServices;
 using Beltaro.Tools;
 using Beltaro.Business;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using System.ComponentModel;
-using Beltaro.Data.Configuration;
-using Beltaro.Administrativo.BM.Services.Cep;
 using System.Xml;
 
 namespace Beltaro.Opl.Artigo.BV.Artigo

@@ -8,12 +8,10 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.Xml.Serialization;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Data.Entity;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
-using Beltaro.LinqExtensions.System.Linq;
 using Beltaro.Operacional.BM;
 using Beltaro.Opl.Artigo.BV.Domains;
 

@@ -13,7 +13,6 @@ using System.Runtime.Serialization;
 
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.BV;
 using Beltaro.Operacional.BM;
 
 //DataSource para a UI da entidade;

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Opl.Artigo.BV.Domains;
 using Beltaro.Opl.Artigo.BV.Rules;
-using Beltaro.Opl.Artigo.BV.PRD;
 using Beltaro.Operacional.BM;
 using Beltaro.Opl.Artigo.BV.Artigo;
 using Beltaro.Tools;

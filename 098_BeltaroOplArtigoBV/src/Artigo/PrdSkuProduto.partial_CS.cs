@@ -2,7 +2,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 {
   using System.ServiceModel.DomainServices.Hosting;
   using System.ServiceModel.DomainServices.Server;
-  using System.ServiceModel.DomainServices.Server.ApplicationServices;
   using System.ComponentModel.Composition;
   using System.Linq.Expressions;
   using System.ComponentModel.DataAnnotations;
@@ -11,8 +10,6 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
   using Beltaro.Business.Tools;
   using Beltaro.Data;
   using Beltaro.Tools;
-  using Beltaro.Tools.ErrorManager.ConflitoVersao;
-  using Beltaro.Tools.ErrorManager.ModalMessages;
   using Opl.Artigo.BV.Artigo;
   using Beltaro.Operacional.BM;
   using Opl.Artigo.BV.Rules;

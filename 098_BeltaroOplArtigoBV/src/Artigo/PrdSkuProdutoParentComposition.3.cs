@@ -5,8 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Extensions;
-using Beltaro.Data.Interface;
 using System.Xml.Serialization;
 
 namespace Beltaro.Opl.Artigo.BV.Artigo {

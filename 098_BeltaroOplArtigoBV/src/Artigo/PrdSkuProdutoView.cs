@@ -11,18 +11,10 @@ using System.Xml.XPath;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Data.Extensions;
-using Beltaro.Data.Extensions.Notifications;
-using Beltaro.Data.Extensions.Collections;
-using Beltaro.Data.Notifications;
-using Beltaro.Data.Operators;
 using Beltaro.LinqExtensions;
-using Beltaro.Data.Expressions;
-using Beltaro.Opl.Artigo.BV.DAL;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Administrativo.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.Data.Linq;
 namespace Beltaro.Opl.Artigo.BV.Artigo
 {
 	public partial class PrdSkuProduto  : Entity 

@@ -442,7 +442,7 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKeyValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? mappedKeys[entry.Entity] : entityKeyValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)mappedKeys[entry.Entity] : entityKeyValue
                                 });
                             }
                         }

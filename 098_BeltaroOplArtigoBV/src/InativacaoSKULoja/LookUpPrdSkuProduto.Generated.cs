@@ -2,7 +2,6 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 {
 	using System;
 	using System.Data.Common;
-	using System.ServiceModel.DomainServices.Client;
 	using System.Runtime.CompilerServices;
 	using Beltaro.Tools;
 	using System.Runtime.Serialization;

@@ -22,7 +22,7 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
     /// </summary>
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewManutencaoSKUFornecedorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class ManutencaoSKUFornecedorDomainService : DomainService, IDataServiceContext
+    public partial class ManutencaoSKUFornecedorDomainService : DomainService, IDataServiceContext
     {
         /// <summary>
         /// This flag guards Initialize so that the authorization context and the proxy setting are
@@ -583,7 +583,7 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
                 var entitySearchList = new List<Beltaro.Tools.EntitySearch>();
                 entitySearchList.Add(currentEntitySearch);
                 var dataKeyAdjustedSearchList = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.LookUpTbcFornecedor), true);
-                this.DbContext.GetEntityQueryExpression(out whereExpression, whereParameters, "", "it", dataKeyAdjustedSearchList);
+                DbContextExtensions.GetEntityQueryExpression(dataKeyAdjustedSearchList, out whereExpression, whereParameters, "", "it");
             }
             // When no filter is produced, the Entity SQL predicate "true" is used so that Where
             // still receives a valid expression and returns all rows.
@@ -639,7 +639,7 @@ var result = lambdaResult.Select(entity => new LookUpTbcFornecedor {CodigoFornec
                 var entitySearchList = new List<Beltaro.Tools.EntitySearch>();
                 entitySearchList.Add(currentEntitySearch);
                 var dataKeyAdjustedSearchList = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.LookUpPrdSkuProduto), true);
-                this.DbContext.GetEntityQueryExpression(out whereExpression, whereParameters, "", "it", dataKeyAdjustedSearchList);
+                DbContextExtensions.GetEntityQueryExpression(dataKeyAdjustedSearchList, out whereExpression, whereParameters, "", "it");
             }
             if(whereExpression.IsNullOrEmpty())
                 whereExpression = "true";
@@ -809,9 +809,9 @@ var result = lambdaResult.Select(entity => new LookUpPrdSkuProduto {CodSku = ent
             // the lifetime of this instance, and every later method on it skips the check.
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetTbcFornecedorNoAssociations")))
             {
-                AuthorizationResult result = new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
@@ -1003,9 +1003,9 @@ var result = lambdaResult.Select(h__TransparentIdentifier0 => new TbcFornecedor 
         {
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetTbcFornecedorByEntitySearchNoAssociations")))
             {
-                AuthorizationResult result = new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
@@ -1020,7 +1020,7 @@ var result = lambdaResult.Select(h__TransparentIdentifier0 => new TbcFornecedor 
             
             jesList.AdjustExcludedFilters(GetExcludedFilters());
             var jesListDataBased = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(jesList, typeof(TbcFornecedor), true);
-            this.DbContext.GetEntityQueryExpression(out whereExpression, whereParameters, "", "it", jesListDataBased);
+            DbContextExtensions.GetEntityQueryExpression(jesListDataBased, out whereExpression, whereParameters, "", "it");
             // The extra JSON search is appended with And, so it can only narrow the result. If it
             // produces nothing, the expression is left unchanged.
             if (!jEntitySearch.IsNullOrEmpty())
@@ -1043,9 +1043,9 @@ var result = lambdaResult.Select(h__TransparentIdentifier0 => new TbcFornecedor 
         {
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetPagedTbcFornecedor")))
             {
-                AuthorizationResult result = new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
@@ -1055,7 +1055,7 @@ var result = lambdaResult.Select(h__TransparentIdentifier0 => new TbcFornecedor 
             
             jesList.AdjustExcludedFilters(GetExcludedFilters());
             var jesListDataBased = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(jesList, typeof(TbcFornecedor), true);
-            this.DbContext.GetEntityQueryExpression(out whereExpression, whereParameters, "", "it", jesListDataBased);
+            DbContextExtensions.GetEntityQueryExpression(jesListDataBased, out whereExpression, whereParameters, "", "it");
             if (!jEntitySearch.IsNullOrEmpty())
             {
                 string jesExpression = Beltaro.Data.EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, whereParameters);
@@ -1082,7 +1082,7 @@ var result = lambdaResult.OrderBy(h__TransparentIdentifier0 => h__TransparentIde
             
             jesList.AdjustExcludedFilters(GetExcludedFilters());
             var jesListDataBased = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(jesList, typeof(TbcFornecedor), true);
-            this.DbContext.GetEntityQueryExpression(out whereExpression, whereParameters, "", "it", jesListDataBased);
+            DbContextExtensions.GetEntityQueryExpression(jesListDataBased, out whereExpression, whereParameters, "", "it");
             if (whereExpression.IsNullOrEmpty())
                 whereExpression = "true";
 
@@ -1100,16 +1100,16 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
         {
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateTbcFornecedor")))
             {
-                AuthorizationResult result = new TbcFornecedorUpdateCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new TbcFornecedorUpdateCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
             
             // The changes are applied to the context but not saved. Saving happens later, inside
             // PersistChangeSet.
-            entity.ApplyChanges(this.DbContext, operation: ChangeOperation.Update);
+            entity.ApplyChanges(this.DbContext, null, ChangeOperation.Update);
 
         }
 
@@ -1119,14 +1119,14 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
         {
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertTbcFornecedor")))
             {
-                AuthorizationResult result = new TbcFornecedorInsertCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new TbcFornecedorInsertCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
             
-            entity.ApplyChanges(this.DbContext, operation: ChangeOperation.Insert);
+            entity.ApplyChanges(this.DbContext, null, ChangeOperation.Insert);
         }
 
         [DeleteAttribute]
@@ -1135,14 +1135,14 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
         {
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "DeleteTbcFornecedor")))
             {
-                AuthorizationResult result = new TbcFornecedorDeleteCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new TbcFornecedorDeleteCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
             
-            entity.ApplyChanges(this.DbContext, operation: ChangeOperation.Delete);
+            entity.ApplyChanges(this.DbContext, null, ChangeOperation.Delete);
 
         }
         [UpdateAttribute]
@@ -1151,9 +1151,9 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
         {
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdatePrdSkuFornecedor")))
             {
-                AuthorizationResult result = new PrdSkuFornecedorUpdateCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new PrdSkuFornecedorUpdateCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
@@ -1163,7 +1163,7 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
             // When there is no parent or no change set, the row is always applied.
             if (entity.TbcFornecedor.IsNull() || this.ChangeSet.IsNull() || this.ChangeSet.GetChangeOperation(entity.TbcFornecedor) != ChangeOperation.Delete)
             {
-                entity.ApplyChanges(this.DbContext, operation: ChangeOperation.Update, parentEntity: entity.TbcFornecedor);
+                entity.ApplyChanges(this.DbContext, null, ChangeOperation.Update, entity.TbcFornecedor);
             }
         }
 
@@ -1173,9 +1173,9 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
         {
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertPrdSkuFornecedor")))
             {
-                AuthorizationResult result = new PrdSkuFornecedorInsertCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new PrdSkuFornecedorInsertCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
@@ -1184,7 +1184,7 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
             // in this change set are ignored.
             if (entity.TbcFornecedor.IsNull() || this.ChangeSet.IsNull() || this.ChangeSet.GetChangeOperation(entity.TbcFornecedor) != ChangeOperation.Delete)
             {
-                entity.ApplyChanges(this.DbContext, operation: ChangeOperation.Insert, parentEntity: entity.TbcFornecedor);
+                entity.ApplyChanges(this.DbContext, null, ChangeOperation.Insert, entity.TbcFornecedor);
             }
         }
 
@@ -1194,9 +1194,9 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
         {
             if (!IsSecure && (this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "DeletePrdSkuFornecedor")))
             {
-                AuthorizationResult result = new PrdSkuFornecedorDeleteCustomAuthorizationAutoAttribute().Authorize(this);
-                if (result != AuthorizationResult.Allowed)
-                    throw new DomainException(result.ErrorMessage);
+                AuthorizationResult authResult = new PrdSkuFornecedorDeleteCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
                 else
                     IsSecure = true;
             }
@@ -1205,7 +1205,7 @@ return lambdaResult.Select(h__TransparentIdentifier0 => 1).Count();
             // change set. The parent is then the only delete applied for that supplier.
             if (entity.TbcFornecedor.IsNull() || this.ChangeSet.IsNull() || this.ChangeSet.GetChangeOperation(entity.TbcFornecedor) != ChangeOperation.Delete)
             {
-                entity.ApplyChanges(this.DbContext, operation: ChangeOperation.Delete, parentEntity: entity.TbcFornecedor);
+                entity.ApplyChanges(this.DbContext, null, ChangeOperation.Delete, entity.TbcFornecedor);
             }
         }
     }

@@ -13,7 +13,7 @@ using PRD_ITEM_FISCAL_SKU = Beltaro.Adm.Configuracao.BM.PRD_ITEM_FISCAL_SKU;
 using PRD_ITEM_FISCAL_CEST = Beltaro.Administrativo.BM.PRD_ITEM_FISCAL_CEST;
 using PRD_SKU_PRODUTO = Beltaro.Operacional.BM.PRD_SKU_PRODUTO;
 using TBC_UNIDADE_MEDIDA = Beltaro.Adm.Configuracao.BM.TBC_UNIDADE_MEDIDA;
-using LX_TIPO_ITEM_FISCAL = Beltaro.Adm.Configuracao.BM.Domains.LX_TIPO_ITEM_FISCAL;
+using LX_TIPO_ITEM_FISCAL = Beltaro.Administrativo.BM.Domains.LX_TIPO_ITEM_FISCAL;
 
 namespace Beltaro.Opl.Artigo.BV.Rules
 {
@@ -93,7 +93,7 @@ namespace Beltaro.Opl.Artigo.BV.Rules
         /// mode: Artigo, Sku or GTIN. Problems go back through mensagemErro with a null result. The
         /// CEST rows are refreshed only when a domain service context is passed.
         /// </summary>
-        public PRD_ITEM_FISCAL IncluiOuAlteraItemFiscal(BeltaroOperacional bmOp, int idSku, out string mensagemErro , Artigo.ArtigoDomainService context = null)
+        public PRD_ITEM_FISCAL IncluiOuAlteraItemFiscal(BeltaroOperacional bmOp, int idSku, out string mensagemErro , global::Beltaro.Opl.Artigo.BV.Artigo.ArtigoDomainService context = null)
         {
             mensagemErro = "";
 
@@ -318,7 +318,7 @@ namespace Beltaro.Opl.Artigo.BV.Rules
                         {
                             // Only PrdSkuCest entries inserted or updated in the current RIA
                             // change set are copied, and deleted ones are ignored.
-                            var cestContext = context.GetChangeSet().ChangeSetEntries.Where(w => w.Entity is Artigo.PrdSkuCest && (w.Operation == DomainOperation.Update || w.Operation == DomainOperation.Insert)).Select(s => (Artigo.PrdSkuCest)s.Entity);
+                            var cestContext = context.GetChangeSet().ChangeSetEntries.Where(w => w.Entity is global::Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCest && (w.Operation == DomainOperation.Update || w.Operation == DomainOperation.Insert)).Select(s => (global::Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCest)s.Entity);
                             if (cestContext.Any())
                             {
                                 foreach (var cest in cestContext)

@@ -9,16 +9,12 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Business.Tools;
     using Beltaro.LinqExtensions;
-    using Beltaro.Opl.Artigo.BM;
-    using Beltaro.Opl.Operacional.BM;
     using Beltaro.Tools;
     using System.Transactions;
     using System.Security.Principal;
     using Beltaro.Data;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Opl.Administrativo.BM;
     using Beltaro.Adm.Configuracao.BM;
-    using Beltaro.Opl.Adm.Configuracao.BM;
     
     
     public partial class TipoSequencialCodigoBarraDomainService : DomainService, IDataServiceContext

@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.Configuracao;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;

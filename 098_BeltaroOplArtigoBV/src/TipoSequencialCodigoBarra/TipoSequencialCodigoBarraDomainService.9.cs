@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Web.Configuration;
 using Beltaro.Opl.Artigo.BV;
 using Beltaro.Data;
-using Beltaro.Data.Providers;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.Configuracao;

@@ -11,7 +11,6 @@ using Beltaro.Operacional.BM;
 using Beltaro.Opl.Artigo.BV;
 using Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra;
 using Beltaro.Data;
-using Beltaro.Data.Providers;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.Configuracao;

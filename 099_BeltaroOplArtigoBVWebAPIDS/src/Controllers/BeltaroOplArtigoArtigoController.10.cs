@@ -23,17 +23,12 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
     /// <summary>
     /// Controller para o tipo de dado BeltaroOplArtigoArtigo
     /// </summary>
-    [RoutePrefix("BeltaroOplArtigoArtigo")]
-    [BreezeController]
-    [ODataBasicAuthenticationFilter]
-    public class BeltaroOplArtigoArtigoController : ApiController
+    public partial class BeltaroOplArtigoArtigoController : ApiController
     {
         /// <summary>
         /// Cell-count threshold, rows times visible columns, that decides between in-memory and
         /// paginated Excel export in the export methods.
         /// </summary>
-        private const Int32 maxObjectExcelReturned = 2300000;
-        private DataServiceRepository<ArtigoDomainService> repository { get; } = DataServiceRepository<ArtigoDomainService>.Instance;
 
         #region acesso a dados primarios
 

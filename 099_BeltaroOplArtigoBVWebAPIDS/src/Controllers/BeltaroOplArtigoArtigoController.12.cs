@@ -8,13 +8,9 @@ using System.Web;
 using Beltaro.Tools;
 using System.Linq.Expressions;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.BM.ContextProvider.Operacional;
-using Beltaro.Documento.BM.ContextProvider.Documento;
 using Beltaro.Documento.BM;
-using Beltaro.Data.DbTypes;
 using System.Data.SqlClient;
 using Beltaro.DataService;
-using Beltaro.Data.SQLUtils;
 using System.Data.Common;
 
 using Beltaro.Opl.Artigo.BV.Artigo;

@@ -16,9 +16,6 @@ using Beltaro.Opl.Artigo.BV.Artigo;
 
 namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 {
-    [RoutePrefix("BeltaroOplArtigoArtigo")]
-    [BreezeController]
-    [ODataBasicAuthenticationFilter]
     public partial class BeltaroOplArtigoArtigoController : ApiController
     {
         /// <summary>

@@ -17,8 +17,6 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Exceptions;
-	using Beltaro.Data.EntityFramework;
 	using Beltaro.LinqExtensions.Dynamic;
 	using Beltaro.DataService;
 	using Beltaro.Operacional.BM;
@@ -36,7 +34,6 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 	using System.Linq.Expressions;
 	using Beltaro.Tools;
 	using Newtonsoft.Json;
-	using Beltaro.Data.EntityFramework;
     public partial class BeltaroOplArtigoArtigoController : ApiController
     {
 		#region Artigo.PrdArtigo

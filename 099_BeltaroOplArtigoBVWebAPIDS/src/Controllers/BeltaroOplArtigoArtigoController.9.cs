@@ -12,7 +12,6 @@ using Beltaro.DataService;
 using Beltaro.Opl.Artigo.BV.WebAPI.DS;
 using Beltaro.Business.Tools;
 using Beltaro.Opl.Artigo.BV.Artigo;
-using Beltaro.Operacional.BM.Cadastro;
 using Beltaro.Documento.BM;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions.Dynamic;

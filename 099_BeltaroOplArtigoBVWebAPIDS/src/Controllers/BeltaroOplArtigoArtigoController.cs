@@ -1,7 +1,6 @@
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Beltaro.Business.Tools;
-using Beltaro.DataService.Definitions;
 using Beltaro.Operacional.BM;
 using Beltaro.Opl.Artigo.BV.Artigo;
 using Beltaro.Tools;

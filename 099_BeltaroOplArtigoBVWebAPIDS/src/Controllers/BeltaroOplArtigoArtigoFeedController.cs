@@ -20,7 +20,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
     /// carries its own authorize attribute, so both must pass before a query reaches the domain
     /// service.
     /// </summary>
-    [ODataBasicAuthenticationFilterAttribute]
+    [ODataBasicAuthenticationFilter]
     public class BeltaroOplArtigoArtigoFeedController : ODataController
     {
         /// <summary>

@@ -166,7 +166,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 			{
 				// FillDetails must run first or TbcSequencialCodigoBarraList would not be
 				// populated.
-				childObj.FillDetails(_context, includeReferences: new string[] { "TbcSequencialCodigoBarra" });
+				childObj.FillDetails(_context, viewNames: new string[] { "TbcSequencialCodigoBarra" });
 				return childObj.TbcSequencialCodigoBarraList.AsQueryable();
 				
             }
