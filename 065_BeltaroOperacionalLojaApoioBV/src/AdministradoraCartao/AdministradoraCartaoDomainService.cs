@@ -1147,7 +1147,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
 			returnValue.Add(new LjvAdmCartao());
             
             returnValue[0].LjvAdmCartaoTarifaList = new List<LjvAdmCartaoTarifa>();
-            returnValue[0].LjvAdmCartaoTarifaList.Add(new LjvAdmCartaoTarifa());
+            ((List<LjvAdmCartaoTarifa>)returnValue[0].LjvAdmCartaoTarifaList).Add(new LjvAdmCartaoTarifa());
 
 			return returnValue;
 		}

@@ -2,12 +2,8 @@ using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
 
 
-using Beltaro.Operacional.Loja.Apoio.BV.ComEnsemble.Extensions;
 
-using Beltaro.Ensemble.Component;
-using Beltaro.Tools.Business;
 
-using Beltaro.Data.DataProvider;
 using Beltaro.LinqExtensions;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;

@@ -6,9 +6,7 @@ using System.Xml.Serialization;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using Beltaro.Business.Common;
-using Beltaro.Business.Tools.Attributes;
 using Beltaro.Operacional.Loja.Apoio.BV;
-using Beltaro.Tools.Business;
 
 namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
 {

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Business.Common;
-using Beltaro.Business.Tools.Attributes;
 using Beltaro.Operacional.Loja.Apoio.BV;
 
 namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao

@@ -15,7 +15,6 @@ using System.Reflection;
 using System.Transactions;
 using Beltaro.LinqExtensions;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.ODataExtension;
 using Beltaro.Business.Common;
 namespace Beltaro.Operacional.Loja.Apoio.BV.AgrupamentoLoja
 {

@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using Beltaro.Tools;
-using Beltaro.Ensemble.Component;
 using Beltaro.Business.Tools;
 using Beltaro.Business.Common;
 

@@ -446,7 +446,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : temp,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entityMap[entry.Entity] : temp
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entityMap[entry.Entity] : temp
 								});
 
 							}

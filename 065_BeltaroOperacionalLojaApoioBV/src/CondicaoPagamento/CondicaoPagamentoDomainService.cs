@@ -4,7 +4,6 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.ComponentModel.DataAnnotations;
     using System.Reflection;
     using System;
@@ -443,7 +442,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
                                 keys.Add("EntityUniqueKey");
                             string entityKey = String.Join(":::", keys.Select(p => entry.Entity.GetPropertyValue(p)));
                             if (!entityKey.IsNullOrEmpty())
-                                _keyMappings.Add(new DataKeyMapping() { EntityTypeName = type.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey), TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? listKeys[entry.Entity] : entityKey) });
+                                _keyMappings.Add(new DataKeyMapping() { EntityTypeName = type.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey), TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)listKeys[entry.Entity] : entityKey) });
                         }
                     }
                     this.OnTransactedChanges(changeSet);

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.BusinessObject;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento

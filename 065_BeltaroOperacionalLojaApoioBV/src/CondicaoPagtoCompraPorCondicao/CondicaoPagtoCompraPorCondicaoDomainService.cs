@@ -541,7 +541,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
                                 _keyMappings.Add(new DataKeyMapping {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey),
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeyMap[entry.Entity] : entityKey)
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeyMap[entry.Entity] : entityKey)
                                 });
                             }
                         }

@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.Loja.Apoio.BV;
-using Beltaro.Ensemble.Component;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao

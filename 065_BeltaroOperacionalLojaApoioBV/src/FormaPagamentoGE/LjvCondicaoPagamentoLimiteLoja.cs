@@ -11,7 +11,6 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
     using Beltaro.Business.Tools;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Ensemble.Component;
     using Beltaro.Tools;
 
 	/// <summary>

@@ -19,7 +19,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoCancelamentoAtendimento
 {
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewMotivoCancelamentoAtendimentoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class MotivoCancelamentoAtendimentoDomainService : DomainService, IDataServiceContext
+    public partial class MotivoCancelamentoAtendimentoDomainService : DomainService, IDataServiceContext
     {
         bool _isInitialized = false;
         string connectionString = null;
@@ -292,7 +292,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoCancelamentoAtendimento
                 }
             };
 
-            if (context == null) Initialize(); else Initialize(context);
+            if (context == null) this.Initialize(); else Initialize(context);
             this.Submit(new ChangeSet(changeSetEntries));
         }
 
@@ -465,7 +465,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoCancelamentoAtendimento
                                 // was persisted. For an insert, TempValue is the key captured
                                 // before the save. For a delete, RealValue is null because the row
                                 // no longer exists. Otherwise both hold the current key.
-                                _keyMappings.Add(new DataKeyMapping() { EntityTypeName = entityType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyMapping, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMappingEntities[entry.Entity] : keyMapping });
+                                _keyMappings.Add(new DataKeyMapping() { EntityTypeName = entityType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyMapping, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyMappingEntities[entry.Entity] : keyMapping });
                             }
                         }
                     }

@@ -1,8 +1,6 @@
-using Beltaro.Operacional.Loja.Apoio.BV.LJ_VENDA;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Utils;
 using System.Data.Entity;
 using Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento;
 

@@ -10,7 +10,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Ensemble.Component;
 using System.Runtime.Versioning;
 
 namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao

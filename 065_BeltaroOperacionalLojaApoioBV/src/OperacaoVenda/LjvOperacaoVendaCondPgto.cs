@@ -10,7 +10,6 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
 	using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Data;
 	using Beltaro.Tools;
-	using Beltaro.Ensemble.Component;
 	
 	/// <summary>Type decorator.</summary>
 	[Serializable]

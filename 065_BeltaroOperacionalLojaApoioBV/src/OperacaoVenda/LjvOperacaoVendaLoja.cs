@@ -11,7 +11,6 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
     using Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda;
-    using Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.Resources;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
     using System.Linq.Expressions;

@@ -17,12 +17,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
     using LinqExt = Beltaro.LinqExtensions;
-	using BeltaroOstMessages = Beltaro.Tools.Messages;
-    using BeltaroUcr = Beltaro.Tools.Ucr;
 	using System.Data.Entity.Core.Objects;
 
     [EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewOperacaoVendaDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
+	[System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewOperacaoVendaDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     public partial class OperacaoVendaDomainService : DomainService, IDataServiceContext
     {
     	private bool _isInitialized = false;
@@ -477,7 +475,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
 								_keyMappings.Add(new DataKeyMapping() {
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyMap,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entityKeysBeforeSave[entry.Entity] : keyMap });
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entityKeysBeforeSave[entry.Entity] : keyMap });
 						}
                     }
                     OnTransactedChanges(changeSet);

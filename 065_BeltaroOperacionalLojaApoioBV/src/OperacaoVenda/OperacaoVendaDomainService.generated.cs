@@ -5,19 +5,11 @@ using System.Security.Principal;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.Context;
-using Beltaro.Operacional.BM.Interface;
-using Beltaro.Operacional.BM.OperacaoVenda;
 using Beltaro.Tools;
-using Beltaro.Tools.Enum;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Common;
 using System.Data.Entity;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Transactions;
-using Beltaro.Framework.Authorization;
-using Beltaro.Framework.Cache.Collections;
-using Beltaro.Framework.Cache.Model;
 
 #if DEBUG
 #endif

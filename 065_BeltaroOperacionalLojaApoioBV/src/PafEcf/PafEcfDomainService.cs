@@ -435,7 +435,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.PafEcf
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKeyValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? newEntities[entry.Entity] : realKeyValue,
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)newEntities[entry.Entity] : realKeyValue,
                                 });
                             }
                         }

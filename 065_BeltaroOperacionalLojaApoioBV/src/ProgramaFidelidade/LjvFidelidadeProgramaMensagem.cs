@@ -15,7 +15,6 @@ using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Apoio.BV.Properties;
 using Beltaro.Framework;
 using System.ComponentModel.DataAnnotations;
 

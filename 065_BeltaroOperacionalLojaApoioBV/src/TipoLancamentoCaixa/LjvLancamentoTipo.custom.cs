@@ -13,7 +13,6 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using System.ServiceModel.DomainServices;
-	using System.ServiceModel.DomainServices.EntityFramework;
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Transactions;

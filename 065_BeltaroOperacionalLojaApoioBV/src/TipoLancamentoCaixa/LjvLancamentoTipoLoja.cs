@@ -7,6 +7,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     using System.ServiceModel.DomainServices.Server;
     using System.Xml;
     using System.Xml.Serialization;
+    using System.Runtime.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.Business.Common;

@@ -486,7 +486,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : uid,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? ctrlKeyMapping[entry.Entity] : uid,
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)ctrlKeyMapping[entry.Entity] : uid,
 								});
 							}
 						}
@@ -870,7 +870,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
 			List<LjvLancamentoTipo> lRetorno = new List<LjvLancamentoTipo>();
 			lRetorno.Add(new LjvLancamentoTipo());
 			lRetorno[0].LjvLancamentoTipoLojaList = new List<LjvLancamentoTipoLoja>();
-			lRetorno[0].LjvLancamentoTipoLojaList.Add(new LjvLancamentoTipoLoja());
+			((List<LjvLancamentoTipoLoja>)lRetorno[0].LjvLancamentoTipoLojaList).Add(new LjvLancamentoTipoLoja());
 			return lRetorno;
 		}
 

@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 
 
-using Ensemble.Component;
 
-using Ensemble.Component.IO;
 
 using Beltaro.Operacional.BM;
 
-using Beltaro.Operacional.Lib;
 
 using Beltaro.Operacional.Loja.Apoio.BV;
 
@@ -15,7 +12,6 @@ using Beltaro.Operacional.Loja.Apoio.BV.Repository;
 
 using Beltaro.Operacional.Loja.Apoio.BV.Repository.Contracts;
 
-using Beltaro.Operacional.Loja.Apoio.BV.Resources;
 
 using Beltaro.Operacional.Loja.Apoio.BV.UseCase.Contracts;
 

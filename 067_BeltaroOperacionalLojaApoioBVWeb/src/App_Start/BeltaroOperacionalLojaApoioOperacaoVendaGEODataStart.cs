@@ -4,7 +4,6 @@ using System.Web.Http.OData.Extensions;
 using System.Web.Http.OData.Routing;
 using System.Web.Http.OData.Routing.Conventions;
 using Beltaro.DataService;
-using Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE;
 using Microsoft.Data.Edm;
 
 namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.App_Start

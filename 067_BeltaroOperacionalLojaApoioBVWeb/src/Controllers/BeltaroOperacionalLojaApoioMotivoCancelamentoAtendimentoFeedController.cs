@@ -5,7 +5,6 @@ using System.Web.Http.Controllers;
 using System.Web.Http.OData;
 using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;
-using Beltaro.DataService.ContextProvider;
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.Loja.Apoio.BV;
 using Beltaro.Operacional.Loja.Apoio.BV.MotivoCancelamentoAtendimento;

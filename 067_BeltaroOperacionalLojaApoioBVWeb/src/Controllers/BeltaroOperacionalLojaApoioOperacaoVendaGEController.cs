@@ -9,7 +9,6 @@ using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Beltaro.DataService;
 using Beltaro.Operacional.Loja.Apoio.BV.Domains;
-using Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using System.Web.Http.OData;

@@ -12,7 +12,6 @@ using System.Web.Http.Controllers;
 using System.Web.Http.Routing;
 using System.Web.Http.OData;
 
-using Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE;
 
 namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
 {

@@ -1,0 +1,73 @@
+// MotivoCancelamentoAtendimentoDomainService members missing from the first commit (the views, controllers and the service's own ById/ByExample/paged
+// methods call them), written in the generated shape of the module's services: the EntitySearch queries of LjvMotivoCancelamentoBandeira.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Data;
+using Beltaro.LinqExtensions;
+using Beltaro.Tools;
+
+namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoCancelamentoAtendimento
+{
+    public partial class MotivoCancelamentoAtendimentoDomainService
+    {
+        /// <summary>
+        /// LjvMotivoCancelamentoBandeira rows matching the serialized EntitySearch list and the additional JavaScript expression (all rows when both are empty).
+        /// </summary>
+        [Ignore]
+        public IQueryable<LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeiraByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
+        {
+            List<EntitySearch> entitySearches = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            string queryExpression = string.Empty;
+            List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
+            var filtered = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LjvMotivoCancelamentoBandeira));
+            DbContextExtensions.GetEntityQueryExpression(filtered, ref queryExpression, parameters);
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                string sqlAdditional = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, parameters);
+                if (!sqlAdditional.IsNullOrEmpty())
+                    queryExpression += (queryExpression.IsNullOrEmpty() ? "" : " And ") + sqlAdditional;
+            }
+            if (queryExpression.IsNullOrEmpty())
+                queryExpression = "true";
+            return this.DbContext.LJV_MOTIVO_CANCELAMENTO_BANDEIRA.Where(queryExpression, parameters.ToArray()).Select(entity0 => new LjvMotivoCancelamentoBandeira
+            {
+                CodBandeiraRede = (string)entity0.TBC_BANDEIRA_REDE.COD_BANDEIRA_REDE,
+                DescBandeiraRede = (string)entity0.TBC_BANDEIRA_REDE.DESC_BANDEIRA_REDE,
+                IdBandeiraRedeCancelamento = (int)entity0.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE,
+                IdMotivoCancelamento = (short)entity0.LJV_MOTIVO_CANCELAMENTO.ID_MOTIVO_CANCELAMENTO,
+                IdMotivoCancelamentoBandeira = (int)entity0.ID_MOTIVO_CANCELAMENTO_BANDEIRA
+            });
+        }
+
+        /// <summary>
+        /// LjvMotivoCancelamentoBandeira rows matching the serialized EntitySearch list and the additional JavaScript expression (all rows when both are empty).
+        /// </summary>
+        [Ignore]
+        public IQueryable<LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeiraByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        {
+            List<EntitySearch> entitySearches = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            string queryExpression = string.Empty;
+            List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
+            var filtered = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LjvMotivoCancelamentoBandeira));
+            DbContextExtensions.GetEntityQueryExpression(filtered, ref queryExpression, parameters);
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                string sqlAdditional = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, parameters);
+                if (!sqlAdditional.IsNullOrEmpty())
+                    queryExpression += (queryExpression.IsNullOrEmpty() ? "" : " And ") + sqlAdditional;
+            }
+            if (queryExpression.IsNullOrEmpty())
+                queryExpression = "true";
+            return this.DbContext.LJV_MOTIVO_CANCELAMENTO_BANDEIRA.Where(queryExpression, parameters.ToArray()).Select(entity0 => new LjvMotivoCancelamentoBandeira
+            {
+                CodBandeiraRede = (string)entity0.TBC_BANDEIRA_REDE.COD_BANDEIRA_REDE,
+                DescBandeiraRede = (string)entity0.TBC_BANDEIRA_REDE.DESC_BANDEIRA_REDE,
+                IdBandeiraRedeCancelamento = (int)entity0.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE,
+                IdMotivoCancelamento = (short)entity0.LJV_MOTIVO_CANCELAMENTO.ID_MOTIVO_CANCELAMENTO,
+                IdMotivoCancelamentoBandeira = (int)entity0.ID_MOTIVO_CANCELAMENTO_BANDEIRA
+            });
+        }
+    }
+}
