@@ -1,0 +1,140 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Operacional.ArtigoPreco.Tests
+{
+    /// <summary>The module's Web API and OData controllers, served by the running program as ana (tenant 1).</summary>
+    [TestFixture]
+    public class ControllerTests
+    {
+        private const string Api = "BeltaroOperacionalArtigoPreco";
+
+        private static JToken Get(string path)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                return JToken.Parse(body);
+            }
+        }
+
+        private static JArray Feed(string path) => (JArray)Get(path)["value"];
+
+        [Test]
+        public void TabelaPrecoGrupoServesTheCallersPriceTableGroupsWithTheirEconomicGroup()
+        {
+            var row = ((JArray)Get(Api + "TabelaPrecoGrupo/GetPrdTabelaPrecoGrupoNoAssociations")).Single();
+
+            Assert.AreEqual("Varejo", (string)row["DescGrupoTabPreco"], "the other tenant's group is left out");
+            Assert.AreEqual("Grupo Um", (string)row["DescGrupoEconomico"]);
+        }
+
+        [Test]
+        public void TabelaPrecoGrupoFeedServesTheGroups()
+        {
+            Assert.AreEqual(new[] { "Varejo" }, Feed(Api + "TabelaPrecoGrupoOData/PrdTabelaPrecoGrupo").Select(r => (string)r["DescGrupoTabPreco"]).ToArray());
+        }
+
+        [Test]
+        public void LimiteDescontoSKUServesEachSkuLimitWithItsSkuAndPriceTable()
+        {
+            var row = ((JArray)Get(Api + "LimiteDescontoSKU/GetPrdSkuLimiteDescontoNoAssociations")).Single();
+
+            Assert.AreEqual("A1-P", (string)row["CodSku"]);
+            Assert.AreEqual("VV", (string)row["CodTabelaPreco"]);
+            Assert.AreEqual(15m, (decimal)row["LimiteDesconto"]);
+        }
+
+        [Test]
+        public void LimiteDescontoSKUFeedServesTheLimits()
+        {
+            Assert.AreEqual(15m, (decimal)Feed(Api + "LimiteDescontoSKUOData/PrdSkuLimiteDesconto").Single()["LimiteDesconto"]);
+        }
+
+        [Test]
+        public void RemarcacaoItensServesThePriceChangeItems()
+        {
+            var prices = ((JArray)Get(Api + "RemarcacaoItens/GetPrdSkuRemarcacaoNoAssociations")).Select(r => (decimal)r["Preco"]);
+            CollectionAssert.AreEquivalent(new[] { 89.9m, 59.9m }, prices);
+        }
+
+        [Test]
+        public void RemarcacaoItensFeedServesThePriceChangeItems()
+        {
+            Assert.AreEqual(2, Feed(Api + "RemarcacaoItensOData/PrdSkuRemarcacao").Count);
+        }
+
+        [Test]
+        public void CadastroRemarcacaoPrecoeGestaoServesThePriceChanges()
+        {
+            var names = ((JArray)Get(Api + "CadastroRemarcacaoPrecoeGestao/GetPrdRemarcacaoNoAssociations")).Select(r => (string)r["DescRemarcacao"]);
+            CollectionAssert.AreEquivalent(new[] { "Verao", "Liquidacao" }, names);
+        }
+
+        [Test]
+        public void CadastroRemarcacaoPrecoeGestaoFeedFollowsAPriceChangeToItsItems()
+        {
+            var items = Feed(Api + "CadastroRemarcacaoPrecoeGestaoOData/PrdRemarcacao(" + Program.IdRemarcacao + ")/PrdSkuRemarcacaoList");
+            Assert.AreEqual(89.9m, (decimal)items.Single()["Preco"]);
+        }
+
+        [Test]
+        public void ReprocessamentoRemarcacaoPrecoServesTheStagedPriceChanges()
+        {
+            var names = ((JArray)Get(Api + "ReprocessamentoRemarcacaoPreco/GetPrdRemarcacaoStgNoAssociations")).Select(r => (string)r["DescRemarcacao"]);
+            CollectionAssert.AreEquivalent(new[] { "Lote Inverno", "Lote Outono" }, names);
+        }
+
+        [Test]
+        public void ReprocessamentoRemarcacaoPrecoFeedServesTheStagedPriceChanges()
+        {
+            Assert.AreEqual(2, Feed(Api + "ReprocessamentoRemarcacaoPrecoOData/PrdRemarcacaoStg").Count);
+        }
+
+        [Test]
+        public void ConsultaHistoricoPrecoDataFeedServesThePriceHistoryWithItsSkuAndBranch()
+        {
+            var row = Feed(Api + "ConsultaHistoricoPrecoDataOData/PrdSkuPrecoHistorico").Single();
+            Assert.AreEqual("A1-P", (string)row["CodSku"]);
+            Assert.AreEqual("F10", (string)row["CodigoFilial"]);
+        }
+
+        [Test]
+        public void ConsultaHistoricoPrecoDataServesThePriceHistory()
+        {
+            Assert.AreEqual(89.9m, (decimal)((JArray)Get(Api + "ConsultaHistoricoPrecoData/GetPrdSkuPrecoHistoricoNoAssociations")).Single()["Preco"]);
+        }
+
+        [Test]
+        public void ConsultaPrecoDataBuscaPrecoGivesTheListPriceOfTheProcessedPriceChangeInForce()
+        {
+            Assert.AreEqual(69.9m, (decimal)Get(Api + "ConsultaPrecoData/BuscaPreco?idLoja=5&idTabPreco=" + Program.IdTabela + "&dataPreco=2024-02-01&idSku=" + Program.IdSku));
+        }
+
+        [TestCase("unknown", "Remarcação não encontrada.")]
+        [TestCase("being processed", "status diferente de 'Erro'")]
+        [TestCase("in error, no item in error", "Não há itens com erro nesta remarcação.")]
+        public void ReprocessaRemarcacaoRefusesAStagedChangeItCannotReprocess(string staged, string message)
+        {
+            var id = staged == "unknown" ? 9999 : staged == "being processed" ? Program.IdStgEmProcessamento : Program.IdStgErroSemItens;
+            using (var response = Program.Host.Send(HttpMethod.Post, Api + "ReprocessamentoRemarcacaoPreco/ReprocessaRemarcacao?idPrdRemarcacaoStg=" + id, "ana", "pw1"))
+            {
+                Assert.AreEqual(HttpStatusCode.InternalServerError, response.StatusCode);
+                StringAssert.Contains(message, response.Content.ReadAsStringAsync().Result);
+            }
+        }
+
+        [TestCase(Api + "TabelaPrecoGrupo/GetPrdTabelaPrecoGrupoNoAssociations", "ana", "wrong")]
+        [TestCase(Api + "TabelaPrecoGrupo/GetPrdTabelaPrecoGrupoNoAssociations", "rui", "pw2")]
+        [TestCase(Api + "LimiteDescontoSKUOData/PrdSkuLimiteDesconto", "rui", "pw2")]
+        public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, path, user, password))
+                Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized).Or.EqualTo(HttpStatusCode.Forbidden));
+        }
+    }
+}

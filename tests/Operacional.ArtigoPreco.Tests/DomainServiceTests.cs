@@ -1,0 +1,35 @@
+using System;
+using System.Linq;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Operacional.ArtigoPreco.BV.CadastroTabelaPreco;
+using Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData;
+using NUnit.Framework;
+
+namespace Operacional.ArtigoPreco.Tests
+{
+    /// <summary>The module's domain services, called in-process as ana (tenant 1) with the program's configuration.</summary>
+    [TestFixture]
+    public class DomainServiceTests
+    {
+        [Test]
+        public void CadastroTabelaPrecoListsThePriceTablesWithTheirGroupsEconomicGroup()
+        {
+            var row = new CadastroTabelaPrecoDomainService(Program.Headers()) { IsSecure = true }.GetPrdTabelaPrecoByEntitySearchNoAssociations(null, "").ToList().Single(t => t.CodTabelaPreco == "VV");
+            Assert.AreEqual("Grupo Um", row.DescGrupoEconomico);
+        }
+
+        [Test]
+        public void ConsultaPrecoDataRefusesACostValuationOtherThanAverageCost()
+        {
+            var error = Assert.Throws<DomainException>(() => ConsultaPrecoDataDomainService.ConsultaPrecoCustoData(5, 1, new DateTime(2024, 2, 1), Program.IdSku));
+            StringAssert.Contains("Custo Médio", error.Message);
+        }
+
+        [Test]
+        public void AQueryIsRefusedToACallerWithoutPermissionOnTheEntity()
+        {
+            var service = new CadastroTabelaPrecoDomainService(Program.Headers("rui", "pw2"));
+            Assert.Throws<DomainException>(() => service.GetPrdTabelaPrecoByEntitySearchNoAssociations(null, "").ToList());
+        }
+    }
+}
