@@ -1,5 +1,3 @@
-using Beltaro.Administrativo.BM.Test.Rules.FFC.NotaFiscal.Enums;
-using Beltaro.Administrativo.TM;
 using System;
 using System.Collections.Generic;
 

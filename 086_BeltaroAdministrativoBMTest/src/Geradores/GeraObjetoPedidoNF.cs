@@ -1,11 +1,4 @@
 using Beltaro.Administrativo.BM.Domains;
-using Beltaro.Administrativo.BM.Enums.FFC.EnCarrier.CTe;
-using Beltaro.Administrativo.BM.Test.Rules.FFC.CreditoProdutor.Enums;
-using Beltaro.Administrativo.BM.Test.Rules.FFC.NotaFiscal.Enums;
-using Beltaro.FrameWork.FFC;
-using Beltaro.FrameWork.FFC.Enums;
-using Beltaro.FrameWork.FFC.Enums.EnCarrier.CTe;
-using Beltaro.Tools.Types;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Beltaro.Administrativo.BM.Geradores.Cupons;
 using Beltaro.Tools;
 using System.Collections.Generic;
 

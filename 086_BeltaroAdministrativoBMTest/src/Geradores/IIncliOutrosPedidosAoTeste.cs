@@ -1,4 +1,3 @@
-using Beltaro.Administrativo.BM.Geradores.Cupons;
 using System.Collections.Generic;
 using Beltaro.Tools;
 

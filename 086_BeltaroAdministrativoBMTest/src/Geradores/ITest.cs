@@ -1,4 +1,3 @@
-using Beltaro.Administrativo.BM.Geradores.Cupons;
 using Beltaro.Tools;
 
 namespace Beltaro.Administrativo.BM.Test.Geradores
