@@ -198,5 +198,16 @@ namespace Operacional.Estoque.Calculo.Tests
             Assert.AreEqual(4, parametros.statusProcesso);
             StringAssert.Contains("Não foi possível encontrar o Processo de Calculo do Estoque com o ID: 987654", parametros.msgErro);
         }
+
+        [TestCase("L99", "Loja com Cod. 'L99' ou ID '0' não existente")]
+        [TestCase("L21", "Loja com Cod. 'L21' ou ID '0' sem um depósito associado")]
+        public void CalculationRefusesAStoreThatIsMissingOrHasNoDeposit(string store, string message)
+        {
+            var parametros = new ParametroModel { codLoja = store, dataRomaneio = DateTime.Today, dataRomaneioFim = DateTime.Today };
+            new RomaneioBLL().CalculoEstoqueRomaneio(parametros);
+
+            Assert.AreEqual(4, parametros.statusProcesso);
+            StringAssert.Contains(message, parametros.msgErro);
+        }
     }
 }

@@ -173,7 +173,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.DAO
                 // An empty code or a non-positive id disables that criterion; with both absent the
                 // first branch found is returned, and null when nothing matches.
                 var retornoFilial = estoqueCalculoDomainService.GetTbcFilialNoAssociations().Where(filialQ => filialQ.CodigoFilial == (string.IsNullOrEmpty(codFilial) ? filialQ.CodigoFilial : codFilial) &&
-                                                                                                               filialQ.IdFilialPfj == (idFilial.GetValueOrDefault() > 0 ? idFilial : filialQ.IdFilialPfj))
+                                                                                                               filialQ.IdFilialPfj == (idFilial > 0 ? idFilial : filialQ.IdFilialPfj))
                                                                                                    .FirstOrDefault();
                 return retornoFilial;
             }
@@ -189,7 +189,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.DAO
                 // Same optional-criteria rule as ConsultaFilial: an empty code or a non-positive
                 // id is ignored, and the result is the first store or null.
                 var retornoLoja = estoqueCalculoDomainService.GetLjvLojaNoAssociations().Where(lojaQ => lojaQ.CodLoja == (string.IsNullOrEmpty(codLoja) ? lojaQ.CodLoja : codLoja) &&
-                                                                                                         lojaQ.IdLoja == (idloja.GetValueOrDefault() > 0 ? idloja : lojaQ.IdLoja))
+                                                                                                         lojaQ.IdLoja == (idloja > 0 ? idloja : lojaQ.IdLoja))
                                                                                                    .FirstOrDefault();
                 return retornoLoja;
             }
