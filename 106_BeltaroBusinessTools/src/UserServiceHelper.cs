@@ -9,7 +9,7 @@ using Beltaro.Autorization.Service;
 
 namespace Beltaro.Business.Tools
 {
-    public static class UserServiceHelper
+    public static partial class UserServiceHelper
     {
         /// <summary>The applications (environments) by number.</summary>
         public enum SiglaSistemaTipo
