@@ -12,6 +12,250 @@ using Newtonsoft.Json.Linq;
 
 namespace Beltaro.Tools
 {
+    /// <summary>The token kinds of an entity search (EntitySearchExpression.Name); each value is the constant's own name.</summary>
+    public static class EntitySearchExpressionName
+    {
+        public const string AND = "AND";
+        public const string ANDALSO = "ANDALSO";
+        public const string ARGUMENT = "ARGUMENT";
+        public const string ATTRIBUTE = "ATTRIBUTE";
+        public const string Aggregator = "Aggregator";
+        public const string Alias = "Alias";
+        public const string And = "And";
+        public const string AndOrOperator = "AndOrOperator";
+        public const string Argument = "Argument";
+        public const string Attribute = "Attribute";
+        public const string AttributeComparer = "AttributeComparer";
+        public const string AttributeName = "AttributeName";
+        public const string AttributeValue = "AttributeValue";
+        public const string BeginExpression = "BeginExpression";
+        public const string BinaryExpression = "BinaryExpression";
+        public const string BinaryOperator = "BinaryOperator";
+        public const string BinaryOperator_EqualTo = "BinaryOperator_EqualTo";
+        public const string BooleanOperator = "BooleanOperator";
+        public const string CAMPO = "CAMPO";
+        public const string CONSTANT = "CONSTANT";
+        public const string ClassField = "ClassField";
+        public const string Column = "Column";
+        public const string ColumnName = "ColumnName";
+        public const string Comparasion = "Comparasion";
+        public const string ComparationOperator = "ComparationOperator";
+        public const string Comparator = "Comparator";
+        public const string CompareOperator = "CompareOperator";
+        public const string CompareParameter = "CompareParameter";
+        public const string ComparedValue = "ComparedValue";
+        public const string Comparer = "Comparer";
+        public const string ComparisionExpression = "ComparisionExpression";
+        public const string ComparisionOperator = "ComparisionOperator";
+        public const string Comparison = "Comparison";
+        public const string ComparisonOperation = "ComparisonOperation";
+        public const string ComparisonOperator = "ComparisonOperator";
+        public const string ComparisonValue = "ComparisonValue";
+        public const string ConcatOperator = "ConcatOperator";
+        public const string Condition = "Condition";
+        public const string ConditionOperator = "ConditionOperator";
+        public const string Conditional = "Conditional";
+        public const string ConditionalOperator = "ConditionalOperator";
+        public const string Connector = "Connector";
+        public const string Const = "Const";
+        public const string Constant = "Constant";
+        public const string ConstantExpression = "ConstantExpression";
+        public const string ConstantMember = "ConstantMember";
+        public const string ConstantName = "ConstantName";
+        public const string ConstantParam = "ConstantParam";
+        public const string ConstantValue = "ConstantValue";
+        public const string Contains = "Contains";
+        public const string Criterion = "Criterion";
+        public const string CriterionName = "CriterionName";
+        public const string Data = "Data";
+        public const string DataFieldName = "DataFieldName";
+        public const string DataMember = "DataMember";
+        public const string DefaultName = "DefaultName";
+        public const string DefaultValue = "DefaultValue";
+        public const string Enclosure = "Enclosure";
+        public const string EndGroup = "EndGroup";
+        public const string EntityKey = "EntityKey";
+        public const string EntityName = "EntityName";
+        public const string EntityParam = "EntityParam";
+        public const string EntityPropertyName = "EntityPropertyName";
+        public const string EntitySearchExpressionOperator = "EntitySearchExpressionOperator";
+        public const string EntitySearchExpressionPropertyNameAttribute = "EntitySearchExpressionPropertyNameAttribute";
+        public const string EntitySearchExpressionValue = "EntitySearchExpressionValue";
+        public const string EntitySearchExpressionValueAttribute = "EntitySearchExpressionValueAttribute";
+        public const string EntitySearchExpressionVerbAttribute = "EntitySearchExpressionVerbAttribute";
+        public const string EntitySearchTargetFieldName = "EntitySearchTargetFieldName";
+        public const string Equal = "Equal";
+        public const string EqualOperator = "EqualOperator";
+        public const string EqualSimbol = "EqualSimbol";
+        public const string EqualTo = "EqualTo";
+        public const string EqualityOperator = "EqualityOperator";
+        public const string EqualsOperator = "EqualsOperator";
+        public const string EqualsTo = "EqualsTo";
+        public const string Expression = "Expression";
+        public const string ExpressionColumn = "ExpressionColumn";
+        public const string ExpressionContinuationOperator = "ExpressionContinuationOperator";
+        public const string ExpressionLeft = "ExpressionLeft";
+        public const string ExpressionName = "ExpressionName";
+        public const string ExpressionOperator = "ExpressionOperator";
+        public const string ExpressionRight = "ExpressionRight";
+        public const string ExpressionRightValue = "ExpressionRightValue";
+        public const string ExpressionValue = "ExpressionValue";
+        public const string FIELD = "FIELD";
+        public const string FIELDNAME = "FIELDNAME";
+        public const string Field = "Field";
+        public const string FieldExpression = "FieldExpression";
+        public const string FieldName = "FieldName";
+        public const string FieldValue = "FieldValue";
+        public const string Filter = "Filter";
+        public const string FilterName = "FilterName";
+        public const string FilterOperation = "FilterOperation";
+        public const string FilterOperator = "FilterOperator";
+        public const string FilterValue = "FilterValue";
+        public const string FirstEntityMember = "FirstEntityMember";
+        public const string FirstOperand = "FirstOperand";
+        public const string Function = "Function";
+        public const string FunctionName = "FunctionName";
+        public const string Governor = "Governor";
+        public const string HasPropertyNamed = "HasPropertyNamed";
+        public const string Identifier = "Identifier";
+        public const string InnerValue = "InnerValue";
+        public const string IsEqualTo = "IsEqualTo";
+        public const string Key = "Key";
+        public const string KeyName = "KeyName";
+        public const string KeyValue = "KeyValue";
+        public const string KeyYielded = "KeyYielded";
+        public const string Label = "Label";
+        public const string Left = "Left";
+        public const string LeftMember = "LeftMember";
+        public const string LeftOperand = "LeftOperand";
+        public const string LeftProperty = "LeftProperty";
+        public const string LeftSideVariable = "LeftSideVariable";
+        public const string LessThanMoreThan = "LessThanMoreThan";
+        public const string LitExpr = "LitExpr";
+        public const string Literal = "Literal";
+        public const string Load = "Load";
+        public const string LogOp = "LogOp";
+        public const string LogicOperator = "LogicOperator";
+        public const string Logical = "Logical";
+        public const string LogicalAnd = "LogicalAnd";
+        public const string LogicalConnector = "LogicalConnector";
+        public const string LogicalConnectorAnd = "LogicalConnectorAnd";
+        public const string LogicalOperator = "LogicalOperator";
+        public const string LogicalOperatorName = "LogicalOperatorName";
+        public const string Logicaloperator = "Logicaloperator";
+        public const string Maneuver = "Maneuver";
+        public const string Member = "Member";
+        public const string MemberName = "MemberName";
+        public const string MethodReference = "MethodReference";
+        public const string MethodValue = "MethodValue";
+        public const string NAME = "NAME";
+        public const string Name = "Name";
+        public const string NameField = "NameField";
+        public const string NextCondition = "NextCondition";
+        public const string None = "None";
+        public const string NotDefined = "NotDefined";
+        public const string O = "O";
+        public const string OPERADOR = "OPERADOR";
+        public const string OPERATOR = "OPERATOR";
+        public const string Object = "Object";
+        public const string On = "On";
+        public const string Op = "Op";
+        public const string Oper = "Oper";
+        public const string Operacao = "Operacao";
+        public const string Operador_relacional = "Operador_relacional";
+        public const string Operand = "Operand";
+        public const string OperandLeft = "OperandLeft";
+        public const string OperandRight = "OperandRight";
+        public const string Operation = "Operation";
+        public const string OperationName = "OperationName";
+        public const string OperationValue = "OperationValue";
+        public const string Operator = "Operator";
+        public const string OperatorAndAlso = "OperatorAndAlso";
+        public const string OperatorEquals = "OperatorEquals";
+        public const string OperatorExp = "OperatorExp";
+        public const string OperatorIdentifier = "OperatorIdentifier";
+        public const string OperatorIs = "OperatorIs";
+        public const string OperatorLogical = "OperatorLogical";
+        public const string OperatorName = "OperatorName";
+        public const string OperatorType = "OperatorType";
+        public const string OperatorVal = "OperatorVal";
+        public const string Operators = "Operators";
+        public const string PARAMETER_NAME = "PARAMETER_NAME";
+        public const string PROPERTY = "PROPERTY";
+        public const string Parameter = "Parameter";
+        public const string PrimitiveValue = "PrimitiveValue";
+        public const string Prop = "Prop";
+        public const string PropName = "PropName";
+        public const string Property = "Property";
+        public const string PropertyAccessor = "PropertyAccessor";
+        public const string PropertyC = "PropertyC";
+        public const string PropertyDynamicValue = "PropertyDynamicValue";
+        public const string PropertyIdentifier = "PropertyIdentifier";
+        public const string PropertyName = "PropertyName";
+        public const string PropertyNameExp = "PropertyNameExp";
+        public const string PropertyNameOrDefaultValue = "PropertyNameOrDefaultValue";
+        public const string PropertyOperator = "PropertyOperator";
+        public const string PropertyPath = "PropertyPath";
+        public const string PropertySelector = "PropertySelector";
+        public const string PropertyValue = "PropertyValue";
+        public const string PropertyValueOrAlias = "PropertyValueOrAlias";
+        public const string PropertyValueType = "PropertyValueType";
+        public const string Propertyname = "Propertyname";
+        public const string Propertyvalue = "Propertyvalue";
+        public const string Propriedade = "Propriedade";
+        public const string Q = "Q";
+        public const string QueryProperty = "QueryProperty";
+        public const string RELATIONAL = "RELATIONAL";
+        public const string ReferenceValue = "ReferenceValue";
+        public const string Relational = "Relational";
+        public const string Right = "Right";
+        public const string RightMember = "RightMember";
+        public const string RightOperand = "RightOperand";
+        public const string RightSideVariable = "RightSideVariable";
+        public const string RightValue = "RightValue";
+        public const string STRING_VALUE = "STRING_VALUE";
+        public const string SearchFieldName = "SearchFieldName";
+        public const string SearchOperator = "SearchOperator";
+        public const string SearchTerm = "SearchTerm";
+        public const string SearchValue = "SearchValue";
+        public const string SecondOperand = "SecondOperand";
+        public const string Select = "Select";
+        public const string Set = "Set";
+        public const string Symbol = "Symbol";
+        public const string Target = "Target";
+        public const string V = "V";
+        public const string VALOR = "VALOR";
+        public const string VALUE = "VALUE";
+        public const string ValExprInt = "ValExprInt";
+        public const string Valor = "Valor";
+        public const string Value = "Value";
+        public const string ValueCompare = "ValueCompare";
+        public const string ValueComparer = "ValueComparer";
+        public const string ValueComparison = "ValueComparison";
+        public const string ValueDescription = "ValueDescription";
+        public const string ValueExp = "ValueExp";
+        public const string ValueFirst = "ValueFirst";
+        public const string ValueName = "ValueName";
+        public const string ValueString = "ValueString";
+        public const string ValueToFilter = "ValueToFilter";
+        public const string ValueToLookup = "ValueToLookup";
+        public const string Values = "Values";
+        public const string Variable = "Variable";
+        public const string VariableValue = "VariableValue";
+        public const string entitySearchOperatorType = "entitySearchOperatorType";
+        public const string eq = "eq";
+        public const string field = "field";
+        public const string intEntitySearchValue = "intEntitySearchValue";
+        public const string left = "left";
+        public const string oper = "oper";
+        public const string operation = "operation";
+        public const string propertyName = "propertyName";
+        public const string right = "right";
+        public const string val = "val";
+        public const string value = "value";
+        public new const string Equals = "Equals";
+    }
+
     public class EntitySearchExpression
     {
         public EntitySearchExpression() { }
@@ -22,16 +266,14 @@ namespace Beltaro.Tools
             Value = value;
         }
 
-        public EntitySearchExpression(EntitySearchExpressionName name, object value) : this(name.ToString(), value) { }
-
         public string Name { get; set; }
 
-        /// <summary>The token kind as an EntitySearchExpressionName (the same as Name).</summary>
+        /// <summary>The token kind, one of the EntitySearchExpressionName constants (the same as Name).</summary>
         [JsonIgnore]
-        public EntitySearchExpressionName Expression
+        public string Expression
         {
-            get { EntitySearchExpressionName e; return System.Enum.TryParse(Name, out e) ? e : default(EntitySearchExpressionName); }
-            set { Name = value.ToString(); }
+            get { return Name; }
+            set { Name = value; }
         }
 
         /// <summary>The token name (the same as Name).</summary>

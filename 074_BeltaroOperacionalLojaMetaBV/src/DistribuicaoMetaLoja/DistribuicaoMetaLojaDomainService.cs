@@ -1149,7 +1149,7 @@ return query.Count();
 				foreach (EntitySearch entitySearch in entitySearchList.Where(e => e.EntityName == "LjvMetaPeriodo"))
 				{
 					//Filters
-					foreach (EntitySearchExpression filterExpression in entitySearch.Expressions.Where(e => e.Name == EntitySearchExpressionName.Field.ToString() && (e.Value.ToString() == "DataGeracaoInicialOriginal" || e.Value.ToString() == "null")))
+					foreach (EntitySearchExpression filterExpression in entitySearch.Expressions.Where(e => e.Name == EntitySearchExpressionName.Field && (e.Value.ToString() == "DataGeracaoInicialOriginal" || e.Value.ToString() == "null")))
 					{
                       // A field is expected to be followed by an Operator and a Value. A filter on
                       // the last two positions, or out of that order, is ignored.
@@ -1157,7 +1157,7 @@ return query.Count();
                       if (resultIndex + 2 < entitySearch.Expressions.Count)
                       {
                         if (entitySearch.Expressions[resultIndex + 1].Name ==
-                            EntitySearchExpressionName.Operator.ToString() && entitySearch.Expressions[resultIndex + 2].Name == EntitySearchExpressionName.Value.ToString())
+                            EntitySearchExpressionName.Operator && entitySearch.Expressions[resultIndex + 2].Name == EntitySearchExpressionName.Value)
                         {
                           string operatorName = entitySearch.Expressions[resultIndex + 1].Value.ToString();
                           object value = (object)entitySearch.Expressions[resultIndex + 2].Value;
