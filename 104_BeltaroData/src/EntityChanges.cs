@@ -26,13 +26,21 @@ namespace Beltaro.Data
     {
         /// <summary>
         /// Applies this BV entity to its model entities in context, following maps (by default CreateMetaDataMaps()):
-        /// Insert creates each model entity from the mapped properties and adds it; Update finds it by its mapped keys
+        /// Insert creates each model entity from the mapped properties (a tenant row without a mapped tenant takes the
+        /// context's IdBeltaro) and adds it, remembered for RefreshKeys (which, after the save, copies the generated keys
+        /// back into the view); Update finds it by its mapped keys
         /// and copies the updatable mapped properties; Delete finds it and removes it; None changes nothing. Nothing is
         /// saved here.
         /// </summary>
         public void ApplyChanges(DbContext context, Entity originalEntity, ChangeOperation operation, List<EdmEntityMetaData> maps = null)
         {
             if (operation == ChangeOperation.None) return;
+            List<KeyValuePair<EdmEntityMetaData, object>> created = null;
+            if (operation == ChangeOperation.Insert)
+            {
+                InsertedModels.Remove(this);
+                created = InsertedModels.GetValue(this, e => new List<KeyValuePair<EdmEntityMetaData, object>>());
+            }
             foreach (var map in maps ?? CreateMetaDataMaps())
             {
                 if (map.EdmEntityType == null) continue;
@@ -41,7 +49,9 @@ namespace Beltaro.Data
                 {
                     var model = set.Create();
                     foreach (var item in map.PropertiesMap) CopyToModel(item, model);
+                    StampTenant(context, model);
                     set.Add(model);
+                    created.Add(new KeyValuePair<EdmEntityMetaData, object>(map, model));
                     continue;
                 }
                 var found = FindModel(context, set, map, originalEntity ?? this);
@@ -65,6 +75,18 @@ namespace Beltaro.Data
             var target = model.GetType().GetProperty(item.Target ?? "", BindingFlags.Public | BindingFlags.Instance);
             if (source == null || target == null || !target.CanWrite) return;
             target.SetValue(model, ObjectExtension.ChangeType(source.GetValue(this, null), target.PropertyType), null);
+        }
+
+        /// <summary>
+        /// A new tenant row (IBeltaro) whose tenant the view did not give (ID_BELTARO 0: the view has no IdBeltaro) belongs
+        /// to the caller's tenant, the context's IdBeltaro.
+        /// </summary>
+        private static void StampTenant(DbContext context, object model)
+        {
+            var tenantRow = model as IBeltaro;
+            if (tenantRow == null || tenantRow.ID_BELTARO != 0) return;
+            var idBeltaro = context.GetType().GetProperty("IdBeltaro", BindingFlags.Public | BindingFlags.Instance);
+            if (idBeltaro != null && idBeltaro.PropertyType == typeof(int)) tenantRow.ID_BELTARO = (int)idBeltaro.GetValue(context, null);
         }
 
         /// <summary>The tracked or stored model entity whose key columns equal the mapped key properties of keySource.</summary>

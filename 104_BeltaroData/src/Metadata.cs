@@ -66,10 +66,14 @@ namespace Beltaro.Data
             Validator.ValidateProperty(value, context);
         }
 
-        /// <summary>Maps of this BV entity to model entity sets; derived classes add theirs to this list.</summary>
+        /// <summary>
+        /// Maps of this BV entity to model entity sets; derived classes add theirs to this list. A view that does not
+        /// override this gets the maps its attributes describe (CreateMetaDataMapsFromAttributes); for an override the
+        /// base list is empty.
+        /// </summary>
         public virtual List<EdmEntityMetaData> CreateMetaDataMaps()
         {
-            return new List<EdmEntityMetaData>();
+            return CreateMetaDataMapsFromAttributes();
         }
     }
 
