@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.ArtigoPreco.BV.CadastroTabelaPreco;
 using Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData;
+using Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo;
+using Beltaro.Operacional.BM;
 using NUnit.Framework;
 
 namespace Operacional.ArtigoPreco.Tests
@@ -23,6 +26,20 @@ namespace Operacional.ArtigoPreco.Tests
         {
             var error = Assert.Throws<DomainException>(() => ConsultaPrecoDataDomainService.ConsultaPrecoCustoData(5, 1, new DateTime(2024, 2, 1), Program.IdSku));
             StringAssert.Contains("Custo Médio", error.Message);
+        }
+
+        [Test]
+        public void TabelaPrecoGrupoSavesANewGroupForTheCallersTenantAndHandsBackItsKey()
+        {
+            var group = new PrdTabelaPrecoGrupo { DescGrupoTabPreco = "Atacado", IdGpecon = 1, IdGpeconResponsavel = 1, MarkupPadrao = 3, GeraTabelaLoja = true };
+            var keys = new TabelaPrecoGrupoDomainService(Program.Headers()) { IsSecure = true }
+                .SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, group, null, DomainOperation.Insert) });
+            using (var db = new BeltaroOperacional())
+            {
+                var row = db.PRD_TABELA_PRECO_GRUPO.ToList().Single(g => g.DESC_GRUPO_TAB_PRECO == "Atacado");
+                Assert.AreEqual(1, row.ID_BELTARO);
+                Assert.AreEqual(row.ID_GRUPO_TAB_PRECO.ToString(), keys.Single().RealValue.ToString());
+            }
         }
 
         [Test]
