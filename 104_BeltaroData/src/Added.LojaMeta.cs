@@ -41,16 +41,14 @@ namespace Beltaro.Data
                 var model = set.Create();
                 foreach (var item in map.PropertiesMap)
                 {
-                    var source = GetType().GetProperty(item.Source ?? "", BindingFlags.Public | BindingFlags.Instance);
-                    var target = model.GetType().GetProperty(item.Target ?? "", BindingFlags.Public | BindingFlags.Instance);
-                    if (source == null || target == null || !target.CanWrite) continue;
-                    target.SetValue(model, ObjectExtension.ChangeType(source.GetValue(this, null), target.PropertyType), null);
+                    CopyToModel(item, model);
                     if (!item.IsFK || parentModels == null) continue;
                     // The navigation to the parent table is the property named after the FK's relation (e.g. LJV_META_PERIODO).
                     var parentModel = parentModels.Select(p => p.Value).FirstOrDefault(m => m.GetType().Name == item.RelationPropertyName || m.GetType().BaseType?.Name == item.RelationPropertyName);
                     var navigation = parentModel == null ? null : model.GetType().GetProperty(item.RelationPropertyName ?? "", BindingFlags.Public | BindingFlags.Instance);
                     if (navigation != null && navigation.CanWrite && navigation.PropertyType.IsInstanceOfType(parentModel)) navigation.SetValue(model, parentModel, null);
                 }
+                StampTenant(context, model);
                 set.Add(model);
                 created.Add(new KeyValuePair<EdmEntityMetaData, object>(map, model));
             }

@@ -72,9 +72,26 @@ namespace Beltaro.Data
         private void CopyToModel(EdmEntityPropertydMap item, object model)
         {
             var source = GetType().GetProperty(item.Source ?? "", BindingFlags.Public | BindingFlags.Instance);
-            var target = model.GetType().GetProperty(item.Target ?? "", BindingFlags.Public | BindingFlags.Instance);
+            var target = (item.IsFK ? ForeignKeyOf(model.GetType(), item.RelationPropertyName) : null)
+                ?? model.GetType().GetProperty(item.Target ?? "", BindingFlags.Public | BindingFlags.Instance);
             if (source == null || target == null || !target.CanWrite) return;
             target.SetValue(model, ObjectExtension.ChangeType(source.GetValue(this, null), target.PropertyType), null);
+        }
+
+        /// <summary>
+        /// The foreign key property behind the navigation of a foreign key map (its Target names the related table's
+        /// column): the property whose [ForeignKey] names the navigation, or the one the navigation's [ForeignKey] names.
+        /// </summary>
+        private static PropertyInfo ForeignKeyOf(Type modelType, string navigation)
+        {
+            var properties = modelType.GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            var byScalar = properties.FirstOrDefault(p => p.GetCustomAttributes(typeof(System.ComponentModel.DataAnnotations.Schema.ForeignKeyAttribute), true)
+                .Cast<System.ComponentModel.DataAnnotations.Schema.ForeignKeyAttribute>().Any(a => a.Name == navigation) && p.Name != navigation);
+            if (byScalar != null) return byScalar;
+            var nav = modelType.GetProperty(navigation ?? "", BindingFlags.Public | BindingFlags.Instance);
+            var named = nav == null ? null : nav.GetCustomAttributes(typeof(System.ComponentModel.DataAnnotations.Schema.ForeignKeyAttribute), true)
+                .Cast<System.ComponentModel.DataAnnotations.Schema.ForeignKeyAttribute>().FirstOrDefault();
+            return named == null ? null : modelType.GetProperty(named.Name, BindingFlags.Public | BindingFlags.Instance);
         }
 
         /// <summary>

@@ -77,6 +77,21 @@ namespace Adm.Apoio.Federado.Tests
         }
 
         [Test]
+        public void CadastroReferenciaCruzadaUfIcmsSavesARateSentBesideItsStateWithBothStates()
+        {
+            var state = new GeoUnidadeFederacao { IdUf = RioDeJaneiro, DescUf = "Rio de Janeiro", SiglaUf = "RJ", IdPais = 1 };
+            var rate = new LcfIcmsInterestadual { IdIcmsInterestadual = 3, IdUfOrigem = RioDeJaneiro, IdUfDestino = RioDeJaneiro, AliquotaIcmsInterestadual = 20 };
+
+            Assert.IsTrue(Submit(new CadastroReferenciaCruzadaUfIcmsDomainService(Headers()), state, DomainOperation.Update, state, rate));
+
+            using (var db = new BeltaroFederado())
+            {
+                var row = db.LCF_ICMS_INTERESTADUAL.ToList().Single(r => r.ALIQUOTA_ICMS_INTERESTADUAL == 20);
+                Assert.AreEqual(new[] { RioDeJaneiro, RioDeJaneiro }, new[] { row.ID_UF_ORIGEM, row.ID_UF_DESTINO });
+            }
+        }
+
+        [Test]
         public void ClassificacaoFiscalSavesANewNcmAsAGoodsClassificationWithTheNextNumber()
         {
             Assert.IsTrue(Submit(new ClassificacaoFiscalDomainService(Headers()), new LcfClassifFiscal { IdPais = 1, CodClassifFiscal = "62034200", DescClassifFiscal = "Calcas de algodao" }));
