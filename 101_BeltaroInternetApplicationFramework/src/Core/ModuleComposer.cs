@@ -15,8 +15,6 @@ namespace Beltaro.Internet.Application.Framework.Core
     {
         public IRouteRegistrarMetadata Metadata { get; set; }
 
-        public IRouteRegistrar Registrar { get; set; }
-
         public Dictionary<string, EmbeddedFile> Files { get; set; }
     }
 
@@ -46,7 +44,7 @@ namespace Beltaro.Internet.Application.Framework.Core
             var container = new CompositionContainer(catalog);
             return container.GetExports<IRouteRegistrar, IRouteRegistrarMetadata>()
                 .OrderBy(e => e.Metadata.Order).ThenBy(e => e.Metadata.ModuleName, StringComparer.Ordinal)
-                .Select(e => new LoadedModule { Metadata = e.Metadata, Registrar = e.Value, Files = e.Value.LoadEmbeddedResources(e.Metadata.ModuleName) })
+                .Select(e => new LoadedModule { Metadata = e.Metadata, Files = e.Value.LoadEmbeddedResources(e.Metadata.ModuleName) })
                 .ToList();
         }
     }

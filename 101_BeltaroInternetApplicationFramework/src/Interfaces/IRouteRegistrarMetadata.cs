@@ -1,14 +1,10 @@
 namespace Beltaro.Internet.Application.Framework.Interfaces
 {
-    /// <summary>The export metadata that each module's <c>IRouteRegistrar</c> declares.</summary>
+    /// <summary>The export metadata that the shell reads of each module's <c>IRouteRegistrar</c>.</summary>
     public interface IRouteRegistrarMetadata
     {
         int Order { get; }
 
         string ModuleName { get; }
-
-        string ModuleId { get; }
-
-        string ShellVersion { get; }
     }
 }
