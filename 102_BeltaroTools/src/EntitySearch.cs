@@ -502,10 +502,10 @@ namespace Beltaro.Tools
             return result;
         }
 
-        /// <summary>The distinct fields the searches filter on.</summary>
+        /// <summary>The distinct view properties the searches name (a model data key "TABLE.COLUMN" names none).</summary>
         public static string[] GetValidProperties(List<EntitySearch> entitySearches)
         {
-            return (entitySearches ?? new List<EntitySearch>()).SelectMany(s => s.GetConditions()).Select(c => c.Field).Where(f => !string.IsNullOrEmpty(f)).Distinct().ToArray();
+            return (entitySearches ?? new List<EntitySearch>()).SelectMany(s => s.GetConditions()).Select(c => c.Field).Where(f => !string.IsNullOrEmpty(f) && !f.Contains(".")).Distinct().ToArray();
         }
 
         /// <summary>
@@ -560,6 +560,14 @@ namespace Beltaro.Tools
             var conditions = ParseConditions(jEntitySearch).Where(c => !ignoreEmptyValues || !(c.Value == null || (c.Value is string && ((string)c.Value).Length == 0))).ToList();
             if (conditions.Count == 0) return "";
             conditions[0].Connector = null;
+            foreach (var c in conditions.Where(c => bvType != null && c.Value is IConvertible))
+            {
+                // JSON numbers come as long or double: the value takes the type of the property it is compared with.
+                var property = bvType.GetProperty(c.Field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                var type = property == null ? null : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (type != null && type != typeof(string) && !type.IsEnum && typeof(IConvertible).IsAssignableFrom(type) && !(c.Value is string && type != typeof(DateTime)))
+                    c.Value = System.Convert.ChangeType(c.Value, type, CultureInfo.InvariantCulture);
+            }
             var search = new EntitySearch(bvType == null ? null : bvType.Name);
             search.SetConditions(conditions);
             var list = new List<EntitySearch> { search };

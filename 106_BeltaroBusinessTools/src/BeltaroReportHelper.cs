@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
+using Beltaro.Tools;
 using Newtonsoft.Json;
 using Telerik.Reporting;
 
@@ -35,7 +36,8 @@ namespace Beltaro.Business.Tools
 
         /// <summary>
         /// The filters as a client entity search: a JSON array of {Field, Operator, Value, Condition} joined with AND, the field
-        /// taken from "= Fields.Name" and the value converted to the type of the entity's property.
+        /// taken from "= Fields.Name" (its filter data key where the property has one) and the value converted to the type of
+        /// the entity's property.
         /// </summary>
         public static string ConvertFilterToJExpression(List<Filter> filters, Type entityType)
         {
@@ -50,9 +52,11 @@ namespace Beltaro.Business.Tools
                     value = (f.Value ?? "").Split(',').Select(v => ToType(v.Trim(), property)).ToList();
                 else if (f.Operator != FilterOperator.Like)
                     value = ToType(f.Value, property);
+                // The services translate the search against the model: a field with a filter data key is searched by it.
+                var dataKey = property == null ? null : entityType.GetFunctionalPoints(false, true).Where(p => p.Name == field).Select(p => p.FilterDataKey).FirstOrDefault();
                 return new Dictionary<string, object>
                 {
-                    { "Field", field },
+                    { "Field", string.IsNullOrEmpty(dataKey) ? field : dataKey },
                     { "Operator", Operator(f.Operator) },
                     { "Value", value },
                     { "Condition", "&&" }

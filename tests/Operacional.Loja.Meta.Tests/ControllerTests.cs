@@ -50,6 +50,37 @@ namespace Operacional.Loja.Meta.Tests
             Assert.AreEqual("L100", ((string)row["CodLoja"]).Trim());
         }
 
+        [Test]
+        public void ConsultaTendenciaMetaServesTheSellersTrendOverTheScenarioPeriod()
+        {
+            var search = System.Uri.EscapeDataString("[{\"Field\":\"IdMetaCenario\",\"Value\":1},{\"Field\":\"DataInicial\",\"Value\":\"2024-03-01\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-31\"}]");
+            var rows = Get("BeltaroOperacionalLojaMetaConsultaTendenciaMeta/GetWLjvMetaComparaLojaVendedorByEntitySearch?jEntitySearch=" + search);
+
+            Assert.That(rows.Select(r => ((string)r["CodVendedor"]).Trim()), Is.All.EqualTo("V7"));
+            Assert.AreEqual(4000m, (decimal)rows[0]["ValorTotalMeta"], "the seller's 40% of the first day");
+            Assert.AreEqual(3000m, (decimal)rows[0]["ValorReceitaAtualizado"]);
+        }
+
+        [Test]
+        public void DistribuicaoMetaLojaSavesANewPeriodAndSpreadsItsTargetOverTheDaysByWeekdayShare()
+        {
+            // 2024-04-01 is a Monday (share D2) and 2024-04-02 a Tuesday (share D3).
+            var periodo = new JObject { ["ChangeState"] = "I", ["IdMetaCenario"] = 1, ["IdLoja"] = 1, ["DescMetaPeriodo"] = "Abril", ["DataGeracaoInicial"] = "2024-04-01T00:00:00", ["DataGeracaoFinal"] = "2024-04-02T00:00:00", ["ValorTotal"] = 1000, ["Volume"] = 10, ["QtdeTicket"] = 10, ["RateioD2"] = 30, ["RateioD3"] = 70 };
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaMetaDistribuicaoMetaLoja/SaveLjvMetaPeriodo", "ana", "pw1", new StringContent(new JArray(periodo).ToString(), System.Text.Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                var saved = db.LJV_META_PERIODO.ToList().Single(p => p.DESC_META_PERIODO == "Abril");
+                var days = db.LJV_META_VALOR.ToList().Where(v => v.ID_META_PERIODO == saved.ID_META_PERIODO).OrderBy(v => v.DATA_META).ToList();
+                db.LJV_META_VALOR.RemoveRange(days);
+                db.LJV_META_PERIODO.Remove(saved);
+                db.SaveChanges();
+                Assert.AreEqual(1, saved.ID_BELTARO);
+                Assert.AreEqual(new[] { 300m, 700m }, days.Select(v => v.VALOR_TOTAL).ToArray());
+            }
+        }
+
         [TestCase("BeltaroOperacionalLojaMetaConsultaMetaLoja/GetWLjvMetaComparaLoja", "ana", "wrong")]
         [TestCase("BeltaroOperacionalLojaMetaConsultaMetaLoja/GetWLjvMetaComparaLoja", "rui", "pw2")]
         [TestCase("BeltaroOperacionalLojaMetaConsultaMetaLojaVendedor/GetWLjvMetaComparaLojaVendedor", "rui", "pw2")]
@@ -76,6 +107,16 @@ namespace Operacional.Loja.Meta.Tests
             var rows = new BeltaroOperacionalLojaMetaDistribuicaoMetaLojaFeedController().GetLjvMetaPeriodo().ToList();
 
             Assert.That(rows.Select(r => r.DescMetaPeriodo), Does.Contain("Marco"));
+        }
+
+        [Test]
+        public void ConsultaTendenciaMetaFeedListsTheTrendOfTheSearchInBase64()
+        {
+            var search = System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("[{\"Field\":\"IdMetaCenario\",\"Value\":1}]"));
+            var rows = new BeltaroOperacionalLojaMetaConsultaTendenciaMetaFeedController().GetWLjvMetaComparaLojaVendedorByEntitySearch(search).ToList();
+
+            Assert.That(rows.Select(r => r.CodVendedor.Trim()), Is.All.EqualTo("V7"));
+            Assert.AreEqual(4000m, rows[0].ValorTotalMeta);
         }
     }
 }
