@@ -9,7 +9,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
     using System.Collections;
     using Newtonsoft.Json;
     using Beltaro.Business.Tools;
-    using Telerik.Reporting.Lists;
     using Beltaro.Tools;
     using System.Linq;
     

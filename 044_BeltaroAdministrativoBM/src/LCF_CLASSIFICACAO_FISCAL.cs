@@ -24,6 +24,7 @@ namespace Beltaro.Administrativo.BM
         /// <summary> Id Geo País / Coluna: ID_PAIS</summary>
         [Column("ID_PAIS", Order = 1, TypeName = "smallint")]
         [Required]
+        [ForeignKey("GEO_PAIS")]
         [Precision(5)]
         public short ID_PAIS { get; set; }
 
@@ -70,9 +71,8 @@ namespace Beltaro.Administrativo.BM
         [InverseProperty("LCF_CLASSIFICACAO_FISCAL")]
         public virtual ICollection<LCF_NVE_ATRIBUTO> LCF_NVE_ATRIBUTO_LISTA { get; set; }
 
-        /// <summary> Coleção de PRD_SKU_PRODUTO '-> LX_MOP.PRD_SKU_PRODUTO_LCF_CLASSIFICACAO_FISCAL_RET / Campo chave: ID_CLASSIF_FISCAL, ID_PAIS</summary>
-        [InverseProperty("LCF_CLASSIFICACAO_FISCAL")]
-        public virtual ICollection<PRD_SKU_PRODUTO> PRD_SKU_PRODUTO_LISTA { get; set; }
+        /// <summary> Propriedade de navegação 'n:1' para 'GEO_PAIS' / COLUNAS: ID_PAIS</summary>
+        public virtual GEO_PAIS GEO_PAIS { get; set; }
 
         /// <summary> Propriedade de navegação 'n:1' para 'LCF_CLASSIFICACAO_FISCAL'. Items relacionados de 'LCF_CLASSIFICACAO_FISCAL'. / TABELA: LCF_CLASSIFICACAO_FISCAL / COLUNAS: ID_CLASSIF_FISCAL_SUPERIOR, ID_PAIS / REFERÊNCIA: ID_CLASSIF_FISCAL, ID_PAIS</summary>
         public virtual LCF_CLASSIFICACAO_FISCAL LCF_CLASSIFICACAO_FISCAL1 { get; set; }

@@ -28,6 +28,7 @@ namespace Beltaro.Administrativo.BM
 		/// </summary>
 		[Column("ID_PAIS", TypeName = "smallint", Order = 1)]
 		[Required(AllowEmptyStrings = false)]
+		[ForeignKey("GEO_PAIS")]
 		[Precision(5)]
 		public short ID_PAIS {get; set;} 
 		
@@ -70,11 +71,9 @@ namespace Beltaro.Administrativo.BM
 		public bool INATIVO {get; set;} 
 		
 		/// <summary>
-		/// Bound to the LCF_ORIGEM_MERCADORIA navigation on PRD_SKU_PRODUTO. The key here is a
-		/// tinyint, so the foreign key column on that side must also fit in a byte, from 0 to 255.
+		/// País da origem
 		/// </summary>
-		[InverseProperty("LCF_ORIGEM_MERCADORIA")]
-		public virtual ICollection<PRD_SKU_PRODUTO> PRD_SKU_PRODUTO_LISTA {get; set;} 
+		public virtual GEO_PAIS GEO_PAIS {get; set;} 
 	}
 
 	/// <summary>

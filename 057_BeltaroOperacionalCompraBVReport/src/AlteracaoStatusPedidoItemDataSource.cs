@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             if (!filterNamespace.IsNullOrEmpty() || !filterExpression.IsNullOrEmpty())
                 listLocalGalralioPedidoItem = _alteracaoStatusPedidoItemContext.GetGalralioPedidoItemByEntitySearchNoAssociations(filterNamespace, filterExpression).ToList();
             else
-                listLocalGalralioPedidoItem = _alteracaoStatusPedidoItemContext.GetGalralioPedidoItemByEntitySearchNoAssociations().ToList();
+                listLocalGalralioPedidoItem = _alteracaoStatusPedidoItemContext.GetGalralioPedidoItemByEntitySearchNoAssociations(string.Empty).ToList();
             return listLocalGalralioPedidoItem;
         }
 

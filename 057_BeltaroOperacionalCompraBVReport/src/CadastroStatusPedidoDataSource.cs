@@ -99,7 +99,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             if (!filterNamespace.IsNullOrEmpty() || !filterExpression.IsNullOrEmpty())
                 listLocalGalralioPedidoStatus = _cadastroStatusPedidoContext.GetGalralioPedidoStatusByEntitySearchNoAssociations(filterNamespace, filterExpression).ToList();
             else
-                listLocalGalralioPedidoStatus = _cadastroStatusPedidoContext.GetGalralioPedidoStatusByEntitySearchNoAssociations().ToList();
+                listLocalGalralioPedidoStatus = _cadastroStatusPedidoContext.GetGalralioPedidoStatusByEntitySearchNoAssociations(string.Empty).ToList();
             return listLocalGalralioPedidoStatus;
         }
 

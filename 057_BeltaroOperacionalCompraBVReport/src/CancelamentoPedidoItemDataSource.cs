@@ -99,7 +99,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             if (!filterNamespace.IsNullOrEmpty() || !filterExpression.IsNullOrEmpty())
                 listLocalGalralioPedidoItem = _cancelamentoPedidoItemContext.GetGalralioPedidoItemByEntitySearchNoAssociations(filterNamespace, filterExpression).ToList();
             else
-                listLocalGalralioPedidoItem = _cancelamentoPedidoItemContext.GetGalralioPedidoItemByEntitySearchNoAssociations().ToList();
+                listLocalGalralioPedidoItem = _cancelamentoPedidoItemContext.GetGalralioPedidoItemByEntitySearchNoAssociations(string.Empty).ToList();
             return listLocalGalralioPedidoItem;
         }
 

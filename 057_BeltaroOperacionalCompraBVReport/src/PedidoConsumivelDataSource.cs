@@ -8,7 +8,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Operacional.Compra.BV.CodigosAnalise;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 

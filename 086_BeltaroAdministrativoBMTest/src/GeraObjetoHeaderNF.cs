@@ -1,3 +1,4 @@
+using static Beltaro.Administrativo.BM.Test.Rules.FFC.NotaFiscal.Enums;
 using System;
 using System.Collections.Generic;
 

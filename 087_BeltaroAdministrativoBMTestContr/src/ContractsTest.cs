@@ -1,4 +1,5 @@
 using Beltaro.Administrativo.BM.Contracts;
+using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Tools;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System;

@@ -320,22 +320,68 @@ namespace Beltaro.Tools
         }
     }
 
-    /// <summary>Finds a class by name in an assembly by name and creates it.</summary>
+    /// <summary>
+    /// Finds a class by name in an assembly by name and creates it. The assembly name may be a pattern with * and ?
+    /// ("*.Implementations*"): then every loaded assembly and every dll/exe of the application's bin folders
+    /// (base directory and private bin path) whose name matches is searched, the loaded ones first.
+    /// </summary>
     public static class ImplementationHelper<T> where T : class
     {
         public static T GetInstance(string intName, string intAssemblyName)
         {
+            if (intAssemblyName != null && intAssemblyName.IndexOfAny(new[] { '*', '?' }) >= 0)
+            {
+                foreach (var asm in MatchingAssemblies(intAssemblyName))
+                {
+                    var found = CreateFrom(asm, intName);
+                    if (found != null) return found;
+                }
+                return null;
+            }
             Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == intAssemblyName);
             if (assembly == null)
             {
                 try { assembly = Assembly.Load(intAssemblyName); }
                 catch (System.IO.IOException) { return null; }
             }
+            return CreateFrom(assembly, intName);
+        }
+
+        private static T CreateFrom(Assembly assembly, string intName)
+        {
             Type[] types;
             try { types = assembly.GetTypes(); }
             catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
             var type = types.FirstOrDefault(t => (t.Name == intName || t.FullName == intName) && typeof(T).IsAssignableFrom(t) && !t.IsAbstract);
             return type == null ? null : (T)Activator.CreateInstance(type);
+        }
+
+        /// <summary>The loaded assemblies, then the bin folders' files not loaded yet, whose simple name matches the pattern.</summary>
+        private static IEnumerable<Assembly> MatchingAssemblies(string pattern)
+        {
+            var regex = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(pattern).Replace(@"\*", ".*").Replace(@"\?", ".") + "$",
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            var seen = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).ToList())
+            {
+                var name = asm.GetName().Name;
+                if (seen.Add(name) && regex.IsMatch(name)) yield return asm;
+            }
+            var setup = AppDomain.CurrentDomain.SetupInformation;
+            var dirs = new List<string> { AppDomain.CurrentDomain.BaseDirectory };
+            foreach (var bin in (AppDomain.CurrentDomain.RelativeSearchPath ?? setup.PrivateBinPath ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                dirs.Add(System.IO.Path.IsPathRooted(bin) ? bin : System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, bin));
+            foreach (var dir in dirs.Distinct(StringComparer.OrdinalIgnoreCase).Where(System.IO.Directory.Exists))
+                foreach (var file in System.IO.Directory.EnumerateFiles(dir, "*.*").Where(f => f.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) || f.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)))
+                {
+                    var name = System.IO.Path.GetFileNameWithoutExtension(file);
+                    if (!regex.IsMatch(name) || !seen.Add(name)) continue;
+                    Assembly asm = null;
+                    try { asm = Assembly.Load(AssemblyName.GetAssemblyName(file)); }
+                    catch (System.IO.FileNotFoundException) { try { asm = Assembly.LoadFrom(file); } catch (System.IO.IOException) { } }
+                    catch (Exception e) when (e is System.IO.IOException || e is BadImageFormatException || e is System.Security.SecurityException) { }
+                    if (asm != null) yield return asm;
+                }
         }
 
         /// <summary>Creates the first concrete class implementing T found in the loaded assemblies.</summary>

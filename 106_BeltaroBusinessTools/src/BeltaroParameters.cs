@@ -14,7 +14,7 @@ namespace Beltaro.Business.Tools
     /// A parameter NAME is the appSettings key "Beltaro.Parameter.NAME"; a value for one tenant variation (for example the
     /// economic group) is the key "Beltaro.Parameter.NAME[VARIATION=value]" and wins over the plain key.
     /// </summary>
-    public static class BeltaroParameters
+    public static partial class BeltaroParameters
     {
         public const string KeyPrefix = "Beltaro.Parameter.";
 

@@ -132,7 +132,7 @@ namespace Beltaro.Financeiro.BM
 
         private void AdjustIdBeltaroForAdding()
         {
-            if (IdBeltaro.IsNullOrEmpty())
+            if (IdBeltaro <= 0)
                 return;
             foreach (var entry in ChangeTracker.Entries().Where(c => c.State == EntityState.Added && c.Entity is IBeltaro).ToArray())
                 ((IBeltaro)entry.Entity).ID_BELTARO = IdBeltaro;
@@ -250,6 +250,8 @@ namespace Beltaro.Financeiro.BM
             modelBuilder.Entity<FIN_PAGAR_DOC>();
             modelBuilder.Entity<FIN_IMPORTACAO_BOTICARIO>();
             modelBuilder.Entity<MVD_DOCUMENTO_TIPO>();
+            // Read by the treasury dashboard (Adm.Fin.Consulta).
+            modelBuilder.Entity<TBC_FILIAL>();
             #endregion
 
             base.OnModelCreating(modelBuilder);

@@ -138,6 +138,14 @@ namespace Operacional.CadastroBase.Tests
         }
 
         [Test]
+        public void VendedorSearchFindsTheSellerByCode()
+        {
+            var search = System.Uri.EscapeDataString("[{\"Field\":\"LJV_VENDEDOR.COD_VENDEDOR\",\"Value\":\"V7\"}]");
+            var row = Get("BeltaroOperacionalCadastroBaseVendedor/GetLjvVendedorByEntitySearch?jEntitySearch=" + search).Single();
+            Assert.AreEqual("Loja Centro", (string)row["DescLoja"]);
+        }
+
+        [Test]
         public void VendedorFeedFiltersTheSellers()
         {
             Assert.AreEqual(new[] { "Bia" }, Values(Get("BeltaroOperacionalCadastroBaseVendedorOData/LjvVendedor?$filter=CodVendedor eq 'V7'"), "NomeVendedor"));

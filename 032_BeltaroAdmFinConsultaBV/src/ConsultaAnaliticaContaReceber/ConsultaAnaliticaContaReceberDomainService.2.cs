@@ -9,7 +9,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 
 using Beltaro.Data;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 using Beltaro.Business.Tools;
 namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber

@@ -11,10 +11,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber {
 	using Beltaro.Business.Tools;
 	using Beltaro.LinqExtensions;
 	using Beltaro.Data;
-	using Beltaro.Data.DataModel;
-	using Beltaro.Data.DataModel.Attributes;
-	using Beltaro.Data.DataModel.Common;
-	using Beltaro.Data.DomainServices.Server;
 	
 	
 	public partial class ConsultaAnaliticaContaReceberDomainService : DomainService, IDataServiceContext {

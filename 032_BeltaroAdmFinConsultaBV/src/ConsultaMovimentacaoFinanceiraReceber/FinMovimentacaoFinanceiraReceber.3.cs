@@ -12,11 +12,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber
 	using System.Data.Objects;
 	using System.ServiceModel.DomainServices.Server;
 	using System.ServiceModel.DomainServices.Hosting;
-	using System.ServiceModel.DomainServices.EntityFramework;
 using System.ComponentModel.DataAnnotations;
     using System.Data.SqlClient;
 using System.Transactions;
-using Beltaro.Tools.ResponseObjects;
 
 		/// <summary>
 	/// FinMovimentacaoFinanceiraReceber

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 using Beltaro.Data;
-using Beltaro.Data.DataSource;
 using Beltaro.Tools;
 using Beltaro.Adm.Fin.Consulta.BV;
 namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber

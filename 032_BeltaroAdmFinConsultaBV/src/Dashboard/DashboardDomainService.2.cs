@@ -4,7 +4,6 @@ using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.Data;
 using System.Collections.Generic;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Reflection;
 
 using Beltaro.Tools;

@@ -463,8 +463,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro
                                 this._keyMappings.Add(new DataKeyMapping()
                                 {
                                     EntityTypeName = entityType.FullName,
-                                    RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : (object)realKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entityKeyIndex[entry.Entity] : realKey,
+                                    RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey,
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entityKeyIndex[entry.Entity].ToString() : realKey,
                                 });
                             }
                         }

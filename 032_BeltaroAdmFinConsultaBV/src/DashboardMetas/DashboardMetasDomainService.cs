@@ -367,7 +367,7 @@ ChangeSet currentChangeSet = null;
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempMappingValues[entry.Entity] : realValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempMappingValues[entry.Entity].ToString() : realValue
                                 });
                             }
                         }

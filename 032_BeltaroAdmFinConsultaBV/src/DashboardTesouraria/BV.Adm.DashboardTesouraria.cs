@@ -6,20 +6,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Data;
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Linq.Expressions;
     using System.Transactions;
-    using System.Linq.Dynamic;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Helpers;
     using Beltaro.LinqExtensions;
     using Operacional.BM;
-    using Operacional.BM.Interface.Tesouraria;
-    using View.BM;
     using Financeiro.BM;
 
     public partial class DashboardTesourariaDomainService : DomainService, IDataServiceContext

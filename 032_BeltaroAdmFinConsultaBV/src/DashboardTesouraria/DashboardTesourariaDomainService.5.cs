@@ -4,7 +4,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.BM.Financeiro.Dashboard;
 using Beltaro.Tools;
 using Beltaro.Data;
 

@@ -1,10 +1,10 @@
+using Beltaro.Financeiro.View.BM;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Linq.Expressions;
 using System.Data.Entity;
 
@@ -12,15 +12,8 @@ using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Financeiro.BM;
-using Beltaro.Financeiro.BM.Entities;
-using Beltaro.Financeiro.BM.EntityManager;
-using Beltaro.Financeiro.BM.QueryBuilder;
-using Beltaro.Financeiro.View.BM;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Entities;
-using Beltaro.Operacional.BM.EntityManager;
-using Beltaro.Operacional.BM.QueryBuilder;
 
 // Código criado automaticamente em 20/06/2016 17:08:08
 

@@ -91,7 +91,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
 
             // Excluded filters are applied to the raw client filters before field names are mapped
             // to data keys.
-            List<EntitySearch> excludedFilters = GetExcludedFilters();
+            List<string> excludedFilters = GetExcludedFilters();
             EntitySearch.AdjustExcludedFilters(optionalFilters, excludedFilters);
 
             #endregion

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Metadata;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.DataContracts;
 using System.Linq;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe

@@ -15,7 +15,6 @@ using System.Reflection;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 using Beltaro.Data;
 using Beltaro.Tools;

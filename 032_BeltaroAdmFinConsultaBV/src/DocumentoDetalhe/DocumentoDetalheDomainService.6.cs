@@ -1,9 +1,5 @@
 using Beltaro.Data;
-using Beltaro.Financeiro.BM.DynamicQuery;
-using Beltaro.Financeiro.View.BM.DocumentoDetalhe;
 using Beltaro.Tools;
-using Beltaro.Tools.Caching;
-using Beltaro.Tools.Security;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,14 +4,9 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Financeiro.Model;
-using Beltaro.Financeiro.View.BM.Domain;
-using Beltaro.Financeiro.BM.Repositories;
 using System.Collections.Generic;
 using System.Transactions;
-using Beltaro.Financeiro.BM.Business;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Financeiro.AppLocalizationResources;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
 {

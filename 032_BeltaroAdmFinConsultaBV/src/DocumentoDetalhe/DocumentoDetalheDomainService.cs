@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Xml.Serialization;
 using Beltaro.Business.Tools;
 using Beltaro.Data;

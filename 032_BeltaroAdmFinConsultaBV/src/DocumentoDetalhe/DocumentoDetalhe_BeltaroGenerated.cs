@@ -4,13 +4,11 @@ using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography;
 using Beltaro.Data;
-using Beltaro.Data.ComponentModel;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
-using Beltaro.Data.Extensions;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
 {

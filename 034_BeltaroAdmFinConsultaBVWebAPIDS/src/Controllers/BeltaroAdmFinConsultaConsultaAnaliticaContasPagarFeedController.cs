@@ -9,8 +9,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
     using System.Web.Http.OData.Query;
     using Beltaro.Tools;
     using Beltaro.DataService;
-    using Beltaro.DataService.Enumerator;
-    using Beltaro.DataService.QS;
     using Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar;
     using Beltaro.Adm.Fin.Consulta.BV;
     using  Beltaro.Business.Tools;

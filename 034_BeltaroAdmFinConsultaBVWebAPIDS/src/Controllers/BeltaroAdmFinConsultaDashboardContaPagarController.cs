@@ -1,3 +1,4 @@
+using Beltaro.Financeiro.View.BM;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
@@ -15,9 +16,6 @@ using System.Web.Http;
 using Newtonsoft.Json;
 using Beltaro.Data;
 using Beltaro.DataService;
-using Beltaro.Financeiro.BM.Rules;
-using Beltaro.Financeiro.BM.Rules.Importacao;
-using Beltaro.Financeiro.View.BM;
 using Newtonsoft.Json.Linq;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers

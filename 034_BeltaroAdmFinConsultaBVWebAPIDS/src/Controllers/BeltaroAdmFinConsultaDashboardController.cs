@@ -26,8 +26,6 @@ using Beltaro.Data;
 using Beltaro.Adm.Fin.Consulta.BV;
 using Beltaro.Adm.Fin.Consulta.BV.Dashboard;
 using Newtonsoft.Json;
-using Beltaro.Financeiro.BM.Rules;
-using Beltaro.Financeiro.BM.Rules.Importacao;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using Beltaro.Operacional.BM;

@@ -13,7 +13,6 @@ using System.ComponentModel.DataAnnotations;
 using Breeze.ContextProvider;
 using Newtonsoft.Json;
 using Beltaro.Tools;
-using Beltaro.Data.Context;
 using Beltaro.DataService;
 using Beltaro.Business.Tools;
 

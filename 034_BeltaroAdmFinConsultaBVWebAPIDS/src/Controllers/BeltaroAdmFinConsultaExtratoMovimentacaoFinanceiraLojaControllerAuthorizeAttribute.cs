@@ -5,7 +5,6 @@ using System.Web.Http;
 using System.Web.Http.Controllers;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
-using Beltaro.Data.DbObjectsFramework;
 using System.Web.Hosting;
 using Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja;
 

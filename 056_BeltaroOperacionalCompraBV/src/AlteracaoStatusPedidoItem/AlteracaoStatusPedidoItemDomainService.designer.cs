@@ -359,7 +359,7 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
 					if (!OnValidatingChanges(changeSet))
 						return false;
 
-					var tempKeys = new Dictionary<object, object>();
+					var tempKeys = new Dictionary<object, string>();
 					if (_controlKeyMapping)
 					{
 						foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries)

@@ -1,8 +1,6 @@
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Operacional.BM.Data;
-using Beltaro.Operacional.BM.Dom;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem

@@ -7,8 +7,6 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Tools.Date;
-    using Beltaro.Tools.Extensions;
 
     /// <summary>
     /// Base for optional hooks. Each HasX property reports false unless overridden, and its paired

@@ -7,7 +7,6 @@ using System.ServiceModel;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 #else
-using Beltaro.Wcf.DomainServices.Hosting;
 #endif
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;

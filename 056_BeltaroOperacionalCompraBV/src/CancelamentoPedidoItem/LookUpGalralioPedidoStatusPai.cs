@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 #else
-using Beltaro.Wcf.DomainServices.Hosting;
 #endif
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Documento.BM;

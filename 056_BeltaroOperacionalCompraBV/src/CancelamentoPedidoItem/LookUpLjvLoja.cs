@@ -2,11 +2,6 @@ namespace Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem
 {
   using System;
   using Beltaro.Tools;
-  using Beltaro.Tools.ComponentModel.DataAnnotations;
-  using Beltaro.Tools.InteroperationEntities;
-  using Beltaro.Tools.Serialization;
-  using Beltaro.Tools.Utils;
-  using Beltaro.Tools.GeneratedCode;
   using System.ComponentModel.DataAnnotations;
   using System.Xml.Serialization;
   using System.Runtime.Serialization;

@@ -7,22 +7,16 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Linq;
-    using System.Linq.Dynamic;
     using System.Linq.Expressions;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.Exceptions;
     using Beltaro.LinqExtensions;
-    using Beltaro.Operacional.BV;
-    using Beltaro.Operacional.BuiltInLibrary;
-    using Beltaro.Security;
     using Beltaro.Operacional.BM;
     using Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra;
-    using Beltaro.Operacional.Common;
     using Beltaro.Tools;
-    using Beltaro.Operacional.BM.Entities;
     using System.Data.Entity.Infrastructure;
     using System.ComponentModel.Composition;
     

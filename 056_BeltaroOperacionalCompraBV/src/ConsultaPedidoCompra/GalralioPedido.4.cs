@@ -14,20 +14,13 @@ using System.Transactions;
 using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Extensions;
-using Beltaro.Administrativo.BM.LocalEntities;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.BusinessLogic;
 using Beltaro.Documento.BM;
-using Beltaro.Documento.BM.Extensions;
 using Beltaro.Operacional.ArtigoPreco.BV;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Compra.BV.Domains;
-using Beltaro.Operacional.Compra.BV.Extensions.MM_COMPRA_BV;
-using Beltaro.Operacional.SugestaoCompra.BV;
 using Beltaro.Tools;
-using Beltaro.Tools.BusinessLogic;
 #endregion
 
 namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra

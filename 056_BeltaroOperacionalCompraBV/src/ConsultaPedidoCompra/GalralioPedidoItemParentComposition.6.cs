@@ -9,13 +9,11 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 	using System.ServiceModel.DomainServices.Server;
 	using System.Xml.Serialization;
 	using Beltaro.Data;
-	using Beltaro.Data.Mapping;
 	using Beltaro.Tools;
 	using Beltaro.Operacional.ArtigoPreco.BV;
 	using Beltaro.Documento.BM;
 	using Beltaro.Administrativo.BM;
 	using Beltaro.Operacional.Compra.BV;
-	using Beltaro.Operacional.SugestaoCompra.BV;
 
 	public partial class GalralioPedidoItemParentComposition : Entity
 	{

@@ -32,7 +32,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=0, Name="Status")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[StringLength(40)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GALRALIO_PEDIDO_STATUS.DESC_STATUS]")]		
 		public string DescStatus
@@ -60,7 +60,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[Key()]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=1, Name="Código do Status", AutoGenerateField=false)]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GALRALIO_PEDIDO_STATUS.ID_PEDIDO_STATUS]")]		
 		public int IdPedidoStatus
 		{
@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=2, Name="Inativo", AutoGenerateField=false)]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[GALRALIO_PEDIDO_STATUS.INATIVO]")]		
 		public bool InativoStatus
 		{
@@ -108,7 +108,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=3, Name="Indica Status Item", AutoGenerateField=false)]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[GALRALIO_PEDIDO_STATUS.INDICA_STATUS_ITEM]")]		
 		public bool IndicaStatusItem
 		{
@@ -130,7 +130,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=4, Name="Indica Status Pedido", AutoGenerateField=false)]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[GALRALIO_PEDIDO_STATUS.INDICA_STATUS_PEDIDO]")]		
 		public bool IndicaStatusPedido
 		{
@@ -152,7 +152,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=5, Name="Tipo de Status")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[GALRALIO_PEDIDO_STATUS.LX_STATUS_GALRALIO_PEDIDO]")]		
 		public int LxStatusGalralioPedido
 		{
@@ -187,7 +187,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired = false, Name = "LxStatusGalralioPedidoName", EmitDefaultValue = true)]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=0, AutoGenerateField = true, Name="Tipo de Status")]
-		[System.ComponentModel.EditableAttribute(false)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(false)]
 		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[ComboBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[1]")]		
 		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="")]
 		public string LxStatusGalralioPedidoName

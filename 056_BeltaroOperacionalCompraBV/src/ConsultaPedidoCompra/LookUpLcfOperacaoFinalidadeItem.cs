@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.Documento.BM.BaseBELTARO;
 using Beltaro.Documento.BM;
 using Beltaro.Operacional.Compra.BV.Domains;
 using Beltaro;

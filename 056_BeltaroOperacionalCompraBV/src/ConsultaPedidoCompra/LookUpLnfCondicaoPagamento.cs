@@ -5,11 +5,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Beltaro.Tools;
-using Beltaro.Tools.TypeExtensions;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Data;
-using Beltaro.Data.Extensions;
-using Beltaro.Data.Providers;
 using Beltaro.Operacional.Compra.BV.Domains;
 
 

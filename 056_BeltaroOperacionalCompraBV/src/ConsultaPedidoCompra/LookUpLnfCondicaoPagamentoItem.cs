@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=0, Name="Código da Condição de Pagamento")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[StringLength(10)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.CODIGO_COND_PAGTO]")]		
 		public string CodigoCondPagto
@@ -48,7 +48,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=1, Name="Condição de Pagamento")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[StringLength(60)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.DESC_CONDICAO_PGTO]")]		
 		public string DescCondicaoPgto
@@ -77,7 +77,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[Key()]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=2, AutoGenerateField = false, Name="Id Condicao Pagamento")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.ID_CONDICAO_PAGAMENTO]")]		
 		public Nullable<int> IdCondicaoPagamento
 		{

@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=0, Name="Código do SKU")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[StringLength(25)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.COD_SKU]")]		
 		public string CodSku
@@ -58,7 +58,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=1, Name="SKU")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[StringLength(120)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.DESC_SKU]")]		
 		public string DescSku
@@ -81,7 +81,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=2, AutoGenerateField = false, Name="Id Artigo")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.PRD_ARTIGO.ID_ARTIGO]")]		
 		public int IdArtigo
 		{
@@ -107,7 +107,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[Key()]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=3, AutoGenerateField = false, Name="Id Sku")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.ID_SKU]")]		
 		public int IdSku
 		{
@@ -133,7 +133,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=4, Name="Código do Status")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.PRD_ARTIGO.PRD_STATUS.ID_STATUS]")]		
 		public short IdStatus
 		{
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=5, Name="Inativo")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[PRD_SKU_PRODUTO.PRD_ARTIGO.INATIVO]")]		
 		public bool Inativo
 		{
@@ -177,7 +177,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=6, Name="Indica SKU Compra")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[PRD_SKU_PRODUTO.INDICA_SKU_COMPRA]")]		
 		public bool IndicaSkuCompra
 		{
@@ -203,7 +203,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=7, Name="Tipo de Status")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.PRD_ARTIGO.PRD_STATUS.LX_STATUS]")]		
 		public byte LxStatus
 		{
@@ -229,7 +229,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=8, Name="Quantidade Mín. Compra")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_SKU_PRODUTO.QTDE_MIN_COMPRA]")]		
 		public Nullable<decimal> QtdeMinCompra
 		{

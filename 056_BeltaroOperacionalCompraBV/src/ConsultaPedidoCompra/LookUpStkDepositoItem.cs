@@ -26,7 +26,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=0, Name="Código do Depósito")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[StringLength(6)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.COD_DEPOSITO]")]		
 		public string CodDeposito
@@ -49,7 +49,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[System.Runtime.Serialization.DataMemberAttribute]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=1, Name="Depósito")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[StringLength(60)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.DESC_DEPOSITO]")]		
 		public string DescDeposito
@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[Key()]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=2, AutoGenerateField = false, Name="Id Filial Pfj")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.TBC_FILIAL.ID_FILIAL_PFJ]")]		
 		public int IdFilialPfj
 		{
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[Key()]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=3, AutoGenerateField = false, Name="Id Loja")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.LJV_LOJA.ID_LOJA]")]		
 		public Nullable<int> IdLoja
 		{
@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 		[Key()]
 		[System.Xml.Serialization.XmlAttribute]
 		[Display(Order=4, AutoGenerateField = false, Name="Id Stk Deposito")]
-		[System.ComponentModel.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
 		[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.ID_STK_DEPOSITO]")]		
 		public Nullable<int> IdStkDeposito
 		{

@@ -9,11 +9,8 @@ using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Enums;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
-using Beltaro.Documento.BM.Enums;
-using Beltaro.Administrativo.BM.Enums;
 
 namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
 {

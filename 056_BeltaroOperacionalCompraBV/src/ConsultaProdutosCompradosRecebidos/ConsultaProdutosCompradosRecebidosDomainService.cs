@@ -552,7 +552,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
         public override bool Submit(ChangeSet changeSet)
         {
             var result = false;
-            Dictionary<object, object> tempKeyValue;
+            Dictionary<object, string> tempKeyValue;
             try
             {
                 // The hierarchy is adjusted before anything else so that validation, key capture
@@ -566,7 +566,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
                 // A false result from validation stops the submit before any transaction is
                 // opened. In that case the finally block finds no transaction scope to dispose.
                 if (!OnValidatingChanges(changeSet)) return false;
-                tempKeyValue = new Dictionary<object, object>();
+                tempKeyValue = new Dictionary<object, string>();
                 // Key mapping is only collected when SaveEntities asked for it. The client-side
                 // keys are captured before the save because an insert replaces them with the
                 // database-generated keys.

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.BM.Exceptions;
 using Beltaro.Operacional.Compra.BV.Infrastructure.Models;
 using Beltaro.Operacional.Compra.BV.PedidoCompra;
 using Beltaro.Operacional.Compra.BV.Processos;

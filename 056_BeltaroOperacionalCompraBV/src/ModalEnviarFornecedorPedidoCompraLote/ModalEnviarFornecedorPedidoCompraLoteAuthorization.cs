@@ -6,7 +6,6 @@ namespace Beltaro.Operacional.Compra.BV.ModalEnviarFornecedorPedidoCompraLote
 	using System.Web.Security;
 	using global::System.ServiceModel.DomainServices.Hosting;
 	using global::System.ServiceModel.DomainServices.Server;
-	using global::System.ServiceModel.DomainServices.Server.ApplicationServices;
 	using Beltaro.Tools;
 	/// <summary>
 	/// Custom authorization attribute that implements the ServiceAuthorization interface for the <see cref="GalralioPedido"/> Update operation.

@@ -257,7 +257,7 @@ using Beltaro.Business.Tools;
             // A null context uses the parameterless Initialize, which is meant for calls made
             // outside a RIA request.
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 this.Initialize(context);
 
@@ -279,7 +279,7 @@ using Beltaro.Business.Tools;
             }
 
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 this.Initialize(context);
 

@@ -344,7 +344,7 @@ namespace Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote
                 currentChangeSet = changeSet = AdjustHierarchyForSaving(changeSet);
                 if (!OnValidatingChanges(changeSet))
                     return false;
-                Dictionary<object, object> mappingKeys = new Dictionary<object, object>();
+                Dictionary<object, string> mappingKeys = new Dictionary<object, string>();
 
                 // Entity keys are captured before saving so that inserted entities can later be
                 // mapped from their temporary key to the key assigned by the store. Keys are

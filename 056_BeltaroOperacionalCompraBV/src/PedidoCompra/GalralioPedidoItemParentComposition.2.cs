@@ -5,17 +5,12 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     using System.Data.Entity;
     using System.Linq;
     using System.Xml;
-    using Beltaro.Delegates;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Tools.Annotations;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Tools.Validation;
-    using Beltaro.Tools.Base;
-    using Beltaro.Tools.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Operacional.BM;
     using BV = Beltaro.Operacional.Compra.BV;

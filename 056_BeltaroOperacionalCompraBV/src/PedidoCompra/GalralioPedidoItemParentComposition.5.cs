@@ -2,18 +2,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.Business.LogicalDelete;
-using Beltaro.Communication;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
-using Beltaro.MVC;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Compra.BM;
-using Beltaro.Operacional.SugestaoCompra.BV;
-using Beltaro.OperationalServer;
-using Beltaro.OperationalServer.Business;
-using Beltaro.OperationalServer.Business.NegociacaoItem;
-using Beltaro.OperationalServer.EF.Operational;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompra

@@ -9,7 +9,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Tools.Resources;
     using Beltaro.Tools;
     
     

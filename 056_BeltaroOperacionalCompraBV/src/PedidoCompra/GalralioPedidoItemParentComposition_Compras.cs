@@ -5,15 +5,9 @@ using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Tools.Resources;
-using Beltaro.Tools.Resources.EditableText;
-using Beltaro.Tools.DataBinding;
 using Beltaro.Administrativo.BM;
-using Beltaro.Tools.InvokeService;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Session;
 using System.Net.Http;
-using Beltaro.Tools.GatewayHttpClient.Utils;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 {

@@ -2,17 +2,12 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Documento.BM;
 using Beltaro.Operacional.ArtigoPreco.BV;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.SugestaoCompra.BV;
 using Beltaro.Tools;
-using Beltaro.Tools.Linq;
-using Beltaro.Transacional.ERP.Data.EntityFramework;
-using MetadataClasses;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 

@@ -7,23 +7,13 @@ using System.Runtime.CompilerServices;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Administrativo.AccessControl;
-using Beltaro.Configurator;
-using Beltaro.Configurator.ServiceModel.DomainServices;
 using Beltaro.Data;
-using Beltaro.Data.HiddenFieldDetailView;
-using Beltaro.Data.HiddenFieldStickyForm;
-using Beltaro.Data.HiddenFieldWizard;
 using Beltaro.Documento.BM;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.ArtigoPreco.BV;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Compra.BV.DomainServices.PedidoCompra;
 using Beltaro.Operacional.Compra.BV.PedidoCompra;
-using Beltaro.Operacional.SugestaoCompra.BV.CondPagamentoControllerImplementationExt.Background;
-using Beltaro.Operacional.SvcAgrupamento;
 using Beltaro.Tools;
-using Beltaro.Tools.Collections;
 // End -- Extension Method Import -- 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 {

@@ -8,7 +8,6 @@ using System.Data.Entity;
 using System.Linq;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Operacional.BV;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompra

@@ -3,33 +3,13 @@ using System.Web;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Operacional.BM.PedidoCompra;
 using System.Linq.Expressions;
-using Beltaro.ArtigoPreco.BM.Preco;
-using Beltaro.Operacional.ArtigoPreco.BV.PrecoCompra;
-using Beltaro.Operacional.BM.ConsultaCompra;
 using System.Transactions;
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
-using Beltaro.DynamicDataQuery;
-using Beltaro.Operacional.BM.Compra;
-using Beltaro.Operacional.BM.SugestaoCompra;
-using Beltaro.Operacional.SugestaoCompra.BV;
 using Beltaro.Tools;
-using Beltaro.Operacional.SugestaoCompra.BM.PedidoCompraTitulo;
-using Beltaro.Documento.BM.PDF;
-using Beltaro.ArtigoPreco.BM.Artigo;
-using Beltaro.Administrativo.BM.SerivicoNfe;
-using Beltaro.Operacional.BM.Importacao.XML;
 using Beltaro.Operacional.BM;
-using Beltaro.Retaguarda.Service.Helper;
-using Beltaro.Operacional.BV.TipoPgtoFornecedor;
-using Beltaro.Operacional.ArtigoPreco.BV.Validate;
-using Beltaro.Operacional.BM.DigitacaoRapidaPC;
 using Newtonsoft.Json;
-using Beltaro.Operacional.Compra.Bussines;
-using Beltaro.DynamicDataQuery.Services.DomainServiceContainers;
-using Beltaro.Operacional.Compra.Bussines.PedidoCompra;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 {

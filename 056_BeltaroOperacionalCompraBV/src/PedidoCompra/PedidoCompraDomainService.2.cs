@@ -7,7 +7,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using Beltaro.Operacional.ArtigoPreco.BV;
     using System.ComponentModel.Composition;
     using Beltaro.Data;

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.ArtigoPreco.BV.ArtigoPreco;
 using Beltaro.Tools;
 using System;
 using System.ServiceModel.DomainServices.Hosting;

@@ -10,12 +10,9 @@ using Beltaro.Administrativo.BM;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Beltaro.Operacional.ArtigoPreco.BV;
-using Beltaro.Business.RetornoPadrao;
 using System.Collections.Generic;
 #if(TARGET_CLOUD)
-using Beltaro.Operacional.SugestaoCompra;
 #else
-using Beltaro.Operacional.SugestaoCompra.BV;
 #endif
 using System.ComponentModel.Composition;
 using System.Data.Entity;
@@ -24,9 +21,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
-using Beltaro.Tools.Helper;
 using System.Net.Http;
-using Beltaro.Operacional.BM.Helper;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 {

@@ -10,8 +10,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     using System.Data.Common;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Query;
-    using Beltaro.Data.Types;
 
     public partial class PedidoCompraDomainService : DomainService, IDataServiceContext
     {

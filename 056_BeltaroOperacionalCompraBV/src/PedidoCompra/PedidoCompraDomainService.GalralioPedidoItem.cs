@@ -16,12 +16,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     using Beltaro.Tools;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
-    using Beltaro.Operacional.BM.Dto;
-    using Beltaro.Administrativo.BM.Dto;
-    using Beltaro.Documento.BM.Dto;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BV;
-    using Beltaro.Operacional.SugestaoCompra.BV.Services;
 
     public partial class PedidoCompraDomainService
     {

@@ -10,7 +10,6 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Documento.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.ArtigoPreco.BV;
-using Beltaro.Operacional.SugestaoCompra.BV;
 
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompra

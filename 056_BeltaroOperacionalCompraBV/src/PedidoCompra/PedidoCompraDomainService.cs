@@ -26,9 +26,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 	using System.Web;
 	using CD = System.ComponentModel.DataAnnotations;
 	using Beltaro.Data;
-	using Beltaro.Data.Automation;
 	using Beltaro.Operacional.BM;
-	using Beltaro.Operacional.Compra.BV.PedidoCompra.Automation;
 
 	/// <summary>
 	/// Implements application logic using the BeltaroOperacional context.

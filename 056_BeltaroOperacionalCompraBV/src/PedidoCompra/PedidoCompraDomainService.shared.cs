@@ -9,28 +9,10 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     using System.ServiceModel.DomainServices.Server;
     using DocumentFormat.OpenXml;
     using Beltaro.Business.Tools;
-    using Beltaro.Commerce.ExcelUtil;
-    using Beltaro.Control.AtualizarPrecoMultiplano.BM;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
-    using Beltaro.Modularizacao.Arquitetura.CachedMixedRules;
-    using Beltaro.Modularizacao.BM;
-    using Beltaro.Modularizacao.BM.Data;
-    using Beltaro.Modularizacao.BM.DomainServices;
-    using Beltaro.Neogrid.Estrutura.BM.DomainServices;
-    using Beltaro.Operacional.ArtigoPreco.BV.Data;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.Data;
-    using Beltaro.Operacional.BM.Data.Queries;
-    using Beltaro.Operacional.BM.DomainServices;
-    using Beltaro.Operacional.Compra.BV.Data;
-    using Beltaro.Operacional.Compra.BV.DomainServices;
-    using Beltaro.Operacional.SugestaoCompra.BV.DomainServices;
-    using Beltaro.Parametrizacao.BM.Data;
-    using Beltaro.Parametrizacao.BM.DomainServices;
     using Beltaro.Tools;
-    using Beltaro.Tools.Serialization;
-    using BeltaroOrm.Linq;
 
     public partial class PedidoCompraDomainService : DomainService, IDataServiceContext
     {

@@ -7,10 +7,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 
     using Beltaro.Data;
-    using Beltaro.Data.Extensions;
-    using Beltaro.Data.Strategies;
-    using Beltaro.Data.EntityFramework;
-    using Beltaro.Tools.Exceptions;
     using Beltaro.Tools;
 
     /// <summary>

@@ -1,9 +1,6 @@
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.BeltaroOperacionalEntities;
-using Beltaro.Operacional.Compra.BV.PedidoCompraProduto.Impl;
 using Beltaro.Tools;
-using Beltaro.Tools.Enums;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -14,13 +11,8 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
 using System.Transactions;
-using Beltaro.Tools.AOP;
 using System.Security.Principal;
-using Beltaro.Documento.BM.MsvEntities;
-using Beltaro.Administrativo.BM.BeltaroAdministrativo;
-using Beltaro.Business.Tools.EntryPoints.Actions;
 using Beltaro.Documento.BM;
-using Beltaro.Tools.Terceiros;
 using System.Web;
 using System.Data.Entity.Validation;
 

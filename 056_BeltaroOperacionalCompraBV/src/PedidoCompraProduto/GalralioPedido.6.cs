@@ -9,8 +9,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 	using System.Runtime.Serialization;
 	using Beltaro.Data;
 	using Beltaro.Tools;
-    using Beltaro.Data.Query.Select;
-    using Beltaro.Data.Snapshots;
 	using System.Linq;
 
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.SugestaoCompra.BV;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 

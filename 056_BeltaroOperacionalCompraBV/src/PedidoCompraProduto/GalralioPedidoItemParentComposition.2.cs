@@ -2,7 +2,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
-    using Beltaro.Tools.Serialization;
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
@@ -19,10 +18,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
     using System.Xml.Serialization;
     using Newtonsoft.Json;
     using Beltaro.Data;
-    using Beltaro.Data.Extensions;
-    using Beltaro.Data.UserOptions;
     using EntityFramework = global::System.Data.Entity;
-    using Beltaro.Data.Attributes;
 
     /// <summary>
     /// No Metadata Documentation available.

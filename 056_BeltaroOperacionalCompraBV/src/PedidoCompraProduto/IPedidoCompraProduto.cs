@@ -2,9 +2,6 @@
 
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Operacional.Compra.BV.InformeEntrega;
-using Beltaro.Operacional.Compra.BV.PedidoCompraCredenciamento;
-using Beltaro.Operacional.Compra.BV.SKU;
 using Beltaro.Tools;
 
 #endregion

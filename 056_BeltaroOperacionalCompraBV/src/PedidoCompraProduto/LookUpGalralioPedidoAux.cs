@@ -2,7 +2,6 @@
 using System;
 using System.Runtime.Serialization; 
 using Beltaro.Tools;
-using Beltaro.Tools.Extension;
 using Beltaro.Data;
 using Beltaro.Operacional.Compra.BV.Domains;
 

@@ -4,10 +4,7 @@ using System.Security.Principal;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Business.Tools;
-using Beltaro.Data.ServiceActions;
-using Beltaro.Operacional.Compra.BM.Delegates;
 using Beltaro.Tools;
-using Beltaro.Tools.Exceptions;
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {
     /// <summary/>

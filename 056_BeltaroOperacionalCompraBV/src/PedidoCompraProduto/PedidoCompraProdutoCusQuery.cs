@@ -3,20 +3,15 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
     using System.Data.Entity;
     using Beltaro.LinqExtensions;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Compra.BV.PedidoCompraProduto.Custom;
     using Beltaro.Tools;
     using System.Data.Entity.Core.Objects;
     using Beltaro.Data;
     using System.ComponentModel.Composition;
     using System.Net.Http;
     using Newtonsoft.Json;
-    using Beltaro.Operacional.BM.Functions;
     using System.Net.Http.Formatting;
-    using Beltaro.Operacional.Compra.BV.PedidoCompraProduto.Json;
-    using Beltaro.Tools.Exceptions;
     using System.Data.Entity.Core;
     using Beltaro.Operacional.ArtigoPreco.BV;
-    using Beltaro.Operacional.Compra.BV.PedidoCompraProduto.ViewModel;
 
     // Classe de autorrizacão para o método GetLogPedidoMovimentacaoByEntitySearchNoAssociations
     public class LogPedidoMovimentacaoQueryCustomAuthorizationAutoAttribute : LogPedidoMovimentacaoMethodCustomAuthorizationAutoAttribute

@@ -6,13 +6,10 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Documento.BM;
-using Beltaro.Documento.Xml;
 using Beltaro.Operacional.BM;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Beltaro.Tools;
-using Beltaro.Tools.Dominio;
-using Beltaro.Operacional.BM.Query;
 using Beltaro.Data;
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {

@@ -8,16 +8,10 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
     using System.ServiceModel.DomainServices.Server;
 
     using Beltaro.Tools;
-    using Beltaro.Tools.Helper;
     using Beltaro.Operacional.ArtigoPreco.BV;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.Iniciadores;
-    using Beltaro.Operacional.BM.Operations;
-    using Beltaro.Operacional.SugestaoCompra.BV;
     using Beltaro.Documento.BM;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BM.Iniciadores;
-    using Beltaro.Administrativo.BM.Operations;
 
     using System.Linq.Expressions;
 

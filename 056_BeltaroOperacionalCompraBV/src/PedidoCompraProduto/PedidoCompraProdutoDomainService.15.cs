@@ -14,8 +14,6 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ComponentModel.Composition;
-using Beltaro.Tools.Contracts;
-using Beltaro.Tools.Impl;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto

@@ -9,7 +9,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.CriptografiaAcesso;
 using Beltaro.LinqExtensions;
 using System.Data.Entity;
 

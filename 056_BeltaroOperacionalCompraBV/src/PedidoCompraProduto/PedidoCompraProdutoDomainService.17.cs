@@ -6,7 +6,6 @@ using Beltaro.Operacional.BM;
 using Beltaro.Data;
 using System.Linq.Expressions;
 using Beltaro.Tools;
-using Beltaro.Operacional.SugestaoCompra.BV;
 using Beltaro.Administrativo.BM;
 using Beltaro.LinqExtensions;
 using Beltaro.Business.Tools;

@@ -13,12 +13,7 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.Resources;
 using Beltaro.Tools;
-using Beltaro.Operacional.BM.Compra;
-using Beltaro.Operacional.BM.Configuracoes.Flex;
-using Beltaro.Operacional.BM.Simulacao;
-using Beltaro.Operacional.BM.Sugestao;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto {
 public partial class PedidoCompraProdutoDomainService : DomainService, IDataServiceContext {

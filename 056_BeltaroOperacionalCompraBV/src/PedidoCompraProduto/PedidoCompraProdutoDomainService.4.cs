@@ -1,7 +1,5 @@
 using Beltaro.Data;
-using Beltaro.Operacional.ArtigoPreco.BV.PrdSkuProduto;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.SugestaoCompra.BV;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {
     using System;
-    using Beltaro.Operacional.Compra.BV.Pagination;
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -11,7 +10,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Data;
-    using System.Data.Configuration;
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects.DataClasses;
     using System.Data.Entity.Infrastructure;
@@ -19,10 +17,8 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
     using System.Data.Entity.SqlServer;
     using System.Data.Entity.Validation;
     using System.Linq;
-    using System.Linq.Dynamic;
     using System.Linq.Expressions;
     using System.Reflection;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
 

@@ -5,22 +5,17 @@ using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Tabelas;
-using Beltaro.Administrativo.BM.Tabelas;
 using Beltaro.LinqExtensions;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using System.ComponentModel.Composition;
 using Beltaro.Tools;
 using Newtonsoft.Json;
-using Beltaro.Operacional.Compra.BV.Helpers;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using static Beltaro.Operacional.SugestaoCompra.BV.SugComprasStructShare;
 using Beltaro.Operacional.ArtigoPreco.BV;
 using Beltaro.Documento.BM;
-using Beltaro.Documento.BM.Share;
-using Beltaro.Operacional.BM.Shares.PedidoCompraCis;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {

@@ -18,7 +18,6 @@ using Beltaro.Documento.BM;
 using Beltaro.Operacional.ArtigoPreco.BV;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.SugestaoCompra.BV;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {

@@ -11,18 +11,10 @@ using System.ComponentModel.Composition;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Tools;
-using Beltaro.Tools.Authorization;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Data;
-using Beltaro.Operacional.BV.SugestaoCompra;
 using Beltaro.Documento.BM;
-using Beltaro.Operacional.BV.HistoricoCompra;
-using Beltaro.Operacional.BV.EstoqueProduto;
-using Beltaro.Operacional.BV.Pesquisa;
 using Beltaro.Operacional.Compra.BV.PedidoCompraProduto;
 using Beltaro.Administrativo.BM;
-using Beltaro.Operacional.BV.ImpostoSugestaoCompra;
-using Beltaro.Operacional.BV.ImpostoRecolhido;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {

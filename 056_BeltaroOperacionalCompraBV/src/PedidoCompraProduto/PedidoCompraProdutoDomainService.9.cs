@@ -10,9 +10,7 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Data;
 using Beltaro.Documento.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.SugestaoCompra.BV;
 using Beltaro.Tools;
-using Beltaro.Operacional.Compra.BV.FornecedorCondicaoCompraPadrao;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {

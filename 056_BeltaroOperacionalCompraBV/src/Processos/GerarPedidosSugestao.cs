@@ -6,7 +6,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Documento.BM.Rules.Sequencial;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Rules;
-using Beltaro.Operacional.Compra.BV.Enumeradores;
 using Beltaro.Operacional.Compra.BV.Utils;
 
 namespace Beltaro.Operacional.Compra.BV.Processos

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.BM.Negociacao.Contratos;
 using System.Data.Entity;
 using Beltaro.Tools;
 using System.Runtime.CompilerServices;

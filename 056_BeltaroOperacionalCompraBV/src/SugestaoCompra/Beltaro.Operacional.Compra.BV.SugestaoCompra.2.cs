@@ -7,16 +7,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Metadata;
 using Beltaro.Business.Tools;
-using EfxObservable = Beltaro.Data.DomainService.EntityFramework.EfxObjectReferencesTracker;
 using Beltaro.Tools;
-using Beltaro.Administrativo.BM.Domain;
-using Beltaro.Administrativo.BM.Domain.Services;
-using Beltaro.Documento.BM.Configuration;
-using Beltaro.Tools.Serialization;
-using Beltaro.Data.EdmEntityObject;
-using Beltaro.Documento.BM.Options;
 
 namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
 {

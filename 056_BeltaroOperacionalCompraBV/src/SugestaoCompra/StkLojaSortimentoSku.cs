@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using System.ComponentModel;
-using Beltaro.Tools.Reflection;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 

@@ -7,13 +7,9 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using EF_Ext;
-using LinqExtensions;
 using System.Web;
 using Beltaro.Tools;
 using BC = Beltaro.Business.Tools;
-using Beltaro.Operacional.SugestaoCompra.BV.Objects;
-using Beltaro.Operacional.SugestaoCompra.BV;
 namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
 {
 	public partial class SugestaoComprasDomainService : DomainService, IDataServiceContext

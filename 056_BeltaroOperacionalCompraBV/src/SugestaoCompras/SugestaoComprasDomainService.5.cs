@@ -15,7 +15,6 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Operacional.BM;
-	using Beltaro.Operacional.Compra.BV.BusinessRules;
 	using Beltaro.Operacional.Compra.BV.SugestaoCompras;
 	using Beltaro.Tools;
 	

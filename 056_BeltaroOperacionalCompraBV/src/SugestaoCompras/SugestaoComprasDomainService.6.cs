@@ -6,12 +6,9 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras {
     using System.Linq;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
-    using Beltaro.Operacional.Compra.BM.SugestaoCompras;
     using Beltaro.Tools;
     using Beltaro.Data;
     using System.Data.Entity;
-    using Beltaro.Operacional.Compra.BM;
-    using Beltaro.Compra.BV;
 
 
     public partial class SugestaoComprasDomainService : DomainService, IDataServiceContext {

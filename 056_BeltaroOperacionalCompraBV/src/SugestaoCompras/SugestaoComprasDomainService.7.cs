@@ -10,7 +10,6 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
     using Beltaro.Operacional.ArtigoPreco.BV;
-    using Beltaro.Operacional.SugestaoCompra.BV;
     using Beltaro.Administrativo.BM;
 
     public partial class SugestaoComprasDomainService : System.ServiceModel.DomainServices.Server.DomainService, Beltaro.Data.IDataServiceContext

@@ -1,7 +1,5 @@
 using System;
 using Beltaro.Data;
-using Beltaro.Exception;
-using Beltaro.Operacional.Compra.BM;
 using Beltaro.Operacional.Compra.BV.SugestaoCompras;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -13,8 +11,6 @@ using Beltaro.Tools;
 using System.Xml;
 using System.Runtime.Serialization;
 using Beltaro.Administrativo.BM;
-using Beltaro.Operacional.ArtigoPreco.BV.Listas;
-using Beltaro.Operacional.ArtigoPreco.BV.Artigo;
 
 
 namespace Beltaro.Operacional.Compra.BV.SugestaoCompras

@@ -11,7 +11,6 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Operacional.ArtigoPreco.BV;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.SugestaoCompra.BV;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
     

@@ -1,7 +1,5 @@
-using Beltaro.Operacional.Compra.BV.CrossCutting.Obj.Response;
 using Beltaro.Operacional.Compra.BV.CrossCutting.Request;
 using Beltaro.Operacional.Compra.BV.CrossCutting.Response;
-using Beltaro.Operacional.Compra.BV.CrossCutting.Response.SugestaoCompra;
 using Beltaro.Operacional.Compra.BV.UseCase.Contracts;
 using Newtonsoft.Json;
 using System;

@@ -93,7 +93,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 					_repository = new DataServiceRepository<CancelamentoPedidoItemDomainService>(
 						new[]
 						{
-								typeof(CancelamentoPedidoItemDomainService.GalralioPedidoItem)
+								typeof(CancelamentoPedidoItem.GalralioPedidoItem)
 						}
 					);
 

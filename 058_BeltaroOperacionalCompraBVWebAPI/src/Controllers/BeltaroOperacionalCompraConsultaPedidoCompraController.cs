@@ -2,7 +2,6 @@ using Breeze.WebApi2;
 using Breeze.ContextProvider;
 using Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra;
 using Beltaro.Tools;
-using Beltaro.Tools.CustomAttributes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

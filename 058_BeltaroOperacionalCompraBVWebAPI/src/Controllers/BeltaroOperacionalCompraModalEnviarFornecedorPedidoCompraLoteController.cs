@@ -287,7 +287,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         public IQueryable<GalralioPedido> GetSampleGalralioPedido(string details)
         {
             // declare a new list 
-            List<GalralioPedido> sampleEntity = repository.Context.GetGalralioPedidoByEntitySearchNoAssociations().Take(100).ToList();
+            List<GalralioPedido> sampleEntity = repository.Context.GetGalralioPedidoByEntitySearchNoAssociations(string.Empty).Take(100).ToList();
 
             return sampleEntity.AsQueryable();
         }

@@ -1,20 +1,13 @@
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Beltaro.Operacional.Compra.BV;
-using Beltaro.Operacional.Compra.BV.DAL;
-using Beltaro.Structures;
 using System.Linq;
 using System.Web.Http;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Beltaro.Business.Exceptions;
-using Beltaro.Tools.Log;
-using Beltaro.DataService.Policy;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.Compra.BV.Compras;
 using System.Net.Http;
-using Beltaro.Tools.Log.Request;
 
 namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 {

@@ -8,7 +8,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Beltaro.LinqExtensions;
 using System.Net.Http;
-using Beltaro.Tools.LinqtoEdmx;
 using Microsoft.Data.Edm;
 using Beltaro.Business.Tools;
 using System.Web.Http.OData;

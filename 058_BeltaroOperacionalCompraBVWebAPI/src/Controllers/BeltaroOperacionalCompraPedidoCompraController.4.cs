@@ -19,7 +19,6 @@ using Beltaro.Operacional.Compra.BV.Rules;
 using System.Net.Http.Formatting;
 using Beltaro.Operacional.Compra.BV.Infrastructure.Models;
 using Beltaro.Operacional.Compra.BV.Infrastructure;
-using Beltaro.Operacional.Compra.BV.Config;
 using Beltaro.Operacional.Compra.BV.Domains;
 using Beltaro.Operacional.Compra.BV.Processos;
 using Beltaro.Operacional.BM;

@@ -1,11 +1,8 @@
 using Breeze.ContextProvider;
 using Breeze.ContextProvider.EF6;
 using Beltaro.Business.Tools;
-using Beltaro.LinqExtensions.Sql.Extensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Models;
 using Beltaro.Operacional.Compra.BV.Utils;
-using Beltaro.Operacional.Compra.BV.Utils.Compra;
 using Beltaro.Tools;
 using Microsoft.Data.OData.Query;
 using Newtonsoft.Json;
@@ -17,7 +14,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Net.Http;
 using System.Web.Http;
-using System.Web.OData;
 
 namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 {

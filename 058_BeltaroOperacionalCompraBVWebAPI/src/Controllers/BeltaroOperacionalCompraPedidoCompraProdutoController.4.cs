@@ -16,7 +16,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.Compra.BV;
 using Beltaro.Operacional.Compra.BV.PedidoCompraProduto;
 using Beltaro.Operacional.Compra.BV.Rules;
-using Beltaro.Administrativo.BM.Utils;
 using Beltaro.Operacional.BM;
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
@@ -27,7 +26,6 @@ using Newtonsoft.Json.Linq;
 using Beltaro.Business.Tools;
 using System.IO;
 using Beltaro.Operacional.Compra.BV.Domains;
-using Beltaro.Operacional.Compra.BV.Config;
 using Beltaro.Operacional.Compra.BV.Processos;
 
 using Beltaro.Operacional.Compra.BV.Infrastructure;

@@ -3,12 +3,9 @@ using System.Linq;
 using System.Text;
 using System.Web.Http.OData;
 
-using Beltaro.Data.Entity.AuxiliaryViews;
-using Beltaro.Operacional.Compra.BM;
 using Beltaro.Operacional.Compra.BV.PedidoCompraProduto;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using Beltaro.Tools.Services;
 using Newtonsoft.Json;
 
 namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers

@@ -7,10 +7,8 @@ using System.Web.Http.OData;
 
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.DataService;
-using Beltaro.ServiceModel.DomainServices;
 using Beltaro.Operacional.Compra.BV.SugestaoCompras;
 using Beltaro.Operacional.Compra.BV;
 

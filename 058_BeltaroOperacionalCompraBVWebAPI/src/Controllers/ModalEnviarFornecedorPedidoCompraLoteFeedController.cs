@@ -68,7 +68,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [BeltaroOperacionalCompraModalEnviarFornecedorPedidoCompraLoteControllerAuthorize]
         public IQueryable<GalralioPedido> GetGalralioPedido()
         {
-            return Context.GetGalralioPedidoByEntitySearchNoAssociations().AsQueryable();
+            return Context.GetGalralioPedidoByEntitySearchNoAssociations(string.Empty).AsQueryable();
         }
 
     }

@@ -20,7 +20,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
     [BeltaroPublicationView(PrimaryKeys = "LJV_MOTIVO_DEVOLUCAO.ID_MOTIVO_DEVOLUCAO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
 	[Export(typeof(object))]
     [ExportMetadata("ImplementationName", "Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucao")]
-	public class LjvMotivoDevolucao : Beltaro.Data.Entity
+	public partial class LjvMotivoDevolucao : Beltaro.Data.Entity
 	{
         private bool _AprovacaoGerente;
         private string _CodMotivoDevolucao;

@@ -91,9 +91,9 @@ public class LjvFidelidadePrograma : Entity
 			// The three expressions below build the filter IdFidelidadePrograma == this program's
 			// key. For example, key 7 loads only messages whose IdFidelidadePrograma is 7.
 			var filterdetails = new EntitySearch("LjvFidelidadeProgramaMensagem");
-			filterdetails.Expressions.Add(new EntitySearchExpression((EntitySearchExpressionName)EntitySearchExpressionName.PropertyPath, (object)"IdFidelidadePrograma"));
-			filterdetails.Expressions.Add(new EntitySearchExpression((EntitySearchExpressionName)EntitySearchExpressionName.Operator, (object)"=="));
-			filterdetails.Expressions.Add(new EntitySearchExpression((EntitySearchExpressionName)EntitySearchExpressionName.PropertyValue, (object)IdFidelidadePrograma));
+			filterdetails.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyPath, (object)"IdFidelidadePrograma"));
+			filterdetails.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, (object)"=="));
+			filterdetails.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, (object)IdFidelidadePrograma));
 			listEntitySearch.Add(filterdetails);
 			var serializedEntity = SerializationManager<List<EntitySearch>>.ObjectToString(listEntitySearch);
 			// Messages are queried only when none are loaded. An already filled list is kept and

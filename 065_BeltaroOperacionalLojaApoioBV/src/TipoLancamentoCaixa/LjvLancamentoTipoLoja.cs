@@ -493,7 +493,7 @@ if(codigoFilialOject!=null)
             // A missing tipo id becomes 0 and a missing link id becomes 0, while IdLoja stays
             // null. The use case receives these values as they are, so 0 and null stand for "not
             // given".
-            short idLancamentoTipo = MethodsEntitySearch.GetValueEntitySearch(entitySearch, "IdLancamentoTipo", typeof(short)) ?? 0;
+            short idLancamentoTipo = MethodsEntitySearch.GetValueEntitySearch(entitySearch, "IdLancamentoTipo", typeof(short)) ?? (short)0;
             int? idLoja = MethodsEntitySearch.GetValueEntitySearch(entitySearch, "IdLoja", typeof(int));
             int idLancamentoTipoLoja = MethodsEntitySearch.GetValueEntitySearch(entitySearch, "IdLancamentoTipoLoja", typeof(int)) ?? 0;
             // The results come from the use case rather than from dynQuery and parameters, which

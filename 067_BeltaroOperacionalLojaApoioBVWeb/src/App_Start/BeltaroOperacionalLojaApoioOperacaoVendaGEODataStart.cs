@@ -3,6 +3,7 @@ using System.Web.Http.OData.Builder;
 using System.Web.Http.OData.Extensions;
 using System.Web.Http.OData.Routing;
 using System.Web.Http.OData.Routing.Conventions;
+using Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE;
 using Beltaro.DataService;
 using Microsoft.Data.Edm;
 

@@ -7,6 +7,7 @@ using System.Web;
 using System.Web.Http;
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
+using Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE;
 using Beltaro.DataService;
 using Beltaro.Operacional.Loja.Apoio.BV.Domains;
 using Beltaro.Tools;

@@ -5,6 +5,7 @@ using System.Text;
 using System.Linq;
 using System.Net.Http;
 
+using Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Extensions;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {

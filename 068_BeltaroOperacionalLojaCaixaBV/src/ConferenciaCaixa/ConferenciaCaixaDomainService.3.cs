@@ -1,25 +1,18 @@
 using System.Collections.Generic;
 using System.Transactions;
-using Beltaro.Business.Tools.Workflow;
-using Beltaro.Operacional.Loja.Caixa.BM.ConferenciaCaixa;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
-using Beltaro.LinqExtensions.Helpers;
-using Beltaro.Operacional.Loja.Caixa.BM;
-using Beltaro.Operacional.Loja.Caixa.BM.Utils;
 using Beltaro.Tools;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.Entity;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.ComponentModel.Composition;
 using System.Data.SqlClient;
 using Beltaro.Data;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
-using Beltaro.Operacional.BM.Enumeracoes;
 using Beltaro.Operacional.BM;
 using System.ComponentModel.DataAnnotations;
 

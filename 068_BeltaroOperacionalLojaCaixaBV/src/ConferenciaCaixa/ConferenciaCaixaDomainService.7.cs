@@ -11,34 +11,8 @@ using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using Beltaro.Operacional.Cliente.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Financeiro.Venda.BM;
 using Beltaro.Business.Tools;
-using Beltaro.Framework.BV.ShoppingCarts;
-using Beltaro.Loja.Servico.Wcf.WSCarrinho;
-using Beltaro.Operacional.Loja.Servico.Wcf.WSLigacaoEBSV2;
-using Beltaro.Operacional.BM.Constants;
-using Beltaro.Operacional.Loja.Atendimento.BM.Modelos.ApagarEm02_2021;
-using Beltaro.Operacional.Loja.BM.Constants;
-using Beltaro.Financeiro.BM.Enumeradores;
-using Beltaro.Operacional.Loja.Atendimento.BM;
-using Beltaro.Operacional.Loja.Servico.Wcf.WSAntiFraude.Class;
-using Beltaro.Operacional.Loja.BM.Config;
-using Beltaro.Operacional.BM.Config;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.BM.Atendimento;
-using Beltaro.Financeiro.BV.MeiosDePagamento.DomainService;
-using Beltaro.Financeiro.BV.Cobranca.DomainService;
-using Beltaro.Loja.Servico.Wcf.WSProduto;
-using Beltaro.Operacional.Preco.BM;
-using Beltaro.Operacional.Preco.Repositorio;
-using Beltaro.Framework.BM;
-using Beltaro.Operacional.BM.Transacao;
-using Beltaro.Framework.BM.Constantes;
-using ModeloConferenciaCaixa = Beltaro.Operacional.Loja.BM.ConferenciaCaixa;
-using Beltaro.Operacional.BV.Produto.DomainService.Repositorio;
-using Beltaro.Operacional.BM.Tef;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
 {

@@ -20,12 +20,7 @@ using Beltaro.Operacional.Loja.Caixa.BV;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Data.Common;
 using Common = Beltaro.Operacional.Loja.Caixa.BV;
-using Beltaro.Tools.Base;
-using Beltaro.Tools.Base.Caching;
-using Beltaro.Operacional.Loja.Caixa.BV.Common;
-using Beltaro.Financeiro.BM.Semantica;
 using BeltaroOperacionalLojaCaixaTable = Beltaro.Operacional.BM.BeltaroOperacional;
 
 

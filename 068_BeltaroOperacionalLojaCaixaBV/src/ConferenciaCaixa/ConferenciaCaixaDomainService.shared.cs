@@ -516,7 +516,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa {
                                     { 
                                         EntityTypeName = type.FullName,
                                         RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete) ? null : findKeys,
-                                        TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? newEntities[entry.Entity] : findKeys
+                                        TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? (string)newEntities[entry.Entity] : findKeys
                                     });
                             }
                         }

@@ -7,16 +7,9 @@ using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using System.Security;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Authentication;
-using Beltaro.Tools.Security;
-using Beltaro.Tools.Attributes;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.Enums;
-using Beltaro.Data.Mapping;
-using Beltaro.Data.Paging;
-using Beltaro.LinqExtensions.Standard;
 using Beltaro.Operacional.BM;
 using Beltaro.Financeiro.BM;
 

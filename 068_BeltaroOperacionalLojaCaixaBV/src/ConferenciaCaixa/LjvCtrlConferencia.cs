@@ -9,11 +9,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Caixa.BV.Dto;
 using Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa;
-using Beltaro.Operacional.Loja.Caixa.BV.GestaoDeCartoes;
-using Beltaro.Operacional.Loja.Caixa.BV.GestaoDeCaixa;
-using Beltaro.Operacional.Loja.Caixa.BV.Services;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa

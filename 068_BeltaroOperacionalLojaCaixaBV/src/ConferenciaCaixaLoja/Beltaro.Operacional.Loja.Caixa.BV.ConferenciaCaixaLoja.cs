@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Operacional.BM.ConferenciaCaixaLoja;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 {

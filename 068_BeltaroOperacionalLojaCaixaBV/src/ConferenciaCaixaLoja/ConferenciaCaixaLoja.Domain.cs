@@ -8,7 +8,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
     using System.Xml.Serialization;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.Data.Extensions;
     using Beltaro.Data;
 
     public partial class ConferenciaCaixaLojaDomainService : DomainService, IDataServiceContext

@@ -8,16 +8,8 @@ using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Operacional;
-using Beltaro.Operacional.BM.EEP;
-using Beltaro.Operacional.BM.Estoque;
-using Beltaro.Operacional.BM.Fiscal;
-using Beltaro.Operacional.BM.Financeiro;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Operacional.BM.Etl;
 using Beltaro.Financeiro.BM;
 using Beltaro.Framework.BV;
-using Beltaro.Tools.Validation;
 using System.Diagnostics.CodeAnalysis;
 
 

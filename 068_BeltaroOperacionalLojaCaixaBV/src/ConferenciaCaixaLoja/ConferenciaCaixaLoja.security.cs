@@ -12,7 +12,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	#region ConferenciaCaixaLancamentoLoja
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaCaixaLancamentoLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -58,7 +58,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// Insert check for ConferenciaCaixaLancamentoLoja with AuthorizationType.Inserir; the steps
 	/// match the update check.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaCaixaLancamentoLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -79,7 +79,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// Delete check for ConferenciaCaixaLancamentoLoja with AuthorizationType.Excluir.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaCaixaLancamentoLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -100,7 +100,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// Query check for ConferenciaCaixaLancamentoLoja with AuthorizationType.Pesquisar.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaCaixaLancamentoLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -124,7 +124,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	#region ConferenciaCaixasLoja
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaCaixasLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaCaixasLoja insert check with AuthorizationType.Inserir.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaCaixasLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -170,7 +170,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaCaixasLoja delete check with AuthorizationType.Excluir.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaCaixasLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -191,7 +191,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaCaixasLoja query check with AuthorizationType.Pesquisar.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaCaixasLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -215,7 +215,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	#region ConferenciaTotais
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaTotaisUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -240,7 +240,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaTotais insert check with AuthorizationType.Inserir.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaTotaisInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -261,7 +261,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaTotais delete check with AuthorizationType.Excluir.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaTotaisDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaTotais query check with AuthorizationType.Pesquisar.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class ConferenciaTotaisQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)

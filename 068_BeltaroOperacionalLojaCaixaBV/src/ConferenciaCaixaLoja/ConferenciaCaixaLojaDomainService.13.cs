@@ -11,9 +11,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	using Beltaro.LinqExtensions;
-	using Beltaro.Operacional.BM.Document;
-	using Beltaro.Operacional.BM.Catalog;
-	using Beltaro.Operacional.BM.ModelManagement;
 
 	// Apply this attribute in order to enable client access
 	// for every exposed query method within this domain service class.

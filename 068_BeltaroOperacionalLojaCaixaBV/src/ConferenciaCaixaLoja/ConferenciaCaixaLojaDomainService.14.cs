@@ -6,8 +6,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Data;
-	using Beltaro.Operacional.BM.ConferenciaCaixaLoja;
-	using Beltaro.Operacional.Loja.Caixa.BM.ConferenciaCaixaLoja;
 	using Beltaro.Tools;
 	
     /// <summary>

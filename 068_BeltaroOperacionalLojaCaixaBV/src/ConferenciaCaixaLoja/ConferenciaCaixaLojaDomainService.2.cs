@@ -1,5 +1,4 @@
 using Beltaro.Data;
-using Beltaro.Framework.Autorizacao.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using System;

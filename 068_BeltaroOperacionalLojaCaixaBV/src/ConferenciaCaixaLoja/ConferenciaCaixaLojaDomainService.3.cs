@@ -4,8 +4,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
-    using Beltaro.Operacional.Loja.Caixa.BM.ConferenciaCaixaLoja;
 
     public partial class ConferenciaCaixaLojaDomainService : DomainService, Beltaro.Data.IDataServiceContext
     {

@@ -2,24 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Data.Objects.SqlClient;
-using Beltaro.Operacional.BV.Interfaces;
-using Beltaro.Operacional.BM.Interfaces;
-using Beltaro.Operacional.BM.EDM;
-using Beltaro.Operacional.BM.EDM.Proxies;
-using Beltaro.Operacional.BM.EDM.BM;
-using Beltaro.Tools.Autorizacao;
-using Beltaro.BaseClasses;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.DynamicQuery;
 
 
 

@@ -11,7 +11,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	using System.ServiceModel.DomainServices.Server;
 	using System.Transactions;
 	using Beltaro.Data;
-	using Beltaro.Data.SqlClient;
 	using Beltaro.LinqExtensions;
 	using Beltaro.Tools;
 	

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Operacional.Loja.Caixa.BM;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 {

@@ -6,9 +6,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Framework.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Resources;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja

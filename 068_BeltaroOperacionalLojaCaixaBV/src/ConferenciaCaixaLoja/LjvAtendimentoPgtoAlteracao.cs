@@ -10,7 +10,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 using System.Runtime.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.BeltaroEntityFramework;
 using System.Linq.Expressions;
 using Beltaro.Operacional.BM;
 using System.Xml.Serialization;

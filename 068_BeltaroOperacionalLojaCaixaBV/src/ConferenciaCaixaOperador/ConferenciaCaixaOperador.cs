@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using Beltaro.LinqExtensions;
 using Beltaro.Business.Tools;
-using Beltaro.Framework.Autorizacao.BM;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 {

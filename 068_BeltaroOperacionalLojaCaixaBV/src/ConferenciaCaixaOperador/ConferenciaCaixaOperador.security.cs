@@ -12,7 +12,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	#region Pagamentos_Detalhes
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class Pagamentos_DetalhesInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -57,7 +57,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// Same flow as the insert check, for deleting Pagamentos_Detalhes with
 	/// AuthorizationType.Excluir.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class Pagamentos_DetalhesDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// <summary>
 	/// Same flow, for querying Pagamentos_Detalhes with AuthorizationType.Pesquisar.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class Pagamentos_DetalhesQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	#region Pesquisa
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class PesquisaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// Pesquisa insert check with AuthorizationType.Inserir. Because the key is shared, this grants
 	/// the same right as the Pagamentos_Detalhes insert check.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class PesquisaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// <summary>
 	/// Pesquisa delete check with AuthorizationType.Excluir.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class PesquisaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -170,7 +170,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// <summary>
 	/// Pesquisa query check with AuthorizationType.Pesquisar.
 	/// </summary>
-	[Beltaro.Beltaro(Beltaro.BeltaroAttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class)]
 	public class PesquisaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)

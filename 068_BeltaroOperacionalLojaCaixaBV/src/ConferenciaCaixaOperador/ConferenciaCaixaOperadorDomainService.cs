@@ -12,9 +12,7 @@ using Beltaro.LinqExtensions;
 using Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador;
 using System.Linq.Expressions;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Operacional.BM.BMResources;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.ValidationAttributes;
 using Beltaro.Operacional.BM;
 using System.Data;
 

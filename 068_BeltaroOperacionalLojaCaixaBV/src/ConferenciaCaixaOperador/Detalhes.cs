@@ -5,13 +5,9 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Caixa.BM.ConferenciaCaixaOperador;
 using Beltaro.Operacional.Loja.Caixa.BV.Domains;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Data.DataAccessLayer;
-using Beltaro.Operacional.Loja.Caixa.BM.ConferenciaCaixaOperador.Extensions;
-using Beltaro.Tools.Exceptions;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 {

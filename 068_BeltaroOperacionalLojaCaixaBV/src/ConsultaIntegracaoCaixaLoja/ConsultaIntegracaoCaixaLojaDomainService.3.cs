@@ -14,10 +14,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja {
         using Beltaro.Tools;
         using Beltaro.Business.Tools;
         using Beltaro.Data;
-        using Beltaro.Framework.BV.Services;
         using Beltaro.Financeiro.BM;
         using Beltaro.Framework.BV;
-        using Beltaro.Framework.Data.LinqExtensions;
         using BM = Beltaro.Operacional.Loja.Caixa.BM;
     
     using Beltaro.Operacional.BM;

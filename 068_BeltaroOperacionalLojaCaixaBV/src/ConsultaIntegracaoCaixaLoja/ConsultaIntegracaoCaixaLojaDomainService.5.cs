@@ -2,12 +2,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Framework.Authorization;
-using Beltaro.Framework.BusinessViews.Authorization;
 using System;
-using Beltaro.Operacional.Loja.Caixa.BM;
-using Beltaro.Operacional.Loja.Caixa.Entities;
-using Beltaro.Operacional.Loja.Caixa.Entities.enums;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja

@@ -1,4 +1,3 @@
-using Beltaro.Data.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -6,18 +5,13 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.Context;
 using Beltaro.Framework.BV;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.Loja.Caixa.BM;
 using Beltaro.Tools;
 using System.Transactions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using Beltaro.Framework.Modularizacao.BM;
-using Operacional.Loja.Caixa.BM;
-using Beltaro.Tools.Attributes;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 {

@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.Loja.Caixa.BM;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Financeiro.BM;
-using Beltaro.Framework.Autorizacao.BM;
 using Beltaro.Framework.BV;
 using Beltaro.Business.Tools;
 

@@ -6,13 +6,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System;
 using Beltaro.Data;
-using Beltaro.Framework.Autorizacao.BM.Config;
-using Beltaro.Framework.Autorizacao.BM.Config.Attribute;
 using Beltaro.Framework.BV;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.BM.Consolidacao;
-using Beltaro.Operacional.BM.Operacional;
-using Beltaro.Operacional.BM.Operacional.Manager.Facade;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja

@@ -6,16 +6,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.Objects;
-using Beltaro.Framework.Autorizacao.BV.Security.Extension;
-using Beltaro.Framework.Autorizacao.BV.Servicos;
-using Beltaro.Framework.Autorizacao.BV.Utils;
-using Beltaro.Operacional.CMV.BM.EntityTypes;
-using Beltaro.Operacional.CMV.BM.DTO;
-using Beltaro.Operacional.BM.EntityTypes;
 using Beltaro.Tools;
 using Newtonsoft.Json;
-using Beltaro.Financeiro.BM.EntityTypes;
 
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Business.Rules;
-using Beltaro.Operacional.Loja.Caixa.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Text;
 using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja

@@ -11,9 +11,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Operacional.BM.ConsultaIntegracaoCaixaLoja;
 #if !REMOVER_FINANCEIRO
-    using Beltaro.Financeiro.BM.ConsultaIntegracaoCaixaLoja;
 #endif
 
     public partial class ConsultaIntegracaoCaixaLojaDomainService : DomainService, IDataServiceContext

@@ -14,7 +14,6 @@ using Newtonsoft.Json;
 using System.Runtime;
 using Newtonsoft.Json.Linq;
 using Beltaro.Framework.BV;
-using Beltaro.Operacional.BM.Auxiliar;
 using System.Data.Entity.Infrastructure;
 using System.Data.Common;
 using System.Xml.Serialization;
@@ -25,19 +24,15 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.DomainService;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
 using System.Runtime;
 using Newtonsoft.Json.Linq;
 using Beltaro.Framework.BV;
-using Beltaro.Operacional.BM.Auxiliar;
-using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja {
 	public partial class LjvCaixaLancamento : Entity {

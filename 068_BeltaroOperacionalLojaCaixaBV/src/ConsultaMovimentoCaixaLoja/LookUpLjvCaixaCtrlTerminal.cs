@@ -3,7 +3,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;
-    using Beltaro.Operacional.Loja.Caixa.BV.Resources;
     using System.Runtime.Serialization;
     using Beltaro.Tools;
 

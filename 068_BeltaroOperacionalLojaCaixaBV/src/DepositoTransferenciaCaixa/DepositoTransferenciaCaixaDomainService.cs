@@ -11,7 +11,6 @@ using System.Data.Entity;
 using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Data;
-using System.Linq.Dynamic;
 using Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa;
 
 

@@ -21,7 +21,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     using Beltaro.Tools;
     using Beltaro.LinqExtensions;
     using System.Reflection;
-    using Beltaro.Framework.Autorizacao.BM;
     using ChangeOperation = global::System.ServiceModel.DomainServices.Server.ChangeOperation;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLancamentoDeCaixaDomainService", CodeProcessor = typeof(global::Beltaro.Tools.MethodPatchingCodeProcessor))]
@@ -478,7 +477,7 @@ protected BeltaroOperacional DbContext
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Delete ? null : realKeyValue),
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? mapeamentoChavesTempRealInsert[entry.Entity] : realKeyValue)
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? (string)mapeamentoChavesTempRealInsert[entry.Entity] : realKeyValue)
                                 });
                             }
                         }

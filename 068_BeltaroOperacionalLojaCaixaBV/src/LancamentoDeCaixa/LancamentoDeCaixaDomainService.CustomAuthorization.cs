@@ -3,19 +3,9 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Providers;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Mensagens;
-using Beltaro.Operacional.BM.ModeloComum;
-using Beltaro.Operacional.BM.PropriedadesComplementares;
-using Beltaro.Operacional.BM.Valores;
-using Beltaro.Operacional.BV.Validations;
 using Beltaro.Tools;
-using Beltaro.Framework.Autorizacao.BM;
 using Beltaro.Financeiro.BM;
-using Beltaro.Framework.Version;
-using Beltaro.Operacional.BV;
-using Beltaro.Tools.Extensoes;
 
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa

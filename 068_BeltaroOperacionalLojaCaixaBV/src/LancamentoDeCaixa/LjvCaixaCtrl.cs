@@ -12,7 +12,6 @@ using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using System.Data.Entity;
 using System.Xml.Serialization;
-using Beltaro.Tools.XmlFormatter;
 using System.Runtime.CompilerServices;
 
 
@@ -473,7 +472,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa {
 		/// <summary>
 		/// There are no comments for LJV_CTRL in the schema.
 		/// </summary>		
-		[DataMember(Name = "LjvCtrl", EmitDefaultValue = true), Include, Association(Name = "FK_LjvCtrl_LjvCaixaCtrl", ThisKey = "IdControle", OtherKey = "IdControle", IsForeignKey = true), Display(AutoGenerateField = false), XmlAttribute, XmlIgnore, SoapIgnore]
+		[DataMember(Name = "LjvCtrl", EmitDefaultValue = true), Include, Association("FK_LjvCtrl_LjvCaixaCtrl", "IdControle", "IdControle", IsForeignKey = true), Display(AutoGenerateField = false), XmlAttribute, XmlIgnore, SoapIgnore]
 		public LjvCtrl LjvCtrl {
 			get {
 				return this._LjvCtrl;
@@ -488,7 +487,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa {
         /// <summary>
         /// There are no comments for LJV_CAIXA_CTRL_LISTA in the schema.
         /// </summary>
-        [DataMember(Name = "LjvCaixaLancamentoList", EmitDefaultValue = true), Include, Association(Name = "FK_LjvCaixaCtrl_LjvCaixaLancamento", ThisKey = "IdCaixaCtrl", OtherKey = "IdCaixaCtrl", IsForeignKey = false), Display(AutoGenerateField = false), Composition, XmlAttribute, XmlIgnore, SoapIgnore]
+        [DataMember(Name = "LjvCaixaLancamentoList", EmitDefaultValue = true), Include, Association("FK_LjvCaixaCtrl_LjvCaixaLancamento", "IdCaixaCtrl", "IdCaixaCtrl", IsForeignKey = false), Display(AutoGenerateField = false), Composition, XmlAttribute, XmlIgnore, SoapIgnore]
         public IEnumerable<LjvCaixaLancamento> LjvCaixaLancamentoList
         { 
 			get {

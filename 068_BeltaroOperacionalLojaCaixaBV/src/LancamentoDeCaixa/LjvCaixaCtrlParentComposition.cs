@@ -7,11 +7,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     using System.ComponentModel.DataAnnotations;
 	using System.Transactions;
 	using Beltaro.Data;
-    using Beltaro.Data.Client;
-    using Beltaro.Data.Filter;
-    using Beltaro.Data.Server;
     using Beltaro.Tools;
-    using Beltaro.Data.EdmToSql;
     using System.Linq;
     using System.Linq.Expressions;
 	using System.Data.Entity;

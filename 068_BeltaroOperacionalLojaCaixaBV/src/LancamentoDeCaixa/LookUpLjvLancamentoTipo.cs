@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Caixa.BV.Properties;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
 {

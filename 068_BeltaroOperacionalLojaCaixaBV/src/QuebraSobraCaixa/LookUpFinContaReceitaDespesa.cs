@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using System.Transactions;
-using Beltaro.Business.Tools.Entity;
 using Beltaro.Operacional.Loja.Caixa.BV;
 using Beltaro.Operacional.Loja.Caixa.BV.Domains;
 

@@ -17,10 +17,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa {
     using System.ServiceModel.DomainServices.Server;
     using System.Linq.Expressions;
     using System.Reflection;
-    using System.Linq.Dynamic;
-    using Beltaro.Tools.Yuki;
     using System.Transactions;
-    using Beltaro.Operacional.Loja.Caixa.BM.QuebraSobraCaixa;
     using Beltaro.Financeiro.BM;
     using Beltaro.Operacional.BM;
     

@@ -5,8 +5,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.Composition;
 using Beltaro.Data;
-using Beltaro.Data.ExtensionMethods;
-using Beltaro.Data.Interfaces;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;

@@ -153,7 +153,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
 		}
 		private System.DateTime _DataAtendimento;
 		[FunctionalPoint("Precision[3:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[''];IsMeasure[false]")]
-		[BeltaroStringLength(3)]
+		[BeltaroStringLength(60)]
 		[DataMember(IsRequired = true)]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "\"\"")]
 		[Editable(true)]

@@ -10,7 +10,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;

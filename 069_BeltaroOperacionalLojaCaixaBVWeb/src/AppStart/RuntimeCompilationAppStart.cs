@@ -1,5 +1,4 @@
 using Breeze.WebApi2;
-using Beltaro.Tools.Exceptions;
 using Beltaro.LinqExtensions;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.AppStart {

@@ -7,7 +7,6 @@ using Microsoft.Data.Edm;
 using Beltaro;
 using Beltaro.DataService;
 using Beltaro.Tools;
-using Beltaro.Tools.Extensions;
 using Beltaro.Operacional.Loja.Caixa.BV;
 using Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja;
 

@@ -1,7 +1,5 @@
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Framework.BV.BusinessLayer;
-using Beltaro.Framework.BV.DataAccessLayer;
 using System.Net.Http;
 using System.Web.Http;
 

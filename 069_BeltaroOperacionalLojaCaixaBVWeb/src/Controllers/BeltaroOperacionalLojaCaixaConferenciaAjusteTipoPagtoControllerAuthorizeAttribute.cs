@@ -1,6 +1,5 @@
 using System.Web.Http;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Business.Security;
 using System.Web.Http.Controllers;
 using Beltaro.Business;
 using Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto;

@@ -111,7 +111,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
         [Route("GetMetaData")]
         public List<BeltaroEntityReferenceInfo> GetMetaData(string entityName = "", bool allComposition = false)
         {
-            var allBeltaroEntityReferenceInfo = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento." + entityName, ignoreEntityAnnotations: false, renderEntityAssociations: true);
+            var allBeltaroEntityReferenceInfo = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento." + entityName, false, false);
             return allComposition ? allBeltaroEntityReferenceInfo : allBeltaroEntityReferenceInfo.Where(e => e.ClassName == entityName).ToList();
         }
 

@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
-using Beltaro.Operacional.BM.Exceptions;
 
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers

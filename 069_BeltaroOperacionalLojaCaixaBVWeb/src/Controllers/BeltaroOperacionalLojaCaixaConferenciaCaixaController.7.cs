@@ -2,13 +2,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {
 	using Breeze.ContextProvider;
 	using Breeze.WebApi2;
-	using Customized;
 	using Beltaro.Business.Tools;
 	using Beltaro.DataService;
 	using Beltaro.Financeiro.BM.Contracts;
 	using Beltaro.LinqExtensions.Dynamic;
 	using Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa;
-	using Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Metadata;
 	using Beltaro.Tools;
 	using Newtonsoft.Json.Linq;
 	using System;

@@ -3,7 +3,6 @@ using Breeze.ContextProvider.EF6;
 using Breeze.ContextProvider.JsonNet;
 using Breeze.WebApi2;
 using Beltaro.Business.Tools;
-using Beltaro.Data.EntityFramework;
 using Beltaro.Operacional.Loja.Caixa.BV;
 using Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja;
 using Newtonsoft.Json;

@@ -14,8 +14,6 @@ using Beltaro.Financeiro.BM;
 using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Operacional.Loja.Caixa.BV;
 using Beltaro.Operacional.Loja.Caixa.BV.Domains;
-using Beltaro.Business.Tools.Helpers;
-using Beltaro.Operacional.Loja.Caixa.BV.Models;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {

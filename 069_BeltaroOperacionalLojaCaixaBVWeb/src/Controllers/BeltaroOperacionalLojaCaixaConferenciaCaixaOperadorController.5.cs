@@ -20,7 +20,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Model;
 using Beltaro.Business.Tools;
 
 

@@ -11,17 +11,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 	using Beltaro.Operacional.Loja.Caixa.BV;
 	using Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador;
 	using System.Data.Entity;
-	using Beltaro.Data.Helpers;
 	using Beltaro.Tools;
-	using Beltaro.Operacional.Loja.Caixa.BV.Helpers;
 	using LinqExtensions.Dynamic;
-	using Beltaro.Data.Performance;
 	using System.Data.Entity.Infrastructure;
 	using Beltaro.Business.Tools;
-	using Beltaro.Operacional.BM.ReferencesConstants;
-	using Beltaro.Operacional.BM.References;
-	using Beltaro.Operacional.Loja.Caixa.BV.ResourcesConstants;
-	using Beltaro.Operacional.Loja.Caixa.BV.Resources;
 
 	public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaOperadorController : System.Web.Http.ApiController
     {

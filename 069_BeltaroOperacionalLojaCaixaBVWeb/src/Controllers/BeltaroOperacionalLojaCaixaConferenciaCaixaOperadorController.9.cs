@@ -15,7 +15,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 
     using Newtonsoft.Json.Linq;
     using Beltaro.Business.Tools;
-    using Excecoes.Beltaro.Core.Bases;
     using Beltaro.Operacional.BM;
     using Beltaro.Financeiro.BM.Contracts;
     using Beltaro.Framework.BV;

@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using Beltaro.Data;
 using System.Net.Http;
 using System.Web.Http.OData;
-using System.Linq.Dynamic;
 using Beltaro.Operacional.Loja.Caixa.BV;
 using Beltaro.Business.Tools;
 

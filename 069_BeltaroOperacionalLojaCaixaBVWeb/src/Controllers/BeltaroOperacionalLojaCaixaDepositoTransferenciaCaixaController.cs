@@ -29,7 +29,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
     /// </summary>
     [RoutePrefix("BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixa")]
     [BreezeController]
-    [Beltaro.Business.Tools.ODataBasicAuthenticationFilterAttribute]
+    [Beltaro.Business.Tools.ODataBasicAuthenticationFilter]
     public class BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixaController : ApiController
     {
         const Int32 maxObjectExcelReturned = 2300000;

@@ -11,7 +11,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 	using Beltaro.Tools;
 	using Beltaro.Operacional.Loja.Caixa.BV.Domains;
 	using Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa;
-	using Beltaro.Operacional.Loja.Caixa.BV.Base;
 	using Beltaro.LinqExtensions.Dynamic;
 	using System.Collections.Generic;
 	using System;

@@ -74,7 +74,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 
                 // The decoded text is passed twice: once parsed, once raw. throwErros false keeps
                 // parse errors from throwing here.
-                IEnumerable<Filtro> result = this.Context.GetFiltroByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(Filtro), jEntitySearch, throwErros: false, incluirRelacionamentos: false, incluirPermissoesRelatorio: false), jEntitySearch);
+                IEnumerable<Filtro> result = this.Context.GetFiltroByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(Filtro), jEntitySearch, false, false, false), jEntitySearch);
                 if (result != null)
                     return result.AsQueryable();
             }
@@ -130,7 +130,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
             {
                 jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
 
-                IEnumerable<Atendimentos> result = this.Context.GetAtendimentosByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(Atendimentos), jEntitySearch, throwErros: false, incluirRelacionamentos: false, incluirPermissoesRelatorio: false), jEntitySearch);
+                IEnumerable<Atendimentos> result = this.Context.GetAtendimentosByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(Atendimentos), jEntitySearch, false, false, false), jEntitySearch);
                 if (result != null)
                     return result.AsQueryable();
             }

@@ -1,5 +1,6 @@
 using Beltaro.Administrativo.BM.Domains;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using static Beltaro.Administrativo.BM.Test.Rules.FFC.NotaFiscal.Enums;
 using System;
 using System.Collections.Generic;
 

@@ -1070,6 +1070,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
             List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(entitySearches, this.GetExcludedFiltersLjvVendedor());
             var entitySearchSecurityFiltered = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LjvVendedor));
+            // The data keys name the LJV_VENDEDOR table, which the query starts from.
+            entitySearchSecurityFiltered.ForEach(s => s.EdmEntityName = s.EdmEntityName ?? "LJV_VENDEDOR");
             DbContextExtensions.GetEntityQueryExpression(entitySearchSecurityFiltered, ref queryExpression, parameters);
 
             IQueryable<LjvVendedor> result;
@@ -1137,6 +1139,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
             List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(entitySearches, this.GetExcludedFiltersLjvVendedor());
             var entitySearchSecurityFiltered = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LjvVendedor));
+            // The data keys name the LJV_VENDEDOR table, which the query starts from.
+            entitySearchSecurityFiltered.ForEach(s => s.EdmEntityName = s.EdmEntityName ?? "LJV_VENDEDOR");
             DbContextExtensions.GetEntityQueryExpression(entitySearchSecurityFiltered, ref queryExpression, parameters);
 
             IQueryable<LjvVendedor> result;

@@ -8,9 +8,7 @@ using System.Data;
 using System.Data.Entity;
 
 using Beltaro.Data;
-using Beltaro.Data.Manager;
 using Beltaro.Tools;
-using Beltaro.Business.Tools.Bv;
 using Beltaro.Operacional.BM;
 using Beltaro.Business.Common;
 

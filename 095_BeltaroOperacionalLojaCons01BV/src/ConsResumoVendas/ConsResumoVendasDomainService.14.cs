@@ -10,8 +10,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Model;
-using Beltaro.Operacional.BM.MS.Tools.Authorization;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas

@@ -9,9 +9,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Data.ExtensionMethods;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
     public partial class ConsResumoVendasDomainService : DomainService, IDataServiceContext {

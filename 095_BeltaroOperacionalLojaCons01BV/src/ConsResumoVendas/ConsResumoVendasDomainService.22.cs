@@ -19,10 +19,8 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.Core.DataContext;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Business.Common.Tools;
 using Beltaro.Operacional.BM;
 
 #endregion

@@ -13,7 +13,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Helpers;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {

@@ -10,7 +10,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using System.Linq.Expressions;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Operacional.BM;

@@ -8,7 +8,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
   using System.ComponentModel.DataAnnotations;
   using System.ServiceModel.DomainServices.Hosting;
   using System.ServiceModel.DomainServices.Server;
-  using System.ServiceModel.DomainServices.Server.ApplicationServices;
   using Beltaro.Tools;
 
   using Beltaro.Data;

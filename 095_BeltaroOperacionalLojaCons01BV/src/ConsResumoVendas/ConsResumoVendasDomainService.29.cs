@@ -13,8 +13,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using System.Transactions;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.KPI;
-    using Beltaro.Business.Tools.Utilities;
     using System.Data.Entity.Validation;
     using Beltaro.Business.Common;
 

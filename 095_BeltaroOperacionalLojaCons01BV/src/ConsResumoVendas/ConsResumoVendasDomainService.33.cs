@@ -9,7 +9,6 @@ using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Operacional.BM;
 using System.Linq.Expressions;
 using System.Security;

@@ -16,7 +16,6 @@ using Beltaro.Operacional.BM;
 using System.Data.Entity.Infrastructure;
 using Beltaro.Data;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Data.Permissoes;
 
 
 

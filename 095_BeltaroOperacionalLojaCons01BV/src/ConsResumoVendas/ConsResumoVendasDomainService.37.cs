@@ -7,8 +7,6 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Cons01.BV.Data;
-using Beltaro.Operacional.Loja.Cons01.BV.LogicaBV;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {

@@ -7,10 +7,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using System;
     using System.Linq;
     using Beltaro.Data;
-    using Beltaro.Data.Interception;
-    using Beltaro.Data.Services;
-    using modelDom = Beltaro.Operacional.Loja.Cons01.BM.ConsResumoVendas.Dom01;
-    using modelConsResumoVendas = Beltaro.Operacional.Loja.Cons01.BM.ConsResumoVendas;
     using System.Collections.Generic;
     using Beltaro.Tools;
     using System.Data.Common;

@@ -1,6 +1,5 @@
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.BM.Entities;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.Common;
 using Beltaro.Tools;
 using Beltaro.Data;
-using AppContext = Beltaro.Operacional.Loja.Cons01.BV.AppContext;
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {
     public partial class ConsResumoVendasDomainService : DomainService, IDataServiceContext

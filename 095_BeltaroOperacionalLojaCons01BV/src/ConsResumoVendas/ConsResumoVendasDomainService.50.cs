@@ -3,8 +3,6 @@ using System.ServiceModel.Activation;
 using System.Data;
 using System.Linq;
 using System.ServiceModel.DomainServices;
-using System.ServiceModel.DomainServices.Client;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Web;

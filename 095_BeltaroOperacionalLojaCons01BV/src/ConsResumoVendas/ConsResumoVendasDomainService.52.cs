@@ -2,10 +2,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {
     using Beltaro.Data;
     using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas;
-    using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.Resources;
-    using Beltaro.Operacional.Loja.Cons01.BV.Domain;
-    using Beltaro.Operacional.Loja.Cons01.BV.Domain.BV;
-    using Beltaro.Operacional.Loja.Cons01.BV.Domain.TipDs;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;
@@ -17,11 +13,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using IQueryableExtensions = Beltaro.Data.IQueryableExtensions;
     public partial class ConsResumoVendasDomainService : DomainService, IDataServiceContext
     {
 
-        [Beltaro.Operacional.Loja.Cons01.BV.Domain.BV.VResumoVendasFiltroQueryCustomAuthorizationAuto]
+        [VResumoVendasFiltroQueryCustomAuthorizationAuto]
         [System.ServiceModel.DomainServices.Server.IgnoreAttribute()]
         public IEnumerable<VResumoVendasFiltro> GetPagedVResumoVendasFiltro(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
@@ -38,7 +33,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                 // Authorization is evaluated directly against this service instance, using the
                 // same attribute type that decorates the method, so direct calls and dispatched
                 // calls follow one rule.
-                AuthorizationResult authorizationResult = new Beltaro.Operacional.Loja.Cons01.BV.Domain.BV.VResumoVendasFiltroQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                AuthorizationResult authorizationResult = new VResumoVendasFiltroQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((authorizationResult != AuthorizationResult.Allowed))
                 {
                     // Anything other than Allowed aborts the query before any filter is parsed,

@@ -13,8 +13,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 	using System.ServiceModel;
 	using System.Transactions;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Security.CustomAuthorization;
-	using Beltaro.Tools.Configuration;
 	using Beltaro.Data;
 	using Beltaro.Operacional.BM;
 

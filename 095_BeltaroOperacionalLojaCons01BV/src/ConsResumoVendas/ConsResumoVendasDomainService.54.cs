@@ -16,7 +16,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using System.Transactions;
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
-    using Beltaro.Data.Meta;
     using Beltaro.Business.Common;
     using Convert = System.Convert;
     

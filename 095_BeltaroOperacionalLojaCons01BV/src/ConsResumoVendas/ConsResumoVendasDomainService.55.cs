@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Sql;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas;
 using dio = System.IO;

@@ -6,16 +6,11 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
-using Beltaro.Config;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Entities;
-using Beltaro.Operacional.Service.Common;
-using Beltaro.Service;
 using Beltaro.Tools;
 using Microsoft.AnalysisServices.AdomdClient;
-using LOC = Beltaro.Operacional.Service.Common;
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
     public partial class ConsResumoVendasDomainService : DomainService, IDataServiceContext {
 

@@ -2,10 +2,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas{
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using System.Linq.Dynamic;
 	using System.Data;
 	using System.Data.Entity;
-	using System.ServiceModel.DomainServices.EntityFramework;
 	using System.ServiceModel.DomainServices;
 	using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Operacional.BM;
@@ -16,7 +14,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas{
 	using System.Linq.Expressions;
 	using System.Data.Entity.Core.Objects;
 	using System.ComponentModel.Composition.Primitives;
-	using System.ServiceModel.DomainServices.Server.ApplicationServices;
 	using System.Data.Entity.Infrastructure;
 	using System.Data.SqlClient;
 	using System.Transactions;

@@ -11,8 +11,6 @@ using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Data;
 using System.Data.Entity;
-using Beltaro.LinqExtensions.CachePool;
-using Beltaro.Data.Compiled.Generic;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {

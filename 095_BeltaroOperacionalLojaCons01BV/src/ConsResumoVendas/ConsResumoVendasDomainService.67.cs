@@ -8,14 +8,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using System.ComponentModel.Composition;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
-    using Beltaro.Base.BM;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Loja.Common.BV;
 	using Beltaro.LinqExtensions;
 
     using System.Data.Entity.Core.Objects;
     using System.Linq.Expressions;
-using Beltaro.Common.BV.Helper;
 
 
     // Implements application logic using the BeltaroOperacional context.

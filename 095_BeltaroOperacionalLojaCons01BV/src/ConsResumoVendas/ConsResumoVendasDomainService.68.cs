@@ -1,6 +1,7 @@
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {
     using System.ComponentModel.DataAnnotations;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Data.Entity;

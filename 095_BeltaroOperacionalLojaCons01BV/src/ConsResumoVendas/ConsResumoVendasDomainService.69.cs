@@ -13,12 +13,10 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Cons01.BV.Controller;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {

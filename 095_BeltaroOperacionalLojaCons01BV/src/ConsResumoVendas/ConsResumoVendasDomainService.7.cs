@@ -11,9 +11,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
     using System.Transactions;
     using System.Diagnostics.CodeAnalysis;
     using Beltaro.Data;
-    using Beltaro.Operacional.Loja.Cons01.BV.Properties;
     using Beltaro.Tools;
-    using static Beltaro.Tools.TraceManager;
 	
     
     [EnableClientAccessAttribute()]

@@ -5,7 +5,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Transactions;
 using System.Data;
 using Microsoft.AnalysisServices.AdomdClient;

@@ -13,8 +13,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Shared;
-using Beltaro.Operacional.Common;
 using System;
 using System.Transactions;
 
@@ -24,7 +22,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewConsResumoVendasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class ConsResumoVendasDomainService : DomainService, IDataServiceContext
+    public partial class ConsResumoVendasDomainService : DomainService, IDataServiceContext
     {
         #region Properties
 

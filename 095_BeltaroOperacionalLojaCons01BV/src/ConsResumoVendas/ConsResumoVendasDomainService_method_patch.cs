@@ -4,7 +4,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using System.Linq;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Operacional.BM.VResumoVendas_KitSkus;
 
     public partial class ConsResumoVendasDomainService
     {

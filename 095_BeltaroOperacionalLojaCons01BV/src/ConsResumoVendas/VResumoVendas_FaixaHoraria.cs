@@ -15,7 +15,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using System.Data.Entity.Core.EntityClient;
     using System.Data.SqlClient;
     using System.Data.Entity.Infrastructure;
-    using Beltaro.Operacional.Loja.Cons01.BV.Helpers;
     using Beltaro.Operacional.Loja.Cons01.BV.Enums;
     using Beltaro.Operacional.BM;
     using System.Data.Entity;

@@ -8,12 +8,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
     using System.Data.Entity.Infrastructure;
     using System.Linq;
     using Beltaro.Data;
-    using Beltaro.Data.Enums;
     using Beltaro.Tools;
-    using Beltaro.Contratos.Common.Data;
-    using Beltaro.Contratos.Common.Exceptions;
-    using Beltaro.Contratos.Common.Logging;
-    using Beltaro.Tools.Validation;
     using Beltaro.Operacional.BM;
 
     #region Modelo ORIGINAL

@@ -18,7 +18,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 	[BeltaroPublicationView(PrimaryKeys= "VResumoVendas_Operador.EntityUniqueKey" , IsUpdatable=false , EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
 	[FunctionalPoint("ClassDescription[ ];DisplayName[Operador de Caixa];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
 [DataContract(IsReference = false, Name = "VResumoVendas_Operador")]
-	public class VResumoVendas_Operador : Entity
+	public partial class VResumoVendas_Operador : Entity
 	{
 		/// <summary>
 		/// Builds the per-operator summary from the raw query shared with the store view. It runs

@@ -6,10 +6,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     using Beltaro.Data;
     using Beltaro.Business.Tools;
     
-    [Serializable()]
-    [DataContract(Name = "VResumoVendas_Operador", IsReference = false)]
-    [BeltaroPublicationView(EdmName = "Beltaro.Operacional.BM.BeltaroOperacional", PrimaryKeys = "VResumoVendas_Operador.EntityUniqueKey", IsUpdatable = false)]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[Operador de Caixa];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
     public partial class VResumoVendas_Operador : Entity
     {
         public VResumoVendas_Operador()

@@ -6,19 +6,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using System.ServiceModel.DomainServices.Hosting;
-	using Beltaro.Business.Entities;
-	using Beltaro.Business.Entities.Services;
 	using System.ComponentModel.Composition;
-	using Beltaro.BusinessService.Enterprise;
-	using Beltaro.BusinessService.Enterprise.Security;
-	using Beltaro.Configuration.Instance;
-	using Beltaro.Service.DataServiceRuntime;
-	using Beltaro.Service.DataServiceRuntime.Attributes;
-	using Beltaro.Service.DataServiceRuntime.LocalGroupServices;
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	using System.Transactions;
-using DM1 = Beltaro.Operacional.Loja.Cons01.Common.ConsResumoVendas;
 
 
 	/// <summary>
@@ -26,10 +17,6 @@ using DM1 = Beltaro.Operacional.Loja.Cons01.Common.ConsResumoVendas;
 	/// Tabela: V_RESUMO_VENDAS
 	/// </summary>
 
-	[Beltaro.Tools.BeltaroPublicationView(PrimaryKeys = "VResumoVendas_Operador.EntityUniqueKey", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
-	[Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[Operador de Caixa];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
-	[DataContract(IsReference = false, Name = "VResumoVendas_Operador")]
-	[Serializable]
 	public partial class VResumoVendas_Operador : Entity
 	{
 
@@ -41,12 +28,6 @@ using DM1 = Beltaro.Operacional.Loja.Cons01.Common.ConsResumoVendas;
 		
 		#region nomeOperador
   
-		/// <summary>
-		/// Campo que representa o atributo "NomeOperador" da entidade "VResumoVendas_Operador" 
-		/// Tipo: string
-		/// </summary>
-		[DataMember]
-		public virtual string NomeOperador { get; set; }
 
 		#endregion
 		
@@ -272,23 +253,11 @@ using DM1 = Beltaro.Operacional.Loja.Cons01.Common.ConsResumoVendas;
 
 		#region pecasPorAtendimento
   
-		/// <summary>
-		/// Campo que representa o atributo "PecasPorAtendimento" da entidade "VResumoVendas_Operador" 
-		/// Tipo: decimal
-		/// </summary>
-		[DataMember]
-		public virtual decimal? PecasPorAtendimento { get; set; }
 
 		#endregion
 
 		#region participacao
   
-		/// <summary>
-		/// Campo que representa o atributo "Participacao" da entidade "VResumoVendas_Operador" 
-		/// Tipo: decimal
-		/// </summary>
-		[DataMember]
-		public virtual decimal? Participacao { get; set; }
 
 		#endregion
 
@@ -349,12 +318,6 @@ using DM1 = Beltaro.Operacional.Loja.Cons01.Common.ConsResumoVendas;
 		
 		#region outrosValores
 
-		/// <summary>
-		/// Campo que representa o atributo "OutrosValores" da entidade "VResumoVendas_Operador" 
-		/// Tipo: decimal
-		/// </summary>
-		[DataMember]
-		public virtual decimal? OutrosValores { get; set; }
 
 		#endregion
 		
@@ -430,24 +393,7 @@ using DM1 = Beltaro.Operacional.Loja.Cons01.Common.ConsResumoVendas;
 
         #endregion
 
-		#region IEntityInitialize Members
 
-			/// <summary>
-			/// Inicializa a instância com valores simples
-			/// </summary>
-			public void InitializeSimpleProperties()
-			{
-			}
-			
-            /// <summary>
-			/// Inicializa a instância com valores complexos apartir de um determinado Contexto
-			/// </summary>
-			/// <param name="context">Contexto BeltaRo</param>
-			public void InitializeComplexProperties(IBeltaroExecutionContext context)
-			{
-			}
-		
-		#endregion
 			
 
 	}

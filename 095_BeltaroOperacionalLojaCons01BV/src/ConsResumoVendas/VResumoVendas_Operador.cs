@@ -12,10 +12,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {
-    [System.Serializable]
-    [BeltaroPublicationView(PrimaryKeys = "VResumoVendas_Operador.EntityUniqueKey", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[Operador de Caixa];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
-    [DataContract(IsReference=false, Name="VResumoVendas_Operador")]
     public partial class VResumoVendas_Operador : Beltaro.Data.Entity
     {
         private string _CodLoja;

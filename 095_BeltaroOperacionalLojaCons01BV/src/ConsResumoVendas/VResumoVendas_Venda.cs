@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Tools;
-using Beltaro.Tools.Schema;
 using System.Linq;
 using System.Runtime.Serialization;
 using Beltaro.Data;
@@ -16,7 +15,6 @@ using System.Xml.Serialization;
 using Beltaro.Tools;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
-using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {

@@ -18,7 +18,7 @@ using System.ComponentModel;
     [Serializable()]
     [FunctionalPoint("ClassDescription[ ];DisplayName[Vendedor];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
     [DataContract(IsReference= false, Name = "VResumoVendas_Vendedor")]
-    public class VResumoVendas_Vendedor : Entity
+    public partial class VResumoVendas_Vendedor : Entity
 	{
 	
 	

@@ -1,17 +1,12 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
-using Beltaro.LinqExtensions.Expressions;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
     /// <summary>
     /// Classe que retorna o resumo de vendas do vendedor.
     /// </summary>
-    [BeltaroPublicationView(PrimaryKeys = "VResumoVendas_Vendedor.EntityUniqueKey", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
-    [FunctionalPoint(@"ClassDescription[ ];DisplayName[Vendedor];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
-    [DataContract(IsReference=false, Name="VResumoVendas_Vendedor")]
-    [Serializable]
     public partial class VResumoVendas_Vendedor : Beltaro.Data.Entity {
       public VResumoVendas_Vendedor(VResumoVendas_Vendedor origem) {
       }

@@ -21,17 +21,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell {
     [DomainIdentifierAttribute("ProcessorOverviewConsResumoVendasUpsellDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     public partial class ConsResumoVendasUpsellDomainService : DomainService, IDataServiceContext {
         
-        private bool[] _trueMetaCondition;
         
-        private bool[] _falseMetaCondition;
         
-        public bool IsSecure { get; set; }
         
-        protected BeltaroOperacional DbContext {
-            get {
-                return new BeltaroOperacional();
-            }
-        }
         
         /// <summary>
         /// Retorna uma propriedade da entidade VResumoVendas_Operador usando EntitySearch.

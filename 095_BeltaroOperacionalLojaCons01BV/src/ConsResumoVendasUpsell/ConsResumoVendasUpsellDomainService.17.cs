@@ -7,7 +7,6 @@ using System.Linq;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.ConsResumoVendasUpsell;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 

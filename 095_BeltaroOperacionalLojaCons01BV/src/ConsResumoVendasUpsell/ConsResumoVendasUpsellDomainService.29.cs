@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Expressions;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Operacional.BM;
 

@@ -7,14 +7,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell {
     using System.Data;
     using System.Data.Entity;
     using System.Linq;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.Operacional.BM;
     using System.Data.Entity.Core.Objects;
-    using Beltaro.Operacional.Loja.Cons01.BV.Loja.cons01.BV.Operacional;
     
     
     public partial class ConsResumoVendasUpsellDomainService : DomainService, IDataServiceContext {

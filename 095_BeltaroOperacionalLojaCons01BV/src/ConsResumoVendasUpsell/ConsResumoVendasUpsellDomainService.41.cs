@@ -5,7 +5,6 @@ using System;
 using System.Transactions;
 using System.Web;
 using System.Web.Configuration;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.Collections.Generic;
 using System.ServiceModel.DomainServices.Hosting;

@@ -7,9 +7,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.ExceptionHandler;
-using ClientContext;
-using BusinessObjects.General;
 using ADOMD = Microsoft.AnalysisServices.AdomdClient;
 using Beltaro.Operacional.BM;
 

@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Operacional.BM.BVReadOnlyContext;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell

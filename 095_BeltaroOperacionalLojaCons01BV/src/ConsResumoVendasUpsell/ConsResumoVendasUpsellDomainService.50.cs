@@ -21,18 +21,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 	[DomainIdentifier("ProcessorOverviewConsResumoVendasUpsellDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	public partial class ConsResumoVendasUpsellDomainService: DomainService, IDataServiceContext
 	{
-		private bool[] _trueMetaCondition;
-		private bool[] _falseMetaCondition;
 
-		/// <summary>
-		/// When true, the manual authorization check in the query method is skipped.
-		/// </summary>
-		public bool IsSecure { get; set; }
 
-		protected Beltaro.Operacional.BM.BeltaroOperacional DbContext
-		{
-			get;
-		}
 
 		/// <summary>
 		/// This returns the attribute-level sales summary from the view after authorization and

@@ -11,7 +11,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.LinqExtensions.MethodResult;
     using global::Beltaro.Operacional.BM;
 
 

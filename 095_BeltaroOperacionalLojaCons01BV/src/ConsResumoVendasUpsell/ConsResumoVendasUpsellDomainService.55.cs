@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.ViewModel;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 {

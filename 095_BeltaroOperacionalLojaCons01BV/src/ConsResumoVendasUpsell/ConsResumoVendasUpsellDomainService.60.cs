@@ -6,12 +6,10 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.SqlClient;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Entidade;
 using Beltaro.LinqExtensions;
 using adomd = Microsoft.AnalysisServices.AdomdClient;
 

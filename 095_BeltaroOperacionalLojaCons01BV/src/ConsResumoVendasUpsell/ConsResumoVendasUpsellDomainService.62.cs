@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Entity;
 using Beltaro.Data;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell

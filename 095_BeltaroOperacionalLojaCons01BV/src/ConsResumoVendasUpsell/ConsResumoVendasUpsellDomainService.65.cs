@@ -7,10 +7,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 	using System.ServiceModel.DomainServices.Server;
 
 	using Beltaro.Data;
-	using Beltaro.Data.DbScripts;
-	using Beltaro.Data.Extensions;
 
-	using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.Resources;
 	using Beltaro.Operacional.BM;
 	using Beltaro.Business.Common;
 	using Beltaro.LinqExtensions;

@@ -6,15 +6,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
     using System.Data.Objects;
     using System.Linq;
     using System.ServiceModel.DomainServices;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
     using System.Web;
     using Beltaro.Business.Tools;
-    using Beltaro.Tools.Security;
-    using Beltaro.Operacional.BM.VResumoVendas;
     
     
     /// <summary>

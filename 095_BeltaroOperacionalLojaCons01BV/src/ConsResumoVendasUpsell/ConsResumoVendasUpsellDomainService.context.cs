@@ -4,8 +4,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
-using Beltaro.Data.Linq.Mapping;
-using Beltaro.Data.Linq;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions;

@@ -8,7 +8,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Data;
     using Beltaro.Operacional.BM;

@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Cons01.BV.Enums;
-using Beltaro.Operacional.Loja.Cons01.BV.Extensions;
-using Beltaro.Operacional.Loja.Cons01.BV.Helpers;
 using Beltaro.Tools;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;

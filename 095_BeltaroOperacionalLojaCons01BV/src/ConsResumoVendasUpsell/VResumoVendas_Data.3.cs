@@ -1,12 +1,9 @@
 using System;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Tools.File;
-using Beltaro.Tools.Data;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions;
 using System.Data.SqlClient;
-using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Common;

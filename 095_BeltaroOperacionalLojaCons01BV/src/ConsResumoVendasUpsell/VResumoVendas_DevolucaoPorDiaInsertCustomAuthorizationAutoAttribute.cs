@@ -1,24 +1,14 @@
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Datacontracts;
 using Beltaro.Tools;
-using Beltaro.Tools.Dynamic;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Linq;
 using System.Linq.Expressions;
-using Beltaro.FrameworkManager;
 using Beltaro.Data;
 using System.Data.SqlClient;
-using System.ServiceModel.DomainServices.EntityFramework;
-using Beltaro.Operacional.Loja.Entities;
-using Beltaro.Operacional.Loja.Entities.DTO.MarketBasket;
-using Beltaro.Logging;
 using System.Transactions;
 using System.Data.OleDb;
 using Microsoft.AnalysisServices.AdomdClient;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell;
-using Beltaro.Tools.Identity;
-using Beltaro.Tools.ConfigSection;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 {

@@ -12,7 +12,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
-using Beltaro.Tools.Log;
 using System.Transactions;
 using Beltaro.Operacional.Loja.Cons01.BV.Enums;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell;

@@ -9,8 +9,6 @@ using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Cons01.BV.Enums;
 using Beltaro.Operacional.Loja.Cons01.BV;
-using Beltaro.Operacional.Loja.Cons01.BV.Util;
-using Beltaro.Operacional.BM.Enumeradores;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 {

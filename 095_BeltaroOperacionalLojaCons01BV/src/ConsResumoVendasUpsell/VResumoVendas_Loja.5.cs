@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Runtime.Serialization;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;

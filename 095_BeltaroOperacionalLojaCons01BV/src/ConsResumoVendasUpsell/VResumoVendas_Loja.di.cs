@@ -3,10 +3,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell {
     
-    [System.Serializable()]
-    [Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="VResumoVendas_Loja.EntityUniqueKey", IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
-    [Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[Loja];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[true];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
-    [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="VResumoVendas_Loja")]
     public partial class VResumoVendas_Loja : Beltaro.Data.Entity {
         
         private string _CodLoja;
@@ -125,14 +121,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell {
         
         private VResumoVendasFiltro _VResumoVendasFiltro;
         
-        /// <summary>
-        /// Holds the parent report's filter row and is filled by LoadParent. It is an auto-property
-        /// and does not raise the change events that the data members raise.
-        /// </summary>
-        public VResumoVendasFiltro VResumoVendasFiltro {
-            get;
-            set;
-        }
 /// <summary>
 /// Loads the parent filter for this record through the given domain service. Any previous value of
 /// VResumoVendasFiltro is overwritten, including with null when nothing is found.

@@ -4,7 +4,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 	using System.Linq;
 	using Beltaro.Data;
 	using System.Collections.Generic;
-	using Beltaro.Linq;
 	using Beltaro.Operacional.BM;
 	using aex = Beltaro.Operacional.BM;
 

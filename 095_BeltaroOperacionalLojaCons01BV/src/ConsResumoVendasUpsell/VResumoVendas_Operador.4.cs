@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Beltaro.Data;
 using System.Linq.Expressions;
 using Beltaro.Tools;
-using Beltaro.Data.Extensions;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity.ModelConfiguration;
@@ -111,14 +110,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		#region Propriedades Mapeadas
 
 		#region Chave da Entidade
-	    /// <summary>
-	    /// The 128-character limit must stay in step with HasMaxLength(128) in the type
-	    /// configuration. Otherwise validation and the mapped column would disagree on what fits.
-	    /// </summary>
-	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[None]", "Id", "NomeOperador!0!false!false")]	
-		[StringLength(128, ErrorMessage = "O campo {1} deve ter no máximo {0} caracteres.")]
-		[GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-		public string EntityUniqueKey{ get; set; }
 		#endregion
 
 
@@ -291,11 +282,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 	    [Display(Order = 11, Name = "Valor Vale Omni", Description = @"Somatório do valor de venda dos itens cuja o produto pertence ao tipo vale omni.")]
 	    [Tooltip("Somatório do valor de venda dos itens cuja o produto pertence ao tipo vale omni.")]
 
-		[DataMember(Name="ValorValeOmni", Order=11, IsRequired=false)]
-		[GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-	    [DataTypeProperty("VALOR_VALE_OMNI")]
-		public decimal? ValorValeOmni
-		{ get; set; }
 
         #endregion
 
@@ -303,41 +289,21 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[None]", "ValorDescontoItem", "Valor Desconto Item", @"Somatório dos valores do desconto por item aplicado ao valor de venda", "Somatório dos valores do desconto por item aplicado ao valor de venda", "Valor Desconto Item_Somatório dos valores do desconto por item aplicado ao valor de" +
 	    " venda")]
 
-	    [Display(Order = 12, Name = "Valor Desconto Item", Description = @"Somatório dos valores do desconto por item aplicado ao valor de venda")]
-	    [Tooltip("Somatório dos valores do desconto por item aplicado ao valor de venda")]
 
-		[DataMember(Name="ValorDescontoItem", Order=12, IsRequired=false)]
-		[GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-	    [DataTypeProperty("VALOR_DESCONTO_ITEM")]
-		public decimal? ValorDescontoItem
-		{ get; set; }
 
         #endregion
 
 		#region Propriedade EDM: ValorDescontoSubtotalRateio
 	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[None]", "ValorDescontoSubtotalRateio", "Desconto Subtotal Item", @"", "", "Desconto Subtotal Item")]
 
-	    [Display(Order = 13, Name = "Desconto Subtotal Item", Description = @"")]
 
-		[DataMember(Name="ValorDescontoSubtotalRateio", Order=13, IsRequired=false)]
-		[GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-	    [DataTypeProperty("VALOR_DESCONTO_SUBTOTAL_RATEIO")]
-		public decimal? ValorDescontoSubtotalRateio
-		{ get; set; }
 
         #endregion
 
 		#region Propriedade EDM: ValorDevolucao
 	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorDevolucao", "Valor Devolução", @"Somatório do valor das devoluções dos itens da venda", "Somatório do valor das devoluções dos itens da venda", "Valor Devolução_Somatório do valor das devoluções dos itens da venda")]
 
-	    [Display(Order = 14, Name = "Valor Devolução", Description = @"Somatório do valor das devoluções dos itens da venda")]
-	    [Tooltip("Somatório do valor das devoluções dos itens da venda")]
 
-		[DataMember(Name="ValorDevolucao", Order=14, IsRequired=false)]
-		[GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-	    [DataTypeProperty("VALOR_DEVOLUCAO")]
-		public decimal? ValorDevolucao
-		{ get; set; }
 
         #endregion
 
@@ -345,28 +311,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorLiquidoVenda", "Valor Líquido de Venda", @"Somatório do valor líquido de venda dos itens. (São desconsiderados os descontos dos cupons)", "Somatório do valor líquido de venda dos itens. (São desconsiderados os descontos dos cupons)", "Valor Líquido de Venda_Somatório do valor líquido de venda dos itens. (São des" +
 	    "considerados os descontos dos cupons)")]
 
-	    [Display(Order = 15, Name = "Valor Líquido de Venda", Description = @"Somatório do valor líquido de venda dos itens. (São desconsiderados os descontos dos cupons)")]
-	    [Tooltip("Somatório do valor líquido de venda dos itens. (São desconsiderados os descontos dos cupons)")]
 
-		[DataMember(Name="ValorLiquidoVenda", Order=15, IsRequired=false)]
-		[GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-	    [DataTypeProperty("VALOR_LIQUIDO_VENDA")]
-		public decimal? ValorLiquidoVenda
-		{ get; set; }
 
         #endregion
 
 		#region Propriedade EDM: ValorLiquidoVendaMenosDevolucao
 	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorLiquidoVendaMenosDevolucao", "Faturamento Líquido", @"Valor liquido de venda menos valor de devolução", "Valor liquido de venda menos valor de devolução", "Faturamento Líquido_Valor liquido de venda menos valor de devolução")]
 
-	    [Display(Order = 16, Name = "Faturamento Líquido", Description = @"Valor liquido de venda menos valor de devolução")]
-	    [Tooltip("Valor liquido de venda menos valor de devolução")]
 
-		[DataMember(Name="ValorLiquidoVendaMenosDevolucao", Order=16, IsRequired=false)]
-		[GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-	    [DataTypeProperty("VALOR_LIQUIDO_VENDA_MENOS_DEVOLUCAO")]
-		public decimal? ValorLiquidoVendaMenosDevolucao
-		{ get; set; }
 
         #endregion
 
@@ -374,8 +326,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "QtdeItemTipoCartaoPresente", "Qt itens c/ cartão presente", @"Soma a quantidade de item de venda da loja cuja o produto pertence ao tipo cartão presente.", "Soma a quantidade de item de venda da loja cuja o produto pertence ao tipo cartão presente.", "Qt itens c/ cartão presente_Soma a quantidade de item de venda da loja cuja o produt" +
 	    "o pertence ao tipo cartão presente")]
 
-	    [Display(Order = 17, Name = "Qt itens c/ cartão presente", Description = @"Soma a quantidade de item de venda da loja cuja o produto pertence ao tipo cartão presente.")]
-	    [Tooltip("Soma a quantidade de item de venda da loja cuja o produto pertence ao tipo cartão presente.")]
 
 		[DataMember(Name="QtdeItemTipoCartaoPresente", Order=17, IsRequired=false)]
 		[GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
@@ -609,16 +559,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         [Display(Order = 31, Name = "Valor Showrooming", Description = @"Somatório do valor de venda dos itens cuja o produto pertence ao tipo showrooming")]
         [Tooltip("Somatório do valor de venda dos itens cuja o produto pertence ao tipo showrooming")]
 
-        [DataMember(Name = "ValorShowrooming", Order = 31, IsRequired = false)]
-        [GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-        [DataTypeProperty("VALOR_SHOWROOMING")]
-        public decimal? ValorShowrooming { get; set; }
         #endregion
 
         #region Propriedade EDM: ValorBrutoShowrooming
         [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorBrutoShowrooming", "Bruto Showrooming", @"", "", "Bruto Showrooming")]
 
-        [Display(Order = 32, Name = "Bruto Showrooming", Description = @"")]
 
         [DataMember(Name = "ValorBrutoShowrooming", Order = 32, IsRequired = false)]
         [GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
@@ -631,22 +576,13 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         [Display(Order = 33, Name = "Valor Desconto Showrooming", Description = @"")]
 
-        [DataMember(Name = "ValorDescShowrooming", Order = 33, IsRequired = false)]
-        [GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-        [DataTypeProperty("VALOR_DESC_SHOWROOMING")]
-        public decimal? ValorDescShowrooming { get; set; }
         #endregion
 
         #region Propriedade EDM: ValorFrete
         [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[None]", "ValorFrete", "Valor Frete", @"Somatório do valor do frete das vendas", "Somatório do valor do frete das vendas", "Valor Frete_Somatório do valor do frete das vendas")]
 
-        [Display(Order = 34, Name = "Valor Frete", Description = @"Somatório do valor do frete das vendas")]
         [Tooltip("Somatório do valor do frete das vendas")]
 
-        [DataMember(Name = "ValorFrete", Order = 34, IsRequired = false)]
-        [GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]
-        [DataTypeProperty("VALOR_FRETE")]
-        public decimal? ValorFrete { get; set; }
         #endregion
 
         #region Propriedade EDM: OutrosValores
@@ -654,8 +590,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         "ontos por ruptura, bonificações, vendas zeradas e vendas no CPF.", "Outros Valores_Somatório da somatória das taxas, perdas de desconto por estoque a" +
         "valiado, descontos por ruptura, bonificações, vendas zeradas e vendas no CPF")]
 
-        [Display(Order = 35, Name = "Outros Valores", Description = @"Somatório da somatória das taxas, perdas de desconto por estoque avaliado, descontos por ruptura, bonificações, vendas zeradas e vendas no CPF.")]
-        [Tooltip("Somatório da somatória das taxas, perdas de desconto por estoque avaliado, descontos por ruptura, bonificações, vendas zeradas e vendas no CPF.")]
 
         [DataMember(Name = "OutrosValores", Order = 35, IsRequired = false)]
         [GridViewColumnGeneration(ColumnType = Beltaro.Data.GridViewColumnType.TextBoxColumn)]

@@ -8,21 +8,18 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 	using System.ComponentModel.DataAnnotations;
 	using System.Linq;
 	using Beltaro.Data;
-	using Beltaro.Data.Utils;
-	using Beltaro.Data.Helpers;
 	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Json;
 	using System.ServiceModel;
     using Beltaro.Operacional.Loja.Cons01.BV;
 
-	using Beltaro.Optimization.Repository.Models.CommonObjects;
 
 	
 	[Beltaro.Tools.BeltaroPublicationView(PrimaryKeys="VResumoVendas_Vendedor.EntityUniqueKey", IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
 	[Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[Vendedor];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
 	[DataContract(IsReference=false, Name="VResumoVendas_Vendedor")]
 	[System.SerializableAttribute()]
-	public class VResumoVendas_Vendedor : Beltaro.Data.Entity
+	public partial class VResumoVendas_Vendedor : Beltaro.Data.Entity
 	{
 		
         public VResumoVendas_Vendedor()

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.Entity;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Tools.Functions;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 

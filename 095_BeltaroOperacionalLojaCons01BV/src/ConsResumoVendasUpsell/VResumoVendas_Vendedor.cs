@@ -13,10 +13,6 @@ using Beltaro.Tools;
 /// <summary>
 /// Vendedor - Classe de negócio gerada automaticamente.
 /// </summary>
-[DataContract(IsReference = false, Name = "VResumoVendas_Vendedor")]
-[System.Serializable()]
-[Beltaro.Tools.FunctionalPoint( ClassDescription = " ", DisplayName = "Vendedor", SizeGridConfigurations = "", ReplicationKey = "", CompositionHierarchy = "", IsOlap = false, OlapCatalogName = "", CubeName = "", IsAggregationView = false, ForceAggregationPaging = false, HasLocalResultEntityAdapters = false, TemporaryKeyName = "", ReadOnly = false, SubQueryInfo = "Select 1 From #ParentAlias#. as #Alias#", EdmEntityName = "V_RESUMO_VENDAS", EntityRelations = "", EdmParentEntityName = "V_RESUMO_VENDAS", IsIQueryable = true)]
-[BeltaroPublicationView( PrimaryKeys = "VResumoVendas_Vendedor.EntityUniqueKey", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
 public partial class VResumoVendas_Vendedor : Entity
 {
 	#region Propriedades

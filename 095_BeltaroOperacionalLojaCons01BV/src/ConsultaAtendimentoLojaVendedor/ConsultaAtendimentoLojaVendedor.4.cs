@@ -14,11 +14,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
 	/// Rows come from the V_RESUMO_VENDAS view, one per ID_ATENDIMENTO, and describe a customer
 	/// service session per store and salesperson.
 	/// </summary>
-	[Serializable()]
-	[BeltaroPublicationView(PrimaryKeys=@"V_RESUMO_VENDAS.ID_ATENDIMENTO", IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
-	[FunctionalPoint(@"ClassDescription[ ];DisplayName[Atendimentos];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[false]")]
-	[DataContract(Name="ConsultaAtendimentoLojaVendedor", IsReference=false)]
-	public class ConsultaAtendimentoLojaVendedor : Entity
+	public partial class ConsultaAtendimentoLojaVendedor : Entity
 	{	
 	
 		public string CodLoja {get; set;}
@@ -55,15 +51,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
 		/// computes it that way.
 		/// </summary>
 		public Nullable<decimal> QtdeItemVendaMenosDevolucao {get; set;}
-		public Nullable<decimal> QtdeItemVendaVolume {get; set;}
-		public Nullable<decimal> QtdeItemVendaVolumeMenosDevolucaoVolume {get; set;}
-		public Nullable<decimal> QtdeShowrooming {get; set;}
-		public Nullable<decimal> ValorBrutoVenda {get; set;}
-		public Nullable<decimal> ValorCartaoPresente {get; set;}
-		public Nullable<decimal> ValorDevolucao {get; set;}
-		public Nullable<decimal> ValorLiquidoVenda {get; set;}
-		public Nullable<decimal> ValorLiquidoVendaMenosDevolucao {get; set;}
-		public Nullable<decimal> ValorShowrooming {get; set;}
 		#region MetadIo
 		
 		/// <summary>

@@ -8,7 +8,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
-    using Beltaro.Operacional.BM.BeltaroOperacional;
     using Beltaro.Tools;
     
     

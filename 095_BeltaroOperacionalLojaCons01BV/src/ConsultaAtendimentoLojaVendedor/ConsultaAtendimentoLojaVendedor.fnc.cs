@@ -5,10 +5,6 @@ using System.Linq.Expressions;
 using Beltaro.Business.Common;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.BM.Clientes;
-using Beltaro.Operacional.BM.Vendas;
-using Beltaro.Operacional.BM.Mds;
-using Beltaro.Operacional.BM.Produtos;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor

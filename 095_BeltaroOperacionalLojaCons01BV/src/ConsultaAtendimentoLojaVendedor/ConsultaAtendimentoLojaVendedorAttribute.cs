@@ -4,7 +4,6 @@ using System.ComponentModel.Composition;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Metadata;
 
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor

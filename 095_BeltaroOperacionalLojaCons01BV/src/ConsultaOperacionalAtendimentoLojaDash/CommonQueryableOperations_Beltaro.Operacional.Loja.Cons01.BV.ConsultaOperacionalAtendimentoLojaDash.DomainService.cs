@@ -3,9 +3,6 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Foundation.Services;
-using Beltaro.Foundation.OperationContexts;
-using Beltaro.Foundation.Validation;
 using System.Web;
 using Beltaro.Tools;
 

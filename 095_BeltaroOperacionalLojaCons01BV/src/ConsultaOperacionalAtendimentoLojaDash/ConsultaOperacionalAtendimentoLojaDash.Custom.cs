@@ -3,9 +3,7 @@ using System.ServiceModel.DomainServices.Server;
 
 using System.Transactions;
 using Beltaro.Business.Tools;
-using Beltaro.Data.RDA;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Common.Exceptions;
 using Beltaro.Tools;
 
 // Alias para tipos que não podem ter o nome alterado

@@ -6,7 +6,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Runtime.CompilerServices;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
 using Beltaro.Operacional.Loja.Cons01.BV;
 using System.Data.Common;

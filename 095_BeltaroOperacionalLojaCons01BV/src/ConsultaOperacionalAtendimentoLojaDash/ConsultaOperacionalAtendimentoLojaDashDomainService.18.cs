@@ -8,8 +8,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Model;
-using Beltaro.Operacional.Loja.Model.Core;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash

@@ -4,8 +4,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Cons01.Entity;
-using Beltaro.Operacional.Loja.Cons01.BV.Role;
 using System.Transactions;
 using Beltaro.Data;
 

@@ -9,9 +9,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 	using System.Data;
 	using Beltaro.Tools;
 	using Beltaro.Data;
-	using Beltaro.BL.DL3;
-	using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashDomain;
-	using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashDomain.Helpers;
 	
 	
 	public partial class ConsultaOperacionalAtendimentoLojaDashDomainService : DomainService, IDataServiceContext

@@ -6,21 +6,16 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Linq.Expressions;
 
 using Beltaro.Tools;
 using Beltaro.Data;
 
-using Data.DNE;
 using Beltaro.Operacional.BM;
-using Emitente.DNE;
-using Beltaro.Business.Common.Layout;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash
 {
 	using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash;
-	using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.DataModel;
 
     /// <summary>
     /// Classe de contexto de dados do Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash

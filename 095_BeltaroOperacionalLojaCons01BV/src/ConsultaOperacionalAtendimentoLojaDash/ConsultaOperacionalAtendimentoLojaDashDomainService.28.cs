@@ -4,7 +4,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Entity;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash

@@ -18,14 +18,8 @@ using System.Transactions;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
-using Beltaro.ObjectModel;
 using Beltaro.Operacional.Loja.Cons01.BV;
-using Beltaro.Data.DependencyResolution;
-using Beltaro.Operacional.BM.DependencyResolution;
 using Beltaro.Tools;
-using Beltaro.Tools.BusinessText;
-using Beltaro.Tools.DependencyResolution;
-using Beltaro.Tools.DomainServiceCustom;
 using Microsoft.AnalysisServices.AdomdClient;
 
 
@@ -104,35 +98,8 @@ public partial class ConsultaOperacionalAtendimentoLojaDashDomainService : Domai
 
     #region Update, Insert and Delete methods.
 
-    /// <summary>
-    /// Update method for LjvAtendimentoDash entities.
-    /// </summary>
-    /// <param name="current">Parameter of type LjvAtendimentoDash.</param>
-    [FaixaHoraUpdateCustomAuthorization()]
-    public void UpdateLjvAtendimentoDash(LjvAtendimentoDash current)
-    {
-        /* Required for DomainServices Framework contract. */
-    }
 
-    /// <summary>
-    /// Insert method for LjvAtendimentoDash entities.
-    /// </summary>
-    /// <param name="current">Parameter of type LjvAtendimentoDash.</param>
-    [FaixaHoraInsertCustomAuthorization()]
-    public void InsertLjvAtendimentoDash(LjvAtendimentoDash current)
-    {
-        /* Required for DomainServices Framework contract. */
-    }
 
-    /// <summary>
-    /// Delete method for LjvAtendimentoDash entities.
-    /// </summary>
-    /// <param name="current">Parameter of type LjvAtendimentoDash.</param>
-    [FaixaHoraDeleteCustomAuthorization()]
-    public void DeleteLjvAtendimentoDash(LjvAtendimentoDash current)
-    {
-        /* Required for DomainServices Framework contract. */
-    }
 
     #endregion
 

@@ -12,7 +12,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
     using Microsoft.AnalysisServices.AdomdClient;
-    using Beltaro.Data.Extensions;
 
     public partial class ConsultaOperacionalAtendimentoLojaDashDomainService : DomainService, IDataServiceContext
     {

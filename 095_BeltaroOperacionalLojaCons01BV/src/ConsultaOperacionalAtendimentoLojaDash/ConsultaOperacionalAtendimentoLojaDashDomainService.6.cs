@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 #endregion Using directives
 

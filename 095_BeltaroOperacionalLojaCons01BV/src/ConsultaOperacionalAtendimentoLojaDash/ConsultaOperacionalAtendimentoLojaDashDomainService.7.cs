@@ -3,7 +3,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-	using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.ComponentModel.DataAnnotations;    
     using Beltaro.Data;
 

@@ -12,7 +12,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash;
-    using Beltaro.Operacional.Loja.Cons01.Entities.Context.Cons01;
     using Beltaro.Tools;
     
     

@@ -8,9 +8,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     using Microsoft.AnalysisServices.AdomdClient;
     using Beltaro.Tools;
     using System.Data.SqlTypes;
-    using Beltaro.Operacional.BM.Entities.OLAP;
     using Beltaro.Business.Common;
-    using Beltaro.Operacional.BM.Entities;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
     #endregion

@@ -1,9 +1,7 @@
 using BM = Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.ExtensionMethods;
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.Security.Principal;

@@ -19,7 +19,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using Beltaro.LinqExtensions;
 using Microsoft.AnalysisServices.AdomdClient;
-using Beltaro.LinqExtensions.AdomdClient;
 namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap
 {
 	/// <summary>

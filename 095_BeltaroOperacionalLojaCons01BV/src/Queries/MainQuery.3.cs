@@ -1,6 +1,6 @@
 namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
 {
-    public static class MainQuery
+    public static partial class MainQuery
     {
         public static string GetMainQueryVendedor(int idBeltaro, int idGpecon, int userId)
         {

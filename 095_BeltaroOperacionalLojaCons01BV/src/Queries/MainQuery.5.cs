@@ -5,7 +5,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
     /// <summary>
     /// Holds the SQL text used by the salesperson tab of the store sales report.
     /// </summary>
-    public static class MainQuery
+    public static partial class MainQuery
     {
         /// <summary>
         /// Returns the SQL text of the sales-by-salesperson report, with one row per attendance,

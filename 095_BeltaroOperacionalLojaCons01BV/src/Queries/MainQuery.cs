@@ -5,7 +5,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
     /// <summary>
     /// Holds only the SQL text builder for the report. It runs no query and keeps no state.
     /// </summary>
-    public static class MainQuery
+    public static partial class MainQuery
     {
         /// <summary>
         /// Método que gera uma string que representará a query principal do relatório.

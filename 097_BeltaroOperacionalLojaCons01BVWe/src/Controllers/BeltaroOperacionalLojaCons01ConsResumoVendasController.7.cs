@@ -12,7 +12,6 @@ using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas;
 using Beltaro.Business.Tools;
 using System.Data.SqlClient;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.Enum;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 {

@@ -12,8 +12,6 @@ using Breeze.WebApi2;
 
 using Beltaro.Operacional.Loja.Cons01.BV;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell;
-using Beltaro.Data.ADONET;
-using Beltaro.Tools.QueryModifierSchemaHandlers;
 using System.Web.Http;
 
 using System.Security.Principal;

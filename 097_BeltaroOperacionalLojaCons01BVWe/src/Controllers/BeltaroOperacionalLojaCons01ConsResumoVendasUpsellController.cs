@@ -11,7 +11,6 @@ using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Operacional.Loja.Cons01.BV;
-using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers

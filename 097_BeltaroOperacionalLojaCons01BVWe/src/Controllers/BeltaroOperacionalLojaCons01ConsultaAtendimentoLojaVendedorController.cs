@@ -14,7 +14,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Operacional.Loja.Cons01.BV;
-using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor;
 using Beltaro.DataService;
 using Beltaro.LinqExtensions.Dynamic;

@@ -12,12 +12,9 @@ using System.Web.UI.WebControls;
 using System.Reflection;
 using Beltaro.DataService;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.Attributes;
-using Beltaro.DataService.Attributes;
 
 using Beltaro.Operacional.Loja.Cons01.BV;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap;
-using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using Beltaro.Tools;
 
 using Beltaro.Data;

@@ -7,7 +7,6 @@ using System.Web.Http;
 using System.Web.Http.Controllers;
 using System.Web.Http.OData;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;

@@ -27,5 +27,11 @@ namespace Beltaro.Financeiro.BM.Contracts
         /// </summary>
         FIN_CONTA BuscaSugestaoContaReceitaDespesa(int idOperacao, int? idOperacaoFinalidade, string cnpjFilial, string cnpjPfj,
             int? filtro1 = null, int? filtro2 = null, int? filtro3 = null, int? filtro4 = null);
+
+        /// <summary>
+        /// The first business day on or after the date, skipping weekends and the holidays of the country, state and
+        /// municipality (0 or null: national holidays only / any country); as Beltaro.Financeiro.BM.Common.Util does.
+        /// </summary>
+        System.DateTime GetProximoDiaUtilComFeriado(System.DateTime data, int? idPais, int? idUf, int? idMunicipio);
     }
 }

@@ -169,7 +169,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                     NOME_TRANSPORTADORA = pfjTransp.NOME_FANTASIA_APELIDO,
                     INATIVO = false,
                     TBC_PFJ = pfjTransp,
-                    LX_VIA_TRANSPORTE = (short)Domains.LX_VIA_TRANSPORTE.Rodoviario,
+                    LX_VIA_TRANSPORTE = Convert.ToByte(Domains.LX_VIA_TRANSPORTE.Rodoviaria.Value),
                 };
 
                 // Defaults to updating an existing carrier. If the parameter cannot be read, the

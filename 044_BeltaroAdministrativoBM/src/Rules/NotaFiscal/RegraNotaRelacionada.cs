@@ -354,7 +354,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                 // Looking up an existing relation record needs a resolved fiscal model. When the
                 // model code is unknown, the lookup is skipped and a new record is always added.
                 if (nfrelacionadadap.ID_MODELO_FISCAL != null)
-                    nfrelacionada = repositorioNotaFiscal.GetNotaFiscalRelacionada(nfrelacionadadap.ID_MODELO_FISCAL.Value, nfrelacionadadap.CNPJ_EMITENTE_NF, nfrelacionadadap.SERIE_NF, nfrelacionadadap.NUMERO_NF, nfrelacionadadap.CHAVE_ACESSO_NF);
+                    nfrelacionada = repositorioNotaFiscal.GetNotaFiscalRelacionada(nfrelacionadadap.ID_MODELO_FISCAL.Value, nfrelacionadadap.CNPJ_EMITENTE_NF, nfrelacionadadap.SERIE_NF, nfrelacionadadap.NUMERO_NF, nfrelacionadadap.CHAVE_ACESSO_NF, null);
 
                 // The relation record is added only when no stored one matched. Items below then
                 // point at the stored record's id instead.
@@ -1003,7 +1003,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
             {
                 LNF_NOTA_FISCAL_RELACIONADA nfrelacionada = null;
                 if (nfrelacionadadap.ID_MODELO_FISCAL != null)
-                    nfrelacionada = repositorioNotaFiscal.GetNotaFiscalRelacionada(nfrelacionadadap.ID_MODELO_FISCAL.Value, nfrelacionadadap.CNPJ_EMITENTE_NF, nfrelacionadadap.SERIE_NF, nfrelacionadadap.NUMERO_NF, nfrelacionadadap.CHAVE_ACESSO_NF);
+                    nfrelacionada = repositorioNotaFiscal.GetNotaFiscalRelacionada(nfrelacionadadap.ID_MODELO_FISCAL.Value, nfrelacionadadap.CNPJ_EMITENTE_NF, nfrelacionadadap.SERIE_NF, nfrelacionadadap.NUMERO_NF, nfrelacionadadap.CHAVE_ACESSO_NF, null);
 
                 if (nfrelacionada == null)
                     repositorioNotaFiscal.Add(nfrelacionadadap);

@@ -25,9 +25,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                             from itemrelacionada in loj_Item.DefaultIfEmpty()
                             join pfj in contexto.TBC_PFJ on relacionada.CNPJ_EMITENTE_NF equals pfj.CNPJ_CPF into loj_Pfj
                             from pfj in loj_Pfj.DefaultIfEmpty()
-                            join modeloFiscal in contexto.LCF_MODELO_FISCAL on relacionada.COD_MODELO_FISCAL equals modeloFiscal.COD_MODELO_FISCAL into loj_ModeloFiscal
+                            join modeloFiscal in contexto.LCF_MODELO_FISCAL on relacionada.ID_MODELO_FISCAL equals (int?)modeloFiscal.ID_MODELO_FISCAL into loj_ModeloFiscal
                             from modeloFiscal in loj_ModeloFiscal.DefaultIfEmpty()
-                            where relacionada.ID_NOTA_FISCAL_SAIDA == idNota
+                            where itemrelacionada.LNF_NOTA_FISCAL_ITEM_SAIDA.ID_NOTA_FISCAL_SAIDA == idNota
                             select new NFRelacionadas
                             {
                                 // The issuer is matched by document number (CNPJ_EMITENTE_NF
@@ -56,9 +56,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
                             from itemrelacionada in loj_Item.DefaultIfEmpty()
                             join pfj in contexto.TBC_PFJ on relacionada.CNPJ_EMITENTE_NF equals pfj.CNPJ_CPF into loj_Pfj
                             from pfj in loj_Pfj.DefaultIfEmpty()
-                            join modeloFiscal in contexto.LCF_MODELO_FISCAL on relacionada.COD_MODELO_FISCAL equals modeloFiscal.COD_MODELO_FISCAL into loj_ModeloFiscal
+                            join modeloFiscal in contexto.LCF_MODELO_FISCAL on relacionada.ID_MODELO_FISCAL equals (int?)modeloFiscal.ID_MODELO_FISCAL into loj_ModeloFiscal
                             from modeloFiscal in loj_ModeloFiscal.DefaultIfEmpty()
-                            where relacionada.ID_NOTA_FISCAL_ENTRADA == idNota
+                            where itemrelacionada.LNF_NOTA_FISCAL_ITEM_ENTRADA.ID_NOTA_FISCAL_ENTRADA == idNota
                             select new NFRelacionadas
                             {
                                 // IDNFOrigem here reads the received-invoice item side

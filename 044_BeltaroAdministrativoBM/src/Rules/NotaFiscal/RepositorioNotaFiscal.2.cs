@@ -28,7 +28,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal
         /// and operation purpose. An invoice no longer counts once it is cancelled, voided
         /// (inutilizado) or denied. The method returns quietly when the list is null or empty.
         /// </summary>
-        public void VerificaExistenciaPedidoDeNotaEmAndamentoParaORomaneio(Contracts.PedidoNF nf, LCF_OPERACAO_FINALIDADE opFinalidade)
+        public void VerificaExistenciaPedidoDeNotaEmAndamentoParaORomaneio(PedidoNF nf, LCF_OPERACAO_FINALIDADE opFinalidade)
         {
             if (nf.PedidoNFRomaneio_LISTA != null && nf.PedidoNFRomaneio_LISTA.Count() > 0)
             {

@@ -1,6 +1,8 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
 using Beltaro.Tools;
+using Beltaro.Operacional.BM.Rules.Filial;
+using Beltaro.Operacional.BM.Rules.Pfj;
 using System;
 using System.Collections.Generic;
 using System.Text;

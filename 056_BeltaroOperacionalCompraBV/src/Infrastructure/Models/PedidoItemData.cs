@@ -1,4 +1,3 @@
-using Beltaro.Operacional.Compra.BV.Config;
 using System;
 
 namespace Beltaro.Operacional.Compra.BV.Infrastructure.Models

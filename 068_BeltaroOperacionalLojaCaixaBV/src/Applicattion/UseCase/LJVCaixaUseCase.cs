@@ -1,7 +1,6 @@
 using System;
 using Beltaro.Operacional.Loja.Caixa.BV.Applicattion.Helper;
 using Beltaro.Operacional.Loja.Caixa.BV.Applicattion.Interfaces;
-using Beltaro.Operacional.Loja.Caixa.BV.CrossCutting.CrossCutting.TO.Generic;
 using Beltaro.Operacional.Loja.Caixa.BV.CrossCutting.CrossCutting.TO.Request;
 using Beltaro.Operacional.Loja.Caixa.BV.CrossCutting.CrossCutting.TO.Response.Atendimento;
 using Beltaro.Operacional.Loja.Caixa.BV.DomainEntities.Interfaces;

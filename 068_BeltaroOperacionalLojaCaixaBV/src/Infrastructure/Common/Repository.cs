@@ -3,7 +3,6 @@ using System.Configuration;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
-using Beltaro.Framework.Autorizacao.BM;
 using Beltaro.Operacional.BM;
 using System;
 using Beltaro.Business.Tools;

@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.Entity;
 using Beltaro.Tools;
 using System.Data.Entity.ModelConfiguration.Conventions;
-using Beltaro.Operacional.Loja.Caixa.BV.Properties;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.Infrastructure.Data
 {

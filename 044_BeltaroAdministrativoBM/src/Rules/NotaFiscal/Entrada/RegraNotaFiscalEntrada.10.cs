@@ -418,9 +418,9 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
             // else empty.
             string ufEmissorIntegradora = !string.IsNullOrEmpty(headerNF.EmissorEndSiglaUf) ? headerNF.EmissorEndSiglaUf : !string.IsNullOrEmpty(headerNF.FilialEndSiglaUf) ? headerNF.FilialEndSiglaUf : string.Empty;
 
-            bool notaTecnicaValida = ruleNT.ValidaUtilizacaoNT(pfjFilial: nota.ID_FILIAL_PFJ,
-                                                                       idBeltaroEmpresaFilial: nota.ID_BELTARO,
-                                                                       ufEmissor: ufEmissorIntegradora);
+            bool notaTecnicaValida = ruleNT.ValidaUtilizacaoNT(nota.ID_FILIAL_PFJ,
+                                                                       nota.ID_BELTARO,
+                                                                       ufEmissorIntegradora);
 
             if (notaTecnicaValida)
             {

@@ -190,7 +190,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                 {
                     try
                     {
-                        emissor = CacheFornecedores.ResolveFornecedorByXml(new Administrativo.BM.Proxy.BeltaroAdministrativo(), emit).TBC_PFJ;
+                        emissor = CacheFornecedores.ResolveFornecedorByXml(new Administrativo.BM.BeltaroAdministrativo(), emit).TBC_PFJ;
                         emissor = this.repositorioPFJ.BuscaPFJ(emissor.CNPJ_CPF);
                     }
                     catch

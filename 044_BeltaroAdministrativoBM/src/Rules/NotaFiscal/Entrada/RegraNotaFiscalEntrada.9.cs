@@ -291,7 +291,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
                     var dupl2 = new Duplicata();
 
                     dupl2.DataVencimento = dupl.DATA_VENCIMENTO;
-                    dupl2.IdDuplicata = dupl.ID_PARCELA;
+                    dupl2.IdDuplicata = (int)dupl.ID_PARCELA;
                     dupl2.NumeroDuplicata = dupl.COD_PARCELA;
                     // An instalment with no value is sent as 0 rather than being skipped.
                     dupl2.ValorDuplicata = dupl.VALOR_PARCELA.GetValueOrDefault(0);

@@ -181,7 +181,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada
 
             // Validation always runs with indicaGera false and xmlIntegro true, whatever the
             // caller passed.
-            return ValidaNotaFiscalEntrada(notaFiscalEntrada, notaPropria == true ? true : false, indicaGera: false, onlyMessage: true, fNotaProcessada: false, xmlIntegro: true, idOperacaoFinalidadeOpcional: idOperacaoFinalidadeOpcional);
+            return ValidaNotaFiscalEntrada(notaFiscalEntrada, notaPropria == true ? true : false, false, true, false, true, idOperacaoFinalidadeOpcional);
 
         }
 

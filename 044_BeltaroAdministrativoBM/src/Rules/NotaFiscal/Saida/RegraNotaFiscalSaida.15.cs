@@ -32,14 +32,14 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                         if (pedidoNFItem.EX_ID_BELTARO_ORIGEM.IsNullOrEmpty())
                             pedidoNFItem.EX_ID_BELTARO_ORIGEM = UserServiceHelper.GetCurrentIdBeltaro();
 
-                        itemFiscal = this.repositorioNotaFiscal.ResolveItemFiscalPorIDSKU(pedidoNFItem.EX_ID_BELTARO_ORIGEM.Value, pedidoNFItem.EX_ID_SKU_ORIGEM.Value, pedidoNFItem.COD_ITEM_FISCAL);
+                        itemFiscal = RegraNotaFiscal.ResolveItemFiscalPorIDSKU(this.repositorioNotaFiscal, pedidoNFItem.EX_ID_BELTARO_ORIGEM.Value, pedidoNFItem.EX_ID_SKU_ORIGEM.Value, pedidoNFItem.COD_ITEM_FISCAL);
                     }
 
                     else if (!pedidoNFItem.COD_ITEM_FISCAL.IsNullOrEmpty()) {
                         // PDV orders never merge lines, so every order line gets its own invoice
                         // line and sequence number.
                         if (pedidoNFSaida.LX_ORIGEM_NF == Convert.ToByte(LX_ORIGEM_NF.GeradoViaPDV.Value)) {
-                            itemFiscal = this.repositorioNotaFiscal.ResolveItemFiscalPorIDSKU(null, null, pedidoNFItem.COD_ITEM_FISCAL);
+                            itemFiscal = RegraNotaFiscal.ResolveItemFiscalPorIDSKU(this.repositorioNotaFiscal, null, null, pedidoNFItem.COD_ITEM_FISCAL);
 
                             if (itemFiscal != null) {
                                 pedidoNFItem.EX_ID_BELTARO_ORIGEM = itemFiscal.EX_ID_BELTARO_ORIGEM;
@@ -47,7 +47,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                             }
                         }
                         else {
-                            itemFiscal = this.repositorioNotaFiscal.ResolveItemFiscalPorCodigoItemFiscal(pedidoNFItem.COD_ITEM_FISCAL);
+                            itemFiscal = RegraNotaFiscal.ResolveItemFiscalPorCodigoItemFiscal(this.repositorioNotaFiscal, pedidoNFItem.COD_ITEM_FISCAL);
                         }
                     }
 

@@ -68,7 +68,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                         {
                             // Consignment-type shipments are left out of the header total, except
                             // for this one CFOP id.
-                            if (item.ID_CFOP.GetValueOrDefault() != 15949 && item.LCF_OPERACAO_FINALIDADE.ID_OPERACAO == (long)Enum.TipoOperacao.OperacaoRemessa)
+                            if (item.ID_CFOP.GetValueOrDefault() != 15949 && item.LCF_OPERACAO_FINALIDADE.ID_OPERACAO == (long)Operacoes.OperacaoRemessa)
                                 item.INDICA_TOTAL_NF = false;
                         }
 

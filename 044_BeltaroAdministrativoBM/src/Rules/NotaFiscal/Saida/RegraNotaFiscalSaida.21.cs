@@ -237,7 +237,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                         // There is one note-level line for each distinct combination of branch,
                         // cost centre and account across all item shares.
                         var query = nota.LNF_NOTA_FISCAL_ITEM_SAIDA_LISTA.SelectMany(s => s.LNF_NOTA_FISCAL_ITEM_RATEIO_LISTA)
-                            .GroupBy(g => new bf<int, int, int>(g.ID_FILIAL_PFJ, g.ID_CENTRO_RESULTADO, g.ID_CONTA_FINANCEIRA))
+                            .GroupBy(g => new { g.ID_FILIAL_PFJ, g.ID_CENTRO_RESULTADO, g.ID_CONTA_FINANCEIRA })
                             .Select(s => new
                             {
                                 s.Key.ID_FILIAL_PFJ,

@@ -13,6 +13,7 @@ using Beltaro.Administrativo.BM.Exceptions;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Rules.Estoque;
+using Beltaro.Operacional.BM.Rules.Produto;
 using Beltaro.Operacional.BM.Contracts;
 using Beltaro.Operacional.BM.Domains;
 using Beltaro.Tools;

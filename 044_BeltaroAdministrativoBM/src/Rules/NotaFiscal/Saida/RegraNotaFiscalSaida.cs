@@ -158,7 +158,7 @@ namespace Beltaro.Administrativo.BM.Rules.NotaFiscal.Saida
                     {
                         // These casts throw if ID_BELTARO or DATA_EMISSAO is null. The catch below
                         // logs that error the same way.
-                        repositorioNotaFiscal.ExecProcGeraAtendimentoNota((long)nota.ID_BELTARO, nota.ID_FILIAL_PFJ, (int)nota.NF_NUMERO, nota.NF_SERIE, (DateTime)nota.DATA_EMISSAO);
+                        repositorioNotaFiscal.ExecProcGeraAtendimentoNota((int)nota.ID_BELTARO, nota.ID_FILIAL_PFJ, (int)nota.NF_NUMERO, nota.NF_SERIE, (DateTime)nota.DATA_EMISSAO);
                     }
                     catch (Exception ex)
                     {

@@ -1,0 +1,48 @@
+namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
+{
+    using global::System;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Security.Principal;
+    using global::Beltaro.Business.Tools;
+    using global::Beltaro.Tools;
+
+    
+    // Attribute used when querying the GalralioPedidoItem resource.
+    public class GalralioPedidoItemQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Once set, this service is kept for later checks. Only Authorize can replace it or clear
+        /// it.
+        /// </summary>
+        private ConsultaProdutosCompradosRecebidosDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Get the current domain service instance.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
+
+            // The query is allowed straight away when the service is flagged IsSecure. Otherwise
+            // permission is looked up under AuthorizationType.Query.
+            if (_domainService != null && _domainService.IsSecure)
+                return AuthorizationResult.Allowed;
+
+            // Use the default authorization service.
+            return BeltaroAutorization.ValidateAuthorization(
+                       AuthorizationType.Query,
+                       @"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos.GalralioPedidoItem",
+                       (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+        }
+
+
+        // Method used in the authorization process of the unit test.
+        public AuthorizationResult Authorize(ConsultaProdutosCompradosRecebidosDomainService domainService = null)
+        {
+            // A null argument leaves no service. The headers then come from
+            // ServiceHelper.GetHttpHeaders() rather than from a service.
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+        }
+    }
+}

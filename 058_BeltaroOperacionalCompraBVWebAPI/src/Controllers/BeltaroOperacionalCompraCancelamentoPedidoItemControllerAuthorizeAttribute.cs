@@ -1,0 +1,17 @@
+namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
+{
+    using Beltaro.Business.Tools;
+    using System;
+    using System.Net.Http;
+    using System.Web.Http;
+    using System.Web.Http.Controllers;
+
+    public class BeltaroOperacionalCompraCancelamentoPedidoItemControllerAuthorizeAttribute : AuthorizeAttribute
+    {
+        protected override Boolean IsAuthorized(HttpActionContext actionContext)
+        {
+            return BeltaroAutorization.CheckAuthorization(actionContext, 
+                String.Format("{0}#{1}#{1}/{2}", "Beltaro.Operacional.Compra.BV", "BeltaroOperacionalCompraCancelamentoPedidoItem", actionContext.ActionDescriptor.ActionName));
+        }
+    }
+}

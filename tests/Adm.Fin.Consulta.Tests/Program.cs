@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Beltaro.Operacional.BM;
+using Beltaro.Tests;
+using Beltaro.Web;
+using NUnit.Framework;
+
+namespace Adm.Fin.Consulta.Tests
+{
+    /// <summary>
+    /// Starts the program once and inserts, with the program's own context, two branches of tenant 1 (one a head office)
+    /// and one of tenant 2 in the financial database with three cash accounts (one on the dashboard, one off it, one inactive), the
+    /// store's branch in the operational one, a goals scenario with a two-day store target (10,000 then 0), the store's realized sales of
+    /// the first day (8,500 for 85 items) and a seller with 40% of that day's target who sold 3,000.
+    /// </summary>
+    [SetUpFixture]
+    public class Program
+    {
+        public const string Users = "{\"users\":[" +
+            "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#*\",\"operations\":[\"*\"]}]}," +
+            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.*\",\"operations\":[\"*\"]}]}]}";
+
+        public static SiteHost Host;
+
+        public static readonly DateTime Day1 = new DateTime(2024, 3, 4), Day2 = new DateTime(2024, 3, 5);
+
+        public static Dictionary<string, string> Headers(string user = "ana", string password = "pw1") =>
+            new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)) } };
+
+        [OneTimeSetUp]
+        public void Start()
+        {
+            Host = SiteHost.Start(Users);
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data"));
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "permissions.json"), Users);
+            SqlServerStoreTypes.Register();
+            using (var fin = new Beltaro.Financeiro.View.BM.BeltaroFinanceiro())
+            {
+                fin.Set<Beltaro.Financeiro.View.BM.TBC_FILIAL>().Add(new Beltaro.Financeiro.View.BM.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, CODIGO_FILIAL = "F10", NOME_FILIAL = "Filial Centro", INDICA_MATRIZ_CONTABIL = true });
+                fin.Set<Beltaro.Financeiro.View.BM.TBC_FILIAL>().Add(new Beltaro.Financeiro.View.BM.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 11, CODIGO_FILIAL = "F11", NOME_FILIAL = "Filial Norte", ID_MATRIZ_CONTABIL_PFJ = 10 });
+                fin.Set<Beltaro.Financeiro.View.BM.TBC_FILIAL>().Add(new Beltaro.Financeiro.View.BM.TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = 20, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Outro Tenant" });
+                fin.SaveChanges();
+            }
+            using (var fin = new Beltaro.Financeiro.BM.BeltaroFinanceiro())
+            {
+                var caixas = new Beltaro.Financeiro.BM.FIN_CONTA_TIPO { ID_BELTARO = 1, CONTA_TIPO_FINANCEIRA = "CX", DESC_CONTA_TIPO_FINANCEIRA = "Caixas e bancos", LX_CONTA_TIPO = 1 };
+                foreach (var conta in new[] { "1.01|Caixa Loja|false|true", "1.02|Banco Fora do Painel|false|false", "1.03|Caixa Inativo|true|true" }.Select(c => c.Split('|')))
+                    fin.Set<Beltaro.Financeiro.BM.FIN_CONTA>().Add(new Beltaro.Financeiro.BM.FIN_CONTA { ID_BELTARO = 1, FIN_CONTA_TIPO = caixas, CONTA_FINANCEIRA = conta[0], DESC_CONTA_FINANCEIRA = conta[1], INATIVO = bool.Parse(conta[2]), INDICA_SALDO_DASHBOARD = bool.Parse(conta[3]) });
+                fin.SaveChanges();
+            }
+            using (var db = new BeltaroOperacional())
+            {
+                db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, CODIGO_FILIAL = "F10", NOME_FILIAL = "Filial Centro", INDICA_MATRIZ_CONTABIL = true });
+                var loja = db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, COD_LOJA = "L100", DESC_LOJA = "Loja Centro", ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = Day1, DATA_ATUALIZACAO = Day1 });
+                var vendedor = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 1, ID_GPECON = 1, LJV_LOJA = loja, COD_VENDEDOR = "V7", NOME_VENDEDOR = "Bia", CPF = "1", VENDEDOR_APELIDO = "Bia" });
+                var cenario = db.LJV_META_CENARIO.Add(new LJV_META_CENARIO { ID_BELTARO = 1, DESC_CENARIO = "Cenario 2024", INDICA_PRINCIPAL = true, LX_STATUS_CENARIO = 1 });
+                db.SaveChanges();
+                var periodo = db.LJV_META_PERIODO.Add(new LJV_META_PERIODO { ID_BELTARO = 1, ID_META_CENARIO = cenario.ID_META_CENARIO, ID_LOJA = loja.ID_LOJA, DESC_META_PERIODO = "Marco", DATA_GERACAO_INICIAL = Day1, DATA_GERACAO_FINAL = Day2, VALOR_TOTAL = 10000, VOLUME = 100, QTDE_TICKET = 50 });
+                db.SaveChanges();
+                var dia1 = db.LJV_META_VALOR.Add(new LJV_META_VALOR { ID_BELTARO = 1, ID_META_PERIODO = periodo.ID_META_PERIODO, ID_LOJA = loja.ID_LOJA, DATA_META = Day1, VALOR_TOTAL = 10000, VOLUME = 100, QTDE_TICKET = 50 });
+                db.LJV_META_VALOR.Add(new LJV_META_VALOR { ID_BELTARO = 1, ID_META_PERIODO = periodo.ID_META_PERIODO, ID_LOJA = loja.ID_LOJA, DATA_META = Day2, VALOR_TOTAL = 0, VOLUME = 0, QTDE_TICKET = 0 });
+                db.SaveChanges();
+                db.LJV_META_VENDEDOR.Add(new LJV_META_VENDEDOR { ID_BELTARO = 1, ID_META_VALOR = dia1.ID_META_VALOR, ID_VENDEDOR = vendedor.ID_VENDEDOR, PORC_PARTICIPACAO = 40 });
+                db.W_LJV_META_REALIZADO_LOJA.Add(new W_LJV_META_REALIZADO_LOJA { ID_BELTARO = 1, ID_GPECON = 1, ID_LOJA = loja.ID_LOJA, COD_LOJA = "L100", DATA_ATENDIMENTO = Day1, VALOR_TOTAL = 8500, VOLUME = 85, QTDE_TICKET = 40 });
+                db.W_LJV_META_REALIZADO_LOJA_VENDEDOR.Add(new W_LJV_META_REALIZADO_LOJA_VENDEDOR { ID_BELTARO = 1, ID_GPECON = 1, ID_LOJA = loja.ID_LOJA, COD_LOJA = "L100", ID_VENDEDOR = vendedor.ID_VENDEDOR, DATA_ATENDIMENTO = Day1, VALOR_TOTAL = 3000, VOLUME = 30, QTDE_TICKET = 10 });
+                db.SaveChanges();
+            }
+        }
+
+        [OneTimeTearDown]
+        public void Stop() => Host?.Dispose();
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Reflection;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro;
+using Beltaro.Adm.Fin.Consulta.BV.DashboardMetas;
+using Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria;
+using Beltaro.Adm.Fin.Consulta.BV.Reports;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Adm.Fin.Consulta.Tests
+{
+    /// <summary>The module's jobs: controllers through the running program, domain services and report data sources in-process, as ana (tenant 1).</summary>
+    [TestFixture]
+    public class Tests
+    {
+        private static string Send(HttpMethod method, string path, HttpContent content = null, string user = "ana", string password = "pw1")
+        {
+            using (var response = Program.Host.Send(method, path, user, password, content))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                return body;
+            }
+        }
+
+        private static JObject[] Fetch(object dataSource, string member, string search = "")
+        {
+            var definition = new Telerik.Reporting.Report();
+            definition.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "JqueryExpression", Value = search });
+            definition.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "AuthorizationToken", Value = Program.Headers()["Authorization"] });
+            var report = new Telerik.Reporting.Processing.Report(definition, null);
+            try
+            {
+                return ((IEnumerable)dataSource.GetType().GetMethod(member, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dataSource, new object[] { report })).Cast<object>().Select(JObject.FromObject).ToArray();
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        [Test]
+        public void DashboardMetasControllerSumsTheStoresTargetAndSalesOfThePeriodAndRanksStoresAndSellers()
+        {
+            var filter = new JObject { ["IdMetaCenario"] = 1, ["IdLoja"] = 1, ["DataIni"] = Program.Day1, ["DataFim"] = Program.Day2 };
+            var dados = JObject.Parse(JToken.Parse(Send(HttpMethod.Post, "BeltaroAdmFinConsultaDashboardMetas/GetDadosDash",
+                new StringContent(filter.ToString(), System.Text.Encoding.UTF8, "application/json"))).Value<string>());
+
+            Assert.AreEqual(10000m, (decimal)dados["grafico"]["VlrReceitaMeta"]);
+            Assert.AreEqual(8500m, (decimal)dados["grafico"]["VlrReceitaReal"]);
+            Assert.AreEqual(new[] { "Loja Centro" }, dados["ranking"].Select(r => (string)r["Loja"]).ToArray());
+            Assert.AreEqual(100m, (decimal)dados["ranking"][0]["PA"], "sales per item");
+            var seller = dados["desempenho"].Single();
+            Assert.AreEqual("Bia", (string)seller["Vendedor"]);
+            Assert.AreEqual(4000m, (decimal)seller["Meta"], "the seller's 40% of the first day");
+            Assert.AreEqual(3000m, (decimal)seller["Vendas"]);
+        }
+
+        [Test]
+        public void DashboardMetasControllerListsTheScenariosForTheFilter()
+        {
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaDashboardMetas/GetAllLookUpLjvMetaCenario"));
+
+            Assert.AreEqual(new[] { "Cenario 2024" }, rows.Select(r => (string)r["DescCenario"]).ToArray());
+        }
+
+        [Test]
+        public void DashboardMetasDomainServiceListsTheTargetPeriodsWithTheirStore()
+        {
+            var row = new DashboardMetasDomainService(Program.Headers()) { IsSecure = true }.GetAllLookUpLjvMetaPeriodo().ToList().Single();
+
+            Assert.AreEqual("Marco", row.DescMetaPeriodo);
+            Assert.AreEqual("L100", row.CodLoja.Trim());
+            Assert.AreEqual(Program.Day2, row.DataGeracaoFinal);
+        }
+
+        [Test]
+        public void DashboardFinanceiroDomainServiceListsOnlyTheCallersBranches()
+        {
+            var branches = new DashboardFinanceiroDomainService(Program.Headers()).GetTbcFilial().Select(f => f.IdFilialPfj).ToList();
+
+            Assert.AreEqual(new[] { 10, 11 }, branches.OrderBy(b => b).ToArray(), "tenant 2's branch 20 is left out");
+        }
+
+        [Test]
+        public void DashboardFinanceiroDataSourceFeedsTheReportWithTheFilteredBranch()
+        {
+            var rows = Fetch(new DashboardFinanceiroDataSource(), "GetLocalTbcFilial", "[{\"Field\":\"TBC_FILIAL.ID_FILIAL_PFJ\",\"Value\":11}]");
+
+            Assert.AreEqual(new[] { 11 }, rows.Select(r => (int)r["IdFilialPfj"]).ToArray());
+        }
+
+        [Test]
+        public void DashboardTesourariaDomainServiceListsTheCallersBranchesUnderTheirAccountingHeadOffice()
+        {
+            var rows = new DashboardTesourariaDomainService(Program.Headers()).GetTbcFilial().ToList();
+
+            Assert.AreEqual(2, rows.Count, "tenant 2's branch is left out");
+            Assert.AreEqual(new[] { null, "F10" }, rows.Select(r => r.CodigoFilial?.Trim()).OrderBy(c => c).ToArray(), "branch 11 shows its head office F10, the head office none");
+        }
+
+        [Test]
+        public void DashboardTesourariaOffersOnlyTheActiveCashAccountsShownOnTheDashboard()
+        {
+            var contas = new DashboardTesourariaDomainService(Program.Headers()) { IsSecure = true }.GetAllLookUpFinContaCaixaCorrente().ToList();
+
+            Assert.AreEqual(new[] { "Caixa Loja" }, contas.Select(c => c.DescContaFinanceira).ToArray());
+        }
+
+        // The data source's branch fetch (GetLocalTbcFilial) is left out: EF6 cannot translate its generated projection
+        // (conditionals whose branches are both a null DateTime?) on the SQLite stand-in.
+        [Test]
+        public void DashboardTesourariaDataSourceFeedsNoTotalsOfItsOwnTheDashboardComputesThem()
+        {
+            Assert.IsEmpty(Fetch(new DashboardTesourariaDataSource(), "GetLocalTesourariaTotais", "[{\"Field\":\"TotalReceita\",\"Operator\":\">\",\"Value\":0}]"));
+        }
+
+        [Test]
+        public void DashboardMetasDataSourceFeedsNoRowsOfItsOwnTheDashboardReadsGetDadosDash()
+        {
+            Assert.IsEmpty(Fetch(new DashboardMetasDataSource(), "GetLocalWFinMetas", "[{\"Field\":\"IdMetaCenario\",\"Value\":1}]"));
+        }
+
+        [TestCase("ana", "wrong")]
+        [TestCase("rui", "pw2")]
+        public void DashboardMetasControllerRefusesACallerWithoutValidCredentialsOrPermission(string user, string password)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmFinConsultaDashboardMetas/GetAllLookUpLjvMetaCenario", user, password))
+                Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized).Or.EqualTo(HttpStatusCode.Forbidden));
+        }
+
+        [Test]
+        public void DomainServicesRefuseAQueryToACallerWithoutPermissionOnTheModule()
+        {
+            Assert.Throws<DomainException>(() => new DashboardFinanceiroDomainService(Program.Headers("rui", "pw2")).GetTbcFilial().ToList());
+            var error = Assert.Throws<DomainException>(() => new DashboardMetasDomainService(Program.Headers("rui", "pw2")).GetWFinMetas().ToList());
+            StringAssert.Contains("'rui'", error.Message);
+        }
+    }
+}

@@ -1,0 +1,135 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Beltaro.Operacional.BM;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+using static Operacional.Compra.Tests.Program;
+
+namespace Operacional.Compra.Tests
+{
+    /// <summary>The module's Web API and OData controllers, served by the running program as ana (tenant 1).</summary>
+    [TestFixture]
+    public class ControllerTests
+    {
+        private static JObject Line(string path, int id) => (JObject)Get(path).Single(r => (int)r["IdGalralioPedidoItem"] == id);
+
+        [Test]
+        public void CadastroStatusPedidoListsTheCallersStatusesWithTheirTypeName()
+        {
+            var rows = Get("BeltaroOperacionalCompraCadastroStatusPedido/GetGalralioPedidoStatus");
+
+            CollectionAssert.AreEquivalent(new[] { "Em Elaboração", "Cancelado" }, rows.Select(r => (string)r["DescStatus"]), "the other tenant's status is left out");
+            Assert.AreEqual("Cancelado", (string)rows.Single(r => (int)r["IdPedidoStatus"] == Cancelado)["LxStatusGalralioPedidoName"]);
+        }
+
+        [Test]
+        public void AlteracaoStatusPedidoItemListsTheOrderLinesWithOrderSkuAndStatus()
+        {
+            var row = Line("BeltaroOperacionalCompraAlteracaoStatusPedidoItem/GetGalralioPedidoItem", Item);
+
+            Assert.AreEqual(501, (int)row["NumeroPedido"]);
+            Assert.AreEqual("Camisa Azul", (string)row["DescSku"]);
+            Assert.AreEqual("Em Elaboração", (string)row["DescStatus"]);
+            Assert.AreEqual("Loja Centro", (string)row["DescLoja"]);
+        }
+
+        [Test]
+        public void AlteracaoStatusPedidoItemLooksUpTheOrdersWithSupplierAndStore()
+        {
+            var row = Get("BeltaroOperacionalCompraAlteracaoStatusPedidoItem/GetAllLookUpGalralioPedido").Single();
+
+            Assert.AreEqual(Pedido, (int)row["IdGalralioPedido"]);
+            Assert.AreEqual("Fornecedor Um", (string)row["NomeFornecedor"]);
+            Assert.AreEqual("L100", (string)row["CodLoja"]);
+        }
+
+        [Test]
+        public void AlteracaoStatusPedidoItemSavesTheNewStatusOfALine()
+        {
+            var line = Line("BeltaroOperacionalCompraAlteracaoStatusPedidoItem/GetGalralioPedidoItemNoAssociations", ItemSave);
+            line["IdPedidoStatus"] = Cancelado;
+            using (var response = Save("BeltaroOperacionalCompraAlteracaoStatusPedidoItem", line, "GalralioPedidoItem:#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem", "Modified", new JObject { ["IdPedidoStatus"] = Elaboracao }))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroOperacional())
+                Assert.AreEqual(Cancelado, db.GALRALIO_PEDIDO_ITEM.Single(i => i.ID_GALRALIO_PEDIDO_ITEM == ItemSave).ID_PEDIDO_STATUS);
+        }
+
+        [Test]
+        public void CancelamentoPedidoItemListsTheLinesWithTheirNetAndReceivedQuantities()
+        {
+            var row = Line("BeltaroOperacionalCompraCancelamentoPedidoItem/GetGalralioPedidoItem", Item);
+
+            Assert.AreEqual(10m, (decimal)row["QtdeLiquido"]);
+            Assert.AreEqual(0m, (decimal)row["QtdeRecebida"], "nothing delivered yet: all 10 still to deliver");
+            Assert.AreEqual(250m, (decimal)row["ValorLiquido"]);
+        }
+
+        [Test]
+        public void CancelamentoPedidoItemSavesTheCancelledQuantityOfALine()
+        {
+            var line = Line("BeltaroOperacionalCompraCancelamentoPedidoItem/GetGalralioPedidoItemNoAssociations", ItemSave);
+            line["QtdeCancelada"] = 5m;
+            line["QtdeEntregar"] = 0m;
+            using (var response = Save("BeltaroOperacionalCompraCancelamentoPedidoItem", line, "GalralioPedidoItem:#Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem", "Modified", new JObject { ["QtdeCancelada"] = 0m, ["QtdeEntregar"] = 5m }))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroOperacional())
+            {
+                var row = db.GALRALIO_PEDIDO_ITEM.Single(i => i.ID_GALRALIO_PEDIDO_ITEM == ItemSave);
+                Assert.AreEqual(new[] { 5m, 0m }, new[] { row.QTDE_CANCELADA, row.QTDE_ENTREGAR });
+            }
+        }
+
+        [Test]
+        public void ConsultaProdutosCompradosRecebidosListsTheLineAndItsReceipts()
+        {
+            var line = Line("BeltaroOperacionalCompraConsultaProdutosCompradosRecebidos/GetGalralioPedidoItem", Item);
+            var receipt = Get("BeltaroOperacionalCompraConsultaProdutosCompradosRecebidos/GetStkRomaneioItem").Single();
+
+            Assert.AreEqual(501, (int)line["NumeroPedido"]);
+            Assert.AreEqual(Item, (int)receipt["IdGalralioPedidoItem"]);
+            Assert.AreEqual(4m, (decimal)receipt["QtdeRomaneioItem"]);
+        }
+
+        [Test]
+        public void ModalEnviarFornecedorPedidoCompraLoteListsTheOrdersWithSupplierAndStatus()
+        {
+            var row = Get("BeltaroOperacionalCompraModalEnviarFornecedorPedidoCompraLote/GetGalralioPedido").Single();
+
+            Assert.AreEqual(501, (int)row["NumeroPedido"]);
+            Assert.AreEqual("Fornecedor Um", (string)row["NomeFornecedor"]);
+            Assert.AreEqual("Em Elaboração", (string)row["DescStatus"]);
+        }
+
+        [Test]
+        public void ModalMonitorPedidoCompraLoteShowsEachBatchWithItsState()
+        {
+            var rows = Get("BeltaroOperacionalCompraModalMonitorPedidoCompraLote/GetGalralioPedidoLote");
+
+            CollectionAssert.AreEqual(new[] { "Em Processamento", "Erro", "Concluído" }, rows.OrderBy(r => (int)r["IdGalralioPedidoLote"]).Select(r => (string)r["StatusCriacao"]));
+        }
+
+        [TestCase("BeltaroOperacionalCompraCadastroStatusPedidoOData/GalralioPedidoStatus", "DescStatus", "Cancelado")]
+        [TestCase("BeltaroOperacionalCompraAlteracaoStatusPedidoItemOData/GalralioPedidoItem", "DescSku", "Camisa Azul")]
+        [TestCase("BeltaroOperacionalCompraModalMonitorPedidoCompraLoteOData/GalralioPedidoLote", "Log", "SKU inexistente")]
+        [TestCase("BeltaroOperacionalCompraModalEnviarFornecedorPedidoCompraLoteOData/GalralioPedido", "NomeFornecedor", "Fornecedor Um")]
+        [TestCase("BeltaroOperacionalCompraLogPedidoOData/AdtLogOcorrenciaDetalhe", "LogDescricao", "Pedido enviado ao fornecedor")]
+        public void FeedControllersServeTheScreensRows(string path, string field, string expected)
+        {
+            Assert.That(Get(path).Select(r => (string)r[field]), Does.Contain(expected));
+        }
+
+        [TestCase("BeltaroOperacionalCompraCadastroStatusPedido/GetGalralioPedidoStatus", "ana", "wrong")]
+        [TestCase("BeltaroOperacionalCompraCadastroStatusPedido/GetGalralioPedidoStatus", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalCompraAlteracaoStatusPedidoItem/GetGalralioPedidoItem", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalCompraModalMonitorPedidoCompraLote/GetGalralioPedidoLote", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalCompraLogPedidoOData/AdtLogOcorrenciaDetalhe", "rui", "pw2")]
+        public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
+        {
+            using (var response = Host.Send(HttpMethod.Get, path, user, password))
+                Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized).Or.EqualTo(HttpStatusCode.Forbidden));
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Operacional.BM;
+using Beltaro.Tools;
+using NUnit.Framework;
+using Cadastro = Beltaro.Operacional.Compra.BV.CadastroStatusPedido;
+using Log = Beltaro.Operacional.Compra.BV.LogPedido;
+using Monitor = Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote;
+
+namespace Operacional.Compra.Tests
+{
+    /// <summary>The module's domain services, called in-process as ana (tenant 1) with the program's configuration.</summary>
+    [TestFixture]
+    public class DomainServiceTests
+    {
+        [Test]
+        public void CadastroStatusPedidoSavesANewStatusForTheCallersTenant()
+        {
+            Save(new Cadastro.GalralioPedidoStatus { DescStatus = "Aprovado", LxStatusGalralioPedido = 2, IndicaStatusPedido = true });
+
+            using (var db = new BeltaroOperacional())
+            {
+                var row = db.GALRALIO_PEDIDO_STATUS.ToList().Single(s => s.DESC_STATUS == "Aprovado");
+                Assert.AreEqual(new[] { 1, 2 }, new[] { row.ID_BELTARO, row.LX_STATUS_GALRALIO_PEDIDO });
+            }
+        }
+
+        [Test]
+        public void CadastroStatusPedidoRefusesAStatusWithoutDescriptionAndSavesNothing()
+        {
+            int before;
+            using (var db = new BeltaroOperacional())
+                before = db.GALRALIO_PEDIDO_STATUS.ToList().Count;
+
+            var error = Assert.Throws<DomainException>(() => Save(new Cadastro.GalralioPedidoStatus { LxStatusGalralioPedido = 1 }));
+            StringAssert.Contains("Validation failed", error.Message);
+
+            using (var db = new BeltaroOperacional())
+                Assert.AreEqual(before, db.GALRALIO_PEDIDO_STATUS.ToList().Count);
+        }
+
+        [TestCase("Erro", new[] { "SKU inexistente" })]
+        [TestCase("Em Processamento", new[] { "" })]
+        public void ModalMonitorPedidoCompraLoteFiltersTheBatchesByTheirState(string state, string[] logs)
+        {
+            var search = new EntitySearch("GalralioPedidoLote");
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "StatusCriacao"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, state));
+            var serialized = SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { search });
+
+            var rows = new Monitor.ModalMonitorPedidoCompraLoteDomainService(Program.Headers()) { IsSecure = true }.GetGalralioPedidoLoteByEntitySearchNoAssociations(serialized).ToList();
+
+            CollectionAssert.AreEqual(logs, rows.Select(r => r.Log));
+        }
+
+        [Test]
+        public void LogPedidoListsTheOrdersLogWithItsDocument()
+        {
+            var row = new Log.LogPedidoDomainService(Program.Headers()).GetAdtLogOcorrenciaDetalheByEntitySearchNoAssociations().ToList().Single();
+
+            Assert.AreEqual("Pedido enviado ao fornecedor", row.LogDescricao);
+            Assert.AreEqual(501, row.NumeroDocumento);
+        }
+
+        [Test]
+        public void AQueryIsRefusedToACallerWithoutPermissionOnTheEntity()
+        {
+            var service = new Log.LogPedidoDomainService(Program.Headers("rui", "pw2"));
+
+            var error = Assert.Throws<DomainException>(() => service.GetAdtLogOcorrenciaDetalheNoAssociations().ToList());
+
+            StringAssert.Contains("'rui'", error.Message);
+        }
+
+        private static void Save(Cadastro.GalralioPedidoStatus status)
+        {
+            using (var service = new Cadastro.CadastroStatusPedidoDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, status, null, DomainOperation.Insert) });
+        }
+    }
+}

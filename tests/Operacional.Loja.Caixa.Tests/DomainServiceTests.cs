@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Beltaro.Data;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Tools;
+using NUnit.Framework;
+using Atendimento = Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento;
+using Conferencia = Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa;
+using Movimento = Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja;
+using Integracao = Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja;
+using Lancamento = Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa;
+using Validacao = Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja;
+
+namespace Operacional.Loja.Caixa.Tests
+{
+    /// <summary>The module's domain services, called in-process as ana (tenant 1) with the program's configuration.</summary>
+    [TestFixture]
+    public class DomainServiceTests
+    {
+        private static string Search(Type view, string json) => EntitySearch.ParseFromJEntitySearch(view, json);
+
+        [Test]
+        public void LancamentoDeCaixaListsTheCashEntriesOfOneTillSession()
+        {
+            var service = new Lancamento.LancamentoDeCaixaDomainService(Program.Headers());
+            var rows = service.GetLjvCaixaLancamentoByEntitySearchNoAssociations(Search(typeof(Lancamento.LjvCaixaLancamento), "[{\"Field\":\"IdCaixaCtrl\",\"Value\":10}]")).ToList();
+
+            Assert.AreEqual(new decimal?[] { 50, 30 }, rows.OrderBy(r => r.IdCaixaLancamento).Select(r => r.Valor).ToArray());
+            Assert.AreEqual(new[] { false, true }, rows.OrderBy(r => r.IdCaixaLancamento).Select(r => r.Cancelado).ToArray());
+        }
+
+        [Test]
+        public void LancamentoDeCaixaShowsOnlyTheCallersDayControlsWithTheirStore()
+        {
+            var rows = new Lancamento.LancamentoDeCaixaDomainService(Program.Headers()).GetLjvCtrlNoAssociations().ToList();
+
+            Assert.AreEqual(new long[] { 1, 2 }, rows.Select(r => r.IdControle).OrderBy(i => i).ToArray(), "the other tenant's control is left out");
+            Assert.That(rows.Select(r => r.CodLoja.Trim()), Is.All.EqualTo("L100"));
+        }
+
+        /// <summary>The day control 2 saved as the screen sends it: the control, its till session and its cash entry, each changed by change.</summary>
+        [TestCase("future", "Não é permitido cadastrar um lançamento com data superior à atual.")]
+        [TestCase("no operator", "Os campos Id Vendedor Gerente Periodo e Id Vendedor Operador Caixa devem estar preenchidos")]
+        [TestCase("delete entry", "Não é permitido remover registros de lançamentos.")]
+        [TestCase("delete control", "Não é permitido remover registros de controle de lançamentos.")]
+        public void LancamentoDeCaixaRefusesAnInvalidSaveOfTheDayControl(string change, string message)
+        {
+            var service = new Lancamento.LancamentoDeCaixaDomainService(Program.Headers());
+            var ctrl = service.GetLjvCtrlNoAssociations().Single(c => c.IdControle == 2);
+            var caixa = service.GetLjvCaixaCtrlNoAssociations().Single(c => c.IdCaixaCtrl == 20);
+            var entry = service.GetLjvCaixaLancamentoNoAssociations().Single(l => l.IdCaixaLancamento == 200);
+            if (change == "future") entry.DataHoraLancamento = DateTime.Now.AddDays(2);
+            if (change == "no operator") caixa.IdVendedorOperadorCaixa = 0;
+            var changes = new List<EntityChange> {
+                new EntityChange { Entity = ctrl, Operation = change == "delete control" ? ChangeOperation.Delete : ChangeOperation.Update },
+                new EntityChange { Entity = caixa, Operation = ChangeOperation.Update },
+                new EntityChange { Entity = entry, Operation = change == "delete entry" ? ChangeOperation.Delete : ChangeOperation.Update } };
+
+            var error = Assert.Catch(() => service.SubmitData(null, changes));
+            StringAssert.Contains(message, error.Message);
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                Assert.AreEqual(Program.Day2.AddHours(10), db.LJV_CAIXA_LANCAMENTO.Find(200L).DATA_HORA_LANCAMENTO, "the entry is left as it was");
+        }
+
+        [Test]
+        public void ConferenciaAtendimentoSavesTheCorrectedValueOfAPaymentLine()
+        {
+            var service = new Atendimento.ConferenciaAtendimentoDomainService(Program.Headers());
+            var line = service.GetLjvAtendimentoPgtoByEntitySearchNoAssociations(Search(typeof(Atendimento.LjvAtendimentoPgto), "[{\"Field\":\"NumeroTitulo\",\"Value\":\"T-1\"}]")).Single();
+            Assert.AreEqual(80m, line.Valor);
+            line.Valor = 75;
+
+            service.SubmitData(null, line, null, ChangeOperation.Update);
+
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                Assert.AreEqual(75m, db.LJV_ATENDIMENTO_PGTO.Find(5000L).VALOR);
+        }
+
+        [Test]
+        public void ConferenciaCaixaOpensTheStoresConferenceToCloseTheMovement()
+        {
+            var filtros = new Conferencia.ConferenciaCaixaDomainService(Program.Headers()).GetFiltrosByEntitySearchNoAssociations(Search(typeof(Conferencia.Filtros), "[{\"Field\":\"Id\",\"Value\":" + Program.IdLoja + "}]")).ToList().Single();
+
+            Assert.AreEqual(Program.IdLoja, filtros.Id);
+            Assert.AreEqual(1, filtros.TipoConferenciaCaixa);
+            Assert.IsTrue(filtros.IndicaIntegracaoFinanceira);
+        }
+
+        [Test]
+        public void ConsultaMovimentoCaixaLojaLooksUpTheTillSessionWithItsOperatorAndTerminal()
+        {
+            var search = SerializationManager<EntitySearch>.ObjectToString(SerializationManager<System.Collections.Generic.List<EntitySearch>>.StringToObject(Search(typeof(Movimento.LookUpLjvCaixaCtrl), "[{\"Field\":\"IdCaixaCtrl\",\"Value\":20}]"))[0]);
+            var row = new Movimento.ConsultaMovimentoCaixaLojaDomainService(Program.Headers()).GetLookUpLjvCaixaCtrlByEntitySearch("", search).ToList().Single();
+
+            Assert.AreEqual("G1", row.CodVendedor);
+            Assert.AreEqual("T1", row.CodTerminalTer);
+            Assert.AreEqual("L100", row.CodLojaCaixaControleTerminal.Trim());
+        }
+
+        [Test]
+        public void ConsultaIntegracaoLojaListsTheChecksOfTheDayControls()
+        {
+            var row = new Integracao.ConsultaIntegracaoLojaDomainService(Program.Headers()).GetLjvCtrlConferenciaNoAssociations().ToList().Single();
+
+            Assert.AreEqual(Program.Day1, row.DataMov);
+            Assert.AreEqual("Dinheiro", row.DescTipoPgto);
+        }
+
+        [Test]
+        public void ValidacaoAtendimentoLojaListsEachDaysPaymentsAndCashMovementsAsCheckedOrNot()
+        {
+            var json = "[{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataInicial\",\"Value\":\"2024-03-01\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-31\"}]";
+            var filtro = new Validacao.ValidacaoAtendimentoLojaDomainService(Program.Headers()).GetFiltroByEntitySearch(Search(typeof(Validacao.Filtro), json)).Single();
+
+            var days = filtro.AtendimentosList.OrderBy(a => a.DataAtendimento).ThenBy(a => a.LxTipoPagamento).Select(a => a.DataAtendimento.Day + " " + a.LxTipoPagamento + " " + a.StatusAtendimento).ToArray();
+            Assert.AreEqual(new[] { "4 Dinheiro True", "4 Movimento de Caixa True", "5 Movimento de Caixa False" }, days, "Day1 has a check of the cash and of the movements, Day2 none");
+        }
+    }
+}
