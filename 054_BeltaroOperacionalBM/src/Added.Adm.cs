@@ -237,7 +237,7 @@ namespace Beltaro.Operacional.BM.Rules.Estoque
     }
 
     /// <summary>Generates the stock manifest (STK_ROMANEIO with items and invoice data) of an invoice, and removes it.</summary>
-    public class GeraRomaneioNotaFiscal
+    public partial class GeraRomaneioNotaFiscal
     {
         /// <summary>
         /// Writes the manifest that the invoice describes: the branch by CNPJ_FILIAL_ROMANEIO, the store's main deposit (else the branch's first active one),
@@ -445,7 +445,7 @@ namespace Beltaro.Operacional.BM.Rules.Estoque
 namespace Beltaro.Operacional.BM.Rules.Produto
 {
     /// <summary>Updates the product data of the Operacional base from the fiscal documents.</summary>
-    public class RegraProduto
+    public partial class RegraProduto
     {
         /// <summary>Gives the SKU the fiscal description and classification (NCM) of the invoice item; nothing when the SKU does not exist.</summary>
         public void AtualizaCadastroProduto(int idSku, string descItemFiscal, int idClassifFiscal)

@@ -206,6 +206,8 @@ namespace Beltaro.CadastroBase.BM
         }
         #endregion
 
+        partial void OnModelCreatingAdded(DbModelBuilder modelBuilder);
+
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
             modelBuilder.Conventions.Remove<System.Data.Entity.ModelConfiguration.Conventions.PluralizingTableNameConvention>();
@@ -216,6 +218,7 @@ namespace Beltaro.CadastroBase.BM
             modelBuilder.Entity<GEO_PAIS>();
             modelBuilder.Entity<GEO_UNIDADE_FEDERACAO>();
             #endregion
+            OnModelCreatingAdded(modelBuilder);
 
             base.OnModelCreating(modelBuilder);
         }

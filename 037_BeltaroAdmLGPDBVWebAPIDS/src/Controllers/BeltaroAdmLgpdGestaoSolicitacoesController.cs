@@ -60,6 +60,8 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
                 return BadRequest("Tenant não encontrado");
 
             tenant.CLIENT_ID = clientId;
+            // The context does not detect changes by itself: the change is marked, as the other screens do.
+            dbContext.Entry(tenant).State = System.Data.Entity.EntityState.Modified;
             dbContext.SaveChanges();
 
             return new HttpStatusCodeResult(HttpStatusCode.NoContent);

@@ -17,8 +17,6 @@ using System.Data.Entity;
 
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Mobile.BM;
-using Beltaro.Operacional.PedidoLoja.BM;
 using Beltaro.Operacional.PedidoLoja.BV;
 using Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra;
 using Beltaro.Tools;

@@ -10,15 +10,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
    using System.Xml.Serialization;
    using Beltaro.Data;
    using Beltaro.Tools;
-   using Beltaro.Framework.BM;
-   using Beltaro.Framework.BM.Entities;
-   using Beltaro.Framework.BM.Interfaces;
-   using Beltaro.Framework.BM.Interfaces.Controllers;
    using Beltaro.Framework.BV;
-   using Beltaro.Framework.BV.EntityModels;
-   using Beltaro.Operacional.PedidoLoja.BM;
-   using Beltaro.Operacional.PedidoLoja.BM.QueryManipulators;
-   using Beltaro.Business.Tools.Web.Extensions;
 
 
     public partial class ConsultaPedidoCompraDomainService : DomainService, IDataServiceContext

@@ -1,9 +1,6 @@
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Configuration;
 using Beltaro.Data;
-using Beltaro.Linq;
-using Beltaro.Data.DataOperation;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -50,11 +47,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
                                                     // The cast to long makes both sides of the
                                                     // anonymous-type key the same type, which the join
                                                     // requires to compile.
-                                                    LJV_PEDIDO_ENTREGA_Ljv_pedido_id = (long)it.LJV_PEDIDO_ENTREGA_PK.LJV_PEDIDO_ID
+                                                    LJV_PEDIDO_ENTREGA_Ljv_pedido_id = it.ID_PEDIDO
                                                 }
                                                 equals new
                                                 {
-                                                    LJV_PEDIDO_ENTREGA_Ljv_pedido_id = it_k.LJV_PEDIDO_PK.LJV_PEDIDO_ID
+                                                    LJV_PEDIDO_ENTREGA_Ljv_pedido_id = it_k.ID_PEDIDO
                                                 }
                                                 select new
                                                 {
@@ -89,11 +86,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
                                                     // The cast to long makes the key types on both sides
                                                     // of the join equal, which the join requires to
                                                     // compile.
-                                                    LJV_PEDIDO_LOG_Ljv_pedido_id = (long)it.LJV_PEDIDO_LOG_PK.LJV_PEDIDO_ID
+                                                    LJV_PEDIDO_LOG_Ljv_pedido_id = it.ID_PEDIDO
                                                 }
                                                 equals new
                                                 {
-                                                    LJV_PEDIDO_LOG_Ljv_pedido_id = it_k.LJV_PEDIDO_PK.LJV_PEDIDO_ID
+                                                    LJV_PEDIDO_LOG_Ljv_pedido_id = it_k.ID_PEDIDO
                                                 }
                                                 select new
                                                 {

@@ -5,7 +5,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.BM;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Tools;
 using Beltaro.Operacional;
 using System.Transactions;
@@ -393,7 +392,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
 
                 // Keys are captured before the base submit. For an insert this is the client's
                 // temporary key, which is later paired with the key the database generated.
-                var objectTemps = new Dictionary<object, object>();
+                var objectTemps = new Dictionary<object, string>();
                 if (_controlKeyMapping)
                 {
                     foreach (var entry in changeSet.ChangeSetEntries)

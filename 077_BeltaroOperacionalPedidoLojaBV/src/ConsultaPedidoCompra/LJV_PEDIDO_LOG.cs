@@ -2,7 +2,6 @@ using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Tools.ChangesTracking;
 using Beltaro.Data;
 using System.Xml.Serialization;
 using System.ServiceModel.DomainServices.Server;

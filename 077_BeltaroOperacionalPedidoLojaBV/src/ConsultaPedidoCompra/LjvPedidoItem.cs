@@ -10,17 +10,8 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Xml;
 using Beltaro.Data;
-using Beltaro.Domain;
-using Beltaro.Domain.Services;
-using Beltaro.Tools.DataAnnotations;
-using Beltaro.Tools.ServiceModel.DomainServices.Hosting;
-using LinqExtenders;
 using System.Linq.Expressions;
-using Beltaro.Operacional.ArtigoApoio.BV.SPA;
 using Beltaro.Administrativo.BM;
-using Beltaro.Data.Resources;
-using Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.Resources;
-using Beltaro.Operacional.ArtigoApoio.BV.SPA.Sku_UI;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra {
@@ -713,7 +704,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra {
 		public override List<EdmEntityMetaData> CreateMetaDataMaps()
 		{
 			List<EdmEntityMetaData> _metaDataMaps = base.CreateMetaDataMaps();
-			EdmEntityMetaData _maps, _map;
+			EdmEntityMetaData _maps; EdmEntityPropertydMap _map;
 			// Reuses an entry for the same entity set if the base already produced one, so
 			// properties are appended to it rather than creating a duplicate set.
 			_maps = (from e in _metaDataMaps where e.QualifiedEntitySetName == "BeltaroOperacional.LJV_PEDIDO_ITEM" select e).FirstOrDefault();

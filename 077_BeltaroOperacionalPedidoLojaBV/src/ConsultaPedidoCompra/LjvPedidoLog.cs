@@ -2,7 +2,6 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
 {
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.ChangesTracking;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.Estoque.BV.CrossCutting.Base;
 using Beltaro.Operacional.PedidoLoja.BV.CrossCutting.Base;
 using System.Collections.Generic;
 using FieldError = Beltaro.Operacional.PedidoLoja.BV.CrossCutting.Base.FieldErrorData;

@@ -12,7 +12,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Repository
     /// Data access for LJV_PEDIDO and related tables. Many methods set DbContextOpl to null in
     /// finally, so the next call on the same instance depends on the context being assigned again.
     /// </summary>
-    public class PedidoOMSRepository : Repository, IPedidoOMSRepository
+    public partial class PedidoOMSRepository : Repository, IPedidoOMSRepository
     {
         public List<long> GetIdPedidos(StatusPedidoOMS lxStatusPedido, bool statusAtualizacaoOMS = false, bool indicaCanceladoOMS = false)
         {

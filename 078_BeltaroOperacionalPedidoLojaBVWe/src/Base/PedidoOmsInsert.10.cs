@@ -1,13 +1,10 @@
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BV;
-using Beltaro.Operacional.BV.Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Net.Http;
-using WebPedido.Models;
 
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
@@ -144,7 +141,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 
             context.SaveChanges();
         }
-        public static void GravaLogApiPedido(BeltaroOperacional context, long idTabelaCorrente, string tabela, string codigo, string descricao, string apiMetodo, string json, bool erro)
+        public static void GravaLogApiPedido(BeltaroOperacional context, long idTabelaCorrente, string tabela, string codigo, string descricao, string apiMetodo, string json, bool erro = false)
         {
             // Keeps at most 7999 characters of the description. A null description throws here
             // before anything is logged.

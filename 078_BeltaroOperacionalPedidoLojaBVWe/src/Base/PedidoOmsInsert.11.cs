@@ -7,12 +7,10 @@ using System.Linq;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Rules;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base;
 using Newtonsoft.Json.Linq;
-using Beltaro.Operacional.ClienteVarejo.BV.WebAPI.DS.Base;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Web.Http.Results;
@@ -22,6 +20,8 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Rules;
 
 #endregion
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

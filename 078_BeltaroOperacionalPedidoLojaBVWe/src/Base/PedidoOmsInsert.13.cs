@@ -6,11 +6,7 @@ using Beltaro.Framework.BV;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.PedidoLoja.BV;
-using Beltaro.Operacional.PedidoLoja.BV.Business;
-using Beltaro.Operacional.PedidoLoja.BV.Helpers;
-using Beltaro.Operacional.PedidoLoja.BV.Rules.OMS;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using System;
@@ -19,17 +15,16 @@ using System.Data.Entity.Core;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
-using Beltaro.Operacional.ClienteVarejo.BV.WebAPI.DS.Business;
 using System.Net.Mail;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;
-using Beltaro.Operacional.ClienteVarejo.BV.WebAPI.DS.Domain;
-using Beltaro.Data.SqlClient;
 using System.Web.Hosting;
 using System.Data;
 using System.Data.Entity;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

@@ -4,21 +4,15 @@ using System.Web;
 using System.Data;
 using Beltaro.DataService;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Business;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoLoja;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Models;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Utils;
-using Beltaro.Operacional.ClienteVarejo.BV.WebAPI.DS.Business;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Repositories;
 using Beltaro.Business.Tools;
 using System.Data.Entity;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Models.DBO.Shared.Constantes;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Models.DBO.Shared;
 using Beltaro.Framework;
 using Beltaro.Administrativo.BM;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

@@ -1,16 +1,10 @@
 using System;
+using LX_TIPO_ITEM = Beltaro.Operacional.PedidoLoja.BV.Domains.LX_TIPO_ITEM;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.ClienteVarejo.BV.Domains;
-using Beltaro.Commons.BV;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base.Response;
-using Beltaro.Operacional.PedidoLoja.BV.Base.InternalMessages;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base.ExternalResources;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base.Enum;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
@@ -19,6 +13,8 @@ using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain;
 using Beltaro.Tools;
 using Beltaro.Operacional.ClienteVarejo.BV;
 using System.Data.Entity;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

@@ -1,10 +1,11 @@
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

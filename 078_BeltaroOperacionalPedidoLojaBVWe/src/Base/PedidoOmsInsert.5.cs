@@ -2,13 +2,17 @@ using Beltaro.Business.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Domains;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using LX_TIPO_ITEM = Beltaro.Operacional.PedidoLoja.BV.Domains.LX_TIPO_ITEM;
+using LX_STATUS_PEDIDO = Beltaro.Operacional.PedidoLoja.BV.Domains.LX_STATUS_PEDIDO;
+using LX_TIPO_TELEFONE = Beltaro.Operacional.PedidoLoja.BV.Domains.LX_TIPO_TELEFONE;
 using System.Collections.Generic;
 using System.Linq;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

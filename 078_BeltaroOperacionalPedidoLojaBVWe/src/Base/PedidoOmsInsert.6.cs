@@ -1,20 +1,17 @@
 using System;
+using LX_TIPO_ITEM = Beltaro.Operacional.PedidoLoja.BV.Domains.LX_TIPO_ITEM;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.BasicClasses;
 using Newtonsoft.Json;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
-using Beltaro.Operacional.PedidoLoja.BV.Interfaces;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
-using Beltaro.Operacional.PedidoLoja.BV.BusinessRules.Rules;
-using Beltaro.Operacional.PedidoLoja.BV.Objects;
 using Newtonsoft.Json.Linq;
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {
-    public class PedidoOmsInsert
+    public partial class PedidoOmsInsert
     {
 
         #region Methods

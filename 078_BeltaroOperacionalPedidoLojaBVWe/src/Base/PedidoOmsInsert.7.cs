@@ -1,13 +1,13 @@
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
-using Beltaro.Operacional.PedidoLoja.BV.Rules.OMS;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
-using Beltaro.Operacional.PedidoLoja.BV.Rules.OMS;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS;
 using Beltaro.Tools;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

@@ -1,9 +1,10 @@
 using Beltaro.Framework.BV;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.Linq;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 {

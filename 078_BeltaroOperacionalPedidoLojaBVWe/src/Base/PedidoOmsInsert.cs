@@ -7,12 +7,10 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
     using Beltaro.DataService;
     using Beltaro.Operacional.BM;
     using Beltaro.Operacional.PedidoLoja.BV.Domains;
-    using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.Omni;
-    using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
     using Beltaro.LinqExtensions;
     using Beltaro.Operacional.BM.Rules;
     using Beltaro.Tools;
-    using Item = Domain.Omni.Item;
+    using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
     public partial class PedidoOmsInsert
     {
 

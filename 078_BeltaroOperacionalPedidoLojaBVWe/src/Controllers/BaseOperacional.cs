@@ -1,5 +1,4 @@
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Dto;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -8,6 +7,7 @@ using System.Net.Http;
 using System.Web;
 
 
+using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Dto;
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {
     /// <summary>

@@ -6,7 +6,6 @@ using Breeze.WebApi2;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Beltaro.DataService;
-using Beltaro.Operacional.BM.Entidades;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers

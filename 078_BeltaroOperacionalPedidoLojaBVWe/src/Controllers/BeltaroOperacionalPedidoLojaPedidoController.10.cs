@@ -22,11 +22,12 @@ using Beltaro.Operacional.PedidoLoja.BV;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
 using Beltaro.Operacional.PedidoLoja.BV.Pedido;
 using Beltaro.Operacional.PedidoLoja.BV.Rules;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
 using System.Security.Cryptography;
 using Beltaro.Operacional.PedidoLoja.BV.Rules.Models;
 using Beltaro.Framework.BV;
 using System.Data.Entity;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {

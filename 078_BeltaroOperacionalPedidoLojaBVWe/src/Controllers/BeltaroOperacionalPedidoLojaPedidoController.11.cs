@@ -9,8 +9,9 @@ using Breeze.WebApi2;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Operacional.PedidoLoja.BV.Pedido;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Tools;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {

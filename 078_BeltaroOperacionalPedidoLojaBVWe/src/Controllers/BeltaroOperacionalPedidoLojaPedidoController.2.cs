@@ -8,33 +8,22 @@ using System.Web.Http;
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Beltaro.Administrativo.BM;
-using Beltaro.Framework.BV.Configuracoes;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.PedidoLoja.BV.Base;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
-using Beltaro.Operacional.PedidoLoja.BV.BeltaroOperacional;
-using Beltaro.Operacional.PedidoLoja.BV.Metadata;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.Metadata;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.IO;
 using System.Collections.Generic;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Business;
 using Beltaro.Operacional.ClienteVarejo.BV.WebAPI;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Business.Tools;
-using ALT = Beltaro.Operacional.PedidoLoja.BV.Domains.ALTERACAO_STATUS;
 using LNX = Beltaro.Operacional.PedidoLoja.BV.Domains;
 using System.Net.Http.Headers;
-using Status = Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms.Status;
 using Beltaro.Framework.BV;
-using Calculadora = Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Business.Calculadora;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.Entity.Loja;
-using Enderecos = Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.Entity.Loja.Enderecos;
-using FULF = Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.Entity.Fulfillment;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {

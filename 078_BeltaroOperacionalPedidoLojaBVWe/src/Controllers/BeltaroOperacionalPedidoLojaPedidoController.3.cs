@@ -3,7 +3,6 @@ using Beltaro.Operacional.BM;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Data;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -16,6 +15,8 @@ using System.Data.Entity;
 using System.Data;
 using System.Web.Http;
 using Beltaro.Business.Tools;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {

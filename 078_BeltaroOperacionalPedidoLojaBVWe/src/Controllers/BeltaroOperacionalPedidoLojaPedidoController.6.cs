@@ -1,11 +1,7 @@
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
-using Beltaro.Business.BV;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
-using Beltaro.Operacional.DTOObjects;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.ViewModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -17,11 +13,11 @@ using System.Web;
 using System.Web.Hosting;
 using System.Web.Http;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base;
+
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
+
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Enums;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.JavascriptWebService;
-using Beltaro.Operacional.ClienteVarejo.BV.WebAPI.DS.Controllers;
-
-
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {
     public partial class BeltaroOperacionalPedidoLojaPedidoController : ApiController

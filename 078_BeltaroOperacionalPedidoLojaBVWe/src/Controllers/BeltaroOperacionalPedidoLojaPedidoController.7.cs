@@ -1,8 +1,6 @@
 using Breeze.WebApi2;
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base.Task;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using System;
@@ -17,13 +15,13 @@ using System.Web;
 using System.Web.Http;
 using System.Web.Http.OData;
 using System.Web.Http.OData.Routing;
-using Beltaro.Operacional.ClienteVarejo.BV.BLL;
 using Beltaro.Operacional.ClienteVarejo.BV;
 using Beltaro.Data;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base;
 using Microsoft.Data.Edm;
 using Beltaro.Framework.BV;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base.Oms_DibCos;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {

@@ -27,9 +27,6 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
     /// <summary>
     /// Pedidos
     /// </summary>
-    [RoutePrefix("BeltaroOperacionalPedidoLojaPedido")]
-    [ODataBasicAuthenticationFilter]
-    [BreezeController]
     public partial class BeltaroOperacionalPedidoLojaPedidoController : ApiController
     {
         /// <summary>
@@ -335,7 +332,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                                 // Status 1 marks the items as sent, so a later run with status
                                 // filter 0 will not send them again.
                                 itemAtendimento.LX_SITUACAO_DEVOLUCAO_OMS = 1; //Atualiza o Atendimento como enviado para OMS
-                                bm.Entry(itemAtendimento).State = EntityState.Modified;
+                                bm.Entry(itemAtendimento).State = System.Data.Entity.EntityState.Modified;
                             }
                             msgInfo = $" OrderId: {item.First().ECOMMERCE_ORDER_ID}, FulfillmentId: {item.First().ECOMMERCE_ORDER_GROUP}";
                             erro += " Processado " + msgInfo;
@@ -371,7 +368,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                                 // Status 2 marks the failed items so they drop out of the status 0
                                 // batch and are not resent on their own.
                                 itemAtendimento.LX_SITUACAO_DEVOLUCAO_OMS = 2; //Atualiza o Atendimento como "Erro" mesmo
-                                bm.Entry(itemAtendimento).State = EntityState.Modified;
+                                bm.Entry(itemAtendimento).State = System.Data.Entity.EntityState.Modified;
                             }
                         }
                         // One save per return, so a return's status is kept even when a later

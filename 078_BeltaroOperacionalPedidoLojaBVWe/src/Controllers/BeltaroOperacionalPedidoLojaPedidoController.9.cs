@@ -1,4 +1,5 @@
 using System;
+using LX_TIPO_ITEM = Beltaro.Operacional.PedidoLoja.BV.Domains.LX_TIPO_ITEM;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -10,23 +11,20 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
-using Beltaro.Framework.Data.V130.Exceptions;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.PedidoLoja.BV.BP;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.UseCase;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.Jwt;
 using Payment = Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms.Payment;
 using System.Collections;
-using Beltaro.Operacional.PedidoLoja.BV.Rules.OMS;
 using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base.PedidoOmsInsert;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoOms;
+
+using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.UseCase;
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {
     public partial class BeltaroOperacionalPedidoLojaPedidoController : ApiController
@@ -106,7 +104,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 
                             var context = new DeserializeContext()
                             {
-                                pedido = pedidoFinal
+                                pedido = new DeserializeContext.PedidoEntrega { Pedido = pedidoFinal.Pedido, Entrega = pedidoFinal.Entrega }
                             };
 
                             // This is reset for each order so that errors from the previous order

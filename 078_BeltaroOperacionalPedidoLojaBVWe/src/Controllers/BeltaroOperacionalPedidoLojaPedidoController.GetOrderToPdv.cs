@@ -4,8 +4,6 @@
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Beltaro.Business.Tools;
-using Beltaro.DataContract;
-using Beltaro.DataContract.Beltaro;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.ClienteVarejo.BV;
 using Beltaro.Operacional.ClienteVarejo.BV.ClienteVarejo;
@@ -15,14 +13,7 @@ using Beltaro.Operacional.PedidoLoja.BV.Domains;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.Base;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Models;
 using Beltaro.Tools;
-using Beltaro.Tools.DataScripts;
-using Beltaro.Tools.Exceptions;
-using Beltaro.Tools.Param;
-using Beltaro.Tools.String;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -37,9 +28,8 @@ using System.Web;
 using System.Web.Http;
 using System.Web.Http.OData;
 using System.Web.Http.OData.Query;
-using BeltaroPrincipal        = Beltaro.Tools.Security.BeltaroPrincipal;
-using BeltaroSecurityException = Beltaro.Data.BeltaroSecurityException;
-using Location             = Beltaro.Tools.Param.Location;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {

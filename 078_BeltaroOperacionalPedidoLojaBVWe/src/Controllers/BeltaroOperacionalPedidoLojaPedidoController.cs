@@ -2,15 +2,11 @@ using Breeze.WebApi2;
 using Beltaro.DataService;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.PedidoLoja.BV.Domains;
-using Beltaro.Operacional.PedidoLoja.BV.Domains.ViewModels.OMS;
 using Beltaro.Operacional.PedidoLoja.BV.Pedido;
 using Beltaro.Operacional.PedidoLoja.BV.UseCase;
 using Beltaro.Operacional.PedidoLoja.BV.UseCase.Interface;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Data;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Enums;
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.UseCase;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -27,6 +23,10 @@ using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Web.Http;
 
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
+
+using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Enums;
+using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.UseCase;
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {
     [RoutePrefix("BeltaroOperacionalPedidoLojaPedido")]

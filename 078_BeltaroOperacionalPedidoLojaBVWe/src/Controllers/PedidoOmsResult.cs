@@ -1,5 +1,6 @@
-using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
 using System.Collections.Generic;
+
+using static Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Domain.PedidoPdvDomain;
 
 namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 {

@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Linq.Dynamic;
 using Beltaro.Framework.BV;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Interfaces;

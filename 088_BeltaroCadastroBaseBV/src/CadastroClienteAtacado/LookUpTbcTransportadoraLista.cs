@@ -1,4 +1,3 @@
-using Beltaro.Operacional.Repository;
 using Beltaro.Tools;
 using System;
 using System.Security.Cryptography;

@@ -382,7 +382,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
                                 {
                                     EntityTypeName = entryType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entryKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ?  controlEntityKey[entry.Entity] : entryKey
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ?  controlEntityKey[entry.Entity] as string : entryKey
                                 });
                             }
                         }

@@ -420,7 +420,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace {
                 _keyMappings.Add(new DataKeyMapping() {
                   EntityTypeName = type.FullName,
                   RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue,
-                  TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMap[entry.Entity] : keyValue
+                  TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMap[entry.Entity] as string : keyValue
                 });
               }
             }

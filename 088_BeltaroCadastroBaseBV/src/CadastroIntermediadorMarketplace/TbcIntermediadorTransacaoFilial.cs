@@ -16,8 +16,6 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace {
     using Beltaro.Tools;
     using System.Runtime.Serialization;
     using Beltaro.Data;
-    using Beltaro.Tools.Properties;
-    using Beltaro.Tools.Xml.Serialization;
     using Beltaro.Operacional.BM;
     using Beltaro.Business.Tools;
     
@@ -31,7 +29,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace {
     [Serializable()]
     [FunctionalPoint("ClassDescription[ ];DisplayName[Filial];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#.TBC_INTERMEDIADOR_TRANSACAO_FILIAL_LISTA as #Alias#];EdmEntityName[TBC_INTERMEDIADOR_TRANSACAO_FILIAL];EntityRelations[TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)];EdmParentEntityName[TBC_INTERMEDIADOR_TRANSACAO];IsIQueryable[true]")]
     [BeltaroPublicationView(PrimaryKeys="TBC_INTERMEDIADOR_TRANSACAO_FILIAL.ID_INTERMEDIADOR_TRANSACAO_FILIAL", IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
-    public class TbcIntermediadorTransacaoFilial : Entity {
+    public partial class TbcIntermediadorTransacaoFilial : Entity {
         
         #region Private
 

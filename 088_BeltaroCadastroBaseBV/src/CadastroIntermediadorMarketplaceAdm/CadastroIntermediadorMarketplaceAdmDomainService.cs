@@ -529,7 +529,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 											EntityTypeName = entityType.FullName,
 											RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete) ? null : realValue,
 											TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ?
-																hashTempKeys[entry.Entity] : 
+																hashTempKeys[entry.Entity] as string : 
 																realValue
 										});
 							}

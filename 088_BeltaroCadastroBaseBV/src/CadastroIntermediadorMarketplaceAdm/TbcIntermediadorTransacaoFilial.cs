@@ -25,7 +25,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
     [BeltaroPublicationView(PrimaryKeys = "TBC_INTERMEDIADOR_TRANSACAO_FILIAL.ID_INTERMEDIADOR_TRANSACAO_FILIAL", IsUpdatable = false, EdmName = "Beltaro.Administrativo.BM.BeltaroAdministrativo")]
     [DataContract(Name = "TbcIntermediadorTransacaoFilial", IsReference = false)]
 
-    public class TbcIntermediadorTransacaoFilial: Entity
+    public partial class TbcIntermediadorTransacaoFilial: Entity
     {
 
         #region Constructors

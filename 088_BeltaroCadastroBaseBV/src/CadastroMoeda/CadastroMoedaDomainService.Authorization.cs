@@ -3,7 +3,6 @@ using System.ServiceModel;
 
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.CadastroBase.BM.CadastroMoeda;
 using Beltaro.Data;
 using Beltaro.LGPD.BM;
 using Beltaro.Tools;

@@ -338,7 +338,7 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja
             // AuthorizationContext and ServiceContext as they were. The operation-name checks then
             // fail and each operation runs its own attribute authorization.
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 Initialize(context);
 
@@ -372,7 +372,7 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja
             }
 
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 Initialize(context);
 
@@ -558,7 +558,7 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja
                                     { 
                                         EntityTypeName = entryType.FullName,
                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyName, 
-                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tmpKeys[entry.Entity] : keyName,
+                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tmpKeys[entry.Entity] as string : keyName,
                                     });
                             }
                         }

@@ -436,6 +436,8 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja
                 var ljvCanalVendaLoja = beltaroOperacional.LJV_CANAL_VENDA_LOJA.Where(x => x.ID_CANAL_VENDA_LOJA == this.IdCanalVendaLoja).FirstOrDefault();
                 ljvCanalVendaLoja.COD_ORIGEM_VENDA_LOJA = ljvCanalVendaLoja.ID_CANAL_VENDA_LOJA;
                 beltaroOperacional.LJV_CANAL_VENDA_LOJA.Attach(ljvCanalVendaLoja);
+                // The context does not detect changes by itself: without this the new code is not written.
+                beltaroOperacional.DetectChanges();
                 beltaroOperacional.SaveChanges();
                 // This keeps the in-memory entity in step with the stored code, so the client sees
                 // the value without reloading.

@@ -3,7 +3,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.CadastroBase.BM;
-using Beltaro.Operacional.CadastroBase.BV.Contador.BusinessValidation;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj
 {

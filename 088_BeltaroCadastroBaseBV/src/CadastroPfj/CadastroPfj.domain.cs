@@ -18,7 +18,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 		
 		[TbcPfjTelefoneQueryCustomAuthorizationAuto]
 		[Ignore]
-		public IQueryable<Beltaro.CadastroBase.BM.TbcPfjTelefone> GetTbcPfjTelefoneByEntitySearch(string serializedEntitySearch, string jEntitySearch="")
+		public IQueryable<TbcPfjTelefone> GetTbcPfjTelefoneByEntitySearch(string serializedEntitySearch, string jEntitySearch="")
 		{
 			// The check runs only when this method is the invoked operation and the service is not
 			// yet marked secure; a call from another operation relies on that operation's own
@@ -63,7 +63,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 				entity0,
 				entity0_Al1 = entity0.TBC_PFJ
 			}).Select(x
-				=> new Beltaro.CadastroBase.BM.TbcPfjTelefone{
+				=> new TbcPfjTelefone{
 				Ddd = x.entity0.DDD,
 				Ddi = x.entity0.DDI,
 				IdPfj = x.entity0_Al1.ID_PFJ,
@@ -82,7 +82,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 		
 		[TbcPfjEndEletronicoQueryCustomAuthorizationAuto]
 		[Ignore]
-		public IQueryable<Beltaro.CadastroBase.BM.TbcPfjEndEletronico> GetTbcPfjEndEletronicoByEntitySearch(string serializedEntitySearch, string jEntitySearch="")
+		public IQueryable<TbcPfjEndEletronico> GetTbcPfjEndEletronicoByEntitySearch(string serializedEntitySearch, string jEntitySearch="")
 		{
 			// Same authorization rule as the phone query, keyed to this operation's name.
 			if(!IsSecure && AuthorizationContext != null && ServiceContext?.Operation != null && ServiceContext.Operation.Name == "GetTbcPfjEndEletronicoByEntitySearch"){
@@ -115,7 +115,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 				entity0,
 				entity0_Al1 = entity0.TBC_PFJ
 			}).Select(x
-				=> new Beltaro.CadastroBase.BM.TbcPfjEndEletronico{
+				=> new TbcPfjEndEletronico{
 				EnderecoEletronico = x.entity0.ENDERECO_ELETRONICO,
 				IdPfj = x.entity0_Al1.ID_PFJ,
 				IdPfjEndEletronico = x.entity0.ID_PFJ_END_ELETRONICO,

@@ -5,25 +5,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     using Beltaro.Tools;
     using Beltaro.LinqExtensions;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Contabilidade.BL.Contracts;
-    using Beltaro.Contabilidade.BL.Contracts.Entities;
     using Beltaro.CadastroBase.BM;
     using Beltaro.Operacional.BM;
-    using Beltaro.LGPD.BM.Entities;
-    using Beltaro.Operacional.BM.Entities;
     using System.Data.SqlClient;
-    using Beltaro.Common.Constants;
-    using Beltaro.Common.Constants.Csi;
-    using Beltaro.Common.DataTypes;
-    using Beltaro.Common.LogEngine;
     using System.ServiceModel.DomainServices.Server;
     using System.ComponentModel.DataAnnotations;
     using System.Data.Common;
     using System.Linq.Expressions;
     using Beltaro.Business.Common;
-    using Beltaro.Common.DataModels;
-    using Beltaro.Common.DataTransferObjects.Sysdba;
-    using Beltaro.Common;    
     using Newtonsoft.Json;
 
     public partial class CadastroPfjDomainService : DomainService, IDataServiceContext

@@ -6,7 +6,6 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     using System.ServiceModel.DomainServices.Server;
     using System.Runtime.Serialization.Json;
 
-    using Beltaro.Operacional.CadastroBase.BM;
     using Beltaro.Operacional.CadastroBase.BV.Loja;
     using Beltaro.Operacional.CadastroBase.BV.Deposito;
 

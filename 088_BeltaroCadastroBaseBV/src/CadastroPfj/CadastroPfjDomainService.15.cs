@@ -6,16 +6,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.CadastroBase.BM.CadastroPfj;
-using Beltaro.CadastroBase.BML.CadastroPfj;
-using Beltaro.CadastroBase.BML.Common;
 using Beltaro.LGPD.BM;
-using Beltaro.LGPD.BML;
-using Beltaro.Tools.BV;
-using Beltaro.Tools.BV.DomainServices;
-using Beltaro.Tools.DatabaseConnection;
-using Beltaro.Tools.Exceptions;
-using Beltaro.Tools.Log;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj
 {

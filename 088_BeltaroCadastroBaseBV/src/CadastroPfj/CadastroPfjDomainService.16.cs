@@ -9,16 +9,10 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Business.Tools;
 using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BV.CadastroPfj.Metadata;
-using Beltaro.LinqExtensions.Tools;
 using Beltaro.Tools;
-using BMPfj = Beltaro.CadastroBase.BM.Pfj;
 using System.ComponentModel.Composition;
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
-using Beltaro.Tools.Redis;
-using static Beltaro.Tools.Utils;
-using Beltaro.CadastroBase.BV.CadastroPfj.Helpers;
 #endregion
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj

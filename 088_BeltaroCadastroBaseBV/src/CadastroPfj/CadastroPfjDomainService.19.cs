@@ -1,9 +1,7 @@
 using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BM.Validations;
 using Beltaro.CadastroBase.BV;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Expressions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -6,7 +6,6 @@ using System.Linq;
 using Beltaro.CadastroBase.BM;
 
 using Beltaro.Tools;
-using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 

@@ -10,16 +10,12 @@ using System.Linq.Expressions;
 using Beltaro.Data;
 
 using Beltaro.Operacional.CadastroBase.BV;
-using Beltaro.Tools.Json.Serialization;
-using Beltaro.Tools.Framework.BL;
-using Beltaro.Data.DomainServices.Common.Service;
 
 using Beltaro.Operacional.CadastroBase.BV.Loja;
 using Beltaro.Operacional.CadastroBase.BV.Deposito;
 
 
 
-using Beltaro.LGPD.BM.Common.Service;
 namespace Beltaro.CadastroBase.BV.CadastroPfj
 {
     /// <refdetails projmod="6e5c960f-4534-42cf-b8d8-1ae5a8fcfa0f" id="FA98572F-AD56-483C-B4AD-514A00AF0FE1" name="Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService">

@@ -9,7 +9,6 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Data.Entity.Core.Objects;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Data;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj

@@ -5,7 +5,6 @@ using System.ServiceModel.DomainServices.Server;
 using Newtonsoft.Json.Schema;
 using Newtonsoft.Json.Serialization;
 using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BV.CadastroEntidades;
 using Beltaro.Operacional.BM;
 using System.Collections.Generic;
 using Beltaro.Data;

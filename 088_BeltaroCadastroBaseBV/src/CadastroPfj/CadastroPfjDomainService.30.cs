@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BV.Preferencias;
 using Beltaro.Tools;
 using Beltaro.LGPD.BM;
 using System.ServiceModel.DomainServices.Server;

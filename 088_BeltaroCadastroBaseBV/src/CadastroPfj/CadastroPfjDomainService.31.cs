@@ -7,27 +7,15 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BV.Cep;
-using Beltaro.CadastroBase.BV.ConsultaLogradouro;
-using Beltaro.Contabilidade.BL.InitialData;
-using Beltaro.Contabilidade.BL.Response;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Enums;
-using Beltaro.CadastroBase.BM.Enums;
 using Beltaro.Operacional.CadastroBase.BV;
-using Beltaro.Operacional.CadastroBase.BV.Operador;
-using Beltaro.Operacional.CadastroBase.BV.InfoProcesso;
 using Beltaro.Operacional.CadastroBase.BV.Loja;
 using Beltaro.Operacional.CadastroBase.BV.Deposito;
 using Beltaro.Operacional.ClienteVarejo.BV;
-using Beltaro.Operacional.ClienteVarejo.BV.Enums;
 using Beltaro.Operacional.ClienteVarejo.BV.ClienteVarejo;
-using Beltaro.Operacional.ClienteVarejo.BV.CpfNaNota;
-using Beltaro.Operacional.ClienteVarejo.BV.Sms;
-using Beltaro.LGPD.BM.RegistroAutorizacao;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj
 {

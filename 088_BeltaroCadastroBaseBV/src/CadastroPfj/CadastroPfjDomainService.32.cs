@@ -17,30 +17,6 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     [DomainIdentifier("ProcessorOverviewCadastroPfjDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class CadastroPfjDomainService : DomainService, IDataServiceContext
     {
-        /// <summary>
-        /// This is shared by every operation in the class. Setting it to true from outside, or
-        /// through any passed check, turns off the inline authorization blocks for all later calls
-        /// on this instance.
-        /// </summary>
-        public bool IsSecure
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// This casts the shared data context to the concrete context type. Any context of another
-        /// type makes the cast throw InvalidCastException on first use, not when the service is
-        /// created.
-        /// </summary>
-        protected Beltaro.CadastroBase.BM.BeltaroCadastroBase DbContext
-        {
-            get
-            {
-                return (Beltaro.CadastroBase.BM.BeltaroCadastroBase) ( (IDataServiceContext)this ).DataContext;
-            }
-        }
-
         [DeleteAttribute()]
         [TbcPfjEndEletronicoTransportadoraDeleteCustomAuthorizationAuto()]
         public void DeleteTbcPfjEndEletronicoTransportadora(TbcPfjEndEletronicoTransportadora entity)

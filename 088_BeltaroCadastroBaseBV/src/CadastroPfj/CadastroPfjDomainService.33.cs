@@ -1,15 +1,7 @@
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.Administrativo.BM.PessoaFisica;
-using Beltaro.Administrativo.BM.PessoaFisicaJuridica;
-using Beltaro.ClienteVarejo.Administrativo.Bdt.Helper;
-using Beltaro.Contabilidade.BL.Base;
-using Beltaro.Contabilidade.BL.Context;
-using Beltaro.Contabilidade.BL.Contracts.Pfj.TbcEnquadramentoPfj;
 using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BV.Enums;
-using Beltaro.Data.Processor;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;

@@ -1,5 +1,4 @@
 using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BM.Resources;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System;

@@ -1,5 +1,4 @@
 using Beltaro.CadastroBase.BM;
-using Beltaro.CadastroBase.BM.Exceptions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
@@ -12,7 +11,6 @@ using System.Security.Principal;
 using System.ServiceModel;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
-using Beltaro.Administrativo.BM.Models;
 using System.Collections.Concurrent;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj

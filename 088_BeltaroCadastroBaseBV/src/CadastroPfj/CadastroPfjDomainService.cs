@@ -7,35 +7,18 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     using System.Data.Entity.Infrastructure;
     using System.Linq;
     using System.Reflection;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Data;
     using Beltaro.CadastroBase.BM;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.CadastroBase.BM.LoteGeral;
-    using Beltaro.CadastroBase.BV.Pfj;
-using Beltaro.Operacional.ClienteVarejo.BV.ClienteVarejoPfj;
-using Beltaro.Contabilidade.BL.Contracts;
-using Beltaro.Operacional.ClienteVarejo.BV.ClienteVarejoPf;
-using Beltaro.Operacional.CadastroBase.BV.FontePagadora;
-using Beltaro.Operacional.CadastroBase.BV.Operadora;
-using Beltaro.Operacional.CadastroBase.BV.Tratamento;
-using Beltaro.Operacional.CadastroBase.BV.Representante;
-using Beltaro.Operacional.CadastroBase.BV.Atividade;
-using Beltaro.Operacional.CadastroBase.BV.Farmacia;
-using Beltaro.Contabilidade.BL;
 using Beltaro.Operacional.CadastroBase.BV.Deposito;
-using Beltaro.Operacional.CadastroBase.BV.Filial;
-using Beltaro.Operacional.CadastroBase.BV.UF;
-using Beltaro.Operacional.ClienteVarejo.BL;
 using Beltaro.Operacional.CadastroBase.BV;
-using Beltaro.Operacional.CadastroBase.BV.Cidade;
 using Beltaro.Operacional.CadastroBase.BV.Loja;
-using Beltaro.CadastroBase.BV.Pessoas;
 using Beltaro.LGPD.BM;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BV;
 using Beltaro.Tools;
 
     /// <summary>

@@ -6,17 +6,12 @@ using Beltaro.Business.Tools;
 using System.Transactions;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.LinqExtensions;
-using BM.VO;
 using Beltaro.CadastroBase.BM;
-using Beltaro.Tools.Utils;
 using Beltaro.Operacional.ClienteVarejo.BV;
 using System.Linq.Expressions;
 using Beltaro.Business.Common;
 using Beltaro.Operacional.CadastroBase.BV;
-using Beltaro.Contabilidade.BL.Contracts;
-using Beltaro.Contabilidade.BL;
 using Beltaro.Data;
-using Beltaro.Data.Helpers;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj
 {

@@ -13,7 +13,6 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	using Beltaro.CadastroBase.BM;
 	using Beltaro.CadastroBase.BV;
 	using Beltaro.Data;
-	using Beltaro.Data.DataAnnotations;
 	/// <summary>
     /// Serviço para manter os dados do cadastro de PESSOA FÍSICA OU JURÍDICA.
 	/// </summary>

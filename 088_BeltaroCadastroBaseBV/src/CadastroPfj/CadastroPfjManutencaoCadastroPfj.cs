@@ -1,20 +1,10 @@
-using EntityObject = Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjEntitySet;
-using UseCase = Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjEntitySet;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.Composition;
 using Beltaro.LGPD.BM;
 using System.Data.Entity;
-using Beltaro.CadastroBase.BM.CadastroPfj;
-using Beltaro.CadastroBase.BM.CadastroPfj.Dto.Integracao;
 
-using EntityProperties = Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjEntitySet;
-using Beltaro.CadastroBase.BM.CadastroPfj.Dto;
 using Beltaro.Tools;
-using Beltaro.Tools.Log;
-using Beltaro.Administrativo.BM.Administrativo.Arquiteturas.Dto;
-using Beltaro.Data.DbContextLog;
-using Beltaro.Data.DbContextLog.Extensions;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj
 {

@@ -8,7 +8,6 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     using System.ServiceModel.DomainServices.Server;
     using System.Xml;
     using System.Xml.Serialization;
-    using Beltaro.Business.Common.Helpers;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;

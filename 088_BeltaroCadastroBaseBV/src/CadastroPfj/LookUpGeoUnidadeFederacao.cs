@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Contabilidade.BL.Contracts;
 
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj

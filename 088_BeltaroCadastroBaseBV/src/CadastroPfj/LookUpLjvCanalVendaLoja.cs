@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Data.Constants;
 using Beltaro.Tools;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj

@@ -8,39 +8,18 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using EntityProperties = Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjEntitySet;
-using EntityObject = Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjEntitySet;
 using Beltaro.CadastroBase.BV.Domains;
 using System.ComponentModel.DataAnnotations;
-using UseCase = Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjEntitySet;
 using Beltaro.Operacional.BM;
 using Beltaro.CadastroBase.BM;
-using Beltaro.Operacional.BM.Exigencias;
-using EntitySet = Beltaro.Data.Queryable.EntitySetExtension.EntitySetExtension;
-using Beltaro.CadastroBase.BM.CadastroPfj;
-using Beltaro.CadastroBase.BM.CadastroPfj.Arquiteturas;
 using Beltaro.Tools;
-using Beltaro.Tools.Service;
-using Beltaro.Operacional.BM.Logistica.Arquiteturas.LogHierarquiaGeografica;
-using Beltaro.Operacional.BM.Logistica;
-using Beltaro.Administrativo.BM.Administrativo.Arquiteturas;
-using Beltaro.Operacional.BV.Sincronizadora;
-using Beltaro.CadastroBase.BM.CadastroPfj.EntitySetExtensionContext;
 using System.Data.Entity;
-using Beltaro.CadastroBase.BM.CadastroPfj.Dto;
-using Beltaro.Data.Mvc;
-using Beltaro.CadastroBase.BM.CadastroPfj.Arquiteturas.Cadastro;
 using Beltaro.LGPD.BM;
 using Beltaro.LinqExtensions;
 
-using BaseService = Beltaro.Operacional.BV.Sincronizadora.BeltaroDomainServiceAgregator;
-using Beltaro.Data.DbContextLog;
-using Beltaro.CadastroBase.BM.CadastroPfj.Dto.Integracao;
 
 using System.Data.Entity.Infrastructure;
-using Beltaro.CadastroBase.BM.CadastroPfj.Dto.Logistica;
 using System.Security.Principal;
-using Beltaro.Tools.Log;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Xml.Serialization;
-using Beltaro.CadastroBase.BM.Properties;
 using Beltaro.Business.Tools;
 using System.Linq.Expressions;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Logging;
 using System.Linq;
 
 namespace Beltaro.CadastroBase.BV.CadastroPfj

@@ -1,8 +1,6 @@
 using Beltaro.CadastroBase.BV.DomainApp;
 using Beltaro.Tools;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Business.Tools;
-using Beltaro.BeltaroExceptions;
 using System.ComponentModel.DataAnnotations;
 
 #pragma warning disable

@@ -12,11 +12,10 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Data.Queryable;
+using System.ServiceModel.DomainServices;
 using ObjectExtension = Beltaro.Tools.ObjectExtension;
 using System.Data.Entity.Infrastructure;
 using Beltaro.LinqExtensions;
-using Beltaro.Tools.Security;
 
 namespace Beltaro.CadastroBase.BV.UnidadeMedida
 {
@@ -312,7 +311,7 @@ namespace Beltaro.CadastroBase.BV.UnidadeMedida
 			// Without a context, the parameterless Initialize is used, so offline submits still
 			// set up authorization and the database context.
 			if ( context == null )
-				Initialize();
+				this.Initialize();
 			else
 				Initialize( context );
 			Submit( new ChangeSet( csEntries ) );
@@ -336,7 +335,7 @@ namespace Beltaro.CadastroBase.BV.UnidadeMedida
 			}
 
 			if ( context == null )
-				Initialize();
+				this.Initialize();
 			else
 				Initialize( context );
 			Submit( new ChangeSet( csEntries ) );

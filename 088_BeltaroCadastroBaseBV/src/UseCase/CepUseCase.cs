@@ -6,7 +6,6 @@ using Beltaro.CadastroBase.BV.Helper;
 using Beltaro.CadastroBase.BV.Repository;
 using Beltaro.CadastroBase.BV.Repository.Interfaces;
 using Beltaro.CadastroBase.BV.UseCase.Interfaces;
-using Beltaro.Logging;
 using System.Linq.Expressions;
 
 namespace Beltaro.CadastroBase.BV.UseCase

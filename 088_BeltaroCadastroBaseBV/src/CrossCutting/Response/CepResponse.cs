@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Beltaro.Operacional.BM.DomainApp;
 using Beltaro.CadastroBase.BV.CrossCutting.Base;
 
 namespace Beltaro.CadastroBase.BV.CrossCutting.Response

@@ -1,10 +1,6 @@
 using Beltaro.CadastroBase.BV.DomainApp;
-using Beltaro.CadastroBase.BV.DomainApp.Common;
 using Beltaro.CadastroBase.BV.Repository.Interfaces;
-using Beltaro.CadastroBase.BV.VO;
-using Beltaro.Extensions;
 using Beltaro.Administrativo.BM;
-using Beltaro.Operacional.CadastroBase.BV.DomainApp;
 using System;
 using Beltaro.CadastroBase.BV.Repository;
 

@@ -10,10 +10,7 @@ using System.Threading.Tasks;
 using Beltaro.CadastroBase.BV.CadastroClienteAtacado;
 using Beltaro.CadastroBase.BV.Helper;
 using Beltaro.CadastroBase.BV.Utils.IntegracaoZenratix.Contracts;
-using Beltaro.Logging;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.ClienteVarejo.BV.Helpers;
-using Beltaro.Operacional.ClienteVarejo.BV.Utils;
 using Newtonsoft.Json;
 
 namespace Beltaro.CadastroBase.BV.Utils.IntegracaoZenratix
