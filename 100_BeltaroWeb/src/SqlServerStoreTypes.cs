@@ -37,6 +37,8 @@ namespace Beltaro.Web
                 return;
             registered = true;
             System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new SqlServerStatements());
+            System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerIsNull));
+            System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerGetDate));
             DbConfiguration.Loaded += (sender, e) => e.ReplaceService<DbProviderServices>((services, key) =>
                 services != null && !(services is Provider) && InvariantNames.Contains(key as string) ? Wrappers.GetOrAdd(services, s => new Provider(s)) : services);
         }

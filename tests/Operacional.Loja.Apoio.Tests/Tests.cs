@@ -70,6 +70,7 @@ namespace Operacional.Loja.Apoio.Tests
         [TestCase(typeof(BV.OperacaoVenda.OperacaoVendaDomainService), "LjvOperacaoVendaLoja", "CodLoja", "L100")]
         [TestCase(typeof(BV.PafEcf.PafEcfDomainService), "LjvIdPafEcf", "ShRazaoSocial", "Software House")]
         [TestCase(typeof(BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService), "LjvLancamentoTipo", "DescNaoFiscal", "SANGRIA")]
+        [TestCase(typeof(BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService), "LjvLancamentoTipoLoja", "CodLoja", "L100")]
         public void DomainServiceQueriesTheInsertedRow(Type serviceType, string entity, string field, string expected)
         {
             var service = Activator.CreateInstance(serviceType, Program.Headers());
