@@ -104,6 +104,22 @@ namespace Operacional.ArtigoPreco.Tests
         }
 
         [Test]
+        public void ConsultaProdutoComPrecoServesTheStoreStockWithThePricesInForce()
+        {
+            var row = ((JArray)Get(Api + "ConsultaProdutoComPreco/GetStkSaldoSkuNoAssociations")).Single();
+            Assert.AreEqual("L100", (string)row["CodLoja"]);
+            Assert.AreEqual(5m, (decimal)row["QtdeEstoque"]);
+            Assert.AreEqual(40m, (decimal)row["PrecoCompra"], "the newest purchase price in force");
+            Assert.AreEqual(59.9m, (decimal)row["PrecoVenda"]);
+        }
+
+        [Test]
+        public void ConsultaProdutoComPrecoFeedFiltersTheStockOnHand()
+        {
+            Assert.AreEqual(new[] { "A1-P" }, Feed(Api + "ConsultaProdutoComPrecoOData/StkSaldoSku?$filter=QtdeEstoque gt 0").Select(r => (string)r["CodSku"]).ToArray());
+        }
+
+        [Test]
         public void ConsultaHistoricoPrecoDataServesThePriceHistory()
         {
             Assert.AreEqual(89.9m, (decimal)((JArray)Get(Api + "ConsultaHistoricoPrecoData/GetPrdSkuPrecoHistoricoNoAssociations")).Single()["Preco"]);

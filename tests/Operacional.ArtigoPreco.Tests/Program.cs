@@ -70,6 +70,18 @@ namespace Operacional.ArtigoPreco.Tests
                 db.SaveChanges();
                 db.PRD_SKU_PRECO_HISTORICO.Add(new PRD_SKU_PRECO_HISTORICO { ID_BELTARO = 1, ID_TAB_PRECO = IdTabela, ID_FILIAL_PFJ = 10, ID_ARTIGO = artigo.ID_ARTIGO, ID_SKU = IdSku, ID_SKU_MENOR = IdSku, PRECO = 89.9m, PRECO_ORIGINAL = 99.9m, LIMITE_DESCONTO = 10, DATA_SKU_PRECO = new DateTime(2024, 1, 10), ID_PRD_SKU_REMARCACAO = item.ID_PRD_SKU_REMARCACAO });
                 db.SaveChanges();
+                // A store buying from the table above and selling from a sales table, with 5 units of the SKU in its deposit:
+                // the purchase table holds an older (35) and a newer (40) price in force, the sales table 59.90 for the store.
+                var venda = db.PRD_TABELA_PRECO.Add(new PRD_TABELA_PRECO { ID_BELTARO = 1, ID_MOEDA_INDICADOR = 1, COD_TABELA_PRECO = "VL", DESC_TABELA_PRECO = "Venda Loja", LX_TIPO_PRECO = 3, DATA_CRIACAO = new DateTime(2024, 1, 2), MARKUP_PADRAO = 2, ID_GRUPO_TAB_PRECO = IdGrupo });
+                var loja = db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, COD_LOJA = "L100", DESC_LOJA = "Loja Centro", ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = new DateTime(2024, 1, 2), DATA_ATUALIZACAO = new DateTime(2024, 1, 2), ID_TAB_PRECO_COMPRA = IdTabela });
+                db.SaveChanges();
+                var deposito = db.STK_DEPOSITO.Add(new STK_DEPOSITO { ID_BELTARO = 1, ID_FILIAL_PFJ = 10, ID_LOJA = loja.ID_LOJA, COD_DEPOSITO = "D1", DESC_DEPOSITO = "Deposito Loja", DESC_COORDENADA_A = "", DESC_COORDENADA_B = "", DESC_COORDENADA_C = "", DESC_COORDENADA_D = "" });
+                db.PRD_SKU_PRECO.Add(new PRD_SKU_PRECO { ID_BELTARO = 1, ID_TAB_PRECO = IdTabela, ID_FILIAL_PFJ = 10, ID_ARTIGO = artigo.ID_ARTIGO, ID_SKU = IdSku, PRECO = 35, PRECO_ORIGINAL = 35, DATA_INI_VIGENCIA = new DateTime(2023, 6, 1) });
+                db.PRD_SKU_PRECO.Add(new PRD_SKU_PRECO { ID_BELTARO = 1, ID_TAB_PRECO = IdTabela, ID_FILIAL_PFJ = 10, ID_ARTIGO = artigo.ID_ARTIGO, ID_SKU = IdSku, PRECO = 40, PRECO_ORIGINAL = 40, DATA_INI_VIGENCIA = new DateTime(2024, 1, 1) });
+                db.PRD_SKU_PRECO.Add(new PRD_SKU_PRECO { ID_BELTARO = 1, ID_TAB_PRECO = venda.ID_TAB_PRECO, ID_FILIAL_PFJ = 10, ID_LOJA = loja.ID_LOJA, ID_ARTIGO = artigo.ID_ARTIGO, ID_SKU = IdSku, PRECO = 59.9m, PRECO_ORIGINAL = 59.9m, DATA_INI_VIGENCIA = new DateTime(2024, 1, 10) });
+                db.SaveChanges();
+                db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = IdSku, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, QTDE_ESTOQUE = 5 });
+                db.SaveChanges();
             }
         }
 

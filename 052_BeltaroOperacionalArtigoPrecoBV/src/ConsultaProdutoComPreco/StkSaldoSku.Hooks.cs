@@ -47,9 +47,16 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaProdutoComPreco
                 CodLoja = e.STK_DEPOSITO.LJV_LOJA.COD_LOJA,
                 DescLoja = e.STK_DEPOSITO.LJV_LOJA.DESC_LOJA,
                 IdTabPrecoCompra = e.STK_DEPOSITO.LJV_LOJA.ID_TAB_PRECO_COMPRA,
-                PrecoCompra = e.STK_DEPOSITO.LJV_LOJA.PRD_TABELA_PRECO.PRD_SKU_PRECO_LISTA.Where(p => p.ID_SKU == e.ID_SKU && !p.INATIVO && p.DATA_INI_VIGENCIA <= System.DateTime.Now && (p.DATA_FIM_VIGENCIA == null || p.DATA_FIM_VIGENCIA >= System.DateTime.Now)).OrderByDescending(p => p.DATA_INI_VIGENCIA).Select(p => (decimal?)p.PRECO).FirstOrDefault(),
-                IdTabPrecoVenda = e.STK_DEPOSITO.LJV_LOJA.PRD_SKU_PRECO_LISTA.Where(p => p.ID_SKU == e.ID_SKU && !p.INATIVO && p.PRD_TABELA_PRECO.LX_TIPO_PRECO == 3 && p.DATA_INI_VIGENCIA <= System.DateTime.Now && (p.DATA_FIM_VIGENCIA == null || p.DATA_FIM_VIGENCIA >= System.DateTime.Now)).OrderByDescending(p => p.DATA_INI_VIGENCIA).Select(p => (int?)p.ID_TAB_PRECO).FirstOrDefault(),
-                PrecoVenda = e.STK_DEPOSITO.LJV_LOJA.PRD_SKU_PRECO_LISTA.Where(p => p.ID_SKU == e.ID_SKU && !p.INATIVO && p.PRD_TABELA_PRECO.LX_TIPO_PRECO == 3 && p.DATA_INI_VIGENCIA <= System.DateTime.Now && (p.DATA_FIM_VIGENCIA == null || p.DATA_FIM_VIGENCIA >= System.DateTime.Now)).OrderByDescending(p => p.DATA_INI_VIGENCIA).Select(p => (decimal?)p.PRECO).FirstOrDefault()
+                // The price in force of the newest start of validity (a correlated aggregate: the SQLite stand-in has no APPLY joins).
+                PrecoCompra = e.STK_DEPOSITO.LJV_LOJA.PRD_TABELA_PRECO.PRD_SKU_PRECO_LISTA.Where(p => p.ID_SKU == e.ID_SKU && !p.INATIVO && p.DATA_INI_VIGENCIA <= System.DateTime.Now && (p.DATA_FIM_VIGENCIA == null || p.DATA_FIM_VIGENCIA >= System.DateTime.Now)
+                        && p.DATA_INI_VIGENCIA == e.STK_DEPOSITO.LJV_LOJA.PRD_TABELA_PRECO.PRD_SKU_PRECO_LISTA.Where(q => q.ID_SKU == e.ID_SKU && !q.INATIVO && q.DATA_INI_VIGENCIA <= System.DateTime.Now && (q.DATA_FIM_VIGENCIA == null || q.DATA_FIM_VIGENCIA >= System.DateTime.Now)).Max(q => (System.DateTime?)q.DATA_INI_VIGENCIA))
+                    .Max(p => (decimal?)p.PRECO),
+                IdTabPrecoVenda = e.STK_DEPOSITO.LJV_LOJA.PRD_SKU_PRECO_LISTA.Where(p => p.ID_SKU == e.ID_SKU && !p.INATIVO && p.PRD_TABELA_PRECO.LX_TIPO_PRECO == 3 && p.DATA_INI_VIGENCIA <= System.DateTime.Now && (p.DATA_FIM_VIGENCIA == null || p.DATA_FIM_VIGENCIA >= System.DateTime.Now)
+                        && p.DATA_INI_VIGENCIA == e.STK_DEPOSITO.LJV_LOJA.PRD_SKU_PRECO_LISTA.Where(q => q.ID_SKU == e.ID_SKU && !q.INATIVO && q.PRD_TABELA_PRECO.LX_TIPO_PRECO == 3 && q.DATA_INI_VIGENCIA <= System.DateTime.Now && (q.DATA_FIM_VIGENCIA == null || q.DATA_FIM_VIGENCIA >= System.DateTime.Now)).Max(q => (System.DateTime?)q.DATA_INI_VIGENCIA))
+                    .Max(p => (int?)p.ID_TAB_PRECO),
+                PrecoVenda = e.STK_DEPOSITO.LJV_LOJA.PRD_SKU_PRECO_LISTA.Where(p => p.ID_SKU == e.ID_SKU && !p.INATIVO && p.PRD_TABELA_PRECO.LX_TIPO_PRECO == 3 && p.DATA_INI_VIGENCIA <= System.DateTime.Now && (p.DATA_FIM_VIGENCIA == null || p.DATA_FIM_VIGENCIA >= System.DateTime.Now)
+                        && p.DATA_INI_VIGENCIA == e.STK_DEPOSITO.LJV_LOJA.PRD_SKU_PRECO_LISTA.Where(q => q.ID_SKU == e.ID_SKU && !q.INATIVO && q.PRD_TABELA_PRECO.LX_TIPO_PRECO == 3 && q.DATA_INI_VIGENCIA <= System.DateTime.Now && (q.DATA_FIM_VIGENCIA == null || q.DATA_FIM_VIGENCIA >= System.DateTime.Now)).Max(q => (System.DateTime?)q.DATA_INI_VIGENCIA))
+                    .Max(p => (decimal?)p.PRECO)
             });
         }
 
