@@ -13,7 +13,7 @@ using Beltaro.Tools;
 namespace Beltaro.Data
 {
     /// <summary>One change of a BV entity: the entity, its original values and the operation.</summary>
-    public class EntityChange
+    public partial class EntityChange
     {
         public Entity Entity { get; set; }
         public Entity Original { get; set; }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using NUnit.Framework;
+using Atacado = Beltaro.CadastroBase.BV.CadastroClienteAtacado;
 using Cliente = Beltaro.CadastroBase.BV.CadastroClienteSimplificado;
 using Marketplace = Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace;
 using MarketplaceAdm = Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm;
@@ -60,6 +61,21 @@ namespace CadastroBase.Tests
                 var row = db.TBC_PFJ.ToList().Single(p => p.CODIGO_PFJ.Trim() == "C2");
                 Assert.IsTrue(row.INDICA_CLIENTE_LOJA, "a customer of the stores");
                 Assert.AreEqual(DateTime.Today, row.DATA_CADASTRO.Date);
+            }
+        }
+
+        [Test]
+        public void CadastroClienteAtacadoListsTheCustomerAndRegistersANewOneWithItsCountryAndAddressNote()
+        {
+            Assert.That(new Atacado.CadastroClienteAtacadoDomainService(Program.Headers()).GetTbcPfj().ToList().Select(p => p.RazaoSocialNomeCompleto), Does.Contain("Maria Souza"));
+
+            Save(new Atacado.CadastroClienteAtacadoDomainService(Program.Headers()), new Atacado.TbcPfj { CodigoPfj = "A1", RazaoSocialNomeCompleto = "Atacado Sul", CnpjCpf = "11222333000181", DescPais = "Brasil", Obs = "Doca 2" });
+
+            using (var db = new Beltaro.CadastroBase.BM.BeltaroCadastroBase())
+            {
+                var row = db.TBC_PFJ.ToList().Single(p => p.CODIGO_PFJ.Trim() == "A1");
+                Assert.AreEqual(new[] { "Brasil", "Doca 2" }, new[] { row.PAIS, row.OBS_ENDERECO });
+                Assert.AreEqual(DateTime.Today, row.DATA_ALTERACAO.Date);
             }
         }
 

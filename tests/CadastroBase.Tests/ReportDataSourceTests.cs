@@ -33,6 +33,7 @@ namespace CadastroBase.Tests
         [TestCase(typeof(CadastroMoedaDataSource), "GetLocalTcsMoedaIndicador", "SIGLA_MOEDA_INDICADOR", "SiglaMoedaIndicador", "BRL")]
         [TestCase(typeof(CadastroMoedaDataSource), "GetLocalTcsMoedaIndicadorCotacaoParentComposition", "TCS_MOEDA_COTACAO_INDICADOR.SIGLA_MOEDA_INDICADOR", "SiglaMoedaIndicador", "BRL")]
         [TestCase(typeof(CadastroClienteSimplificadoDataSource), "GetLocalTbcPfj", "CNPJ_CPF", "CnpjCpf", "52998224725")]
+        [TestCase(typeof(CadastroClienteAtacadoDataSource), "GetLocalTbcPfj", "RAZAO_SOCIAL_NOME_COMPLETO", "RazaoSocialNomeCompleto", "Maria Souza")]
         [TestCase(typeof(CadastroIntermediadorMarketplaceDataSource), "GetLocalTbcIntermediadorTransacao", "CNPJ_INTERMEDIADOR", "CnpjIntermediador", "11222333000181")]
         [TestCase(typeof(CadastroIntermediadorMarketplaceAdmDataSource), "GetLocalTbcIntermediadorTransacao", "CNPJ_INTERMEDIADOR", "CnpjIntermediador", "44555666000199")]
         [TestCase(typeof(CadastroOrigemVendaLojaDataSource), "GetLocalLjvCanalVendaLoja", "DESC_CANAL_VENDA", "DescCanalVenda", "Balcao")]

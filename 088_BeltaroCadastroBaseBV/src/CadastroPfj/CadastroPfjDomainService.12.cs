@@ -34,7 +34,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             // The intermediate pair carries the parent party alongside the phone row so IdPfj is
             // read through the navigation; the query stays deferred and related entities are not
             // loaded.
-            var query = set.Select(bli0 => new bk<global::Beltaro.CadastroBase.BM.TBC_PFJ_TELEFONE, global::Beltaro.CadastroBase.BM.TBC_PFJ>(bli0, bli0.TBC_PFJ))
+            var query = set.Select(bli0 => new bk<global::Beltaro.CadastroBase.BM.TBC_PFJ_TELEFONE, global::Beltaro.CadastroBase.BM.TBC_PFJ> { entity0 = bli0, entity0Al1 = bli0.TBC_PFJ })
                 .Select(bli0 => new TbcPfjTelefone
             {
                 Ddd = bli0.entity0.DDD,
@@ -74,7 +74,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
             // IdPfj comes from the parent party through the navigation, mirroring the phone
             // projection.
-            var query = set.Select(bli0 => new bk<global::Beltaro.CadastroBase.BM.TBC_PFJ_END_ELETRONICO, global::Beltaro.CadastroBase.BM.TBC_PFJ>(bli0, bli0.TBC_PFJ))
+            var query = set.Select(bli0 => new bk<global::Beltaro.CadastroBase.BM.TBC_PFJ_END_ELETRONICO, global::Beltaro.CadastroBase.BM.TBC_PFJ> { entity0 = bli0, entity0Al1 = bli0.TBC_PFJ })
                 .Select(bli0 => new TbcPfjEndEletronico
             {
                 EnderecoEletronico = bli0.entity0.ENDERECO_ELETRONICO,

@@ -247,7 +247,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 								{
 									EntityTypeName = type.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : key,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? ids[entry.Entity] : key
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)ids[entry.Entity] : key
 								});
 							}
 						}
@@ -403,7 +403,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			foreach (EntityChange entityChange in submitServiceContext1)
 			{
 				entityChange.RefreshKeys();
-				ReplaceDetailsByParent(entityChanges, entityChange.Representation);
+				ReplaceDetailsByParent(entityChanges, (Beltaro.Data.Entity)entityChange.Representation);
 			}
 						
 			Beltaro.Operacional.CadastroBase.BV.Deposito.DepositoDomainService depositoDomainService = new Beltaro.Operacional.CadastroBase.BV.Deposito.DepositoDomainService(Headers) { IsSecure = IsSecure };
@@ -412,7 +412,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			foreach (EntityChange entityChange in submitServiceContext0)
 			{
 				entityChange.RefreshKeys();
-				ReplaceDetailsByParent(entityChanges, entityChange.Representation);
+				ReplaceDetailsByParent(entityChanges, (Beltaro.Data.Entity)entityChange.Representation);
 			}
 		}
 

@@ -73,7 +73,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             // row.
             if (@where.IsNullOrEmpty()) @where = "true";
             return DbContext.TBC_PFJ_END_ELETRONICO.Where(@where, lObjParameter.ToArray())
-                .Select(entity0 => new bk<TBC_PFJ_END_ELETRONICO, TBC_PFJ>(entity0, entity0.TBC_PFJ))
+                .Select(entity0 => new bk<TBC_PFJ_END_ELETRONICO, TBC_PFJ> { entity0 = entity0, entity0Al1 = entity0.TBC_PFJ })
                 .Select(database => new TbcPfjEndEletronicoFornecedor
                 {
                     EnderecoEletronico = database.entity0.ENDERECO_ELETRONICO,
@@ -130,7 +130,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             // An empty filter becomes "true" so all phone rows are returned.
             if (@where.IsNullOrEmpty()) @where = "true";
             return DbContext.TBC_PFJ_TELEFONE.Where(@where, lObjParameter.ToArray())
-                .Select(entity0 => new bk<TBC_PFJ_TELEFONE, TBC_PFJ>(entity0, entity0.TBC_PFJ))
+                .Select(entity0 => new bk<TBC_PFJ_TELEFONE, TBC_PFJ> { entity0 = entity0, entity0Al1 = entity0.TBC_PFJ })
                 .Select(database => new TbcPfjTelefoneFornecedor
                 {
                     Ddd = database.entity0.DDD,

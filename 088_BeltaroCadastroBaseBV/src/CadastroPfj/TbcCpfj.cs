@@ -33,7 +33,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			// the service. A caller running outside a request must supply a service to be checked
 			// against its own headers.
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Update,
+				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -70,7 +70,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Insert,
+				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -99,7 +99,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Delete,
+				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -128,7 +128,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Select,
+				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -157,7 +157,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Update,
+				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -185,7 +185,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Insert,
+				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -213,7 +213,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Delete,
+				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -241,7 +241,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Select,
+				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -270,7 +270,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Update,
+				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -299,7 +299,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Insert,
+				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -328,7 +328,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Delete,
+				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -357,7 +357,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Select,
+				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -386,7 +386,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Update,
+				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -414,7 +414,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Insert,
+				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -442,7 +442,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Delete,
+				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -470,7 +470,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Select,
+				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -499,7 +499,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Update,
+				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -527,7 +527,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Insert,
+				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -555,7 +555,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Delete,
+				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
@@ -583,7 +583,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			if (_domainService != null && _domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
-				 BeltaroAutorizationTable.Select,
+				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
 				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
