@@ -5,7 +5,6 @@ using System.Web.UI;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using Beltaro.Tools;
-using Beltaro.Tools.Support;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao;
 using Report = Telerik.Reporting.Processing.Report;

@@ -5,7 +5,6 @@ using System.Web.UI;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using Beltaro.Tools;
-using Beltaro.Tools.Support;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.CadastroBase.BV.Serie;
 using Report = Telerik.Reporting.Processing.Report;
@@ -112,7 +111,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			if (DetailsForLoading != null && DetailsForLoading.Length > 0)
 				foreach (var entity in mvdDocumentoSerie)
 				{
-					entity.FillDetails(_serieContext, DetailsForLoading:DetailsForLoading);
+					entity.FillDetails(_serieContext, viewNames:DetailsForLoading);
 				}
 			return mvdDocumentoSerie;
 		}

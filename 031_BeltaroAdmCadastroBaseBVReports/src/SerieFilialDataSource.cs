@@ -5,7 +5,6 @@ using System.Web.UI;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using Beltaro.Tools;
-using Beltaro.Tools.Support;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.CadastroBase.BV.SerieFilial;
 using Report = Telerik.Reporting.Processing.Report;
@@ -113,7 +112,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			if (DetailsForLoading != null && DetailsForLoading.Length > 0)
 				foreach (var entity in tbcFilial)
 				{
-					entity.FillDetails(_serieFilialContext, DetailsForLoading:DetailsForLoading);
+					entity.FillDetails(_serieFilialContext, viewNames:DetailsForLoading);
 				}
 			return tbcFilial;
 		}

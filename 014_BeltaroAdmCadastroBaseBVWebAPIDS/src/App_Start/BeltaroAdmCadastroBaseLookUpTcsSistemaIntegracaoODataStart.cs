@@ -9,21 +9,10 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.App_Start
 	using System.Web.Http.OData.Extensions;
 	using System.Web.Http.OData.Routing;
 	using System.Web.Http.OData.Routing.Conventions;
-	using Beltaro.Adm.CadastroBase.BV.LookUp.BO;
 	using Beltaro.Tools;
-	using Beltaro.Adm.Plataforma.BV;
-	using Beltaro.Adm.Plataforma.BV.LookUp.BO;
-    using Beltaro.Adm.CadastroBase.BV.Enums;
-	using Beltaro.Adm.Seguranca.BV.LookUp.BO;
-	using Beltaro.Federado.BM.Interfaces;
-	using Beltaro.Federado.BM.Business;
-	using Beltaro.Federado.BM.LookUp.BO;
-	using Beltaro.Federado.BM.Enums;
-	using Beltaro.Data.Multitenancy;
 
 	using System.Data.SqlClient;
 	using System.Configuration;
-	using Beltaro.Administrativo.BM.Business;
 	using Beltaro.Business.Tools;
 	using Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao;
 

@@ -35,7 +35,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
             {
                 if (_repository == null)
                 {
-                    _repository = new DataServiceRepository<FiltroOperacaoFinalidadeDomainService>(loadEntities: new Type[] {
+                    _repository = new DataServiceRepository<FiltroOperacaoFinalidadeDomainService>(new Type[] {
                         typeof(LnfOperacaoFiltroW)
                     });
 

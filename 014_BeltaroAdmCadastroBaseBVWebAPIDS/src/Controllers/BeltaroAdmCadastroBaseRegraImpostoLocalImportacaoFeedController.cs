@@ -10,12 +10,10 @@ using System.Web.Http.OData;
 using System.Runtime.Serialization.Json;
 using System.Web.Http.OData.Extensions;
 using Newtonsoft.Json.Linq;
-using Microsoft.Data.Edm.Csdl;
 using Breeze.ContextProvider.EF6;
 using Breeze.WebApi2;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Beltaro.Business.Tools.CustomExceptions;
 
 namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
 {

@@ -11,7 +11,6 @@ using Breeze.ContextProvider;
 using Newtonsoft.Json.Linq;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Tools.EntityFramework;
 
 using Beltaro.Business.Tools;
 using Beltaro.Adm.CadastroBase.BV.Serie;
@@ -109,7 +108,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
 			{
 				// This uses _context directly, which is only set because Context was read in the
 				// line above; calling this before Context is touched would pass null.
-				mvdDocumentoSerie.FillDetails(_context, navigations: new string[] { "MvdDocumentoSerieFilial" });
+				mvdDocumentoSerie.FillDetails(_context, viewNames: new string[] { "MvdDocumentoSerieFilial" });
                 return mvdDocumentoSerie.MvdDocumentoSerieFilialList.AsQueryable();
 			}
 

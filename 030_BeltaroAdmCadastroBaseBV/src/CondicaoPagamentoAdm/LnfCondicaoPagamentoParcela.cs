@@ -12,7 +12,6 @@ namespace Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm {
     using System.Xml.Serialization;
 
     using Beltaro.Tools;
-    using Beltaro.Tools.OlapServices;
     using Beltaro.Data;
     using Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm;
 

@@ -11,7 +11,6 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using System.Data.Entity;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.Core.Objects;
     using System.ComponentModel.Composition;
@@ -29,7 +28,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
     /// </summary>
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccessAttribute()]
     [DomainIdentifier("ProcessorOverviewFiltroOperacaoFinalidadeDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public class FiltroOperacaoFinalidadeDomainService : DomainService, IDataServiceContext
+    public partial class FiltroOperacaoFinalidadeDomainService : DomainService, IDataServiceContext
     {
         #region Constructors
         
@@ -421,7 +420,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
                                 { 
                                     EntityTypeName = entityType.FullName, 
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValues, 
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? changeEntries[entry.Entity] : keyValues
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)changeEntries[entry.Entity] : keyValues
                                 });
                             }
                         }

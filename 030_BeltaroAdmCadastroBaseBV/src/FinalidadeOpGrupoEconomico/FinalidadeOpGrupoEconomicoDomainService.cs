@@ -13,10 +13,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
 	using System.ComponentModel.Composition.Hosting;
 	using System.Transactions;
 
-	using BeltaroResources = Beltaro.Framework.BV.BeltaroResources;
-	using VBFunctions = Beltaro.Framework.BV.VBFunctions;
 	using Beltaro.Data;
-	using Beltaro.Framework.BV.DefaultImplementation;
 	using Beltaro.Tools;
 
 	using Beltaro.Administrativo.BM;
@@ -701,10 +698,8 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
 		public IEnumerable<TbcGrupoEconomico> ClearTbcGrupoEconomico(){
 			var tmp = new List<TbcGrupoEconomico>();
 			tmp.Add(new TbcGrupoEconomico());
-			tmp[0].LnfOperacaoFiltroList = new List<LnfOperacaoFiltro>();
-			tmp[0].LnfOperacaoFiltroList.Add(new LnfOperacaoFiltro());
-			tmp[0].LcfOperacaoFinalidadeList = new List<LcfOperacaoFinalidade>();
-			tmp[0].LcfOperacaoFinalidadeList.Add(new LcfOperacaoFinalidade());
+			tmp[0].LnfOperacaoFiltroList = new List<LnfOperacaoFiltro> { new LnfOperacaoFiltro() };
+			tmp[0].LcfOperacaoFinalidadeList = new List<LcfOperacaoFinalidade> { new LcfOperacaoFinalidade() };
 			return tmp;
 		}
 		[Ignore]

@@ -11,7 +11,6 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
     using System.Xml.Serialization;
     using global::Beltaro.Adm.CadastroBase.BV.Domains;
     using global::Beltaro.Business.Tools;
-    using global::Beltaro.Business.Tools.Operacional;
     using global::Beltaro.Data;
     using global::Beltaro.Tools;
     using global::Beltaro.Administrativo.BM;

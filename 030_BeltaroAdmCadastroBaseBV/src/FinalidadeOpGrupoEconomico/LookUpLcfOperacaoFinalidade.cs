@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using Beltaro.Adm.CadastroBase.BV.Domains;
 using System.Collections.Generic;
 using Beltaro.Data;
-using Beltaro.EntitySecurity;
 
 
 namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Beltaro.EntitySecurity;
 
 
 namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico

@@ -11,8 +11,6 @@ namespace Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao
 	using System.ServiceModel.DomainServices.Server;
     using Beltaro.Federado.BM;    
     using Beltaro.Tools;
-    using Beltaro.Framework.BV.BusinessNug;
-    using Beltaro.Framework.BV.AppServices;
     using Beltaro.Data;
     using System.Transactions;
 	using System.Data;
@@ -21,18 +19,14 @@ namespace Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao
 	using System.ServiceModel.DomainServices;
 	using System.Reflection;
 	
-	using Beltaro.Tools.ExpressionsUtl.Core;
-	using Beltaro.Tools.ExpressionsUtl.Services;
 	using System.Linq.Expressions;
-	using Beltaro.Tools.ExpressionsUtl.Interfaces;
 	using Microsoft.SqlServer.Server;
 		
-	using Beltaro.Tools.MonitoringInformation;
 	using System.Reflection.Emit;
 
     [EnableClientAccess()]
 	[DomainIdentifier ("ProcessorOverviewLookUpTcsSistemaIntegracaoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class LookUpTcsSistemaIntegracaoDomainService : DomainService, IDataServiceContext
+    public partial class LookUpTcsSistemaIntegracaoDomainService : DomainService, IDataServiceContext
     {
 		private bool _isInitialized;
 		private string connectionString;
@@ -496,7 +490,7 @@ namespace Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keysConcat,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? saveDictionary[entry.Entity] : keysConcat
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)saveDictionary[entry.Entity] : keysConcat
 								});
 							}
 							                                

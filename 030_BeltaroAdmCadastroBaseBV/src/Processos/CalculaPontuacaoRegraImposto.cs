@@ -1,6 +1,4 @@
-using Beltaro.Adm.CadastroBase.BM.Rules;
 using Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal;
-using Beltaro.Adm.CadastroBase.BV.Rules;
 using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.Adm.CadastroBase.BV.Processos

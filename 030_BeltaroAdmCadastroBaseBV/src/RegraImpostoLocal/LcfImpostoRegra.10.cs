@@ -8,9 +8,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Services;
-using Beltaro.Data.Shared.Security;
-using Beltaro.Tools.Enumeradores;
 using Beltaro.Business.Tools;
 
 

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Linq;
-using Beltaro.Data.Extensions;
 using Beltaro.Data;
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 {

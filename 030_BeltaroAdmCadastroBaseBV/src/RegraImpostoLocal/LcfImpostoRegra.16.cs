@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Beltaro.Data;
-using Beltaro.Data.DAO;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -3,15 +3,12 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Framework.BusinessLogic;
 using Beltaro.Tools;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using System.Runtime.Serialization.Formatters;
-using Beltaro.Tools.Attributes;
-using Beltaro.Tools.Enums;
 
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 {

@@ -9,7 +9,6 @@ using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Administrativo.BM;
 using Beltaro.Federado.BM;
 using System.Collections.Generic;
-using Beltaro.Data.Extensions.Filtering;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
 

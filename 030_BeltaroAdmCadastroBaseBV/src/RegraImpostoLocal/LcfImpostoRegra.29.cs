@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Framework.BV.Core;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Administrativo.BM;
 using System.ComponentModel.Composition;
-using Beltaro.Framework.BV.Communication;
 using System.Data.Entity;
 using Beltaro.Operacional.BM;
 

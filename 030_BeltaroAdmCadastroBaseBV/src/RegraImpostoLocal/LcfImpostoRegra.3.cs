@@ -9,18 +9,9 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.ClientGenerator;
-using Beltaro.Data.Queryable;
 using Beltaro.Federado.BM;
-using Beltaro.Network.Common.DynamicExecutor;
 using Beltaro.Operacional.BM;
-using Beltaro.SchedulerService.BM;
-using Beltaro.SecurityService.BM;
-using Beltaro.Serialization.Json.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.ClassExtensions;
-using Beltaro.Tools.OperationResult;
-using Beltaro.Tools.OperationResult.ClassExtensions;
 
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 {

@@ -8,8 +8,6 @@ using System.Data;
 using System.Data.Common;
 using Beltaro.Tools;
 using Beltaro.Framework;
-using Beltaro.Framework.Session;
-using Beltaro.Framework.BV.Security;
 using Beltaro.Framework.BV;
 using Impl = Beltaro.Adm.CadastroBase.BM;
 using System.Runtime.Serialization;

@@ -5,19 +5,10 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.DataAnnotations;
 using System.Transactions;
-using Beltaro.Tools.Extensions;
 using Beltaro.Business.Tools;
-using Beltaro.Adm.CadastroBase.BV.Resources;
-using Beltaro.Administrativo.BM.Tables;
 using Beltaro.Administrativo.BM;
-using Beltaro.Adm.Configuracao.BM.Tables;
-using Beltaro.Adm.CadastroBase.BM.Tables;
-using Beltaro.Adm.CadastroBase.BM;
-using Beltaro.Adm.CadastroBase.BV.Facades;
 using Beltaro.Adm.CadastroBase.BV.Domains;
-using Beltaro.Adm.CadastroBase.BV.Rules;
 
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 {

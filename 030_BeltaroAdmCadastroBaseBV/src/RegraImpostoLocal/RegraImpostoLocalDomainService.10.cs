@@ -5,20 +5,14 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
     using Beltaro.Administrativo.BM;
     using System.Data;
     using Beltaro.Data;
-    using System.ServiceModel.DomainServices.EntityFramework;
-    using Beltaro.FilterAttributes;
-    using Beltaro.Security.BV;
     using Beltaro.Tools;
-    using Beltaro.Tools.Models;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.Web;
-    using Beltaro.Data.Beltaro.Data;
     using System.Linq;
     using System.Collections.Generic;
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
-    using Beltaro.Data.Extensions;
     using Operacional.BM;
     
     public partial class RegraImpostoLocalDomainService : DomainService, IDataServiceContext

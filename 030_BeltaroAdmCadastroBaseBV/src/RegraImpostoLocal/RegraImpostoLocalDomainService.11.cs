@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
@@ -11,9 +10,7 @@ using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.LocalContext;
 using Beltaro.Data;
-using Beltaro.Framework.Exceptions.Properties;
 using Beltaro.Tools;
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 {

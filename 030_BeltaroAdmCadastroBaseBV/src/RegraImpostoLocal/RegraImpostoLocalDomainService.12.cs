@@ -1,7 +1,5 @@
-using Beltaro.Adm.Administrativo.BM;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Data;
-using Beltaro.Data.Enums;
 using Beltaro.Federado.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;

@@ -8,17 +8,14 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Security;
 using System.Security.Principal;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml;
 using System.Xml.Serialization;
-using Beltaro.Adm.CadastroBase.BM.Facades;
 using Beltaro.Business.Tools;
 using Beltaro.Framework.BV;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Tools.Validation;
 using System.Data.Objects.SqlClient;
 
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal

@@ -8,9 +8,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.BV.Extensibility.Domain;
-using Beltaro.Adm.CadastroBase.BV.RegraImposto;
-using Extensibility;
 using System.Collections.Generic;
 
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal

@@ -1,31 +1,24 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using Beltaro.Tools.Extensions;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Linq;
-using System.Rule.Domain;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Runtime.Serialization;
-using Beltaro.Tools.Extensions;
 using Beltaro.Operacional.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Context;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Objects;
-using Beltaro.Tools.Properties;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.Linq.Dynamic;
-using Beltaro.Tools.Extensions;
 
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao {
     /// <summary>

@@ -2,7 +2,6 @@ using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Framework.BV.DominiosComuns;
 
 
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao

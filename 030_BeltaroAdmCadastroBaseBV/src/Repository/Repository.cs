@@ -118,7 +118,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Repository
                 if (_dbContext != null) return _dbContext;
                 _dbContext = new BeltaroAdministrativo(BusinessUserServiceHelper.GetEnvironmentInfo(_idDatabaseAdministrativo));
                 _dbContext.Configuration.LazyLoadingEnabled = false;
-                _dbContext.ObjectContext.CommandTimeout = _defaultCommandTimeout;
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = _defaultCommandTimeout;
 
                 // Control applies when the user is not multi-gpecon, or when the current gpecon
                 // differs from IdBeltaro.
@@ -140,7 +140,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Repository
                 if (_dbContextOpl != null) return _dbContextOpl;
                 _dbContextOpl = new BeltaroOperacional(BusinessUserServiceHelper.GetEnvironmentInfo(_idDatabaseOperacional));
                 _dbContextOpl.Configuration.LazyLoadingEnabled = false;
-                _dbContextOpl.ObjectContext.CommandTimeout = _defaultCommandTimeout;
+                ((System.Data.Entity.Infrastructure.IObjectContextAdapter)_dbContextOpl).ObjectContext.CommandTimeout = _defaultCommandTimeout;
 
                 // Same rule as the administrative flag, evaluated against the operational context.
                 _hasGpeconControlOpl = !_dbContextOpl.IsUserMultiGpecon || _dbContextOpl.IdGpecon != _dbContextOpl.IdBeltaro;

@@ -2,18 +2,14 @@ namespace Beltaro.Adm.CadastroBase.BV.Repository
 {
     #region Usings
 
-    using Beltaro.Operacional.BM.Model;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
     using System;
     using System.Linq;
     using Beltaro.Adm.CadastroBase.BV.Repository.Interface;
-    using Beltaro.Operacional.BM.Ctx;
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Data.SqlClient;
-    using Beltaro.Adm.CadastroBase.BV.Helper;
-    using Beltaro.Administrativo.BM.Ctx;
 
     #endregion
 

@@ -7,8 +7,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using Beltaro.Adm.CadastroBase.BV.Clientes;
-using Beltaro.Framework.BV.FederadoDomainServices;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
@@ -47,9 +45,9 @@ namespace Beltaro.Adm.CadastroBase.BV.Serie
             EntitySearch mvdDocumentoSeriefilialSearch = new EntitySearch("MvdDocumentoSerie");
             // The three expressions must stay in name, operator, value order, the same triple
             // layout OnLookingUpLookUpLojaFilial walks.
-            mvdDocumentoSeriefilialSearch.Expressions.Add(new EntitySearchExpression(expressionName: EntitySearchExpressionName.PropertyName, value: "IdDocSerie"));
-            mvdDocumentoSeriefilialSearch.Expressions.Add(new EntitySearchExpression(expressionName: EntitySearchExpressionName.EqualsOperator, value: "=="));
-            mvdDocumentoSeriefilialSearch.Expressions.Add(new EntitySearchExpression(expressionName: EntitySearchExpressionName.Value, value: this.IdDocSerie));
+            mvdDocumentoSeriefilialSearch.Expressions.Add(new EntitySearchExpression(name: EntitySearchExpressionName.PropertyName, value: "IdDocSerie"));
+            mvdDocumentoSeriefilialSearch.Expressions.Add(new EntitySearchExpression(name: EntitySearchExpressionName.EqualsOperator, value: "=="));
+            mvdDocumentoSeriefilialSearch.Expressions.Add(new EntitySearchExpression(name: EntitySearchExpressionName.Value, value: this.IdDocSerie));
             entitySearchList.Add(mvdDocumentoSeriefilialSearch);
 
             // The service method takes the search list as a serialized string, not as objects.

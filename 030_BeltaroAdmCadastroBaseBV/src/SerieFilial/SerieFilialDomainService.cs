@@ -427,7 +427,7 @@ namespace Beltaro.Adm.CadastroBase.BV.SerieFilial
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : actualKeyValue,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entry2CtrlKeys[entry.Entity] : actualKeyValue
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entry2CtrlKeys[entry.Entity] : actualKeyValue
 								});
 							}
 						}

@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Administrativo.BM;
+using NUnit.Framework;
+using Finalidade = Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico;
+using Integracao = Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao;
+using Serie = Beltaro.Adm.CadastroBase.BV.Serie;
+using SerieFilial = Beltaro.Adm.CadastroBase.BV.SerieFilial;
+
+namespace Adm.CadastroBase.Tests
+{
+    /// <summary>The module's domain services, called in-process as ana with the program's configuration.</summary>
+    [TestFixture]
+    public class DomainServiceTests
+    {
+        [Test]
+        public void SerieListsTheSeriesWithTheirDocumentTypeAndFiscalModel()
+        {
+            var row = new Serie.SerieDomainService(Program.Headers()).GetMvdDocumentoSerieNoAssociations().ToList().Single(s => s.CodSerie == "1");
+
+            Assert.AreEqual("Nota fiscal", row.DescDocumentoTipo);
+            Assert.AreEqual("55", row.CodModeloFiscal);
+        }
+
+        [Test]
+        public void SerieFilialListsTheBranchRowsOfTheSeriesWithTheirNumber()
+        {
+            var row = new SerieFilial.SerieFilialDomainService(Program.Headers()).GetMvdDocumentoSerieFilialByEntitySearchNoAssociations().ToList().Single();
+
+            Assert.AreEqual("1", row.CodSerie);
+            Assert.AreEqual(41, row.NumeroAtual);
+        }
+
+        [Test]
+        public void FinalidadeOpGrupoEconomicoListsTheGroupsFilters()
+        {
+            var row = new Finalidade.FinalidadeOpGrupoEconomicoDomainService(Program.Headers()).GetLnfOperacaoFiltro().ToList().Single();
+
+            Assert.AreEqual(1, row.IdGpecon);
+            Assert.AreEqual("Venda para revenda", row.DescOperacaoFinalidade);
+        }
+
+        [Test]
+        public void LookUpTcsSistemaIntegracaoListsTheIntegrationSystems()
+        {
+            var row = new Integracao.LookUpTcsSistemaIntegracaoDomainService(Program.Headers()).GetTcsSistemaIntegracao().ToList().Single();
+
+            Assert.AreEqual("ERP", row.CodSistemaIntegracao);
+        }
+
+        [Test]
+        public void SerieSavesANewSeries()
+        {
+            Save(new Serie.MvdDocumentoSerie { CodSerie = "9", DescSerie = "Serie Nove", IdDocumentoTipo = 1, IdModeloFiscal = 55 });
+
+            using (var db = new BeltaroAdministrativo())
+            {
+                var row = db.MVD_DOCUMENTO_SERIE.ToList().Single(s => s.COD_SERIE == "9");
+                db.MVD_DOCUMENTO_SERIE.Remove(row);
+                db.SaveChanges();
+                Assert.AreEqual("Serie Nove", row.DESC_SERIE);
+                Assert.AreEqual(1, row.ID_BELTARO);
+            }
+        }
+
+        [Test]
+        public void SerieRefusesASeriesWithoutCodeAndSavesNothing()
+        {
+            int before;
+            using (var db = new BeltaroAdministrativo())
+                before = db.MVD_DOCUMENTO_SERIE.ToList().Count;
+
+            Assert.Throws<DomainException>(() => Save(new Serie.MvdDocumentoSerie { DescSerie = "Sem codigo", IdDocumentoTipo = 1, IdModeloFiscal = 55 }));
+
+            using (var db = new BeltaroAdministrativo())
+                Assert.AreEqual(before, db.MVD_DOCUMENTO_SERIE.ToList().Count);
+        }
+
+        private static void Save(Serie.MvdDocumentoSerie serie)
+        {
+            using (var service = new Serie.SerieDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, serie, null, DomainOperation.Insert) });
+        }
+    }
+}
