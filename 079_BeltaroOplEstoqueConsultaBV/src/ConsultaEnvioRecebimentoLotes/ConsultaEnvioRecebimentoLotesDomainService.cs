@@ -377,7 +377,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes {
 				// real keys during the save. The values read here are the client-side temporary
 				// keys. The dictionary is keyed by entity reference, so the same entity appearing
 				// in two entries would make Add throw.
-				Dictionary<object, object> dicKeyMappings = new Dictionary<object, object>();
+				Dictionary<object, string> dicKeyMappings = new Dictionary<object, string>();
 				if (_controlKeyMapping) {
 					foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries) {
 						// An entity type with no key properties falls back to its EntityUniqueKey

@@ -2,16 +2,13 @@
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
 {
-    using Beltaro.Data.Tools;
     using Beltaro.Tools;
-    using Beltaro.Tools.DynamicObjects;
     using System;
     using System.Runtime.Serialization;
     using System.Security.Principal;
     using System.Xml.Serialization;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Opl.Estoque.Consulta.BM;
     using Beltaro.LinqExtensions;
     using System.ComponentModel.DataAnnotations;
 
@@ -121,16 +118,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
 {
-    using Beltaro.Data.Tools;
     using Beltaro.Tools;
-    using Beltaro.Tools.DynamicObjects;
     using System;
     using System.Runtime.Serialization;
     using System.Security.Principal;
     using System.Xml.Serialization;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Opl.Estoque.Consulta.BM;
     using Beltaro.LinqExtensions;
     using System.ComponentModel.DataAnnotations;
 
@@ -241,16 +235,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
 {
-    using Beltaro.Data.Tools;
     using Beltaro.Tools;
-    using Beltaro.Tools.DynamicObjects;
     using System;
     using System.Runtime.Serialization;
     using System.Security.Principal;
     using System.Xml.Serialization;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Opl.Estoque.Consulta.BM;
     using Beltaro.LinqExtensions;
     using System.ComponentModel.DataAnnotations;
 

@@ -9,12 +9,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
     using Beltaro.Business.Common;
-    using Beltaro.Framework.BV.SeedWork;
-    using Beltaro.Data.SeedWork;
     using Beltaro.Data;
-    using Beltaro.Tools.SeedWork;
-    using Beltaro.Tools.Interface;
-    using Beltaro.Tools.Exceptions;
 
     
     /// <summary>

@@ -12,14 +12,11 @@ using Beltaro.Business.Common;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Tools.Extensions;
-using Beltaro.Tools.Validations;
 using System.Linq.Expressions;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Data;
 using System.Dynamic;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
@@ -35,7 +32,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
 		[Export(typeof(object))]
 		[ExportMetadata("ImplementationName", "Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData")]
 		[DataContract(Name = "EstoqueNaData", IsReference = false)]
-		public class EstoqueNaData : Beltaro.Data.Entity
+		public partial class EstoqueNaData : Beltaro.Data.Entity
 		{
 	        #region Local Variables
 	        // Value-type fields are nullable exactly where the property's FunctionalPoint says

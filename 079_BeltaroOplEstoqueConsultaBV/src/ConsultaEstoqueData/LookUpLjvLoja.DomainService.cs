@@ -1,4 +1,3 @@
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
 {
-    using Beltaro.Framework.BV.SeedWork;
 }

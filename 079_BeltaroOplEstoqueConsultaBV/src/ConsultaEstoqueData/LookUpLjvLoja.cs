@@ -8,12 +8,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
     using System.Xml.Serialization;
     using Beltaro.Tools;
     using Beltaro.Business.Common;
-    using Beltaro.Framework.BV.SeedWork;
-    using Beltaro.Data.SeedWork;
-    using Beltaro.Data.DynamicFilter;
-    using Beltaro.Tools.SeedWork;
-    using Beltaro.Tools.Interface;
-    using Beltaro.Tools.Exceptions;
 
     /// <summary>
     /// Lookup row for picking a store from LJV_LOJA. Every property is marked Key, so identity is

@@ -8,12 +8,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
     using System.Xml.Serialization;
     using Beltaro.Tools;
     using Beltaro.Business.Common;
-    using Beltaro.Framework.BV.SeedWork;
-    using Beltaro.Data.SeedWork;
-    using Beltaro.Data.DynamicFilter;
-    using Beltaro.Tools.SeedWork;
-    using Beltaro.Tools.Interface;
-    using Beltaro.Tools.Exceptions;
 
     /// <summary>
     /// Lookup row for an economic group from TBC_GRUPO_ECONOMICO. IdGpecon alone is the key, so two

@@ -9,12 +9,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Xml;
     using System.Transactions;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.EdmUtilities;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
     

@@ -7,7 +7,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 	using System.Linq.Expressions;
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
-	using System.ServiceModel.DomainServices.Server.ApplicationServices;
 	using Beltaro.Data;
 	using Beltaro.LinqExtensions;
 	using Beltaro.Tools;

@@ -10,7 +10,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;

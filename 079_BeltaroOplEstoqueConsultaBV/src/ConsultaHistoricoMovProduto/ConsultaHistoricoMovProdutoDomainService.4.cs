@@ -3,16 +3,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Opl.Estoque.Parametrizacao.BM;
-    using Beltaro.Opl.Producao.OperacaoProduto.BM;
     using System.Transactions;
     using Beltaro.Tools;
     using System.Data.Entity;
-    using Beltaro.Opl.Producao.ProdutoMovimento.BM;
     using Beltaro.Operacional.BM;
   
     public partial class ConsultaHistoricoMovProdutoDomainService : DomainService, IDataServiceContext

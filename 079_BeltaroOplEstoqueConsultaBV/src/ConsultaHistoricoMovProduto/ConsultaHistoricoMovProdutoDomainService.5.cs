@@ -2,9 +2,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Linq;
 using System.Collections.Generic;
 using Beltaro.Tools;
-using Beltaro.Framework.Bv;
-using Beltaro.Framework.Bv.Contracts;
-using Beltaro.Operacional.Bm;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
 {

@@ -17,18 +17,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
     using Newtonsoft.Json;
     using System.Security.Principal;
 
-    using Administrativo.Usuario.Estrutura.Dados;
     using Beltaro.Administrativo.BM;
     using Beltaro.Business.Common;
     using Beltaro.Business.Tools;
     using Beltaro.Framework.BV;
     using Beltaro.Operacional;
-    using Beltaro.Operacional.Estoque.BM;
     using Beltaro.Tools;
-    using Beltaro.Tools.OpenMessage;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
-    using Beltaro.Security.SG.BM;
     
     /// <summary>
     /// Read-only lookup row for stores, tied by its FunctionalPoint entry to LJV_LOJA with IdLoja

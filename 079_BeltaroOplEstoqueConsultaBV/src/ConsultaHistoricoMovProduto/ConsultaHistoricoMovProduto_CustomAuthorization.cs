@@ -3,8 +3,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
 	using System.ComponentModel.DataAnnotations;
 	using System.Security;
 	using System.Security.Principal;
-	using Beltaro.Administrativo.BM.Entities;
-	using Beltaro.Operacional.BM.Entities;
 	using Beltaro.Business.Tools;
 	using Beltaro.Framework.BV;
 	using Beltaro.Opl.Estoque.Consulta.BV;
@@ -12,7 +10,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
 	using Beltaro.Tools;
 	
 	using Beltaro.Data;
-using Beltaro.Data.Context;
 
     /// <summary>
     /// The authorization attribute.

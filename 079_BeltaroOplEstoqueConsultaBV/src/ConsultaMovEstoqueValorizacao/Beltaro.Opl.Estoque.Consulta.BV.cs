@@ -68,7 +68,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
         "TK_ROMANEIO_DETALHE)#STK_LOTE(STK_LOTE)#STK_LOCALIZACAO(STK_LOCALIZACAO)#LOCALIZACA" +
         "O_SUPERIOR(STK_LOCALIZACAO)];EdmParentEntityName[STK_ROMANEIO_ITEM];IsIQueryable[f" +
         "alse]")]
-    public class StkRomaneioItemConsolProd : global::Beltaro.Data.Entity
+    public partial class StkRomaneioItemConsolProd : global::Beltaro.Data.Entity
     {
         
         #region Primitive Properties

@@ -237,9 +237,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 			List<StkRomaneioItem> entityList = new List<StkRomaneioItem>();
 			entityList.Add(new StkRomaneioItem(false)); //Entidade raiz
 			entityList[0].StkRomaneioItemConsolProdList = new List<StkRomaneioItemConsolProd>();
-			entityList[0].StkRomaneioItemConsolProdList.Add(new StkRomaneioItemConsolProd());
+			((List<StkRomaneioItemConsolProd>)entityList[0].StkRomaneioItemConsolProdList).Add(new StkRomaneioItemConsolProd());
 			entityList[0].StkRomaneioItemConsolLojaList = new List<StkRomaneioItemConsolLoja>();
-			entityList[0].StkRomaneioItemConsolLojaList.Add(new StkRomaneioItemConsolLoja());
+			((List<StkRomaneioItemConsolLoja>)entityList[0].StkRomaneioItemConsolLojaList).Add(new StkRomaneioItemConsolLoja());
 			return entityList;
 		}
 		#endregion

@@ -11,10 +11,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
-    using Beltaro.Operacional.BM.Estoque.Consulta.ConsultaMovEstoqueValorizacaoBM;
-    using Beltaro.Operacional.BM.Properties;
     using Beltaro.Tools;
-    using Beltaro.Tools.Query;
     using Beltaro.Business.Common;
 
     public partial class ConsultaMovEstoqueValorizacaoDomainService : DomainService, IDataServiceContext

@@ -14,9 +14,7 @@ using Newtonsoft.Json;
 using System.Data.Entity.Infrastructure;
 using System.Collections;
 using System.Transactions;
-using Beltaro.Administrativo.BM.Administrativo;
 using Beltaro.Framework.BV;
-using Beltaro.Operacional.BM.Operacional.ObterMovFechamentoMensal;
 using System.ServiceModel.DomainServices;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao

@@ -1,5 +1,4 @@
 using Beltaro.Data;
-using Beltaro.Business.Common.Data;
 using Beltaro.Tools;
 using System;
 using System.ComponentModel;
@@ -13,13 +12,7 @@ using System.Xml;
 using System.Linq.Expressions;
 using System.ComponentModel.Composition;
 using Beltaro.Business.Common;
-using Beltaro.Business.Common.Query;
-using Beltaro.Business.Common.Metadata;
-using Beltaro.Business.Common.Analytics;
 using Beltaro.Business.Tools;
-using Beltaro.Framework.Core;
-using Beltaro.Operacional.Consulta.BM.Repositorio;
-using BeltaroFramework = Beltaro.Framework.Core;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 {

@@ -475,7 +475,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
                 if (!this.OnValidatingChanges(changeSet))
                     return false;
 
-                var originalKeys = new Dictionary<object, object>();
+                var originalKeys = new Dictionary<object, string>();
                 
                 // Keys are captured before base.Submit, because an insert may get new key values
                 // when it is saved. Each key is its property values joined with ":::", so keys -1

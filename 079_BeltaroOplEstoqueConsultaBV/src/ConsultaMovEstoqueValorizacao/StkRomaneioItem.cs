@@ -28,7 +28,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	[DataContract(IsReference = false, Name = "StkRomaneioItem")]
     [System.ComponentModel.Composition.Export(typeof(Object))]
     [System.ComponentModel.Composition.ExportMetadata("ImplementationName", "Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem")]
-	public class StkRomaneioItem : Entity
+	public partial class StkRomaneioItem : Entity
 	{
 		private string _CodLoja;
 		private string _CodSku;

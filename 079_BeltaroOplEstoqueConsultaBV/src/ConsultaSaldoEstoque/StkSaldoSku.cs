@@ -13,9 +13,7 @@ using System.ComponentModel.Composition;
 
 using Beltaro.Data;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Globalization;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Globalization;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
 using Beltaro.Framework.BV;

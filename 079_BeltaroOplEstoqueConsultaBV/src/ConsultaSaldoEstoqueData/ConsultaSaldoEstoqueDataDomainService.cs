@@ -11,16 +11,11 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using LinqExtensions;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using BeltaroFramework = Beltaro.Framework.Tools;
-using OData = System.ServiceModel.Web;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.Tools;
 using Beltaro.Data;
 using Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData;
 

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using Beltaro.Tools;
-using Beltaro.TableModel;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData
 {

@@ -63,7 +63,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData
     [DataContract(IsReference=false, Name="StkRomaneioItem")]
     [System.ComponentModel.Composition.ExportMetadata("ImplementationName", "Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem")]
     [System.ComponentModel.Composition.Export(typeof(object))]
-    public class StkRomaneioItem : Beltaro.Data.Entity
+    public partial class StkRomaneioItem : Beltaro.Data.Entity
     {
         
         private string _CodDeposito;

@@ -5,8 +5,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.Libraries;
-    using Beltaro.Operacional.BM.Repositories;
 
     /// <summary>
     /// Each of the four attributes in this file gates one operation on StkRomaneioItem. They differ

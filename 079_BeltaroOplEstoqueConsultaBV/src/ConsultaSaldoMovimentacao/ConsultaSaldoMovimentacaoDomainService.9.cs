@@ -11,7 +11,6 @@ using System.Linq;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.BV.Auth;
 using Beltaro.Operacional.BM;
 using EntityFilter = Beltaro.Framework.BV.Auth.EntityFilter;
 using System.Data.Entity.Core.Objects;

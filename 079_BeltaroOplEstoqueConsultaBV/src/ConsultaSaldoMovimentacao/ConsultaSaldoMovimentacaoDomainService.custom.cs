@@ -5,13 +5,11 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 	using System.Data;
 	using System.Linq;
 	using Beltaro.Administrativo.BM;
-	using Administrativo.BM.Rows;
 	using Beltaro.Business.Common;
 	using Beltaro.Business.Tools;
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	using Beltaro.Operacional.BM;
-	using Operacional.BM.Rows;
 	using System.Transactions;
 	using System.Data.SqlClient;
 	using System.ServiceModel.DomainServices.Hosting;

@@ -14,9 +14,7 @@ using Beltaro.Operacional.BM;
 using System.Data.Entity.SqlServer;
 using Beltaro.Administrativo.BM;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Data.Annotation;
 using System.Xml;
-using Beltaro.Tools.Annotation;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 {

@@ -20,8 +20,6 @@ using System.Transactions;
 using System.Data.Entity;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Globalization;
-using Beltaro.Opl.Estoque.Consulta.BV.Authorization.ConsultaSaldoRetornar;
 namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
 {
     /// <summary>

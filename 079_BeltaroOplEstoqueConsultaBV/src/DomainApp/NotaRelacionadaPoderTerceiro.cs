@@ -4,11 +4,9 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq.Expressions;
 using Beltaro.Data;
 using Beltaro.Business;
-using Beltaro.Business.Query;
 using Beltaro.Opl.Estoque.Consulta.BV;
 using Beltaro.Opl.Estoque.Consulta.BV.CrossCutting.Base;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.BV.Exceptions;
 using Beltaro.Tools;
 namespace Beltaro.Opl.Estoque.Consulta.BV.DomainApp
 {

@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using Beltaro.Framework.BV;
-using Beltaro.Opl.Estoque.Consulta.BM.ExtratoMovimentacao;
 using Beltaro.Tools;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao

@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Diagnostics.CodeAnalysis;
 using Beltaro.Data;
-using Beltaro.Data.Queryable;
 using System.Linq;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao

@@ -11,9 +11,6 @@ using System.Data.Entity.Core.Objects;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Data.ModelExceptions;
-using Beltaro.Center.Service.Tools.Funcoes;
-using Beltaro.FrameworkBV;
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 {
     /// <summary>

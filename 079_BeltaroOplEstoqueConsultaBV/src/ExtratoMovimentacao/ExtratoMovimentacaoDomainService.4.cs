@@ -7,17 +7,11 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao {
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Collections.Generic;
-	using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 	using Beltaro.Tools;
 	using Beltaro.Framework.BV;
-	using Beltaro.Framework.Interfaces;
-	using Beltaro.Data.Ria;
 	using Beltaro.Data;
-	using Beltaro.Opl.Estoque.BM;
-	using Beltaro.Opl.Estoque.Consulta.BM;
 	using Beltaro.Opl.Estoque.Consulta.BV;
-	using Beltaro.Opl.Estoque.Consulta.BM.ExtratoMovimentacao;
 	using Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao;
 	using System.ServiceModel.DomainServices;
 

@@ -1,6 +1,5 @@
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 {
-    using Beltaro.Opl.Operacional.BM;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;
@@ -8,8 +7,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Opl.Operacional.BM.Consulta;
-    using Beltaro.Opl.Operacional.BM.Consulta.Joins;
     using Beltaro.Data;
     using EF = System.Data.Entity;
     

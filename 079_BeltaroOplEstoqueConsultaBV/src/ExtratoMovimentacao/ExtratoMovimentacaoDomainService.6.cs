@@ -1,8 +1,4 @@
 using Beltaro.Data;
-using Beltaro.Data.BE;
-using Beltaro.Data.Port;
-using Beltaro.Data.Querying;
-using Beltaro.Framework.BE.EF;
 using Beltaro.Framework.BV;
 using Beltaro.Tools;
 using System;
@@ -11,11 +7,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Opl.Estoque.Consulta.BM.ExtratoMovimentacao;
-using Beltaro.Data.Lazy;
-using Beltaro.Tools.Legado;
-using Beltaro.Tools.Legado.RequestProcessing;
-using Beltaro.Tools.Authentication;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 {

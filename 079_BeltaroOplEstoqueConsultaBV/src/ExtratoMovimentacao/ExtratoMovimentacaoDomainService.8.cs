@@ -7,15 +7,8 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Administrativo.BM;
 using Beltaro.Business.Common;
 using Beltaro.Data;
-using Beltaro.Security;
 using Beltaro.Tools;
-using Beltaro.Vendas.DI;
-using Beltaro.Operacional.DI;
 using Beltaro.Operacional.BM;
-using Beltaro.Data.Model.EntityFramework;
-using Beltaro.Comissao.BM;
-using Beltaro.Comissao.BV.Comissao;
-using Beltaro.Opl.Estoque.Consulta.BV.Estoque;
 
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao

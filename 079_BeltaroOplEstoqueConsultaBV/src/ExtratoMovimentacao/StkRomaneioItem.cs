@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Linq;
 using Beltaro.Framework.BV;
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 {

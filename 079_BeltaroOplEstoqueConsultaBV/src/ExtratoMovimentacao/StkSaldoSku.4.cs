@@ -10,9 +10,6 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Services;
-using Beltaro.Data.Extensions.Utility;
-using Beltaro.Data.Extensions.Validation;
 using Beltaro.Administrativo.BM;
 using Beltaro.Operacional.BM;
 

@@ -12,7 +12,6 @@ using Beltaro.Framework;
 using System.Xml.Serialization;
 using Beltaro.Framework.BV;
 using System.Runtime.Serialization.Json;
-using Beltaro.Framework.Data.Metadata;
 using Beltaro.Operacional.BM;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;

@@ -8,11 +8,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Beltaro.Data;
 using Beltaro.Business;
-using Beltaro.Linq;
-using Beltaro.Operacional.BM.BeltaroOperacional;
 using System.ComponentModel.Composition;
-using Beltaro.Tools.Newtonsoft.Json;
-using Beltaro.Tools.Newtonsoft.Json.Linq;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao

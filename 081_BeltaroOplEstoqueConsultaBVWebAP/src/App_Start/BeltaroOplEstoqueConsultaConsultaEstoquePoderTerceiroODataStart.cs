@@ -24,15 +24,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.App_Start
 	using System.ServiceModel.DomainServices.Server;
 	using Microsoft.Data.Edm;
 	using Microsoft.Data.Edm.Library;
-	using Microsoft.Data.Edm.Csdl;
-	using Microsoft.Data.OData.Atom;
 	using System.Net.Http.Formatting;
 	using Newtonsoft.Json;
 	using Beltaro;
 	using Beltaro.Tools;
 	using System.Dynamic;
 	using System.Data.Entity;
-	using Microsoft.Data.Edm.Library.Annotations;
 	using System.Data.Entity.Spatial;
 	using Beltaro.DataService;
 	

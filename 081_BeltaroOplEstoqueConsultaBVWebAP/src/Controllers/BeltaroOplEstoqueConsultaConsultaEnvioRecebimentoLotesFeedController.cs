@@ -16,7 +16,6 @@ using System.Web.Http.OData.Extensions;
 using System.Web.Http.OData.Routing;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Data.QueryBuilder;
 using Beltaro.Business.Tools;
 using Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes;
 

@@ -14,15 +14,12 @@ using System.Web.Http.OData.Query;
 using System.Web.Http.OData.Query.Expressions;
 using System.Web.Http.OData.Routing;
 using Breeze.ContextProvider;
-using DataService.Provider;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Opl.Estoque.Consulta.BV;
 using Beltaro.Opl.Estoque.Consulta.BV.Common;
 using Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData;
-using Beltaro.Opl.Estoque.Consulta.BV.Modelo;
-using Beltaro.Opl.Estoque.Consulta.BV.Negocio;
 using Beltaro.Tools;
 
 

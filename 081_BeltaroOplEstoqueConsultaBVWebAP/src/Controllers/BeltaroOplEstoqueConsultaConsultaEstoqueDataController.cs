@@ -22,7 +22,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.Controllers
     using Beltaro.Data;
     using Beltaro.LinqExtensions; 
     using Beltaro.LinqExtensions.Dynamic;
-	using ExpressionHelpers = Beltaro.LinqExtensions.Dynamic.ExpressionHelpers;
 	using System.ServiceModel.DomainServices.Server;
     using Breeze.WebApi2;
     using Breeze.ContextProvider;

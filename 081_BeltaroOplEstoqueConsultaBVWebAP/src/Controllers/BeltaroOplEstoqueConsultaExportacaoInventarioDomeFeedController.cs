@@ -7,7 +7,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.Controllers {
     using System.Text;
     using System.Web.Http;
     using System.Web.Http.OData;
-    using System.Web.Http.OData.Results;
 
     /// <summary>
     /// Every request must pass basic authentication before the per-action authorization below.

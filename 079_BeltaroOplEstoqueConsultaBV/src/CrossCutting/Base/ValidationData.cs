@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Beltaro.Business.Common.Model;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.CrossCutting.Base
 {

@@ -1,6 +1,5 @@
 using Beltaro.Opl.Estoque.Consulta.BV.Entities.ExportacaoRelatorio.Factory;
 using Beltaro.Opl.Estoque.Consulta.BV.Enums;
-using Beltaro.Tools.DynamicObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

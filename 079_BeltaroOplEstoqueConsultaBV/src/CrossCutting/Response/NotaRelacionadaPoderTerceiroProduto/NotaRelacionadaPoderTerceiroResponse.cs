@@ -1,5 +1,4 @@
 using System;
-using Beltaro.Business.Common.Exceptions;
 using System.Runtime.Serialization;
 using Beltaro.Opl.Estoque.Consulta.BV.CrossCutting.Base;
 using Beltaro.Opl.Estoque.Consulta.BV.DomainApp;

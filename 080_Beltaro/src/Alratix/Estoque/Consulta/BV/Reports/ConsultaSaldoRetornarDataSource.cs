@@ -10,9 +10,7 @@ using Beltaro.Business.Tools;
 using System.Collections;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Beltaro.Tools.Jwt;
 
-using Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar;
  
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
