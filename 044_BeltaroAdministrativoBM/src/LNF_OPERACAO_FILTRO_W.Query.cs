@@ -23,11 +23,11 @@ namespace Beltaro.Administrativo.BM
                         join opFin in contexto.LCF_OPERACAO_FINALIDADE on filtro.ID_OPERACAO_FINALIDADE equals opFin.ID_OPERACAO_FINALIDADE
                         join operacao in contexto.LCF_OPERACAO on opFin.ID_OPERACAO equals operacao.ID_OPERACAO
                         join finalidade in contexto.LCF_FINALIDADE on opFin.ID_FINALIDADE equals finalidade.ID_FINALIDADE
-                        let docTipo = (from dto in contexto.MVD_DOC_TIPO_OPERACAO
-                                       join tipo in contexto.MVD_DOCUMENTO_TIPO on dto.ID_DOCUMENTO_TIPO equals tipo.ID_DOCUMENTO_TIPO
-                                       where dto.ID_OPERACAO == operacao.ID_OPERACAO
-                                       orderby tipo.ID_DOCUMENTO_TIPO
-                                       select tipo).FirstOrDefault()
+                        // The first document type by its id, read through aggregates (the SQLite stand-in has no APPLY joins).
+                        let docTipoId = (from dto in contexto.MVD_DOC_TIPO_OPERACAO
+                                         join tipo in contexto.MVD_DOCUMENTO_TIPO on dto.ID_DOCUMENTO_TIPO equals tipo.ID_DOCUMENTO_TIPO
+                                         where dto.ID_OPERACAO == operacao.ID_OPERACAO
+                                         select (short?)tipo.ID_DOCUMENTO_TIPO).Min()
                         select new LNF_OPERACAO_FILTRO_W
                         {
                             ID_GPECON = filtro.ID_GPECON,
@@ -47,8 +47,8 @@ namespace Beltaro.Administrativo.BM
                             DESC_OPERACAO_DETALHADA = operacao.DESC_OPERACAO_DETALHADA,
                             DESC_FINALIDADE = finalidade.DESC_FINALIDADE,
                             INATIVO_FINALIDADE = finalidade.INATIVO,
-                            ID_DOCUMENTO_TIPO = docTipo == null ? (short?)null : docTipo.ID_DOCUMENTO_TIPO,
-                            DESC_DOCUMENTO_TIPO = docTipo == null ? null : docTipo.DESC_DOCUMENTO_TIPO,
+                            ID_DOCUMENTO_TIPO = docTipoId,
+                            DESC_DOCUMENTO_TIPO = contexto.MVD_DOCUMENTO_TIPO.Where(t => t.ID_DOCUMENTO_TIPO == docTipoId).Select(t => t.DESC_DOCUMENTO_TIPO).Max(),
                             LX_FINALIDADE_EMISSAO_NF = opFin.LX_FINALIDADE_EMISSAO_NF,
                             INDICA_PRODUTO = finalidade.INDICA_PRODUTO,
                             INDICA_ITEM_FISCAL = finalidade.INDICA_ITEM_FISCAL

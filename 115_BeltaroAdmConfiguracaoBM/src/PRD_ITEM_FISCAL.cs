@@ -12,7 +12,7 @@ namespace Beltaro.Adm.Configuracao.BM
 	/// </summary>
 	[Table("PRD_ITEM_FISCAL", Schema = "LX_PRD")]
 	[Audit(AuditType.NoAudit)]
-	public class PRD_ITEM_FISCAL : IBeltaro
+	public partial class PRD_ITEM_FISCAL : IBeltaro
 	{
 		[Column("ID_BELTARO", TypeName = "int", Order = 0)]
 		[Required]

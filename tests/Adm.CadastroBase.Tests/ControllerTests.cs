@@ -15,6 +15,7 @@ namespace Adm.CadastroBase.Tests
         [TestCase("BeltaroAdmCadastroBaseSerieFilialOData/MvdDocumentoSerieFilial", "CodSerie", "1")]
         [TestCase("BeltaroAdmCadastroBaseFinalidadeOpGrupoEconomico/GetLnfOperacaoFiltro", "DescOperacaoFinalidade", "Venda para revenda")]
         [TestCase("BeltaroAdmCadastroBaseFinalidadeOpGrupoEconomicoOData/TbcGrupoEconomico", "DescGrupoEconomico", "Grupo Um")]
+        [TestCase("BeltaroAdmCadastroBaseFiltroOperacaoFinalidade/GetLnfOperacaoFiltroWNoAssociations", "DescDocumentoTipo", "Nota fiscal")]
         [TestCase("BeltaroAdmCadastroBaseLookUpTcsSistemaIntegracao/GetTcsSistemaIntegracao", "DescSistemaIntegracao", "ERP externo")]
         [TestCase("BeltaroAdmCadastroBaseLookUpTcsSistemaIntegracaoOData/TcsSistemaIntegracao", "CodSistemaIntegracao", "ERP")]
         public void ControllerServesTheInsertedRows(string path, string field, string expected)

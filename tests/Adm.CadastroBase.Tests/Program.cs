@@ -67,6 +67,7 @@ namespace Adm.CadastroBase.Tests
                 db.SaveChanges();
                 db.MVD_DOCUMENTO_SERIE_FILIAL.Add(new MVD_DOCUMENTO_SERIE_FILIAL { ID_BELTARO = 1, ID_DOC_SERIE = serie.ID_DOC_SERIE, ID_FILIAL_PFJ = pfj, NUMERO_ATUAL = 41 });
                 db.LNF_OPERACAO_FILTRO.Add(new LNF_OPERACAO_FILTRO { ID_BELTARO = 1, ID_GPECON = 1, ID_OPERACAO_FINALIDADE = 1 });
+                db.MVD_DOC_TIPO_OPERACAO.Add(new MVD_DOC_TIPO_OPERACAO { ID_OPERACAO = 1, ID_DOCUMENTO_TIPO = 1 });
                 db.SaveChanges();
             }
             // The group screen reads the groups of the operational model.

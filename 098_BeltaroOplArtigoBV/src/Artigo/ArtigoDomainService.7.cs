@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
@@ -392,38 +393,38 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             // Each list is assigned before its Add call; otherwise the Add would act on whatever
             // the constructor left in the property.
             result[0].PrdArtigoBandeiraList = new List<PrdArtigoBandeira>();
-            result[0].PrdArtigoBandeiraList.Add(new PrdArtigoBandeira());
+            ((List<PrdArtigoBandeira>)result[0].PrdArtigoBandeiraList).Add(new PrdArtigoBandeira());
             result[0].PrdArtigoCanalVendaList = new List<PrdArtigoCanalVenda>();
-            result[0].PrdArtigoCanalVendaList.Add(new PrdArtigoCanalVenda());
+            ((List<PrdArtigoCanalVenda>)result[0].PrdArtigoCanalVendaList).Add(new PrdArtigoCanalVenda());
             result[0].PrdArtigoAtributoList = new List<PrdArtigoAtributo>();
-            result[0].PrdArtigoAtributoList.Add(new PrdArtigoAtributo());
+            ((List<PrdArtigoAtributo>)result[0].PrdArtigoAtributoList).Add(new PrdArtigoAtributo());
             result[0].PrdArtigoVarianteValor1List = new List<PrdArtigoVarianteValor1>();
-            result[0].PrdArtigoVarianteValor1List.Add(new PrdArtigoVarianteValor1(false));
+            ((List<PrdArtigoVarianteValor1>)result[0].PrdArtigoVarianteValor1List).Add(new PrdArtigoVarianteValor1(false));
             result[0].PrdArtigoVarianteValor2List = new List<PrdArtigoVarianteValor2>();
-            result[0].PrdArtigoVarianteValor2List.Add(new PrdArtigoVarianteValor2(false));
+            ((List<PrdArtigoVarianteValor2>)result[0].PrdArtigoVarianteValor2List).Add(new PrdArtigoVarianteValor2(false));
             result[0].PrdArtigoVarianteValor3List = new List<PrdArtigoVarianteValor3>();
-            result[0].PrdArtigoVarianteValor3List.Add(new PrdArtigoVarianteValor3(false));
+            ((List<PrdArtigoVarianteValor3>)result[0].PrdArtigoVarianteValor3List).Add(new PrdArtigoVarianteValor3(false));
             result[0].PrdArtigoVarianteValor4List = new List<PrdArtigoVarianteValor4>();
-            result[0].PrdArtigoVarianteValor4List.Add(new PrdArtigoVarianteValor4(false));
+            ((List<PrdArtigoVarianteValor4>)result[0].PrdArtigoVarianteValor4List).Add(new PrdArtigoVarianteValor4(false));
             result[0].PrdSkuProdutoList = new List<PrdSkuProduto>();
-            result[0].PrdSkuProdutoList.Add(new PrdSkuProduto(false));
+            ((List<PrdSkuProduto>)result[0].PrdSkuProdutoList).Add(new PrdSkuProduto(false));
             // The barcode, supplier and Cest lists hang off the template SKU at index 0, not off
             // the root. This matches the PrdSkuProduto parent declared in the metadata above. The
             // SKU list must therefore be filled before these lines run.
-            result[0].PrdSkuProdutoList[0].PrdSkuCodigoBarraList = new List<PrdSkuCodigoBarra>();
-            result[0].PrdSkuProdutoList[0].PrdSkuCodigoBarraList.Add(new PrdSkuCodigoBarra(false));
-            result[0].PrdSkuProdutoList[0].PrdSkuFornecedorList = new List<PrdSkuFornecedor>();
-            result[0].PrdSkuProdutoList[0].PrdSkuFornecedorList.Add(new PrdSkuFornecedor());
-            result[0].PrdSkuProdutoList[0].PrdSkuCestList = new List<PrdSkuCest>();
-            result[0].PrdSkuProdutoList[0].PrdSkuCestList.Add(new PrdSkuCest());
+            result[0].PrdSkuProdutoList.First().PrdSkuCodigoBarraList = new List<PrdSkuCodigoBarra>();
+            ((List<PrdSkuCodigoBarra>)result[0].PrdSkuProdutoList.First().PrdSkuCodigoBarraList).Add(new PrdSkuCodigoBarra(false));
+            result[0].PrdSkuProdutoList.First().PrdSkuFornecedorList = new List<PrdSkuFornecedor>();
+            ((List<PrdSkuFornecedor>)result[0].PrdSkuProdutoList.First().PrdSkuFornecedorList).Add(new PrdSkuFornecedor());
+            result[0].PrdSkuProdutoList.First().PrdSkuCestList = new List<PrdSkuCest>();
+            ((List<PrdSkuCest>)result[0].PrdSkuProdutoList.First().PrdSkuCestList).Add(new PrdSkuCest());
             // The grade and value-grade templates sit directly on the root, in line with their
             // metadata parent.
             result[0].WPrdArtigoGradeList = new List<WPrdArtigoGrade>();
-            result[0].WPrdArtigoGradeList.Add(new WPrdArtigoGrade());
+            ((List<WPrdArtigoGrade>)result[0].WPrdArtigoGradeList).Add(new WPrdArtigoGrade());
             result[0].PrdGradeList = new List<PrdGrade>();
-            result[0].PrdGradeList.Add(new PrdGrade(false));
+            ((List<PrdGrade>)result[0].PrdGradeList).Add(new PrdGrade(false));
             result[0].PrdArtigoVarianteValorGradeList = new List<PrdArtigoVarianteValorGrade>();
-            result[0].PrdArtigoVarianteValorGradeList.Add(new PrdArtigoVarianteValorGrade(false));
+            ((List<PrdArtigoVarianteValorGrade>)result[0].PrdArtigoVarianteValorGradeList).Add(new PrdArtigoVarianteValorGrade(false));
             return result;
         }
 

@@ -3,6 +3,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
+    using Domains;
     using System.ComponentModel.DataAnnotations;
 
     using Beltaro.Tools;

@@ -101,9 +101,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             // "a,,b" gives two ids. Any entry that is not a valid Guid makes new Guid throw, and
             // no image sync happens. On Add or Update with a null or empty TableMedia the method
             // does nothing at all, so the existing links are kept. It does not clear them.
-            if (!TableMedia.IsNullOrEmpty() && (operation == DomainOperation.Add || operation == DomainOperation.Update))
+            if (!TableMedia.IsNullOrEmpty() && (operation == DomainOperation.Insert || operation == DomainOperation.Update))
                 MediaHelper.SyncMedia("PRD_SKU_PRODUTO", IdSku, null, TableMedia.Split(new char[]{','}, StringSplitOptions.RemoveEmptyEntries).Select(e=> new Guid(e)).ToList());
-            else if (operation == DomainOperation.Remove)
+            else if (operation == DomainOperation.Delete)
                 MediaHelper.SyncMedia("PRD_SKU_PRODUTO", IdSku, null, new List<Guid>{Guid.Empty});
         }
 

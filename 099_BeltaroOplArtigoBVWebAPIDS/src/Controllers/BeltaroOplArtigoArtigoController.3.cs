@@ -15,6 +15,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
     using Beltaro.Opl.Artigo.BV;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Business.Tools;
+    using Beltaro.Operacional.BM.Rules.Produto;
     using Beltaro.Operacional.BM;
     using Beltaro.Documento.BM.Rules.Sequencial;
 

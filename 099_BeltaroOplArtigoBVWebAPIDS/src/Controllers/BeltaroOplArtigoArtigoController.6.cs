@@ -48,7 +48,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
       // uses its default visible columns.
       if ((dictColumns.Count > 0))
       {
-        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties;
+        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties.ToArray();
         for (int i=0; i<properties.Length; i++)
         {
           PropertyDefinitions prop = properties[i];
@@ -116,7 +116,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 
       if ((dictColumns.Count > 0))
       {
-        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties;
+        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties.ToArray();
         for (int i=0; i<properties.Length; i++)
         {
           PropertyDefinitions prop = properties[i];
@@ -213,7 +213,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 
       if ((dictColumns.Count > 0))
       {
-        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties;
+        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties.ToArray();
         for (int i=0; i<properties.Length; i++)
         {
           PropertyDefinitions prop = properties[i];
@@ -261,7 +261,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 
       if ((dictColumns.Count > 0))
       {
-        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties;
+        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties.ToArray();
         for (int i=0; i<properties.Length; i++)
         {
           PropertyDefinitions prop = properties[i];
@@ -347,7 +347,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 
       if ((dictColumns.Count > 0))
       {
-        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties;
+        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties.ToArray();
         for (int i=0; i<properties.Length; i++)
         {
           PropertyDefinitions prop = properties[i];
@@ -395,7 +395,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 
       if ((dictColumns.Count > 0))
       {
-        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties;
+        PropertyDefinitions[] properties = beltaroEntityReferenceInfo[0].Properties.ToArray();
         for (int i=0; i<properties.Length; i++)
         {
           PropertyDefinitions prop = properties[i];

@@ -1,0 +1,52 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using NUnit.Framework;
+
+namespace Opl.Artigo.Tests
+{
+    /// <summary>The module's Web API and OData controllers, served by the running program as ana (tenant 1).</summary>
+    [TestFixture]
+    public class ControllerTests
+    {
+        [TestCase("BeltaroOplArtigoTipoSequencialCodigoBarra/GetTbcSequencialCodigoBarra", "DescSequencialCodigoBarra", "Seq Loja")]
+        [TestCase("BeltaroOplArtigoTipoSequencialCodigoBarraOData/TbcSequencialCodigoBarra", "DescSequencialCodigoBarra", "Seq Loja")]
+        [TestCase("BeltaroOplArtigoAgrupadorRegraLocal/GetLcfAgrupadorRegraLocal", "DescAgrupadorRegraLocal", "Agrupador Sul")]
+        [TestCase("BeltaroOplArtigoAgrupadorRegraLocalOData/LcfAgrupadorRegraLocal", "DescAgrupadorRegraLocal", "Agrupador Sul")]
+        [TestCase("BeltaroOplArtigoInativacaoSKULoja/GetLjvLoja", "DescLoja", "Loja Centro")]
+        [TestCase("BeltaroOplArtigoInativacaoSKULojaOData/LjvLoja", "DescLoja", "Loja Centro")]
+        [TestCase("BeltaroOplArtigoManutencaoSKUFornecedor/GetTbcFornecedor", "NomeFornecedor", "Fornecedor Sul")]
+        [TestCase("BeltaroOplArtigoManutencaoSKUFornecedorOData/TbcFornecedor", "NomeFornecedor", "Fornecedor Sul")]
+        [TestCase("BeltaroOplArtigoArtigoOData/PrdGrade", "DescGrade", "Grade Adulto")]
+        public void EachScreenServesItsRowsThroughItsControllerAndItsFeed(string path, string field, string expected)
+        {
+            Assert.Contains(expected, Program.Get(path).Select(r => ((string)r[field]).Trim()).ToList());
+        }
+
+        [Test]
+        public void ArtigoServesTheProductStatusLookUpFilteredByTheClientsSearch()
+        {
+            var search = System.Uri.EscapeDataString("[{\"Field\":\"DescStatus\",\"Value\":\"Ativo\"}]");
+            var rows = Program.Get("BeltaroOplArtigoArtigo/GetLookUpPrdStatusByEntitySearch?propertyName=&jEntitySearch=" + search);
+
+            Assert.AreEqual(new[] { "Ativo" }, rows.Select(r => (string)r["DescStatus"]).ToArray());
+        }
+
+        [TestCase("7891234567895", true)]
+        [TestCase("7891234567890", false, Description = "wrong check digit")]
+        [TestCase("78912345678", false, Description = "no GTIN length")]
+        public void ArtigoValidatesAGtinByItsLengthAndCheckDigit(string codigo, bool valido)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOplArtigoArtigo/ValidaGTIN?codigoBarra=" + codigo, "ana", "pw1"))
+                Assert.AreEqual(valido.ToString().ToLowerInvariant(), response.Content.ReadAsStringAsync().Result);
+        }
+
+        [TestCase("rui", "pw2", Description = "no permission on the module")]
+        [TestCase("ana", "wrong", Description = "wrong password")]
+        public void ACallerWithoutValidCredentialsOrPermissionIsRefused(string user, string password)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOplArtigoTipoSequencialCodigoBarra/GetTbcSequencialCodigoBarra", user, password))
+                Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized).Or.EqualTo(HttpStatusCode.Forbidden));
+        }
+    }
+}
