@@ -8,12 +8,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
     using Beltaro.Adm.Regra.Federado.BV.CadastroPrazoRetornoOperacaoFinalidade;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
-    using Telerik.Reporting.Expressions.Dates;
-    using Telerik.Reporting.Expressions;
-    using Telerik.Reporting.Expressions.Logical;
-    using Telerik.Reporting.Expressions.Mathematics;
-    using Telerik.Reporting.Expressions.Statistical;
-    using Telerik.Reporting.Expressions.Text;
     using Telerik.Reporting;
     using Telerik.Reporting.Processing;
     

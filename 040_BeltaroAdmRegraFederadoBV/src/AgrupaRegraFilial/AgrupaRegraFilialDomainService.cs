@@ -18,7 +18,6 @@ using Beltaro.Tools;
 using Beltaro.Federado.BM;
 using System.ComponentModel.Composition;
 using System.Data;
-using Beltaro.Administrativo.BM;
 using Beltaro.LinqExtensions;
 
 namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial
@@ -945,7 +944,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
-            var entities = this.DbContext.LCF_AGRUPADOR_REGRA_FILIAL.Where<LCF_AGRUPADOR_REGRA>(whereClause, queryParameters.ToArray());
+            var entities = this.DbContext.LCF_AGRUPADOR_REGRA_FILIAL.Where(whereClause, queryParameters.ToArray());
 
             var entityResult = entities.Select(entity0 => new
             {
@@ -1003,7 +1002,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
-            var entities = this.DbContext.LCF_AGRUPADOR_REGRA_FILIAL.Where<LCF_AGRUPADOR_REGRA>(whereClause, queryParameters.ToArray());
+            var entities = this.DbContext.LCF_AGRUPADOR_REGRA_FILIAL.Where(whereClause, queryParameters.ToArray());
 
             var entityResult = entities.Select(entity0 => new
             {
@@ -1062,7 +1061,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
-            var entities = this.DbContext.LCF_AGRUPADOR_REGRA_FILIAL.Where<LCF_AGRUPADOR_REGRA>(whereClause, queryParameters.ToArray());
+            var entities = this.DbContext.LCF_AGRUPADOR_REGRA_FILIAL.Where(whereClause, queryParameters.ToArray());
 
             // Rows are ordered by id before Skip and Take. Entity Framework requires an ordering
             // before Skip, and this ordering keeps the pages stable from one call to the next.
@@ -1102,7 +1101,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
-            var entities = this.DbContext.LCF_AGRUPADOR_REGRA_FILIAL.Where<LCF_AGRUPADOR_REGRA>(whereClause, queryParameters.ToArray());
+            var entities = this.DbContext.LCF_AGRUPADOR_REGRA_FILIAL.Where(whereClause, queryParameters.ToArray());
              
 
             // The country navigation is projected so the counted rows follow the same shape as the

@@ -7,8 +7,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using cevs = Beltaro.Tools.CommonEntityResourcesString;
-using clrs = Beltaro.Tools.BeltaroResourcesString;
 using Beltaro.Tools;
 using Beltaro.Federado.BM;
 

@@ -8,7 +8,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
 	using Beltaro.Business.Tools;
-	using Beltaro.Business.Tools.Server;
     using Beltaro.Data;
 
     

@@ -462,7 +462,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? changedKeys[entry.Entity] : keyValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)changedKeys[entry.Entity] : keyValue
                                 });
                             }
 

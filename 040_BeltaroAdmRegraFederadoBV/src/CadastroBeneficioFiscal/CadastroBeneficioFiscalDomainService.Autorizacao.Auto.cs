@@ -4,7 +4,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Transactions;
-	using Beltaro.Administrativo.BM.CadastroBeneficioFiscal;
 	using Beltaro.Business.Tools;
 	using Beltaro.Federado.BM;
 	using Beltaro.Tools;

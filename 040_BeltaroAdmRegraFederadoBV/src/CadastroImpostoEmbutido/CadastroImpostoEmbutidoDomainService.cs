@@ -11,65 +11,10 @@ using System.Data.Entity.Infrastructure;
 using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.QueryFilter;
-using Beltaro.Data.ClientExtensions;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Federado.BM;
-using Beltaro.Adm.Regra.Federado.BV.HistoricoMercadorias;
-using Beltaro.Adm.Regra.Federado.BV.CadastroAgenDeposito;
-using Beltaro.Adm.Regra.Federado.BV.FrmTela;
-using Beltaro.Adm.Regra.Federado.BV.UserManagement;
-using Beltaro.Adm.Regra.Federado.BV.Criptografia;
-using Beltaro.Adm.Regra.Federado.BV.ControlePortaria;
-using Beltaro.Adm.Regra.Federado.BV.CadastroInspecao;
-using Beltaro.Adm.Regra.Federado.BV.FacilitiesModelo;
-using Beltaro.Adm.Regra.Federado.BV.CadastroSetor;
-using Beltaro.Adm.Regra.Federado.BV.CadastroRestricaoOcorrencia;
-using Beltaro.Adm.Regra.Federado.BV.CadastroOperadoraAssoc;
-using Beltaro.Adm.Regra.Federado.BV.Boleto;
-using Beltaro.Adm.Regra.Federado.BV.SelecaoRelatorios;
-using Beltaro.Adm.Regra.Federado.BV.ClassificadorFiscal;
-using Beltaro.Adm.Regra.Federado.BV.CadGeoConsulta;
-using Beltaro.Adm.Regra.Federado.BV.Exportacao;
-using Beltaro.Adm.Regra.Federado.BV.CadAgendamessageAuto;
-using Beltaro.Adm.Regra.Federado.BV.CadImportacaoHistorica;
-using Beltaro.Adm.Regra.Federado.BV.LimiteOperacaoCartao;
-using Beltaro.Adm.Regra.Federado.BV.ImportacaoMalaDireta;
-using Beltaro.Adm.Regra.Federado.BV.EstoqueLojaFedWms;
-using Beltaro.Adm.Regra.Federado.BV.CadBeneficioValorFiscal;
-using Beltaro.Adm.Regra.Federado.BV.PosicaoEstoquePosicoes;
-using Beltaro.Adm.Regra.Federado.BV.CadSolicitacoesCorrecao;
-using Beltaro.Adm.Regra.Federado.BV.CadInvalidacaoNota;
-using Beltaro.Adm.Regra.Federado.BV.AtualizarEntSaidaEstoque;
-using Beltaro.Adm.Regra.Federado.BV.RelMovimentacaoDevolucao;
-using Beltaro.Adm.Regra.Federado.BV.RelInconsistEstoque;
-using Beltaro.Adm.Regra.Federado.BV.ProcessoImportacaoXml;
-using Beltaro.Adm.Regra.Federado.BV.GeraLoteFatur;
-using Beltaro.Adm.Regra.Federado.BV.RelVendaSerieLotes;
-using Beltaro.Adm.Regra.Federado.BV.ConsultaPrevisaoMS;
-using Beltaro.Adm.Regra.Federado.BV.CadFaturamentoNFFaltantes;
-using Beltaro.Adm.Regra.Federado.BV.NotasFiscaisListadas;
-using Beltaro.Adm.Regra.Federado.BV.CadNotaFornecedoraComunicacaoJS;
-using Beltaro.Adm.Regra.Federado.BV.RelatorioCadastroClientesFiado;
-using Beltaro.Adm.Regra.Federado.BV.VIWConsultaCreditoCliente;
-using Beltaro.Adm.Regra.Federado.BV.PesquisaNFSaida;
-using Beltaro.Adm.Regra.Federado.BV.CadContaCorrenteGpe;
-using Beltaro.Adm.Regra.Federado.BV.RelVendaLotes;
-using Beltaro.Adm.Regra.Federado.BV.RelVendaSeriadas;
-using Beltaro.Adm.Regra.Federado.BV.RelInconsistEST;
-using Beltaro.Adm.Regra.Federado.BV.RelVendasMelhores;
-using Beltaro.Adm.Regra.Federado.BV.PreencherCancelarNFSaida;
-using Beltaro.Adm.Regra.Federado.BV.CadImportacaoCreditoContaCorrente;
-using Beltaro.Adm.Regra.Federado.BV.CadVendedorMeta;
-using Beltaro.Adm.Regra.Federado.BV.RelListagemNotFornecedora;
-using Beltaro.Adm.Regra.Federado.BV.RelListagemNotFornecedoraAcomp;
-using Beltaro.Adm.Regra.Federado.BV.RelatorioNotasFiscaisPorCFOP;
-using Beltaro.Adm.Regra.Federado.BV.CadNotaFornecedoraEnvioXmlGpEcon;
-using Beltaro.Adm.Regra.Federado.BV.SelecaoEmitenteLibDocFiscal;
-using Beltaro.Adm.Regra.Federado.BV.RelatorioCreditoComponenteSped;
-using Beltaro.Adm.Regra.Federado.BV.RelConsumoFluxoOtimizado;
 using TmpGetLcfImpostoEmbutido = System.Linq.IQueryable<Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido.LcfImpostoEmbutido>;
 
 namespace Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido
@@ -472,7 +417,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido
                                     {
                                         EntityTypeName = entityType.FullName,
                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey,
-                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMappingSource[entry.Entity] : entityKey
+                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyMappingSource[entry.Entity] : entityKey
                                     });
                                 }
                             }
@@ -781,7 +726,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido
             			QueryMethodName = "GetPagedLcfImpostoEmbutido",
 			            CountingMethodName = "GetLcfImpostoEmbutidoCounting",
 					EdmEntityName = System.Type.GetType("Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido.LcfImpostoEmbutido").GetFunctionalPointOfType("EdmEntityName"), 
-					Properties = System.Type.GetType("Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido.LcfImpostoEmbutido").GetFunctionalPoints(referenceEntity: false, forceAll: forceAll),
+					Properties = System.Type.GetType("Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido.LcfImpostoEmbutido").GetFunctionalPoints(false, forceAll),
 			});
 		}
         return references;

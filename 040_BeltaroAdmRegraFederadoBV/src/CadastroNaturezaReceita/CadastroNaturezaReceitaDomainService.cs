@@ -269,7 +269,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
             // Without a context, the overload that takes no arguments is used. With one, the
             // guarded override is used, which does nothing once this instance is initialized.
             if (context == null)
-                Initialize ();
+                this.Initialize();
             else
                 Initialize(context);
 				
@@ -296,7 +296,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
             }
 
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 Initialize(context);
 
@@ -415,7 +415,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
                                     {
                                         EntityTypeName = entityType.FullName,
                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue,
-                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeys[entry.Entity] : keyValue
+                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeys[entry.Entity] : keyValue
                                     });
                                 }
                             }

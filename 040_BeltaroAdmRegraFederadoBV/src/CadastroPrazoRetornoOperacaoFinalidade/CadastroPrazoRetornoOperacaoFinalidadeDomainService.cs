@@ -12,8 +12,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroPrazoRetornoOperacaoFinalidade
     using Beltaro.Data;
     using Beltaro.Federado.BM;
     using Beltaro.Tools;
-    using Beltaro.Tools.Info;
-    using Beltaro.Tools.Validations;
     using System.Reflection;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
@@ -27,7 +25,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroPrazoRetornoOperacaoFinalidade
     /// </summary>
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewCadastroPrazoRetornoOperacaoFinalidadeDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public class CadastroPrazoRetornoOperacaoFinalidadeDomainService : DomainService, Beltaro.Data.IDataServiceContext
+    public partial class CadastroPrazoRetornoOperacaoFinalidadeDomainService : DomainService, Beltaro.Data.IDataServiceContext
     {
         private bool _isInitialized = false;
         private string connectionString;
@@ -418,7 +416,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroPrazoRetornoOperacaoFinalidade
                             var keyValue = string.Join(":::", keys.Select(p => (object)entry.Entity.GetPropertyValue(p)));
 
                             if (!keyValue.IsNullOrEmpty())
-                                _keyMappings.Add(new DataKeyMapping() { EntityTypeName = entityType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete  ? null : keyValue, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entityTempKeys[entry.Entity] : keyValue });
+                                _keyMappings.Add(new DataKeyMapping() { EntityTypeName = entityType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete  ? null : keyValue, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entityTempKeys[entry.Entity] : keyValue });
                         }
                     }
                     this.OnTransactedChanges(changeSet);

@@ -180,7 +180,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : value),
-									TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? oldMappingKeys[entry.Entity] : value)
+									TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)oldMappingKeys[entry.Entity] : value)
 								});
 							}
 						}

@@ -363,7 +363,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada {
                                             new Beltaro.Data.DataKeyMapping {
                                                 EntityTypeName = entityType.FullName,
                                                 RealValue = (changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Delete ? null : realKey),
-                                                TempValue = (changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? tempKeysTable[entry.Entity] : realKey)
+                                                TempValue = (changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? (string)tempKeysTable[entry.Entity] : realKey)
                                             });
                             }
 

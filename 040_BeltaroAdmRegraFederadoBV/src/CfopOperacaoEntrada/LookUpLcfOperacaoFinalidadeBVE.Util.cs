@@ -10,7 +10,6 @@ using System.ServiceModel.DomainServices;
 using Beltaro.Tools;
 using System.Xml.Serialization;
 using Beltaro.Federado.BM;
-using Beltaro.Federado.BM.Entities;
 using Beltaro.Administrativo.BM;
 using DataType = System.ComponentModel.DataAnnotations.DataType;
 

@@ -421,7 +421,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI
                                 {
                                     EntityTypeName=entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKeyValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyTempValues[entry.Entity] : realKeyValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyTempValues[entry.Entity] : realKeyValue
                                 });
                             }
                         }

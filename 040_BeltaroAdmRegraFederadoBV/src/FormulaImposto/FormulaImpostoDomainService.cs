@@ -471,7 +471,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
                                           {
                                               EntityTypeName = type.FullName,
                                               RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : uniqueKeyReal,
-                                              TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? dicKeyTemps[entry.Entity].ToString() : uniqueKeyReal
+                                              TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)dicKeyTemps[entry.Entity].ToString() : uniqueKeyReal
                                           });
                                 }
                             }

@@ -499,7 +499,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao
                                 {
                                     EntityTypeName = objType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : res,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyRef[entry.Entity] : res
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyRef[entry.Entity] : res
                                 });
                             }
                         }

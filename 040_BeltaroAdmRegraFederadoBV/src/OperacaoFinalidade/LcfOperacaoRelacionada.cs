@@ -13,7 +13,6 @@ using System.Transactions;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Transactions;
 using Beltaro.Federado.BM;
 
 

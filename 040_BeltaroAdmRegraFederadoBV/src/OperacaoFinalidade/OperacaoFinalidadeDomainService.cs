@@ -465,7 +465,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
                                 {
                                     EntityTypeName = type.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entryKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? commitedEntitysKeys[entry.Entity] : entryKey
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)commitedEntitysKeys[entry.Entity] : entryKey
                                 });
                             }
                         }
@@ -799,7 +799,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         		// The template parent carries one blank child, so the client receives the detail
         		// shape as well.
         		entities[0].LcfOperacaoRelacionadaList = new List<LcfOperacaoRelacionada>();
-			entities[0].LcfOperacaoRelacionadaList.Add(new LcfOperacaoRelacionada());
+			((List<LcfOperacaoRelacionada>)entities[0].LcfOperacaoRelacionadaList).Add(new LcfOperacaoRelacionada());
 
             return entities;
         }

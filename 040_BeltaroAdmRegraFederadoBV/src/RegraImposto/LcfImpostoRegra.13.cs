@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Data;
-using Beltaro.Adm.Regra.Federado.BV.Domain.RegraImposto;
 using Beltaro.Adm.Regra.Federado;
 using LcfImpostoRegra = Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra;
 using LcfImpostoRegraNcmParentComposition = Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcmParentComposition;

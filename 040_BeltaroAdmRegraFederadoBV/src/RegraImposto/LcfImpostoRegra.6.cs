@@ -6,7 +6,6 @@ using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Linq;
-using Beltaro.Data.Extender;
 namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
 {
     // Entity for one tax rule, exported through MEF as a plain object. Consumers that import

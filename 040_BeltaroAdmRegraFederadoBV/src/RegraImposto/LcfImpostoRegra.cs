@@ -5,16 +5,10 @@ using System.ComponentModel.Composition;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.Commons.Utils.Compilers;
 using Beltaro.Data;
-using Beltaro.Data.Extensions;
-using Beltaro.Federado.BM.Entities;
 using Beltaro.Tools;
 using System.Linq.Expressions;
-using Beltaro.Tools.BeltaroProviders;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.Queries;
-using Beltaro.Tools.Replication;
 namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
     /// <summary>
     /// Classe de view LcfImpostoRegra.

@@ -11,12 +11,8 @@ using System.Xml.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
-using Beltaro.Tools.Rules;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Extension;
-using Beltaro.Federado.Administrativo.BM.ModelsEF;
-using Beltaro.Federado.BM.CustomAttributes;
 using Beltaro.LinqExtensions;
 using Beltaro.Adm.Regra.Federado.BV.Domains;
 

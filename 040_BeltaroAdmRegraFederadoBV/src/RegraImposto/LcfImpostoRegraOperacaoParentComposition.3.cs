@@ -5,19 +5,13 @@ using System.Runtime.Serialization;
 using System.Windows;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Attributes;
-using Beltaro.Tools.Extensions;
-using Beltaro.Tools.BeltaroException;
 using Beltaro.Tools.Constants;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection.Emit;
-using Beltaro.Tools.DataBinding;
 using System.Web;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
-using Beltaro.Business.Tools.Attributes;
-using Beltaro.Business.Tools.Interfaces;
 
 namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
 {

@@ -2,8 +2,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Data.Interfaces;
-    using Beltaro.Tools.Criptography;
     using System.ComponentModel.DataAnnotations;
     using System.Collections.Generic;
     using Beltaro.Adm.Regra.Federado.BV.Domains;

@@ -11,7 +11,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto {
 	using System.Data.Entity.Core.Metadata.Edm;
 	using System.Data.Entity.Core.Objects.DataClasses;
 	using System.Transactions;
-	using System.ServiceModel.DomainServices.Server.ApplicationServices;
 	
 	using Beltaro.Data;
 	using Beltaro.Tools;

@@ -11,7 +11,6 @@ using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Validation;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Extensions;
 
 using LcfImpostoRegra = Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra;
 using LcfImpostoRegraNcm = Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcm;

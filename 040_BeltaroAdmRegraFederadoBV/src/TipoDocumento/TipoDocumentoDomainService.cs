@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
     using System.Linq;
     using System.Reflection;
     using System.Reflection.Emit;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
@@ -443,7 +444,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
                                 _keyMappings.Add(new DataKeyMapping(){
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realValues,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keys[entry.Entity] : realValues
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keys[entry.Entity] : realValues
                                 });
                         }
                     }

@@ -11,10 +11,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.ComponentModel;
 using Beltaro.Federado.BM;
-using Beltaro.Federado.BM.TipoDocumentoXOperacao;
 using Beltaro.Tools;
-using Beltaro.Tools.Context;
-using Beltaro.Tools.Entity;
 
 namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao
 {

@@ -7,10 +7,7 @@ using System.Transactions;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;
 using Beltaro.Federado.BM;
-using Beltaro.Federado.BM.TipoDocumentoXOperacao;
 using Beltaro.Tools;
-using Beltaro.Tools.Context;
-using Beltaro.Tools.Entity;
 using System.Security.Principal;
 using Beltaro.Business.Tools;
 

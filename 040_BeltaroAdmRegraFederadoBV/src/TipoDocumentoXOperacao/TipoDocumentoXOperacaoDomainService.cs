@@ -391,7 +391,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao
 								_keyMappings.Add(new DataKeyMapping() {
 									EntityTypeName = type.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKeyValue,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMappingValues[entry.Entity] : realKeyValue});
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyMappingValues[entry.Entity] : realKeyValue});
 							}
 						}
 					}

@@ -20,6 +20,7 @@ using Beltaro.DataService;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.InfraEstrutura;
+using Beltaro.Comum.BV.WebAPI.Infrastructure;
 using Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido;
  
 namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers

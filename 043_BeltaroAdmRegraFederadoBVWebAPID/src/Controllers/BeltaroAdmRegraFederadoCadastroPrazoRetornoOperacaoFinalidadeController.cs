@@ -23,7 +23,6 @@ using System.Web.Http.Results;
 using System.Web.Http.Controllers;
 using Beltaro.Federado.BM;
 using Beltaro.Adm.Regra.Federado.BV;
-using Beltaro.Federado.BM.Extensions;
 using Beltaro.Adm.Regra.Federado.BV.CadastroPrazoRetornoOperacaoFinalidade;
 
 namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers

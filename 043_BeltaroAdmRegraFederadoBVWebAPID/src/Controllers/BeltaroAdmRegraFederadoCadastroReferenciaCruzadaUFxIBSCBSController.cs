@@ -13,9 +13,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 	using Newtonsoft.Json.Linq;
 	using Beltaro.Data;
 	using Beltaro.DataService;
-	using Beltaro.DataService.Modelagem;
-	using Beltaro.Framework.Data.EF6;
-	using Beltaro.Framework.Data;
 	using Beltaro.Framework;
 	using Beltaro.LinqExtensions.Dynamic;
 	using Beltaro.Tools;
@@ -87,7 +84,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 		[Route("GetMetaData"), HttpGet]
         public List<Beltaro.Tools.BeltaroEntityReferenceInfo> GetMetaData(string entityName = "", bool allComposition = false)
         {
-			var metadataProperties = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS." + entityName, allComposition: false, allProperties: true);
+			var metadataProperties = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS." + entityName, forceAll: true);
             return allComposition ? metadataProperties : metadataProperties.Where(e => e.ClassName == entityName).ToList();
         }
 
@@ -222,10 +219,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 			var jExpressionTranslated = parameters[1];
 			var jProperties = parameters[2];
 			var propertiesDictionary = Beltaro.Tools.StringExtension.ConvertToDictionary(jProperties, ",", "[", ":", "]");
-			var stringFilter = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf), jQueryExpression, throwExceptionIfEmpty: false, processResultOperator: false, caseInsensitive: false);
+			var stringFilter = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf), jQueryExpression, false, false, false);
 			
 			IQueryable<Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf> query = repository.Context.GetLcfRtAliqUfByEntitySearchNoAssociations(stringFilter, jQueryExpression).OrderBy("IdRtAliqUf asc");
-			var metadata = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf", allComposition: false, allProperties: false);
+			var metadata = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf", forceAll: false);
 			if (propertiesDictionary.Count > 0)
 			{
 				foreach (PropertyDefinitions property in metadata[0].Properties)
@@ -257,9 +254,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 			var hasMedia = Convert.ToBoolean(parameters[5]);
 
 			var propertiesDictionary = Beltaro.Tools.StringExtension.ConvertToDictionary(jProperties, ",", "[", ":", "]");
-			var stringFilter = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf), jQueryExpressionConverted, throwExceptionIfEmpty: false, processResultOperator: false, caseInsensitive: false);
+			var stringFilter = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf), jQueryExpressionConverted, false, false, false);
 			var query = repository.Context.GetLcfRtAliqUfByEntitySearchNoAssociations(stringFilter, jQueryExpressionConverted);
-			var metadata = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf", allComposition: true, allProperties: false);
+			var metadata = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS.LcfRtAliqUf", forceAll: false);
 			if (propertiesDictionary.Count > 0)
 			{
 				foreach (PropertyDefinitions property in metadata[0].Properties)

@@ -112,7 +112,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         [Route("GetMetaData"), HttpGet]
         public List<BeltaroEntityReferenceInfo> GetMetaData(string entityName = "", bool allComposition = false)
         {
-            var info = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST." + entityName, includeNavigations: false,includeBmExtraInfo: true);
+            var info = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST." + entityName);
             return allComposition ? info : info.Where(e => e.ClassName == entityName).ToList();
         }
 

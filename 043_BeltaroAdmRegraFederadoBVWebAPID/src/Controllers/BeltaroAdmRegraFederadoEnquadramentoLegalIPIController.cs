@@ -546,7 +546,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         public IQueryable<LcfEnquadramentoLegal> GetLcfEnquadramentoLegal()
         {
             // Called without a search expression, so the whole list the user may see is returned.
-            return Context.GetLcfEnquadramentoLegalByEntitySearchNoAssociations().AsQueryable();
+            return Context.GetLcfEnquadramentoLegalByEntitySearchNoAssociations("").AsQueryable();
         }
     }
 

@@ -10,7 +10,6 @@ using System.Web.Http;
 using System.Linq.Expressions;
 using Beltaro.Data;
 using Newtonsoft.Json.Linq;
-using Beltaro.Tools.Security;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade;

@@ -5,13 +5,8 @@ using Beltaro.Adm.Regra.Federado.BV.RegraCfop;
 using Beltaro.DataService;
 using Beltaro.Business.Tools;
 using Breeze.WebApi2;
-using Beltaro.Federado.BM.Model.Entities.LegProprietarioFederado;
 
 using Beltaro.Adm.Regra.Federado.BV.Domains;
-using Beltaro.Federado.BM.Business.Entities;
-using Beltaro.Federado.BM.Business.DTO;
-using Beltaro.Federado.BM.Business.Entities.Pessoa;
-using Beltaro.Administrativo.BM.Business.Entities;
 
 using Beltaro.Tools;
 using Beltaro.Data;

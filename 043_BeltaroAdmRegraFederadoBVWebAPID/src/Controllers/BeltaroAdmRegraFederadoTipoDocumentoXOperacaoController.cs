@@ -13,8 +13,6 @@ using Beltaro.Business.Tools;
 using System.Reflection;
 using Beltaro.DataService;
 using System.Linq.Expressions;
-using Beltaro.Federado.BM.Client.Regra;
-using Beltaro.Administrativo.BM.Client.DePara;
 using System.Web.Configuration;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Tools;

@@ -9,8 +9,6 @@ using Beltaro.DataService;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using System.Web.Http.OData.Query;
-using Beltaro.Federado.BM.Client.Regra;
-using Beltaro.Administrativo.BM.Client.DePara;
 using Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao;
 
 namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers

@@ -1,0 +1,99 @@
+using System;
+using System.Collections;
+using System.ComponentModel.Design;
+using System.Linq;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial;
+using Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras;
+using Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido;
+using Beltaro.Adm.Regra.Federado.BV.CadastroPrazoRetornoOperacaoFinalidade;
+using Beltaro.Adm.Regra.Federado.BV.CadastroReferenciaCruzadaUFxIBSCBS;
+using Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita;
+using Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada;
+using Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST;
+using Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI;
+using Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao;
+using Beltaro.Adm.Regra.Federado.BV.Operacao;
+using Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade;
+using Beltaro.Adm.Regra.Federado.BV.TipoDocumento;
+using Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao;
+using Beltaro.Federado.BM;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Adm.Regra.Federado.Tests
+{
+    /// <summary>The module's domain services, called in-process as ana with the program's configuration.</summary>
+    [TestFixture]
+    public class DomainServiceTests
+    {
+        internal static bool Submit(DomainService service, object entity, DomainOperation operation = DomainOperation.Insert)
+        {
+            using (service)
+            {
+                service.Initialize(new DomainServiceContext(new ServiceContainer(), DomainOperationType.Submit));
+                var changeSet = new ChangeSet(new[] { new ChangeSetEntry(0, entity, null, operation) });
+                return service.Submit(changeSet) && !changeSet.HasError;
+            }
+        }
+
+        [TestCase(typeof(AgrupaRegraFilialDomainService), "GetLcfAgrupadorRegraFilial", "CodAgrupadorRegra", "F1,F2")]
+        [TestCase(typeof(AgrupadorProdutosRegrasDomainService), "GetLcfAgrupadorRegraProduto", "DescPais", "Brasil,Brasil")]
+        [TestCase(typeof(CodigoEspecificadorSTDomainService), "GetLcfCodEspecificadorSt", "CodClassifFiscal", "3815,6403")]
+        [TestCase(typeof(EnquadramentoLegalIPIDomainService), "GetLcfEnquadramentoLegal", "CodImposto", "PIS,PIS")]
+        [TestCase(typeof(MotivoDesoneracaoDomainService), "GetLcfMotivoDesoneracao", "DescImposto", "Circulacao,Circulacao")]
+        [TestCase(typeof(TipoDocumentoDomainService), "GetMvdDocumentoTipo", "SiglaDocumentoTipo", "NFE,REC")]
+        [TestCase(typeof(CadastroNaturezaReceitaDomainService), "GetLcfNaturezaReceita", "CodSituacaoTributaria", "06,06")]
+        [TestCase(typeof(CfopOperacaoEntradaDomainService), "GetLcfCfopOperacaoEntrada", "CodCfop", "1.102,1.102")]
+        [TestCase(typeof(TipoDocumentoXOperacaoDomainService), "GetMvdDocTipoOperacao", "DescDocumentoTipo", "Nota fiscal,Recibo")]
+        [TestCase(typeof(OperacaoFinalidadeDomainService), "GetLcfOperacaoFinalidade", "DescOperacaoFinalidade", "Compra para revenda,Venda para revenda")]
+        [TestCase(typeof(OperacaoDomainService), "GetLcfOperacao", "DescOperacao", "Compra,Venda")]
+        [TestCase(typeof(CadastroPrazoRetornoOperacaoFinalidadeDomainService), "GetLcfOperacaoPrazoRetorno", "DescUf", ",Sao Paulo")]
+        [TestCase(typeof(CadastroImpostoEmbutidoDomainService), "GetLcfImpostoEmbutido", "SiglaUf", "SP,SP")]
+        [TestCase(typeof(CadastroReferenciaCruzadaUFxIBSCBSDomainService), "GetLcfRtAliqUf", "DescUf", "Rio de Janeiro,Sao Paulo")]
+        public void ServiceReadsTheRegisterWithItsJoinedFields(Type service, string query, string field, string expected)
+        {
+            var rows = (IEnumerable)service.GetMethod(query, Type.EmptyTypes).Invoke(Activator.CreateInstance(service, Program.Headers()), null);
+            Assert.AreEqual(expected, string.Join(",", rows.Cast<object>().Select(r => (string)JObject.FromObject(r)[field]).OrderBy(v => v)));
+        }
+
+        [Test]
+        public void MotivoDesoneracaoSavesANewReason()
+        {
+            Assert.IsTrue(Submit(new MotivoDesoneracaoDomainService(Program.Headers()), new LcfMotivoDesoneracao { IdMotivoDesoneracao = 3, IdImposto = 1, CodMotivoDesoneracao = "12", DescMotivoDesoneracao = "Orgao de fomento" }));
+            using (var db = new BeltaroFederado())
+            {
+                var row = db.LCF_MOTIVO_DESONERACAO.Single(m => m.COD_MOTIVO_DESONERACAO == "12");
+                db.LCF_MOTIVO_DESONERACAO.Remove(row);
+                db.SaveChanges();
+                Assert.AreEqual(1, row.ID_IMPOSTO);
+            }
+        }
+
+        [Test]
+        public void PrazoRetornoNumbersANewTermAfterTheHighestStoredOne()
+        {
+            Assert.IsTrue(Submit(new CadastroPrazoRetornoOperacaoFinalidadeDomainService(Program.Headers()), new LcfOperacaoPrazoRetorno { IdOperacaoFinalidade = 2, PrazoRetorno = 30 }));
+            using (var db = new BeltaroFederado())
+            {
+                var row = db.LCF_OPERACAO_PRAZO_RETORNO.Single(p => p.PRAZO_RETORNO == 30);
+                db.LCF_OPERACAO_PRAZO_RETORNO.Remove(row);
+                db.SaveChanges();
+                Assert.AreEqual(3, row.ID_OPERACAO_PRAZO_RETORNO);
+            }
+        }
+
+        [Test]
+        public void TipoDocumentoXOperacaoRefusesALinkThatAlreadyExists()
+        {
+            var error = Assert.Catch(() => Submit(new TipoDocumentoXOperacaoDomainService(Program.Headers()), new MvdDocTipoOperacao { IdOperacao = 1, IdDocumentoTipo = 1 }));
+            StringAssert.Contains("Já existe um documento tipo operação", error.Message);
+        }
+
+        [Test]
+        public void AReasonCodeLongerThanItsFiveCharactersIsRefused()
+        {
+            Assert.Catch(() => new LcfMotivoDesoneracao().CodMotivoDesoneracao = "123456");
+        }
+    }
+}
