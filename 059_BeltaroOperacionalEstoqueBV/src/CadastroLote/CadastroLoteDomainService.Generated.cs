@@ -18,11 +18,8 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroLote {
     using System.Xml.Serialization;
 
     using Beltaro.Data;
-    using Beltaro.Data.QueryLanguage;
-    using Beltaro.Operacional.Estoque.BV.Resources;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
-    using Beltaro.Operacional.BM.Entities;
     using Beltaro.Operacional.Estoque.BV.CadastroLote;
     
     
@@ -350,7 +347,7 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroLote {
                                                      ? null
                                                      : currentKeyValues), 
                                         TempValue = ((changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) 
-                                                     ? previousKeyValuesByEntity[entry.Entity]
+                                                     ? (string)previousKeyValuesByEntity[entry.Entity]
                                                      : currentKeyValues) });
                             }
                         }

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Business.Tools.Exceptions;
 using Beltaro.Administrativo.BM.Contracts;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;

@@ -10,12 +10,8 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ComponentModel.Composition;
 using System.Transactions;
-using Beltaro.Queries;
 using Beltaro.Tools;
-using Beltaro.ProductStructure;
 using Beltaro.Data;
-using Beltaro.Entities;
-using Beltaro.Extensions;
 using Operational = Beltaro.Operacional.BM;
 using OperationalEnum = Beltaro.Operacional.BM.Enum;
 using Administrative = Beltaro.Administrativo.BM;
@@ -23,14 +19,8 @@ using AdministrativeEnum = Beltaro.Administrativo.BM.Enum;
 using Contracts = Beltaro.Administrativo.BM.Contracts;
 using Interfaces = Beltaro.Administrativo.BM.Interfaces;
 using Resources = Beltaro.Operacional.Estoque.BM.Resources;
-using Beltaro.Tools.Cache;
-using Beltaro.Administrativo.BM.Services;
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.Estoque.BV.Domains;
-using Beltaro.Serialization;
-using Beltaro.HLP.Operacional.Estoque.BV;
-using Beltaro.HLP.Operacional.Shared;
-using Beltaro.Operacional.Estoque.BM.Contracts;
 
 
 namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos

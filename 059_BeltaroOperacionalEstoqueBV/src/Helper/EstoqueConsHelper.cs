@@ -18,7 +18,7 @@ namespace Beltaro.Operacional.Estoque.BV.Helper
         /// listaRomaneioItem is null or empty. listConsignados must not be null once there are
         /// items, because the join reads it.
         /// </summary>
-        public static List<SaldoSKUSimpleResponseData> ToListSku(List<STK_ROMANEIO_ITEM> listaRomaneioItem, List<STK_ROMANEIO_NF> romaneioNF, List<STK_REQUISICAO_CONSIGNACAO_PDV> listConsignados)
+        public static List<SaldoSKUSimpleResponseData> ToListSku(this List<STK_ROMANEIO_ITEM> listaRomaneioItem, List<STK_ROMANEIO_NF> romaneioNF, List<STK_REQUISICAO_CONSIGNACAO_PDV> listConsignados)
         {
             var listResult = new List<SaldoSKUSimpleResponseData>();
             if (listaRomaneioItem != null && listaRomaneioItem.Count > 0)

@@ -13,7 +13,7 @@ namespace Beltaro.Operacional.Estoque.BV.Helper
         /// order. The balance after the movement, SaldoQtdeItem, is passed through as given and not
         /// recomputed here. A null list throws; an empty one gives empty Data.
         /// </summary>
-        public static EstoqueKardexListResponse ToListResponse(List<EstoqueKardex> estoqueKardex)
+        public static EstoqueKardexListResponse ToListResponse(this List<EstoqueKardex> estoqueKardex)
         {
             var estoqueKardexListResponse = new EstoqueKardexListResponse();
             estoqueKardexListResponse.Data = new List<EstoqueKardexResponseData>();

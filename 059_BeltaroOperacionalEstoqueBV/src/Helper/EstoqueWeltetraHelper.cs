@@ -13,7 +13,7 @@ namespace Beltaro.Operacional.Estoque.BV.Helper
         /// and out quantities are passed through unchanged and not netted against
         /// QuantidadeEstoque. A null list throws.
         /// </summary>
-        public static EstoqueWeltetraListResponse ToListResponse(List<EstoqueWeltetra> estoqueWeltetra)
+        public static EstoqueWeltetraListResponse ToListResponse(this List<EstoqueWeltetra> estoqueWeltetra)
         {
             var estoqueWeltetraListResponse = new EstoqueWeltetraListResponse();
             estoqueWeltetraListResponse.Data = new List<EstoqueWeltetraResponseData>();

@@ -1,5 +1,3 @@
-using Beltaro.Operacional.Estoque.BV.CrossCutting.Response.STK_SALDO_SKU;
-using Beltaro.Operacional.Estoque.BV.DomainApp.Filter;
 
 namespace Beltaro.Operacional.Estoque.BV.Helper
 {

@@ -5,18 +5,11 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Configuration;
-using Beltaro.Administrativo.BM.Contracts.Context;
 using Beltaro.Data;
 using Beltaro.Administrativo.BM.Rules;
-using Beltaro.Data.DataServices;
-using Beltaro.Administrativo.BM.Enums;
 using Beltaro.Administrativo.BM.Exceptions;
-using Beltaro.Adm.NF.BV.ProcessNFDocumento;
-using Beltaro.Documento.BM.Entities;
 using Beltaro.Administrativo.BM.Contracts;
 using System.Transactions;
-using Beltaro.LinqExtensions.Extensions;
 using Beltaro.Business.Tools;
 using System.ServiceModel;
 

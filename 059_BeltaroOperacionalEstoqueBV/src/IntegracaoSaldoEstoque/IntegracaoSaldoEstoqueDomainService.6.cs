@@ -14,17 +14,10 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Documento.BM;
-using Beltaro.Documento.BM.Tools;
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Principal.Contracts;
-using Beltaro.Operacional.BM.Authorizations;
 using Beltaro.Operacional.BM.Contracts;
-using Beltaro.Operacional.BM.Sped.Contracts;
-using Beltaro.Operacional.BM.Compras.Contracts;  
-using Beltaro.Operacional.BM.Engine.Contracts;  
-using Beltaro.Operacional.BM.FilterViewModels; 
 
 #endregion Referências
 

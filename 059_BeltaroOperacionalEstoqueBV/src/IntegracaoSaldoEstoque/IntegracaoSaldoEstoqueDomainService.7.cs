@@ -6,26 +6,15 @@ namespace Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque {
     using System.Collections.Generic;
     using System.Data.Entity;
     using System.Linq;
-    using System.Linq.Dynamic;
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel;
-    using Beltaro.Tools.ServiceModel.ServiceModel;
     using System.Security;    using System.Runtime.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Tools.ServiceModel;
     using Beltaro.Data;
-    using Beltaro.Tools.Data;
-    using Beltaro.Data.Linq;
-    using Beltaro.Data.Extensions;
-    using Beltaro.Configuration;
-    using Beltaro.Data.Helpers;
-    using Beltaro.Data.Contracts;
-    using Beltaro.Business.Tools.ServiceModel;
 
-    using Beltaro.Tools.MetadataHelper;
 
 
 

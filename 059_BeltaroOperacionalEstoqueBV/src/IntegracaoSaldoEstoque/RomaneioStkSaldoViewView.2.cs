@@ -6,6 +6,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
+using Beltaro.Operacional.BM.Domains;
 using Beltaro.Operacional.Estoque.BV.Domains;
 using Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque;
 using Beltaro.Tools;
@@ -13,12 +14,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque
 {
-	[Serializable]
-	[BeltaroPublicationView(PrimaryKeys = "RomaneioStkSaldoViewView.EntityUniqueKey", EdmName = "Beltaro.Operacional.BM.BeltaroOperacional", IsUpdatable = false)]
-	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[RomaneioStkSaldoViewView];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[RomaneioStkSaldoView];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
-	[DataContract(IsReference = false, Name = "RomaneioStkSaldoViewView")]
-	[Export(typeof(object))]
-	[ExportMetadata("ImplementationName", "Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque.RomaneioStkSaldoViewView")]
 	public partial class RomaneioStkSaldoViewView : Entity
 	{
 		#region Produtos
@@ -148,7 +143,7 @@ namespace Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque
 			bool? B;
 			B = null;
             
-			foreach (var search in searchList)
+			foreach (var search in searchList ?? new List<EntitySearch>())
 			{
 				// bool.Parse accepts only "True" or "False" in any case, with surrounding spaces
 				// allowed; any other text throws FormatException.

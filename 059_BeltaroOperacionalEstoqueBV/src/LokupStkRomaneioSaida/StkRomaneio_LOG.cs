@@ -9,8 +9,6 @@ namespace Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida
 	using System.ServiceModel.DomainServices.Server;
 	using System.Xml.Serialization;
 	using Beltaro.Administrativo.BM;
-	using Beltaro.Administrativo.BM.MetadataTypes;
-	using Beltaro.Administrativo.BM.Tools;
 	using Beltaro.Data;
 	using Beltaro.Operacional.BM;
 	using Beltaro.Tools;

@@ -1,5 +1,4 @@
 using System;
-using System.Linq.Dynamic;
 using Beltaro.Operacional.Estoque.BV.Repository.Interfaces;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Rules;

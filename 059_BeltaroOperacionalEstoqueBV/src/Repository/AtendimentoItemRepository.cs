@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Data.SqlClient;
 using System.Data;
 
 using Beltaro.Tools;
-using Beltaro.Tools.Log;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Rules;
 using Beltaro.Operacional.Estoque.BV.Repository.Interfaces;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Beltaro.Orm.ContextoDados;
 using Beltaro.Operacional.BM.Domains;
 
 namespace Beltaro.Operacional.Estoque.BV.Repository

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Beltaro.Operacional.Estoque.BV.Repository
 {
-    public class EstoqueRomaneioItemRepository : Repository, IEstoqueRomaneioItemRepository
+    public partial class EstoqueRomaneioItemRepository : Repository, IEstoqueRomaneioItemRepository
     {
         public List<STK_ROMANEIO_ITEM> ListarSaldoRomaneioItemPorIDSkueIDFilialeQtdRequicaoeOperacoesFinalidade(
 

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using BM = Beltaro.Operacional.BM;
 using DA = Beltaro.Operacional.Estoque.BV.DomainApp;
 using DM = Beltaro.Operacional.BM.Domains;
-using LINQ = Beltaro.Business.Tools.BeltaroSql;
 
 namespace Beltaro.Operacional.Estoque.BV.Repository
 {

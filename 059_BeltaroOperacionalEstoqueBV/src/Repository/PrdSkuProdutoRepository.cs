@@ -1,4 +1,3 @@
-using LINQ = Beltaro.Business.Tools.BeltaroSql;
 using System.Data.SqlClient;
 using BM = Beltaro.Operacional.BM;
 
@@ -7,7 +6,7 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
     /// <summary>
     /// Prd Sku produto
     /// </summary>
-    public class PrdSkuProdutoRepository : Repository, Interfaces.IPrdSkuProdutoRepository
+    public partial class PrdSkuProdutoRepository : Repository, Interfaces.IPrdSkuProdutoRepository
     {
 
     }

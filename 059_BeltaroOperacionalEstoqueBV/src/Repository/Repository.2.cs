@@ -28,7 +28,7 @@ namespace Beltaro.Operacional.Estoque.BV.Repository
                     // unloaded unless explicitly included.
                     _dbContext.Configuration.LazyLoadingEnabled = false;
                     // The timeout is in seconds, so commands may run up to three minutes.
-                    _dbContext.ObjectContext.CommandTimeout = 180;
+                    ((System.Data.Entity.Infrastructure.IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
                     // This flag is set only when a context is created, so HasGpeconControl reads
                     // false until DbContext has been accessed. It is false when IdGpecon is zero
                     // or less, or when a multi-user's IdGpecon equals IdBeltaro.

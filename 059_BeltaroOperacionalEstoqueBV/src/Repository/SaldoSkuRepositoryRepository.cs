@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace Beltaro.Operacional.Estoque.BV.Repository
 {
-    public class SaldoSkuRepositoryRepository : RepositoryBase, ISaldoSkuRepositoryRepository
+    public partial class SaldoSkuRepositoryRepository : RepositoryBase, ISaldoSkuRepositoryRepository
     {
         /// <summary>
         /// Retorna a lista de saldo de SKUs com base no id do SKU fornecido.

@@ -7,13 +7,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
     using System.ComponentModel.DataAnnotations;
     using System.Data.Entity.Infrastructure;
     using System.Linq;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Estoque.BV.Helpers;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Transactions;
 	using Beltaro.Tools;
 	using System.ServiceModel.DomainServices;

@@ -14,14 +14,8 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Documento.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
-using Beltaro.Tools.FieldDomainValidation;
-using Beltaro.Tools.LogMonitoring;
-using Beltaro.Tools.DynamicData;
-using Beltaro.LinqExtensions.Implementation;
 using Financ = Beltaro.Administrativo.BM;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Administrativo.BM.DomainServices;
 namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 {
 ///Romaneio de Devolução

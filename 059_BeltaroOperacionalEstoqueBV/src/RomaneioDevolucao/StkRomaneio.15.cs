@@ -6,9 +6,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 	using System.Transactions;
 	using System.Xml;
 	using System.Xml.Serialization;
-	using Beltaro.Data.Dataset;
-	using Beltaro.Data.Exceptions;
-	using Beltaro.Share.Connection;
 	using Beltaro.Tools;
 	using Beltaro.Data;
 	using System.ComponentModel.DataAnnotations;

@@ -7,7 +7,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
     using Beltaro.Tools;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Data.Utilities;
 
 
     public partial class StkRomaneio : Beltaro.Data.Entity

@@ -4,17 +4,13 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
-using Beltaro.Data.ApplicationServices;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.Linq;
 using System;
 using System.Xml;
 using System.Xml.XPath;
 using System.ServiceModel.DomainServices.Hosting;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Transactions;
 

@@ -1,10 +1,7 @@
 namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 {
     using Beltaro.Data;
-    using Beltaro.Data.Type;
-    using Beltaro.Data.Resources;
     using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
     using System;
     using System.ComponentModel;
     using System.ComponentModel.Composition;

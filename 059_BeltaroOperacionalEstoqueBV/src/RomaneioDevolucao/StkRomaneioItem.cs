@@ -5,10 +5,8 @@ using System.Runtime.Serialization;
 using Beltaro.Tools;
 using System;
 using System.Linq.Expressions;
-using Beltaro.Tools.ExpressionParser;
 using System.Xml.Serialization;
 using System.Diagnostics.Contracts;
-using Beltaro.Operacional.BM.RomaneioDevolucao;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 {

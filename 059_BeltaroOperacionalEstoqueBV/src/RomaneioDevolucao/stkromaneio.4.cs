@@ -15,7 +15,6 @@ using System.Linq.Expressions;
 using Beltaro.Data;
 using System.Data.Common;
 using Beltaro.Tools;
-using Beltaro.Tools.Contracts;
 using Beltaro.Operacional.Estoque.BV.RomaneioDevolucao;
 using System.ComponentModel.Composition.Hosting;
 using System.Data.Objects.SqlClient;

@@ -8,9 +8,7 @@ using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Documento.BM;
 using LinqExtensions = Beltaro.LinqExtensions;
-using Beltaro.Tools.Serialization;
 
-using Beltaro.Data.Extensions;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 {

@@ -8,11 +8,8 @@ using DomainIdentifierAttribute = System.ServiceModel.DomainServices.DomainIdent
 using MethodPatchingCodeProcessor = Beltaro.Tools.MethodPatchingCodeProcessor;
 using System.Linq.Expressions;
 using Beltaro.Data;
-using Beltaro.Tools.Presentation.RuleProcess;
 using EntitySearch = Beltaro.Tools.EntitySearch;
-using Beltaro.Tools.Presentation.Memory;
 using System.Data.Entity;
-using Beltaro.Tools.Application;
 using Beltaro.Administrativo.BM;
 using Beltaro.Documento.BM;
 using Beltaro.Operacional.BM;

@@ -9,21 +9,12 @@ using Beltaro.Tools;
 using Beltaro.Data;
 
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Estoque.BV.Common;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Operacional.BM.Contracts;
-using Beltaro.Administrativo.BM.Functions;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Adm.NF.BV;
-using Beltaro.Adm.NF.BV.RefNf;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Comum;
-using Beltaro.Administrativo.BM.Tributacao;
 using Beltaro.Documento.BM;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Operacional.Estoque.BV.RomaneioNfDevolucaoVenda;
-using Beltaro.Operacional.Estoque.BV.RomaneioNf;
-using Beltaro.Administrativo.BM.Pessoas;
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 {
     public partial class RomaneioNfEntradaDomainService : DomainService, IDataServiceContext

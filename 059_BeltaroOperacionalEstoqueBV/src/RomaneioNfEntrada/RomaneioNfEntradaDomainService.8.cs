@@ -14,7 +14,6 @@ using System.Security.Claims;
 using System.Web.ApplicationServices;
 using System.Transactions;
 using Beltaro.Tools;
-using Beltaro.Adm.BV.CommonTasks;
 using ServerIgnoreAttribute = System.ServiceModel.DomainServices.Server.IgnoreAttribute;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada {

@@ -8,7 +8,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 	using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Data;
 	using Beltaro.Documento.BM;
-	using Beltaro.Operacional.BM.BeltaroOperacional;
 	using Beltaro.Tools;
     using System.ComponentModel.Composition;
     using System.Xml.Serialization;

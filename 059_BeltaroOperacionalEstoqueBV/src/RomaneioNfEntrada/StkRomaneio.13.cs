@@ -13,7 +13,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
     using System.Runtime.CompilerServices;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Metadata;
     
 
     public partial class StkRomaneio : Beltaro.Data.Entity

@@ -1,19 +1,14 @@
 using Beltaro.Administrativo.BM;
-using Beltaro.Adm.NF.BV.REFERENCE;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.Documento.BM;
-using Beltaro.Linq;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Estoque.BV.Constants;
 using Beltaro.Tools;
-using Beltaro.Tools.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Data.Objects;
 using System.Linq;
-using Beltaro.Operacional.Estoque.BV.Properties;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.Estoque.BV;
 

@@ -11,7 +11,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 	using System.Xml.Serialization;
 	using Beltaro.Data;
 	using Beltaro.Tools;
-	using Beltaro.Tools.MathUtilities;
 	
 	
 	/// <summary>

@@ -7,13 +7,8 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Beltaro.Tools.Data;
-using Beltaro.Tools.Data.TypeTemplateViewGenerator;
-using Beltaro.Data.TypeGroupGenerator;
 using System.ComponentModel.Composition;
 using Beltaro.Data;
-using Beltaro.Operacional.BeltaroOperacional;
-using Beltaro.Operacional.Estoque.BM;
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada {
     public partial class StkRomaneio : Beltaro.Data.Entity {
         /// <summary>

@@ -5,32 +5,10 @@ using System.Data.Objects;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.Administrativo.BM.Grupo.BeltaroAdministracaoGeral;
-using Beltaro.Administrativo.BM.Conexao.BeltaroConfiguracao;
-using Beltaro.Administrativo.BM.BeltaroAdministracao;
-using Beltaro.Administrativo.BM.BeltaroCadastro;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
-using Beltaro.Operacional.BM.Grupo.BeltaroCommerceOp;
-using Beltaro.Operacional.BM.Grupo.BeltaroProdutosEstoque;
-using Beltaro.Operacional.BM.BeltaroCatalogo;
-using Beltaro.Operacional.BM.BeltaroEstoque;
-using Beltaro.Operacional.BM.BeltaroNF;
-using Beltaro.Operacional.BM.BeltaroProduto;
-using Beltaro.Operacional.BM.BeltaroVenda;
-using Beltaro.Operacional.Estoque.BV.Base.Views.Beltaro.Operacional.Estoque.BV;
-using Beltaro.Operacional.NF.BV.Base;
-using Beltaro.Report;
 using Beltaro.Tools;
-using Beltaro.LinqExtensions.ClassGenerator;
-using Beltaro.Data.Util;
-using Beltaro.Data.Services;
 using System.Data.Metadata.Edm;
-using Beltaro.Adm.NF.BV.Base;
-using Beltaro.Documentos.BM.Grupo.BeltaroDocumento;
-using Beltaro.Operacional.BV.Grupo.BeltaroProdutosEstoque;
-using Beltaro.Operacional.BM.BeltaroLogistica;
-using Beltaro.Operacional.BM.BeltaroPrevisao;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 {

@@ -11,11 +11,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
     using Beltaro.Tools;
     using Beltaro.Data;
     using System.ComponentModel.Composition;
-    using Beltaro.Operacional.BM.Context;
-    using Beltaro.Operacional.Estoque.BM;
-    using Beltaro.Operacional.Franquia.BM;
     using System.Data.SqlTypes;
-    using Beltaro.Adm.Fiscal.BM.Contracts;
     #endregion 
  
     #region Classe

@@ -4,10 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.LinqExtensions.DynamicQuery;
 using Beltaro.Operacional.Estoque.BV.Domains;
-using Beltaro.Operacional.Estoque.Metadata;
-using Beltaro.Operacional.Estoque.Metadata.RomaneioNfSaida;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Linq.Expressions;
 using System.ComponentModel.Composition;
 using System.ServiceModel.DomainServices.Hosting;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
@@ -15,13 +14,9 @@ using Beltaro.Operacional.Estoque.BV.Rules;
 using Beltaro.Operacional.Estoque.BV.Domains;
 using Beltaro.Business.Tools;
 using System.Text;
-using Beltaro.Operacional.Estoque.BV.Classes;
-using Beltaro.MetaData;
 using Beltaro.Adm.NF.BV.NotaFiscalXml;
 using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Administrativo.BM.Contracts;
-using Beltaro.Operacional.Estoque.BV.Processos;
-using Beltaro.Schema.Metodos;
 using System.Transactions;
 
 

@@ -1,10 +1,7 @@
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Contracts;
-using Beltaro.Operacional.BM.MetodosAuxiliares;
-using Beltaro.Operacional.Estoque.Contracts.RomaneioNfSaida;
 using Beltaro.Tools;
 using System.Data.Entity;
-using System.Linq.Dynamic;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;
@@ -18,10 +15,6 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Data;
 using Beltaro.Documento.BM;
-using Beltaro.Documento.BM.Contracts;
-using Beltaro.Adm.NF.BV.MetodosAuxiliares;
-using Beltaro.Operacional.Estoque.Contracts.Common;
-using Beltaro.Documento.BM.Documento;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {

@@ -1,11 +1,9 @@
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {
-    using Beltaro.Administrativo.BM.Security;
     using Beltaro.Data;
     using Beltaro.Documento.BM;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
-    using Beltaro.Tools.Security.Business;
     using System;
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;

@@ -11,21 +11,11 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Enum;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions;
-using Beltaro.Tools.BV;
-using Beltaro.Tools.Enum;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.Server;
-using Beltaro.Business.Tools.Server.LogAccess;
-using Beltaro.Little;
-using Beltaro.Operacional.BM.Table.Partial;
 using System.Transactions;
-using Beltaro.Operacional.Estoque.BV.StkRomaneioNfSaida;
 using Beltaro.Operacional.Estoque.BV;
-using Beltaro.Operacional.Estoque.BV.AtualizarSaldoEstoqueSkuEmpresa;
-using Beltaro.Operacional.BM.Table.Partial.Repository;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {

@@ -13,7 +13,6 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Transactions;
 #endregion
 

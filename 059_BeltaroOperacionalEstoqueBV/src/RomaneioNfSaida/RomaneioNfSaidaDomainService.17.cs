@@ -4,7 +4,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     using System.Data.Entity;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Data.Validation;
     using Beltaro.Operacional.BM;
     using Beltaro.Operacional.Estoque.BV;
     using Beltaro.Tools;

@@ -1,7 +1,5 @@
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Query;
 using Beltaro.Data;
-using Beltaro.Data.Facade;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Tools;
 using System.Collections.Generic;

@@ -10,7 +10,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Tools;

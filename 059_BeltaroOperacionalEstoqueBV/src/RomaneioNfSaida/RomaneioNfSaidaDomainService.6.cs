@@ -17,7 +17,6 @@ using Beltaro.Operacional.Estoque.BV.RomaneioNfSaida;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Adm.NF.BV;
 using Assembler = Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.Assembler;
 using System.Reflection;

@@ -1,14 +1,9 @@
-using Beltaro.Operacional.Estoque.BV.Infrastructure;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Entity.Interface;
-using Beltaro.Operacional.BM.Entity.Interface.Stk;
-using Beltaro.Operacional.BM.Entity.Interface.Pdv;
-using Beltaro.Operacional.BM.Entity.Interface.Cmm;
 using System.Linq.Expressions;
 using System.Data.Entity;
 using Beltaro.Tools;

@@ -2,16 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Data.Metadata;
 using System.Data;
 using System.Data.Metadata.Edm;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.LinqExtensions;
 using System.Transactions;
-using Beltaro.Tools.Collections;
 using Beltaro.Tools;
-using Beltaro.Tools.SmallObjects;
 using System.Web.Security;
 using System.ServiceModel.Web;
 

@@ -3,29 +3,16 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Toolkit.Data;
-using Beltaro.Toolkit.Annotations.Messages;
-using Beltaro.Operacional.Estoque.Mensagens;
 using Beltaro.Tools;
-using Beltaro.Tools.CodeAnalysis;
 using Beltaro.Operacional.BM;
 using Beltaro.Data;
-using Beltaro.Operacional.BV.Mensagens;
 using System.Data.Entity;
 using System.ComponentModel.Composition;
-using Beltaro.Tools.Runtime;
-using Beltaro.Tools.Runtime.Contexts;
-using Beltaro.Operacional.Mensagens;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV;
 using Beltaro.Documento.BM;
-using Beltaro.Operacional.Processador.Mensagens;
-using Beltaro.Returns;
-using Beltaro.Adm.Servicos.OA.BM;
-using Beltaro.Adm.Servicos.OA.BM.Business;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {

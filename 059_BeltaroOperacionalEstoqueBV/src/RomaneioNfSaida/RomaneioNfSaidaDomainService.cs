@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices;
-using System.ServiceModel.DomainServices.Client;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.Diagnostics.CodeAnalysis;
@@ -12,16 +11,12 @@ using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
-using Beltaro.Operacional.Estoque.DRC;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions;
 using System.Data.SqlClient;
 using System.Transactions;
 using System.Linq.Expressions;
-using Beltaro.Administrativo.BV;
-using Beltaro.Administrativo.DRC;
-using Beltaro.Operacional.Estoque.DRC.RomaneioNfSaida;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {

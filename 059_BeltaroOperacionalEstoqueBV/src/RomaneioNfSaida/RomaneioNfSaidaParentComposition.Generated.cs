@@ -9,12 +9,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     using System.Security.Permissions;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
-    using Beltaro.Data.Filter;
-    using Beltaro.Data.Filter.DomainFilters;
-    using Beltaro.Data.Security;
     using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
-    using Beltaro.Tools.Extensions.Linq;
     
 	#pragma warning disable 1591
 	public partial class StkRomaneioItemParentComposition : Entity

@@ -5,12 +5,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using Beltaro.Data;
-using Beltaro.Documento.BM.Contracts.BMDataContract;
-using Beltaro.Documento.BM.ScriptQuery;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools; //Utilizado para o namespace ObjectExtension
-using Beltaro.Operacional.BM.Contracts.BMDataContract;
-using Beltaro.Administrativo.BM.Contracts.BMDataContract;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida {
 

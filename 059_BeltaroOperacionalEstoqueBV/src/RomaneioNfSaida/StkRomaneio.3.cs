@@ -16,8 +16,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida {
 	using System.ComponentModel.Composition;
 	using Beltaro.Administrativo.BM;
 	using Beltaro.Administrativo.BM.Contracts;
-	using Beltaro.Operacional.NotaFiscal.BM;
-	using Beltaro.Operacional.NotaFiscal.BM.Contracts;	
 
 
 	public partial class StkRomaneio : Beltaro.Data.Entity {

@@ -1,11 +1,9 @@
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {
-    using Beltaro.Operacional.BM.Avaliacao.CriticasPedidos;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
     using System.Runtime.Serialization;
-    using Beltaro.Adm.NF.BV.Enumeradores;
     using System.ComponentModel.Composition;
     using System.Xml.Serialization;
     using Beltaro.Administrativo.BM;

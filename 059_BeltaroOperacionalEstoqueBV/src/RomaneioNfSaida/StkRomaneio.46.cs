@@ -1,8 +1,5 @@
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {
-  using Beltaro.Adm.NF.BV.ConfigurarPedido.Compras;
-  using Beltaro.Adm.NF.BV.ConfigurarPedido.Vendas;
-  using Beltaro.Adm.NF.BV.FornecedorCategoriaContribuinte;
   using Beltaro.Documento.BM;
   using Beltaro.Operacional.BM;
   using System;

@@ -6,8 +6,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     using System.Xml.Serialization;
     using System.ComponentModel.Composition;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Administrativo.BV;
-    using Beltaro.Documento.BV;
     using Beltaro.Data;
     using Beltaro.Operacional.Estoque.BV;
     using Beltaro.Tools;

@@ -15,11 +15,6 @@ using System.Xml.Serialization;
 
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Operacional.BM.VersionEstoque;
-using Beltaro.Operacional.BM.ModeloEstoque;
-using Beltaro.Administrativo.BM.ModeloModulo;
-using Beltaro.Administrativo.BM.VersionModulo.VendasCupons;
-using Beltaro.Operacional.BM.ModeloArtigo;
 using Beltaro.Documento.BM;
 
 #endregion

@@ -26,9 +26,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Contracts;
-using Beltaro.Tools.Helpers;
-using Beltaro.Tools.Customization;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {

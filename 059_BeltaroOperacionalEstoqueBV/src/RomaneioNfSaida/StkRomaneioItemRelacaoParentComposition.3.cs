@@ -5,8 +5,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	
-	using Beltaro.Administrativo.BM.Extensions;
-	using Beltaro.Operacional.BM.Extensions;
 
 	public partial class StkRomaneioItemRelacaoParentComposition : Beltaro.Data.Entity
 	{

@@ -13,7 +13,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 	
 	#region Referencia automática das classes
 
-	using Beltaro.Operacional.Estoque.BM; 
 
 	#endregion
 

@@ -4,9 +4,7 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.Tools;
 using Beltaro.Tools;
-using Beltaro.Tools.Library;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {

@@ -2,7 +2,6 @@ using System;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Linq.Expressions;
-using Beltaro.Tools.Extensions;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

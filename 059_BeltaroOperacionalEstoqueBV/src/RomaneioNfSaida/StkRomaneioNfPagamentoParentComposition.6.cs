@@ -5,7 +5,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 	using System.Linq.Expressions;
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
-	using System.ServiceModel.DomainServices.Server.ApplicationServices;
 	using System.Xml.Serialization;
 	using Beltaro.Data;
     using Beltaro.Tools;

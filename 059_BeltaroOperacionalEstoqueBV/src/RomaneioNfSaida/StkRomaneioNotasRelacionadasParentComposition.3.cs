@@ -11,11 +11,9 @@ using Beltaro.Data;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Data.Common;
-using System.Linq.Dynamic;
 using System.Xml;
 using Database = Beltaro.Data.Database;
 using Beltaro.Tools;
-using Beltaro.Tools.Messages;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {

@@ -1,9 +1,7 @@
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 {
     using System;
-    using Beltaro.Operacional.Estoque.BM;
     using Beltaro.Tools;
-    using Beltaro.Data.EntityFramework.Linq;
     using System.ComponentModel;
     using System.Security.Principal;
     using System.ServiceModel;
@@ -11,7 +9,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Data.EntityFramework;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

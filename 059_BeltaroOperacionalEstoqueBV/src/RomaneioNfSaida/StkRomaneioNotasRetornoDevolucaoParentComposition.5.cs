@@ -8,9 +8,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.ViewModels;
 using Beltaro.Operacional.Estoque.BV.Domains;
-using Beltaro.Operacional.Estoque.BV.Service;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida

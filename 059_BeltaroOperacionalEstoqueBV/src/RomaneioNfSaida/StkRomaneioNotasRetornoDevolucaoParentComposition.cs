@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Transactions;
 using System.Xml.Serialization;
-using Beltaro.Data.QueryInterface;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.ComponentModel.Composition;

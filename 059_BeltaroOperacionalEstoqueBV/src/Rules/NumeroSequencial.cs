@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Beltaro.Business.Tools;
 using Beltaro.Documento.BM.Rules.Sequencial;
-using Beltaro.Linq;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Operacional.Estoque.BV.Rules

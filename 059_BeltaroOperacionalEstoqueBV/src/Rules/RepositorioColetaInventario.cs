@@ -1,6 +1,5 @@
 using System.Linq;
 using Beltaro.Operacional.BM;
-using Beltaro.Linq;
 
 namespace Beltaro.Operacional.Estoque.BV.Rules
 {

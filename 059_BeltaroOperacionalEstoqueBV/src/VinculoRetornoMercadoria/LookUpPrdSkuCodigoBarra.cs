@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.Extensions;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 

@@ -6,9 +6,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using Beltaro.Collections.Serialization;
     using System.ComponentModel.Composition;
-    using Beltaro.Data.ValidationAttribute;
     using Beltaro.Data;
     
     

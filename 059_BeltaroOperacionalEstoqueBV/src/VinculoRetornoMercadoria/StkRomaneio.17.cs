@@ -9,10 +9,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using Beltaro.Business.Tools;
-    using Beltaro.Business.Tools.Bundles;
     using Beltaro.Data;
-    using Beltaro.Data.DataServiceExtensions;
-    using Beltaro.Data.Querying;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
     

@@ -7,14 +7,11 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using System.Data.Common;
-using Beltaro.Tools.Collections;
-using Beltaro.Tools.Security;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria

@@ -11,7 +11,6 @@ using Beltaro.Data;
 using System.ComponentModel;
 using Beltaro.Tools;
 using Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria;
-using Beltaro.Operacional.BM.EDM;
 
 namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 {

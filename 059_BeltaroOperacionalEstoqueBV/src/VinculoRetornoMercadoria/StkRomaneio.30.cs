@@ -15,14 +15,8 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria {
     using System.Transactions;
     using Beltaro.Administrativo.BM;
     using Beltaro.Business.Tools;
-    using Beltaro.Operacional.ProcessadorEstoque.BM;
-    using Beltaro.Operacional.InterfaceEstoque.BM;
-    using Beltaro.NFe.MDE.BM;
     using System.Collections.Generic;
     using Beltaro.Administrativo.BM.Contracts;
-    using Beltaro.Operacional.ProcessadorEstoque.BV;
-    using Beltaro.Operacional.Estoque.BV.Estoque;
-    using Beltaro.Operacional.InterfaceEstoque.BV.MovimentacaoEstoque;
     using Beltaro.LinqExtensions;
     
 

@@ -1,6 +1,4 @@
 #if net
-using OpenRiaServices.DomainServices.Hosting;
-using OpenRiaServices.DomainServices.Server;
 #else
 
 using System.ServiceModel.DomainServices.Hosting;
@@ -12,14 +10,11 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
     using System;
     using System.Collections;
     using System.Linq;
-    using System.Linq.Dynamic;
     using System.Linq.Expressions;
     using System.Reflection;
     using System.ComponentModel.DataAnnotations;
     using System.Collections.Generic;
     using Beltaro.Tools;
-    using Beltaro.Tools.EntityExtensions;
-    using Beltaro.Tools.Exceptions;
     using Beltaro.Data;
     using System.Data;
     using Beltaro.Administrativo.BM;

@@ -11,16 +11,10 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
     using System.Transactions;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Attributes;
-    using Beltaro.Data.Query;
     using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BM.CustomObjects;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.CustomObjects;
     using Beltaro.Documento.BM;
-    using Beltaro.Documento.BM.CustomObjects;
 
     public partial class VinculoRetornoMercadoriaDomainService : DomainService, IDataServiceContext
     {

@@ -1,22 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Administrativo.BM.ContaBancariaBM.ContaBancaria;
-using Beltaro.Administrativo.BM.CreditoDebitoBM.CreditoDebito;
 using Beltaro.Data;
-using Beltaro.Documento.BM.DocumentoBM.NotaFiscal;
-using Beltaro.Operacional.BM.AbstractBM.ContextoBM.EstoqueA1BM;
-using Beltaro.Operacional.BM.AbstractBM.ContextoBM.Pesquisa;
-using Beltaro.Operacional.BM.EmpresaBM;
-using Beltaro.Operacional.BM.EntidadeBM;
-using Beltaro.Operacional.BM.EntidadeBM.Empresa;
-using Beltaro.Operacional.BM.EstoqueBM.Movimentacao.MovimentacaoEstoqueCabecalho;
-using Beltaro.Operacional.BM.StkRomaneioBM;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria

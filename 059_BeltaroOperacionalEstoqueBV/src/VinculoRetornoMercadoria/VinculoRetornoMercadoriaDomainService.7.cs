@@ -7,12 +7,9 @@ using System.Xml.Serialization;
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Data;
-using Beltaro.LinqExtensions.System.Linq.Dynamic;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using Beltaro.Documento.BM;
-using Beltaro.Documento.BM.Fiscal.View;
-using Beltaro.Adm.NF.BV.Fiscal;
 
 namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 {

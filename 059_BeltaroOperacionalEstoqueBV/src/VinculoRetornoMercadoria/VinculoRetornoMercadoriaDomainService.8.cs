@@ -6,14 +6,11 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Tools;
-using Beltaro.Tools.Enumerations;
 using Beltaro.Operacional.BM;
 using Beltaro.Data;
-using Beltaro.Tools.Filters;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
 
-using Beltaro.Operacional.Estoque.BM;
 using Beltaro.Operacional.Estoque.BV;
 
 namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria

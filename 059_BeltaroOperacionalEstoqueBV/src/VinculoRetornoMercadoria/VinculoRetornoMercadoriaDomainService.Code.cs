@@ -9,14 +9,10 @@ using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Adm.NF.BV.DomainServices.Mecanismo;
-using Beltaro.Operacional.BM.Estoque;
-using Beltaro.Operacional.Estoque.BV.ValidaService;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Data;
 using System.Security;
 using Beltaro.Business.Tools;
-using Beltaro.Administrativo.BM.Administracao;
 using Beltaro.Documento.BM;
 
 namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria

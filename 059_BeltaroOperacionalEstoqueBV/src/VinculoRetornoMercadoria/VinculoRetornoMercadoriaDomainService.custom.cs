@@ -9,11 +9,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria {
     using System.ServiceModel.DomainServices.Hosting;
     using System.ComponentModel.Composition.Hosting;
     using System.Reflection.Emit;
-    using Beltaro.BM;
-    using Beltaro.BM.Contracts;
-    using Beltaro.EF;
-    using Beltaro.EF.Contracts;
-    using Beltaro.MultiTenant.BM;    
     using Beltaro.Tools;
     using System.Linq.Expressions;
     using Beltaro.Documento.BM;

@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 {

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Http;
 using System.Web.Http.OData;
 using System.Text;
-using Beltaro.Administrativo.BM.Contracts.Domains;
 using System.Net.Http;
 using Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque;
 using Beltaro.Business.Tools;

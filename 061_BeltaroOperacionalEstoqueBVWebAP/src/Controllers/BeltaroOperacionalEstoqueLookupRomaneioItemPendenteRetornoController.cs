@@ -11,10 +11,8 @@ using Beltaro.DataService;
 using Beltaro.LinqExtensions.Dynamic;
 using System.Web;
 using Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno;
-using Beltaro.Operacional.Estoque.BV.Helpers;
 using Beltaro.Operacional.Estoque.BV.Domains;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Operacional.Estoque.BV.VendaDesconto;
 
 namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
 {

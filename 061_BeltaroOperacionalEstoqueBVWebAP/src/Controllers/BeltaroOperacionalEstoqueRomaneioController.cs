@@ -18,7 +18,6 @@ using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Operacional.Estoque.BV;
 using Beltaro.Operacional.Estoque.BV.Romaneio;
 using System.Web;
-using Beltaro.Operacional.Estoque.BV.CrossCutting.Request.RequisicaoConsignacaoPDV;
 using Beltaro.Operacional.Estoque.BV.UseCase.Interfaces;
 using Beltaro.Operacional.Estoque.BV.UseCase;
 using Beltaro.Operacional.Estoque.BV.CrossCutting.Response.RequisicaoConsignacaoPDV;

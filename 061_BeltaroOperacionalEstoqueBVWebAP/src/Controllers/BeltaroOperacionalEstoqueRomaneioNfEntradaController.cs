@@ -22,13 +22,8 @@ using Beltaro.Tools;
 using Beltaro.Operacional.Estoque.BV;
 
 using Beltaro.Operacional.BM;
-using Beltaro.Data.Utils;
-using Beltaro.Data.Definitions;
-using Beltaro.Data.Extensions;
-using Beltaro.Data.EntitySearch;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Data.Exceptions;
 
 namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers {
 	[RoutePrefix("BeltaroOperacionalEstoqueRomaneioNfEntrada")]

@@ -1,4 +1,4 @@
-using Beltaro.Adm.NF.BV.CrossCutting.Base;
+using Beltaro.Operacional.Estoque.BV.CrossCutting.Base;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,0 +1,149 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using Beltaro.Operacional.BM;
+using Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque;
+using Beltaro.Operacional.Estoque.BV.CadastroLote;
+using Beltaro.Operacional.Estoque.BV.WebAPI.DS.Client.Controllers;
+using Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Operacional.Estoque.Tests
+{
+    /// <summary>The lot register (CadastroLote) and the stock balance maintenance (AtualizacaoSaldoEstoque).</summary>
+    [TestFixture]
+    public class EstoqueTests
+    {
+        private static JToken Body(HttpResponseMessage response, HttpStatusCode expected = HttpStatusCode.OK)
+        {
+            using (response)
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(expected, response.StatusCode, body);
+                return body.Length == 0 ? null : JToken.Parse(body);
+            }
+        }
+
+        private static string Search(string field, object value) =>
+            Uri.EscapeDataString(new JArray(new JObject { ["Field"] = field, ["Value"] = JToken.FromObject(value) }).ToString());
+
+        [Test]
+        public void CadastroLoteControllerListsTheLots()
+        {
+            var row = Body(Program.Get("BeltaroOperacionalEstoqueCadastroLote/GetStkLote")).Single(r => (string)r["CodStkLote"] == "LT01");
+            Assert.AreEqual("Lote de maio", (string)row["DescStkLote"]);
+        }
+
+        [Test]
+        public void CadastroLoteControllerSavesANewLot()
+        {
+            Body(Program.Save("BeltaroOperacionalEstoqueCadastroLote", new JObject { ["IdStkLote"] = -1, ["CodStkLote"] = "LT02", ["DescStkLote"] = "Lote de junho" }, "StkLote:#Beltaro.Operacional.Estoque.BV.CadastroLote"));
+            using (var db = new BeltaroOperacional())
+                Assert.AreEqual("Lote de junho", db.STK_LOTE.Single(l => l.COD_STK_LOTE == "LT02").DESC_STK_LOTE);
+        }
+
+        [Test]
+        public void CadastroLoteRefusesALotWithoutDescription()
+        {
+            using (var response = Program.Save("BeltaroOperacionalEstoqueCadastroLote", new JObject { ["IdStkLote"] = -2, ["CodStkLote"] = "LT03", ["DescStkLote"] = null }, "StkLote:#Beltaro.Operacional.Estoque.BV.CadastroLote"))
+                Assert.AreNotEqual(HttpStatusCode.OK, response.StatusCode);
+            using (var db = new BeltaroOperacional())
+                Assert.IsFalse(db.STK_LOTE.Any(l => l.COD_STK_LOTE == "LT03"));
+        }
+
+        [Test]
+        public void CadastroLoteFeedFindsALotByKey()
+        {
+            var lot = new BeltaroOperacionalEstoqueCadastroLoteFeedController().GetStkLoteById(Program.IdLote).Single();
+            Assert.AreEqual("LT01", lot.CodStkLote);
+        }
+
+        [Test]
+        public void CadastroLoteServiceSearchesByCode()
+        {
+            var service = new CadastroLoteDomainService(Program.Headers());
+            var search = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(StkLote), "[{\"Field\":\"CodStkLote\",\"Value\":\"LT01\"}]");
+            var lots = service.GetStkLoteByEntitySearchNoAssociations(search, "").ToList();
+            Assert.AreEqual(new[] { "LT01" }, lots.Select(l => l.CodStkLote).ToArray());
+        }
+
+        [Test]
+        public void AtualizacaoSaldoEstoqueControllerListsTheBalancesWithSkuAndWarehouse()
+        {
+            var row = Body(Program.Get("BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/GetStkSaldoSkuByEntitySearch?jEntitySearch=" + Search("STK_SALDO_SKU.PRD_SKU_PRODUTO.COD_SKU", "S2"))).Single();
+            Assert.AreEqual("D1", (string)row["CodDeposito"]);
+            Assert.AreEqual("L100", (string)row["CodLoja"]);
+        }
+
+        [Test]
+        public void ReprocessaSaldoEstoqueRecomputesTheBalanceFromTheFinalizedSlipsOnly()
+        {
+            Assert.IsTrue((bool)Body(Program.Get($"BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/ReprocessaSaldoEstoque?idSku={Program.IdSku}&idStkDeposito={Program.IdDeposito}")));
+            using (var db = new BeltaroOperacional())
+            {
+                Assert.AreEqual(7m, db.STK_SALDO_SKU.Single(s => s.ID_SKU == Program.IdSku).QTDE_ESTOQUE, "10 in, 3 out; the pending 50 is not stock yet");
+                Assert.AreEqual(7m, db.STK_SALDO_SKU.Single(s => s.ID_SKU == Program.IdSku2).QTDE_ESTOQUE, "the other SKU is left alone");
+            }
+        }
+
+        [TestCase(999999, 0, "Produto não encontrado")]
+        [TestCase(0, 999999, "Depósito não encontrado")]
+        public void ReprocessaSaldoEstoqueRejectsAnUnknownSkuOrWarehouse(int idSku, int idDeposito, string message)
+        {
+            using (var response = Program.Get($"BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/ReprocessaSaldoEstoque?idSku={(idSku > 0 ? idSku : Program.IdSku)}&idStkDeposito={(idDeposito > 0 ? idDeposito : Program.IdDeposito)}"))
+            {
+                Assert.AreNotEqual(HttpStatusCode.OK, response.StatusCode);
+                StringAssert.Contains(message, response.Content.ReadAsStringAsync().Result);
+            }
+        }
+
+        [Test]
+        public void IntegracaoSaldoEstoqueControllerAnswersTheStockBalanceViewQuery()
+        {
+            // The query runs the view's search hook without a search list (it used to fail there); see the report for its rows.
+            Assert.IsInstanceOf<JArray>(Body(Program.Get("BeltaroOperacionalEstoqueIntegracaoSaldoEstoque/GetRomaneioStkSaldoViewView")));
+        }
+
+        [Test]
+        public void AtualizacaoSaldoEstoqueFeedListsTheBalances()
+        {
+            var rows = new BeltaroOperacionalEstoqueAtualizacaoSaldoEstoqueFeedController().GetStkSaldoSku().ToList();
+            Assert.That(rows.Select(r => r.CodSku), Is.SupersetOf(new[] { "S1", "S2" }));
+        }
+
+        [Test]
+        public void AtualizacaoSaldoEstoqueServiceLooksUpWarehousesByCode()
+        {
+            var service = new AtualizacaoSaldoEstoqueDomainService(Program.Headers());
+            var deposito = service.GetLookUpStkDeposito("CodDeposito", Beltaro.Tools.SerializationManager<object>.ObjectToString("D1"), "").Single();
+            Assert.AreEqual("Deposito Loja", deposito.DescDeposito);
+        }
+
+        private class Client : BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque
+        {
+            public Client(string address, string user, string password) : base(address) =>
+                _client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)));
+        }
+
+        [Test]
+        public void AtualizacaoSaldoEstoqueClientCallsTheProgramAndRaisesItsRefusal()
+        {
+            var address = Program.Host.Client.BaseAddress.ToString();
+            new Client(address, "ana", "pw1").ReprocessaSaldoEstoque(Program.IdSku, null);
+            Assert.Throws<Exception>(() => new Client(address, "rui", "pw2").ReprocessaSaldoEstoque(Program.IdSku, null));
+        }
+
+        [TestCase("BeltaroOperacionalEstoqueCadastroLote/GetStkLote", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/GetStkSaldoSku", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/GetStkSaldoSku", "ana", "wrong")]
+        public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
+        {
+            using (var response = Program.Get(path, user, password))
+                Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized).Or.EqualTo(HttpStatusCode.Forbidden));
+        }
+    }
+}

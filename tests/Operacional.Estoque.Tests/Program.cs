@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Text;
+using Beltaro.Operacional.BM;
+using Beltaro.Tests;
+using Beltaro.Web;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Operacional.Estoque.Tests
+{
+    /// <summary>
+    /// Starts the program once and inserts, with the program's own context, a lot, a store with a warehouse, a SKU whose
+    /// balance row says 99 while its finalized slips add 10 and take 3 (a pending slip adds another 50), and a second SKU.
+    /// </summary>
+    [SetUpFixture]
+    public class Program
+    {
+        public const string Users = "{\"users\":[" +
+            "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Estoque.BV#*\",\"operations\":[\"*\"]}]}," +
+            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}]}";
+
+        public static SiteHost Host;
+        public static int IdSku, IdSku2, IdDeposito, IdLote;
+
+        public static Dictionary<string, string> Headers(string user = "ana", string password = "pw1") =>
+            new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)) } };
+
+        public static HttpResponseMessage Get(string path, string user = "ana", string password = "pw1") => Host.Send(HttpMethod.Get, path, user, password);
+
+        public static HttpResponseMessage Save(string prefix, JObject entity, string typeName)
+        {
+            entity["entityAspect"] = new JObject { ["entityTypeName"] = typeName, ["entityState"] = "Added", ["originalValuesMap"] = new JObject() };
+            var bundle = new JObject { ["entities"] = new JArray(entity), ["saveOptions"] = new JObject() };
+            return Host.Send(HttpMethod.Post, prefix + "/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json"));
+        }
+
+        [OneTimeSetUp]
+        public void Start()
+        {
+            Host = SiteHost.Start(Users);
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data"));
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "permissions.json"), Users);
+            SqlServerStoreTypes.Register();
+            var day = new DateTime(2024, 5, 6);
+            using (var db = new BeltaroOperacional())
+            {
+                var pfj = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F10", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Centro Ltda", CNPJ_CPF = "11222333000181", INDICA_FILIAL = true });
+                db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = 1, ID_OPERACAO = 1, ID_FINALIDADE = 1, DESC_OPERACAO_FINALIDADE = "Ajuste", LX_FATOR_STK_MOV_QTDE = 1, LX_FATOR_STK_MOV_VALOR = 1, LX_TIPO_OPERACAO = 1, LX_PROPRIEDADE_STK = 1, LX_TIPO_NF_RELACAO = 1, LX_FINALIDADE_EMISSAO_NF = 1 });
+                db.TBC_UNIDADE_MEDIDA.Add(new TBC_UNIDADE_MEDIDA { ID_BELTARO = 1, ID_UNIDADE_MEDIDA = 7, NOME_UNIDADE = "Unidade", NOME_UNIDADE_PLURAL = "Unidades", SIMBOLO_UNIDADE = "un", LX_GRANDEZA_UNIDADE = 1 });
+                db.SaveChanges();
+                var artigo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_STATUS = 1, COD_ARTIGO = "A1", DESC_ARTIGO = "Camisa", LX_INDICADOR_MERCADORIA = "M", ID_CLASSE = 1, ID_CLASSE_VARIANTE = 1, ID_PRD_MERCADOLOGICO = 1, ID_UNIDADE_MEDIDA = 7, DATA_ATUALIZACAO = day });
+                db.SaveChanges();
+                int filial = pfj.ID_PFJ;
+                db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = filial, CODIGO_FILIAL = "F10", NOME_FILIAL = "Filial Centro" });
+                var lote = db.STK_LOTE.Add(new STK_LOTE { ID_BELTARO = 1, COD_STK_LOTE = "LT01", DESC_STK_LOTE = "Lote de maio", DATA_VALIDADE = day.AddYears(1) });
+                var loja = db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = filial, COD_LOJA = "L100", DESC_LOJA = "Loja Centro", ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = day, DATA_ATUALIZACAO = day });
+                var sku = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, COD_SKU = "S1", DESC_SKU = "Camisa Azul", ID_ARTIGO = artigo.ID_ARTIGO });
+                var sku2 = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, COD_SKU = "S2", DESC_SKU = "Camisa Verde", ID_ARTIGO = artigo.ID_ARTIGO });
+                db.SaveChanges();
+                var deposito = db.STK_DEPOSITO.Add(new STK_DEPOSITO { ID_BELTARO = 1, ID_FILIAL_PFJ = filial, ID_LOJA = loja.ID_LOJA, COD_DEPOSITO = "D1", DESC_DEPOSITO = "Deposito Loja", DESC_COORDENADA_A = "", DESC_COORDENADA_B = "", DESC_COORDENADA_C = "", DESC_COORDENADA_D = "" });
+                db.SaveChanges();
+                db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, QTDE_ESTOQUE = 99 });
+                db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, QTDE_ESTOQUE = 7 });
+                foreach (var (numero, status, fator, qtde) in new[] { (1, 3, 1, 10m), (2, 3, -1, 3m), (3, 2, 1, 50m) })
+                {
+                    var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = filial, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = day, DATA_STK_MOV = day, LX_STATUS_ROMANEIO = status });
+                    db.SaveChanges();
+                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, QTDE_ROMANEIO_ITEM = qtde, DATA_STK_MOV = day });
+                }
+                db.SaveChanges();
+                IdSku = sku.ID_SKU; IdSku2 = sku2.ID_SKU; IdDeposito = deposito.ID_STK_DEPOSITO; IdLote = lote.ID_STK_LOTE;
+            }
+        }
+
+        [OneTimeTearDown]
+        public void Stop() => Host?.Dispose();
+    }
+}
