@@ -387,7 +387,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
                                 _keyMappings.Add(new DataKeyMapping() { 
                                     EntityTypeName = entityType.FullName, 
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : curKeyValue, 
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeyRef[entry.Entity] : curKeyValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeyRef[entry.Entity] : curKeyValue
                                 });
                         }
                     }

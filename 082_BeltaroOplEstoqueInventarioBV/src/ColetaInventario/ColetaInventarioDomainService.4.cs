@@ -9,6 +9,7 @@ using System.Data.Entity;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using Beltaro.Data;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 {

@@ -173,7 +173,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 										QueryMethodName = "GetPagedStkColeta", 
 										CountingMethodName = "GetStkColetaCounting",
 										EdmEntityName=ObjectExtension.GetFunctionalPointOfType(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta).FullName), "EdmEntityName"),
-										Properties = ObjectExtension.GetFunctionalPoints(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta).FullName),forceAll: forceAll)
+										Properties = ObjectExtension.GetFunctionalPoints(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta).FullName), forceGetAll: forceAll)
 										} );
 			// By default the item entry uses the "ParentComposition" variant of its class, methods
 			// and properties type. For example, the query method becomes
@@ -190,7 +190,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 										QueryMethodName = "GetPagedStkColetaItem" + (removeParentComposition ? "" : "ParentComposition"),
 										CountingMethodName = "GetStkColetaItem" + (removeParentComposition ? "" : "ParentComposition") + "Counting",
 										EdmEntityName=ObjectExtension.GetFunctionalPointOfType(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem).FullName), "EdmEntityName"),
-										Properties = ObjectExtension.GetFunctionalPoints(Type.GetType((typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem).FullName) + (removeParentComposition ? "" : "ParentComposition")),forceAll: forceAll)
+										Properties = ObjectExtension.GetFunctionalPoints(Type.GetType((typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem).FullName) + (removeParentComposition ? "" : "ParentComposition")), forceGetAll: forceAll)
 										} );
 			// The log entries hang under StkColeta. Their details, below, hang under
 			// AdtLogOcorrencia, which gives a three-level tree.
@@ -205,7 +205,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 										QueryMethodName = "GetPagedAdtLogOcorrencia",
 										CountingMethodName = "GetAdtLogOcorrenciaCounting",
 										EdmEntityName=ObjectExtension.GetFunctionalPointOfType(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia).FullName), "EdmEntityName"),
-										Properties = ObjectExtension.GetFunctionalPoints(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia).FullName),forceAll: forceAll)
+										Properties = ObjectExtension.GetFunctionalPoints(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia).FullName), forceGetAll: forceAll)
 										} );
 			if (entityName.InList(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta).FullName, typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe).FullName))
 				returnedList.Add( new BeltaroEntityReferenceInfo { 
@@ -218,7 +218,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 										QueryMethodName = "GetPagedAdtLogOcorrenciaDetalhe",
 										CountingMethodName = "GetAdtLogOcorrenciaDetalheCounting",
 										EdmEntityName=ObjectExtension.GetFunctionalPointOfType(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe).FullName), "EdmEntityName"),
-										Properties = ObjectExtension.GetFunctionalPoints(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe).FullName),forceAll: forceAll)
+										Properties = ObjectExtension.GetFunctionalPoints(Type.GetType(typeof(Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe).FullName), forceGetAll: forceAll)
 										} );
 			return returnedList;
 		}
@@ -279,11 +279,11 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 			// StkColetaItem returned here.
 			returnedList.Add(new StkColeta(false));
 			returnedList[0].StkColetaItemList = new List<StkColetaItem>();
-			returnedList[0].StkColetaItemList.Add(new StkColetaItem(false));
+			((List<StkColetaItem>)returnedList[0].StkColetaItemList).Add(new StkColetaItem(false));
 			returnedList[0].AdtLogOcorrenciaList = new List<AdtLogOcorrencia>();
-			returnedList[0].AdtLogOcorrenciaList.Add(new AdtLogOcorrencia());
-			returnedList[0].AdtLogOcorrenciaList[0].AdtLogOcorrenciaDetalheList = new List<AdtLogOcorrenciaDetalhe>();
-			returnedList[0].AdtLogOcorrenciaList[0].AdtLogOcorrenciaDetalheList.Add(new AdtLogOcorrenciaDetalhe());
+			((List<AdtLogOcorrencia>)returnedList[0].AdtLogOcorrenciaList).Add(new AdtLogOcorrencia());
+			((List<AdtLogOcorrencia>)returnedList[0].AdtLogOcorrenciaList)[0].AdtLogOcorrenciaDetalheList = new List<AdtLogOcorrenciaDetalhe>();
+			((List<AdtLogOcorrenciaDetalhe>)((List<AdtLogOcorrencia>)returnedList[0].AdtLogOcorrenciaList)[0].AdtLogOcorrenciaDetalheList).Add(new AdtLogOcorrenciaDetalhe());
 			return returnedList;
 		}
 
@@ -310,7 +310,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 			// A blank log always comes with one detail, so the child list is never null.
 			returnedList.Add(new AdtLogOcorrencia());
 			returnedList[0].AdtLogOcorrenciaDetalheList = new List<AdtLogOcorrenciaDetalhe>();
-			returnedList[0].AdtLogOcorrenciaDetalheList.Add(new AdtLogOcorrenciaDetalhe());
+			((List<AdtLogOcorrenciaDetalhe>)returnedList[0].AdtLogOcorrenciaDetalheList).Add(new AdtLogOcorrenciaDetalhe());
 			return returnedList;
 		}
 		#endregion

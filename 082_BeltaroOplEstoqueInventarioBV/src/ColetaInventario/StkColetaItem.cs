@@ -16,7 +16,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
     [DataContract(IsReference = false, Name = "StkColetaItem")]
     [global::Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys = "STK_COLETA_ITEM.ID_COLETA_ITEM", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
     [Serializable()]
-    public class StkColetaItem : Beltaro.Data.Entity
+    public partial class StkColetaItem : Beltaro.Data.Entity
     {
         // Backing fields are changed only through the property setters, so validation and change
         // notification are not bypassed; the temporary key and the parent reference are the

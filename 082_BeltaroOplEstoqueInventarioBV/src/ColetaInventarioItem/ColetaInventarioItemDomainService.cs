@@ -533,7 +533,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem
                                     {
                                         EntityTypeName = entityType.FullName,
                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityUniqueKey,
-                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMapping[entry.Entity] : entityUniqueKey,
+                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyMapping[entry.Entity] : entityUniqueKey,
                                     });
                                 }
                             }
@@ -922,7 +922,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem
                 referenceInfo.QueryMethodName = "GetPaged" + entityType.Name;
                 referenceInfo.CountingMethodName = "Get" + entityType.Name + "Counting";
                 referenceInfo.EdmEntityName = entityType.GetFunctionalPointOfType("EdmEntityName");
-                referenceInfo.Properties = entityType.GetFunctionalPoints(forceInitialize: forceAll);
+                referenceInfo.Properties = entityType.GetFunctionalPoints(forceAll: forceAll);
 
                 metaData.Add(referenceInfo);
             }

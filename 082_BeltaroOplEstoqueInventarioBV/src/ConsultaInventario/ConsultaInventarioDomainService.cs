@@ -374,7 +374,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 							{
 								// A delete maps to a null real value. An insert maps its temporary
 								// key to the new key. Any other operation maps the key to itself.
-								_keyMappings.Add(new DataKeyMapping() { EntityTypeName = entityType.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : tempKeyValue), TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? dicKeyVal[entry.Entity] : tempKeyValue) });
+								_keyMappings.Add(new DataKeyMapping() { EntityTypeName = entityType.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : tempKeyValue), TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)dicKeyVal[entry.Entity] : tempKeyValue) });
 							}
 						}
 					}

@@ -245,9 +245,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
                               where a.LX_STATUS_INVENTARIO == finalizado
                               group a by a.ID_STK_DEPOSITO into g
                               select new { IdStkDeposito = g.Key, Total = g.Count(), Primeiro = g.Min(a => a.STK_ROMANEIO.DATA_STK_MOV), Ultimo = g.Max(a => a.STK_ROMANEIO.DATA_STK_MOV) };
-            return from entity0 in context.STK_ROMANEIO_AJUSTE.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, parameters.ToArray())
-                   let itens = entity0.STK_ROMANEIO_AJUSTE_ITEM_LISTA
-                   let dep = finalizados.FirstOrDefault(f => f.IdStkDeposito == entity0.ID_STK_DEPOSITO)
+            // Totals of the counted items of each inventory, joined (not nested per column) so that SQLite's parser copes with the statement.
+            var somas = from i in context.STK_ROMANEIO_AJUSTE_ITEM
+                        group i by i.ID_STK_ROMANEIO_AJUSTE into g
+                        select new { Id = g.Key, Total = g.Count(), Ajustados = g.Sum(i => i.QTDE_CONTAGEM != i.QTDE_SALDO ? 1 : 0), SaldoInicial = g.Sum(i => i.QTDE_SALDO), SaldoFinal = g.Sum(i => i.QTDE_CONTAGEM),
+                                     Entradas = g.Sum(i => i.QTDE_CONTAGEM > i.QTDE_SALDO ? i.QTDE_CONTAGEM - i.QTDE_SALDO : 0), Saidas = g.Sum(i => i.QTDE_CONTAGEM < i.QTDE_SALDO ? i.QTDE_SALDO - i.QTDE_CONTAGEM : 0) };
+            var query = from entity0 in context.STK_ROMANEIO_AJUSTE.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, parameters.ToArray())
+                   from itens in somas.Where(f => f.Id == entity0.ID_STK_ROMANEIO).DefaultIfEmpty()
+                   from dep in finalizados.Where(f => f.IdStkDeposito == entity0.ID_STK_DEPOSITO).DefaultIfEmpty()
                    select new StkRomaneioAjuste
                    {
                        IdStkRomaneio = entity0.STK_ROMANEIO.ID_STK_ROMANEIO,
@@ -260,16 +265,23 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
                        NomeResponsavel = entity0.NOME_RESPONSAVEL,
                        NumeroContagens = entity0.NUMERO_CONTAGENS,
                        ObsInventario = entity0.OBS_INVENTARIO,
-                       ProdutosInventariados = itens.Count(),
-                       ProdutosAjustados = itens.Count(i => i.QTDE_CONTAGEM != i.QTDE_SALDO),
-                       SaldoInicial = itens.Sum(i => (decimal?)i.QTDE_SALDO) ?? 0,
-                       Entradas = itens.Where(i => i.QTDE_CONTAGEM > i.QTDE_SALDO).Sum(i => (decimal?)(i.QTDE_CONTAGEM - i.QTDE_SALDO)) ?? 0,
-                       Saidas = itens.Where(i => i.QTDE_CONTAGEM < i.QTDE_SALDO).Sum(i => (decimal?)(i.QTDE_SALDO - i.QTDE_CONTAGEM)) ?? 0,
-                       SaldoFinal = itens.Sum(i => (decimal?)i.QTDE_CONTAGEM) ?? 0,
-                       TotalInventariosFinalizados = dep == null ? 0 : dep.Total,
-                       // Days from the first to the last finished inventory divided by the intervals between them.
-                       MediaDiaEntreInventarios = dep == null || dep.Total < 2 ? 0 : (System.Data.Entity.DbFunctions.DiffDays(dep.Primeiro, dep.Ultimo) ?? 0) / (dep.Total - 1)
+                       ProdutosInventariados = itens == null ? 0 : itens.Total,
+                       ProdutosAjustados = itens == null ? 0 : itens.Ajustados,
+                       SaldoInicial = itens == null ? 0 : itens.SaldoInicial,
+                       Entradas = itens == null ? 0 : itens.Entradas,
+                       Saidas = itens == null ? 0 : itens.Saidas,
+                       SaldoFinal = itens == null ? 0 : itens.SaldoFinal,
+                       TotalInventariosFinalizados = dep == null ? 0 : dep.Total
                    };
+            // Days from the first to the last finished inventory of the deposit divided by the intervals between them
+            // (worked out here: the stores have no common day-difference function).
+            var medias = finalizados.Where(f => f.Total > 1).ToList().ToDictionary(f => f.IdStkDeposito, f => (int)(f.Ultimo - f.Primeiro).TotalDays / (f.Total - 1));
+            var rows = query.ToList();
+            var ids = rows.Select(r => r.IdStkRomaneioAjuste).ToList();
+            var depositos = context.STK_ROMANEIO_AJUSTE.Where(a => ids.Contains(a.ID_STK_ROMANEIO)).Select(a => new { a.ID_STK_ROMANEIO, a.ID_STK_DEPOSITO }).ToList().ToDictionary(a => a.ID_STK_ROMANEIO, a => a.ID_STK_DEPOSITO);
+            foreach (var row in rows)
+                row.MediaDiaEntreInventarios = depositos.TryGetValue(row.IdStkRomaneioAjuste, out var deposito) && medias.TryGetValue(deposito, out var media) ? media : 0;
+            return rows.AsQueryable();
         }
 
         // Extension points of the lookups of the screen; the view adds no filter of its own to them.

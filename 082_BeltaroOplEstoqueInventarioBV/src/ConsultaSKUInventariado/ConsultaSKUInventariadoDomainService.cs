@@ -371,7 +371,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado
                                     {
                                         EntityTypeName = myEntityType.FullName,
                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey,
-                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? myTmpKeysSaved[entry.Entity] : entityKey
+                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)myTmpKeysSaved[entry.Entity] : entityKey
                                     });
                                 }
                             }

@@ -450,7 +450,7 @@ public class IndicadoresInventarioDomainService : DomainService, IDataServiceCon
                             {
                                 EntityTypeName = type.FullName,
                                 RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : key,
-                                TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeys[entry.Entity] : key
+                                TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeys[entry.Entity] : key
                             });
                         }
                     }

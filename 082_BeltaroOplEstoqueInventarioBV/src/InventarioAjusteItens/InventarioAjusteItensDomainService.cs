@@ -494,7 +494,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
                                     {
                                         EntityTypeName = entityType.FullName, 
                                         RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete) ? null : val, 
-                                        TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? entityList[entry.Entity] : val
+                                        TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? (string)entityList[entry.Entity] : val
                                     });
                         }
                     }

@@ -423,7 +423,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta
                                 {
                                     EntityTypeName = type.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : newKeyValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entitiesKeysList[entry.Entity] : newKeyValue,
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entitiesKeysList[entry.Entity] : newKeyValue,
                                 });
                             }
                         }

@@ -40,12 +40,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
 			var _entitySearch = String.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			var _filter = string.Empty;
 			var _objectParameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
-			EntitySearch.AdjustExcludedFilters(_entitySearch, base.GetExcludedFilters());
+			EntitySearch.AdjustExcludedFilters(_entitySearch, this.GetExcludedFilters());
 			var forWhere = EntitySearch.ReplaceFieldToFilterDataKey(_entitySearch, typeof(StkInventarioSetor), true);
 			// Builds Entity SQL into _filter using the alias "it" and adds its parameters to
 			// _objectParameters; the J filter appends to the same list, so the two share one
 			// parameter set.
-			var entitySearchWhere = forWhere.GetEntityQueryExpression(ref _filter, _objectParameters, "", "it");
+			forWhere.GetEntityQueryExpression(ref _filter, _objectParameters, "", "it");
 			if (!jEntitySearch.IsNullOrEmpty())
 			{
 				var jFilter = EntityFilterHelper.JExpressionToEntitySql((System.Data.Entity.DbContext)this.GetEDM(), jEntitySearch, _objectParameters);
@@ -99,9 +99,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
 			var _entitySearch = String.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			var _filter = string.Empty;
 			var _objectParameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
-			EntitySearch.AdjustExcludedFilters(_entitySearch, base.GetExcludedFilters());
+			EntitySearch.AdjustExcludedFilters(_entitySearch, this.GetExcludedFilters());
 			var forWhere = EntitySearch.ReplaceFieldToFilterDataKey(_entitySearch, typeof(StkInventarioSetor), true);
-			var entitySearchWhere = forWhere.GetEntityQueryExpression(ref _filter, _objectParameters, "", "it");
+			forWhere.GetEntityQueryExpression(ref _filter, _objectParameters, "", "it");
 			if (!jEntitySearch.IsNullOrEmpty())
 			{
 				var jFilter = EntityFilterHelper.JExpressionToEntitySql((System.Data.Entity.DbContext)this.GetEDM(), jEntitySearch, _objectParameters);

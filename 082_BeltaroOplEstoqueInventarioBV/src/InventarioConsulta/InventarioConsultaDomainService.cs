@@ -244,9 +244,9 @@ return new string[] { "OplEstoqueInventario_inventarioConsultaService", Assembly
 
             
                         variable[0].StkInventarioSetorList = new List<StkInventarioSetor>();
-                        variable[0].StkInventarioSetorList.Add(new StkInventarioSetor());
+                        ((List<StkInventarioSetor>)variable[0].StkInventarioSetorList).Add(new StkInventarioSetor());
                         variable[0].StkColetaItemList = new List<StkColetaItem>();
-                        variable[0].StkColetaItemList.Add(new StkColetaItem());
+                        ((List<StkColetaItem>)variable[0].StkColetaItemList).Add(new StkColetaItem());
             return variable;
         }
 

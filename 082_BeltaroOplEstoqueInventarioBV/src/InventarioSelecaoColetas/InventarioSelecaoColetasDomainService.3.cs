@@ -34,13 +34,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
             List<StkRomaneio> rstk = new List<StkRomaneio>();
             rstk.Add(new StkRomaneio(false));
             rstk[0].StkInventarioSetorList = new List<StkInventarioSetor>();
-            rstk[0].StkInventarioSetorList.Add(new StkInventarioSetor());
-            rstk[0].StkInventarioSetorList[0].StkColetaSetorList = new List<StkColetaSetor>();
-            rstk[0].StkInventarioSetorList[0].StkColetaSetorList.Add(new StkColetaSetor());
-            rstk[0].StkInventarioSetorList[0].StkColetaSetorList[0].StkColetaDetalheList = new List<StkColetaDetalhe>();
-            rstk[0].StkInventarioSetorList[0].StkColetaSetorList[0].StkColetaDetalheList.Add(new StkColetaDetalhe());
+            ((List<StkInventarioSetor>)rstk[0].StkInventarioSetorList).Add(new StkInventarioSetor());
+            ((List<StkInventarioSetor>)rstk[0].StkInventarioSetorList)[0].StkColetaSetorList = new List<StkColetaSetor>();
+            ((List<StkColetaSetor>)((List<StkInventarioSetor>)rstk[0].StkInventarioSetorList)[0].StkColetaSetorList).Add(new StkColetaSetor());
+            ((List<StkColetaSetor>)((List<StkInventarioSetor>)rstk[0].StkInventarioSetorList)[0].StkColetaSetorList)[0].StkColetaDetalheList = new List<StkColetaDetalhe>();
+            ((List<StkColetaDetalhe>)((List<StkColetaSetor>)((List<StkInventarioSetor>)rstk[0].StkInventarioSetorList)[0].StkColetaSetorList)[0].StkColetaDetalheList).Add(new StkColetaDetalhe());
             rstk[0].StkColetaSkuList = new List<StkColetaSku>();
-            rstk[0].StkColetaSkuList.Add(new StkColetaSku());
+            ((List<StkColetaSku>)rstk[0].StkColetaSkuList).Add(new StkColetaSku());
 
             return rstk;
         }
@@ -54,9 +54,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
             List<StkInventarioSetor> rstk = new List<StkInventarioSetor>();
             rstk.Add(new StkInventarioSetor());
             rstk[0].StkColetaSetorList = new List<StkColetaSetor>();
-            rstk[0].StkColetaSetorList.Add(new StkColetaSetor());
-            rstk[0].StkColetaSetorList[0].StkColetaDetalheList = new List<StkColetaDetalhe>();
-            rstk[0].StkColetaSetorList[0].StkColetaDetalheList.Add(new StkColetaDetalhe());
+            ((List<StkColetaSetor>)rstk[0].StkColetaSetorList).Add(new StkColetaSetor());
+            ((List<StkColetaSetor>)rstk[0].StkColetaSetorList)[0].StkColetaDetalheList = new List<StkColetaDetalhe>();
+            ((List<StkColetaDetalhe>)((List<StkColetaSetor>)rstk[0].StkColetaSetorList)[0].StkColetaDetalheList).Add(new StkColetaDetalhe());
 
             return rstk;
         }
@@ -70,7 +70,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
             List<StkColetaSetor> rstk = new List<StkColetaSetor>();
             rstk.Add(new StkColetaSetor());
             rstk[0].StkColetaDetalheList = new List<StkColetaDetalhe>();
-            rstk[0].StkColetaDetalheList.Add(new StkColetaDetalhe());
+            ((List<StkColetaDetalhe>)rstk[0].StkColetaDetalheList).Add(new StkColetaDetalhe());
 
             return rstk;
         }

@@ -611,7 +611,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
 									{
 										EntityTypeName = typeName.FullName,
 										RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : newKey,
-										TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? dicKeys[entry.Entity] : newKey
+										TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)dicKeys[entry.Entity] : newKey
 									}
 								);
 							}

@@ -3,6 +3,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.UseCase
     using Beltaro.Opl.Estoque.Inventario.BV.CrossCutting.Response;
     using Beltaro.Opl.Estoque.Inventario.BV.Helper;
     using Beltaro.Opl.Estoque.Inventario.BV.UseCase.Interfaces;
+    using Beltaro.Operacional.BM.Rules.Produto;
     using System;
 
     /// <summary>

@@ -301,7 +301,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
 		public SaveResult SaveChanges(JObject saveBundle)
 		{
 			var retorno = ((Breeze.ContextProvider.ContextProvider)repository).SaveChanges(saveBundle);
-			((Beltaro.DataService.ExtendedDomainService)repository.Context).Dispose();
+			((System.ServiceModel.DomainServices.Server.DomainService)repository.Context).Dispose();
 			return retorno;
 		}
 	}

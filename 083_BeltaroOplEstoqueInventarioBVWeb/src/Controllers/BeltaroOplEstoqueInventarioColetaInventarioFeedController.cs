@@ -22,7 +22,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
      * Classe controller responsavel por disponibilizar endpoints que geram feeds JSON OData para todas as entidade da model ColetaInventario
 
     */
-    [ODataBasicAuthenticationFilterAttribute]
+    [ODataBasicAuthenticationFilter]
     public class BeltaroOplEstoqueInventarioColetaInventarioFeedController: ODataController
     {
         private ColetaInventarioDomainService _context;

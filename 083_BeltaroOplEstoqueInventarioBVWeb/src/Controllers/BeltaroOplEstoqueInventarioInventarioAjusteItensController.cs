@@ -306,7 +306,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
             
             string expression = EntitySearch.ParseFromJEntitySearch(typeof(StkRomaneioItem), filterSql);
             var entities = this.repository.Context.GetStkRomaneioItemByEntitySearchNoAssociations(expression, filterSql);
-            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkRomaneioItem", reportMode: true);
+            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkRomaneioItem", forceAll: true);
             if (entityColumns.Count > 0) {
                 foreach (PropertyDefinitions p in metadata[0].Properties) {
                     p.IsBrowsable = entityColumns.ContainsKey(p.Name);
@@ -408,7 +408,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
             
             string expression = EntitySearch.ParseFromJEntitySearch(typeof(StkRomaneioAjusteItemAux), filterSql);
             var entities = this.repository.Context.GetStkRomaneioAjusteItemAuxByEntitySearchNoAssociations(expression, filterSql);
-            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkRomaneioAjusteItemAux", reportMode: true);
+            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkRomaneioAjusteItemAux", forceAll: true);
             if (entityColumns.Count > 0) {
                 foreach (PropertyDefinitions p in metadata[0].Properties) {
                     p.IsBrowsable = entityColumns.ContainsKey(p.Name);
@@ -510,7 +510,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
             
             string expression = EntitySearch.ParseFromJEntitySearch(typeof(TotaisAjuste), filterSql);
             var entities = this.repository.Context.GetTotaisAjusteByEntitySearchNoAssociations(expression, filterSql);
-            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".TotaisAjuste", reportMode: true);
+            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".TotaisAjuste", forceAll: true);
             if (entityColumns.Count > 0) {
                 foreach (PropertyDefinitions p in metadata[0].Properties) {
                     p.IsBrowsable = entityColumns.ContainsKey(p.Name);
@@ -612,7 +612,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
             
             string expression = EntitySearch.ParseFromJEntitySearch(typeof(StkColeta), filterSql);
             var entities = this.repository.Context.GetStkColetaByEntitySearchNoAssociations(expression, filterSql);
-            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkColeta", reportMode: true);
+            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkColeta", forceAll: true);
             if (entityColumns.Count > 0) {
                 foreach (PropertyDefinitions p in metadata[0].Properties) {
                     p.IsBrowsable = entityColumns.ContainsKey(p.Name);
@@ -646,7 +646,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
             var entities = this.repository.Context.GetStkColetaByEntitySearchNoAssociations(null, "").Take(100).ToList();
             if (!details.IsNullOrEmpty()) {
                 foreach(var e in entities) {
-                    e.FillDetails(repository.Context, details: details.Split(new[] { '-' }, StringSplitOptions.RemoveEmptyEntries));
+                    e.FillDetails(repository.Context, viewNames: details.Split(new[] { '-' }, StringSplitOptions.RemoveEmptyEntries));
                 }
             }
             return entities.AsQueryable();
@@ -719,7 +719,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
             
             string expression = EntitySearch.ParseFromJEntitySearch(typeof(StkColetaItem), filterSql);
             var entities = this.repository.Context.GetStkColetaItemByEntitySearchNoAssociations(expression, filterSql);
-            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkColetaItem", reportMode: true);
+            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkColetaItem", forceAll: true);
             if (entityColumns.Count > 0) {
                 foreach (PropertyDefinitions p in metadata[0].Properties) {
                     p.IsBrowsable = entityColumns.ContainsKey(p.Name);
@@ -821,7 +821,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
             
             string expression = EntitySearch.ParseFromJEntitySearch(typeof(StkRomaneioItemNovo), filterSql);
             var entities = this.repository.Context.GetStkRomaneioItemNovoByEntitySearchNoAssociations(expression, filterSql);
-            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkRomaneioItemNovo", reportMode: true);
+            var metadata = this.repository.Context.GetMetaDataObject(typeof(InventarioAjusteItensDomainService).Namespace + ".StkRomaneioItemNovo", forceAll: true);
             if (entityColumns.Count > 0) {
                 foreach (PropertyDefinitions p in metadata[0].Properties) {
                     p.IsBrowsable = entityColumns.ContainsKey(p.Name);

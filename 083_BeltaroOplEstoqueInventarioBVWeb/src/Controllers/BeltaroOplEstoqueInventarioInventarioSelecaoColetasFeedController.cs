@@ -100,7 +100,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
 				{
 					// Details are filled only for the requested child type, so the list is
 					// populated just before it is read.
-					jresult.FillDetails(_context, null, null, "StkInventarioSetor");
+					jresult.FillDetails(_context, null, null, new[] { "StkInventarioSetor" });
                     return jresult.StkInventarioSetorList.AsQueryable();
 				}
 
@@ -114,7 +114,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
             if (jresult != null)
                 if (navigation == "StkColetaSkuList")
 				{
-					jresult.FillDetails(_context, null, null, "StkColetaSku");
+					jresult.FillDetails(_context, null, null, new[] { "StkColetaSku" });
                     return jresult.StkColetaSkuList.AsQueryable();
 				}
 
@@ -208,7 +208,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
             if (jresult != null)
                 if (navigation == "StkColetaSetorList")
 				{
-					jresult.FillDetails(_context, null, null, "StkColetaSetor");
+					jresult.FillDetails(_context, null, null, new[] { "StkColetaSetor" });
                     return jresult.StkColetaSetorList.AsQueryable();
 				}
 
@@ -332,7 +332,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
             if (jresult != null)
                 if (navigation == "StkColetaDetalheList")
 				{
-					jresult.FillDetails(_context, null, null, "StkColetaDetalhe");
+					jresult.FillDetails(_context, null, null, new[] { "StkColetaDetalhe" });
                     return jresult.StkColetaDetalheList.AsQueryable();
 				}
 

@@ -27,6 +27,7 @@ namespace Beltaro.Operacional.BM.Rules.Estoque
                 }
                 item.QTDE_SALDO = saldo;
             }
+            context.ChangeTracker.DetectChanges();
             context.SaveChanges();
         }
     }
