@@ -5,7 +5,6 @@ using System.Web;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
-using Telerik.Reporting.Services;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Operacional.Loja.Carga.BV.Vendedor;

@@ -1,8 +1,6 @@
 using Ionic.Zip;
 using Beltaro.Administrativo.BM;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Services;
-using Beltaro.Framework.Autorizacao.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Carga.BV;
 using Beltaro.Operacional.Loja.Carga.BV.MobileDatabase;

@@ -8,27 +8,16 @@ using System.Data.SqlClient;
 using Beltaro.Tools;
 using Ionic.Zip;
 using Beltaro.Data;
-using Beltaro.Parametro.BV.ParametroCargaLoja;
 using Beltaro.Operacional.Loja.Carga.BV.Loja;
 using System.Data.SQLite;
 using System.Transactions;
-using Beltaro.Operacional.Loja.Carga.BV.TipoPagamento;
 using Beltaro.Operacional.Loja.Carga.BV.Cliente;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Operacional.Loja.Carga.BV.Auditoria;
 using Beltaro.Framework.BV;
 using System.Data.Entity;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Operacional.Loja.Carga.BV.FilmeFoto;
 using Beltaro.Operacional.Loja.Carga.BV.WebAPI;
-using Beltaro.Operacional.Loja.Carga.BV.Aplicacao;
 using Beltaro.Operacional.Loja.Carga.BV.MobileDatabase;
-using BeltaroExtensions.LinqExtensions.Extended_Linq;
-using Beltaro.Operacional.Loja.Carga.BV.Arquivo;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.Loja.Carga.BV.Log;
-using Beltaro.Operacional.Loja.Carga.BV.Empresa;
-using Beltaro.Operacional.Loja.Carga.BV.Geo;
 using Beltaro.Operacional.Loja.Carga.BV.Terminal;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers

@@ -18,7 +18,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.App_Start
         {
             IList<IODataRoutingConvention> routingConventions = ODataRoutingConventions.CreateDefault();
             // Containment convention goes first so its paths win over the defaults.
-            routingConventions.Insert(0, new ODataContainmentRoutingConvention(nameof(BeltaroOperacionalLojaCargaTerminalFeed)));
+            routingConventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroOperacionalLojaCargaTerminalFeed"));
 
             GlobalConfiguration.Configuration.Routes.MapODataServiceRoute(
                 "BeltaroOperacionalLojaCargaTerminalODataRoute", "BeltaroOperacionalLojaCargaTerminalOData",

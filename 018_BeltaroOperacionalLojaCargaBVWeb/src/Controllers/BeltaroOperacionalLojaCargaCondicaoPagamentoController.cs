@@ -375,8 +375,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 
 				// Usando o novo componente para exportar para excel em maior quantidade de registros
 				: ExcelExportPagination<LjvCondicaoPagamento>.CreateExcelDocumentFileMapPath(
-					nameFile: "LjvCondicaoPagamento",
-					entitiesToExports: new[]{
+					name: "LjvCondicaoPagamento",
+					exports: new[]{
 					new ExcelExportPagination<LjvCondicaoPagamento>.EntitiesToExport
 					{
 						Entities = entities,
@@ -589,8 +589,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 
 				// Usando o novo componente para exportar para excel em maior quantidade de registros
 				: ExcelExportPagination<LjvCondicaoPagamentoParcela>.CreateExcelDocumentFileMapPath(
-					nameFile: "LjvCondicaoPagamentoParcela",
-					entitiesToExports: new[]{
+					name: "LjvCondicaoPagamentoParcela",
+					exports: new[]{
 					new ExcelExportPagination<LjvCondicaoPagamentoParcela>.EntitiesToExport
 					{
 						Entities = entities,
@@ -791,8 +791,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 
 				// Usando o novo componente para exportar para excel em maior quantidade de registros
 				: ExcelExportPagination<LjvLoteBancoLoja>.CreateExcelDocumentFileMapPath(
-					nameFile: "LjvLoteBancoLoja",
-					entitiesToExports: new[]{
+					name: "LjvLoteBancoLoja",
+					exports: new[]{
 					new ExcelExportPagination<LjvLoteBancoLoja>.EntitiesToExport
 					{
 						Entities = entities,
@@ -992,8 +992,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 
 				// Usando o novo componente para exportar para excel em maior quantidade de registros
 				: ExcelExportPagination<LjvCondicaoPagamentoLimiteLoja>.CreateExcelDocumentFileMapPath(
-					nameFile: "LjvCondicaoPagamentoLimiteLoja",
-					entitiesToExports: new[]{
+					name: "LjvCondicaoPagamentoLimiteLoja",
+					exports: new[]{
 					new ExcelExportPagination<LjvCondicaoPagamentoLimiteLoja>.EntitiesToExport
 					{
 						Entities = entities,

@@ -15,8 +15,6 @@ using Beltaro.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Business.Tools;
 
-using Beltaro.Tools.ExcelExport;
-using Beltaro.Tools.ReportExport;
 using Beltaro.Operacional.Loja.Carga.BV.Domains;
 using Beltaro.Operacional.Loja.Carga.BV.CorBasica;
 using Breeze.WebApi2;

@@ -11,7 +11,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.Loja.Carga.BV.Etl;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 {

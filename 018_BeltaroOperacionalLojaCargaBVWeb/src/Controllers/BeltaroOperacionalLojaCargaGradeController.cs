@@ -1,4 +1,5 @@
 using Breeze.WebApi2;
+using Breeze.ContextProvider;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -15,8 +15,6 @@ using Beltaro.DataService;
 
 using Beltaro.LinqExtensions.Dynamic;
 using System.Reflection.Emit;
-using Beltaro.Tools.Attributes;
-using Beltaro.Data.Attributes;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Data;

@@ -20,10 +20,7 @@ using Beltaro.Data;
 using System.Web;
 using Beltaro.Operacional.Loja.Carga.BV.Domains;
 using System.Data;
-using Beltaro.Tools.Log;
-using Beltaro.Tools.Cryptography;
 using System.Net.Http;
-using Beltaro.Data.Extensions;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 {

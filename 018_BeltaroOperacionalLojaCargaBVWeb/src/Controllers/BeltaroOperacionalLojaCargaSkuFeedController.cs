@@ -4,13 +4,11 @@ using System.Web.Http;
 using System.Web.Http.OData;
 using System.Web.Http.OData.Query;
 using System.Data;
-using Beltaro.DataService.Base;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Text;
 
 using Beltaro.Operacional.Loja.Carga.BV.Sku;
-using Beltaro.Operacional.Loja.Carga.BV.Tools;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 { 

@@ -357,7 +357,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         [Route("GetSampleLjvTerminal"), HttpGet]
         public IQueryable<LjvTerminal> GetSampleLjvTerminal(string details)
         {
-            var list = repository.Context.GetLjvTerminalByEntitySearchNoAssociations(queryText: "").Take(100).ToList();
+            var list = repository.Context.GetLjvTerminalByEntitySearchNoAssociations(serializedEntitySearch: "").Take(100).ToList();
             return list.AsQueryable();
         }
 
@@ -548,7 +548,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         [Route("GetSampleLjvLoteBancoLoja"), HttpGet]
         public IQueryable<LjvLoteBancoLoja> GetSampleLjvLoteBancoLoja(string details)
         {
-            var list = repository.Context.GetLjvLoteBancoLojaByEntitySearchNoAssociations(queryText: "").Take(100).ToList();
+            var list = repository.Context.GetLjvLoteBancoLojaByEntitySearchNoAssociations(serializedEntitySearch: "").Take(100).ToList();
             return list.AsQueryable();
         }
 

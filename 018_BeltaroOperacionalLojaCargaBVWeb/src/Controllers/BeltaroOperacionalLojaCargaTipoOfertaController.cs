@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Http;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.Interface;
 using Beltaro.DataService;
 using Beltaro.Operacional.Loja.Carga.BV;
 using Beltaro.Operacional.Loja.Carga.BV.TipoOferta;

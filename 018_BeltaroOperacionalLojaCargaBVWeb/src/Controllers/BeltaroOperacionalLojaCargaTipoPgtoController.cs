@@ -14,7 +14,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers {
     using Beltaro.DataService;
     using Beltaro.Tools;
     using Beltaro.LinqExtensions.Dynamic;
-    using Beltaro.Data.Exceptions;
 
     using Beltaro.Operacional.Loja.Carga.BV.TipoPgto;
     using Beltaro.Operacional.Loja.Carga.BV.Domains;

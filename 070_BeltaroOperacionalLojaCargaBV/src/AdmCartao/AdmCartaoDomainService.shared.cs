@@ -16,14 +16,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.AdmCartao {
     using System.Security;
     using global::Beltaro.Tools;
     using global::Beltaro.Data;
-    using global::Beltaro.Data.DataFramework;
-    using global::Beltaro.Data.DataKeyCheck;
     using global::Beltaro.LinqExtensions;
-    using global::Beltaro.Data.DataIndex;
-    using global::Beltaro.Data.DataHint;
-    using global::Beltaro.Data.DataCheckConstraint;
-    using Beltaro.Data.DataFacilities.FrameworkFacility;
-    using Beltaro.Data.DataFacilities.EntitySearchFacility;
     using System.Linq.Expressions;
     using System.Transactions;
     using global::Beltaro.Business.Tools;
@@ -636,7 +629,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.AdmCartao {
                                                       {
                                                           EntityTypeName = type.FullName,
                                                           RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : componentKey,
-                                                          TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entitiesKeys[entry.Entity] : componentKey
+                                                          TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entitiesKeys[entry.Entity] : componentKey
                                                       });
                             }
                         }

@@ -6,21 +6,12 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 using System.Data.Common;
 using System.Data.Entity;
-using Beltaro.Data.Auditing;
-using Beltaro.Data.Drivers;
 using Beltaro.Administrativo.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.Tools.Configuration;
-using Beltaro.Framework.Autorizacao;
 using System.Transactions;
-using Beltaro.Operacional.Loja.Carga.DS;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
 {

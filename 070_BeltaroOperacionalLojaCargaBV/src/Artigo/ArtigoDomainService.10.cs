@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BV.Web;
 using Beltaro.Data;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo

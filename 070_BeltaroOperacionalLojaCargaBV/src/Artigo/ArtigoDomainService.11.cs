@@ -12,7 +12,6 @@ using Beltaro.Operacional.BM;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
 {

@@ -6,10 +6,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using System.Linq.Expressions;
-using Beltaro.Operacional.Loja.Carga.BV.Util;
 using Beltaro.Data;
 using System.Data.Entity;
-using Beltaro.Operacional.Loja.Carga.BM.Artigo;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
 {

@@ -6,15 +6,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
 
 	using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Aggregates;
-	using Beltaro.Data.Infrastructure;
     using Beltaro.LinqExtensions;
-    using Beltaro.Operacional.Loja.Carga.BM;
-    using Beltaro.Operacional.Loja.Interfaces.Massa;
-    using Beltaro.Operacional.Loja.Interfaces.Massa.Enums;
-    using Beltaro.Operacional.Metadata;
-    using Beltaro.Operacional.BM.DataModels;
-    using Beltaro.Administrativo.BM.DataModels;
     using Beltaro.Tools;
 
 	using Enumeradores = Beltaro.Operacional.Loja.Carga.BM.Enumeradores;

@@ -1,6 +1,5 @@
 using Beltaro.Operacional.BM;  //BM:NAMESPACE_BM
 using Beltaro.Tools;
-using Beltaro.Tools.Business;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;   //BM:ADD_USING:OBJECTQUERY

@@ -10,7 +10,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Tools;
     using Beltaro.Operacional.BM;
     

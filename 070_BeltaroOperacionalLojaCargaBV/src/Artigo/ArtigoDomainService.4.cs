@@ -2,14 +2,11 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using ETL;
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
-using TrpExp;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
 {

@@ -5,14 +5,9 @@ using System.Transactions;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
-using Beltaro.ETL.BM;
 using Beltaro.Federado.BM;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.ETL.BM.QueryParameter;
 
 // Implemente sua lógica de aplicativo em uma das classes DomainService parciais não geradas.
 // Observação: O nome da classe, o arquivo e a classe base com suporte ao domínio associados a esse arquivo de domínio

@@ -9,7 +9,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
     using System.Web;
     using Beltaro.Operacional.BM;
     using Beltaro.Operacional.Loja.Carga.BV;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Operacional.Loja.Carga.BV.Artigo;
     
     /// <summary>

@@ -10,18 +10,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Linq.Expressions;
-    using System.Linq.Dynamic;
     using Beltaro.Tools;
-    using Beltaro.Tools.Properties;
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
-    using Operacional.Loja.Carga.BM;
-    using Framework.Autorizacao.BM;
-    using Framework.ControleSistema.BM;            
     using COM = Framework.ControleSistema.BM;
     using ETL = Integracoes.ETL.BM;
-    using Beltaro.Operacional.BV;
-    using Integracoes.Federado.BM;
     using Administrativo.BM;
 
     

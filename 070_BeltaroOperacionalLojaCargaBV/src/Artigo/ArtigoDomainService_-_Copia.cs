@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Data;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
 {

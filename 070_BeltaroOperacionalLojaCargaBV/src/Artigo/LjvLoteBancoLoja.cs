@@ -15,13 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
     using System.ComponentModel.Composition;
 
     using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
     using Beltaro.Data;
-    using Beltaro.Tools.MetadataSQL;
-    using Beltaro.Tools.MonitorServicos;
-    using Beltaro.Tools.Cache;
-    using Beltaro.Tools.Interfaces;
-    using Beltaro.Tools.MonitorTecnico;
     using Operacional.BM;
     using System.Resources;
 

@@ -1,7 +1,6 @@
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo {
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;

@@ -1,7 +1,5 @@
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
 {    
-    using Beltaro.Data.Adapters;
-    using Beltaro.Data.DataStore;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
     using System;

@@ -13,10 +13,6 @@ using System.ComponentModel.Composition;
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo { 
 	using Beltaro.Operacional.BM;
 	using Beltaro.Administrativo.BM;
-	using Beltaro.Framework.Autorizacao.BM;
-	using Beltaro.Operacional.Loja.Carga.BM;
-	using Beltaro.Framework.ControleSistema.BM;
-	using Beltaro.ETL.BM;
 	using Beltaro.Federado.BM;
 	using System.Xml.Serialization;
 

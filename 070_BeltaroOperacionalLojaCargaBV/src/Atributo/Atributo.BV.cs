@@ -7,11 +7,9 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.Federado.BM;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Carga.BM;
 using System.Data.Entity;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Atributo

@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Administrativo.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Atributo

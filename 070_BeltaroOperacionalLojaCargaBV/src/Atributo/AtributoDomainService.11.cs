@@ -15,7 +15,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
 	using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Tools;
 
-	using Beltaro.Database.Tools;
 
 	public partial class AtributoDomainService : DomainService, Beltaro.Data.IDataServiceContext
 	{

@@ -10,7 +10,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
     using System.Linq.Expressions;
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.Metadados.Carga;
     using Beltaro.Tools;
 
     // Implements application logic using the BeltaroOperacional context.

@@ -5,7 +5,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.Linq.Dynamic;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
     using System.Transactions;

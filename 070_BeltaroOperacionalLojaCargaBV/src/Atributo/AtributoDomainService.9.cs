@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 using Beltaro.Operacional.BM;
-using PortalBeltaro.Seguranca.BV;
 #region Employee Generated - Usings
 
 using System.ServiceModel.DomainServices.Server;
@@ -26,11 +24,7 @@ using Beltaro.Data;
 using System.Data.Entity.Core.EntityClient;
 using System.Web.Configuration;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Framework.Autorizacao;
-using Beltaro.Framework.Autorizacao.BV;
-using Beltaro.Framework.Mensagens.BV;
 using System.ServiceModel;
-using PortalBeltaro.Seguranca.BV.Services;
 using Beltaro.Operacional.BM;
 using Beltaro.Administrativo.BM;
 

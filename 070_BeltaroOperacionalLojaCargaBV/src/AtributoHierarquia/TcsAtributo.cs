@@ -8,9 +8,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.AtributoHierarquia
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Tools.Business.Transformation.Mapper;
-    using Beltaro.Tools.Command;
-    using Beltaro.Tools.ComponentModel.DataAnnotations;
     using Beltaro.Data;
     using System.Linq;
     

@@ -437,7 +437,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Catalogo
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? entityKeys[entry.Entity] : entityKey
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)entityKeys[entry.Entity] : entityKey
                                 });
                             }
                         }

@@ -4,8 +4,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Catalogo
     using System.Collections.Generic;
     using System.Linq;
     using Beltaro.Data;
-    using Beltaro.Data.SqlProvider;
-    using Beltaro.Data.SqlProvider.Enums;
     using Beltaro.Operacional.BM;
     using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Tools;
@@ -13,12 +11,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Catalogo
 	using System.ComponentModel.DataAnnotations;
 	using System.Runtime.Serialization;
 	using System.ComponentModel.Composition;
-	using Beltaro.Data.Security.Interfaces;
-	using Beltaro.LinqExtensions.Reporting.Interfaces;
 	using Beltaro.Operacional;
-	using Beltaro.Framework.ControleSistema.BM;
 	using Beltaro.Administrativo.BM;
-	using Beltaro.Framework.Autorizacao.BM;
 
 
     /// <summary>

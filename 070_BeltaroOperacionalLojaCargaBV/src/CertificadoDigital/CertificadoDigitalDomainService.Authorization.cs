@@ -5,8 +5,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 {
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
-    using Beltaro.Tools.Attributes;
-    using Beltaro.Tools.EntityFramework;
 
     /// <summary>
     /// Allows an update of LjvBlocoxCertificadoDigital when the owning domain service is in secure

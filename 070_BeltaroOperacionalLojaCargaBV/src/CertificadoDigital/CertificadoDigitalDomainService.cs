@@ -7,9 +7,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 
 using Beltaro.Tools;
-using Beltaro.Framework.Autorizacao.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using System.Web;
 using System.Reflection;
 using System.Data.Common;
@@ -25,9 +23,7 @@ using Beltaro.Data;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Federado.BM;
 using System.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital;
-using Beltaro.ETL.BM;
 using Beltaro.Administrativo.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Data;
@@ -39,7 +35,6 @@ using Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital;
 using Beltaro.Federado.BM;
 using Beltaro.Operacional.BM;
 using System.Data.Entity;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 {

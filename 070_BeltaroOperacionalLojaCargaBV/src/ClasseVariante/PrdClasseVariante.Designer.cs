@@ -10,7 +10,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.ClasseVariante
 	using System.Xml;
 	using System.Xml.Serialization;
 	using Beltaro.Data;
-	using Beltaro.Extensions;
 	using Beltaro.Tools;
     using System.Linq;
     using Beltaro.Operacional.BM;

@@ -1,11 +1,7 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
 using Beltaro.Federado.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
-using Beltaro.ETL.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;
@@ -17,7 +13,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Linq.Expressions;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Cliente

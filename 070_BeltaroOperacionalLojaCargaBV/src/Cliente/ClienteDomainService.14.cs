@@ -5,7 +5,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Cliente
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Linq.Expressions;    using Beltaro.Data;
-    using Beltaro.Extensions;
     using Beltaro.Operacional.BM;
     
     /// <summary>

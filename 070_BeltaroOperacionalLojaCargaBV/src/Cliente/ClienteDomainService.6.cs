@@ -11,10 +11,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Cliente
     using Beltaro.Operacional.BM;
     using Beltaro.Data;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Framework.Autorizacao.BM;
-    using Beltaro.Operacional.Loja.Carga.BM;
-    using Beltaro.Framework.ControleSistema.BM;
-    using Beltaro.ETL.BM;
     using Beltaro.Federado.BM;
     using Beltaro.Tools;
 

@@ -15,7 +15,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Cliente
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	using Beltaro.Operacional.BM;
-	using Beltaro.Operacional.Loja.Carga.BM;
 
     public partial class ClienteDomainService : DomainService, IDataServiceContext
     {

@@ -2,7 +2,6 @@ using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.ServiceModel.DomainServices;
-using System.ServiceModel.DomainServices.Client;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 #region Added imports
@@ -10,7 +9,6 @@ using System.Data.EntityClient;
 using Beltaro.LinqExtensions;
 using System.Transactions;
 using System.Data.SqlClient;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 #endregion
 

@@ -12,12 +12,9 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Administrativo.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.Federado.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Carga.BM;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Data;
 namespace Beltaro.Operacional.Loja.Carga.BV.Cliente
@@ -367,7 +364,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Cliente
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(item.Entity) == System.ServiceModel.DomainServices.Server.ChangeOperation.Delete ? null : currKey,
-                                    TempValue = changeSet.GetChangeOperation(item.Entity) == System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? controllKeyMapping[item.Entity] : currKey
+                                    TempValue = changeSet.GetChangeOperation(item.Entity) == System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? (string)controllKeyMapping[item.Entity] : currKey
                                 });
                             }
                         }

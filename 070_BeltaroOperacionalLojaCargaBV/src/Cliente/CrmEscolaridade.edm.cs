@@ -3,7 +3,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Cliente {
     using System.Linq;
     using System.Data;
     using System.Data.SqlClient;
-    using Beltaro.Backoffice.BusinessComponent;
     using Beltaro.Data;
     using System.Linq.Expressions;
     using System.Collections.Generic;
@@ -12,9 +11,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Cliente {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;
-    using Beltaro.Packaging;
     using System.ComponentModel.Composition;
-    using Beltaro.Data.MetaData;
 
 
     /// <summary>

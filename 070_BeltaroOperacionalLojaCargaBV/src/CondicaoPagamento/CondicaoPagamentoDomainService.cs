@@ -13,7 +13,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento
 	using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Data;
 	using Beltaro.LinqExtensions;
-	using Beltaro.Operacional.Loja.Carga.BM;
 	using Beltaro.Operacional.BM;
 	using Beltaro.Tools;
 	using Beltaro.Business.Tools;
@@ -431,7 +430,7 @@ using System.Data.Entity.Core.Objects;
 									{
 										EntityTypeName = entityType.FullName,
 										RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey),
-										TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tmpDic[entry.Entity] : realKey)
+										TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tmpDic[entry.Entity] : realKey)
 									});
 								}
                             }

@@ -8,7 +8,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;

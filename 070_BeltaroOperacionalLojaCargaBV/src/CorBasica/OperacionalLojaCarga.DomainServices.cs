@@ -16,7 +16,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CorBasica {
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
     using Beltaro.Business.Tools;
-    using Beltaro.Framework.ControleSistema.BM;
     using Beltaro.Administrativo.BM;
     using Beltaro.Operacional.BM;
 
@@ -344,7 +343,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CorBasica {
                             if (keyProperties.Count == 0) keyProperties.Add("EntityUniqueKey");
                             var keyValue = string.Join(":::", keyProperties.Select(p => entry.Entity.GetPropertyValue(p)));
                             if (!keyValue.IsNullOrEmpty()) 
-                                _keyMappings.Add(new DataKeyMapping { EntityTypeName = keyType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMapping[entry.Entity] : keyValue });
+                                _keyMappings.Add(new DataKeyMapping { EntityTypeName = keyType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyMapping[entry.Entity] : keyValue });
 
                         }
                     }

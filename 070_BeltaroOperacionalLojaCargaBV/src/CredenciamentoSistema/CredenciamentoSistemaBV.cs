@@ -5,7 +5,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 using System.ComponentModel.Composition;
 

@@ -16,7 +16,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     using System.Web;
     using Beltaro.Data;
     using Beltaro.Federado.BM;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Tools;
     
 	

@@ -10,8 +10,6 @@ using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using System.Data;
 using System.Data.Entity.Core.Objects;
-using Beltaro.ETL.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Fidelidade
 {

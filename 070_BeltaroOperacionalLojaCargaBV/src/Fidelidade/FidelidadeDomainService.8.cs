@@ -13,7 +13,6 @@ using System.Linq.Expressions;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 namespace Beltaro.Operacional.Loja.Carga.BV.Fidelidade
 {
     // Implements application logic using the Beltaro.Operacional.BM.BeltaroOperacional context.

@@ -8,7 +8,6 @@ using System.Data;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Extensions;
 using Beltaro.Operacional.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Fidelidade

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BV.Fidelidade.Metadata;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
@@ -396,7 +396,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Fidelidade
                             if (!value.IsNullOrEmpty()) this._keyMappings.Add(new DataKeyMapping(){
                                                                 EntityTypeName = entityType.FullName,
                                                                 RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? (string)null : value, 
-                                                                TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? beforeKeys[entry.Entity] : value});
+                                                                TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)beforeKeys[entry.Entity] : value});
 					    }
 					}
 					

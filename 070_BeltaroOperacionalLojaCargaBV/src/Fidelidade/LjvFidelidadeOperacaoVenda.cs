@@ -9,9 +9,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Carga.BM.Fidelidade;
 using System.Xml.Serialization;
-using Beltaro.Operacional.Loja.Carga.BV.Variavel;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Administrativo.BM;
 

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.ETL.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Carga.BV.Domains;
 

@@ -8,8 +8,8 @@ using System.Linq;
 using System.Web;
 using System.Web.Hosting;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Grade
 {
@@ -605,7 +605,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Grade
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tmpKeyMap[entry.Entity] : realKey
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tmpKeyMap[entry.Entity] : realKey
                                 });
                             }
                         }                       

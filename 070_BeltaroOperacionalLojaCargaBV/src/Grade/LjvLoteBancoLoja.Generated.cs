@@ -11,11 +11,8 @@ using System.ServiceModel.DomainServices.Server;
 using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.CustomMediaTypes;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions;
-using Beltaro.Framework.ControleSistema;
-using Beltaro.Framework.ControleSistema.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Grade
 {

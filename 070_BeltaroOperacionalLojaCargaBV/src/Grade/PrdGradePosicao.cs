@@ -11,7 +11,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.Federado;
-using Beltaro.Operacional.Loja.Carga.BM;
 #endregion
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;

@@ -22,10 +22,7 @@ using Beltaro.Operacional.Loja.Carga.BV;
 using Beltaro.Framework;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional;
-using Beltaro.Data.BV;
 using System.ServiceModel.DomainServices;
-using Beltaro.Transactions;
-using Beltaro.ObjectClone;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Intermediador
 {

@@ -10,7 +10,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.Framework.ControleSistema.BM;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
 

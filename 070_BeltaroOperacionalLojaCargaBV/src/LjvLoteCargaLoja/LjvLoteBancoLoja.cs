@@ -10,10 +10,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja {
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Framework.Autorizacao.BM;
-    using Beltaro.Framework.ControleSistema.BM;
     using Beltaro.Administrativo.BM;
-    using Operacional.Loja.Carga.BM;
     
     
     /// <summary>

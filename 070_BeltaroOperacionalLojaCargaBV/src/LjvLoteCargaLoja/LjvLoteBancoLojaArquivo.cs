@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Operacional.Loja.Carga.BV.Domains;
 using Beltaro.Tools;
 

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Reflection;
 using System.Transactions;
 using Beltaro.Data;
@@ -15,12 +14,7 @@ using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
-using Beltaro.Operacional.Loja.Carga.BM.Helpers;
 using Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja;
-using Beltaro.Framework.ControleSistema.BM;
-using Beltaro.ETL.BM.Modules.ETLJobsExecInformation.ETL_JOB_EXEC_INFORMATION;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
 {

@@ -6,7 +6,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Operacional.Loja.Carga.BM;
 
 
     // Implements application logic using the BeltaroOperacionalLojaCarga context.

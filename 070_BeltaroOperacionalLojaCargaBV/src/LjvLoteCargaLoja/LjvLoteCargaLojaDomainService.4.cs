@@ -9,10 +9,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Operacional.Loja.Carga.BV.Properties;
     using Beltaro.Tools;
-    using Beltaro.Tools.Validator;
-    using Beltaro.Tools.Validator.Constants;
 
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjvLoteCargaLojaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -6,21 +6,13 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Web;
 using Beltaro.Data;
-using Beltaro.Exceptions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server; 
 using Beltaro.Administrativo.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
-using Beltaro.ETL.BM;
 using Beltaro.LinqExtensions;
-using Beltaro.Data.Extension;
 using Beltaro.Federado.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
-using ETLSch;
-using Beltaro.Tools.Cache;
 using System.Transactions;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja

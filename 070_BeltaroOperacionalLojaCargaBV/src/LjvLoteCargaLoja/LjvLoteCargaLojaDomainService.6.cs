@@ -12,8 +12,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
 	using Beltaro.Data;
 	using System.Transactions;
 
-	using Beltaro.Operacional.Loja.Carga.BM;
-	using ETL.BM;
 
 
 	// Implements application logic using the BeltaroOperacionalLojaCarga context.

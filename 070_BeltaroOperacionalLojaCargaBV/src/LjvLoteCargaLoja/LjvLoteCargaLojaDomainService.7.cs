@@ -1,6 +1,5 @@
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;

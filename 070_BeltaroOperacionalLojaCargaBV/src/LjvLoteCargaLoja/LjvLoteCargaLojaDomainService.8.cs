@@ -14,7 +14,6 @@ using System.Data.Entity.Core.Objects;
 using Beltaro.Data;
 using Beltaro.Tools;
 
-using Beltaro.Operacional.Loja.Carga.BM;
 
 
 

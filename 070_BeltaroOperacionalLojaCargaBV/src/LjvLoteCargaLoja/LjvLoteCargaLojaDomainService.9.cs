@@ -1,7 +1,6 @@
 namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
 {
     using Beltaro.Data;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;

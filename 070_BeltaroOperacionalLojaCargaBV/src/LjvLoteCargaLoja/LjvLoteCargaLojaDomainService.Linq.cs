@@ -4,7 +4,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
     using System.Linq;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Operacional.Loja.Carga.BM;
 
     public partial class LjvLoteCargaLojaDomainService : DomainService, IDataServiceContext
     {

@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 // Implementes application logic using the BeltaroOperacionalLojaCarga context.
 namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja

@@ -11,8 +11,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
 
-    using Beltaro.Operacional.Loja.Carga.BM.Loja;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Tools;
 
     #endregion

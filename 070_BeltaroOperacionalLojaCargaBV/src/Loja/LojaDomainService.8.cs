@@ -13,8 +13,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
 {
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
-    using Beltaro.Operacional.BV.General;
-    using Beltaro.Data.Historic;
 
     public partial class LojaDomainService : DomainService, IDataServiceContext
     {

@@ -4,22 +4,14 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
-using Beltaro.Tools.Extensions;
-using Beltaro.Tools.Query;
 using System.Collections.Generic;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Data.Extensions;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Transactions;
 using System.Data.SqlClient;
 using System.Data;
-using Beltaro.Tools.Helpers;
-using Beltaro.Tools.Messages;
-using Beltaro.Data.Attributes;
-using Beltaro.Tools.Vault;
-using Beltaro.Tools.MultiConnection;
 
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Loja

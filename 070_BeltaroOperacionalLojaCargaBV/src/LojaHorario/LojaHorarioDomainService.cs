@@ -440,7 +440,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LojaHorario
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : key),
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMapping[entry.Entity] : key)
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyMapping[entry.Entity] : key)
                                 });
                             }
                         }

@@ -5,7 +5,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
 	using System.Runtime.Serialization;
 	using Beltaro.Tools;
 	using Beltaro.Data;
-	using Beltaro.Tools.ModelTypes;	
 	using System.ComponentModel.DataAnnotations;
 	using System.Xml.Serialization;
 	using System.ComponentModel.Composition;

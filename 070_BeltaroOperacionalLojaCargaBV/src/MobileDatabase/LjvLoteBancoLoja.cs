@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Data.QueryMetaDataMapping;
 using Beltaro.Operacional.BM;
 
 

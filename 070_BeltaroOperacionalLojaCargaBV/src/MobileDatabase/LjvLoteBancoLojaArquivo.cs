@@ -9,7 +9,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
     using System.Linq;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.DataAnnotations;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
 

@@ -1,9 +1,6 @@
 using Beltaro.Data;
 using Beltaro.Federado.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

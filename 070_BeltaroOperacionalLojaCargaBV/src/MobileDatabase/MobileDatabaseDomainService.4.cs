@@ -2,7 +2,6 @@ using System;
 using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Extensions;
 using Beltaro;
 using System.Linq;
 using System.Linq.Expressions;
@@ -13,12 +12,9 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Administrativo.BM;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
 {

@@ -9,7 +9,6 @@ using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Data;
 using Beltaro.Data;
-using Beltaro.Data.Attributes;
 using Beltaro.Tools;
 using Beltaro.Operacional.BM;
 

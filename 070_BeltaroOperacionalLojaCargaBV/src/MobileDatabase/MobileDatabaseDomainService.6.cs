@@ -12,11 +12,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Carga.BV;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
-using Beltaro.ETL.BM;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase {

@@ -1,14 +1,8 @@
 namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
 {
     using Beltaro.Administrativo.BM;
-    using Beltaro.ETL.BM;
-    using Beltaro.ETL.BM.Utils;
     using Beltaro.Federado.BM;
-    using Beltaro.Framework.Autorizacao.BM;
-    using Beltaro.Framework.ControleSistema.BM;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Loja.Carga.BM;
-    using Beltaro.Operacional.Loja.Carga.BM.Queries;
     using System;
     using System.Collections.Generic;
     using System.Data;

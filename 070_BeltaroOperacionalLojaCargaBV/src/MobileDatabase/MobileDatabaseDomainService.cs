@@ -18,7 +18,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
     using Beltaro.Tools;
     using System.Reflection;
     using Beltaro.Operacional.BM;
-    using Loja.Carga.BM;
 
     // Implements application logic using the BeltaroOperacional context.
     [EnableClientAccess()]

@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Reflection;
 using System.ServiceModel.Channels;
-using Beltaro.Framework.Autorizacao.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
 {

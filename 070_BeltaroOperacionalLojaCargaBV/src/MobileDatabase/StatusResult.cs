@@ -6,7 +6,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
 	using System.ComponentModel.Composition;
 	using System.ComponentModel.DataAnnotations;
 	using System.Runtime.Serialization;
-	using Beltaro.Operacional.Loja.Carga.BM.MobileDatabase;
 	using Beltaro.Operacional.Loja.Carga.BV;
 	using Beltaro.Tools;
 	using Beltaro.Operacional.BM;

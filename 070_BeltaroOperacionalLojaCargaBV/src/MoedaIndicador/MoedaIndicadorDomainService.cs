@@ -11,23 +11,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MoedaIndicador {
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Framework.ControleSistema.BM;
     using Beltaro.Business.Tools;
     using System.Collections;
-    using Beltaro.Etl.Bm;
-    using Beltaro.Framework.Autorizacao.BM;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Framework.ControleSistema.BM.Contracts;
     using Beltaro.LinqExtensions;
     using Beltaro.Federado.BM;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Business.Tools.Business;
-    using Beltaro.Business.Tools.Business.ETL;
-    using Beltaro.Framework.ControleSistema.BM.Helpers;
 
     #endregion Usings Partition
 

@@ -12,10 +12,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MoedaIndicador
     using System.Xml;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Framework.ControleSistema;
-    using Beltaro.Federado.Bases;
     using System.ComponentModel.Composition;
-    using System.Collections.ObjectModel;using FP = Beltaro.Tools.FunctionalPoint;
+    using System.Collections.ObjectModel;using FP = Beltaro.Tools.FunctionalPointAttribute;
     /// <summary>
     /// ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[TcsMoedaIndicador];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[TCS_MOEDA_INDICADOR];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]
     /// </summary>

@@ -17,23 +17,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto {
     using System.Transactions;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BV;
-    using Beltaro.Cadastros.BM;
-    using Beltaro.Cadastros.BV;
-    using Beltaro.Framework.Autorizacao.BM;
-    using Beltaro.Framework.Autorizacao.BV;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BV;
-    using Beltaro.ETL.BM;
-    using Beltaro.ETL.BV;
-    using Beltaro.Framework.ControleSistema.BM;
-    using Beltaro.Framework.ControleSistema.BV;
     using Beltaro.Federado.BM;
-    using Beltaro.Federado.BV;
     using System.ComponentModel.Composition;
     
     /// <summary>
@@ -513,7 +501,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto {
                                     // For inserts TempValue is the key captured before saving and
                                     // RealValue the new one, e.g. temp "-1" mapped to real "42";
                                     // for updates both values are the same key.
-                                    dataMapping.TempValue = ((changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? originKeyValues[entry.Entity] : keyValue);
+                                    dataMapping.TempValue = ((changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ? (string)originKeyValues[entry.Entity] : keyValue);
                                     this._keyMappings.Add(dataMapping);
                                 }
                             }

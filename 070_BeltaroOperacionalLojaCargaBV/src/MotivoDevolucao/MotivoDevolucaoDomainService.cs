@@ -22,7 +22,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
 
     using Beltaro.Operacional.BM;
 
-    using Beltaro.Operacional.Loja.Carga.BV.Tools;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;

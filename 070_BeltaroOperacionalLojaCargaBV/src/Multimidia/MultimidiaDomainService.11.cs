@@ -11,15 +11,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
-    using Beltaro.Business.Tools.BusinessTransaction;
     using Beltaro.Data;
-    using Beltaro.Framework.Autorizacao.BM;
     using Beltaro.Operacional.BM;    
     using Beltaro.Tools;
-    using Beltaro.Tools.TransactionMessage.Entity;
-    using Beltaro.Tools.TransactionMessage.Interface;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Operacional.BM.AccessControlBinding;
 
     /// <summary>
     /// Summary description for MultimidiaDomainService

@@ -12,7 +12,6 @@ using Beltaro.Tools;
 using User = System.Security.Principal.IPrincipal;
 using Beltaro.Operacional.Loja.Carga.BV;
 using Beltaro.Operacional.Loja.Carga.BV.Multimidia;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
 {

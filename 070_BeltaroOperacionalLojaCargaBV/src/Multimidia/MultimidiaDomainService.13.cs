@@ -5,7 +5,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia {
 	using System.Data.Entity;
 	using System.Linq;
 	using System.ServiceModel.DomainServices;
-	using System.ServiceModel.DomainServices.EntityFramework;
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
@@ -301,14 +300,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Linq.Dynamic;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
     using Beltaro.Data;
     using System.Collections.Generic;
-    using Beltaro.Localization;
-    using Beltaro.Globalization;
-    using Beltaro.Courier;
     
     public class MultimidiaArtigoAplicacao
     {
@@ -326,14 +321,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Linq.Dynamic;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
     using Beltaro.Data;
     using System.Collections.Generic;
-    using Beltaro.Localization;
-    using Beltaro.Globalization;
-    using Beltaro.Courier;
     
     public class MultimidiaSkuAplicacao
     {
@@ -351,14 +342,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Linq.Dynamic;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
     using Beltaro.Data;
     using System.Collections.Generic;
-    using Beltaro.Localization;
-    using Beltaro.Globalization;
-    using Beltaro.Courier;
     
     public class MultimidiaVarianteValorAplicacao
     {

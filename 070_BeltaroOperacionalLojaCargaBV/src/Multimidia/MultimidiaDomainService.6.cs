@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity.Infrastructure;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Data;

@@ -1,9 +1,7 @@
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Collections.Generic;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Data;
 using Beltaro.Tools;
 using Beltaro.Data;

@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
-using Beltaro.IQueryableExtensions;
 
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia

@@ -7,15 +7,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using System.ComponentModel.DataAnnotations;
-	using Beltaro.Data.Metadata;	using System.ComponentModel;
+	using System.ComponentModel;
 	using System.Data;
 	using System.Linq.Expressions;
 	using Beltaro.Data;
-	using Tools.Components;
-	using Data.DomainServices;	using Business.Tools;
+	using Business.Tools;
 
 	using Beltaro.Tools;
-	using FunctionalFactory.BeltaroInternalAttributes;
 
 	
 	// IsUpdatable is false and PrimaryKeys names ID_PRD_VARIANTE_VALOR; the Entities list in the

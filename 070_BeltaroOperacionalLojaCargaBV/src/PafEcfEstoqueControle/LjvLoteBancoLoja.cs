@@ -10,12 +10,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.Composition;
 using Beltaro.Tools;
-using Beltaro.Tools.XSerializers;
-using Beltaro.Tools.DataQuery;
-using Beltaro.Tools.Settings;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Data.Entities;
 
 
 namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle

@@ -9,13 +9,9 @@ using System.Transactions;
 using Beltaro.Administrativo.BM;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.ETL.BM;
 using Beltaro.Federado.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
         
 namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle 

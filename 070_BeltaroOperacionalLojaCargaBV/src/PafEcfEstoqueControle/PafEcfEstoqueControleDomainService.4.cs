@@ -12,23 +12,14 @@ using System.Linq.Expressions;
 using System.Security.Principal;
 
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BV;
-using Beltaro.ETL.BM;
-using Beltaro.ETL.BV;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Framework;
 using Beltaro.Federado.BM;
-using Beltaro.Federado.BV;
 using Beltaro.LinqExtensions;
-using Beltaro.Framework.ControleSistema.BM;
-using Beltaro.Framework.ControleSistema.BV;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BV;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Operacional.Loja.Carga.BV;
-using Beltaro.Framework.ControleSistema.Client;
 namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 {
 	public partial class PafEcfEstoqueControleDomainService : DomainService, IDataServiceContext

@@ -9,7 +9,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 	using System.Linq;
 	using System.ServiceModel;
 	using System.ServiceModel.DomainServices;
-	using System.ServiceModel.DomainServices.EntityFramework;
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Security.Principal;

@@ -4,10 +4,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao {
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Data.Participacao;
-    using Beltaro.Operacional.Loja.Carga.BM.Promocao;
-    using Beltaro.Operacional.Loja.Carga.BM.Promocao.Rep;
-    using Beltaro.Operacional.Loja.Carga.BV.AssertAssociation;
 
     public partial class PromocaoDomainService : DomainService, Beltaro.Data.IDataServiceContext {
         /// <summary>

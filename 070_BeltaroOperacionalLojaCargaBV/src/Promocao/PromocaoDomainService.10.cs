@@ -8,7 +8,6 @@ using System.Web;
 using Beltaro.Tools;
 
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Promocao

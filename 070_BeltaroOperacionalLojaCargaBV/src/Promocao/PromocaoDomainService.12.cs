@@ -13,9 +13,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
     using Beltaro.Data;
     using Beltaro.Federado.BM;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Tools;
-    using Beltaro.Framework.ControleSistema.BM;
 
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;

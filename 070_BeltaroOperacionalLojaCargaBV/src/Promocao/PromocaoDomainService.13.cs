@@ -8,7 +8,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using Beltaro.Business.Tools;

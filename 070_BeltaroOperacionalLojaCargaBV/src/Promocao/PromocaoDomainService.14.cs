@@ -9,20 +9,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao {
     using System.Linq.Expressions;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BM.EntityTypes;
     using Beltaro.Data;
-    using Beltaro.ETL.BM;
-    using Beltaro.ETL.BM.EntityTypes;
-    using Beltaro.Framework.Autorizacao.BM;
-    using Beltaro.Framework.Autorizacao.BM.EntityTypes;
-    using Beltaro.Framework.ControleSistema.BM;
     using Beltaro.Federado.BM;
-    using Beltaro.Federado.BM.EntityTypes;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.EntityTypes;
-    using Beltaro.Operacional.Loja.Carga.BM;
-    using Beltaro.Operacional.Loja.Carga.BM.Base;
-    using Beltaro.Operacional.Loja.Carga.BM.EntityTypes;
     using Beltaro.Tools;
     
     

@@ -9,10 +9,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects;
 using System.Security.Principal;
 using System.Transactions;
-using Beltaro.Operacional.BV.Promocao.Metadata;
 using Beltaro.Data;
-using Beltaro.Tools.Loja;
-using Beltaro.BMTools.Framework;
 using Beltaro.LinqExtensions;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Promocao

@@ -9,7 +9,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Business;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
 {

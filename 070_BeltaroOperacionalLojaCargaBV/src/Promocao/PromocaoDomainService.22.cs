@@ -12,7 +12,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Operacional.Loja.Carga.BV;
 	using Beltaro.LinqExtensions;
     using Beltaro.Tools;

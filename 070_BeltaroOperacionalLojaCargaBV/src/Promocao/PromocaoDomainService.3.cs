@@ -7,18 +7,10 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.Web.Configuration;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.ControleSistema;
 using Beltaro.Data;
-using Beltaro.Data.EnumExtension;
-using Beltaro.ETL.BM;
 using Beltaro.Federado.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.ConfigLoja;
-using Beltaro.Operacional.BM.Venda;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Promocao {
     public partial class PromocaoDomainService : DomainService, IDataServiceContext {

@@ -6,14 +6,11 @@ using Beltaro.Data;
 using Beltaro.Operacional.BM;
 using System.Data.SqlClient;
 using Beltaro.Tools;
-using Beltaro.Tools.Wcf;
 using System.Linq.Expressions;
 using System.Data.Entity;
 using System.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.BM.Utils.Enums;
-using Beltaro.Operacional.BM.Utils.Extensions;
 using System.IdentityModel.Tokens;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Promocao

@@ -4,16 +4,11 @@ using System.Linq;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Data.Objects;
-using Beltaro.Servicos.ETL.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Servicos.Federado.BM;
-using Beltaro.Framework.ControleSistema.BM;
-using Beltaro.Framework.Autorizacao.BM;
 namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
 {
     [EnableClientAccess()]

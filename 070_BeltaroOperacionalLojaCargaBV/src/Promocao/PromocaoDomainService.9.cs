@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 

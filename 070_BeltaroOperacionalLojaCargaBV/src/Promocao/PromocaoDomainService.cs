@@ -1,20 +1,15 @@
 using System;
 using Beltaro.Data;
-using Beltaro.Operacional.BM.EntityFramework.Extensions;
-using Beltaro.Operacional.BM.EntityFramework.Presentation;
-using Beltaro.Operacional.BM.EntityFramework.Core;
 using System.ComponentModel.Composition;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Linq;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Transactions;
-using Beltaro.Operacional.BM.Entities;
 using System.Collections.Generic;
 using Beltaro.Tools;
 

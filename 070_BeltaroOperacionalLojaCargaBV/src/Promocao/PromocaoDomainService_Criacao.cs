@@ -9,10 +9,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
     using Beltaro.Tools;
     using Beltaro.Data;
 
-    using EntityFramework.Extensions;
-    using Beltaro.Framework.ControleSistema.BM.Servicos;
-    using Beltaro.Federado.BM.Replicacao;
-    using Beltaro.ETL.BV.ETL;
 
     public partial class PromocaoDomainService
     {

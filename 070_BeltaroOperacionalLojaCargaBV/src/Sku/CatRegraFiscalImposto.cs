@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 
 #endregion // Imports

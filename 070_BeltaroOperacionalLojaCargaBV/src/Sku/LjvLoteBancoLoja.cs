@@ -14,8 +14,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku
     using System.ComponentModel.Composition;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.SharedMetaData;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Operacional.BM;
     using Beltaro.Administrativo.BM;
 

@@ -1,7 +1,6 @@
 #region using
 
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Operacional.Loja.Carga.BV.Domains;
 using Beltaro.Tools;
 using System;

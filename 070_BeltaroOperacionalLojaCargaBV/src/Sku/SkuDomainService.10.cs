@@ -2,10 +2,8 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM.Dtos;
 
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku

@@ -6,7 +6,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 
-using Beltaro.Operacional.Loja.Carga.BM;
 
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku

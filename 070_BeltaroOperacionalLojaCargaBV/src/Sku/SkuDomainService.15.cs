@@ -4,7 +4,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Web.Caching;
-using Beltaro.Operacional.Loja.Carga.BM.Sku;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku

@@ -7,7 +7,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku {
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using Beltaro.Tools;
     using System.Linq.Expressions;
     

@@ -10,11 +10,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku
     using System.Linq.Expressions;
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Framework.Autorizacao.BM;
-    using Beltaro.Framework.ControleSistema.BM;
-    using Beltaro.ETL.BM;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Federado.BM;
 

@@ -6,7 +6,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku {
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
     using System.Reflection;
-    using System.Linq.Dynamic;
     using Beltaro.Data;
     using Beltaro.Tools;
 

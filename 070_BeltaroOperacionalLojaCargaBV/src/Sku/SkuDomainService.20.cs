@@ -9,15 +9,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku {
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Data.Dynamic.Linq;
-    using Beltaro.Linq;
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.BM.Dataset;
-    using Beltaro.Operacional.BM.Dataset.Businesses;
-    using Beltaro.Operacional.BM.Dataset.DataManagers;
-    using Beltaro.Operacional.BM.Models;
-    using Beltaro.Operacional.Loja.Carga.BM;
-    using Beltaro.Reporting;
     using Beltaro.Tools;
     using TaskScheduler = System.Threading.Tasks.TaskScheduler;
 

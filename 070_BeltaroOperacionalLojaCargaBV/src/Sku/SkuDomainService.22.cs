@@ -1,7 +1,6 @@
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku
 {
     using Beltaro.Data;
-    using Beltaro.Operacional.Loja.Carga.BM.Sku;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;

@@ -10,17 +10,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
 using Beltaro.Tools;
-using Beltaro.Operacional.BV;
-using Beltaro.Operacional.BV.OperacionalLojaInternacional;
-using Beltaro.ETL.BV.ETL;
-using Beltaro.Federado.BV.Federado;
 using Beltaro.Operacional.Loja.Carga.BV.Sku;
-using Beltaro.Operacional.Loja.Carga.BM.Sku;
-using RDLNicho;
-using Beltaro.ETL.BV.ETL.RDlRel;
-using Beltaro.Administrativo.BV.Administrativo;
-using Beltaro.Framework.Autorizacao.BV.Autorizacao;
-using Beltaro.Framework.Autorizacao.BV.MenuDtu;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku

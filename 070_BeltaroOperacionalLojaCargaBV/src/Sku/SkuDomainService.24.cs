@@ -5,7 +5,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku
 {

@@ -1,6 +1,4 @@
 using Beltaro.Data;
-using Beltaro.Operacional.Loja.Carga.BM;
-using Beltaro.Operacional.Loja.Carga.BM.Sku;
 using Beltaro.Tools;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;
 using System.Collections.Generic;

@@ -7,13 +7,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku {
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Administrativo.BV;
     using Beltaro.Operacional.Loja.Carga.BV.Artigo;
-    using Beltaro.Operacional.Loja.Carga.BM;
     using Beltaro.Data;
     using Beltaro.Federado.BM;
-    using Beltaro.Framework.Autorizacao.BM;
-    using Beltaro.Framework.ControleSistema.BM;
     using Beltaro.Operacional.BM;
     using System.Transactions;
     using System.Data.Common;

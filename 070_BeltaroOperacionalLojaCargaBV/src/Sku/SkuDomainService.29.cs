@@ -1,8 +1,5 @@
 using Beltaro.Data;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;
 using Beltaro.Tools;
 using System;

@@ -8,7 +8,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku
     using System.ServiceModel.DomainServices.Server;
     using System.Web.Configuration;
     using Beltaro.Operacional.Loja.Carga.BV.Artigo;
-    using Beltaro.Framework.ControleSistema.BM;
 
     public partial class SkuDomainService : DomainService, IDataServiceContext
     {

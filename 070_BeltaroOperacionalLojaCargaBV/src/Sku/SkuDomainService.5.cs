@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Framework.Autorizacao.BM;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;

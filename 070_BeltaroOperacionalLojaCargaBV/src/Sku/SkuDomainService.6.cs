@@ -7,8 +7,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Operacional.BM.Sistema;
-    using Beltaro.Operacional.Loja.Carga.BM.Artigo;
     using Catalogo = Operacional.BM.Catalogo;
     using Sys = Framework.ControleSistema.BM.Sistema;
     

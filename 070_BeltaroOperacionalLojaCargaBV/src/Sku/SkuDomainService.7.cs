@@ -1,9 +1,7 @@
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;
 using Beltaro.Operacional.Loja.Carga.BV.Sku;
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku

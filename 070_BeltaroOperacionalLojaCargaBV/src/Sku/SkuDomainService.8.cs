@@ -7,7 +7,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku
     using System.ServiceModel.DomainServices.Server;
 
     using Beltaro.Operacional.BM;
-    using Beltaro.Operacional.Loja.Carga.BM;
 
     using Beltaro.Tools;
     using Beltaro.Data;

@@ -4,18 +4,13 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
-using Beltaro.Data.Helpers;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using System.Data.Entity;
 using System.Linq.Expressions;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;
-using Beltaro.BusinessTools.Extensions;
 using ArtigoClass = Beltaro.Operacional.Loja.Carga.BM.Artigo;
 using SkuClass = Beltaro.Operacional.Loja.Carga.BM.Sku;
-using Beltaro.Operacional.BM.Config;
 using Enumeradores = Beltaro.Operacional.Loja.Carga.BM.Enums;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
@@ -14,7 +13,6 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.Federado.BM;
-using Beltaro.Framework.ControleSistema.BM;
 using Beltaro.Operacional.BM;
 namespace Beltaro.Operacional.Loja.Carga.BV.SkuEstoque
 {

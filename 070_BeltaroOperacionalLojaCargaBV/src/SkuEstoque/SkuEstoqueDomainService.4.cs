@@ -9,7 +9,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.SkuEstoque
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Framework.Autorizacao.BM;
     using Beltaro.Tools;
     using Beltaro.Operacional.BM;
 

@@ -7,10 +7,6 @@ using System.ServiceModel.DomainServices.Hosting;
 
 using System.Data.SqlClient;
 using System.Data.Common;
-using Beltaro.Data.Enumeracoes;
-using Beltaro.Data.Clients;
-using Beltaro.Data.SqlServer;
-using Beltaro.Data.Resources;
 using Beltaro.Tools;
 using Beltaro.Data;
 

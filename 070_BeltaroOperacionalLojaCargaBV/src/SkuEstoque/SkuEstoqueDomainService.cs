@@ -10,7 +10,6 @@ using System.Data.Entity.Infrastructure;
 using Beltaro;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Federado.BM.Classes;
 using Beltaro.Operacional.BM;
 using System.Web;
 using System.Data.Entity;

@@ -3,6 +3,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Terminal
     using System;
     using System.Collections.Generic;
     using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using System.Linq;
     using System.Reflection;
@@ -460,7 +461,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Terminal
                                             : currentValue,
                                     TempValue =
                                         changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert
-                                            ? lastKeyMapping[entry.Entity]
+                                            ? (string)lastKeyMapping[entry.Entity]
                                             : currentValue
                                 });
                         }

@@ -447,7 +447,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.TipoOferta
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == System.ServiceModel.DomainServices.Server.ChangeOperation.Delete ? null : keyvalue,
                                     TempValue = changeSet.GetChangeOperation(entry.Entity) == System.ServiceModel.DomainServices.Server.ChangeOperation.Insert
-                                        ? keyMappingCache[entry.Entity] : keyvalue
+                                        ? (string)keyMappingCache[entry.Entity] : keyvalue
                                 });
                             }
                         }

@@ -9,8 +9,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Tools.Exceptions;
-using Beltaro.Tools.Resources;
 namespace Beltaro.Operacional.Loja.Carga.BV.TipoOferta
 {
 	/// <summary>

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Web;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Operacional.Loja.Carga.BM;
 using System.Xml.Serialization;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.TipoPgto

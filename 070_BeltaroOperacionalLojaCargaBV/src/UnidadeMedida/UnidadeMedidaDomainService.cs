@@ -6,26 +6,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.UnidadeMedida
     using System.Linq;
     using System.Web.Configuration;
     using Beltaro.Tools;
-    using Beltaro.Data.DataMapping;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Operacional.BM;
-    using BM.BMControllers;
-    using Beltaro.Data.DataMapping.BMControllers;
     using System.Transactions;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Collections.Generic;
     using Beltaro.Data;
     using System.ComponentModel;
     using System.ServiceModel.DomainServices.Hosting;
-    using Beltaro.Data.Behaviors;
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Data.Entity.Infrastructure;
-    using Beltaro.Data.CustomServices;
     using Beltaro.Business.Tools;
-    using Beltaro.Framework.Autorizacao.BM.BMControllers;
-    using Beltaro.Operacional.Loja.Carga.BM;
 
 
     [EnableClientAccess()]

@@ -10,15 +10,7 @@ using System.Runtime.Serialization;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Framework.ControleSistema.BM;
-using Beltaro.Framework.ControleSistema.BM.Enum;
-using Beltaro.Framework.ControleSistema.BM.Enum.Tcs;
 using Beltaro.Administrativo.BM;
-using Beltaro.Framework.Autorizacao.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
-using Beltaro.Operacional.Loja.Carga.BM.Enum;
-using Beltaro.Operacional.Loja.Carga.BM.Output;
-using Beltaro.Operacional.Loja.Carga.BM.Input;
 using Beltaro.Operacional.Loja.Carga.BV.Domains;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Vendedor

@@ -6,7 +6,6 @@ using Beltaro.Administrativo.BM;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.Collections.Generic;
-using Beltaro.Operacional.Loja.Carga.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Vendedor
 {

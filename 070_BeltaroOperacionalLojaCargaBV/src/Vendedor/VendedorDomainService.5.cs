@@ -5,7 +5,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Vendedor
     using Beltaro.Data;
     using System.Linq;
     using Beltaro.Operacional.BM;
-    using System.Linq.Dynamic;
     using System.Data.Entity;
     using System.Collections.Generic;
     using System.ServiceModel.DomainServices;

@@ -1,6 +1,5 @@
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.BM.Distribuicao;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.Loja.Carga.BM;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Vendedor

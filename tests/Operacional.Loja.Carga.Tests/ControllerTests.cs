@@ -1,0 +1,38 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Operacional.Loja.Carga.Tests
+{
+    /// <summary>The module's Web API controllers, served by the running program.</summary>
+    [TestFixture]
+    public class ControllerTests
+    {
+        [TestCase("BeltaroOperacionalLojaCargaMotivoDevolucao/GetLjvMotivoDevolucao", "CodMotivoDevolucao", "MD1")]
+        [TestCase("BeltaroOperacionalLojaCargaTipoOferta/GetPrmTipoOferta", "CodTipoOferta", "TO1")]
+        [TestCase("BeltaroOperacionalLojaCargaMoedaIndicador/GetTcsMoedaIndicador", "SiglaMoedaIndicador", "USD")]
+        [TestCase("BeltaroOperacionalLojaCargaCliente/GetCrmProfissao", "DescProfissao", "Engenheiro")]
+        [TestCase("BeltaroOperacionalLojaCargaGrade/GetPrdGrade", "DescGrade", "Grade Adulto")]
+        [TestCase("BeltaroOperacionalLojaCargaUnidadeMedida/GetLjvUnidadeMedida", "SimboloUnidade", "kg")]
+        [TestCase("BeltaroOperacionalLojaCargaFidelidade/GetLjvFidelidadePrograma", "DescFidelidadePrograma", "Clube Ouro")]
+        [TestCase("BeltaroOperacionalLojaCargaMotivoDesconto/GetLjvMotivoDesconto", "DescMotivoDesconto", "Cliente fiel")]
+        public void ControllerServesTheInsertedRow(string path, string field, string expected)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                Assert.That(JArray.Parse(body).Select(r => ((string)r[field]).Trim()), Does.Contain(expected));
+            }
+        }
+
+        [Test]
+        public void ControllerRefusesACallerWithAWrongPassword()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaMotivoDevolucao/GetLjvMotivoDevolucao", "ana", "wrong"))
+                Assert.AreEqual(HttpStatusCode.Unauthorized, response.StatusCode);
+        }
+    }
+}
