@@ -94,6 +94,16 @@ namespace Operacional.Compra.Tests
         }
 
         [Test]
+        public void ConsultaPedidoCompraListsTheOrdersWithSupplierStatusAndStoreAndTheirLines()
+        {
+            var order = Get("BeltaroOperacionalCompraConsultaPedidoCompra/GetGalralioPedido").Single();
+            var line = Line("BeltaroOperacionalCompraConsultaPedidoCompra/GetGalralioPedidoItem", Item);
+
+            Assert.AreEqual(new object[] { 501, "Fornecedor Um", "Em Elaboração", "Loja Centro" }, new object[] { (int)order["NumeroPedido"], (string)order["NomeFornecedor"], (string)order["DescStatus"], (string)order["DescLoja"] });
+            Assert.AreEqual(new object[] { Pedido, "Camisa Azul", 10m }, new object[] { (int)line["IdGalralioPedido"], (string)line["DescSku"], (decimal)line["QtdePedido"] });
+        }
+
+        [Test]
         public void ModalEnviarFornecedorPedidoCompraLoteListsTheOrdersWithSupplierAndStatus()
         {
             var row = Get("BeltaroOperacionalCompraModalEnviarFornecedorPedidoCompraLote/GetGalralioPedido").Single();

@@ -497,7 +497,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
                                 {
                                     EntityTypeName = type.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyMapping),
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempToRealKey[entry.Entity] : keyMapping)
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempToRealKey[entry.Entity] : keyMapping)
                                 });
                             }
                         }

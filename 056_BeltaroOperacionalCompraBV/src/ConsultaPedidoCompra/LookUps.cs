@@ -29,7 +29,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
         [Key]
         [Display(Name = "IdTabPreco", Order = 3, AutoGenerateField = true)]
         [FunctionalPoint("IsEditable[false];FilterDataKey[PRD_TABELA_PRECO.ID_TAB_PRECO]")]
-        public int IdTabPreco { get; set; }
+        public int? IdTabPreco { get; set; }
 
         [DataMember, XmlAttribute]
         [Display(Name = "Inativo", Order = 4, AutoGenerateField = true)]

@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using Beltaro.Tools;
+
+namespace Beltaro.Operacional.Compra.BV.Domains
+{
+    /// <summary>Freight responsibility codes of GALRALIO_PEDIDO.LX_MODALIDADE_FRETE (same list as the other modules' LX_MODALIDADE_FRETE).</summary>
+    public class LX_MODALIDADE_FRETE
+    {
+        public static Dictionary<string, string> GetValues()
+        {
+            var retorno = new Dictionary<string, string>();
+            retorno.Add("100", "Contratação do Frete por conta do Remetente (CIF)");
+            retorno.Add("1", "Contratação do Frete por conta do Destinatário (FOB)");
+            retorno.Add("2", "Contratação do Frete por conta de Terceiros");
+            retorno.Add("9", "Sem Ocorrência de Transporte");
+            retorno.Add("3", "Transporte Próprio por conta do Remetente");
+            retorno.Add("4", "Transporte Próprio por conta do Destinatário");
+            return retorno;
+        }
+
+        public static Dictionary<string, string> GetNames()
+        {
+            var retorno = new Dictionary<string, string>();
+            retorno.Add("100", "PorContaEmitente");
+            retorno.Add("1", "PorContaDestinatário");
+            retorno.Add("2", "PorContaTerceiros");
+            retorno.Add("9", "SemFrete");
+            retorno.Add("3", "TranspPropPorContaTerceiro");
+            retorno.Add("4", "TranspPropPorContaDestinatario");
+            return retorno;
+        }
+    }
+
+    /// <summary>Article status codes of PRD_STATUS.LX_STATUS (same list as the other modules' LX_STATUS_ARTIGO).</summary>
+    public class LX_STATUS_ARTIGO
+    {
+        public static Dictionary<string, string> GetValues()
+        {
+            var retorno = new Dictionary<string, string>();
+            retorno.Add("3", "Aguardando Liberação");
+            retorno.Add("2", "Em Desenvolvimento");
+            retorno.Add("1", "Inativo");
+            retorno.Add("4", "Liberado");
+            return retorno;
+        }
+
+        public static Dictionary<string, string> GetNames()
+        {
+            var retorno = new Dictionary<string, string>();
+            retorno.Add("3", "AguardandoLiberacao");
+            retorno.Add("2", "EmDesenvolvimento");
+            retorno.Add("1", "Inativo");
+            retorno.Add("4", "Liberado");
+            return retorno;
+        }
+    }
+}
