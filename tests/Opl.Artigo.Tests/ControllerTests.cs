@@ -1,6 +1,8 @@
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using Beltaro.Operacional.BM;
+using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
 namespace Opl.Artigo.Tests
@@ -30,6 +32,30 @@ namespace Opl.Artigo.Tests
             var rows = Program.Get("BeltaroOplArtigoArtigo/GetLookUpPrdStatusByEntitySearch?propertyName=&jEntitySearch=" + search);
 
             Assert.AreEqual(new[] { "Ativo" }, rows.Select(r => (string)r["DescStatus"]).ToArray());
+        }
+
+        [Test]
+        public void ArtigoServesACompleteArticleWithItsStatusClassAndMerchandiseRows()
+        {
+            var row = Program.Get("BeltaroOplArtigoArtigo/GetPrdArtigo").Single(r => (int)r["IdArtigo"] == Program.Artigo);
+
+            Assert.AreEqual("A100", ((string)row["CodArtigo"]).Trim());
+            Assert.AreEqual("Ativo", (string)row["DescStatus"]);
+            Assert.AreEqual("Manga longa", (string)row["DescClasseVariante"]);
+            Assert.AreEqual("Grupo Sul", (string)row["DescGrupoEconomico"]);
+            Assert.AreEqual((int)row["Merc1IdPrdGrupoMercadologico"], (int)row["IdPrdGrupoMercadologico1"], "the merchandise row and the class share the merchandise group");
+        }
+
+        [Test]
+        public void ArtigoSavesAChangedDescriptionThroughItsSaveRoute()
+        {
+            var row = (JObject)Program.Get("BeltaroOplArtigoArtigo/GetPrdArtigoNoAssociations").Single(r => (int)r["IdArtigo"] == Program.Artigo);
+            row["DescArtigo"] = "Camisa Social Slim";
+            using (var response = Program.Save("BeltaroOplArtigoArtigo", row, "PrdArtigo:#Beltaro.Opl.Artigo.BV.Artigo", "Modified", new JObject { ["DescArtigo"] = "Camisa Social" }))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroOperacional())
+                Assert.AreEqual("Camisa Social Slim", db.PRD_ARTIGO.Single(a => a.ID_ARTIGO == Program.Artigo).DESC_ARTIGO.Trim());
         }
 
         [TestCase("7891234567895", true)]

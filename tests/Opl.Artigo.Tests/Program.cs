@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -40,6 +41,17 @@ namespace Opl.Artigo.Tests
             }
         }
 
+        /// <summary>The id of the complete article (code A100) inserted at start.</summary>
+        public static int Artigo;
+
+        /// <summary>Posts a Breeze save bundle of one entity to a screen's SaveChanges as ana.</summary>
+        public static HttpResponseMessage Save(string prefix, JObject entity, string typeName, string state, JObject original)
+        {
+            entity["entityAspect"] = new JObject { ["entityTypeName"] = typeName, ["entityState"] = state, ["originalValuesMap"] = original };
+            var bundle = new JObject { ["entities"] = new JArray(entity), ["saveOptions"] = new JObject() };
+            return Host.Send(HttpMethod.Post, prefix + "/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json"));
+        }
+
         [OneTimeSetUp]
         public void Start()
         {
@@ -59,9 +71,21 @@ namespace Opl.Artigo.Tests
                 db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, COD_LOJA = "L100", DESC_LOJA = "Loja Centro", ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = DateTime.Today, DATA_ATUALIZACAO = DateTime.Today });
                 db.TBC_FORNECEDOR.Add(new TBC_FORNECEDOR { ID_BELTARO = 1, ID_FORNECEDOR = 500, CODIGO_FORNECEDOR = "F500", NOME_FORNECEDOR = "Fornecedor Sul", INDICA_FORNECEDOR_PRODUTOS = true });
                 db.PRD_GRADE.Add(new PRD_GRADE { ID_BELTARO = 1, DESC_GRADE = "Grade Adulto", ID_ATRIBUTO_DEFINICAO = 1 });
-                db.PRD_STATUS.Add(new PRD_STATUS { ID_BELTARO = 1, DESC_STATUS = "Ativo", LX_STATUS = 1 });
+                var ativo = db.PRD_STATUS.Add(new PRD_STATUS { ID_BELTARO = 1, DESC_STATUS = "Ativo", LX_STATUS = 1 });
                 db.PRD_STATUS.Add(new PRD_STATUS { ID_BELTARO = 1, DESC_STATUS = "Fora de linha", LX_STATUS = 2 });
                 db.SaveChanges();
+                // A complete article: its status, its class (of a class group and a merchandise group), class variant and merchandise row.
+                var grupoClasse = db.PRD_GRUPO_CLASSE.Add(new PRD_GRUPO_CLASSE { ID_BELTARO = 1, DESC_GRUPO_CLASSE = "Vestuario" });
+                var grupoMerc = db.PRD_MERCADOLOGICO_GRUPO.Add(new PRD_MERCADOLOGICO_GRUPO { ID_BELTARO = 1, DESC_PRD_GRUPO_MERCADOLOGICO = "Moda" });
+                db.SaveChanges();
+                var classe = db.PRD_CLASSE.Add(new PRD_CLASSE { ID_BELTARO = 1, ID_GRUPO_CLASSE = grupoClasse.ID_GRUPO_CLASSE, ID_PRD_GRUPO_MERCADOLOGICO = grupoMerc.ID_PRD_GRUPO_MERCADOLOGICO, DESC_CLASSE = "Camisas", LX_INDICADOR_MERCADORIA = "P", NUMERO_DECIMAIS = 0, CTRL_ESTOQUE = true });
+                var merc = db.PRD_MERCADOLOGICO.Add(new PRD_MERCADOLOGICO { ID_BELTARO = 1, ID_PRD_GRUPO_MERCADOLOGICO = grupoMerc.ID_PRD_GRUPO_MERCADOLOGICO, COD_PRD_MERCADOLOGICO = "M1", DESC_PRD_MERCADOLOGICO = "Camisaria", ID_ATRIBUTO_01 = 1, DATA_CADASTRO = DateTime.Today, DATA_ATUALIZACAO = DateTime.Today });
+                db.SaveChanges();
+                var variante = db.PRD_CLASSE_VARIANTE.Add(new PRD_CLASSE_VARIANTE { ID_BELTARO = 1, ID_CLASSE = classe.ID_CLASSE, DESC_CLASSE_VARIANTE = "Manga longa" });
+                db.SaveChanges();
+                db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_GPECON_FILTRO = 1, COD_ARTIGO = "A100", DESC_ARTIGO = "Camisa Social", ID_STATUS = ativo.ID_STATUS, ID_CLASSE = classe.ID_CLASSE, ID_CLASSE_VARIANTE = variante.ID_CLASSE_VARIANTE, ID_PRD_MERCADOLOGICO = merc.ID_PRD_MERCADOLOGICO, LX_INDICADOR_MERCADORIA = "P", LX_CODIGO_ITEM_FISCAL = 0, CTRL_ESTOQUE = true, DATA_CADASTRO = DateTime.Today, DATA_ATUALIZACAO = DateTime.Today });
+                db.SaveChanges();
+                Artigo = db.PRD_ARTIGO.Single(a => a.COD_ARTIGO == "A100").ID_ARTIGO;
             }
         }
 

@@ -42,7 +42,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 // Packaging code starts at 1; the matching display text lives in _lxEmbalagemName,
                 // not here.
                 this.LxEmbalagem = 1;
-                this.LxIndicadorMercadoria = @"Produto";
+                this.LxIndicadorMercadoria = @"P";
                 this.GeraCBSku = true;
                 // The copy-source fields start empty and zero rather than null, so a new record
                 // carries no article to copy from.
