@@ -16,22 +16,8 @@ namespace Beltaro.Tools
         /// <summary>The value compared with field by the first condition of the search that makes comparison type (Equal: "==", NotEqual: "!=", ...), or null.</summary>
         public static object GetExpressionValue(this EntitySearch search, string field, System.Linq.Expressions.ExpressionType type)
         {
-            string[] operators;
-            switch (type)
-            {
-                case System.Linq.Expressions.ExpressionType.Equal: operators = new[] { "==", "=", "Equal", "eq" }; break;
-                case System.Linq.Expressions.ExpressionType.NotEqual: operators = new[] { "!=", "<>", "NotEqual", "ne" }; break;
-                case System.Linq.Expressions.ExpressionType.GreaterThan: operators = new[] { ">", "GreaterThan", "gt" }; break;
-                case System.Linq.Expressions.ExpressionType.GreaterThanOrEqual: operators = new[] { ">=", "GreaterThanOrEqual", "ge" }; break;
-                case System.Linq.Expressions.ExpressionType.LessThan: operators = new[] { "<", "LessThan", "lt" }; break;
-                case System.Linq.Expressions.ExpressionType.LessThanOrEqual: operators = new[] { "<=", "LessThanOrEqual", "le" }; break;
-                default: operators = new[] { type.ToString() }; break;
-            }
-            foreach (var c in search.GetConditions())
-                if (string.Equals(c.Field, field, System.StringComparison.OrdinalIgnoreCase)
-                    && System.Array.Exists(operators, o => string.Equals(o, (c.Operator ?? "==").Trim(), System.StringComparison.OrdinalIgnoreCase)))
-                    return c.Value;
-            return null;
+            EntitySearch.ExpressionType comparison;
+            return System.Enum.TryParse(type.ToString(), out comparison) ? search.GetExpressionValue(field, comparison) : null;
         }
     }
 
