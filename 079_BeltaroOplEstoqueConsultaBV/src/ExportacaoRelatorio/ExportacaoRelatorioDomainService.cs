@@ -398,7 +398,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
                                 // Insert maps temporary to real key. Update maps the key to
                                 // itself. Delete gives a null RealValue, so the client can drop
                                 // the row.
-                                this._keyMappings.Add(new DataKeyMapping { EntityTypeName = entryType.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity)!= ChangeOperation.Delete ? valueKey : null), TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? dicChangedEntities[entry.Entity] : valueKey) });
+                                this._keyMappings.Add(new DataKeyMapping { EntityTypeName = entryType.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity)!= ChangeOperation.Delete ? valueKey : null), TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)dicChangedEntities[entry.Entity] : valueKey) });
                             }
 
                         }
@@ -485,10 +485,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
             {
                 // An "&&" condition joins the new expression to existing ones. It is needed only
                 // when some already exist.
-                if (objEntitySearch.Expressions.Count > 0) objEntitySearch.Expressions.Add(new EntitySearchExpression { Field = "Condition", Value = "&&" });
+                if (objEntitySearch.Expressions.Count > 0) objEntitySearch.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
                 // A string containing "%" becomes a Like match, and anything else is an equality
                 // match. For example, "10%" matches codes starting with 10.
-                objEntitySearch.Expressions.Add(new EntitySearchExpression { Field = propertyName, Operator = propertyValue != null && propertyValue is string && ((string)propertyValue).Contains("%") ? "Like" : "==", Value = propertyValue });
+                objEntitySearch.Expressions.Add(new EntitySearchExpression("Field", propertyName)); objEntitySearch.Expressions.Add(new EntitySearchExpression("Operator", propertyValue != null && propertyValue is string && ((string)propertyValue).Contains("%") ? "Like" : "==")); objEntitySearch.Expressions.Add(new EntitySearchExpression("Value", propertyValue));
             }
 
             string where = string.Empty;
@@ -499,7 +499,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
                 List<EntitySearch> objEntitySearchList = new List<EntitySearch> { objEntitySearch };
                 var replacedList = EntitySearch.ReplaceFieldToFilterDataKey(objEntitySearchList, typeof(LookUpLjvLoja));
 
-                replacedList.GetEntityQueryExpression(ref where, ref tmpParameters);
+                replacedList.GetEntityQueryExpression(ref where, tmpParameters);
             }
 
             // With no filter the predicate is "true", which returns every row.
@@ -538,8 +538,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
 
             if (!propertyValue.IsNullOrEmpty())
             {
-                if (objEntitySearch.Expressions.Count > 0) objEntitySearch.Expressions.Add(new EntitySearchExpression { Field = "Condition", Value = "&&" });
-                objEntitySearch.Expressions.Add(new EntitySearchExpression { Field = propertyName, Operator = propertyValue != null && propertyValue is string && ((string)propertyValue).Contains("%") ? "Like" : "==", Value = propertyValue });
+                if (objEntitySearch.Expressions.Count > 0) objEntitySearch.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
+                objEntitySearch.Expressions.Add(new EntitySearchExpression("Field", propertyName)); objEntitySearch.Expressions.Add(new EntitySearchExpression("Operator", propertyValue != null && propertyValue is string && ((string)propertyValue).Contains("%") ? "Like" : "==")); objEntitySearch.Expressions.Add(new EntitySearchExpression("Value", propertyValue));
             }
 
             string where = string.Empty;
@@ -550,7 +550,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
                 List<EntitySearch> objEntitySearchList = new List<EntitySearch> { objEntitySearch };
                 var replacedList = EntitySearch.ReplaceFieldToFilterDataKey(objEntitySearchList, typeof(LookUpPrdSkuProduto));
 
-                replacedList.GetEntityQueryExpression(ref where, ref tmpParameters);
+                replacedList.GetEntityQueryExpression(ref where, tmpParameters);
             }
 
             if (where.IsNullOrEmpty()) where = "true";
@@ -605,8 +605,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
 
             if (!propertyValue.IsNullOrEmpty())
             {
-                if (objEntitySearch.Expressions.Count > 0) objEntitySearch.Expressions.Add(new EntitySearchExpression { Field = "Condition", Value = "&&" });
-                objEntitySearch.Expressions.Add(new EntitySearchExpression { Field = propertyName, Operator = propertyValue != null && propertyValue is string && ((string)propertyValue).Contains("%") ? "Like" : "==", Value = propertyValue });
+                if (objEntitySearch.Expressions.Count > 0) objEntitySearch.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
+                objEntitySearch.Expressions.Add(new EntitySearchExpression("Field", propertyName)); objEntitySearch.Expressions.Add(new EntitySearchExpression("Operator", propertyValue != null && propertyValue is string && ((string)propertyValue).Contains("%") ? "Like" : "==")); objEntitySearch.Expressions.Add(new EntitySearchExpression("Value", propertyValue));
             }
 
             string where = string.Empty;
@@ -617,7 +617,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
                 List<EntitySearch> objEntitySearchList = new List<EntitySearch> { objEntitySearch };
                 var replacedList = EntitySearch.ReplaceFieldToFilterDataKey(objEntitySearchList, typeof(LookUpPrdTabelaPreco));
 
-                replacedList.GetEntityQueryExpression(ref where, ref tmpParameters);
+                replacedList.GetEntityQueryExpression(ref where, tmpParameters);
             }
 
             if (where.IsNullOrEmpty()) where = "true";

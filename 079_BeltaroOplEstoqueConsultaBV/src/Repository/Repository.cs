@@ -4,6 +4,7 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Framework.BV;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
+using Beltaro.Data;
 using System.Configuration;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
@@ -56,7 +57,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
                     _dbContext = new BeltaroAdministrativo(BusinessUserServiceHelper.GetEnvironmentInfo(DatabaseType.Administrativo));
                     _dbContext.Configuration.LazyLoadingEnabled = false;
                     // CommandTimeout is in seconds: 1500 s is 25 minutes.
-                    _dbContext.ObjectContext.CommandTimeout = 1500;
+                    _dbContext.ObjectContext().CommandTimeout = 1500;
 
                     // True when IdGpecon is positive and the user is either not multi-Gpecon or
                     // has an IdGpecon different from IdBeltaro.
@@ -79,7 +80,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
                 {
                     _dbContextOpl = new BeltaroOperacional(BusinessUserServiceHelper.GetEnvironmentInfo(DatabaseType.Operacional));
                     _dbContextOpl.Configuration.LazyLoadingEnabled = false;
-                    _dbContextOpl.ObjectContext.CommandTimeout = 1500;
+                    _dbContextOpl.ObjectContext().CommandTimeout = 1500;
 
                     _hasGpeconControlOpl = (!_dbContextOpl.IsUserMultiGpecon || _dbContextOpl.IdGpecon != _dbContextOpl.IdBeltaro)
                         && _dbContextOpl.IdGpecon > 0;

@@ -9,6 +9,7 @@ using Breeze.WebApi2;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.DataService;
+using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Opl.Estoque.Consulta.BV.Domains;
 using Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio;
 using Beltaro.Opl.Estoque.Consulta.BV.UseCase.ExportacaoRelatorio;
