@@ -123,6 +123,75 @@ namespace Operacional.Estoque.Tests
             Assert.AreEqual("Deposito Loja", deposito.DescDeposito);
         }
 
+        [Test]
+        public void LookupRomaneioItemPendenteRetornoControllerListsWhatIsStillToComeBack()
+        {
+            var rows = Body(Program.Get("BeltaroOperacionalEstoqueLookupRomaneioItemPendenteRetorno/GetLookupRomaneioItemPendenteRetornoByEntitySearchNoAssociations?jEntitySearch=" + Search("STK_ROMANEIO_ITEM.ID_SKU", Program.IdSku2)));
+            var row = rows.Single();
+            Assert.AreEqual(3m, (decimal)row["QtdeRomaneioItemPendente"], "5 sent, 2 back; the item that came all back is left out");
+            Assert.AreEqual(19m, (decimal)row["PrecoUnitario"], "(100 - 10 surcharge + 5 discount) / 5");
+            Assert.AreEqual("11222333000181", (string)row["CnpjCpfFilial"]);
+        }
+
+        [Test]
+        public void LookupRomaneioItemPendenteRetornoFeedFindsAnItemByKey()
+        {
+            var item = new BeltaroOperacionalEstoqueLookupRomaneioItemPendenteRetornoFeedController().GetLookupRomaneioItemPendenteRetornoById(Program.IdItemPendente).Single();
+            Assert.AreEqual(2m, item.QtdeRomaneioItemRetornado);
+        }
+
+        [Test]
+        public void CadastroSortimentoControllerReadsAnAssortmentWithItsSkuLines()
+        {
+            var row = Body(Program.Get("BeltaroOperacionalEstoqueCadastroSortimento/GetStkLojaSortimentoByEntitySearch?jEntitySearch=" + Search("STK_LOJA_SORTIMENTO.DESC_LOJA_SORTIMENTO", "Sortimento de verao"))).Single();
+            var line = row["StkLojaSortimentoSkuList"].Single();
+            Assert.AreEqual("S1", (string)line["CodSku"]);
+            Assert.AreEqual(5m, (decimal)line["QtdeIdeal"]);
+        }
+
+        [Test]
+        public void CadastroSortimentoControllerSavesANewAssortment()
+        {
+            Body(Program.Save("BeltaroOperacionalEstoqueCadastroSortimento", new JObject { ["IdLojaSortimento"] = -1, ["DescLojaSortimento"] = "Sortimento de inverno", ["IdBandeiraRede"] = 1, ["Obs"] = "novo" }, "StkLojaSortimento:#Beltaro.Operacional.Estoque.BV.CadastroSortimento"));
+            using (var db = new BeltaroOperacional())
+                Assert.AreEqual("novo", db.STK_LOJA_SORTIMENTO.Single(s => s.DESC_LOJA_SORTIMENTO == "Sortimento de inverno").OBS);
+        }
+
+        [Test]
+        public void CadastroSortimentoSavesANewAssortmentWithItsSkuLine()
+        {
+            JObject Added(JObject entity, string type)
+            {
+                entity["entityAspect"] = new JObject { ["entityTypeName"] = type + ":#Beltaro.Operacional.Estoque.BV.CadastroSortimento", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() };
+                return entity;
+            }
+            var bundle = new JObject
+            {
+                ["entities"] = new JArray(
+                    Added(new JObject { ["IdLojaSortimento"] = -2, ["DescLojaSortimento"] = "Sortimento de outono", ["IdBandeiraRede"] = 1, ["Obs"] = "" }, "StkLojaSortimento"),
+                    Added(new JObject { ["IdLojaSortimentoSku"] = -3, ["IdLojaSortimento"] = -2, ["IdSku"] = Program.IdSku2, ["CodSku"] = "S2", ["DescSku"] = "Camisa Verde", ["QtdeMinimo"] = 1, ["QtdeMaximo"] = 3, ["QtdeIdeal"] = 2 }, "StkLojaSortimentoSku")),
+                ["saveOptions"] = new JObject()
+            };
+            Body(Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalEstoqueCadastroSortimento/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json")));
+            using (var db = new BeltaroOperacional())
+            {
+                var sortimento = db.STK_LOJA_SORTIMENTO.Single(s => s.DESC_LOJA_SORTIMENTO == "Sortimento de outono");
+                var line = db.STK_LOJA_SORTIMENTO_SKU.Single(l => l.ID_LOJA_SORTIMENTO == sortimento.ID_LOJA_SORTIMENTO);
+                Assert.AreEqual(Program.IdSku2, line.ID_SKU, "the line is saved under the new assortment's key");
+                Assert.AreEqual(2m, line.QTDE_IDEAL);
+            }
+        }
+
+        [Test]
+        public void RomaneioMovEstoqueControllerReadsASlipWithItsItems()
+        {
+            var row = Body(Program.Get("BeltaroOperacionalEstoqueRomaneioMovEstoque/GetStkRomaneioByEntitySearch?jEntitySearch=" + Search("STK_ROMANEIO.NUMERO_ROMANEIO", 1))).Single();
+            Assert.AreEqual("Grupo Centro", (string)row["DescGrupoEconomico"]);
+            var item = row["StkRomaneioItemList"].Single();
+            Assert.AreEqual("S1", (string)item["CodSku"]);
+            Assert.AreEqual("D1", (string)item["CodDeposito"]);
+        }
+
         private class Client : BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque
         {
             public Client(string address, string user, string password) : base(address) =>
@@ -138,6 +207,8 @@ namespace Operacional.Estoque.Tests
         }
 
         [TestCase("BeltaroOperacionalEstoqueCadastroLote/GetStkLote", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalEstoqueCadastroSortimento/GetStkLojaSortimento", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalEstoqueRomaneioMovEstoque/GetStkRomaneio", "rui", "pw2")]
         [TestCase("BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/GetStkSaldoSku", "rui", "pw2")]
         [TestCase("BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/GetStkSaldoSku", "ana", "wrong")]
         public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using Beltaro.Operacional.BM;
@@ -12,8 +13,9 @@ using NUnit.Framework;
 namespace Operacional.Estoque.Tests
 {
     /// <summary>
-    /// Starts the program once and inserts, with the program's own context, a lot, a store with a warehouse, a SKU whose
-    /// balance row says 99 while its finalized slips add 10 and take 3 (a pending slip adds another 50), and a second SKU.
+    /// Starts the program once and inserts, with the program's own context, a business group, a lot, a store with a warehouse, a SKU whose
+    /// balance row says 99 while its finalized slips add 10 and take 3 (a pending slip adds another 50), and a second SKU
+    /// sent out on the pending slip twice (4 all returned; 5 with 2 returned), and a store assortment holding the first SKU.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -24,6 +26,7 @@ namespace Operacional.Estoque.Tests
 
         public static SiteHost Host;
         public static int IdSku, IdSku2, IdDeposito, IdLote;
+        public static long IdItemPendente;
 
         public static Dictionary<string, string> Headers(string user = "ana", string password = "pw1") =>
             new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)) } };
@@ -47,6 +50,7 @@ namespace Operacional.Estoque.Tests
             var day = new DateTime(2024, 5, 6);
             using (var db = new BeltaroOperacional())
             {
+                db.TBC_GRUPO_ECONOMICO.Add(new TBC_GRUPO_ECONOMICO { ID_BELTARO = 1, ID_GPECON = 1, DESC_GRUPO_ECONOMICO = "Grupo Centro", FATOR_CAMBIO = 1 });
                 var pfj = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F10", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Centro Ltda", CNPJ_CPF = "11222333000181", INDICA_FILIAL = true });
                 db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = 1, ID_OPERACAO = 1, ID_FINALIDADE = 1, DESC_OPERACAO_FINALIDADE = "Ajuste", LX_FATOR_STK_MOV_QTDE = 1, LX_FATOR_STK_MOV_VALOR = 1, LX_TIPO_OPERACAO = 1, LX_PROPRIEDADE_STK = 1, LX_TIPO_NF_RELACAO = 1, LX_FINALIDADE_EMISSAO_NF = 1 });
                 db.TBC_UNIDADE_MEDIDA.Add(new TBC_UNIDADE_MEDIDA { ID_BELTARO = 1, ID_UNIDADE_MEDIDA = 7, NOME_UNIDADE = "Unidade", NOME_UNIDADE_PLURAL = "Unidades", SIMBOLO_UNIDADE = "un", LX_GRANDEZA_UNIDADE = 1 });
@@ -71,7 +75,16 @@ namespace Operacional.Estoque.Tests
                     db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, QTDE_ROMANEIO_ITEM = qtde, DATA_STK_MOV = day });
                 }
                 db.SaveChanges();
-                IdSku = sku.ID_SKU; IdSku2 = sku2.ID_SKU; IdDeposito = deposito.ID_STK_DEPOSITO; IdLote = lote.ID_STK_LOTE;
+                // Items sent out on the pending slip: one came all back, the other has 3 of 5 still to come back.
+                var enviado = db.STK_ROMANEIO.Single(r => r.NUMERO_ROMANEIO == 3);
+                db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = enviado.ID_STK_ROMANEIO, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 4, QTDE_ROMANEIO_ITEM_RETORNADO = 4, DATA_STK_MOV = day });
+                var pendente = db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = enviado.ID_STK_ROMANEIO, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 5, QTDE_ROMANEIO_ITEM_RETORNADO = 2, VALOR_ROMANEIO_ITEM = 100, VALOR_ACRESCIMO_ITEM = 10, VALOR_DESCONTO_ITEM = 5, DATA_STK_MOV = day });
+                db.SaveChanges();
+                var sortimento = db.STK_LOJA_SORTIMENTO.Add(new STK_LOJA_SORTIMENTO { ID_BELTARO = 1, ID_BANDEIRA_REDE = 1, DESC_LOJA_SORTIMENTO = "Sortimento de verao", OBS = "" });
+                db.SaveChanges();
+                db.STK_LOJA_SORTIMENTO_SKU.Add(new STK_LOJA_SORTIMENTO_SKU { ID_BELTARO = 1, ID_LOJA_SORTIMENTO = sortimento.ID_LOJA_SORTIMENTO, ID_SKU = sku.ID_SKU, QTDE_MINIMO = 2, QTDE_MAXIMO = 10, QTDE_IDEAL = 5, DATA_ATUALIZACAO = day });
+                db.SaveChanges();
+                IdSku = sku.ID_SKU; IdSku2 = sku2.ID_SKU; IdDeposito = deposito.ID_STK_DEPOSITO; IdLote = lote.ID_STK_LOTE; IdItemPendente = pendente.ID_STK_ROMANEIO_ITEM;
             }
         }
 

@@ -450,7 +450,7 @@ namespace Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : id,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? map[entry.Entity] : id
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)map[entry.Entity] : id
 								});
 							}
 						}

@@ -12,7 +12,6 @@ using Beltaro.Operacional.Estoque.BV.Domains;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.ArtigoPreco.BV;
 
 
 namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
