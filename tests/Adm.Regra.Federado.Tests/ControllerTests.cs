@@ -24,6 +24,10 @@ namespace Adm.Regra.Federado.Tests
         [TestCase("OperacaoFinalidade/GetLcfOperacaoRelacionada", "DescOperacaoFinalidade", "Venda para revenda")]
         [TestCase("CadastroImpostoEmbutido/GetLcfImpostoEmbutido", "ChaveIbpt", "A1B2,C3D4")]
         [TestCase("CadastroReferenciaCruzadaUFxIBSCBS/GetLcfRtAliqUf", "SiglaUf", "RJ,SP")]
+        [TestCase("FormulaImposto/GetLcfFormula", "DescFormula", "Base ICMS,Base IPI")]
+        [TestCase("AgrupaRegraPFJ/GetLcfAgrupadorRegraPfj", "CodAgrupadorRegra", "J1,J2")]
+        [TestCase("RegraCfop/GetLcfRegraCfop", "CodCfop", "1.102")]
+        [TestCase("CadastroBeneficioFiscal/GetLcfCodigoBeneficioFiscal", "CodBeneficioFiscal", "RJ810002,SP810001")]
         public void ScreenListsTheRegisterWithItsLookups(string action, string field, string expected)
         {
             Assert.AreEqual(expected, Codes(Program.Get("BeltaroAdmRegraFederado" + action), field));
@@ -42,6 +46,8 @@ namespace Adm.Regra.Federado.Tests
         [TestCase("OperacaoFinalidadeOData/LcfOperacaoRelacionadaParentComposition", "DescOperacaoFinalidade", "Venda para revenda")]
         [TestCase("CadastroImpostoEmbutidoOData/LcfImpostoEmbutido", "CodClassifFiscal", ",61091000")]
         [TestCase("CadastroReferenciaCruzadaUFxIBSCBSOData/LcfRtAliqUf", "SiglaUf1", ",RJ")]
+        [TestCase("FormulaImpostoOData/LcfFormula(1)/LcfFormulaItemList", "LxOperadorName", "Multiplicação")]
+        [TestCase("CadastroBeneficioFiscalOData/LcfCodigoBeneficioFiscal(2)", "DescUf", "Rio de Janeiro")]
         public void FeedServesTheRegister(string path, string field, string expected)
         {
             Assert.AreEqual(expected, Codes(Program.Get("BeltaroAdmRegraFederado" + path), field));

@@ -4,6 +4,8 @@ using System.ComponentModel.Design;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial;
+using Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ;
+using Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal;
 using Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras;
 using Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido;
 using Beltaro.Adm.Regra.Federado.BV.CadastroPrazoRetornoOperacaoFinalidade;
@@ -12,9 +14,11 @@ using Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita;
 using Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada;
 using Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST;
 using Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI;
+using Beltaro.Adm.Regra.Federado.BV.FormulaImposto;
 using Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao;
 using Beltaro.Adm.Regra.Federado.BV.Operacao;
 using Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade;
+using Beltaro.Adm.Regra.Federado.BV.RegraCfop;
 using Beltaro.Adm.Regra.Federado.BV.TipoDocumento;
 using Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao;
 using Beltaro.Federado.BM;
@@ -51,6 +55,10 @@ namespace Adm.Regra.Federado.Tests
         [TestCase(typeof(CadastroPrazoRetornoOperacaoFinalidadeDomainService), "GetLcfOperacaoPrazoRetorno", "DescUf", ",Sao Paulo")]
         [TestCase(typeof(CadastroImpostoEmbutidoDomainService), "GetLcfImpostoEmbutido", "SiglaUf", "SP,SP")]
         [TestCase(typeof(CadastroReferenciaCruzadaUFxIBSCBSDomainService), "GetLcfRtAliqUf", "DescUf", "Rio de Janeiro,Sao Paulo")]
+        [TestCase(typeof(FormulaImpostoDomainService), "GetLcfFormulaItem", "DescImposto", "Circulacao")]
+        [TestCase(typeof(AgrupaRegraPFJDomainService), "GetLcfAgrupadorRegraPfj", "DescAgrupadorRegra", "Clientes PJ,Fornecedores")]
+        [TestCase(typeof(RegraCfopDomainService), "GetLcfRegraCfop", "DescFinalidade", "Revenda")]
+        [TestCase(typeof(CadastroBeneficioFiscalDomainService), "GetLcfCodigoBeneficioFiscal", "SiglaUf", "RJ,SP")]
         public void ServiceReadsTheRegisterWithItsJoinedFields(Type service, string query, string field, string expected)
         {
             var rows = (IEnumerable)service.GetMethod(query, Type.EmptyTypes).Invoke(Activator.CreateInstance(service, Program.Headers()), null);
@@ -88,6 +96,73 @@ namespace Adm.Regra.Federado.Tests
         {
             var error = Assert.Catch(() => Submit(new TipoDocumentoXOperacaoDomainService(Program.Headers()), new MvdDocTipoOperacao { IdOperacao = 1, IdDocumentoTipo = 1 }));
             StringAssert.Contains("Já existe um documento tipo operação", error.Message);
+        }
+
+        [Test]
+        public void AgrupaRegraPFJSavesANewGroupingAsAPartyGrouping()
+        {
+            Assert.IsTrue(Submit(new AgrupaRegraPFJDomainService(Program.Headers()), new LcfAgrupadorRegraPfj { IdPais = 1, CodAgrupadorRegra = "J3", DescAgrupadorRegra = "Transportadoras" }));
+            using (var db = new BeltaroFederado())
+            {
+                var row = db.LCF_AGRUPADOR_REGRA_PFJ.Single(a => a.COD_AGRUPADOR_REGRA == "J3");
+                db.LCF_AGRUPADOR_REGRA_PFJ.Remove(row);
+                db.SaveChanges();
+                Assert.AreEqual("Transportadoras", row.DESC_AGRUPADOR_REGRA);
+            }
+        }
+
+        [Test]
+        public void BeneficioFiscalSavesANewCode()
+        {
+            Assert.IsTrue(Submit(new CadastroBeneficioFiscalDomainService(Program.Headers()), new LcfCodigoBeneficioFiscal { IdCodigoBeneficioFiscal = 3, CodBeneficioFiscal = "SP810003", DescBeneficioFiscal = "Diferimento", IdUf = 1 }));
+            using (var db = new BeltaroFederado())
+            {
+                var row = db.LCF_CODIGO_BENEFICIO_FISCAL.Single(b => b.ID_CODIGO_BENEFICIO_FISCAL == 3);
+                db.LCF_CODIGO_BENEFICIO_FISCAL.Remove(row);
+                db.SaveChanges();
+                Assert.AreEqual("Diferimento", row.DESC_BENEFICIO_FISCAL);
+            }
+        }
+
+        [Test]
+        public void ACfopRuleIsSavedWithTheScoreOfTheCriteriaItFills()
+        {
+            Assert.IsTrue(Submit(new RegraCfopDomainService(Program.Headers()), new LcfRegraCfop { IdRegraCfop = 5, IdPais = 1, IdOperacao = 1, IdFinalidadeItemFiscal = 1, DataInicioVigencia = new DateTime(2025, 1, 1) }));
+            using (var db = new BeltaroFederado())
+            {
+                var row = db.LCF_REGRA_CFOP.Single(r => r.ID_REGRA_CFOP == 5);
+                db.LCF_REGRA_CFOP.Remove(row);
+                db.SaveChanges();
+                Assert.AreEqual(10 + 8 + 7, row.PONTUACAO);
+            }
+        }
+
+        [Test]
+        public void FormulaSavesWithTheItemsThatCarryItsKey()
+        {
+            using (var service = new FormulaImpostoDomainService(Program.Headers()))
+            {
+                service.Initialize(new DomainServiceContext(new ServiceContainer(), DomainOperationType.Submit));
+                var changeSet = new ChangeSet(new[] {
+                    new ChangeSetEntry(0, new LcfFormula { IdFormula = 7, DescFormula = "Base ST" }, null, DomainOperation.Insert),
+                    new ChangeSetEntry(1, new LcfFormulaItem { IdFormula = 7, IdImposto = 1, LxCampo = "VALOR_ITEM", LxOperador = "+", Ordem = 1 }, null, DomainOperation.Insert) });
+                Assert.IsTrue(service.Submit(changeSet) && !changeSet.HasError);
+            }
+            using (var db = new BeltaroFederado())
+            {
+                var item = db.LCF_FORMULA_ITEM.Single(i => i.ID_FORMULA == 7);
+                db.LCF_FORMULA_ITEM.Remove(item);
+                db.LCF_FORMULA.Remove(db.LCF_FORMULA.Single(f => f.ID_FORMULA == 7));
+                db.SaveChanges();
+                Assert.AreEqual("+", item.LX_OPERADOR);
+            }
+        }
+
+        [Test]
+        public void AFormulaWithAKeyAlreadyStoredIsRefused()
+        {
+            var error = Assert.Catch(() => Submit(new FormulaImpostoDomainService(Program.Headers()), new LcfFormula { IdFormula = 1, DescFormula = "Outra" }));
+            StringAssert.Contains("Este Id já existe", error.Message);
         }
 
         [Test]

@@ -25,6 +25,10 @@ namespace Adm.Regra.Federado.Tests
         [TestCase(typeof(OperacaoFinalidadeDataSource), "GetLocalLcfOperacaoFinalidade", "LCF_OPERACAO_FINALIDADE.ID_OPERACAO_FINALIDADE", 2, "DescOperacaoFinalidade", "Compra para revenda")]
         [TestCase(typeof(CadastroImpostoEmbutidoDataSource), "GetLocalLcfImpostoEmbutido", "LCF_IMPOSTO_EMBUTIDO.CHAVE_IBPT", "A1B2", "DescClassifFiscal", "Camisetas de algodao")]
         [TestCase(typeof(CadastroReferenciaCruzadaUFxIBSCBSDataSource), "GetLocalLcfRtAliqUf", "LCF_RT_ALIQ_UF.ID_RT_ALIQ_UF", 2, "DescUf", "Rio de Janeiro")]
+        [TestCase(typeof(FormulaImpostoDataSource), "GetLocalLcfFormula", "LCF_FORMULA.INATIVO", true, "DescFormula", "Base IPI")]
+        [TestCase(typeof(AgrupaRegraPFJDataSource), "GetLocalLcfAgrupadorRegraPfj", "LCF_AGRUPADOR_REGRA_PFJ.COD_AGRUPADOR_REGRA", "J2", "DescAgrupadorRegra", "Fornecedores")]
+        [TestCase(typeof(RegraCfopDataSource), "GetLocalLcfRegraCfop", "LCF_REGRA_CFOP.ID_REGRA_CFOP", 1, "DescOperacao", "Compra")]
+        [TestCase(typeof(CadastroBeneficioFiscalDataSource), "GetLocalLcfCodigoBeneficioFiscal", "LCF_CODIGO_BENEFICIO_FISCAL.COD_BENEFICIO_FISCAL", "RJ810002", "DescBeneficioFiscal", "Reducao de base")]
         public void ReportListsTheRowsOfTheFilter(System.Type dataSource, string member, string field, object value, string shown, string expected)
         {
             var filter = new JArray(new JObject { ["Field"] = field, ["Operator"] = "==", ["Value"] = JToken.FromObject(value) }).ToString();

@@ -264,7 +264,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
 
             // A null context falls back to the parameterless Initialize.
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 this.Initialize(context);
 
@@ -286,7 +286,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
             }
 
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 this.Initialize(context);
 

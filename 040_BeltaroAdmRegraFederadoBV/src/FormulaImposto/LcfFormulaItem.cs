@@ -896,8 +896,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
             // The whole chain is an IQueryable, so the filter, the projection and the OrderBy all
             // run as one store query when the result is enumerated, not here. dynQuery is a
             // Dynamic LINQ string whose placeholders are bound positionally from parameters, so
-            // the parameter list must match the order the query string expects.
-            var result = context.LCF_FORMULA_ITEM.Where(dynQuery, parameters.ToArray())
+            // the parameter list must match the order the query string expects. The unfiltered queries pass
+            // neither, which lists every item.
+            var result = context.LCF_FORMULA_ITEM.Where(dynQuery ?? "true", (parameters ?? new List<System.Data.Entity.Core.Objects.ObjectParameter>()).ToArray())
                                 .Select(e => new { LCF_FORMULA_ITEM = e, LCF_FORMULA = e.LCF_FORMULA })
                                 .Select(p => new LcfFormulaItem
                                 {

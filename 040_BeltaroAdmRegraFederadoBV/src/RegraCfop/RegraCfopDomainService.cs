@@ -356,7 +356,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraCfop {
                 if (!OnValidatingChanges(changeSet))
                     return false;
                 
-                Dictionary<Object, Object> tempEntities = new Dictionary<Object, Object>();
+                Dictionary<Object, String> tempEntities = new Dictionary<Object, String>();
                 
                 // Before saving, each entity's key is captured as a string. For an insert this is
                 // the temporary key the client sent, which the server replaces on save.

@@ -158,7 +158,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 		[HttpGet]
 		public IQueryable<LookUpGeoPais> GetLookUpGeoPaisByEntitySearch(string propertyName, string jEntitySearch)
 		{
-			return repository.Context.GetLookUpGeoPaisByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, apenasViewsComunsOuEstado: true));
+			return repository.Context.GetLookUpGeoPaisByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
 		}
 		#endregion
 
@@ -209,7 +209,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 			var jEntitySearch = parameters[0];
 			var jExpressionTranslated = parameters[1];
 			var columnsToExport = parameters[2];
-			var columnsToExportDictionary = columnsToExport.ConvertToDictionary(separator: ",", qualifierOfValueStart: "[", properties: ":", qualifierOfValueEnd: "]");
+			var columnsToExportDictionary = columnsToExport.ConvertToDictionary(",", "[", ":", "]");
 
 			var translatedEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfAgrupadorRegraPfj), jEntitySearch);
 			var entitiesToExport = repository.Context.GetLcfAgrupadorRegraPfjByEntitySearchNoAssociations(translatedEntitySearch, jEntitySearch).OrderBy("IdAgrupadorRegra asc");
@@ -248,7 +248,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 			var columnsToExport = parameters[3];
 			var serviceBusUrl = parameters[4];
 			var hasMedia = Convert.ToBoolean(parameters[5]);
-			var columnsToExportDictionary = columnsToExport.ConvertToDictionary(separator: ",", qualifierOfValueStart: "[", properties: ":", qualifierOfValueEnd: "]");
+			var columnsToExportDictionary = columnsToExport.ConvertToDictionary(",", "[", ":", "]");
 
 			var translatedQueryParameter = EntitySearch.ParseFromJEntitySearch(typeof(LcfAgrupadorRegraPfj), jQueryExpression);
 			var entitiesToExport = repository.Context.GetLcfAgrupadorRegraPfjByEntitySearchNoAssociations(translatedQueryParameter, jQueryExpression);
