@@ -1,7 +1,6 @@
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.Compra.BV.PedidoConsumivel;
 using Beltaro.Operacional.Compra.BV.SugestaoCompra;
-using Beltaro.Operacional.Compra.BV.SugestaoCompras;
 using Beltaro.Operacional.Compra.BV;
 using Beltaro.Tools;
 using System;

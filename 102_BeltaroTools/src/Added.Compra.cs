@@ -40,3 +40,15 @@ namespace Beltaro.Tools
         public string DisplayGroupField { get; set; }
     }
 }
+
+namespace Beltaro.Tools
+{
+    /// <summary>The web cache written through its key with an expiry and a region (key.AddWebCache(value, hours, region)).</summary>
+    public static class WebCacheKeyRegionExtension
+    {
+        public static void AddWebCache(this string key, object value, int expirationHours, string region)
+        {
+            WebCacheHelper.AddWebCache(key, value, expirationHours, region);
+        }
+    }
+}

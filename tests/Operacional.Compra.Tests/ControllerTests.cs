@@ -121,6 +121,54 @@ namespace Operacional.Compra.Tests
             CollectionAssert.AreEqual(new[] { "Em Processamento", "Erro", "Concluído" }, rows.OrderBy(r => (int)r["IdGalralioPedidoLote"]).Select(r => (string)r["StatusCriacao"]));
         }
 
+        [Test]
+        public void SugestaoCompraListsTheAssortmentsWithTheSuggestionDefaultsAndTheirSkuLines()
+        {
+            var head = Get("BeltaroOperacionalCompraSugestaoCompra/GetStkLojaSortimento").Single();
+            var line = Get("BeltaroOperacionalCompraSugestaoCompra/GetStkLojaSortimentoSku").Single();
+
+            Assert.AreEqual(new object[] { Sortimento, "Sortimento Verão", 1, 0 }, new object[] { (int)head["IdLojaSortimento"], (string)head["DescLojaSortimento"], (int)head["FatorProjecao"], (int)head["MetodoCalculo"] });
+            Assert.AreEqual(new object[] { Sortimento, "Camisa Azul", 2m, 6m, 12m }, new object[] { (int)line["IdLojaSortimento"], (string)line["DescSku"], (decimal)line["QtdeMinimo"], (decimal)line["QtdeIdeal"], (decimal)line["QtdeMaximo"] });
+        }
+
+        [Test]
+        public void SugestaoCompraSavesTheObservationOfAnAssortment()
+        {
+            var head = (JObject)Get("BeltaroOperacionalCompraSugestaoCompra/GetStkLojaSortimentoNoAssociations").Single();
+            head["Obs"] = "reposição quinzenal";
+            using (var response = Save("BeltaroOperacionalCompraSugestaoCompra", head, "StkLojaSortimento:#Beltaro.Operacional.Compra.BV.SugestaoCompra", "Modified", new JObject { ["Obs"] = "reposição semanal" }))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroOperacional())
+            {
+                var row = db.STK_LOJA_SORTIMENTO.Single(s => s.ID_LOJA_SORTIMENTO == Sortimento);
+                Assert.AreEqual(new[] { "reposição quinzenal", "Sortimento Verão" }, new[] { row.OBS, row.DESC_LOJA_SORTIMENTO });
+                row.OBS = "reposição semanal";
+                db.SaveChanges();
+            }
+        }
+
+        [Test]
+        public void PedidoConsumivelHasNoOrdersOfItsOwnTheyLiveInTheErp()
+        {
+            Assert.IsEmpty(Get("BeltaroOperacionalCompraPedidoConsumivel/GetPedidoConsumivel"));
+            Assert.IsEmpty(Get("BeltaroOperacionalCompraPedidoConsumivelOData/PedidoConsumivel"));
+        }
+
+        // Without the ERP's address (setting URL_ERP_NEO_API) neither the search nor the sending of an order reaches out.
+        [TestCase("BuscaPedidos", "{\"Pedido\":\"10\"}")]
+        [TestCase("PostPedido", "{\"Cnpj\":\"1\",\"Filial\":\"F\",\"EnvioPedidoItens\":[]}")]
+        public void PedidoConsumivelRefusesToCallTheErpWithoutItsAddress(string action, string body)
+        {
+            using (var response = Host.Send(HttpMethod.Post, "BeltaroOperacionalCompraPedidoConsumivel/" + action, "ana", "pw1", new StringContent(body, System.Text.Encoding.UTF8, "application/json")))
+            {
+                Assert.AreNotEqual(HttpStatusCode.OK, response.StatusCode);
+                StringAssert.Contains("Parâmetro url não configurado", response.Content.ReadAsStringAsync().Result);
+            }
+        }
+
+        [TestCase("BeltaroOperacionalCompraSugestaoCompraOData/StkLojaSortimento", "DescLojaSortimento", "Sortimento Verão")]
+        [TestCase("BeltaroOperacionalCompraSugestaoCompraOData/StkLojaSortimentoSkuParentComposition", "DescLojaSortimento", "Sortimento Verão")]
         [TestCase("BeltaroOperacionalCompraCadastroStatusPedidoOData/GalralioPedidoStatus", "DescStatus", "Cancelado")]
         [TestCase("BeltaroOperacionalCompraAlteracaoStatusPedidoItemOData/GalralioPedidoItem", "DescSku", "Camisa Azul")]
         [TestCase("BeltaroOperacionalCompraModalMonitorPedidoCompraLoteOData/GalralioPedidoLote", "Log", "SKU inexistente")]
@@ -136,6 +184,7 @@ namespace Operacional.Compra.Tests
         [TestCase("BeltaroOperacionalCompraAlteracaoStatusPedidoItem/GetGalralioPedidoItem", "rui", "pw2")]
         [TestCase("BeltaroOperacionalCompraModalMonitorPedidoCompraLote/GetGalralioPedidoLote", "rui", "pw2")]
         [TestCase("BeltaroOperacionalCompraLogPedidoOData/AdtLogOcorrenciaDetalhe", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalCompraSugestaoCompra/GetStkLojaSortimentoSku", "rui", "pw2")]
         public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
         {
             using (var response = Host.Send(HttpMethod.Get, path, user, password))

@@ -6,7 +6,9 @@ using Beltaro.Tools;
 using NUnit.Framework;
 using Cadastro = Beltaro.Operacional.Compra.BV.CadastroStatusPedido;
 using Log = Beltaro.Operacional.Compra.BV.LogPedido;
+using Consumivel = Beltaro.Operacional.Compra.BV.PedidoConsumivel;
 using Monitor = Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote;
+using Sugestao = Beltaro.Operacional.Compra.BV.SugestaoCompra;
 
 namespace Operacional.Compra.Tests
 {
@@ -53,6 +55,41 @@ namespace Operacional.Compra.Tests
             var rows = new Monitor.ModalMonitorPedidoCompraLoteDomainService(Program.Headers()) { IsSecure = true }.GetGalralioPedidoLoteByEntitySearchNoAssociations(serialized).ToList();
 
             CollectionAssert.AreEqual(logs, rows.Select(r => r.Log));
+        }
+
+        [Test]
+        public void SugestaoCompraLoadsTheSkuLinesOfAnAssortment()
+        {
+            var service = new Sugestao.SugestaoCompraDomainService(Program.Headers());
+            var head = service.GetStkLojaSortimentoByKey(Program.Sortimento);
+
+            head.FillDetails(service);
+
+            Assert.AreEqual(new[] { 12m }, head.StkLojaSortimentoSkuList.Select(l => l.QtdeMaximo));
+        }
+
+        [TestCase("Sortimento Verão", 1)]
+        [TestCase("Sortimento Inverno", 0)]
+        public void SugestaoCompraSearchesTheAssortmentsByDescription(string description, int expected)
+        {
+            var search = new EntitySearch("StkLojaSortimento");
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "DescLojaSortimento"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, description));
+            var serialized = SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { search });
+
+            var rows = new Sugestao.SugestaoCompraDomainService(Program.Headers()).GetPagedStkLojaSortimento(serialized, 0, 10).ToList();
+
+            Assert.AreEqual(expected, rows.Count);
+        }
+
+        [Test]
+        public void PedidoConsumivelGivesTheClientABlankOrderWithOneBlankLine()
+        {
+            var order = new Consumivel.PedidoConsumivelDomainService(Program.Headers()).ClearPedidoConsumivel().Single();
+
+            Assert.AreEqual(1, order.PedidoConsumivelItensList.Count());
+            Assert.IsNull(order.PedidoConsumivelItensList.Single().NumeroPedido);
         }
 
         [Test]

@@ -16,7 +16,8 @@ namespace Operacional.Compra.Tests
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, the purchase statuses of tenant 1 (one of
     /// tenant 2), a supplier, a store, a SKU, one order of tenant 1 with a line of 10 units (4 received) and a line of 5 units that the save tests
-    /// change, three imported order batches (pending, failed, done) and one log line of the order.
+    /// change, three imported order batches (pending, failed, done), one log line of the order and a store assortment with the SKU
+    /// (minimum 2, ideal 6, maximum 12).
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -26,7 +27,7 @@ namespace Operacional.Compra.Tests
             "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}]}";
 
         public static SiteHost Host;
-        public static int Elaboracao, Cancelado, Pedido, Item, ItemSave;
+        public static int Elaboracao, Cancelado, Pedido, Item, ItemSave, Sortimento;
 
         public static Dictionary<string, string> Headers(string user = "ana", string password = "pw1") =>
             new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)) } };
@@ -83,7 +84,11 @@ namespace Operacional.Compra.Tests
                 var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = 77, ID_FILIAL_PFJ = 10, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = day, DATA_STK_MOV = day });
                 db.SaveChanges();
                 db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = 1, QTDE_ROMANEIO_ITEM = 4, VALOR_ROMANEIO_ITEM = 100, ID_GALRALIO_PEDIDO_ITEM = item.ID_GALRALIO_PEDIDO_ITEM, DATA_STK_MOV = day });
+                var sortimento = db.STK_LOJA_SORTIMENTO.Add(new STK_LOJA_SORTIMENTO { ID_BELTARO = 1, ID_BANDEIRA_REDE = 1, DESC_LOJA_SORTIMENTO = "Sortimento Verão", OBS = "reposição semanal" });
                 db.SaveChanges();
+                db.STK_LOJA_SORTIMENTO_SKU.Add(new STK_LOJA_SORTIMENTO_SKU { ID_BELTARO = 1, ID_LOJA_SORTIMENTO = sortimento.ID_LOJA_SORTIMENTO, ID_SKU = sku.ID_SKU, QTDE_MINIMO = 2, QTDE_IDEAL = 6, QTDE_MAXIMO = 12, DATA_ATUALIZACAO = day });
+                db.SaveChanges();
+                Sortimento = sortimento.ID_LOJA_SORTIMENTO;
                 ItemSave = itemSave.ID_GALRALIO_PEDIDO_ITEM;
                 Elaboracao = elaboracao.ID_PEDIDO_STATUS; Cancelado = cancelado.ID_PEDIDO_STATUS; Pedido = pedido.ID_GALRALIO_PEDIDO; Item = item.ID_GALRALIO_PEDIDO_ITEM;
             }

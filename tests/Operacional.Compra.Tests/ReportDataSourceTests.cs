@@ -15,7 +15,19 @@ namespace Operacional.Compra.Tests
         [TestCase(typeof(CadastroStatusPedidoDataSource), "GetLocalGalralioPedidoStatus", "DescStatus", "Cancelado")]
         [TestCase(typeof(AlteracaoStatusPedidoItemDataSource), "GetLocalGalralioPedidoItem", "DescSku", "Camisa Azul")]
         [TestCase(typeof(CancelamentoPedidoItemDataSource), "GetLocalGalralioPedidoItem", "DescLoja", "Loja Centro")]
+        [TestCase(typeof(SugestaoCompraDataSource), "GetLocalStkLojaSortimentoSkuParentComposition", "DescLojaSortimento", "Sortimento Verão")]
         public void DataSourceFeedsTheReportWithTheCallersRows(Type dataSource, string member, string field, string expected)
+        {
+            Assert.That(Fetch(dataSource, member).Select(r => (string)JObject.FromObject(r)[field]), Does.Contain(expected));
+        }
+
+        [Test]
+        public void PedidoConsumivelDataSourceFindsNoOrdersTheyLiveInTheErp()
+        {
+            Assert.IsEmpty(Fetch(typeof(PedidoConsumivelDataSource), "GetLocalPedidoConsumivel"));
+        }
+
+        private static object[] Fetch(Type dataSource, string member)
         {
             var definition = new Telerik.Reporting.Report();
             definition.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "JqueryExpression", Value = "" });
@@ -25,8 +37,7 @@ namespace Operacional.Compra.Tests
             object rows;
             try { rows = method.Invoke(Activator.CreateInstance(dataSource), new object[] { report }); }
             catch (TargetInvocationException e) { throw e.InnerException; }
-
-            Assert.That(((IEnumerable)rows).Cast<object>().Select(r => (string)JObject.FromObject(r)[field]), Does.Contain(expected));
+            return ((IEnumerable)rows).Cast<object>().ToArray();
         }
     }
 }

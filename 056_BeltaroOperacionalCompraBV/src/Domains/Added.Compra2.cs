@@ -55,3 +55,32 @@ namespace Beltaro.Operacional.Compra.BV.Domains
         }
     }
 }
+
+namespace Beltaro.Operacional.Compra.BV.Domains
+{
+    /// <summary>Replenishment calculation methods of the purchase suggestion (MetodoCalculo). Inferred: codes and
+    /// names from the suggestion's MetodoCalculoReposicao (1 sales of the period, 2 minimum stock, 3 ideal stock,
+    /// 4 calculated ideal stock); the texts are inferred.</summary>
+    public class LX_METODO_CALCULO
+    {
+        public static Dictionary<string, string> GetValues()
+        {
+            var retorno = new Dictionary<string, string>();
+            retorno.Add("1", "Vendas do Período");
+            retorno.Add("2", "Estoque Mínimo");
+            retorno.Add("3", "Estoque Ideal");
+            retorno.Add("4", "Estoque Ideal Calculado");
+            return retorno;
+        }
+
+        public static Dictionary<string, string> GetNames()
+        {
+            var retorno = new Dictionary<string, string>();
+            retorno.Add("1", "VendasPeriodo");
+            retorno.Add("2", "EstoqueMinimo");
+            retorno.Add("3", "EstoqueIdeal");
+            retorno.Add("4", "EstoqueIdealCalculado");
+            return retorno;
+        }
+    }
+}

@@ -400,7 +400,7 @@ if (anyChangeSetAdjusted) changeSet = new ChangeSet(changeSet.ChangeSetEntries.W
 								{ 
 									EntityTypeName = type.FullName, 
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue, 
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? trackedItems[entry.Entity] : keyValue
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)trackedItems[entry.Entity] : keyValue
 								});
 							}
 						}

@@ -1,6 +1,7 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
+using Beltaro.Data;
 using Beltaro.DataService;
 using Beltaro.LinqExtensions;
 using Beltaro.LinqExtensions.Dynamic;
@@ -29,6 +30,8 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Web;
 using System.Web.Http;
+using LJV_LOJA = Beltaro.Operacional.BM.LJV_LOJA;
+using TBC_PFJ = Beltaro.Operacional.BM.TBC_PFJ;
 
 namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 {
