@@ -29,7 +29,7 @@ namespace Beltaro.Tools
         public object GetExpressionValue(string field, ExpressionType type)
         {
             var operators = ExpressionOperators[(int)type];
-            var match = GetConditions().FirstOrDefault(c => string.Equals(c.Field, field, StringComparison.OrdinalIgnoreCase)
+            var match = GetConditions(true).FirstOrDefault(c => string.Equals(c.Field, field, StringComparison.OrdinalIgnoreCase)
                 && operators.Contains((c.Operator ?? "==").Trim(), StringComparer.OrdinalIgnoreCase));
             return match == null ? null : match.Value;
         }

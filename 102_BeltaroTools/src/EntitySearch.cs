@@ -364,8 +364,11 @@ namespace Beltaro.Tools
             return s != null && Connectors.Contains(s.Trim().ToLowerInvariant());
         }
 
-        /// <summary>Reads the tokens by position: a field, its operator and its value; a logical token joins two conditions.</summary>
-        public List<EntitySearchCondition> GetConditions()
+        /// <summary>
+        /// Reads the tokens by position: a field, its operator and its value; a logical token joins two conditions.
+        /// Conditions with an Excluded token are left out unless includeExcluded.
+        /// </summary>
+        public List<EntitySearchCondition> GetConditions(bool includeExcluded = false)
         {
             var result = new List<EntitySearchCondition>();
             EntitySearchCondition current = null;
@@ -394,7 +397,7 @@ namespace Beltaro.Tools
                 else
                 {
                     current.Value = token.Value;
-                    if (!(excluded || token.Excluded)) result.Add(current);
+                    if (includeExcluded || !(excluded || token.Excluded)) result.Add(current);
                     step = 0;
                 }
                 excluded |= token.Excluded;
@@ -420,25 +423,21 @@ namespace Beltaro.Tools
         /// <summary>The value compared with field in its occurrence-th condition (1 = first), or null.</summary>
         public object GetExpressionValue(string field, int occurrence = 1)
         {
-            var match = GetConditions().Where(c => string.Equals(c.Field, field, StringComparison.OrdinalIgnoreCase)).Skip(Math.Max(0, occurrence - 1)).FirstOrDefault();
+            var match = GetConditions(true).Where(c => string.Equals(c.Field, field, StringComparison.OrdinalIgnoreCase)).Skip(Math.Max(0, occurrence - 1)).FirstOrDefault();
             return match == null ? null : match.Value;
         }
 
-        /// <summary>Removes the conditions whose "EntityName|Field" is in excludedFilters.</summary>
+        /// <summary>
+        /// Marks the field tokens whose "EntityName|Field" is in excludedFilters as Excluded: the query built from the
+        /// conditions (GetConditions) leaves them out, while the business filters, which read the tokens, still apply them.
+        /// </summary>
         public static void AdjustExcludedFilters(List<EntitySearch> entitySearches, List<string> excludedFilters)
         {
             if (entitySearches == null || excludedFilters == null || excludedFilters.Count == 0) return;
             foreach (var search in entitySearches)
-            {
-                var conditions = search.GetConditions();
-                var kept = conditions.Where(c => !excludedFilters.Contains(search.EntityName + "|" + c.Field)).ToList();
-                if (kept.Count != conditions.Count)
-                {
-                    if (kept.Count > 0) kept[0].Connector = null;
-                    search.SetConditions(kept);
-                }
-            }
-            entitySearches.RemoveAll(s => s.Expressions.Count == 0);
+                foreach (var token in search.Expressions ?? new List<EntitySearchExpression>())
+                    if (token.Name == EntitySearchExpressionName.Field && excludedFilters.Contains(search.EntityName + "|" + System.Convert.ToString(token.Value, CultureInfo.InvariantCulture)))
+                        token.Excluded = true;
         }
 
         /// <summary>

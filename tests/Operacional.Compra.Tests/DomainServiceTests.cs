@@ -83,6 +83,21 @@ namespace Operacional.Compra.Tests
             Assert.AreEqual(expected, rows.Count);
         }
 
+        [TestCase(0, 1)]
+        [TestCase(1, 0)]
+        public void SugestaoCompraFiltersTheAssortmentsOnAnExcludedFieldInMemory(int metodoCalculo, int expected)
+        {
+            var search = new EntitySearch("StkLojaSortimento");
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "MetodoCalculo"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, metodoCalculo));
+            var serialized = SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { search });
+
+            var rows = new Sugestao.SugestaoCompraDomainService(Program.Headers()).GetPagedStkLojaSortimento(serialized, 0, 10).ToList();
+
+            Assert.AreEqual(expected, rows.Count);
+        }
+
         [Test]
         public void PedidoConsumivelGivesTheClientABlankOrderWithOneBlankLine()
         {
