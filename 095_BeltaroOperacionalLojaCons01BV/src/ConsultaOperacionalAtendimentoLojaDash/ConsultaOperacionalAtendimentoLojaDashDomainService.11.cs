@@ -11,6 +11,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
+    using MetaCondition = bool[];
 
     public partial class ConsultaOperacionalAtendimentoLojaDashDomainService : DomainService, Beltaro.Data.IDataServiceContext {
         

@@ -256,8 +256,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         private static IEnumerable<EntitySearchCondition> LookUpConditions(string serializedEntitySearch)
         {
             if (serializedEntitySearch.IsNullOrEmpty()) return new EntitySearchCondition[0];
-            var search = SerializationManager<EntitySearch>.StringToObject(serializedEntitySearch);
-            return search == null ? new EntitySearchCondition[0] : search.GetConditions().Where(c => c.Value != null && Convert.ToString(c.Value).Length > 0);
+            // The controllers send the search as a list (EntitySearch.ParseFromJEntitySearch); a single search is read too.
+            var searches = serializedEntitySearch.TrimStart().StartsWith("[") ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch> { SerializationManager<EntitySearch>.StringToObject(serializedEntitySearch) };
+            return (searches ?? new List<EntitySearch>()).Where(s => s != null).SelectMany(s => s.GetConditions()).Where(c => c.Value != null && Convert.ToString(c.Value).Length > 0);
         }
         #endregion
     }

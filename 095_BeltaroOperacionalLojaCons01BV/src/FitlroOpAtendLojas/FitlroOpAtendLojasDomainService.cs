@@ -298,8 +298,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas
         {
             IQueryable<LJV_LOJA> lojas = this.DbContext.LJV_LOJA;
             if (serializedEntitySearch.IsNullOrEmpty()) return lojas;
-            var search = SerializationManager<EntitySearch>.StringToObject(serializedEntitySearch);
-            foreach (var condition in search == null ? new List<EntitySearchCondition>() : search.GetConditions())
+            // The controllers send the search as a list (EntitySearch.ParseFromJEntitySearch); a single search is read too.
+            var searches = serializedEntitySearch.TrimStart().StartsWith("[") ? SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch) : new List<EntitySearch> { SerializationManager<EntitySearch>.StringToObject(serializedEntitySearch) };
+            foreach (var condition in (searches ?? new List<EntitySearch>()).Where(s => s != null).SelectMany(s => s.GetConditions()))
             {
                 var value = Convert.ToString(condition.Value);
                 if (value.IsNullOrEmpty()) continue;

@@ -3,6 +3,7 @@ using Beltaro.Business.Tools;
 using Beltaro.DataService;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas;
+using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using Beltaro.Tools;
 using System;
 using System.Linq;

@@ -12,6 +12,7 @@ using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Operacional.Loja.Cons01.BV;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell;
+using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 {

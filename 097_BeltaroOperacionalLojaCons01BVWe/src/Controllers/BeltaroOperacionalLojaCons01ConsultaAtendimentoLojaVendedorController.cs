@@ -15,6 +15,7 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Operacional.Loja.Cons01.BV;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor;
+using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using Beltaro.DataService;
 using Beltaro.LinqExtensions.Dynamic;
 using System.Web;

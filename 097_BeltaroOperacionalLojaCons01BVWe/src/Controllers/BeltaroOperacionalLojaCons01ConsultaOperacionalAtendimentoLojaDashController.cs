@@ -10,6 +10,7 @@ using System.Web;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash;
+using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 {

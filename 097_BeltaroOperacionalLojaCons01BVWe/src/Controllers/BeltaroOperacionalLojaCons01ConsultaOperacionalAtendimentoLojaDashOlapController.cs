@@ -15,6 +15,7 @@ using Beltaro.Business.Tools;
 
 using Beltaro.Operacional.Loja.Cons01.BV;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap;
+using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using Beltaro.Tools;
 
 using Beltaro.Data;

@@ -8,6 +8,7 @@ using System.Web.Http.Controllers;
 using System.Web.Http.OData;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas;
+using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.Data;

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Operacional.Loja.Cons01.Tests
+{
+    /// <summary>The module's Web API and OData controllers, served by the running program as ana (tenant 1).</summary>
+    [TestFixture]
+    public class ControllerTests
+    {
+        private static JToken Get(string path)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                var json = JToken.Parse(body);
+                return json is JObject && json["value"] != null ? json["value"] : json;
+            }
+        }
+
+        [Test]
+        public void FitlroOpAtendLojasLooksUpEachCityOnce()
+        {
+            var rows = Get("BeltaroOperacionalLojaCons01FitlroOpAtendLojas/GetAllLookUpListaLojaCidade");
+
+            Assert.AreEqual(new[] { "Curitiba", "Santos" }, rows.Select(r => (string)r["Cidade"]).ToArray());
+        }
+
+        [Test]
+        public void FitlroOpAtendLojasLooksUpTheStatesOfTheSearchedCity()
+        {
+            var search = Uri.EscapeDataString("[{\"Field\":\"Cidade\",\"Value\":\"Santos\"}]");
+            var rows = Get("BeltaroOperacionalLojaCons01FitlroOpAtendLojas/GetLookUpListaLojaUfByEntitySearch?propertyName=Uf&jEntitySearch=" + search);
+
+            Assert.AreEqual(new[] { "SP" }, rows.Select(r => (string)r["Uf"]).ToArray());
+        }
+
+        [Test]
+        public void DashOlapLooksUpTheStores()
+        {
+            var rows = Get("BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashOlap/GetAllLookUpEntityAdapter1Loja");
+
+            Assert.AreEqual(new[] { "L100", "L101", "L200" }, rows.Select(r => (string)r["CodLoja"]).ToArray());
+        }
+
+        [Test]
+        public void DashOlapQueryOfTheCubeFailsWithoutAnAnalysisServer()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashOlap/GetLjvAtendimento", "ana", "pw1"))
+                Assert.AreEqual(HttpStatusCode.InternalServerError, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+        }
+
+        [TestCase("BeltaroOperacionalLojaCons01FitlroOpAtendLojas/GetAllLookUpListaLojaUf", "ana", "wrong")]
+        [TestCase("BeltaroOperacionalLojaCons01FitlroOpAtendLojas/GetAllLookUpListaLojaUf", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashOlap/GetAllLookUpEntityAdapter1Loja", "rui", "pw2")]
+        public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, path, user, password))
+                Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized).Or.EqualTo(HttpStatusCode.Forbidden));
+        }
+    }
+}
