@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using Beltaro.Data;
-using Beltaro.Data.DbEntity;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Beltaro.Tools;

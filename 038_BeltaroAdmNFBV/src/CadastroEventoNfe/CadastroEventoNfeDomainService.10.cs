@@ -9,7 +9,6 @@ using Beltaro.Adm.NF.BV.CadastroEventoNfe;
 using Beltaro.Administrativo.BM;
 using System.Collections.Generic;
 using System.Linq.Dynamic;
-using Beltaro.Administrativo.View.BM;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
 

@@ -15,12 +15,10 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
     using System.Data.Entity;
     using Beltaro.Administrativo.BM;
     using Beltaro.Data;
-    using Beltaro.Administrativo.MV;
     using Beltaro.Business.Common;
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
     using Beltaro.Ensemble.Component;
-    using Beltaro.Documento.MV.Assinatura;
     using Beltaro.Adm.Proxy.Entidades;
     using Newtonsoft.Json;
     using Beltaro.Adm.Proxy;

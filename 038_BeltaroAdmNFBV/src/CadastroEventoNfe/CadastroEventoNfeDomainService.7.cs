@@ -11,13 +11,6 @@ using System.Security.Cryptography;
 using Beltaro.Tools;
 
 using Beltaro.Adm.Proxy.Entidades;
-using Beltaro.Adm.BM.Security;
-using Beltaro.Tools.Utils;
-using Beltaro.Adm.BM;
-using Beltaro.Tools.Extensions;
-using Beltaro.Data.UnitOfWork;
-using Beltaro.Tools.Resources;
-using Beltaro.Adm.BM.Utils;
 using Beltaro.Data;
 
 

@@ -9,12 +9,10 @@ using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.CadastroEventoNfe;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Exception = System.Exception;
 using System.Net.Http;
-using Beltaro.Administrativo.BM.CadastroBase;
 using TokenProvider = Beltaro.Tools.TokenProvider;
 namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
 {

@@ -11,7 +11,6 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Data.Metadados;
     using Beltaro.Tools;
     using Beltaro.Framework.BV;
     using System.ComponentModel.DataAnnotations;

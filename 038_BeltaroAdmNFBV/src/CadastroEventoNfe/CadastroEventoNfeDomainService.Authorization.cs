@@ -2,7 +2,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.View.BM;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;

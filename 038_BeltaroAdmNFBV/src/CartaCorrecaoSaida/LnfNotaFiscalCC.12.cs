@@ -2,7 +2,6 @@ using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Adm.Proxy.Entidades.MIDe;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Business.Tools;
 using Beltaro.Ensemble.Component;
 using Beltaro.LinqExtensions;

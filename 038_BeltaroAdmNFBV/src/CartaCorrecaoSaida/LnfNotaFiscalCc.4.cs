@@ -1,8 +1,5 @@
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.LinqExtensions.CompilerServices;
-using Beltaro.LinqExtensions.InLanguage;
-using Beltaro.LinqExtensions.Reflection;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;

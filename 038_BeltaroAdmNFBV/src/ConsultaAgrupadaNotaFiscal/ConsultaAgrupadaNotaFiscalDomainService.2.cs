@@ -10,18 +10,12 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Adm.NF.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Functions;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Business.Common;
 using Beltaro.Data;
 using Beltaro.Documento.BM;
-using Beltaro.ETL.BM;
 using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Entity.Custom;
-using Beltaro.Operacional.BM.Functions;
 using Beltaro.Tools;
 using AdmProxy = Beltaro.Adm.Proxy.Entidades;
 

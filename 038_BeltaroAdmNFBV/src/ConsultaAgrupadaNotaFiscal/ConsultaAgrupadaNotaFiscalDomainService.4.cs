@@ -1,4 +1,3 @@
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Data;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;

@@ -15,38 +15,17 @@ using System.ComponentModel.Composition;
 
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Linq;
-using Beltaro.Framework.BM.Security;
-using Beltaro.Framework.Web.Security;
 
-using Beltaro.Framework.BM;
 
 using Beltaro.Adm.Proxy.Entidades;
 
 using Beltaro.Ensemble.Component;
 using Beltaro.Framework.BV;
-using Beltaro.Administrativo.BM.Cargas;
-using Beltaro.Adm.CadastroBase.BV.PessoaFisicaJuridica;
 using Newtonsoft.Json;
-using Beltaro.Adm.Configuracao.BM.Services.ChangeParameter;
 using Beltaro.Adm.Proxy;
-using Beltaro.Adm.Proxy.Colecoes;
-using Beltaro.Adm.SF.BM.LogText;
-using Beltaro.Administrativo.View.BM;
-using Beltaro.Operacional.BM.Estoque;
 using Beltaro.Business;
 using Beltaro.Business.Tools;
-using Beltaro.Administrativo.BM.Exceptions.WebServices;
-using Beltaro.Administrativo.BM.ConfiguracoesGlobais;
 using Newtonsoft.Json.Linq;
-using Beltaro.Adm.Base.Integracao.Placa.IntegracaoPlacaML;
-using Beltaro.Adm.Base.Integracao.Placa.Common;
-using Beltaro.Adm.Base.Integracao.Filas.Processamento;
-using Beltaro.Adm.Base.Integracao.Parceiro;
-using Beltaro.Adm.BM.NotaFiscalProcesso;
-using Beltaro.Administrativo.BM.Extensions;
-using Beltaro.Adm.Configuracao.BM.Services.ProcessLogText;
-using Beltaro.Adm.NotaFiscalProcesso.BM.Common;
 
 namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
 {

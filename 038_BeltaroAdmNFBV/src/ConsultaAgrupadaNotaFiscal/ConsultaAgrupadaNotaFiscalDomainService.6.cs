@@ -4,14 +4,10 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.AcessoDados;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Administrativo.View.BM;
-using Beltaro.Administrativo.BM.Extensao;
-using Beltaro.Administrativo.BM.Entidades;
 
 namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
 {

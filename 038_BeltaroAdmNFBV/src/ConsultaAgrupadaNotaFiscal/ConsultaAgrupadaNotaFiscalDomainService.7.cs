@@ -11,7 +11,6 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
     using System.Data.Entity.Core.Objects;
     using System.ComponentModel.DataAnnotations;
     using System.Data.Entity;
-    using Beltaro.Administrativo.View.BM;
     using Beltaro.Framework.BV;
     using Beltaro.Data;
     using Beltaro.Tools;

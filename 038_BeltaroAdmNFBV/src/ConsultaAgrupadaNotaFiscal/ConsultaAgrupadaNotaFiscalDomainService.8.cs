@@ -1,14 +1,5 @@
 using Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal;
-using Beltaro.Adm.NF.BM.ConsultaAgrupadaNotaFiscal;
-using Beltaro.Administrativo.BV.Discover;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.PJ.BM;
-using Beltaro.Administrativo.PL.BM;
-using Beltaro.Administrativo.PL.BV;
-using Beltaro.Administrativo.View.BM;
-using Beltaro.Configuracao.BM;
-using Beltaro.Configuracao.BV;
-using Beltaro.Contabilidade.BM;
 using Beltaro.Data;
 using System.ComponentModel.DataAnnotations;
 using System.Data;

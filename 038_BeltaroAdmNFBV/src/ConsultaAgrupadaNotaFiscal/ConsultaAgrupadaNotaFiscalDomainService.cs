@@ -13,9 +13,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Adm.NF.BV;
 using System.Linq.Expressions;
-using Beltaro.Administrativo.View.BM;
-using Beltaro.Adm.Proxy.CadastroBase.SP481;
-using Beltaro.Adm.Proxy.CadastroBase.SP485;
 
 namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
 {

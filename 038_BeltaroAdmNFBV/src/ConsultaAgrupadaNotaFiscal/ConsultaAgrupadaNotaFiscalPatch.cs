@@ -13,7 +13,6 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.View.BM;
     using Beltaro.Business.Common;
     using Beltaro.Business.Tools;
 

@@ -9,7 +9,6 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscalImposto {
     using System.Transactions;
     using System.Collections.Generic;
     using Beltaro.Tools;
-    using Beltaro.Administrativo.View.BM;
 
 
     // Implements application logic using the BeltaroAdministrativo context.

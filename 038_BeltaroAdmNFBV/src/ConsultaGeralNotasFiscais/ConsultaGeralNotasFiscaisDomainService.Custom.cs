@@ -7,7 +7,6 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
     using System.Xml.Serialization;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
     /// <summary>
     /// Checks the Update right. The rights key is the WGeralNotasEInutilizacoes screen, the same

@@ -16,7 +16,6 @@ using System.ServiceModel.DomainServices.Hosting;
 
 using System.ServiceModel.DomainServices.Server;
 
-using Beltaro.Administrativo.View.BM;
 
 using Beltaro.Data;
 
@@ -24,7 +23,6 @@ using Beltaro.LinqExtensions;
 
 using Beltaro.Adm.Configuracao.BM;
 
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 using System.ComponentModel.DataAnnotations;
 

@@ -3,8 +3,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Data.Interfaces;
-using Beltaro.Documento.BM.Ex;
 namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
 {
     /// <summary>

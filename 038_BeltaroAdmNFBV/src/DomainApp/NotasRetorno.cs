@@ -1,5 +1,4 @@
 namespace Beltaro.Adm.NF.BV.DomainApp {
-    using Beltaro.Administrativo.View.BM;
     using Beltaro.Tools;
 
     /// <summary>

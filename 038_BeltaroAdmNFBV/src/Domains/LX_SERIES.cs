@@ -3,7 +3,6 @@ namespace Beltaro.Adm.NF.BV.Domains {
     using System.Linq;
     using Beltaro.Administrativo.BM;
     using Beltaro.Tools;
-    using Beltaro.Tools.Localization.Exceptions;
 
     public class LX_SERIES {
 

@@ -16,12 +16,8 @@ using Beltaro.Framework;
 using System.Data;
 using System.Linq.Expressions;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Data.Validation;
-using Beltaro.Tools.ErrorObject;
 using System.Security.Cryptography;
 using System.Transactions;
-using Beltaro.Business.Common.Resources;
-using Beltaro.Data.Permissions;
 using ChangeOperation = System.ServiceModel.DomainServices.Server.ChangeOperation;
 
 namespace Beltaro.Adm.NF.BV.ImportaXml {

@@ -6,12 +6,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.Adm.CadastroBase.BV.Base;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Linq.Expressions;
-using Beltaro.Administrativo.View.Base;
-using Beltaro.Tools.Base;
 
 
 namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto

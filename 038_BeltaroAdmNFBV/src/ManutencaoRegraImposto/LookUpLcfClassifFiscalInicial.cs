@@ -12,22 +12,14 @@ using System.Xml;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.SerializedExpression;
 using Beltaro.Administrativo.BM;
-using Beltaro.Adm.ServiceBus;
 using Newtonsoft.Json;
-using Beltaro.Adm.Proxy.Modules.Business.Services;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.NF.BV.Domains;
-using Beltaro.Adm.NF.BM;
-using Beltaro.Adm.NF.BV.Functions;
 using Beltaro.Adm.CadastroBase;
-using Beltaro.Adm.Financeiro;
 using Beltaro.Documento;
 using Beltaro.Adm.Configuracao;
-using Beltaro.Administrativo.BM.Services;
 
 namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
 {

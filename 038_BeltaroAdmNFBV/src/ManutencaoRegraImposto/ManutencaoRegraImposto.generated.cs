@@ -14,8 +14,6 @@ using System.Reflection.Emit;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Documento.BM;
-using Beltaro.ETL.ComunicationEngine;
-using Beltaro.Documento.BM.Web.Service.Entities;
 using Newtonsoft.Json.Linq;
 using System.Linq.Expressions;
 using System.Transactions;

@@ -8,6 +8,7 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
     using System.ComponentModel.DataAnnotations;
     using System.Data;
     using System.Linq;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
@@ -555,7 +556,7 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
                                 // For an insert, TempValue is the key captured before saving and
                                 // RealValue is the generated one. For a delete, RealValue is null.
                                 // For an update, both hold the same current key.
-                                this._keyMappings.Add(new DataKeyMapping() { EntityTypeName = type.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeyMapping[entry.Entity] : realKey });
+                                this._keyMappings.Add(new DataKeyMapping() { EntityTypeName = type.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeyMapping[entry.Entity] : realKey });
                             }
                         }
                     }

@@ -9,7 +9,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
-using Beltaro.Data.Attributes;
 
 
 namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade

@@ -10,7 +10,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Adm.NF.BV.MonitorRecebimentoNF;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.BV.ConfiguracaoAmbienteJSON;
 
 
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF

@@ -4,17 +4,12 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Adm.Proxy;
-using Beltaro.Adm.NF.BM;
-using Beltaro.Adm.NF.BM.Contracts;
-using Beltaro.Framework.BM;
 using Beltaro.Documento.BM;
 using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Ensemble.Component;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
-using Beltaro.Framework.BV.Authentication;
-using EntityFramework.Extensions;
 
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 {

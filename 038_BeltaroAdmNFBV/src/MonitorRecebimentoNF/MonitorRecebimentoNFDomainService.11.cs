@@ -10,14 +10,11 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 
-using Beltaro.Ensemble.Component.EsbTransaction;
-using Beltaro.Ensemble.Component.Hosting;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Data;
 using Beltaro.Tools;
 
 using Beltaro.Adm.Proxy.Entidades;
-using Beltaro.Framework.BV.DownloadFilter;
 
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
@@ -28,7 +25,6 @@ using System.Security.Authentication;
 using Beltaro.Documento.BM;
 using System.Xml.Serialization;
 using Beltaro.Adm.CadastroBase.BV;
-using Beltaro.Data.Common;
 using Newtonsoft.Json;
 
 #endregion

@@ -11,7 +11,6 @@ using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Adm.NF.BM.MonitorRecebimentoNF;
 using Beltaro.Tools;
 using Beltaro.Data;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
-using Beltaro.Framework.BV.EntitySet;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity.Core.Objects;

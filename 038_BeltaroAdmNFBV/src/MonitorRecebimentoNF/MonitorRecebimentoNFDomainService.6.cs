@@ -5,19 +5,12 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Web.Configuration;
 using System.Xml.Serialization;
-using Beltaro.Adm.CadastroBase.BV.Fornecedor.TbcFornecedor;
 using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Adm.NF.BM.ObjetosDados.DadosPersonalizados;
-using Beltaro.Adm.NF.BM.ObjetosDados.Mensagem;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.ObjetosDados.Filtro;
-using Beltaro.ETL.BM.Contracts;
 using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Framework.BM;
 using Beltaro.Framework.BV;
 using Beltaro.LinqExtensions;
 using Beltaro.Operacional.BM;
-using Microsoft.Practices.ServiceLocation;
 
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF {
     using System;
@@ -28,7 +21,6 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF {
     using Beltaro.Adm.NF.BV;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     

@@ -2,22 +2,15 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using System.Data;
-using Beltaro.Administrativo.View.BE;
-using Beltaro.Administrativo.View.BM;
-using Beltaro.Configuracao.BV;
 using Beltaro.Documento.BM;
 using Beltaro.Data;
-using Beltaro.WMS.BM;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Administrativo.BM;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.BM;
-using Beltaro.Adm.CadastroBase.BM;
 
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF {
     public partial class MonitorRecebimentoNFDomainService : DomainService, IDataServiceContext {

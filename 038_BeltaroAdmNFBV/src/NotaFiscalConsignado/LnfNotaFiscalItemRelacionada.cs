@@ -3,7 +3,6 @@ using Beltaro.Framework.BV;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;
-using Beltaro.Framework.BV.Tools;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 {

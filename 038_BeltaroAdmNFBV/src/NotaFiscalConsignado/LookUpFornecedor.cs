@@ -3,9 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Framework.BM;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.BV.Tools;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using Beltaro.Framework.BM;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Framework.BV.Tools;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 {

@@ -6,7 +6,6 @@ using Beltaro.Data;
 
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.EntityExtension;
 
 
 

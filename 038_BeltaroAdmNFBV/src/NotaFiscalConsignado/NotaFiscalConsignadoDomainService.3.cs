@@ -12,7 +12,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado {
     using System.ServiceModel;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.Extensions;
 
     public partial class NotaFiscalConsignadoDomainService : DomainService, IDataServiceContext {
 

@@ -1,10 +1,5 @@
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.LnfEmpresa;
-using Beltaro.Administrativo.BM.LnfHistoricoNota;
-using Beltaro.Adm.CadastroBase.BM.LctClienteFornecedor;
-using Beltaro.Adm.Configuracao.BM.LfwUsuario;
 using Beltaro.Data;
-using Beltaro.Utils;
 using NotaFiscalTipoEmissAlias = Beltaro.Administrativo.BM.LnfNotaFiscal.NotaFiscalTipoEmiss;
 using TipoDocumentoAlias = Beltaro.Administrativo.BM.LTpoDocumento.TipoDocumento;
 using System;
@@ -13,16 +8,8 @@ using System.Linq;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Proxy;
 using System.Linq.Expressions;
-using Beltaro.Adm.Proxy.UFN;
-using Beltaro.Adm.Newtonsoft.Json;
-using Beltaro.Adm.Newtonsoft.Json.Linq;
 using Beltaro.Tools;
-using Beltaro.Enums;
-using Beltaro.Administrativo.View.BM;
-using Beltaro.Common;
-using Beltaro.WCF.Proxy;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 {

@@ -1,4 +1,3 @@
-using Beltaro.Operacional.BM.Resource;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,15 +5,7 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Data;
-using Beltaro.Data.Repository;
-using Beltaro.Data.UnitOfWorkProvider;
-using Beltaro.Documento.BM.Entidades;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.BV.SeguridadeAdapter;
-using Beltaro.Administrativo.BM.Resource;
-using Beltaro.Operacional.BM.Data.Requests;
-using Beltaro.Operacional.BM.Data.Views;
-using Beltaro.Operacional.BM.Entidades;
 using Beltaro.Tools;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado

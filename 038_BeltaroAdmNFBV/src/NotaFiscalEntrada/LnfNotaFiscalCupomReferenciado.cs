@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using Beltaro.Adm.NF.BV.Compartilhamento;
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Data;

@@ -3,14 +3,11 @@ using System.Linq;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Model;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Data.EF;
-using Beltaro.Tools.Ioc;
 
 using System.ComponentModel.Composition;
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada{

@@ -6,24 +6,12 @@ using System.Linq;
 using Beltaro.Operacional.BM;
 using System.ComponentModel.Composition;
 using Beltaro.Tools;
-using Beltaro.Plataforma.BM;
-using Beltaro.Tools.Infrastructure;
 using Beltaro.Adm.Proxy.Entidades;
-using Beltaro.Core.Dto;
-using Beltaro.Core.Extensions;
-using Beltaro.Tools.Data;
-using Beltaro.Adm.Tributacao.BM;
 using Newtonsoft.Json;
 using Beltaro.Administrativo.BM;
-using Beltaro.Tools.Entity;
 using Beltaro.Adm.CadastroBase.BV;
-using Beltaro.Core.Entity;
 using Beltaro.Financeiro.BM;
-using Beltaro.Tools.Omni.ViewContext;
-using Beltaro.Core.Omnichannel;
 using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Tools.Contracts;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Adm.NF.BV.Domains;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada

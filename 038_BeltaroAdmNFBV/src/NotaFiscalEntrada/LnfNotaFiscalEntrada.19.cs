@@ -1,4 +1,3 @@
-using Beltaro.Adm.NF.BM.Tools;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Administrativo.BM;
@@ -7,7 +6,6 @@ using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Serie;
 using Beltaro.Adm.NF.BV;
 using Beltaro.Adm.NF.BV.NotaFiscalXml;
-using Beltaro.Common;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System;

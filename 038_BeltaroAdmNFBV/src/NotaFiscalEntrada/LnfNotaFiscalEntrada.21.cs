@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 using Beltaro.Data;
-using Beltaro.Data.Entities;
 using Beltaro.Tools;
 using System.ComponentModel.Composition;
 using System.ServiceModel.DomainServices.Server;

@@ -5,7 +5,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     using System.Collections.Generic;
     using Beltaro.Adm.NF.BV.Domains;
     using Beltaro.Adm.NF.BV.NotaFiscalEntrada;
-    using Contracts;
     using Beltaro.Data;
     using System.ServiceModel.DomainServices.Hosting;
 	using System.Runtime.Serialization;
@@ -14,7 +13,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 	using System.ComponentModel.DataAnnotations;
 	using System.Data.Objects.DataClasses;
 	using Beltaro.Tools;
-	using Beltaro.Data.Enum;
 
 	public partial class LnfNotaFiscalEntradaParcelaParentComposition : Entity
 	{

@@ -3,14 +3,10 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
-using Beltaro.Adm.NF.BM;
 using Beltaro.Data;
-using Beltaro.Framework.BV.Contracts;
 using Beltaro.Tools;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.Core;
-using Beltaro.Business.Tools.Log4Net;
 using System.ServiceModel.DomainServices.Server;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 {
 	using Beltaro.Adm.Proxy.Entidades;
-	using Beltaro.Adm.NF.BV.Properties;
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	using System.Data;

@@ -11,8 +11,6 @@ using Beltaro.Adm.Proxy;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.CadastroBase.BV;
 using Beltaro.Tools;
-using Beltaro.Data.AttributeExtenders;
-using Beltaro.Business.Exceptions;
 using Beltaro.Framework.BV;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada

@@ -11,8 +11,6 @@ using System.Linq.Expressions;
 using Beltaro.Adm.NF.BV.Domains;
 using System.Data.Entity;
 using Beltaro.Business.Common;
-using Beltaro.Tools.Logging;
-using Beltaro.Tools.Extensions;
 using Beltaro.LinqExtensions;
 using beltaro = Beltaro;
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.LinqExtensions.Tools;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada

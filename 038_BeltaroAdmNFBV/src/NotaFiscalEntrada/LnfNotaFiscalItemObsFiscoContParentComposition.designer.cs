@@ -9,12 +9,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 	using System;
 	using System.Linq.Expressions;
 	using System.ComponentModel;
-	using Beltaro.Data.Common;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Common;
-	using Beltaro.Data.DataTypes;
-	using Beltaro.Data.Interface;
-	using Beltaro.Data.Transaction;
 	
 	
 	public partial class LnfNotaFiscalItemObsFiscoContParentComposition : Beltaro.Data.Entity

@@ -10,34 +10,9 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.Tools;
-using Beltaro.Tools.Server;
-using Beltaro.Data.Cache;
 using Beltaro.Data;
-using Beltaro.Data.Enums;
-using Beltaro.Data.Exceptions;
-using Beltaro.Data.Services;
-using Beltaro.Data.Services.Enums;
-using Beltaro.Data.Services.Contracts;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.Proxy;
-using Beltaro.Framework.Seguranca.Tools.Attributes;
-using Beltaro.Framework.Seguranca.BV;
-using Beltaro.Ensemble.Component.Utils;
-using Beltaro.Adm.Common.Catalog;
-using Beltaro.Adm.Common.Catalog.Attributes;
-using Beltaro.Ensemble.Component.ComponentTypes;
-using Beltaro.Ensemble.Component.ComponentTypes.Attributes;
-using Beltaro.Ensemble.Component.Toolbars;
-using Beltaro.Ensemble.Component.Toolbars.Attributes;
-using Beltaro.Ensemble.Component.Toolbars.Interfaces;
-using Beltaro.Ensemble.Component.BarraIcone;
-using Beltaro.Ensemble.Component.IconeFuncionalidadeAgrupadora;
-using Beltaro.Ensemble.Component.SizeGridConfiguration;
-using Beltaro.Ensemble.Component.Caption;
-using Beltaro.Ensemble.Component.Caption.Attributes;
-using Beltaro.Ensemble.Component.Navigation.MenuPersonalizado;
-using Beltaro.Data.Services.SizeGridConfiguration;
-using Beltaro.ETL.Attributes;
 using Beltaro.Adm.NF.BV.Domains;
 
 

@@ -6,12 +6,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Data.Interfaces;
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Adm.NF.BV.Localizar;
     
 
     // One line of an incoming invoice item's split across branch, cost centre and expense account.

@@ -9,8 +9,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.ExtensionMethod;
-    using Beltaro.Tools.Localization;
 
 
     public partial class LnfNotaFiscalItemRateioParentComposition: Beltaro.Data.Entity

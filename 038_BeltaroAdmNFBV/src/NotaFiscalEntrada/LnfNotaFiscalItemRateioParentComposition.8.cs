@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Data;
-using Beltaro.ETL.BM;
 using Beltaro.Tools;
 using Edm = System.Data.Entity.Core.Metadata.Edm;
 

@@ -12,8 +12,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     using Beltaro.LinqExtensions;
     using System.Data.Common;
-    using Beltaro.Data.FunctionalPoints;
-    using Beltaro.Adm.NF.BV.NotaFiscalEntradaFuncoes;
     
     public partial class LnfNotaFiscalItemRelacionadaParentComposition {
     

@@ -1,7 +1,6 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Data;
-using Beltaro.Data.Navigation;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using System;

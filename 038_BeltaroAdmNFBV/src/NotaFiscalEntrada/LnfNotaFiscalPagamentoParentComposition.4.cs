@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Descriptors;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 {

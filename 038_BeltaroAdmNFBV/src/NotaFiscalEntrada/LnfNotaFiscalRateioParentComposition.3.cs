@@ -12,11 +12,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 	using System.ComponentModel;
 	using System.ComponentModel.Composition;
 	using Beltaro.Framework.BV;
-	using Beltaro.Adm.BV;
-	using Beltaro.Adm.Metamodel.AdapterMetadata.Contracts;
-	using Beltaro.Adm.Data.Utils.MergeAttributes;
 	using Beltaro.Data;
-	using Beltaro.Data.QueryOptimization;
 
 	public partial class LnfNotaFiscalRateioParentComposition : Entity
 	{

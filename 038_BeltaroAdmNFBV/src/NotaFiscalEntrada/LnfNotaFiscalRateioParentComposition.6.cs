@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Beltaro.Data.Attributes;
 using System.Runtime.Serialization;
-using Beltaro.Data.Attributes.Exceptions;
-using Beltaro.Data.Attributes.Fields;
 
 using Beltaro.Adm.NF.BV.Domains;
 

@@ -1,7 +1,6 @@
 using System;
 
 using Beltaro.Tools;
-using Beltaro.Tools.Validacao;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Tools.Validacao;
 using System.ComponentModel;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada

@@ -5,17 +5,7 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Adm.NF.BV.Entidades;
-using Beltaro.Data.EntityManager;
-using Beltaro.Data.Folders;
-using Beltaro.Tools.Collections;
-using Beltaro.Tools.Transactions;
-using Beltaro.Adm.NF.BV.Common;
-using Beltaro.Adm.NF.BV.Events;
 using Beltaro.Adm.NF.BV.Domains;
-using Beltaro.Data.BeltaroQuery;
-using Beltaro.Data.Folders.Object;
-using Beltaro.Data.LogChange;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 {

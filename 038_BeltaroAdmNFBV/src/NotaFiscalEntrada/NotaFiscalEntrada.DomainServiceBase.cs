@@ -5,21 +5,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Beltaro.Tools;
-using Beltaro.Adm.NF.BV.ServiceComponent;
 using System.Transactions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Data;
-using Beltaro.Framework.Translation.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Data;
-using Beltaro.Data.Utils;
 using System.Linq.Expressions;
-using Beltaro.Framework.Data;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.View.BM.DomainTypes;
 
 #endregion
 

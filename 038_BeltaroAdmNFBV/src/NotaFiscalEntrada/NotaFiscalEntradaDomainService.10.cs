@@ -9,7 +9,6 @@ using Beltaro.Business.Tools;
 
 
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Financeiro.BM.Contracts;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {

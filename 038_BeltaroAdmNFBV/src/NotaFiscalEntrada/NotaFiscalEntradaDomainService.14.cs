@@ -7,7 +7,6 @@ using System.ServiceModel;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;

@@ -1,7 +1,6 @@
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 {
    using Beltaro.Administrativo.BM;
-   using Beltaro.Administrativo.BM.Classes;
    using Beltaro.Business.Common;
    using Beltaro.Business.Tools;
    using Beltaro.Data;

@@ -9,21 +9,13 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Configuration;
     using Beltaro.Data;
-    using Beltaro.Data.Schema;
-    using Beltaro.Estoque.BM;
     using Beltaro.Financeiro.BM.Contracts;
     using Beltaro.Framework.BV;
-    using Beltaro.Globalization;
     using Beltaro.Operacional.BM;
-    using Beltaro.Telecom.BM;
     using Beltaro.Tools;
-    using Beltaro.Tributario.BM;
     using LnfFrete = Beltaro.Operacional.BM.LnfFrete;
-    using Beltaro.ETL.BM;
     using Beltaro.Administrativo.BM.Contracts;
-    using Beltaro.Telecom.BM.Contracts;
 
     /// <summary>
     /// Contém metodos que implementam regras de negócio da Nota Fiscal de Entrada

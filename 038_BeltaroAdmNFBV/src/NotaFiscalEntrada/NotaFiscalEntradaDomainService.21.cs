@@ -5,16 +5,10 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Enums;
 using Beltaro.Adm.Configuracao.BM;
 using System;
-using Beltaro.Administrativo.BM.PoliticaComercial.Enums;
-using Beltaro.Administrativo.Exception;
 using Beltaro.Business.Common;
-using Beltaro.Data.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Adm.NF.BV.NotaFiscal;
-using Beltaro.Adm.CadastroBase.BV.Cliente;
 using static Beltaro.Administrativo.BM.Constants.AdmConstants.LnfNotaFiscal;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada

@@ -13,9 +13,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 	using Beltaro.Tools;
 	using Newtonsoft.Json;
 	using Tools;
-	using Tools.Resources;
 	using System.Linq.Expressions;
-	using Beltaro.Adm.NF.BM;
     using Beltaro.Data;
 
 	public partial class NotaFiscalEntradaDomainService : DomainService, IDataServiceContext

@@ -1,5 +1,3 @@
-using Beltaro.Adm.NF.BV.Common;
-using Beltaro.Adm.NF.BV.Operacao;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
@@ -12,7 +10,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Tools;
-using Beltaro.Tools.Json;
 using Beltaro.Administrativo.BM;
 using m = Beltaro.Administrativo.BM;
 using Beltaro.Business.Tools;

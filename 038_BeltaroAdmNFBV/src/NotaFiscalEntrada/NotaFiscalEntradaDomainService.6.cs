@@ -8,7 +8,6 @@ using Beltaro.Data;
 using Beltaro.Ensemble.Component;
 using Beltaro.Adm.Proxy.Entidades;
 using Beltaro.Adm.Proxy;
-using Beltaro.ETL.BM;
 using Beltaro.Tools;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada 

@@ -1,30 +1,17 @@
-using _ExtentionsNotaFiscalEntrada;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.Proxy;
-using Beltaro.Ensemble.Component.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Database;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Web.Configuration;
 using System.Transactions;
 using Beltaro.Framework.BV;
-using Beltaro.Data.Extensions;
 using Beltaro.Data;
-using Beltaro.Administrativo.View.BM;
-using Beltaro.AD.Proxy;
-using Beltaro.Adm.NF.BV.Tools;
-using Beltaro.Tools.EmailMessage;
-using whereBusinessNotaFiscalEntradaDomainService;
-using _useCasesNotaFiscalEntrada;
 using System.ComponentModel.DataAnnotations;
-using _sourceExtensionsNotaFiscalEntrada;
-using _validationsNotaFiscalEntrada;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 {

@@ -6,30 +6,18 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     using System.Data.Entity;
     using System.Data.Objects;
     using System.Data.SqlClient;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Administrativo.BV;
-    using Beltaro.Administrativo.BV.EstoqueConsignacao;
-    using Beltaro.Administrativo.Proxy.Entidades;
-    using Beltaro.Administrativo.BM.Financeiro;
     using Beltaro.Financeiro.BM.Contracts;
-    using Beltaro.Financeiro.BM.Documentos;
     using Beltaro.Adm.Proxy.Entidades;
 
     using Beltaro.Administrativo.Proxy;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
     using System.Linq.Expressions;
-    using Beltaro.Business.Common.Extensions;
     using System.Security.Principal;
     using Beltaro.Framework.BV;
-    using Beltaro.Framework.BV.Service;
-    using Beltaro.Administrativo.BV.Autorizacao;
-    using Beltaro.Administrativo.BV.ClienteFornecedor;
-    using Beltaro.Adm.Proxy.Nfe.EnvioEmail;
     using Newtonsoft.Json;
-    using Beltaro.Administrativo.Proxy.Autorizacao;
 
 
     /// <summary>

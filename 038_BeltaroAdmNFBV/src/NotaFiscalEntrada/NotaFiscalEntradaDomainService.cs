@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Adm.Proxy;
 using Beltaro.Data;
-using Beltaro.Framework.Media.Common;
 using Beltaro.Tools;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada

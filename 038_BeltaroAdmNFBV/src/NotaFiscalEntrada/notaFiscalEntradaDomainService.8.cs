@@ -10,11 +10,8 @@ using System.ComponentModel.DataAnnotations;
 
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Administrativo.Views.NF.Entrada;
 using Beltaro.Administrativo.Proxy;
 using Beltaro.Framework;
-using Beltaro.Framework.DomClient;
-using Beltaro.Framework.CollectionsExtension;
 using Beltaro.Business.Common;
 
 

@@ -5,8 +5,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
     using Beltaro.Business.Common;
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
-    using Beltaro.Tools.Helpers;
-    using Beltaro.Tools.ExectionHandling;
 
     /// <summary>
     /// Update permission check for CondicaoNotaFiscalEntrada. The Insert, Delete and Query classes

@@ -12,9 +12,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
     using System.Reflection;
     using Beltaro.Administrativo.BM;
     using Beltaro.Data;
-    using Beltaro.Administrativo.BmIntegrations;
     using Beltaro.Tools;
-    using Beltaro.Tools.Caching;
     using System.Data.Entity;
     using System.Transactions;
     using System.ComponentModel.DataAnnotations;      

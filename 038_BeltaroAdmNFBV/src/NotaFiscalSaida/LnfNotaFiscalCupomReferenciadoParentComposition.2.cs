@@ -10,7 +10,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Xml.XPath;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Tools.Module;
     
     public partial class LnfNotaFiscalCupomReferenciadoParentComposition : Entity
     {

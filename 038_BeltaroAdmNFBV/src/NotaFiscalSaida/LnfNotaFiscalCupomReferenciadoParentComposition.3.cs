@@ -10,8 +10,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Data.Entity.Core;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.Browsing;
-    using Beltaro.Tools.Log;
 
     public partial class LnfNotaFiscalCupomReferenciadoParentComposition : Entity
     {

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Queries;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV.Domains;
 

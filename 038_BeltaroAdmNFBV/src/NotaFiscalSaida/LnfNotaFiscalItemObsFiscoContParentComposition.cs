@@ -9,8 +9,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
 	using System.Xml.Serialization;
-	using Beltaro.Data.BindingHelpers;
-	using Beltaro.Tools.Convert;
 	
 	
 	/// <summary>

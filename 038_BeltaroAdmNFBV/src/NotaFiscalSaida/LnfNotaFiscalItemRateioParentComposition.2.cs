@@ -8,8 +8,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 	using System.ComponentModel.DataAnnotations;
 	using Beltaro.Tools;
 	using Beltaro.Data;
-	using Beltaro.Adm.Linker;
-	using Beltaro.Adm.Executer;
     
 	public partial class LnfNotaFiscalItemRateioParentComposition : Beltaro.Data.Entity
     {

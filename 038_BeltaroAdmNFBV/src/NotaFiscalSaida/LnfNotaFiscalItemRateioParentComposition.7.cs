@@ -6,7 +6,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.View.BM;
     using Beltaro.Data;
     using Beltaro.Tools;
 

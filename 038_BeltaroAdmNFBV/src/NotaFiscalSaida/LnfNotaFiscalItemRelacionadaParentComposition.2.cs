@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using BeltaroProject = Beltaro.Adm.NF.BV;
 using BeltaroSerializationHelper = Beltaro.Adm.NF.BV.NotaFiscalSaida;
 using Beltaro.Data;
-using Beltaro.Data.Filtering;
 using Beltaro.Tools;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida

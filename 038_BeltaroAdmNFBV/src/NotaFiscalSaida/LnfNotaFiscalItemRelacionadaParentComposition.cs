@@ -5,7 +5,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.ETL;
 using Beltaro.Data;
 using System.ServiceModel.DomainServices.Server; 
 using System.Linq.Expressions;

@@ -6,7 +6,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Linq.Expressions;
     using System.Transactions;
     using System.Xml.Serialization;
-    using Beltaro.Adm.Configuracao.BM.Configuracao;
     using Beltaro.Adm.Proxy;
     using Beltaro.Administrativo.BM;
     using Beltaro.Data;

@@ -10,11 +10,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Caching;
-using Beltaro.Tools.Collections;
-using Beltaro.Tools.Resources;
-using Beltaro.Tools.Settings;
-using Beltaro.Adm.NF.BV.Lojas;
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {
     public partial class LnfNotaFiscalItemSaidaImpostoParentComposition : Entity

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Validation;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {

@@ -10,8 +10,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Xml.Serialization;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Tools.Parser;
-    using Beltaro.Tools.Serialization;
     
 
     public partial class LnfNotaFiscalItemSaidaImpostoPorItemParentComposition : global::Beltaro.Data.Entity

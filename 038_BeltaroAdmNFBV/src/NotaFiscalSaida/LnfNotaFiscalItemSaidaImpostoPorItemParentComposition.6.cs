@@ -1,6 +1,5 @@
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Tools;
-using Beltaro.Tools.Types;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

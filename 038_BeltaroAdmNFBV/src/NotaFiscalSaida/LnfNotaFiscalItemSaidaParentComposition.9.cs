@@ -9,14 +9,10 @@ using System.ComponentModel.Composition;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Data.Language;
-using Beltaro.Data.Persistence;
-using Beltaro.Data.Persistence.ADO;
 using Beltaro.Ensemble.Component;
 using Beltaro.Framework.BV;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV.Domains;
-using Beltaro.Administrativo.View.BM;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {

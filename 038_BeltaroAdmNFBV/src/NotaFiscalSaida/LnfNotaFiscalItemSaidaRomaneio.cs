@@ -13,8 +13,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using Beltaro.Tools;
     using Beltaro.Data;
     using Beltaro.Adm.NF.BV;
-    using Beltaro.Data.BusinessViews;
-    using Beltaro.Administrativo.BM.QueryTranslator;
     using System.ComponentModel.DataAnnotations.Schema;
     
     // The publication is marked IsUpdatable=false with a single key, so rows are only read through

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Adm.Entidade;
 #endregion Usings
 
 	// Entity for one vehicle detail row under an outgoing invoice item. The DataContract name is

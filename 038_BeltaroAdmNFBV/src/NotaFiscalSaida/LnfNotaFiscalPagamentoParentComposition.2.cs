@@ -10,7 +10,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Xml.Serialization;
 
     using EDM = System.ComponentModel.DataAnnotations;
-    using Beltaro.Data.Annotations;
     using Beltaro.Tools;
 
 

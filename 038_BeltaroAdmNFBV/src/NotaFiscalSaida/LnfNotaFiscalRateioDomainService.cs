@@ -1,47 +1,13 @@
 using System.ComponentModel.DataAnnotations;
 using System.Web.UI;
 
-using Beltaro.Adm.CadastroBase.BM.Tabelas;
-using Beltaro.Adm.CadastroBase.BM.Tabelas.Repositorios._Base;
-using Beltaro.Adm.CadastroBase.BV.Geral;
-using Beltaro.Adm.CadastroBase.BV.Geral.Cotacao;
 using Beltaro.Business.Tools;
-using Beltaro.Contabilidade.BM.Tabelas;
-using Beltaro.Contabilidade.BV.Gerados;
-using Beltaro.Data.Configuration;
-using Beltaro.Data.Extensions;
-using Beltaro.ETL.BM;
-using Beltaro.Financeiro.BM.Base.Tabelas;
-using Beltaro.Financeiro.BM.Base.Tabelas.Repositorios._Base;
 using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Base.Tabelas;
-using Beltaro.Operacional.BM.Base.Tabelas.Repositorios._Base;
-using Beltaro.Operacional.BM.Base.Views;
-using Beltaro.Operacional.BM.Base.Views.Repositorios._Base;
-using Beltaro.Operacional.BV;
 using Beltaro.Tools;
 
 // BEGIN: USINGS MANUAIS
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Tabelas;
-using Beltaro.Administrativo.BM.Tabelas.Repositorios._Base;
-using Beltaro.Administrativo.BM.Tabelas.Repositorios.EstoqueFiscal;
-using Beltaro.Administrativo.BM.Tabelas.Repositorios.Financeiro;
-using Beltaro.Administrativo.BM.View;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV.Outros;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV.Outros.EstoqueFiscal;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV.Outros.Financeiro;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV.Outros.Parametros;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV.Outros.Parametros;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV.Outros.EstoqueFiscal;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV.Outros;
-using Beltaro.Administrativo.BM.View.Beltaro.Administrativo.BV.Outros.Financeiro;
-using Beltaro.Administrativo.BM.Tabelas.Repositorios.NFSaida;
-using Beltaro.Financeiro.BM.Base.Tabelas.Repositorios.Financeiro;
-using Beltaro.Financeiro.BM.Base.Tabelas.Repositorios.Financeiro;
-using Beltaro.Adm.CadastroBase.BM.Tabelas.Repositorios.Financeiro;
 // END: USINGS MANUAIS
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {

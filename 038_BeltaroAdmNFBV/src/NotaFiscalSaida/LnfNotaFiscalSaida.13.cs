@@ -12,13 +12,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 	using Beltaro.Tools;
 	using Beltaro.Business.Tools;
 	
-	using Beltaro.Administrativo.BM.Interfaces;
 	using Beltaro.Administrativo.BM;
-	using Beltaro.Administrativo.BM.MensagemSistema;
 	
 	using Beltaro.Adm.Proxy;
 	
-	using Beltaro.Adm.NF.BV.NotaFiscalItemSaida;
 	
 	public partial class LnfNotaFiscalSaida : Entity
 	{

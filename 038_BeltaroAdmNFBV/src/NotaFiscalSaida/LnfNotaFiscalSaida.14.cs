@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.CommandBuilders.Lambda;
-using Beltaro.Data.QueryBuilders;
 using System.Security;
 using System.Linq;
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida

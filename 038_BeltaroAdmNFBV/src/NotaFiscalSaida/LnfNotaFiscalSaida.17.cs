@@ -5,7 +5,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Beltaro.Data;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.View.BM;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {

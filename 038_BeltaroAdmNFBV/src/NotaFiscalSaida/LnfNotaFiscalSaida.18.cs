@@ -9,8 +9,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 	using System.Runtime.Serialization;
 	using Beltaro.Tools;
 	using Beltaro.Data;
-	using Beltaro.Adm.Proxy.Bases;
-	using Beltaro.Framework.BV.Base;
 	
 	
 	[Serializable()]

@@ -3,7 +3,6 @@ using  System;
 using  System.ComponentModel.Composition;
 using  System.Linq;
 using  Beltaro.Data;
-using  Beltaro.Data.Enum;
 using  System.ComponentModel;
 using  System.ComponentModel.DataAnnotations;
 using  System.Runtime.Serialization;

@@ -6,7 +6,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.Composition;
     using System.Linq;
-    using Beltaro.ETL.BM;
     using Beltaro.Tools;
     using Beltaro.Data;
 

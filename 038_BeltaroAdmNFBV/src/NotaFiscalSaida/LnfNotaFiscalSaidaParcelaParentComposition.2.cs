@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Adm.Proxy;
-using Beltaro.Adm.Proxy.Extensions;
 using Beltaro.Data;
 using Beltaro.Tools;
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida

@@ -4,12 +4,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Linq;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Metadata;
-    using Beltaro.Tools.TypeTransform;
     using System.Runtime.Serialization;
-    using Beltaro.Framework.BV.Resources;
     using System.ComponentModel.Composition;
-    using Beltaro.Tools.FunctionalPoint;
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;
     using System.Reflection.Emit;

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Tools.Expression;
 using System.Data;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida

@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Administrativo.View.BM;
-using Beltaro.CadastroBase.Links.Catalogo;
-using Beltaro.Documento.BM.MovimentoDocumento;
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {
     public partial class LnfRefPagamentoAntecipadoParentComposition : Beltaro.Data.Entity

@@ -10,21 +10,12 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;    
-    using Beltaro.Data.Client;
-    using Beltaro.Data.Client.Metadata;
     
 using Beltaro.Adm.NF.BV.Domains;
-using Beltaro.Adm.BV.TabelasFundacionais.Cadastro.PessoaFisicaJuridica;
-using Beltaro.Administrativo.View.BM;
 
-using Beltaro.Adm.BV.TabelasFundacionais.Cadastro.ClientesEstabelecimentos;
-using Beltaro.Adm.BV.TabelasFundacionais.Cadastro.DadosComuns;
 using Beltaro.Documento.BM;
-using Beltaro.Adm.BV.TabelasFundacionais.Cadastro.FornecedoresEstabelecimentos;
-using Beltaro.Adm.BV.TabelasFundacionais.Cadastro.TransportadorasEstabelecimentos;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Operacional.BM;
-using Beltaro.ETL.BM;
 using Beltaro.Financeiro.BM.Contracts;
 
     /// <summary>

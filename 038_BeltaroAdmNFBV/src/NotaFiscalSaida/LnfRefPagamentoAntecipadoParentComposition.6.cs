@@ -7,7 +7,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Linq.Expressions;
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Xml.Serialization;
     using Beltaro.Tools;
     

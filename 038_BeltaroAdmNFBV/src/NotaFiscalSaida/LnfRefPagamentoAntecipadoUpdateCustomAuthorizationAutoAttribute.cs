@@ -2,22 +2,12 @@ using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.ConfiguracaoLinkLicenca;
-using Beltaro.Administrativo.View.BM.NotaFiscalSaida;
-using Beltaro.Business.Common.BusinessRuleEngine;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Data;
-using Beltaro.Tools.Data.EDM;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Tools;
 using Beltaro.Business;
-using Beltaro.Tools.Security.Cryptography;
 using System.Web;
 using System.ServiceModel;
-using System.ServiceModel.Web;
-using Beltaro.Framework.BV.CadastroBase.ParametroLicenca;
 using System.Transactions;
-using Beltaro.Administrativo.BM.ConfiguracaoAutorizacao;
 using Beltaro.Adm.NF.BV.NotaFiscalSaida;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida

@@ -5,7 +5,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 	using System.Xml.Serialization;
         using System.Runtime.Serialization;
         using Beltaro.Tools;
-        using Beltaro.Tools.Data;
         
 	/// <summary>
 	/// Lookup row for choosing an invoice recipient from TBC_PFJ. Every member except the four text

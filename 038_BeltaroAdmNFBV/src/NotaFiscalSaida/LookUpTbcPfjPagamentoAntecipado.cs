@@ -9,15 +9,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.Helpers;
     using Beltaro.Tools;
-    using Beltaro.Tools.Criptografia;
-    using Beltaro.Tools.ExectionHandling;
-    using Beltaro.Tools.Helpers;
-    using Beltaro.Adm.NF.BV.OperacaoFiscal;
     using Beltaro.Business.Common;
     using Beltaro.Business.Tools;
-    using Beltaro.Adm.NF.BV.Frete;
     using Beltaro.Framework.BV;
 
 

@@ -1,7 +1,4 @@
-using Beltaro.Administrativo.NF.BM;
-using Beltaro.Administrativo.NF.BM.Integracao.SchemaOrcamento;
 using Beltaro.Data;
-using Beltaro.Data.Queries;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -6,16 +6,8 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.Adm.NF.BV.CartaCorrecaoNotaFiscal;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Adm.NF.Proxy.Entidades;
-using Beltaro.Data.Tools;
-using Beltaro.Operacional.Proxy.Type;
-using Beltaro.Adm.NF.Proxy.Type;
-using Beltaro.Adm.Vendas.Proxy.Type;
-using Beltaro.Documento.Proxy.Type;
-using Beltaro.Financeiro.Proxy.Type;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {

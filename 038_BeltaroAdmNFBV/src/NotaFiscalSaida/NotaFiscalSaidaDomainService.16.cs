@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.Data.Entity.SqlServer;
 
 
-using Beltaro.Adm.NF.BV.Common;
 using System.Data.SqlClient;
-using Beltaro.Tools.LamExpression;
 
-using Beltaro.Tools.Common;
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {
     public partial class NotaFiscalSaidaDomainService : System.ServiceModel.DomainServices.Server.DomainService, Beltaro.Data.IDataServiceContext

@@ -10,7 +10,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using Beltaro.Tools;
     using Beltaro.Administrativo.BM;
     using System.Linq.Expressions;
-    using Beltaro.Adm.Proxy.Interface;
     using Beltaro.Adm.Proxy.Entidades;
     using Beltaro.Adm.Configuracao.BM;
 

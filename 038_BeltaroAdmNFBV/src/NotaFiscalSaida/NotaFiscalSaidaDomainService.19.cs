@@ -10,7 +10,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using Beltaro.Administrativo.BM;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Ensemble.Component.Attribute;
     using Beltaro.LinqExtensions;
     using Newtonsoft.Json.Linq;
 

@@ -12,12 +12,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using Beltaro.Administrativo.BM;
     using Beltaro.Data;
     using Beltaro.Ensemble.Component;
-    using Beltaro.ETL.BM;
     using Beltaro.Financeiro.BM.Contracts;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
     using System.Data.Entity;
-    using Beltaro.Operacional.BM.Contracts.Entidades;
 
     // Implements application logic using the BeltaroAdministrativo context.
     public partial class NotaFiscalSaidaDomainService : DomainService, IDataServiceContext

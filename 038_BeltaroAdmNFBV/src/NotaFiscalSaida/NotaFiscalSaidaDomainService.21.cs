@@ -4,17 +4,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Adm.ETL.BM;
-using Beltaro.Adm.Financeiro.BM;
-using Beltaro.Adm.Financeiro.BM.Contracts;
-using Beltaro.Adm.NF.BM;
-using Beltaro.Adm.Seguranca.BM;
-using Beltaro.Adm.Seguranca.BM.Contracts;
 using Beltaro.Data;
-using Beltaro.ETL.Data;
 using Beltaro.Tools;
 using System.Data.Entity;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 
 

@@ -5,13 +5,9 @@ using System.Data;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Model.Base;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Files;
-using Beltaro.Tools.Hosts.Session;
 using Beltaro.Ensemble.Component;
-using Beltaro.Tools.Hosts.Web.Http;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
     public partial class NotaFiscalSaidaDomainService : DomainService, IDataServiceContext {

@@ -12,7 +12,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using System.Data.EntityClient;
     using System.Data.SqlClient;
     using global::Beltaro.Tools;
-    using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Linq.Expressions;
     using System.ComponentModel.DataAnnotations;
 

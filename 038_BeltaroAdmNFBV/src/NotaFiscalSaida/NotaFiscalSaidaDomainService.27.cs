@@ -1,7 +1,6 @@
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BM.Entidades;
     using Beltaro.Data;
     using Beltaro.Ensemble.Component;
     using Beltaro.LinqExtensions;

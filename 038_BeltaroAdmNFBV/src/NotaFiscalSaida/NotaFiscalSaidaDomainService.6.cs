@@ -14,7 +14,6 @@ using System.Transactions;
 using System.Data;
 using System.Security;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Administrativo.View.BM;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 {

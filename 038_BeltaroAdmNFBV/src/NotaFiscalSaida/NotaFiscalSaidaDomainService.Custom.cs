@@ -5,8 +5,6 @@ using System.Linq;
 using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Adm.Proxy.NotaFiscalEntrada;
-using Beltaro.Adm.ViewModel;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Data.Entity;

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Beltaro.Tools.BaseClasses;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.Extensions;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data;
 using System.Linq;

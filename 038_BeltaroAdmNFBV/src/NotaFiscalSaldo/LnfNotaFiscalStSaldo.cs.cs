@@ -13,7 +13,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.Composition;
 using System.Data.SqlClient;
 using Beltaro.Data;
-using Beltaro.Administrativo.View.BM;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 {

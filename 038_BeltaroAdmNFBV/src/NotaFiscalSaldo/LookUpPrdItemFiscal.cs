@@ -1,5 +1,4 @@
 using Beltaro.Business.Common;
-using Beltaro.Data.Expansions.Linq;
 using Beltaro.Tools;
 using System;
 using System.ComponentModel.DataAnnotations;

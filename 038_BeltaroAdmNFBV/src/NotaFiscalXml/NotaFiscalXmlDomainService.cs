@@ -16,8 +16,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
 	using System.Linq.Expressions;
 	using System.Data.Entity.Migrations;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Json;
-	using Beltaro.Tools.Threading;
 	using System.Data.Entity;
 	using System.Data.Entity.Infrastructure;
 	using System.Transactions;

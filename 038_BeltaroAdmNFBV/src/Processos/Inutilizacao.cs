@@ -7,7 +7,6 @@ using Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Adm.Proxy.Entidades.MIDe;
 using Beltaro.Business.Tools;
-using Beltaro.ETL.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Domains;
 using Beltaro.Tools;

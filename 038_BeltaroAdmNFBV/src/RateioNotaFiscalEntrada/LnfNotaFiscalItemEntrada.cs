@@ -9,7 +9,6 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.Extensions;
     using System.Collections.Generic;
 
     /// <summary>

@@ -16,13 +16,6 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
 	using System.Collections;
 	using Beltaro.Data;
 	using Beltaro.Tools;
-	using Beltaro.Data.Generic;
-	using Beltaro.Tools.InfoExtractor;
-	using Beltaro.Tools.ValidationHelper;
-	using Beltaro.Data.ForeignKey;
-	using Beltaro.Tools.RtfRenderer;
-	using Beltaro.Adm.NF.BV.ClientResources;
-	using Beltaro.Tools.AuditDataUpdate;
 
 
 

@@ -11,7 +11,6 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Beltaro.Ensemble.BaseObjs;
 using Beltaro.Tools;
 namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
 {

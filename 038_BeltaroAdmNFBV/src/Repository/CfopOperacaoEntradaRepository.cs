@@ -1,5 +1,4 @@
 using Beltaro.Adm.NF.BV.Repository.Contracts;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Administrativo.BM;
 
 namespace Beltaro.Adm.NF.BV.Repository

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using Beltaro.Adm.NF.BV.Repository.Contracts;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Administrativo.BM;
 
 namespace Beltaro.Adm.NF.BV.Repository

@@ -1,6 +1,4 @@
-using Beltaro.Framework.Data;
 using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Framework.Core;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

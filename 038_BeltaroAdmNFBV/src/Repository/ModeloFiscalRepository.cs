@@ -1,5 +1,4 @@
 using Beltaro.Administrativo.BM;
-using Beltaro.Framework.Data;
 using System;
 using System.Linq;
 using Beltaro.Adm.NF.BV.Repository.Contracts;

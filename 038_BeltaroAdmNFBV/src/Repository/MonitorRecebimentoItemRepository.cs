@@ -1,11 +1,9 @@
 using Beltaro.Administrativo.BM;
 using System;
 using System.Collections.Generic;
-using Beltaro.Framework.Data;
 using System.Linq;
 using Beltaro.Adm.NF.BV.Models;
 using System.Security.Policy;
-using Beltaro.Framework.Core;
 using Beltaro.Adm.NF.BV.Repository.Contracts;
 using System.Data;
 using System.Data.Entity;

@@ -5,7 +5,6 @@ using System.Linq;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV.Repository.Contracts;
-using Beltaro.Administrativo.View.BM;
 
 namespace Beltaro.Adm.NF.BV.Repository
 {

@@ -1,9 +1,8 @@
 using Beltaro.Adm.NF.BV.Repository.Contracts;
 using Beltaro.Administrativo.BM;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Core.Contract;
+using Beltaro.Data;
 using Beltaro.Framework.BV;
-using Beltaro.Framework.EF.BV;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using System.Configuration;
@@ -77,7 +76,7 @@ namespace Beltaro.Adm.NF.BV.Repository
                     // before the context goes away.
                     _dbContext.Configuration.LazyLoadingEnabled = false;
                     // This timeout, in seconds, applies to every command run through this context.
-                    _dbContext.ObjectContext.CommandTimeout = 180;
+                    _dbContext.ObjectContext().CommandTimeout = 180;
                     // The flag is computed only when the context is created, so it stays false
                     // until DbContext has been read once.
                     _hasGpeconControl = (_dbContext.IsUserMultiGpecon == false || _dbContext.IdGpecon != _dbContext.IdBeltaro) && _dbContext.IdGpecon > 0;
@@ -100,7 +99,7 @@ namespace Beltaro.Adm.NF.BV.Repository
                 {
                     _dbContextOpl = new BeltaroOperacional(BusinessUserServiceHelper.GetEnvironmentInfo((int)EnumContext.Operacional));
                     _dbContextOpl.Configuration.LazyLoadingEnabled = false;
-                    _dbContextOpl.ObjectContext.CommandTimeout = 180;
+                    _dbContextOpl.ObjectContext().CommandTimeout = 180;
                     // Same rule as the administrative flag, computed from the operational context.
                     _hasGpeconControlOpl = (_dbContextOpl.IsUserMultiGpecon == false || _dbContextOpl.IdGpecon != _dbContextOpl.IdBeltaro) && _dbContextOpl.IdGpecon > 0;
                 }

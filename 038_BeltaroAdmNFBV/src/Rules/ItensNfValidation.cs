@@ -5,7 +5,6 @@ using Beltaro.Adm.NF.BV.Helper;
 using Beltaro.Adm.NF.BV.Repository;
 using Beltaro.Adm.NF.BV.Repository.Contracts;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Adm.Proxy;
 using Beltaro.Documento.BM;
 using Beltaro.Operacional.BM;

@@ -5,7 +5,6 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV.Repository;
 using Beltaro.Adm.NF.BV.Repository.Contracts;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
-using Beltaro.Adm.NF.BV.Service;
 using Beltaro.Adm.NF.BV.Helper;
 
 namespace Beltaro.Adm.NF.BV.UseCase {

@@ -1,6 +1,5 @@
 using Beltaro.Adm.Configuracao.BM.Rules.ConsultaProduto;
 using Beltaro.Adm.NF.BV.CrossCutting.Base;
-using Beltaro.Adm.NF.BV.CrossCutting.DataContracts;
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Adm.NF.BV.Helper;

@@ -1,5 +1,4 @@
 using Beltaro.Adm.NF.BV.CrossCutting.Base;
-using Beltaro.Adm.NF.BV.CrossCutting.Request.NotaFiscalItemSaida;
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV.Repository;

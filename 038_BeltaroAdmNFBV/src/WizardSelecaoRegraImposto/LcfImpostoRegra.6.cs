@@ -9,14 +9,12 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Adm.CadastroBase.BV;
 using Beltaro.Adm.NF.BV;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.View.BM;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.Framework.BV;
 using Beltaro.Tools;
 using System.Transactions;
-using Beltaro.ETL.BM;
 using Beltaro.Ensemble.Component;
 using System.Xml.Serialization;
 namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto

@@ -1,8 +1,4 @@
 using Beltaro.Data;
-using Beltaro.Data.Annotation;
-using Beltaro.Data.Database.Metadata;
-using Beltaro.Expression;
-using Beltaro.Expression.Compiler;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

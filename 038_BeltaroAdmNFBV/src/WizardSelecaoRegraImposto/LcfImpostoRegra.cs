@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.Web;
 using System.Data.Objects;
 using System.Web;
 using System.ComponentModel.DataAnnotations;
@@ -13,13 +12,9 @@ using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 
 using Beltaro.Data;
-using Beltaro.Framework.BusinessView.CRUD;
-using Beltaro.Framework.BusinessView;
 using Beltaro.Tools;
 
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Diagnostics;
-using Beltaro.Administrativo.BM.DTOs;
 
 
 using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 

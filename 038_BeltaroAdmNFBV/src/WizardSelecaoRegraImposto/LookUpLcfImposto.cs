@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Beltaro.Tools.Dynamic;
 using Beltaro.Tools;
 
 namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto

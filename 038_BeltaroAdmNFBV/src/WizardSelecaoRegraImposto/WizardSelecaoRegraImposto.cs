@@ -7,7 +7,6 @@ using Beltaro.Business.Common;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.DataAccess;
 using Beltaro.Administrativo.BM;
 using Beltaro.Framework.BV;
 using System.Xml;

@@ -1,6 +1,5 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
-using Beltaro.LinqExtensions.Expression_Methods.MethodExtensions;
 using Beltaro.Tools;
 using System;
 using System.Data;

@@ -6,7 +6,6 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
 using Beltaro.Tools;

@@ -12,25 +12,15 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto {
     using System.Linq.Expressions;
     using Beltaro.Data;
     using Beltaro.Ensemble.Component;
-    using Beltaro.Data.Contracts;
     using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BM.DTO;
     using Beltaro.Adm.CadastroBase.BV;
-    using Beltaro.Ensemble.Component.Attributes;
     using Beltaro.Framework.BV;
     using Beltaro.Financeiro.BM.Contracts;
-    using Beltaro.ETL.BM.Contracts;
     using System.ComponentModel.Composition;
     using System.Transactions;
     using System.Security;
-    using Beltaro.Tools.IO;
-    using Beltaro.Documento.BM.Contracts;
-    using Beltaro.Configuracao.BM.Contracts;
     using Beltaro.Operacional.BM.Contracts;
     using Beltaro.Financeiro.BM;
-    using Beltaro.Linqer;
-    using Beltaro.Linqer.Extensions;
-    using Beltaro.Linqer.Linq;
     using LcfImpostoRegra = Beltaro.Administrativo.BM.DTO.LcfImpostoRegra;
     using LcfImpostoRegraResult = Beltaro.Administrativo.BM.DTO.LcfImpostoRegraResult;
     

@@ -11,7 +11,6 @@ using Beltaro.Tools;
 using System.Transactions;
 // inicio-override-include
 // fim-override-include
-using Beltaro.Data.Metadata;
 
 namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 {

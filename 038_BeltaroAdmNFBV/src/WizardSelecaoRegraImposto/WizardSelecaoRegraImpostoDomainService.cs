@@ -16,8 +16,6 @@ using System.Data.Entity.Core.Objects;
 using Beltaro.Administrativo.BM;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.ETL.BM;
-using Beltaro.ETL.BM.Interface;
 using System.Transactions;
 
 #endregion

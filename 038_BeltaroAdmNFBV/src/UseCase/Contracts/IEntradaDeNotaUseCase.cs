@@ -1,8 +1,6 @@
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using Beltaro.Administrativo.BM;
 using System.Collections.Generic;
-using Beltaro.Adm.Proxy.Entidades.Dome;
-using Beltaro.Adm.NF.BV.DomainApp.DadosEntrada;
 using Beltaro.Adm.Proxy.Entidades.MIDe;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
 

@@ -1,5 +1,4 @@
 using Beltaro.Administrativo.BM;
-using Beltaro.Adm.NF.BV.Commoms; 
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Entrada;
 
