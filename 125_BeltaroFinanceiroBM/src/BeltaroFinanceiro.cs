@@ -252,6 +252,16 @@ namespace Beltaro.Financeiro.BM
             modelBuilder.Entity<MVD_DOCUMENTO_TIPO>();
             // Read by the treasury dashboard (Adm.Fin.Consulta).
             modelBuilder.Entity<TBC_FILIAL>();
+            // Read and written by the cash deposit/transfer screen (Operacional.Loja.Caixa); their navigations bring
+            // the banks, agencies and the documents' summary lines.
+            modelBuilder.Entity<FIN_CONTA_CORRENTE>();
+            modelBuilder.Entity<MVD_DOCUMENTO_MOV>();
+            // Looked up by the cash shortage/surplus screen (Operacional.Loja.Caixa).
+            modelBuilder.Entity<TBC_PFJ>();
+            modelBuilder.Entity<LCF_OPERACAO>();
+            modelBuilder.Entity<LCF_OPERACAO_FINALIDADE>();
+            modelBuilder.Entity<LJV_TIPO_PGTO>();
+            modelBuilder.Entity<CTB_CENTRO_RESULTADO>();
             #endregion
 
             base.OnModelCreating(modelBuilder);

@@ -12,7 +12,7 @@ namespace Beltaro.Financeiro.BM
     /// </summary>
     [Audit(AuditType.Automatic)]
     [Table("FIN_CONTA", Schema = "LX_FIN")]
-    public class FIN_CONTA : IBeltaro
+    public partial class FIN_CONTA : IBeltaro
     {
         [Column("ID_BELTARO", TypeName = "int", Order = 0)]
         [Required]

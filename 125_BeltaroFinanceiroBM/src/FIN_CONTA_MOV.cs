@@ -10,7 +10,7 @@ namespace Beltaro.Financeiro.BM
     /// </summary>
     [Audit(AuditType.Automatic)]
     [Table("FIN_CONTA_MOV", Schema = "LX_FIN")]
-    public class FIN_CONTA_MOV : IBeltaro
+    public partial class FIN_CONTA_MOV : IBeltaro
     {
         [Column("ID_BELTARO", TypeName = "int", Order = 0)]
         [Required]

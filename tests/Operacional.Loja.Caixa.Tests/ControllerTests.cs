@@ -110,6 +110,56 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { "Sangria" }, rows.Select(r => (string)r["DescLancamento"]).ToArray());
         }
 
+        [Test]
+        public void DepositoTransferenciaCaixaSavesATransferAsADocumentDebitingTheOriginAndCreditingTheDestination()
+        {
+            var mov = "[{\"IdContaOrigem\":1,\"IdContaDestino\":2,\"IdFilialPfj\":10,\"IdFilialPfjDestino\":10,\"IdFilialPfjMatrizContabil\":10,\"IdFilialPfjMatrizContabilDestino\":10," +
+                "\"IdOperacaoOrigem\":1,\"IdOperacaoDestino\":1,\"IdOperacaoFinalidadeOrigem\":7,\"IdOperacaoFinalidadeDestino\":8,\"IdDocumentoTipoOrigem\":1,\"IdDocumentoTipoDestino\":2,\"IdTipoValor\":1," +
+                "\"DataSaida\":\"2024-03-04T00:00:00\",\"DataMov\":\"2024-03-05T00:00:00\",\"Historico\":\"Deposito do dia\",\"ValorMov\":150.25}]";
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixa/SalvaMov", "ana", "pw1", new StringContent(mov, Encoding.UTF8, "application/json")))
+                Assert.AreEqual("true", response.Content.ReadAsStringAsync().Result);
+
+            using (var fin = new Beltaro.Financeiro.BM.BeltaroFinanceiro())
+            {
+                var lines = fin.MVD_DOCUMENTO_MOV_RESUMO.Include("FIN_CONTA_MOV_LISTA").Where(r => r.FIN_CONTA_MOV_LISTA.Any(m => m.HISTORICO == "Deposito do dia")).OrderBy(r => r.ID_DOCUMENTO_TIPO).ToList();
+                Assert.AreEqual(1, lines.Select(r => r.ID_DOC_MOV).Distinct().Count(), "one document");
+                Assert.AreEqual(new[] { -150.25m, 150.25m }, lines.Select(r => r.VALOR_MOV_RESUMO_PADRAO).ToArray());
+                var origem = lines[0].FIN_CONTA_MOV_LISTA.Single();
+                var destino = lines[1].FIN_CONTA_MOV_LISTA.Single();
+                Assert.AreEqual(new object[] { 1, 150.25m, 0m, Program.Day1 }, new object[] { origem.ID_CONTA_FINANCEIRA, origem.DEBITO_MOV, origem.CREDITO_MOV, origem.DATA_MOV });
+                Assert.AreEqual(new object[] { 2, 0m, 150.25m, Program.Day2 }, new object[] { destino.ID_CONTA_FINANCEIRA, destino.DEBITO_MOV, destino.CREDITO_MOV, destino.DATA_MOV });
+            }
+        }
+
+        [Test]
+        public void QuebraSobraCaixaPostsAShortageOfTheTillAgainstItsExpenseAccount()
+        {
+            var mov = "[{\"IdContaFinanceira\":1,\"IdContaFinanceiraRecDesp\":2,\"IdCentroResultado\":3,\"IdFilialPfj\":10,\"IdOperacao\":1,\"IdOperacaoFinalidade\":9,\"IdDocumentoTipo\":1,\"IdTipoValor\":1," +
+                "\"TipoQuebraSobra\":1,\"DataMov\":\"2024-03-04T00:00:00\",\"Historico\":\"Quebra de caixa\",\"DebitoMov\":5,\"CreditoMov\":0,\"ValorMov\":5}]";
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaCaixaQuebraSobraCaixa/SalvaMov", "ana", "pw1", new StringContent(mov, Encoding.UTF8, "application/json")))
+                Assert.AreEqual("true", response.Content.ReadAsStringAsync().Result);
+
+            using (var fin = new Beltaro.Financeiro.BM.BeltaroFinanceiro())
+            {
+                var line = fin.FIN_CONTA_MOV.Single(m => m.HISTORICO == "Quebra de caixa");
+                Assert.AreEqual(new object[] { 1, 2, 3, 5m, 0m }, new object[] { line.ID_CONTA_FINANCEIRA, line.ID_CONTA_DESPESA_RECEITA, line.ID_CENTRO_RESULTADO, line.DEBITO_MOV, line.CREDITO_MOV });
+                var resumo = fin.MVD_DOCUMENTO_MOV_RESUMO.Include("MVD_DOCUMENTO_MOV").Single(r => r.ID_DOC_MOV_RESUMO == line.ID_DOC_MOV_RESUMO);
+                Assert.AreEqual(5m, resumo.VALOR_MOV_RESUMO_PADRAO);
+                Assert.IsTrue(resumo.MVD_DOCUMENTO_MOV.INDICA_MOV_AUTOMATICO);
+            }
+        }
+
+        /// <summary>The screen's search reads the caller's company group from the request, so it runs within a request (the feed).</summary>
+        [Test]
+        public void ConferenciaCaixaOperadorFeedListsTheStoresConferencesOfThePeriod()
+        {
+            var filtro = Get("BeltaroOperacionalLojaCaixaConferenciaCaixaOperadorOData/GetFiltroByEntitySearch?$expand=PesquisaList&jEntitySearch=" + Search("[" + Period + "]", true)).Single();
+
+            Assert.AreEqual("L100", ((string)filtro["CodLoja"]).Trim(), "the store is read by its id");
+            var pesquisa = filtro["PesquisaList"].Single();
+            Assert.AreEqual(new object[] { 1L, Program.Day1, "Loja Centro" }, new object[] { (long)pesquisa["IdControle"], (DateTime)pesquisa["Data"], (string)pesquisa["DescLoja"] });
+        }
+
         [TestCase("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCtrl", "ana", "wrong")]
         [TestCase("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCtrl", "rui", "pw2")]
         [TestCase("BeltaroOperacionalLojaCaixaConsultaIntegracaoLojaOData/LjvCtrl", "rui", "pw2")]

@@ -11,6 +11,8 @@ using Movimento = Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja;
 using Integracao = Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja;
 using Lancamento = Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa;
 using Validacao = Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja;
+using Deposito = Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa;
+using Quebra = Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa;
 
 namespace Operacional.Loja.Caixa.Tests
 {
@@ -19,6 +21,10 @@ namespace Operacional.Loja.Caixa.Tests
     public class DomainServiceTests
     {
         private static string Search(Type view, string json) => EntitySearch.ParseFromJEntitySearch(view, json);
+
+        /// <summary>A lookup's search: the one EntitySearch of the client's JSON.</summary>
+        private static string LookUpSearch(Type lookUp, string json) =>
+            SerializationManager<EntitySearch>.ObjectToString(SerializationManager<List<EntitySearch>>.StringToObject(Search(lookUp, json))[0]);
 
         [Test]
         public void LancamentoDeCaixaListsTheCashEntriesOfOneTillSession()
@@ -115,6 +121,27 @@ namespace Operacional.Loja.Caixa.Tests
 
             var days = filtro.AtendimentosList.OrderBy(a => a.DataAtendimento).ThenBy(a => a.LxTipoPagamento).Select(a => a.DataAtendimento.Day + " " + a.LxTipoPagamento + " " + a.StatusAtendimento).ToArray();
             Assert.AreEqual(new[] { "4 Dinheiro True", "4 Movimento de Caixa True", "5 Movimento de Caixa False" }, days, "Day1 has a check of the cash and of the movements, Day2 none");
+        }
+
+        [Test]
+        public void DepositoTransferenciaCaixaLooksUpABankAccountWithItsBankAndAgency()
+        {
+            var service = new Deposito.DepositoTransferenciaCaixaDomainService(Program.Headers());
+            var row = service.GetLookUpFinContaCorrenteByEntitySearch("", LookUpSearch(typeof(Deposito.LookUpFinContaCorrente), "[{\"Field\":\"NumeroContaCorrente\",\"Value\":\"12345\"}]")).ToList().Single();
+
+            Assert.AreEqual("Banco Itau", row.DescContaFinanceira);
+            Assert.AreEqual("341", row.CodBanco);
+            Assert.AreEqual("0001", row.CodAgencia);
+        }
+
+        [Test]
+        public void QuebraSobraCaixaLooksUpTheCashAccountsWithTheirBranch()
+        {
+            var service = new Quebra.QuebraSobraCaixaDomainService(Program.Headers());
+            var row = service.GetLookUpFinContaByEntitySearch("", LookUpSearch(typeof(Quebra.LookUpFinConta), "[{\"Field\":\"LxContaTipo\",\"Value\":2}]")).ToList().Single();
+
+            Assert.AreEqual("Caixa Loja Centro", row.DescContaFinanceira);
+            Assert.AreEqual(10, row.IdFilialPfjFiltro);
         }
     }
 }

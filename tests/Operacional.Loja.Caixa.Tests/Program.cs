@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using Fin = Beltaro.Financeiro.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Tests;
 using Beltaro.Web;
@@ -12,7 +13,8 @@ namespace Operacional.Loja.Caixa.Tests
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, a store of tenant 1 with a terminal and two
     /// day controls (Day1 checked for cash movements, Day2 not), each with a till session and its cash entries
-    /// (Day1: 50 and 30, the 30 cancelled; Day2: 20), a Day1 sale paid 80 in cash,, and a control of another tenant's store.
+    /// (Day1: 50 and 30, the 30 cancelled; Day2: 20), a Day1 sale paid 80 in cash,, and a control of another tenant's store;
+    /// in the financial model, the branch, its cash account and a bank account (bank 341, agency 0001, account 12345-6).
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -55,6 +57,17 @@ namespace Operacional.Loja.Caixa.Tests
                 db.LJV_ATENDIMENTO_PGTO.Add(new LJV_ATENDIMENTO_PGTO { ID_BELTARO = 1, ID_ATENDIMENTO_PGTO = 5000, ID_ATENDIMENTO = 1000, LX_ID_TIPO_PGTO = 1, PARCELA = 1, VENCIMENTO = Day1, VALOR = 80, NUMERO_TITULO = "T-1" });
                 db.LJV_CTRL_CONFERENCIA.Add(new LJV_CTRL_CONFERENCIA { ID_BELTARO = 1, ID_CONTROLE = 1, LX_ID_TIPO_PGTO = 1, DATA_MOV = Day1, LX_TIPO_CTRL_TIPO_PGTO = 2, LX_STATUS_CONFERENCIA = 1, LX_TIPO_CONFERENCIA = 1 });
                 db.SaveChanges();
+            }
+            using (var fin = new Fin.BeltaroFinanceiro())
+            {
+                var caixa = fin.FIN_CONTA_TIPO.Add(new Fin.FIN_CONTA_TIPO { ID_BELTARO = 1, CONTA_TIPO_FINANCEIRA = "CX", DESC_CONTA_TIPO_FINANCEIRA = "Caixas", LX_CONTA_TIPO = 2 });
+                var banco = fin.FIN_CONTA_TIPO.Add(new Fin.FIN_CONTA_TIPO { ID_BELTARO = 1, CONTA_TIPO_FINANCEIRA = "CC", DESC_CONTA_TIPO_FINANCEIRA = "Bancos", LX_CONTA_TIPO = 1 });
+                fin.TBC_FILIAL.Add(new Fin.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, CODIGO_FILIAL = "F10", NOME_FILIAL = "Filial Centro" });
+                fin.FIN_CONTA.Add(new Fin.FIN_CONTA { ID_BELTARO = 1, FIN_CONTA_TIPO = caixa, CONTA_FINANCEIRA = "1.01", DESC_CONTA_FINANCEIRA = "Caixa Loja Centro", ID_MATRIZ_CONTABIL_PFJ = 10 });
+                var conta = fin.FIN_CONTA.Add(new Fin.FIN_CONTA { ID_BELTARO = 1, FIN_CONTA_TIPO = banco, CONTA_FINANCEIRA = "1.02", DESC_CONTA_FINANCEIRA = "Banco Itau" });
+                var agencia = fin.Set<Fin.FIN_BANCO_AGENCIA>().Add(new Fin.FIN_BANCO_AGENCIA { COD_AGENCIA = "0001", FIN_BANCO = new Fin.FIN_BANCO { COD_BANCO = "341" } });
+                fin.FIN_CONTA_CORRENTE.Add(new Fin.FIN_CONTA_CORRENTE { ID_BELTARO = 1, FIN_CONTA = conta, FIN_BANCO_AGENCIA = agencia, NUMERO_CONTA_CORRENTE = "12345", DIGITO_CONTA_CORRENTE = "6" });
+                fin.SaveChanges();
             }
         }
 

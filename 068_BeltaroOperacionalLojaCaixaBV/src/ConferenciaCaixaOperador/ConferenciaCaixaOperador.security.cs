@@ -1,5 +1,6 @@
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 {
+    using System;
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
     using System.ComponentModel.DataAnnotations;
@@ -12,7 +13,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	#region Pagamentos_Detalhes
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class Pagamentos_DetalhesInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -57,7 +58,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// Same flow as the insert check, for deleting Pagamentos_Detalhes with
 	/// AuthorizationType.Excluir.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class Pagamentos_DetalhesDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -78,7 +79,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// <summary>
 	/// Same flow, for querying Pagamentos_Detalhes with AuthorizationType.Pesquisar.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class Pagamentos_DetalhesQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -102,7 +103,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	#region Pesquisa
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class PesquisaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -128,7 +129,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// Pesquisa insert check with AuthorizationType.Inserir. Because the key is shared, this grants
 	/// the same right as the Pagamentos_Detalhes insert check.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class PesquisaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -149,7 +150,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// <summary>
 	/// Pesquisa delete check with AuthorizationType.Excluir.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class PesquisaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -170,7 +171,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	/// <summary>
 	/// Pesquisa query check with AuthorizationType.Pesquisar.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class PesquisaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)

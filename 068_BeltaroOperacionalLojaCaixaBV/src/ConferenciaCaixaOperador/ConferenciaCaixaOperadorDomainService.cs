@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewConferenciaCaixaOperadorDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public class ConferenciaCaixaOperadorDomainService : DomainService, IDataServiceContext
+    public partial class ConferenciaCaixaOperadorDomainService : DomainService, IDataServiceContext
     {
         
         /// <summary>
@@ -648,7 +648,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
                 if (!this.OnValidatingChanges(changeSet))
                     return false;
 
-                Dictionary<object, object> entityKeysControl = new Dictionary<object, object>();
+                Dictionary<object, string> entityKeysControl = new Dictionary<object, string>();
 
                 // Keys are read before base.Submit because inserted entities only get their
                 // database keys during the save. The string captured here is the client-side key,
@@ -1489,17 +1489,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
             List<Filtro> entityList = new List<Filtro>();
             entityList.Add(new Filtro());
             entityList[0].PesquisaList = new List<Pesquisa>();
-            entityList[0].PesquisaList.Add(new Pesquisa());
+            ((List<Pesquisa>)entityList[0].PesquisaList).Add(new Pesquisa());
             entityList[0].ExtratoChequesList = new List<ExtratoCheques>();
-            entityList[0].ExtratoChequesList.Add(new ExtratoCheques());
+            ((List<ExtratoCheques>)entityList[0].ExtratoChequesList).Add(new ExtratoCheques());
             entityList[0].ExtratoCaixasList = new List<ExtratoCaixas>();
-            entityList[0].ExtratoCaixasList.Add(new ExtratoCaixas());
+            ((List<ExtratoCaixas>)entityList[0].ExtratoCaixasList).Add(new ExtratoCaixas());
             entityList[0].ConferenciasList = new List<Conferencias>();
-            entityList[0].ConferenciasList.Add(new Conferencias());
-            entityList[0].ConferenciasList[0].Pagamentos_DetalhesList = new List<Pagamentos_Detalhes>();
-            entityList[0].ConferenciasList[0].Pagamentos_DetalhesList.Add(new Pagamentos_Detalhes());
+            ((List<Conferencias>)entityList[0].ConferenciasList).Add(new Conferencias());
+            ((List<Conferencias>)entityList[0].ConferenciasList)[0].Pagamentos_DetalhesList = new List<Pagamentos_Detalhes>();
+            ((List<Pagamentos_Detalhes>)((List<Conferencias>)entityList[0].ConferenciasList)[0].Pagamentos_DetalhesList).Add(new Pagamentos_Detalhes());
             entityList[0].DetalhesList = new List<Detalhes>();
-            entityList[0].DetalhesList.Add(new Detalhes());
+            ((List<Detalhes>)entityList[0].DetalhesList).Add(new Detalhes());
             return entityList;
         }
 
@@ -1547,7 +1547,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
             entityList.Add(new Conferencias());
             // A new Conferencias comes with one empty Pagamentos_Detalhes already in its list.
             entityList[0].Pagamentos_DetalhesList = new List<Pagamentos_Detalhes>();
-            entityList[0].Pagamentos_DetalhesList.Add(new Pagamentos_Detalhes());
+            ((List<Pagamentos_Detalhes>)entityList[0].Pagamentos_DetalhesList).Add(new Pagamentos_Detalhes());
             return entityList;
         }
         /// <summary>

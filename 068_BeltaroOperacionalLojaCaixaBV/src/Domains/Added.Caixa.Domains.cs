@@ -30,3 +30,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
         }
     }
 }
+
+namespace Beltaro.Operacional.Loja.Caixa.BV.Domains
+{
+    using System.Collections.Generic;
+
+    /// <summary>The financial account types (FIN_CONTA_TIPO.LX_CONTA_TIPO), with the codes and labels the Adm.Fin.Consulta module gives them.</summary>
+    public class LX_CONTA_TIPO
+    {
+        public static Dictionary<string, string> GetValues()
+        {
+            return new Dictionary<string, string> { { "1", "Conta Corrente" }, { "2", "Caixa" }, { "3", "Despesa" }, { "4", "Receita" }, { "5", "Ativo" }, { "6", "Passivo" } };
+        }
+    }
+}

@@ -358,7 +358,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa {
                 // Keys are read before base.Submit because inserted entities only receive their
                 // real keys during the save. Entries are keyed by entity reference, so the same
                 // entity appearing twice makes Add throw, and that surfaces as a DomainException.
-                Dictionary<object, object> tempKeyMap = new Dictionary<object, object>();
+                Dictionary<object, string> tempKeyMap = new Dictionary<object, string>();
 
                 if (this._controlKeyMapping)
                 {
@@ -889,7 +889,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa {
             List<BeltaroEntityReferenceInfo> metaInfo = new List<BeltaroEntityReferenceInfo>();
 
             if (entityName.InList("Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov"))
-                metaInfo.Add(new BeltaroEntityReferenceInfo() { ClassName = "ContaMov", NameSpace = "Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa", HasQuickSearch = false, ParentClassName = null, DisplayName = "ContaMov", ClearMethodName = "ClearContaMov", QueryMethodName = "GetPagedContaMov", CountingMethodName = "GetContaMovCounting", EdmEntityName = typeof(Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov).GetFunctionalPointOfType("EdmEntityName"), Properties = typeof(Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov).GetFunctionalPoints(RemoveParentComposition: false, forceAll: forceAll) });
+                metaInfo.Add(new BeltaroEntityReferenceInfo() { ClassName = "ContaMov", NameSpace = "Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa", HasQuickSearch = false, ParentClassName = null, DisplayName = "ContaMov", ClearMethodName = "ClearContaMov", QueryMethodName = "GetPagedContaMov", CountingMethodName = "GetContaMovCounting", EdmEntityName = typeof(Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov).GetFunctionalPointOfType("EdmEntityName"), Properties = typeof(Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov).GetFunctionalPoints(false, forceAll) });
             return metaInfo;
         }
 
