@@ -18,6 +18,12 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase("BeltaroOperacionalLojaCargaUnidadeMedida/GetLjvUnidadeMedida", "SimboloUnidade", "kg")]
         [TestCase("BeltaroOperacionalLojaCargaFidelidade/GetLjvFidelidadePrograma", "DescFidelidadePrograma", "Clube Ouro")]
         [TestCase("BeltaroOperacionalLojaCargaMotivoDesconto/GetLjvMotivoDesconto", "DescMotivoDesconto", "Cliente fiel")]
+        [TestCase("BeltaroOperacionalLojaCargaCertificadoDigital/GetLjvBlocoxCertificadoDigital", "NumeroSerie", "SER1")]
+        [TestCase("BeltaroOperacionalLojaCargaPafEcfEstoqueControle/GetStkPafEcfEstoqueControleItens", "CodSku", "SKU1")]
+        [TestCase("BeltaroOperacionalLojaCargaOperacaoVenda/GetLjvOperacaoVenda", "CodOperacao", "OV1")]
+        [TestCase("BeltaroOperacionalLojaCargaLancamentoTipo/GetLjvLancamentoTipo", "DescLancamento", "Sangria")]
+        [TestCase("BeltaroOperacionalLojaCargaTipoPgto/GetLjvTipoPgto", "DescTipoPgto", "Pix")]
+        [TestCase("BeltaroOperacionalLojaCargaClasseVariante/GetPrdClasseVariante", "DescClasseVariante", "Cor e tamanho")]
         public void ControllerServesTheInsertedRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))

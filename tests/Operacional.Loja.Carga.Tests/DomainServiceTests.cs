@@ -21,6 +21,13 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.UnidadeMedida.UnidadeMedidaDomainService), "GetLjvUnidadeMedida", "NomeUnidade", "Quilograma")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Fidelidade.FidelidadeDomainService), "GetLjvFidelidadePrograma", "DescFidelidadePrograma", "Clube Ouro")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.MotivoDescontoDomainService), "GetLjvMotivoDesconto", "DescMotivoDesconto", "Cliente fiel")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.CertificadoDigitalDomainService), "GetLjvBlocoxCertificadoDigital", "Emissor", "AC Teste")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.PafEcfEstoqueControleDomainService), "GetStkPafEcfEstoqueControleItens", "DescSku", "Camiseta")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Intermediador.IntermediadorDomainService), "GetTbcIntermediadorTransacao", "CnpjIntermediador", "12345678000199")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.OperacaoVendaDomainService), "GetLjvOperacaoVenda", "DescOperacao", "Venda balcao")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.LancamentoTipo.LancamentoTipoDomainService), "GetLjvLancamentoTipo", "DescNaoFiscal", "Retirada")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.TipoPgto.TipoPgtoDomainService), "GetLjvTipoPgto", "SiglaTipoPgto", "PX")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.ClasseVarianteDomainService), "GetPrdClasseVariante", "DescClasseVariante", "Cor e tamanho")]
         public void QueryReadsTheInsertedRow(Type service, string query, string field, string expected)
         {
             var instance = Activator.CreateInstance(service, Program.Headers());
@@ -62,6 +69,52 @@ namespace Operacional.Loja.Carga.Tests
 
             using (var db = new BeltaroOperacional())
                 Assert.IsFalse(db.LJV_MOTIVO_DEVOLUCAO.Any(m => m.DESC_MOTIVO_DEVOLUCAO == "Sem codigo"));
+        }
+    
+        [Test]
+        public void CertificadoDigitalSavesABranchCertificateForTheCallersTenant()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.CertificadoDigitalDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, new Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital { IdFilialPfj = 3, Conteudo = new byte[] { 9 }, NumeroSerie = "SER2", Emissor = "AC Dois" }, null, DomainOperation.Insert) });
+
+            using (var db = new BeltaroOperacional())
+            {
+                var saved = db.LJV_BLOCOX_CERTIFICADO_DIGITAL.Single(c => c.NUMERO_SERIE == "SER2");
+                db.LJV_BLOCOX_CERTIFICADO_DIGITAL.Remove(saved);
+                db.SaveChanges();
+                Assert.AreEqual(3, saved.ID_FILIAL_PFJ);
+                Assert.AreEqual(1, saved.ID_BELTARO);
+            }
+        }
+
+        [Test]
+        public void CertificadoDigitalRefusesACertificateWithoutItsContent()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.CertificadoDigitalDomainService(Program.Headers()))
+                Assert.That(() => service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, new Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital { IdFilialPfj = 3, NumeroSerie = "SEM" }, null, DomainOperation.Insert) }),
+                    Throws.Exception);
+
+            using (var db = new BeltaroOperacional())
+                Assert.IsFalse(db.LJV_BLOCOX_CERTIFICADO_DIGITAL.Any(c => c.NUMERO_SERIE == "SEM"));
+        }
+    
+        [Test]
+        public void OperacaoVendaSavesTheDiscountLimitsOfAStore()
+        {
+            int idOperacaoVenda;
+            using (var db = new BeltaroOperacional())
+                idOperacaoVenda = db.LJV_OPERACAO_VENDA.Single(o => o.COD_OPERACAO == "OV1").ID_OPERACAO_VENDA;
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.OperacaoVendaDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, new Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaLoja { IdOperacaoVenda = idOperacaoVenda, IdLoja = 5, IdGpecon = 1, LimiteDesconto = 7.5m }, null, DomainOperation.Insert) });
+
+            using (var db = new BeltaroOperacional())
+            {
+                var saved = db.LJV_OPERACAO_VENDA_LOJA.Single(l => l.ID_LOJA == 5);
+                db.LJV_OPERACAO_VENDA_LOJA.Remove(saved);
+                db.SaveChanges();
+                Assert.AreEqual(idOperacaoVenda, saved.ID_OPERACAO_VENDA);
+                Assert.AreEqual(7.5m, saved.LIMITE_DESCONTO);
+            }
         }
     }
 }

@@ -15,6 +15,8 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(TipoOfertaDataSource), "GetLocalPrmTipoOferta", "CodTipoOferta", "TO1")]
         [TestCase(typeof(ClienteDataSource), "GetLocalCrmProfissao", "DescProfissao", "Engenheiro")]
         [TestCase(typeof(GradeDataSource), "GetLocalPrdGrade", "DescGrade", "Grade Adulto")]
+        [TestCase(typeof(IntermediadorDataSource), "GetLocalTbcIntermediadorTransacao", "NomeIntermediador", "Mercado X")]
+        [TestCase(typeof(LancamentoTipoDataSource), "GetLocalLjvLancamentoTipo", "DescLancamento", "Sangria")]
         public void DataSourceFeedsTheReportWithTheFilteredRows(Type dataSource, string member, string field, string expected)
         {
             var definition = new Telerik.Reporting.Report();

@@ -504,7 +504,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
                                                 {
                                                     EntityTypeName = entityType.FullName,
                                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ?  null : key,
-                                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyMap[entry.Entity] : key
+                                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyMap[entry.Entity] : key
                                                 });
                             }
                         }

@@ -486,7 +486,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda {
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKeys,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? mappingHelper[entry.Entity] : realKeys
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)mappingHelper[entry.Entity] : realKeys
                                 });
                             }
                         }

@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle {
             };
 
             // With no context, the parameterless Initialize overload is used instead.
-            if (context == null) Initialize(); else Initialize(context);
+            if (context == null) this.Initialize(); else Initialize(context);
             this.Submit(new ChangeSet(changeSetEntries));
         }
 
@@ -307,7 +307,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle {
                 });
             }
 
-            if (context == null) Initialize(); else Initialize(context);
+            if (context == null) this.Initialize(); else Initialize(context);
             this.Submit(new ChangeSet(changeSetEntries));
         }
 
