@@ -1,6 +1,9 @@
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text;
+using Beltaro.Administrativo.BM;
+using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
 namespace Adm.CadastroBase.Tests
@@ -18,6 +21,8 @@ namespace Adm.CadastroBase.Tests
         [TestCase("BeltaroAdmCadastroBaseFiltroOperacaoFinalidade/GetLnfOperacaoFiltroWNoAssociations", "DescDocumentoTipo", "Nota fiscal")]
         [TestCase("BeltaroAdmCadastroBaseLookUpTcsSistemaIntegracao/GetTcsSistemaIntegracao", "DescSistemaIntegracao", "ERP externo")]
         [TestCase("BeltaroAdmCadastroBaseLookUpTcsSistemaIntegracaoOData/TcsSistemaIntegracao", "CodSistemaIntegracao", "ERP")]
+        [TestCase("BeltaroAdmCadastroBaseCondicaoPagamentoAdm/GetLnfCondicaoPagamento", "DescCondicaoPgto", "Trinta dias")]
+        [TestCase("BeltaroAdmCadastroBaseCondicaoPagamentoAdmOData/LnfCondicaoPagamentoParcela", "SiglaDocumentoTipoParcela", "NFE")]
         public void ControllerServesTheInsertedRows(string path, string field, string expected)
         {
             var rows = Program.Get(path);
@@ -32,6 +37,34 @@ namespace Adm.CadastroBase.Tests
             var rows = Program.Get("BeltaroAdmCadastroBaseSerie/GetMvdDocumentoSerieByEntitySearch?jEntitySearch=" + search);
 
             Assert.AreEqual(new[] { "Serie Dois" }, rows.Select(r => (string)r["DescSerie"]).ToArray());
+        }
+
+        [Test]
+        public void CondicaoPagamentoAdmSavesANewTermWithItsInstalmentUnderTheNewKey()
+        {
+            var bundle = new JObject
+            {
+                ["entities"] = new JArray(
+                    Added(new JObject { ["IdCondicaoPagamento"] = -1, ["CodigoCondPagto"] = "60D", ["DescCondicaoPgto"] = "Sessenta dias", ["LxTipoCondPagto"] = 2, ["LxCondPagtoStatus"] = 1, ["IdDocumentoTipo"] = 1, ["IdDocumentoTipo1"] = 1 }, "LnfCondicaoPagamento"),
+                    Added(new JObject { ["IdCondicaoPagamentoParcela"] = -2, ["IdCondicaoPagamento"] = -1, ["IdDocumentoTipoParcela"] = 1, ["Parcela"] = 1, ["DiasParcela"] = 60, ["PorcParcela"] = 100 }, "LnfCondicaoPagamentoParcela")),
+                ["saveOptions"] = new JObject()
+            };
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroAdmCadastroBaseCondicaoPagamentoAdm/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroAdministrativo())
+            {
+                var term = db.LNF_CONDICAO_PAGAMENTO.ToList().Single(c => c.CODIGO_COND_PAGTO == "60D");
+                var instalment = db.LNF_CONDICAO_PAGAMENTO_PARCELA.ToList().Single(p => p.ID_CONDICAO_PAGAMENTO == term.ID_CONDICAO_PAGAMENTO);
+                Assert.AreEqual(60, instalment.DIAS_PARCELA);
+                Assert.AreEqual(1, term.ID_BELTARO);
+            }
+        }
+
+        private static JObject Added(JObject entity, string type)
+        {
+            entity["entityAspect"] = new JObject { ["entityTypeName"] = type + ":#Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() };
+            return entity;
         }
 
         [Test]

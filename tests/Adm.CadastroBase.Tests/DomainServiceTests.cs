@@ -3,6 +3,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Administrativo.BM;
 using NUnit.Framework;
+using Condicao = Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm;
 using Finalidade = Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico;
 using Integracao = Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao;
 using Serie = Beltaro.Adm.CadastroBase.BV.Serie;
@@ -75,6 +76,20 @@ namespace Adm.CadastroBase.Tests
 
             using (var db = new BeltaroAdministrativo())
                 Assert.AreEqual(before, db.MVD_DOCUMENTO_SERIE.ToList().Count);
+        }
+
+        [Test]
+        public void CondicaoPagamentoAdmListsTheTermWithItsInstalments()
+        {
+            using (var service = new Condicao.CondicaoPagamentoAdmDomainService(Program.Headers()))
+            {
+                var term = service.GetLnfCondicaoPagamento().ToList().Single(c => c.CodigoCondPagto == "30D");
+                term.FillDetails(service, null, null, new[] { "LnfCondicaoPagamentoParcela" });
+
+                Assert.AreEqual("Nota fiscal", term.DescDocumentoTipo1);
+                Assert.AreEqual(30, term.LnfCondicaoPagamentoParcelaList.Single().DiasParcela);
+                Assert.AreEqual("NFE", term.LnfCondicaoPagamentoParcelaList.Single().SiglaDocumentoTipoParcela);
+            }
         }
 
         private static void Save(Serie.MvdDocumentoSerie serie)

@@ -15,7 +15,7 @@ namespace Adm.CadastroBase.Tests
     /// <summary>
     /// Starts the program once for all fixtures and inserts, with the program's own administrative context, an economic
     /// group with a branch, a document type with its fiscal model, two series (one linked to the branch), two operation
-    /// purposes (one allowed to the group) and, in the federated context, an integration system.
+    /// purposes (one allowed to the group), a payment term with one instalment and, in the federated context, an integration system.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -68,6 +68,10 @@ namespace Adm.CadastroBase.Tests
                 db.MVD_DOCUMENTO_SERIE_FILIAL.Add(new MVD_DOCUMENTO_SERIE_FILIAL { ID_BELTARO = 1, ID_DOC_SERIE = serie.ID_DOC_SERIE, ID_FILIAL_PFJ = pfj, NUMERO_ATUAL = 41 });
                 db.LNF_OPERACAO_FILTRO.Add(new LNF_OPERACAO_FILTRO { ID_BELTARO = 1, ID_GPECON = 1, ID_OPERACAO_FINALIDADE = 1 });
                 db.MVD_DOC_TIPO_OPERACAO.Add(new MVD_DOC_TIPO_OPERACAO { ID_OPERACAO = 1, ID_DOCUMENTO_TIPO = 1 });
+                db.SaveChanges();
+                var condicao = db.LNF_CONDICAO_PAGAMENTO.Add(new LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 1, CODIGO_COND_PAGTO = "30D", DESC_CONDICAO_PGTO = "Trinta dias", ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, LX_TIPO_COND_PAGTO = 2, LX_COND_PAGTO_STATUS = 1 });
+                db.SaveChanges();
+                db.LNF_CONDICAO_PAGAMENTO_PARCELA.Add(new LNF_CONDICAO_PAGAMENTO_PARCELA { ID_BELTARO = 1, ID_CONDICAO_PAGAMENTO = condicao.ID_CONDICAO_PAGAMENTO, ID_DOCUMENTO_TIPO = 1, PARCELA = 1, DIAS_PARCELA = 30, PORC_PARCELA = 100 });
                 db.SaveChanges();
             }
             // The group screen reads the groups of the operational model.
