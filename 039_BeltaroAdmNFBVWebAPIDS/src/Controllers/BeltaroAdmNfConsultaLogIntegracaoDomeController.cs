@@ -8,7 +8,6 @@ using Breeze.WebApi2;
 using Newtonsoft.Json.Linq;
 using Beltaro.Adm.NF.BV.ConsultaLogIntegracaoDome;
 using Beltaro.Business.Tools;
-using Beltaro.Adm.NF.BV.ConsultaLogIntegracaoDome.Modulo;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 
