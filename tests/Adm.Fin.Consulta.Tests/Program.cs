@@ -50,6 +50,8 @@ namespace Adm.Fin.Consulta.Tests
                 foreach (var conta in new[] { "1.01|Caixa Loja|false|true", "1.02|Banco Fora do Painel|false|false", "1.03|Caixa Inativo|true|true" }.Select(c => c.Split('|')))
                     fin.Set<Beltaro.Financeiro.BM.FIN_CONTA>().Add(new Beltaro.Financeiro.BM.FIN_CONTA { ID_BELTARO = 1, FIN_CONTA_TIPO = caixas, CONTA_FINANCEIRA = conta[0], DESC_CONTA_FINANCEIRA = conta[1], INATIVO = bool.Parse(conta[2]), INDICA_SALDO_DASHBOARD = bool.Parse(conta[3]) });
                 fin.SaveChanges();
+                foreach (var pfj in new[] { 10, 11 })
+                    fin.Database.ExecuteSqlCommand("INSERT INTO \"TBC_PFJ\" (\"ID_BELTARO\", \"ID_PFJ\", \"CODIGO_PFJ\", \"CNPJ_CPF\") VALUES ({0}, {1}, {2}, {3})", 1, pfj, "F" + pfj, "0000000000" + pfj);
             }
             using (var db = new BeltaroOperacional())
             {

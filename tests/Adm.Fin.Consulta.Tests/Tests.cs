@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
+using Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardMetas;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria;
@@ -93,6 +94,23 @@ namespace Adm.Fin.Consulta.Tests
             var rows = Fetch(new DashboardFinanceiroDataSource(), "GetLocalTbcFilial", "[{\"Field\":\"TBC_FILIAL.ID_FILIAL_PFJ\",\"Value\":11}]");
 
             Assert.AreEqual(new[] { 11 }, rows.Select(r => (int)r["IdFilialPfj"]).ToArray());
+        }
+
+        [Test]
+        public void DashboardConferenciaDeCaixaOffersOnlyTheCallersAccountingHeadOfficesWithTheirCnpj()
+        {
+            var rows = new DashboardConferenciaDeCaixaDomainService(Program.Headers()) { IsSecure = true }.GetAllLookUpMatrizContabil().ToList();
+
+            Assert.AreEqual(new[] { 10 }, rows.Select(r => r.IdFilialPfjMatrizContabil).ToArray(), "branch 11 is no head office, branch 20 is tenant 2's");
+            Assert.AreEqual("000000000010", rows[0].CnpjCpf);
+        }
+
+        [Test]
+        public void DashboardConferenciaDeCaixaDataSourceFeedsTheReportWithTheFilteredBranch()
+        {
+            var rows = Fetch(new DashboardConferenciaDeCaixaDataSource(), "GetLocalTbcFilial", "[{\"Field\":\"TBC_FILIAL.ID_FILIAL_PFJ\",\"Value\":11}]");
+
+            Assert.AreEqual(new[] { "Filial Norte" }, rows.Select(r => (string)r["NomeFilial"]).ToArray());
         }
 
         [Test]

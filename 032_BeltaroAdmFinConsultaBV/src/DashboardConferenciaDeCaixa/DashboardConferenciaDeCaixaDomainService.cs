@@ -361,7 +361,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa
                 this.currentChangeSet = changeSet = this.AdjustHierarchyForSaving(changeSet);
                 if (this.OnValidatingChanges(changeSet))
                 {
-                    var entitySearch = new Dictionary<object, object>();
+                    var entitySearch = new Dictionary<object, string>();
                     // The keys must be read before base.Submit, because inserted entities still
                     // carry their client-side temporary keys at that point. After the save,
                     // RefreshKeys overwrites them. The dictionary is indexed by entity reference,

@@ -17,7 +17,7 @@ namespace Beltaro.Financeiro.BM
     // as the financial model sees them; the columns are those of the operational and administrative models' entities.
 
     [Table("TBC_PFJ", Schema = "LX_TBC")]
-    public class TBC_PFJ : IBeltaro
+    public partial class TBC_PFJ : IBeltaro
     {
         [Column("ID_BELTARO", TypeName = "int", Order = 0)]
         [Required]
