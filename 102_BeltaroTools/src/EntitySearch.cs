@@ -559,10 +559,13 @@ namespace Beltaro.Tools
             var conditions = ParseConditions(jEntitySearch).Where(c => !ignoreEmptyValues || !(c.Value == null || (c.Value is string && ((string)c.Value).Length == 0))).ToList();
             if (conditions.Count == 0) return "";
             conditions[0].Connector = null;
+            var dataKeys = bvType == null ? null : bvType.GetFunctionalPoints(false, true).Where(p => !string.IsNullOrEmpty(p.FilterDataKey)).ToList();
             foreach (var c in conditions.Where(c => bvType != null && c.Value is IConvertible))
             {
-                // JSON numbers come as long or double: the value takes the type of the property it is compared with.
-                var property = bvType.GetProperty(c.Field, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                // JSON numbers come as long or double: the value takes the type of the property it is compared with
+                // (named by itself or by its filter data key).
+                var dataKey = dataKeys.FirstOrDefault(p => string.Equals(p.FilterDataKey, c.Field, StringComparison.OrdinalIgnoreCase));
+                var property = bvType.GetProperty(dataKey == null ? c.Field : dataKey.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
                 var type = property == null ? null : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 if (type != null && type != typeof(string) && !type.IsEnum && typeof(IConvertible).IsAssignableFrom(type) && !(c.Value is string && type != typeof(DateTime)))
                     c.Value = System.Convert.ChangeType(c.Value, type, CultureInfo.InvariantCulture);
