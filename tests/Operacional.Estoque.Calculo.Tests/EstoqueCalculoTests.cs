@@ -161,14 +161,14 @@ namespace Operacional.Estoque.Calculo.Tests
             }
         }
 
-        [Test]
-        public void CalculationServiceFindsStoresIgnoringFieldsThatAreNoFilters()
+        [TestCase(1, 1)]
+        [TestCase(99, 0)]
+        public void CalculationServiceFiltersStoresOnAnExcludedFieldInMemoryAndCountsWithoutIt(int idGpecon, int expected)
         {
             using (var service = new EstoqueCalculoDomainService())
             {
-                var search = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(LjvLoja), "[{\"Field\":\"CodLoja\",\"Operator\":\"==\",\"Value\":\"L20\"},{\"Field\":\"IdGpecon\",\"Operator\":\"==\",\"Value\":99,\"Condition\":\"&&\"}]", false, false, false);
-                var store = service.GetPagedLjvLoja(search, 0, 10).Single();
-                Assert.AreEqual(30, store.IdStkDeposito);
+                var search = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(LjvLoja), "[{\"Field\":\"CodLoja\",\"Operator\":\"==\",\"Value\":\"L20\"},{\"Field\":\"IdGpecon\",\"Operator\":\"==\",\"Value\":" + idGpecon + ",\"Condition\":\"&&\"}]", false, false, false);
+                Assert.AreEqual(expected, service.GetPagedLjvLoja(search, 0, 10).Count(l => l.IdStkDeposito == 30));
                 Assert.AreEqual(1, service.GetLjvLojaCounting(search));
             }
         }
