@@ -102,6 +102,31 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { Program.IdLoja }, rows.Select(r => (int)r["Id"]).ToArray());
         }
 
+        private static string Conferencia(int tipoConferencia = 0) =>
+            Uri.EscapeDataString("{\"DataInicial\":\"2024-03-01\",\"DataFinal\":\"2024-03-31\",\"Filiais\":[" + Program.IdLoja + "],\"FiliaisCaixa\":[" + Program.IdLoja + "],\"TipoPagamento\":[1],\"TipoConferenciaCaixa\":" + tipoConferencia + "}");
+
+        [Test]
+        public void ConferenciaCaixaTotalsTheStoresPaymentsPerDayAndTypeWithTheirCheck()
+        {
+            var dia = Get("BeltaroOperacionalLojaCaixaConferenciaCaixa/GetDadosConferencia?parametros=" + Conferencia()).Single();
+
+            Assert.AreEqual(new object[] { "04/03/2024", "Loja Centro", "Dinheiro", 80m, 0m, true, false },
+                new object[] { (string)dia["ChaveData"], (string)dia["Filial"], (string)dia["TipoPagamento"], (decimal)dia["ValorTotal"], (decimal)dia["ValorTotalCancelado"], (bool)dia["Conferido"], (bool)dia["Selecionar"] });
+            Assert.AreEqual(new[] { "T-1" }, dia["ConferenciaFiliaisAtendimentoList"].Select(a => (string)a["NumeroTitulo"]).ToArray());
+        }
+
+        /// <summary>The day's cash entries are not posted yet and no financial implementation can be had: the posting is refused naming the store.</summary>
+        [Test]
+        public void ConferenciaCaixaRefusesToPostTheCashWhenFinanceCannotTakeIt()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaCaixaConferenciaCaixa/UpdateDadosConferencia?parametros=" + Conferencia(1), "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.InternalServerError, response.StatusCode, body);
+                StringAssert.Contains("caixa da loja: Loja Centro", body);
+            }
+        }
+
         [Test]
         public void ConsultaMovimentoCaixaLojaLooksUpTheCashEntryTypes()
         {
@@ -158,6 +183,14 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual("L100", ((string)filtro["CodLoja"]).Trim(), "the store is read by its id");
             var pesquisa = filtro["PesquisaList"].Single();
             Assert.AreEqual(new object[] { 1L, Program.Day1, "Loja Centro" }, new object[] { (long)pesquisa["IdControle"], (DateTime)pesquisa["Data"], (string)pesquisa["DescLoja"] });
+        }
+
+        /// <summary>No PERMITE_ALTERAR_FORMA_PGTO setting is configured for the caller's company group: changing payment types is not allowed.</summary>
+        [Test]
+        public void ConferenciaCaixaOperadorForbidsEditingPaymentTypesWithoutTheSetting()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaCaixaConferenciaCaixaOperador/BuscaParametroEdicao", "ana", "pw1"))
+                Assert.AreEqual("false", response.Content.ReadAsStringAsync().Result);
         }
 
         [TestCase("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCtrl", "ana", "wrong")]

@@ -7,6 +7,7 @@ using Newtonsoft.Json;
 using System.ServiceModel.DomainServices.Server;
 using System.Web.Http;
 using Beltaro.Financeiro.BM.Contracts;
+using Beltaro.Administrativo.BM.Exceptions;
 using System;
 using Beltaro.Operacional.Loja.Caixa.BV;
 using Beltaro.Tools;

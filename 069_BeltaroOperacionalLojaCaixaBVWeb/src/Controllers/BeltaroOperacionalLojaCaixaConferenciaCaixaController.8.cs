@@ -15,6 +15,7 @@ using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Breeze.WebApi2;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.DataService;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers

@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
             var retorno = (from s in atendimentoPgto.GroupJoin(
                                 listaTujunCtrlTipoPagto,
                                 gj => new { gj.IdControle, ldi = (int)gj.LxIdTipoPgto },
-                                ctp => new { ctp.IdControle, ldi = ctp.LxIdTipoPgto ?? 0 },
+                                ctp => new { ctp.IdControle, ldi = (int)(ctp.LxIdTipoPgto ?? 0) },
                                 (gj, cto) => new { gj, cto })
                                 .SelectMany(sm => sm.cto.DefaultIfEmpty(), (sm, cto) => new { sm.gj, cto })
                            group s by new

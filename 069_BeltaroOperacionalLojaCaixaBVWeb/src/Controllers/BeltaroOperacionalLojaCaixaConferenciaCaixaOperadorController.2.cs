@@ -2,9 +2,6 @@ using System.Linq;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {
-    [Breeze.WebApi2.BreezeController]
-    [Beltaro.Business.Tools.ODataBasicAuthenticationFilter]
-    [System.Web.Http.RoutePrefix("BeltaroOperacionalLojaCaixaConferenciaCaixaOperador")]
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaOperadorController : System.Web.Http.ApiController
     {
         /// <summary>

@@ -11,9 +11,6 @@ using Beltaro.Financeiro.BM;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {
-    [RoutePrefix("BeltaroOperacionalLojaCaixaConferenciaCaixaOperador")]
-    [BreezeController]
-    [ODataBasicAuthenticationFilter]
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaOperadorController : ApiController
     {
         /// <summary>

@@ -13,9 +13,6 @@ using System.Web.Http;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {
-    [RoutePrefix("BeltaroOperacionalLojaCaixaConferenciaCaixaOperador")]
-    [BreezeController]
-    [ODataBasicAuthenticationFilter]
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaOperadorController : ApiController
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Beltaro.Financeiro.BM.Contracts
     /// received invoice into receivables/payables, cancels or deletes them, refuses (throws) when they can no longer
     /// be cancelled, and suggests the revenue/expense account of an operation.
     /// </summary>
-    public interface IFinanceiro
+    public partial interface IFinanceiro
     {
         void IntegracaoFinanceiraNFSaida(long idNotaFiscalSaida);
         void IntegracaoFinanceiraNFEntrada(long idNotaFiscalEntrada);

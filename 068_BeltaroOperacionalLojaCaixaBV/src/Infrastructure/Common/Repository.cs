@@ -8,6 +8,7 @@ using System;
 using Beltaro.Business.Tools;
 using Beltaro.Framework.BV;
 using Beltaro.Tools;
+using Beltaro.Framework.Autorizacao.BM;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.Infrastructure.Common
 {
