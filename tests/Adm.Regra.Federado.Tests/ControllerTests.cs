@@ -28,6 +28,7 @@ namespace Adm.Regra.Federado.Tests
         [TestCase("AgrupaRegraPFJ/GetLcfAgrupadorRegraPfj", "CodAgrupadorRegra", "J1,J2")]
         [TestCase("RegraCfop/GetLcfRegraCfop", "CodCfop", "1.102")]
         [TestCase("CadastroBeneficioFiscal/GetLcfCodigoBeneficioFiscal", "CodBeneficioFiscal", "RJ810002,SP810001")]
+        [TestCase("RegraImposto/GetLcfImpostoRegra", "DescSituacaoTributaria", "Aliquota zero")]
         public void ScreenListsTheRegisterWithItsLookups(string action, string field, string expected)
         {
             Assert.AreEqual(expected, Codes(Program.Get("BeltaroAdmRegraFederado" + action), field));

@@ -19,6 +19,7 @@ using Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao;
 using Beltaro.Adm.Regra.Federado.BV.Operacao;
 using Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade;
 using Beltaro.Adm.Regra.Federado.BV.RegraCfop;
+using Beltaro.Adm.Regra.Federado.BV.RegraImposto;
 using Beltaro.Adm.Regra.Federado.BV.TipoDocumento;
 using Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao;
 using Beltaro.Federado.BM;
@@ -59,6 +60,7 @@ namespace Adm.Regra.Federado.Tests
         [TestCase(typeof(AgrupaRegraPFJDomainService), "GetLcfAgrupadorRegraPfj", "DescAgrupadorRegra", "Clientes PJ,Fornecedores")]
         [TestCase(typeof(RegraCfopDomainService), "GetLcfRegraCfop", "DescFinalidade", "Revenda")]
         [TestCase(typeof(CadastroBeneficioFiscalDomainService), "GetLcfCodigoBeneficioFiscal", "SiglaUf", "RJ,SP")]
+        [TestCase(typeof(RegraImpostoDomainService), "GetLcfImpostoRegraOperacao", "DescOperacao", "Compra")]
         public void ServiceReadsTheRegisterWithItsJoinedFields(Type service, string query, string field, string expected)
         {
             var rows = (IEnumerable)service.GetMethod(query, Type.EmptyTypes).Invoke(Activator.CreateInstance(service, Program.Headers()), null);
@@ -163,6 +165,50 @@ namespace Adm.Regra.Federado.Tests
         {
             var error = Assert.Catch(() => Submit(new FormulaImpostoDomainService(Program.Headers()), new LcfFormula { IdFormula = 1, DescFormula = "Outra" }));
             StringAssert.Contains("Este Id já existe", error.Message);
+        }
+
+        [Test]
+        public void ATaxRuleWhoseAuxiliaryOperationRepeatsItsOwnOperationAndPurposeIsRefused()
+        {
+            using (var service = new RegraImpostoDomainService(Program.Headers()))
+            {
+                service.Initialize(new DomainServiceContext(new ServiceContainer(), DomainOperationType.Submit));
+                var changeSet = new ChangeSet(new[] {
+                    new ChangeSetEntry(0, new LcfImpostoRegra { IdImpostoRegra = 9, DescImpostoRegra = "Outra", IdPais = 1, IdOperacao = 1, IdFinalidade = 1, IdImposto = 2, IdImpostoModalidadeBase = 1, IdImpostoCst = 1 }, null, DomainOperation.Insert),
+                    new ChangeSetEntry(1, new LcfImpostoRegraOperacao { IdImpostoRegra = 9, IdOperacao = 1, IdFinalidade = 1, DescOperacao = "Venda" }, null, DomainOperation.Insert) });
+                var error = Assert.Catch(() => service.Submit(changeSet));
+                StringAssert.Contains("A Finalidade não pode ser igual à Finalidade da Regra de Imposto Local na Operação Auxiliar: Venda", error.Message);
+            }
+        }
+
+        [Test]
+        public void ATaxRuleIsSavedWithItsAuxiliaryOperationAndTheScoreOfTheCriteriaItFills()
+        {
+            using (var service = new RegraImpostoDomainService(Program.Headers()))
+            {
+                service.Initialize(new DomainServiceContext(new ServiceContainer(), DomainOperationType.Submit));
+                var changeSet = new ChangeSet(new[] {
+                    new ChangeSetEntry(0, new LcfImpostoRegra { IdImpostoRegra = 8, DescImpostoRegra = "COFINS", IdPais = 1, IdOperacao = 1, IdFinalidade = 1, IdImposto = 2, LxIncidencia = 1, IdImpostoModalidadeBase = 1, IdImpostoCst = 1 }, null, DomainOperation.Insert),
+                    new ChangeSetEntry(1, new LcfImpostoRegraOperacao { IdImpostoRegraOperacao = 8, IdImpostoRegra = 8, IdOperacao = 2, IdFinalidade = 1 }, null, DomainOperation.Insert) });
+                Assert.IsTrue(service.Submit(changeSet) && !changeSet.HasError);
+            }
+            using (var db = new BeltaroFederado())
+            {
+                var operacao = db.LCF_IMPOSTO_REGRA_OPERACAO.Single(o => o.ID_IMPOSTO_REGRA == 8);
+                var regra = db.LCF_IMPOSTO_REGRA.Single(r => r.ID_IMPOSTO_REGRA == 8);
+                db.LCF_IMPOSTO_REGRA_OPERACAO.Remove(operacao);
+                db.LCF_IMPOSTO_REGRA.Remove(regra);
+                db.SaveChanges();
+                Assert.AreEqual(2, operacao.ID_OPERACAO);
+                Assert.AreEqual(25 + 24 + 22, regra.PONTUACAO);
+            }
+        }
+
+        [Test]
+        public void ATaxRuleWithANegativeReductionIsRefused()
+        {
+            var error = Assert.Catch(() => Submit(new RegraImpostoDomainService(Program.Headers()), new LcfImpostoRegra { IdImpostoRegra = 9, IdPais = 1, IdOperacao = 1, IdImposto = 2, PorcReducaoBase = -1 }));
+            StringAssert.Contains("Redução Base não devem ser inferior que 0%", error.Message);
         }
 
         [Test]

@@ -29,6 +29,7 @@ namespace Adm.Regra.Federado.Tests
         [TestCase(typeof(AgrupaRegraPFJDataSource), "GetLocalLcfAgrupadorRegraPfj", "LCF_AGRUPADOR_REGRA_PFJ.COD_AGRUPADOR_REGRA", "J2", "DescAgrupadorRegra", "Fornecedores")]
         [TestCase(typeof(RegraCfopDataSource), "GetLocalLcfRegraCfop", "LCF_REGRA_CFOP.ID_REGRA_CFOP", 1, "DescOperacao", "Compra")]
         [TestCase(typeof(CadastroBeneficioFiscalDataSource), "GetLocalLcfCodigoBeneficioFiscal", "LCF_CODIGO_BENEFICIO_FISCAL.COD_BENEFICIO_FISCAL", "RJ810002", "DescBeneficioFiscal", "Reducao de base")]
+        [TestCase(typeof(RegraImpostoDataSource), "GetLocalLcfImpostoRegra", "LCF_IMPOSTO_REGRA.DESC_IMPOSTO_REGRA", "PIS aliquota zero", "DescImposto", "Programa de integracao")]
         public void ReportListsTheRowsOfTheFilter(System.Type dataSource, string member, string field, object value, string shown, string expected)
         {
             var filter = new JArray(new JObject { ["Field"] = field, ["Operator"] = "==", ["Value"] = JToken.FromObject(value) }).ToString();

@@ -20,7 +20,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
 	/// <summary>
 	/// There are no comments for Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra in the schema.
 	/// </summary>
-	public partial class LcfImpostoRegra : Beltaro.Adm.Regra.Federado.BV.Domain.RegraImposto.LcfImpostoRegraBase
+	public partial class LcfImpostoRegra : Entity
 	{
 		#region Construtor
 		/// <summary>
@@ -28,20 +28,19 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
 		/// </summary>
 		public LcfImpostoRegra(bool createNestedObjects)
 		{
-			// Passing true gives each child list one blank ParentComposition row, so the new rule
+			// Passing true gives each child list one blank row, so the new rule
 			// starts with an empty NCM range and an empty operation; passing false leaves both
-			// lists as the base class sets them.
+			// lists unset (their getters give empty lists).
 			if (createNestedObjects)
 			{
-				// The list is typed as the ParentComposition variant, not LcfImpostoRegraNcm. The
-				// cast on the next line depends on this assignment, because the property is read
+				// The cast on the next line depends on this assignment, because the property is read
 				// back through its declared interface type.
-				this.LcfImpostoRegraNcmList = new List<LcfImpostoRegraNcmParentComposition>();
-				((List<LcfImpostoRegraNcmParentComposition>)this.LcfImpostoRegraNcmList).Add(new LcfImpostoRegraNcmParentComposition());
+				this.LcfImpostoRegraNcmList = new List<LcfImpostoRegraNcm>();
+				((List<LcfImpostoRegraNcm>)this.LcfImpostoRegraNcmList).Add(new LcfImpostoRegraNcm());
 				// This follows the same pattern as the NCM list: the list must be assigned as a
 				// List before the cast on the next line can add the blank operation row.
-				this.LcfImpostoRegraOperacaoList = new List<LcfImpostoRegraOperacaoParentComposition>();
-				((List<LcfImpostoRegraOperacaoParentComposition>)this.LcfImpostoRegraOperacaoList).Add(new LcfImpostoRegraOperacaoParentComposition());
+				this.LcfImpostoRegraOperacaoList = new List<LcfImpostoRegraOperacao>();
+				((List<LcfImpostoRegraOperacao>)this.LcfImpostoRegraOperacaoList).Add(new LcfImpostoRegraOperacao());
 			}
 		}
         #endregion

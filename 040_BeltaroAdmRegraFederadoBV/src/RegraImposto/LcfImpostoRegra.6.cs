@@ -8,18 +8,7 @@ using System.Xml.Serialization;
 using System.Linq;
 namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
 {
-    // Entity for one tax rule, exported through MEF as a plain object. Consumers that import
-    // object can tell it apart only by the ImplementationName metadata, so that string must match
-    // the full type name if the class is renamed or moved. Only members marked DataMember travel
-    // in the data contract, and only those raise change notification.
-    [Serializable]
-    [BeltaroPublicationView(PrimaryKeys = "LCF_IMPOSTO_REGRA.ID_IMPOSTO_REGRA",
-     EdmName="Beltaro.Federado.BM.BeltaroFederado", IsUpdatable = false)]
-    [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LcfImpostoRegra,LcfImpostoRegra.LcfImpostoRegraNcm,LcfImpostoRegra.LcfImpostoRegraOperacao];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdImpostoRegra];ReadOnly[false];Entities[LCF_IMPOSTO_REGRA:IdImpostoRegra|LCF_AGRUPADOR_REGRA_FILIAL:IdAgrupadorRegraFilial|LCF_AGRUPADOR_REGRA_PFJ:IdAgrupadorRegraPfj|LCF_AGRUPADOR_REGRA_PRODUTO:IdAgrupadorRegraPrd|LCF_ENQUADRAMENTO_LEGAL:IdEnquadramentoLegal|LCF_FORMULA:IdFormula|LCF_MOTIVO_DESONERACAO:IdMotivoDesoneracao|GEO_MUNICIPIO:IdMunicipioDestino|GEO_MUNICIPIO:IdMunicipioOrigem|LCF_NATUREZA_RECEITA:IdNaturezaReceita|:IdCodigoBeneficioFiscal];SubQueryInfo[];EdmEntityName[LCF_IMPOSTO_REGRA];EntityRelations[GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#GEO_PAIS(GEO_PAIS)#GEO_MOEDA_INDICADOR(GEO_MOEDA_INDICADOR)#GEO_MUNICIPIO1(GEO_MUNICIPIO)#GEO_PAIS1(GEO_PAIS)#GEO_PAIS2(GEO_PAIS)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_FINALIDADE1(LCF_FINALIDADE)#LCF_FINALIDADE2(LCF_FINALIDADE)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_INDICADOR_FISCAL_PFJ1(LCF_INDICADOR_FISCAL_PFJ)#LCF_OPERACAO(LCF_OPERACAO)#LCF_ORIGEM_MERCADORIA(LCF_ORIGEM_MERCADORIA)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_REGIME_TRIBUTARIO1(LCF_REGIME_TRIBUTARIO)#GEO_UNIDADE_FEDERACAO1(GEO_UNIDADE_FEDERACAO)#LCF_IMPOSTO(LCF_IMPOSTO)#LCF_IMPOSTO1(LCF_IMPOSTO)#LCF_IMPOSTO_CST(LCF_IMPOSTO_CST)#LCF_IMPOSTO_MODALIDADE_BASE(LCF_IMPOSTO_MODALIDADE_BASE)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#LCF_AGRUPADOR_REGRA_PRODUTO(LCF_AGRUPADOR_REGRA_PRODUTO)#LCF_MOTIVO_DESONERACAO(LCF_MOTIVO_DESONERACAO)#LCF_FORMULA(LCF_FORMULA)#LCF_CLASSIF_FISCAL(LCF_CLASSIF_FISCAL)#LCF_CLASSIFICACAO_FISCAL1(LCF_CLASSIFICACAO_FISCAL)#LCF_CLASSIF_FISCAL1(LCF_CLASSIF_FISCAL)#LCF_CODIGO_FISCAL_OPERACAO(LCF_CODIGO_FISCAL_OPERACAO)#LCF_CODIGO_FISCAL_OPERACAO1(LCF_CODIGO_FISCAL_OPERACAO)#ID_CFOP_INTERESTADUAL_S(LCF_CODIGO_FISCAL_OPERACAO)#ID_CFOP_EXTERIOR_S(LCF_CODIGO_FISCAL_OPERACAO)#LCF_NATUREZA_RECEITA(LCF_NATUREZA_RECEITA)#LCF_ENQUADRAMENTO_LEGAL(LCF_ENQUADRAMENTO_LEGAL)];EdmParentEntityName[];IsIQueryable[true]")]
-    [DataContract(IsReference=false, Name="LcfImpostoRegra")]
-    [Export(typeof(object))]
-    [ExportMetadata("ImplementationName", "Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra")]
-    public class LcfImpostoRegra : Entity
+    public partial class LcfImpostoRegra : Entity
     { 
         // Backing fields for the notifying properties below. Nullable types mark values a rule may
         // lack: origin state, CST group and code level. The flags, incidence and base always hold
@@ -60,51 +49,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
             set;
         }
 
-        public string DescCfop
-        {
-            get;
-            set;
-        }
-
-        public string DescEnquadramentoLegal
-        {
-            get;
-            set;
-        }
-
-        public string DescImposto
-        {
-            get;
-            set;
-        }
-
-        public string DescModalidadeBase
-        {
-            get;
-            set;
-        }
-
-        // Filled by the origin-address lookup on IdUfOrigem together with SiglaUfOrigem,
-        // DescUfOrigem, DescPaisOrigem, SiglaPaisOrigem and IdPaisOrigem. These names must keep
-        // matching the target names in that lookup's mapping.
-        public string DescMunicipioOrigem
-        {
-            get;
-            set;
-        }
-
-        public string DescPais
-        {
-            get;
-            set;
-        }
-
-        public string DescPaisOrigem
-        {
-            get;
-            set;
-        }
-
         public string DescUfOrigem
         {
             get;
@@ -126,48 +70,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         // Non-nullable, like IdPais and IdImpostoModalidadeBase. A rule whose tax was never set
         // reads 0 here, not null, so a test for "no tax" has to compare against 0.
         public short IdImposto
-        {
-            get;
-            set;
-        }
-
-        public short IdImpostoModalidadeBase
-        {
-            get;
-            set;
-        }
-
-        public int? IdMunicipioOrigem
-        {
-            get;
-            set;
-        }
-
-        public short IdPais
-        {
-            get;
-            set;
-        }
-
-        public short? IdPaisOrigem
-        {
-            get;
-            set;
-        }
-
-        public string SiglaPais
-        {
-            get;
-            set;
-        }
-
-        public string SiglaPaisOrigem
-        {
-            get;
-            set;
-        }
-
-        public string SiglaUfOrigem
         {
             get;
             set;
