@@ -10,7 +10,7 @@ namespace Beltaro.Financeiro.BM
     /// </summary>
     [Audit(AuditType.Automatic)]
     [Table("FIN_PAGAR_DOC", Schema = "LX_FIN")]
-    public class FIN_PAGAR_DOC : IBeltaro
+    public partial class FIN_PAGAR_DOC : IBeltaro
     {
         [Column("ID_BELTARO", TypeName = "int", Order = 0)]
         [Required]

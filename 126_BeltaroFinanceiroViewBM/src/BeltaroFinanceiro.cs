@@ -132,6 +132,16 @@ namespace Beltaro.Financeiro.View.BM
             modelBuilder.Conventions.Remove<System.Data.Entity.ModelConfiguration.Conventions.PluralizingTableNameConvention>();
             modelBuilder.Conventions.Remove<System.Data.Entity.ModelConfiguration.Conventions.PluralizingEntitySetNameConvention>();
             modelBuilder.Entity<TBC_FILIAL>();
+            modelBuilder.Entity<FIN_PAGAR_ANALITICO>();
+            modelBuilder.Entity<FIN_PAGAR_FATURA>();
+            modelBuilder.Entity<FIN_PAGAR_CHEQUE>();
+            modelBuilder.Entity<FIN_PAGAR_DOC>();
+            modelBuilder.Entity<FIN_AVISO_CREDITO>();
+            modelBuilder.Entity<FIN_RECEBER_ANALITICO>();
+            modelBuilder.Entity<FIN_RECEBER_FATURA>();
+            modelBuilder.Entity<FIN_RECEBER_CHEQUE>();
+            modelBuilder.Entity<FIN_AVISO_DEBITO>();
+            modelBuilder.Entity<FIN_RECEBER_CARTAO>();
             base.OnModelCreating(modelBuilder);
         }
     }

@@ -14,7 +14,9 @@ namespace Adm.Fin.Consulta.Tests
     /// Starts the program once and inserts, with the program's own context, two branches of tenant 1 (one a head office)
     /// and one of tenant 2 in the financial database with three cash accounts (one on the dashboard, one off it, one inactive), the
     /// store's branch in the operational one, a goals scenario with a two-day store target (10,000 then 0), the store's realized sales of
-    /// the first day (8,500 for 85 items) and a seller with 40% of that day's target who sold 3,000.
+    /// the first day (8,500 for 85 items), a seller with 40% of that day's target who sold 3,000, three payables and three receivables
+    /// of the analytic views (an open and a settled title of tenant 1, one of tenant 2 each) and the dashboard cash account's movements
+    /// (500 in on the first day, 200 out on the second).
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -43,12 +45,24 @@ namespace Adm.Fin.Consulta.Tests
                 fin.Set<Beltaro.Financeiro.View.BM.TBC_FILIAL>().Add(new Beltaro.Financeiro.View.BM.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 11, CODIGO_FILIAL = "F11", NOME_FILIAL = "Filial Norte", ID_MATRIZ_CONTABIL_PFJ = 10 });
                 fin.Set<Beltaro.Financeiro.View.BM.TBC_FILIAL>().Add(new Beltaro.Financeiro.View.BM.TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = 20, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Outro Tenant" });
                 fin.SaveChanges();
+                // Payables of the analytic view: tenant 1's titles 501 (open, branch 10) and 502 (paid, branch 11), tenant 2's title 503.
+                foreach (var pagar in new[] { "1|501|10|Filial Centro|true|900", "1|502|11|Filial Norte|false|0", "2|503|20|Filial Outro Tenant|true|50" }.Select(c => c.Split('|')))
+                    fin.FIN_PAGAR_ANALITICO.Add(new Beltaro.Financeiro.View.BM.FIN_PAGAR_ANALITICO { ID_BELTARO = int.Parse(pagar[0]), LX_TIPO = 1, ID_DOCUMENTO = int.Parse(pagar[1]), ID_MOVIMENTO = 1, ID_FILIAL_PFJ = int.Parse(pagar[2]), NOME_FILIAL = pagar[3], NR_DOCUMENTO = "T" + pagar[1], EMISSAO = Day1, VENCIMENTO = Day2, VENCIMENTO_REAL = Day2, DATA_COMPETENCIA = Day1, VALOR_ORIGINAL = 900, VALOR_EM_ABERTO = decimal.Parse(pagar[5]), INDICA_EM_ABERTO = bool.Parse(pagar[4]), INDICA_BAIXADO = !bool.Parse(pagar[4]) });
+                // Receivables of the analytic view: tenant 1's titles 601 (open, branch 10) and 602 (received, branch 11), tenant 2's title 603.
+                foreach (var receber in new[] { "1|601|10|Filial Centro|true|700", "1|602|11|Filial Norte|false|0", "2|603|20|Filial Outro Tenant|true|70" }.Select(c => c.Split('|')))
+                    fin.FIN_RECEBER_ANALITICO.Add(new Beltaro.Financeiro.View.BM.FIN_RECEBER_ANALITICO { ID_BELTARO = int.Parse(receber[0]), LX_TIPO = 1, ID_DOCUMENTO = int.Parse(receber[1]), ID_MOVIMENTO = 1, ID_FILIAL_PFJ = int.Parse(receber[2]), NOME_FILIAL = receber[3], NR_DOCUMENTO = "R" + receber[1], EMISSAO = Day1, VENCIMENTO = Day2, VENCIMENTO_REAL = Day2, DATA_COMPETENCIA = Day1, VALOR_ORIGINAL = 700, VALOR_EM_ABERTO = decimal.Parse(receber[5]), INDICA_EM_ABERTO = bool.Parse(receber[4]), INDICA_BAIXADO = !bool.Parse(receber[4]) });
+                fin.SaveChanges();
             }
             using (var fin = new Beltaro.Financeiro.BM.BeltaroFinanceiro())
             {
                 var caixas = new Beltaro.Financeiro.BM.FIN_CONTA_TIPO { ID_BELTARO = 1, CONTA_TIPO_FINANCEIRA = "CX", DESC_CONTA_TIPO_FINANCEIRA = "Caixas e bancos", LX_CONTA_TIPO = 1 };
                 foreach (var conta in new[] { "1.01|Caixa Loja|false|true", "1.02|Banco Fora do Painel|false|false", "1.03|Caixa Inativo|true|true" }.Select(c => c.Split('|')))
                     fin.Set<Beltaro.Financeiro.BM.FIN_CONTA>().Add(new Beltaro.Financeiro.BM.FIN_CONTA { ID_BELTARO = 1, FIN_CONTA_TIPO = caixas, CONTA_FINANCEIRA = conta[0], DESC_CONTA_FINANCEIRA = conta[1], INATIVO = bool.Parse(conta[2]), INDICA_SALDO_DASHBOARD = bool.Parse(conta[3]) });
+                fin.SaveChanges();
+                // The dashboard cash account's movements: 500 in on the first day, 200 out on the second.
+                var caixaLoja = fin.Set<Beltaro.Financeiro.BM.FIN_CONTA>().Single(c => c.CONTA_FINANCEIRA == "1.01").ID_CONTA_FINANCEIRA;
+                fin.Set<Beltaro.Financeiro.BM.FIN_CONTA_MOV>().Add(new Beltaro.Financeiro.BM.FIN_CONTA_MOV { ID_BELTARO = 1, ID_FILIAL_PFJ = 10, ID_CONTA_FINANCEIRA = caixaLoja, DATA_MOV = Day1, CREDITO_MOV = 500 });
+                fin.Set<Beltaro.Financeiro.BM.FIN_CONTA_MOV>().Add(new Beltaro.Financeiro.BM.FIN_CONTA_MOV { ID_BELTARO = 1, ID_FILIAL_PFJ = 10, ID_CONTA_FINANCEIRA = caixaLoja, DATA_MOV = Day2, DEBITO_MOV = 200 });
                 fin.SaveChanges();
                 foreach (var pfj in new[] { 10, 11 })
                     fin.Database.ExecuteSqlCommand("INSERT INTO \"TBC_PFJ\" (\"ID_BELTARO\", \"ID_PFJ\", \"CODIGO_PFJ\", \"CNPJ_CPF\") VALUES ({0}, {1}, {2}, {3})", 1, pfj, "F" + pfj, "0000000000" + pfj);

@@ -6,6 +6,9 @@ using System.Net.Http;
 using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa;
+using Beltaro.Adm.Fin.Consulta.BV.Dashboard;
+using Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar;
+using Beltaro.Tools;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardMetas;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria;
@@ -144,6 +147,77 @@ namespace Adm.Fin.Consulta.Tests
             Assert.IsEmpty(Fetch(new DashboardMetasDataSource(), "GetLocalWFinMetas", "[{\"Field\":\"IdMetaCenario\",\"Value\":1}]"));
         }
 
+        private static string Search(string entityName, string field, object value)
+        {
+            var filter = new EntitySearch(entityName);
+            filter.Expressions.Add(new EntitySearchExpression("Field", field));
+            filter.Expressions.Add(new EntitySearchExpression("Operator", "=="));
+            filter.Expressions.Add(new EntitySearchExpression("Value", value));
+            return SerializationManager<System.Collections.Generic.List<EntitySearch>>.ObjectToString(new System.Collections.Generic.List<EntitySearch> { filter });
+        }
+
+        [Test]
+        public void DashboardContaPagarDomainServiceListsTheCallersOpenPayablesOfTheSearch()
+        {
+            var rows = new DashboardContaPagarDomainService(Program.Headers()).GetFinPagarAnaliticoByEntitySearch(Search("FinPagarAnalitico", "IndicaEmAberto", true)).ToList();
+
+            Assert.AreEqual(new[] { 501 }, rows.Select(r => r.IdDocumento).ToArray(), "the paid title 502 and tenant 2's title 503 are left out");
+            Assert.AreEqual(900m, rows[0].ValorEmAberto);
+            Assert.AreEqual("Filial Centro", rows[0].NomeFilial);
+        }
+
+        [Test]
+        public void DashboardContaPagarDomainServiceNarrowsThePayablesToTheTitlePickedInTheLookUp()
+        {
+            var rows = new DashboardContaPagarDomainService(Program.Headers()).GetFinPagarAnaliticoByEntitySearch(Search("FinPagarAnalitico", "IdTituloPagar", 502)).ToList();
+
+            Assert.AreEqual(new[] { "T502" }, rows.Select(r => r.NrDocumento).ToArray());
+        }
+
+        [Test]
+        public void DashboardContaPagarDataSourceFeedsTheReportWithTheFilteredBranch()
+        {
+            var rows = Fetch(new DashboardContaPagarDataSource(), "GetLocalFinPagarAnalitico", "[{\"Field\":\"FIN_PAGAR_ANALITICO.ID_FILIAL_PFJ\",\"Value\":11}]");
+
+            Assert.AreEqual(new[] { 502 }, rows.Select(r => (int)r["IdDocumento"]).ToArray());
+        }
+
+        [Test]
+        public void DashboardContaPagarControllerSearchesThePayablesOfABranch()
+        {
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaDashboardContaPagar/GetFinPagarAnaliticoByEntitySearchNoAssociations?jEntitySearch=" +
+                Uri.EscapeDataString("[{\"Field\":\"FIN_PAGAR_ANALITICO.ID_FILIAL_PFJ\",\"Value\":10}]")));
+
+            Assert.AreEqual(new[] { "T501" }, rows.Select(r => (string)r["NrDocumento"]).ToArray());
+        }
+
+        [Test]
+        public void DashboardDomainServiceListsTheCallersOpenReceivablesOfTheSearch()
+        {
+            var rows = new DashboardDomainService(Program.Headers()).GetFinReceberAnaliticoByEntitySearch(Search("FinReceberAnalitico", "IndicaEmAberto", true)).ToList();
+
+            Assert.AreEqual(new[] { 601 }, rows.Select(r => r.IdDocumento).ToArray(), "the received title 602 and tenant 2's title 603 are left out");
+            Assert.AreEqual(700m, rows[0].ValorEmAberto);
+        }
+
+        [Test]
+        public void DashboardDataSourceFeedsTheReportWithTheFilteredBranch()
+        {
+            var rows = Fetch(new DashboardDataSource(), "GetLocalFinReceberAnalitico", "[{\"Field\":\"FIN_RECEBER_ANALITICO.ID_FILIAL_PFJ\",\"Value\":11}]");
+
+            Assert.AreEqual(new[] { "R602" }, rows.Select(r => (string)r["NrDocumento"]).ToArray());
+        }
+
+        [Test]
+        public void DashboardControllerShowsTheActiveDashboardAccountsWithTheirBalanceAtTheEndOfTheDay()
+        {
+            var body = new JObject { ["dataSaldo"] = Program.Day1 };
+            var contas = JArray.Parse(Send(HttpMethod.Post, "BeltaroAdmFinConsultaDashboard/GetDadosConta", new StringContent(body.ToString(), System.Text.Encoding.UTF8, "application/json")));
+
+            Assert.AreEqual(new[] { "Caixa Loja" }, contas.Select(c => (string)c["DESC_CONTA_FINANCEIRA"]).ToArray(), "the account off the dashboard and the inactive one are left out");
+            Assert.AreEqual(500m, (decimal)contas[0]["SALDO"], "the second day's debit is not yet in the balance");
+        }
+
         [TestCase("ana", "wrong")]
         [TestCase("rui", "pw2")]
         public void DashboardMetasControllerRefusesACallerWithoutValidCredentialsOrPermission(string user, string password)
@@ -156,6 +230,7 @@ namespace Adm.Fin.Consulta.Tests
         public void DomainServicesRefuseAQueryToACallerWithoutPermissionOnTheModule()
         {
             Assert.Throws<DomainException>(() => new DashboardFinanceiroDomainService(Program.Headers("rui", "pw2")).GetTbcFilial().ToList());
+            Assert.Throws<DomainException>(() => new DashboardContaPagarDomainService(Program.Headers("rui", "pw2")).GetFinPagarAnalitico().ToList());
             var error = Assert.Throws<DomainException>(() => new DashboardMetasDomainService(Program.Headers("rui", "pw2")).GetWFinMetas().ToList());
             StringAssert.Contains("'rui'", error.Message);
         }

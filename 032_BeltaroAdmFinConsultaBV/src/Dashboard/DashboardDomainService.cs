@@ -21,6 +21,7 @@ using Beltaro.Financeiro.BM;
 using Beltaro.Operacional.BM;
 
 using IsolationLevel = System.Transactions.IsolationLevel;
+using BeltaroFinanceiro = Beltaro.Financeiro.View.BM.BeltaroFinanceiro;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.Dashboard
 {

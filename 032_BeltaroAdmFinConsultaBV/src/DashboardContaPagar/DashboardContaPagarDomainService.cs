@@ -10,6 +10,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.Remoting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
@@ -23,7 +24,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar
 {
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewDashboardContaPagarDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
-	public class DashboardContaPagarDomainService : DomainService, IDataServiceContext
+	public partial class DashboardContaPagarDomainService : DomainService, IDataServiceContext
 	{
 		#region DomainServiceFields
 		
@@ -491,7 +492,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar
 	                		(
 	                			new DataKeyMapping { EntityTypeName = modelEntityType
 	                				, RealValue = currentChangeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realValue
-	                				, TempValue = currentChangeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keyValues[entry.Entity] : realValue }
+	                				, TempValue = currentChangeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keyValues[entry.Entity] : realValue }
 	                		);
 	                	}
 	                }
