@@ -24,6 +24,9 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase("BeltaroOperacionalLojaCargaLancamentoTipo/GetLjvLancamentoTipo", "DescLancamento", "Sangria")]
         [TestCase("BeltaroOperacionalLojaCargaTipoPgto/GetLjvTipoPgto", "DescTipoPgto", "Pix")]
         [TestCase("BeltaroOperacionalLojaCargaClasseVariante/GetPrdClasseVariante", "DescClasseVariante", "Cor e tamanho")]
+        [TestCase("BeltaroOperacionalLojaCargaVendedor/GetCatVendedor", "CodVendedor", "V1")]
+        [TestCase("BeltaroOperacionalLojaCargaLoja/GetCatLoja", "CodLoja", "L100")]
+        [TestCase("BeltaroOperacionalLojaCargaAtributo/GetTcsAtributo", "DescAtributo", "Azul")]
         public void ControllerServesTheInsertedRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
@@ -31,6 +34,18 @@ namespace Operacional.Loja.Carga.Tests
                 var body = response.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
                 Assert.That(JArray.Parse(body).Select(r => ((string)r[field]).Trim()), Does.Contain(expected));
+            }
+        }
+
+        [TestCase("BeltaroOperacionalLojaCargaVendedorOData/CatVendedor?$filter=CodVendedor eq 'V1'", "NomeVendedor", "Bia Souza")]
+        [TestCase("BeltaroOperacionalLojaCargaLojaOData/CatLoja?$filter=CodLoja eq 'L100'", "DescLoja", "Loja Centro")]
+        public void FeedServesTheFilteredRow(string path, string field, string expected)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                Assert.That(((JArray)JObject.Parse(body)["value"]).Select(r => ((string)r[field]).Trim()), Is.EqualTo(new[] { expected }));
             }
         }
 

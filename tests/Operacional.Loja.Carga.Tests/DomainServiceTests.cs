@@ -28,6 +28,9 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.LancamentoTipo.LancamentoTipoDomainService), "GetLjvLancamentoTipo", "DescNaoFiscal", "Retirada")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.TipoPgto.TipoPgtoDomainService), "GetLjvTipoPgto", "SiglaTipoPgto", "PX")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.ClasseVarianteDomainService), "GetPrdClasseVariante", "DescClasseVariante", "Cor e tamanho")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Vendedor.VendedorDomainService), "GetCatVendedor", "NomeVendedor", "Bia Souza")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Loja.LojaDomainService), "GetCatLoja", "DescLoja", "Loja Centro")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Atributo.AtributoDomainService), "GetTcsAtributo", "CodAtributo", "AZ")]
         public void QueryReadsTheInsertedRow(Type service, string query, string field, string expected)
         {
             var instance = Activator.CreateInstance(service, Program.Headers());
@@ -114,6 +117,85 @@ namespace Operacional.Loja.Carga.Tests
                 db.SaveChanges();
                 Assert.AreEqual(idOperacaoVenda, saved.ID_OPERACAO_VENDA);
                 Assert.AreEqual(7.5m, saved.LIMITE_DESCONTO);
+            }
+        }
+    
+        [Test]
+        public void VendedorLinksASalespersonToAnotherStore()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Vendedor.VendedorDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, new Beltaro.Operacional.Loja.Carga.BV.Vendedor.CatVendedorLoja { IdVendedor = Program.IdVendedor, IdLoja = 77, IndicaOperadorCaixa = true }, null, DomainOperation.Insert) });
+
+            using (var db = new BeltaroOperacional())
+            {
+                var saved = db.LJV_VENDEDOR_LOJA.Single(l => l.ID_LOJA == 77);
+                db.LJV_VENDEDOR_LOJA.Remove(saved);
+                db.SaveChanges();
+                Assert.AreEqual(Program.IdVendedor, saved.ID_VENDEDOR);
+                Assert.IsTrue(saved.INDICA_OPERADOR_CAIXA);
+                Assert.AreEqual(1, saved.ID_BELTARO);
+            }
+        }
+
+        [Test]
+        public void VendedorSearchesTheStoreLinksOfOneStore()
+        {
+            var search = new Beltaro.Tools.EntitySearch("CatVendedorLoja");
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PropertyName, "IdLoja"));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperation, "=="));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, Program.IdLoja));
+            var serialized = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(new List<Beltaro.Tools.EntitySearch> { search });
+
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Vendedor.VendedorDomainService(Program.Headers()))
+            {
+                var links = service.GetCatVendedorLojaByEntitySearchNoAssociations(serialized, "").ToList();
+                Assert.AreEqual(1, links.Count);
+                Assert.AreEqual(Program.IdVendedor, links[0].IdVendedor);
+                Assert.IsTrue(links[0].IndicaGerente);
+            }
+        }
+    
+        [Test]
+        public void LojaSavesTheNewPhoneOfAStore()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Loja.LojaDomainService(Program.Headers()))
+            {
+                var original = service.GetCatLojaByKey(Program.IdLoja);
+                var changed = service.GetCatLojaByKey(Program.IdLoja);
+                changed.Telefone = "5550101";
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, changed, original, DomainOperation.Update) });
+            }
+
+            using (var db = new BeltaroOperacional())
+            {
+                var loja = db.LJV_LOJA.Single(l => l.ID_LOJA == Program.IdLoja);
+                Assert.AreEqual("5550101", loja.TELEFONE);
+                Assert.AreEqual("Loja Centro", loja.DESC_LOJA);
+            }
+        }
+
+        [TestCase(1, 1)]
+        [TestCase(2, 0)]
+        public void LojaSearchKeepsOnlyTheStoresOfTheSearchedTenant(int idBeltaro, int expected)
+        {
+            var search = new Beltaro.Tools.EntitySearch("CatLoja");
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdBeltaro"));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idBeltaro));
+            var serialized = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(new List<Beltaro.Tools.EntitySearch> { search });
+
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Loja.LojaDomainService(Program.Headers()))
+                Assert.AreEqual(expected, service.GetCatLojaByEntitySearchNoAssociations(serialized, "").Count(l => l.CodLoja == "L100"));
+        }
+    
+        [Test]
+        public void AtributoListsEachAttributeOnceEvenWithoutAPicture()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Atributo.AtributoDomainService(Program.Headers()))
+            {
+                var atributos = service.GetCatAtributo().ToList();
+                Assert.AreEqual("Azul", atributos.Single(a => a.CodAtributo.Trim() == "AZ").DescAtributo);
+                Assert.IsNull(atributos.Single(a => a.CodAtributo.Trim() == "VD").Url);
             }
         }
     }

@@ -53,8 +53,19 @@ namespace Operacional.Loja.Carga.Tests
                 db.SaveChanges();
                 db.STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS.Add(new STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS { ID_STK_PAF_ECF_ESTOQUE_CONTROLE = controle.ID_STK_PAF_ECF_ESTOQUE_CONTROLE, COD_SKU = "SKU1", DESC_SKU = "Camiseta", SIMBOLO_UNIDADE = "UN", COD_CLASSIF_FISCAL = "61091000", SITUACAO_TRIBUTARIA = "F1", QTDE_ESTOQUE_ITEM = 3 });
                 db.SaveChanges();
+                var loja = db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, COD_LOJA = "L100", DESC_LOJA = "Loja Centro", ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = new DateTime(2026, 1, 2), DATA_ATUALIZACAO = new DateTime(2026, 1, 2) });
+                var vendedor = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 1, ID_GPECON = 1, LJV_LOJA = loja, COD_VENDEDOR = "V1", NOME_VENDEDOR = "Bia Souza", CPF = "1", VENDEDOR_APELIDO = "Bia" });
+                db.LJV_VENDEDOR_LOJA.Add(new LJV_VENDEDOR_LOJA { ID_BELTARO = 1, LJV_LOJA = loja, LJV_VENDEDOR = vendedor, INDICA_GERENTE = true });
+                db.SaveChanges();
+                IdLoja = loja.ID_LOJA;
+                IdVendedor = vendedor.ID_VENDEDOR;
+                db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "AZ", DESC_ATRIBUTO = "Azul", DESC_ATRIBUTO_RESUMIDO = "Az" });
+                db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "VD", DESC_ATRIBUTO = "Verde", DESC_ATRIBUTO_RESUMIDO = "Vd" });
+                db.SaveChanges();
             }
         }
+
+        public static int IdLoja, IdVendedor;
 
         [OneTimeTearDown]
         public void Stop() => Host?.Dispose();

@@ -17,6 +17,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(GradeDataSource), "GetLocalPrdGrade", "DescGrade", "Grade Adulto")]
         [TestCase(typeof(IntermediadorDataSource), "GetLocalTbcIntermediadorTransacao", "NomeIntermediador", "Mercado X")]
         [TestCase(typeof(LancamentoTipoDataSource), "GetLocalLjvLancamentoTipo", "DescLancamento", "Sangria")]
+        [TestCase(typeof(VendedorDataSource), "GetLocalCatVendedor", "NomeVendedor", "Bia Souza")]
         public void DataSourceFeedsTheReportWithTheFilteredRows(Type dataSource, string member, string field, string expected)
         {
             var definition = new Telerik.Reporting.Report();

@@ -19,7 +19,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.App_Start
         {
             IList<IODataRoutingConvention> routingConventions = ODataRoutingConventions.CreateDefault();
             // Containment convention goes first so its paths win over the defaults.
-            routingConventions.Insert(0, new ODataContainmentRoutingConvention(nameof(BeltaroOperacionalLojaCargaVendedorFeed)));
+            routingConventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroOperacionalLojaCargaVendedorFeed"));
 
             GlobalConfiguration.Configuration.Routes.MapODataServiceRoute(
                 "BeltaroOperacionalLojaCargaVendedorODataRoute", "BeltaroOperacionalLojaCargaVendedorOData",

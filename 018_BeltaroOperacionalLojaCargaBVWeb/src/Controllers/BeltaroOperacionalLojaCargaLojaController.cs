@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         [HttpGet]
         public List<BeltaroEntityReferenceInfo> GetMetaData(string entityName = "", bool allComposition = false)
         {
-            var lst = repository.Context.GetMetaDataObject(typeof(LojaDomainService).Namespace + "." + entityName, regCRUD: false, columnVisibility: true);
+            var lst = repository.Context.GetMetaDataObject(typeof(LojaDomainService).Namespace + "." + entityName, false, true);
 
             if (allComposition)
                 return lst;

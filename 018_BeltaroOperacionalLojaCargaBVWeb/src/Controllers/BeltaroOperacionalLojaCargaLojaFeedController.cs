@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
             var e = Context.GetStkDepositoByKey(key0);
             if (e != null && navigation == "CatLoja")
             {
-                e.LoadParent();
+                e.LoadParent(_context);
                 return (new[] { e.CatLoja }).AsQueryable();
             }
 

@@ -62,7 +62,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
             // Whatever the client filters on, the base query only keeps rows whose
             // LX_TABELA_ATRIBUTO is 1, so of the labels below only "Artigo" can appear in results.
             var baseQuery = DbContext.TCS_ATRIBUTO_DEFINICAO.Where(resultEntitySql, objectParameterList.ToArray()).Where(entity0 => (entity0.LX_TABELA_ATRIBUTO == 1));
-            var query = baseQuery.Select(entity0 => new Beltaro.Operacional.BM.TcsAtributoDefinicao()
+            var query = baseQuery.Select(entity0 => new TcsAtributoDefinicao()
             {
                 DescAtributoDefinicao = entity0.DESC_ATRIBUTO_DEFINICAO,
                 DescResumidaAtributo = entity0.DESC_RESUMIDA_ATRIBUTO,
@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
 
             if (resultEntitySql.IsNullOrEmpty()) { resultEntitySql = "true"; }
             var baseQuery = DbContext.TCS_ATRIBUTO_DEFINICAO.Where(resultEntitySql, objectParameterList.ToArray()).Where(entity0 => (entity0.LX_TABELA_ATRIBUTO == 1));
-            var query = baseQuery.Select(entity0 => new Beltaro.Operacional.BM.TcsAtributoDefinicao()
+            var query = baseQuery.Select(entity0 => new TcsAtributoDefinicao()
             {
                 DescAtributoDefinicao = entity0.DESC_ATRIBUTO_DEFINICAO,
                 DescResumidaAtributo = entity0.DESC_RESUMIDA_ATRIBUTO,

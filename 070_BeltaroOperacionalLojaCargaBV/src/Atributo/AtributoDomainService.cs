@@ -318,7 +318,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
         {
             if (SecurityHelper.IsNull()) return 0;
             // A missing helper or a null id both give 0, so 0 means "unknown" to callers.
-            return SecurityHelper.GetCurrentIdBeltaro(connectionString: connection, headers: Headers) ?? 0;
+            return SecurityHelper.GetCurrentIdBeltaro(connectionName: connection, headers: Headers) ?? 0;
         }
 
         /// <summary>

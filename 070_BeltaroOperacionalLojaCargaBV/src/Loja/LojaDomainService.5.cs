@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
 		/// <param name="serializedEntitySearch">Uma lista de EntitySearch serializada em xml, em que será efetuado a busca</param>
 		/// <param name="jEntitySearch" type="string">Json do filtro que permite a utilização de funções</param>
 		[IgnoreAttribute()]
-		public IQueryable<BM.StkDeposito> GetStkDepositoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+		public IQueryable<StkDeposito> GetStkDepositoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
 		{
 			List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
 			EntitySearch.AdjustExcludedFilters(entitySearchList, GetExcludedFilters());
 
 			// Field names are mapped to data keys of StkDeposito before the expression is built.
-			List<EntitySearch> listEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(BM.StkDeposito), true);
+			List<EntitySearch> listEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(StkDeposito), true);
 
 
 			listEntitySearch.GetEntityQueryExpression(ref entityFilterExpression, entityFilterParameterList);
@@ -62,7 +62,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
 	            .Where(f => f.LJV_LOJA.ID_LOJA == DataFilter.IdLoja)
 	            .Select(
 	        f=> 
-	            new BM.StkDeposito
+	            new StkDeposito
 				{
 					CodDeposito = f.COD_DEPOSITO
 					, CtrlStkLocalizacao = f.CTRL_STK_LOCALIZACAO

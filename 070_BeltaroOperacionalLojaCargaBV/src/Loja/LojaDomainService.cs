@@ -478,7 +478,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
 								_keyMappings.Add(new DataKeyMapping{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realValue,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? preTempKeys[entry.Entity] : realValue
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)preTempKeys[entry.Entity] : realValue
 								});
 							}
 						}

@@ -428,7 +428,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Vendedor {
                                                         EntityTypeName = entityType.FullName,
                                                         RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey),
                                                         TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? 
-                                                            entryMappings[entry.Entity] : realKey)
+                                                            (string)entryMappings[entry.Entity] : realKey)
                                                     });
                                 }
                             }                            
