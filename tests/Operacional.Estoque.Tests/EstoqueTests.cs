@@ -192,6 +192,37 @@ namespace Operacional.Estoque.Tests
             Assert.AreEqual("D1", (string)item["CodDeposito"]);
         }
 
+        [Test]
+        public void LokupStkRomaneioSaidaControllerReadsAnOutgoingSlipWithItsInvoiceData()
+        {
+            var row = Body(Program.Get("BeltaroOperacionalEstoqueLokupStkRomaneioSaida/GetStkRomaneioByEntitySearchNoAssociations?jEntitySearch=" + Search("STK_ROMANEIO.NUMERO_ROMANEIO", 3))).Single();
+            Assert.AreEqual(123L, (long)row["NfNumero"]);
+            Assert.AreEqual("Caixa", (string)row["EspecieVolumes"]);
+            Assert.AreEqual("11222333000181", (string)row["Destinatario_CNPJ"], "the party's CNPJ, there being one");
+        }
+
+        [Test]
+        public void LokupStkRomaneioSaidaFiltersAFieldKeptOutOfTheDatabaseSearch()
+        {
+            // Destinatario_CNPJ is on the service's excluded list: the database search leaves it out and the business filter applies it.
+            var service = new Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida.LokupStkRomaneioSaidaDomainService(Program.Headers());
+            var type = typeof(Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida.StkRomaneio);
+            var found = service.GetStkRomaneioByEntitySearchNoAssociations(Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(type, "[{\"Field\":\"Destinatario_CNPJ\",\"Value\":\"11222333000181\"}]"), "").ToList();
+            Assert.AreEqual(new[] { 3 }, found.Select(r => r.NumeroRomaneio).ToArray());
+            var none = service.GetStkRomaneioByEntitySearchNoAssociations(Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(type, "[{\"Field\":\"Destinatario_CNPJ\",\"Value\":\"99\"}]"), "").ToList();
+            Assert.IsEmpty(none);
+        }
+
+        [Test]
+        public void LokupStkRomaneioSaidaFeedFindsASlipByKey()
+        {
+            long id;
+            using (var db = new BeltaroOperacional())
+                id = db.STK_ROMANEIO.Single(r => r.NUMERO_ROMANEIO == 3).ID_STK_ROMANEIO;
+            var slip = new BeltaroOperacionalEstoqueLokupStkRomaneioSaidaFeedController().GetStkRomaneioById(id).Single();
+            Assert.AreEqual("1", slip.NfSerie);
+        }
+
         private class Client : BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque
         {
             public Client(string address, string user, string password) : base(address) =>
@@ -209,6 +240,7 @@ namespace Operacional.Estoque.Tests
         [TestCase("BeltaroOperacionalEstoqueCadastroLote/GetStkLote", "rui", "pw2")]
         [TestCase("BeltaroOperacionalEstoqueCadastroSortimento/GetStkLojaSortimento", "rui", "pw2")]
         [TestCase("BeltaroOperacionalEstoqueRomaneioMovEstoque/GetStkRomaneio", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalEstoqueLokupStkRomaneioSaida/GetStkRomaneio", "rui", "pw2")]
         [TestCase("BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/GetStkSaldoSku", "rui", "pw2")]
         [TestCase("BeltaroOperacionalEstoqueAtualizacaoSaldoEstoque/GetStkSaldoSku", "ana", "wrong")]
         public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)

@@ -15,7 +15,7 @@ namespace Operacional.Estoque.Tests
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, a business group, a lot, a store with a warehouse, a SKU whose
     /// balance row says 99 while its finalized slips add 10 and take 3 (a pending slip adds another 50), and a second SKU
-    /// sent out on the pending slip twice (4 all returned; 5 with 2 returned), and a store assortment holding the first SKU.
+    /// sent out on the pending slip twice (4 all returned; 5 with 2 returned), and a store assortment holding the first SKU; the pending slip carries invoice data (number 123) for the branch's party.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -78,6 +78,8 @@ namespace Operacional.Estoque.Tests
                 // Items sent out on the pending slip: one came all back, the other has 3 of 5 still to come back.
                 var enviado = db.STK_ROMANEIO.Single(r => r.NUMERO_ROMANEIO == 3);
                 db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = enviado.ID_STK_ROMANEIO, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 4, QTDE_ROMANEIO_ITEM_RETORNADO = 4, DATA_STK_MOV = day });
+                // The pending outgoing slip's invoice data, addressed to the branch's party (the outgoing slip lookup reads it).
+                db.STK_ROMANEIO_NF.Add(new STK_ROMANEIO_NF { ID_BELTARO = 1, ID_STK_ROMANEIO = enviado.ID_STK_ROMANEIO, ID_PFJ = filial, NF_NUMERO = 123, NF_SERIE = "1", ESPECIE_VOLUMES = "Caixa" });
                 var pendente = db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = enviado.ID_STK_ROMANEIO, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 5, QTDE_ROMANEIO_ITEM_RETORNADO = 2, VALOR_ROMANEIO_ITEM = 100, VALOR_ACRESCIMO_ITEM = 10, VALOR_DESCONTO_ITEM = 5, DATA_STK_MOV = day });
                 db.SaveChanges();
                 var sortimento = db.STK_LOJA_SORTIMENTO.Add(new STK_LOJA_SORTIMENTO { ID_BELTARO = 1, ID_BANDEIRA_REDE = 1, DESC_LOJA_SORTIMENTO = "Sortimento de verao", OBS = "" });

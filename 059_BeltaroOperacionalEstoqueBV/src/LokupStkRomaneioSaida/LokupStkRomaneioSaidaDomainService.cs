@@ -453,7 +453,7 @@ namespace Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida
 
                 // Keys are recorded per entity instance before the save, so the client's temporary
                 // keys can be paired afterwards with the values the save produced.
-                Dictionary<object, object> tempMappingKeys = new Dictionary<object, object>();
+                Dictionary<object, string> tempMappingKeys = new Dictionary<object, string>();
 
                 //Verifica se o mapeamento de chaves do cliente esta abilitado
                 if (_controlKeyMapping)
