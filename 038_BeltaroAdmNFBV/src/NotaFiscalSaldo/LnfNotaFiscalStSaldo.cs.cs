@@ -1151,10 +1151,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
             // text throws FormatException. If the expression is absent, indicaProdutivo stays
             // false and the non-productive branch runs, although the entity itself defaults
             // IndicaProdutivo to true.
-            if (!entitySearch.GetExpressionValue("IndicaProdutivo", (int)EntitySearchExpressionName.Value).IsNullOrEmpty()) indicaProdutivo = Convert.ToBoolean(entitySearch.GetExpressionValue("IndicaProdutivo", (int)EntitySearchExpressionName.Value).ToString());
-            if (!entitySearch.GetExpressionValue("CodItemFiscal", (int)EntitySearchExpressionName.Value).IsNullOrEmpty()) codItemFiscal = entitySearch.GetExpressionValue("CodItemFiscal", (int)EntitySearchExpressionName.Value).ToString();
-            if (!entitySearch.GetExpressionValue("DescItemFiscal", (int)EntitySearchExpressionName.Value).IsNullOrEmpty()) descItemFiscal = entitySearch.GetExpressionValue("DescItemFiscal", (int)EntitySearchExpressionName.Value).ToString();
-            if (!entitySearch.GetExpressionValue("CodigoFilial", (int)EntitySearchExpressionName.Value).IsNullOrEmpty()) codigoFilial = entitySearch.GetExpressionValue("CodigoFilial", (int)EntitySearchExpressionName.Value).ToString();
+            if (!entitySearch.GetExpressionValue("IndicaProdutivo").IsNullOrEmpty()) indicaProdutivo = Convert.ToBoolean(entitySearch.GetExpressionValue("IndicaProdutivo").ToString());
+            if (!entitySearch.GetExpressionValue("CodItemFiscal").IsNullOrEmpty()) codItemFiscal = entitySearch.GetExpressionValue("CodItemFiscal").ToString();
+            if (!entitySearch.GetExpressionValue("DescItemFiscal").IsNullOrEmpty()) descItemFiscal = entitySearch.GetExpressionValue("DescItemFiscal").ToString();
+            if (!entitySearch.GetExpressionValue("CodigoFilial").IsNullOrEmpty()) codigoFilial = entitySearch.GetExpressionValue("CodigoFilial").ToString();
 
             string query = string.Empty;
             List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
@@ -1162,8 +1162,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
             // from the search. After removal, GetExpressionValue would no longer find them. They
             // are removed because they are not among the LookUpPrdItemFiscal fields projected
             // below, so they must not become part of the predicate.
-            entitySearch = MethodsEntitySearch.ExcludedPropertiesEntitySearch(entitySearch, new List<string>() { "IndicaProdutivo" });
-            entitySearch = MethodsEntitySearch.ExcludedPropertiesEntitySearch(entitySearch, new List<string>() { "CodigoFilial" });
+            MethodsEntitySearch.ExcludedPropertiesEntitySearch(entitySearch, new List<string>() { "IndicaProdutivo" });
+            MethodsEntitySearch.ExcludedPropertiesEntitySearch(entitySearch, new List<string>() { "CodigoFilial" });
 
             // When every expression was removed above, no predicate is built, and query stays
             // empty until the fallback below.

@@ -542,7 +542,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : newKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? hashKeysTemp[entry.Entity] : newKey
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)hashKeysTemp[entry.Entity] : newKey
                                 });
                         }
                     }

@@ -55,7 +55,7 @@ namespace Beltaro.Adm.NF.BV.Processos
 
                 // Loads every branch for the distinct CNPJs in one query, so the loop below can
                 // fill branch code and id without a database call per row.
-                List<TBC_PFJ> filiais = (new RepositorioPFJ(new BeltaroAdministrativo())).BuscaFiliais(lSaldo.Select(s => s.Cnpj).Distinct().ToList());
+                List<Beltaro.Administrativo.BM.TBC_PFJ> filiais = (new RepositorioPFJ(new BeltaroAdministrativo())).BuscaFiliais(lSaldo.Select(s => s.Cnpj).Distinct().ToList());
                 if (filiais != null && filiais.Count() > 0)
                 {
                     foreach (var _s in lSaldo)

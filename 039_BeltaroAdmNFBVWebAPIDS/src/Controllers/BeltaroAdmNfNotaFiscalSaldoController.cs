@@ -25,16 +25,8 @@ using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
 
-using OpenAccessContextBase = Beltaro.Data.OpenAccessContextBase;
-using OpenAccessContextEntryBase = Beltaro.Data.OpenAccessContextEntryBase;
-using BusinessManagerBase = Beltaro.Data.BusinessManagerBase;
-using ModelCompositionBase = Beltaro.Data.ModelCompositionBase;
-using ValidationError = Beltaro.Data.ValidationError;
-using BeltaroDinamicQuery = Beltaro.Data.BeltaroDinamicQuery;
-using BeltaroDinamicQueryPage = Beltaro.Data.BeltaroDinamicQueryPage;
 using BmMetaDataProperty = Beltaro.Data.BmMetaDataProperty;
 
-using BeltaroModelContext = Beltaro.Adm.NF.BV.NotaFiscalSaldo.BeltaroModelContext;
 using LookUpLnfNotaFiscalItemEntrada = Beltaro.Adm.NF.BV.NotaFiscalSaldo.LookUpLnfNotaFiscalItemEntrada;
 using LookUpPrdItemFiscal = Beltaro.Adm.NF.BV.NotaFiscalSaldo.LookUpPrdItemFiscal;
 using LookUpTbcFilial = Beltaro.Adm.NF.BV.NotaFiscalSaldo.LookUpTbcFilial;

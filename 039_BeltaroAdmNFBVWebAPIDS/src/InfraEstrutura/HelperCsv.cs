@@ -1,4 +1,3 @@
-using Beltaro.Adm.NF.BV.BusinessMaps;
 using Beltaro.Adm.NF.BV.NotaFiscalSaldo;
 using System;
 using System.Collections.Generic;
