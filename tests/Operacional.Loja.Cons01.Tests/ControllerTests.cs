@@ -54,9 +54,27 @@ namespace Operacional.Loja.Cons01.Tests
                 Assert.AreEqual(HttpStatusCode.InternalServerError, response.StatusCode, response.Content.ReadAsStringAsync().Result);
         }
 
+        [Test]
+        public void SalesSummaryServesTheCancellationTab()
+        {
+            var rows = Get("BeltaroOperacionalLojaCons01ConsResumoVendas/GetVResumoVendas_CancelamentoByEntitySearchNoAssociations?jEntitySearch=");
+
+            Assert.AreEqual(new[] { "Desistencia" }, rows.Select(r => (string)r["DescMotivoCancelamento"]).ToArray());
+            Assert.AreEqual(2, (long)rows[0]["QtdeCupons"]);
+        }
+
+        [Test]
+        public void SellerAttendanceLooksUpTheStores()
+        {
+            var rows = Get("BeltaroOperacionalLojaCons01ConsultaAtendimentoLojaVendedor/GetAllLookUpLjvLoja");
+
+            Assert.AreEqual(new[] { "L100", "L101", "L200" }, rows.Select(r => (string)r["CodLoja"]).OrderBy(c => c).ToArray());
+        }
+
         [TestCase("BeltaroOperacionalLojaCons01FitlroOpAtendLojas/GetAllLookUpListaLojaUf", "ana", "wrong")]
         [TestCase("BeltaroOperacionalLojaCons01FitlroOpAtendLojas/GetAllLookUpListaLojaUf", "rui", "pw2")]
         [TestCase("BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashOlap/GetAllLookUpEntityAdapter1Loja", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalLojaCons01ConsResumoVendas/GetAllLookUpLjvLoja", "rui", "pw2")]
         public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, user, password))

@@ -1,7 +1,10 @@
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
+using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas;
+using Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash;
+using Beltaro.Operacional.Loja.Cons01.BV.Reports;
 using NUnit.Framework;
 
 namespace Operacional.Loja.Cons01.Tests
@@ -37,6 +40,70 @@ namespace Operacional.Loja.Cons01.Tests
             var service = new ConsultaOperacionalAtendimentoLojaDashDomainService(Program.Headers("rui", "pw2"));
 
             Assert.Throws<DomainException>(() => service.GetAtendimentoVendedorByEntitySearchNoAssociations(null).ToList());
+        }
+
+        [Test]
+        public void SalesSummarySumsTheCancelledAttendancesByReason()
+        {
+            var service = new ConsResumoVendasDomainService(Program.Headers());
+            var row = service.GetVResumoVendas_CancelamentoByEntitySearchNoAssociations(null, "").ToList().Single();
+
+            Assert.AreEqual("Desistencia", row.DescMotivoCancelamento);
+            Assert.AreEqual(2, row.QtdeCupons);
+            Assert.AreEqual(100m, row.ValorLiquido);
+            Assert.AreEqual(50m, row.TicketMedio);
+        }
+
+        [Test]
+        public void SalesSummaryReturnsOnlyTheSearchedStoresReturns()
+        {
+            var service = new ConsResumoVendasDomainService(Program.Headers());
+            var idLoja = service.GetAllLookUpLjvLoja().ToList().Single(l => l.CodLoja == "L100").IdLoja;
+            var inStore = service.GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Devolucao), "[{\"Field\":\"IdLoja\",\"Value\":" + idLoja + "}]"), "").ToList();
+            var elsewhere = service.GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Devolucao), "[{\"Field\":\"IdLoja\",\"Value\":" + (idLoja + 100) + "}]"), "").ToList();
+
+            Assert.AreEqual(new[] { "Defeito" }, inStore.Select(r => r.DescMotivoDevolucao).ToArray());
+            Assert.AreEqual(25m, inStore[0].ValorLiquido);
+            Assert.IsEmpty(elsewhere);
+        }
+
+        [Test]
+        public void SalesSummaryRefusesACallerWithoutItsPermission()
+        {
+            var service = new ConsResumoVendasDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<DomainException>(() => service.GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(null, "").ToList());
+        }
+
+        [Test]
+        public void SalesSummarySumsThePaymentsOfEachTypeLeavingOutCancelledAttendances()
+        {
+            var service = new ConsResumoVendasDomainService(Program.Headers());
+            var rows = service.GetVResumoVendas_TipoPagamentoByEntitySearchNoAssociations(null).ToList().OrderBy(r => r.LxIdTipoPgto).ToList();
+
+            Assert.AreEqual(new[] { "Dinheiro", "Cartao" }, rows.Select(r => r.DescTipoPgto).ToArray());
+            Assert.AreEqual(new decimal?[] { 50, 30 }, rows.Select(r => r.Valor).ToArray());
+            Assert.AreEqual(3d, rows[1].ParcelasCartao);
+        }
+
+        [Test]
+        public void SalesSummaryReportSumsTheReturnedItemsOfEachOperator()
+        {
+            var source = new ConsResumoVendasDataSource { _consResumoVendasContext = new ConsResumoVendasDomainService(Program.Headers()) };
+            var row = source.GetVResumoVendas_DevolucaoPorOperador().Single();
+
+            Assert.AreEqual("Olga", row.NomeOperador);
+            Assert.AreEqual("Defeito", row.DescMotivoDevolucao);
+            Assert.AreEqual(1m, row.QtdeItens);
+            Assert.AreEqual(25m, row.ValorLiquido);
+        }
+
+        [Test]
+        public void SellerAttendanceLooksUpTheSellers()
+        {
+            var service = new ConsultaAtendimentoLojaVendedorDomainService(Program.Headers());
+
+            Assert.AreEqual(new[] { "Olga" }, service.GetAllLookUpLjvVendedor().ToList().Select(v => v.NomeVendedor).ToArray());
         }
     }
 }

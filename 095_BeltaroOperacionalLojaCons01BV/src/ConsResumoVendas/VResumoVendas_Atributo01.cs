@@ -963,11 +963,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
 		/// returns one summary row per attribute. The query runs before this returns, so any later
 		/// filter, sort or paging applied to the result runs in memory over the full list.
 		/// </summary>
-		public static IQueryable<VResumoVendas_Atributo01> OnSearchingReplacement(BeltaroOperacional context, string dynQuery, List<System.Data.Entity.Core.Objects.ObjectParameter> parameters, List<EntitySearch> entitySearchList) {
+		public static IQueryable<VResumoVendas_Atributo01> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null) {
 			// Grouping over the whole sales view can take much longer than the default timeout.
 			// This raises the limit to 360 seconds for every command this context runs afterwards,
 			// not only this query.
-			context.ObjectContext.CommandTimeout=360;
+			context.ObjectContext().CommandTimeout=360;
 			// The sales-row query comes from the store view's builder so that both views filter
 			// the same way. dynQuery and parameters are passed by ref, so the builder may rewrite
 			// them and the caller sees the changes.

@@ -16,7 +16,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         /// every expression in the projection must stay translatable; a call EF cannot map fails
         /// when the query runs, not here.
         /// </summary>
-        public static IQueryable<VResumoVendas_Data> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+        public static IQueryable<VResumoVendas_Data> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
         {
             ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
 

@@ -1407,7 +1407,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 		/// summary using the default tab's filters, and its rows are then regrouped into one row
 		/// per hour of day.
 		/// </summary>
-		public static IQueryable<VResumoVendas_FaixaHoraria> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+		public static IQueryable<VResumoVendas_FaixaHoraria> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
             ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
             // dynQuery and parameters are passed by ref, so the helper may rewrite them. Callers

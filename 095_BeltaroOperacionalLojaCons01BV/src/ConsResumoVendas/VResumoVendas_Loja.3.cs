@@ -20,7 +20,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
         /// IQueryable, so every Sum, Average and conditional below is translated to SQL and runs in
         /// the database, not in memory.
         /// </summary>
-        public static IQueryable<VResumoVendas_Loja> OnSearchingReplacement(BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList) {
+        public static IQueryable<VResumoVendas_Loja> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null) {
             ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = (int?)360;
             // Setting the timeout on the shared ObjectContext affects every later command on this
             // context, not only this query. The value is in seconds.

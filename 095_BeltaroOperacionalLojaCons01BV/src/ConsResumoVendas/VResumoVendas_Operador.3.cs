@@ -26,7 +26,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 		/// command timeout is raised to 360 seconds first, so it applies to the query run by ToList
 		/// below.
 		/// </summary>
-		public static IQueryable<VResumoVendas_Operador> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+		public static IQueryable<VResumoVendas_Operador> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
 			// dynQuery and parameters are passed by ref, so the caller sees any changes made while
@@ -42,11 +42,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				r.ID_ATENDIMENTO,
 				r.LX_TIPO_ATENDIMENTO
 			},
-					   (grupo) => new
+					   (chave, grupo) => new
 					   {
-						   NOME_OPERADOR = grupo.Key.NOME_OPERADOR,
-						   ID_ATENDIMENTO = grupo.Key.ID_ATENDIMENTO,
-						   LX_TIPO_ATENDIMENTO = grupo.Key.LX_TIPO_ATENDIMENTO,
+						   NOME_OPERADOR = chave.NOME_OPERADOR,
+						   ID_ATENDIMENTO = chave.ID_ATENDIMENTO,
+						   LX_TIPO_ATENDIMENTO = chave.LX_TIPO_ATENDIMENTO,
 						   QTDE_ITEM_CARTAO_PRESENTE = grupo.Sum(f => f.QTDE_ITEM_CARTAO_PRESENTE),
 						QTDE_ITEM_VALE_OMNI = grupo.Sum(f => f.QTDE_ITEM_VALE_OMNI),
 						QTDE_ITEM_DEVOLUCAO = grupo.Sum(f => f.QTDE_ITEM_DEVOLUCAO),

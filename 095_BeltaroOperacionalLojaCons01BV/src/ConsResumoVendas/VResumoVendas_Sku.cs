@@ -1058,7 +1058,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 		///	<param name="parameters">Os parametros atribuídos ao SQL.</param>
 		///	<param name="entitySearchList">lista de EntitySearch</param>
 		/// <returns>A consulta agrupada por produto.</returns>
-		public static IQueryable<VResumoVendas_Sku> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+		public static IQueryable<VResumoVendas_Sku> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
 			// Starts from the shared raw query built for the store view with the default tab. Two

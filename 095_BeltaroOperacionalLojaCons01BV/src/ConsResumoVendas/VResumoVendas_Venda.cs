@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Tools;
+using Beltaro.Operacional.Loja.Cons01.BV.Domains;
 using System.Linq;
 using System.Runtime.Serialization;
 using Beltaro.Data;
@@ -1145,7 +1146,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         /// <param name="parameters">The generated parameters</param>
         /// <param name="entitySearchList"></param>
         /// <returns>A IQueryable<VResumoVendas_Venda></returns>
-        public static IQueryable<VResumoVendas_Venda> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<System.Data.Entity.Core.Objects.ObjectParameter> parameters, List<Beltaro.Tools.EntitySearch> entitySearchList)
+        public static IQueryable<VResumoVendas_Venda> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = null, List<Beltaro.Tools.EntitySearch> entitySearchList = null)
         {
 
             ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;

@@ -22,6 +22,7 @@ using System.Web;
 using Newtonsoft.Json.Linq;
 namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 {
+    using ConsultaAtendimentoLojaVendedor = Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedor;
 	/// <summary>
 	/// Controller for Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.
 	/// </summary>

@@ -10,6 +10,7 @@ using System.Web.Http.OData;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 {
+    using ConsultaAtendimentoLojaVendedor = Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedor;
     [ODataBasicAuthenticationFilter]
     public class BeltaroOperacionalLojaCons01ConsultaAtendimentoLojaVendedorFeedController : ODataController
     {
