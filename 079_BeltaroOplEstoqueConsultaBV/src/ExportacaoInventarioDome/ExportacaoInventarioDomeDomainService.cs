@@ -495,7 +495,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity) != ChangeOperation.Delete ? keyString : null),
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? changedKey[entry.Entity] : keyString)
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)changedKey[entry.Entity] : keyString)
                                 });
                         }
                     }

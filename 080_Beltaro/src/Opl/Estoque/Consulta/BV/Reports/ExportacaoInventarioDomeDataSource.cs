@@ -4,7 +4,6 @@ using System;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using System.Collections.Generic;
-using SR = Beltaro.Tools.Resources.SR;
 using System.Linq;
 using Beltaro.Tools;
 
