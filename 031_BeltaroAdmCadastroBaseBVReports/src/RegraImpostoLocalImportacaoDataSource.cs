@@ -165,7 +165,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			if (DetailsForLoading != null && DetailsForLoading.Length > 0)
 				foreach (var entity in regra_LISTA)
 				{
-					entity.FillDetails(_regraImpostoLocalImportacaoContext, DetailsForLoading:DetailsForLoading);
+					entity.FillDetails(_regraImpostoLocalImportacaoContext, viewNames:DetailsForLoading);
 				}
 			return regra_LISTA;
 		}

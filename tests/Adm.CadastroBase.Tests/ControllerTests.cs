@@ -23,6 +23,9 @@ namespace Adm.CadastroBase.Tests
         [TestCase("BeltaroAdmCadastroBaseLookUpTcsSistemaIntegracaoOData/TcsSistemaIntegracao", "CodSistemaIntegracao", "ERP")]
         [TestCase("BeltaroAdmCadastroBaseCondicaoPagamentoAdm/GetLnfCondicaoPagamento", "DescCondicaoPgto", "Trinta dias")]
         [TestCase("BeltaroAdmCadastroBaseCondicaoPagamentoAdmOData/LnfCondicaoPagamentoParcela", "SiglaDocumentoTipoParcela", "NFE")]
+        [TestCase("BeltaroAdmCadastroBaseRegraImpostoLocal/GetLcfImpostoRegra", "DescImpostoRegra", "ICMS venda")]
+        [TestCase("BeltaroAdmCadastroBaseRegraImpostoLocalOData/LcfImpostoRegraAutoriza", "LxTipoAceiteName", "Aprovada")]
+        [TestCase("BeltaroAdmCadastroBaseRegraImpostoLocalImportacao/GetLcfImpostoRegra", "CodImposto", "ICMS")]
         public void ControllerServesTheInsertedRows(string path, string field, string expected)
         {
             var rows = Program.Get(path);

@@ -6,6 +6,8 @@ using NUnit.Framework;
 using Condicao = Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm;
 using Finalidade = Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico;
 using Integracao = Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao;
+using Regra = Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal;
+using Importacao = Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao;
 using Serie = Beltaro.Adm.CadastroBase.BV.Serie;
 using SerieFilial = Beltaro.Adm.CadastroBase.BV.SerieFilial;
 
@@ -48,6 +50,71 @@ namespace Adm.CadastroBase.Tests
             var row = new Integracao.LookUpTcsSistemaIntegracaoDomainService(Program.Headers()).GetTcsSistemaIntegracao().ToList().Single();
 
             Assert.AreEqual("ERP", row.CodSistemaIntegracao);
+        }
+
+        [Test]
+        public void RegraImpostoLocalListsTheRuleWithItsTaxAndItsApproval()
+        {
+            var row = new Regra.RegraImpostoLocalDomainService(Program.Headers()).GetLcfImpostoRegra().ToList().Single(r => r.IdImpostoRegra == 501);
+
+            Assert.AreEqual("ICMS venda", row.DescImpostoRegra);
+            Assert.AreEqual("ICMS", row.CodImposto);
+            Assert.AreEqual("Aprovada", row.LxSituacaoRegraName);
+            Assert.AreEqual("Federado", row.LxClassificacaoRegraImpostoName);
+        }
+
+        [Test]
+        public void RegraImpostoLocalImportacaoListsTheRulesToImportUnmarked()
+        {
+            var row = new Importacao.RegraImpostoLocalImportacaoDomainService(Program.Headers()).GetLcfImpostoRegra().ToList().Single(r => r.IdImpostoRegra == 501);
+
+            Assert.AreEqual("ICMS venda", row.DescImpostoRegra);
+            Assert.AreEqual("Venda", row.DescOperacao);
+            Assert.IsFalse(row.Importar);
+        }
+
+        [Test]
+        public void RegraImpostoLocalRefusesAnAuxiliaryOperationThatRepeatsTheRulesOwnOperationAndPurpose()
+        {
+            var auxiliares = new List<Regra.LcfImpostoRegraOperacao> { new Regra.LcfImpostoRegraOperacao { IdOperacao = 1, IdFinalidade = 1, DescOperacao = "Venda" } };
+
+            var e = Assert.Throws<DomainException>(() => new Regra.LcfImpostoRegra().ValidaOperacaoAuxiliar(1, 1, auxiliares));
+            StringAssert.Contains("Venda", e.Message);
+        }
+
+        [Test]
+        public void RegraImpostoLocalSavesANewRuleWithItsScore()
+        {
+            var regra = new Regra.LcfImpostoRegra { IdImpostoRegra = 503, DescImpostoRegra = "ICMS doze", IdPais = 1, IdOperacao = 1, IdImposto = 1, LxIncidencia = 1, IdImpostoModalidadeBase = 1, IdImpostoCst = 1, AliquotaImposto = 12 };
+
+            using (var service = new Regra.RegraImpostoLocalDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, regra, null, DomainOperation.Insert) });
+
+            using (var db = new BeltaroAdministrativo())
+            {
+                var row = db.LCF_IMPOSTO_REGRA.ToList().Single(r => r.DESC_IMPOSTO_REGRA == "ICMS doze");
+                db.LCF_IMPOSTO_REGRA.Remove(row);
+                db.SaveChanges();
+                Assert.AreEqual(12, row.ALIQUOTA_IMPOSTO);
+                Assert.IsNotNull(row.PONTUACAO);
+            }
+        }
+
+        [Test]
+        public void RegraImpostoLocalRefusesARuleWithANegativeRateAndSavesNothing()
+        {
+            int before;
+            using (var db = new BeltaroAdministrativo())
+                before = db.LCF_IMPOSTO_REGRA.ToList().Count;
+            var regra = new Regra.LcfImpostoRegra { IdImpostoRegra = 502, DescImpostoRegra = "Aliquota negativa", IdPais = 1, IdOperacao = 1, IdImposto = 1, LxIncidencia = 1, IdImpostoModalidadeBase = 1, IdImpostoCst = 1, AliquotaImposto = -1 };
+
+            using (var service = new Regra.RegraImpostoLocalDomainService(Program.Headers()))
+            {
+                var e = Assert.Throws<DomainException>(() => service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, regra, null, DomainOperation.Insert) }));
+                StringAssert.Contains("Aliquota Imposto", e.Message);
+            }
+            using (var db = new BeltaroAdministrativo())
+                Assert.AreEqual(before, db.LCF_IMPOSTO_REGRA.ToList().Count);
         }
 
         [Test]

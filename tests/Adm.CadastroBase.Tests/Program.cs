@@ -15,7 +15,8 @@ namespace Adm.CadastroBase.Tests
     /// <summary>
     /// Starts the program once for all fixtures and inserts, with the program's own administrative context, an economic
     /// group with a branch, a document type with its fiscal model, two series (one linked to the branch), two operation
-    /// purposes (one allowed to the group), a payment term with one instalment and, in the federated context, an integration system.
+    /// purposes (one allowed to the group), a payment term with one instalment, an approved ICMS tax rule and, in the federated context,
+    /// the same rule and an integration system.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -72,6 +73,24 @@ namespace Adm.CadastroBase.Tests
                 var condicao = db.LNF_CONDICAO_PAGAMENTO.Add(new LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 1, CODIGO_COND_PAGTO = "30D", DESC_CONDICAO_PGTO = "Trinta dias", ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, LX_TIPO_COND_PAGTO = 2, LX_COND_PAGTO_STATUS = 1 });
                 db.SaveChanges();
                 db.LNF_CONDICAO_PAGAMENTO_PARCELA.Add(new LNF_CONDICAO_PAGAMENTO_PARCELA { ID_BELTARO = 1, ID_CONDICAO_PAGAMENTO = condicao.ID_CONDICAO_PAGAMENTO, ID_DOCUMENTO_TIPO = 1, PARCELA = 1, DIAS_PARCELA = 30, PORC_PARCELA = 100 });
+                db.SaveChanges();
+            }
+            // A federated ICMS rule for sales (rule 501), approved, with the tax, its base and CST it names; the rule
+            // screen joins it with the federated copy of the rule.
+            using (var db = new BeltaroAdministrativo())
+            {
+                db.GEO_PAIS.Add(new GEO_PAIS { ID_PAIS = 1, DESC_PAIS = "Brasil", DESC_PAIS_ONU = "Brazil", SIGLA_PAIS = "BR", ID_MOEDA_INDICADOR = 1 });
+                db.LCF_IMPOSTO.Add(new LCF_IMPOSTO { ID_IMPOSTO = 1, ID_PAIS = 1, COD_IMPOSTO = "ICMS", DESC_IMPOSTO = "ICMS", LX_INCIDENCIA = 1, LX_TIPO_APURACAO = 1, NRO_CASAS_DECIMAIS = 2 });
+                db.LCF_IMPOSTO_MODALIDADE_BASE.Add(new LCF_IMPOSTO_MODALIDADE_BASE { ID_IMPOSTO_MODALIDADE_BASE = 1, ID_IMPOSTO = 1, COD_MODALIDADE_BASE = "3", DESC_MODALIDADE_BASE = "Valor da operacao" });
+                db.LCF_IMPOSTO_CST.Add(new LCF_IMPOSTO_CST { ID_IMPOSTO_CST = 1, ID_IMPOSTO = 1, COD_SITUACAO_TRIBUTARIA = "00", DESC_SITUACAO_TRIBUTARIA = "Tributada integralmente", LX_ENTRADA_SAIDA = 2 });
+                db.LCF_IMPOSTO_REGRA.Add(new LCF_IMPOSTO_REGRA { ID_IMPOSTO_REGRA = 501, DESC_IMPOSTO_REGRA = "ICMS venda", ID_PAIS = 1, ID_OPERACAO = 1, ID_IMPOSTO = 1, LX_INCIDENCIA = 1, ID_IMPOSTO_MODALIDADE_BASE = 1, ID_IMPOSTO_CST = 1, ALIQUOTA_IMPOSTO = 18, PONTUACAO = 10 });
+                db.SaveChanges();
+                db.LCF_IMPOSTO_REGRA_AUTORIZA.Add(new LCF_IMPOSTO_REGRA_AUTORIZA { ID_BELTARO = 1, ID_IMPOSTO_REGRA = 501, ID_USUARIO = 1, LX_TIPO_ACEITE = 1 });
+                db.SaveChanges();
+            }
+            using (var db = new Beltaro.Federado.BM.BeltaroFederado("", Headers()))
+            {
+                db.LCF_IMPOSTO_REGRA.Add(new Beltaro.Federado.BM.LCF_IMPOSTO_REGRA { ID_IMPOSTO_REGRA = 501, DESC_IMPOSTO_REGRA = "ICMS venda", ID_PAIS = 1, ID_OPERACAO = 1, ID_IMPOSTO = 1, LX_INCIDENCIA = 1, ID_IMPOSTO_MODALIDADE_BASE = 1, ID_IMPOSTO_CST = 1, ALIQUOTA_IMPOSTO = 18, PONTUACAO = 10 });
                 db.SaveChanges();
             }
             // The group screen reads the groups of the operational model.

@@ -34,6 +34,8 @@ namespace Adm.CadastroBase.Tests
         [TestCase(typeof(SerieFilialDataSource), "GetLocalTbcFilial", "NomeFilialSerie", "Filial Centro")]
         [TestCase(typeof(GrupoEconomicoAdmDataSource), "GetLocalTbcGrupoEconomico", "DescGrupoEconomico", "Grupo Um")]
         [TestCase(typeof(LookUpTcsSistemaIntegracaoDataSource), "GetLocalTcsSistemaIntegracao", "CodSistemaIntegracao", "ERP")]
+        [TestCase(typeof(RegraImpostoLocalDataSource), "GetLocalLcfImpostoRegra", "DescImpostoRegra", "ICMS venda")]
+        [TestCase(typeof(RegraImpostoLocalImportacaoDataSource), "GetLocalLcfImpostoRegra", "DescImpostoRegra", "ICMS venda")]
         public void DataSourceFeedsTheReportWithTheFilteredRows(Type dataSource, string member, string field, string expected)
         {
             var rows = Fetch(Activator.CreateInstance(dataSource), member, new Telerik.Reporting.Filter("= Fields." + field, Telerik.Reporting.FilterOperator.Equal, expected));

@@ -959,14 +959,14 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
 
         [BeltaroAdmCadastroBaseRegraImpostoLocalControllerAuthorize]
         [Route("GetAllLookUpTcsSistemaIntegracao"), HttpGet]
-        public IQueryable<LookUpTcsSistemaIntegracao> GetAllLookUpTcsSistemaIntegracao()
+        public IQueryable<RegraImpostoLocal.LookUpTcsSistemaIntegracao> GetAllLookUpTcsSistemaIntegracao()
         {
             return repository.Context.GetAllLookUpTcsSistemaIntegracao();
         }
 
         [BeltaroAdmCadastroBaseRegraImpostoLocalControllerAuthorize]
         [Route("GetLookUpTcsSistemaIntegracaoByEntitySearch"), HttpGet]
-        public IQueryable<LookUpTcsSistemaIntegracao> GetLookUpTcsSistemaIntegracaoByEntitySearch(string propertyName, string jEntitySearch)
+        public IQueryable<RegraImpostoLocal.LookUpTcsSistemaIntegracao> GetLookUpTcsSistemaIntegracaoByEntitySearch(string propertyName, string jEntitySearch)
         {
             return repository.Context.GetLookUpTcsSistemaIntegracaoByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
@@ -1199,7 +1199,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
             {
                 foreach (LcfImpostoRegra item in returnData)
                 {
-                    item.FillDetails(repository.Context, details: details.Split(new char[] { '-' }, StringSplitOptions.RemoveEmptyEntries));
+                    item.FillDetails(repository.Context, viewNames: details.Split(new char[] { '-' }, StringSplitOptions.RemoveEmptyEntries));
                 }
             }
 

@@ -66,7 +66,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         		jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
 	            // The search is parsed against the entity type, so its field names must belong to
 	            // LcfImpostoRegra. The raw JSON is passed on as well, next to the parsed form.
-	            EntitySearch es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra), jEntitySearch, false, false, false);
+	            string es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra), jEntitySearch, false, false, false);
         		IQueryable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra> list = Context.GetLcfImpostoRegraByEntitySearchNoAssociations(es, jEntitySearch);
         		// The service may return null, and that null falls through to the final return.
         		if (list != null)
@@ -167,7 +167,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         	if (!jEntitySearch.IsNullOrEmpty())
         	{
         		jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
-	            EntitySearch es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraLocal), jEntitySearch, false, false, false);
+	            string es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraLocal), jEntitySearch, false, false, false);
         		IQueryable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraLocal> list = Context.GetLcfImpostoRegraLocalByEntitySearchNoAssociations(es, jEntitySearch);
         		if (list != null)
             		return list.AsQueryable();
@@ -221,7 +221,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         	if (!jEntitySearch.IsNullOrEmpty())
         	{
         		jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
-	            EntitySearch es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraAutoriza), jEntitySearch, false, false, false);
+	            string es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraAutoriza), jEntitySearch, false, false, false);
         		IQueryable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraAutoriza> list = Context.GetLcfImpostoRegraAutorizaByEntitySearchNoAssociations(es, jEntitySearch);
         		if (list != null)
             		return list.AsQueryable();
@@ -271,7 +271,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         	if (!jEntitySearch.IsNullOrEmpty())
         	{
         		jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
-	            EntitySearch es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.TbcGrupoEconomico), jEntitySearch, false, false, false);
+	            string es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.TbcGrupoEconomico), jEntitySearch, false, false, false);
         		IQueryable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.TbcGrupoEconomico> list = Context.GetTbcGrupoEconomicoByEntitySearchNoAssociations(es, jEntitySearch);
         		if (list != null)
             		return list.AsQueryable();
@@ -316,7 +316,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         	if (!jEntitySearch.IsNullOrEmpty())
         	{
         		jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
-	            EntitySearch es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraNcm), jEntitySearch, false, false, false);
+	            string es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraNcm), jEntitySearch, false, false, false);
         		IQueryable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraNcm> list = Context.GetLcfImpostoRegraNcmByEntitySearchNoAssociations(es, jEntitySearch);
         		if (list != null)
             		return list.AsQueryable();
@@ -361,7 +361,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         	if (!jEntitySearch.IsNullOrEmpty())
         	{
         		jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
-	            EntitySearch es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraOperacao), jEntitySearch, false, false, false);
+	            string es = Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraOperacao), jEntitySearch, false, false, false);
         		IQueryable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegraOperacao> list = Context.GetLcfImpostoRegraOperacaoByEntitySearchNoAssociations(es, jEntitySearch);
         		if (list != null)
             		return list.AsQueryable();

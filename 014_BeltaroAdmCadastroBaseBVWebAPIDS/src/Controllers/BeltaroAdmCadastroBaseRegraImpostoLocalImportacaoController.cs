@@ -906,7 +906,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers {
             var listResult = repository.Context.GetRegra_LISTAByEntitySearchNoAssociations(null, "").Take(100).ToList();
             if (!details.IsNullOrEmpty())
                 foreach (var e in listResult)
-                    e.FillDetails(repository.Context,details: details.Split(new[] {'-'}, StringSplitOptions.RemoveEmptyEntries));
+                    e.FillDetails(repository.Context,viewNames: details.Split(new[] {'-'}, StringSplitOptions.RemoveEmptyEntries));
     
             return listResult.AsQueryable();
         }

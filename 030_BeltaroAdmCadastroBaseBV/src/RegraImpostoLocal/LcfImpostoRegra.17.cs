@@ -15,68 +15,16 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 	// Partial entity published as a read-only view keyed on LCF_IMPOSTO_REGRA.ID_IMPOSTO_REGRA.
 	// MEF exports it as object and finds it through the ImplementationName string, so renaming the
 	// class or namespace means updating that string too, or the lookup by name stops matching.
-	[Serializable, 
-    BeltaroPublicationView(PrimaryKeys="LCF_IMPOSTO_REGRA.ID_IMPOSTO_REGRA", IsUpdatable=false, EdmName="Beltaro.Administrativo.BM.BeltaroAdministrativo"), 
-    FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LcfImpostoRegra,LcfImpostoRegra.LcfImpostoRegraLocal,LcfImpostoRegra.LcfImpostoRegraAutoriza,LcfImpostoRegra.TbcGrupoEconomico,LcfImpostoRegra.LcfImpostoRegraNcm,LcfImpostoRegra.LcfImpostoRegraOperacao];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdImpostoRegra];ReadOnly[false];Entities[LCF_IMPOSTO_REGRA:IdImpostoRegra|LCF_AGRUPADOR_REGRA_FILIAL:IdAgrupadorRegraFilial|LCF_AGRUPADOR_REGRA_PFJ:IdAgrupadorRegraPfj|LCF_AGRUPADOR_REGRA_PRODUTO:IdAgrupadorRegraProduto|LCF_CODIGO_BENEFICIO_FISCAL:IdCodigoBeneficioFiscal|LCF_ENQUADRAMENTO_LEGAL:IdEnquadramentoLegal|LCF_FORMULA:IdFormula|LCF_MOTIVO_DESONERACAO:IdMotivoDesoneracao|GEO_MUNICIPIO:IdMunicipioDestino|GEO_MUNICIPIO:IdMunicipioOrigem|LCF_NATUREZA_RECEITA:IdNaturezaReceita];SubQueryInfo[];EdmEntityName[LCF_IMPOSTO_REGRA];EntityRelations[GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#GEO_PAIS(GEO_PAIS)#GEO_MOEDA_INDICADOR(GEO_MOEDA_INDICADOR)#GEO_MUNICIPIO1(GEO_MUNICIPIO)#GEO_PAIS1(GEO_PAIS)#GEO_PAIS2(GEO_PAIS)#GEO_UNIDADE_FEDERACAO1(GEO_UNIDADE_FEDERACAO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#LCF_AGRUPADOR_REGRA_PRODUTO(LCF_AGRUPADOR_REGRA_PRODUTO)#LCF_CLASSIF_FISCAL(LCF_CLASSIF_FISCAL)#LCF_CLASSIFICACAO_FISCAL1(LCF_CLASSIFICACAO_FISCAL)#LCF_CLASSIF_FISCAL1(LCF_CLASSIF_FISCAL)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_FINALIDADE1(LCF_FINALIDADE)#LCF_FINALIDADE2(LCF_FINALIDADE)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_INDICADOR_FISCAL_PFJ1(LCF_INDICADOR_FISCAL_PFJ)#LCF_OPERACAO(LCF_OPERACAO)#LCF_ORIGEM_MERCADORIA(LCF_ORIGEM_MERCADORIA)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_REGIME_TRIBUTARIO1(LCF_REGIME_TRIBUTARIO)#LCF_CODIGO_FISCAL_OPERACAO(LCF_CODIGO_FISCAL_OPERACAO)#LCF_CODIGO_FISCAL_OPERACAO1(LCF_CODIGO_FISCAL_OPERACAO)#ID_CFOP_INTERESTADUAL_S(LCF_CODIGO_FISCAL_OPERACAO)#ID_CFOP_EXTERIOR_S(LCF_CODIGO_FISCAL_OPERACAO)#LCF_FORMULA(LCF_FORMULA)#LCF_IMPOSTO(LCF_IMPOSTO)#LCF_IMPOSTO1(LCF_IMPOSTO)#LCF_IMPOSTO_CST(LCF_IMPOSTO_CST)#LCF_IMPOSTO_MODALIDADE_BASE(LCF_IMPOSTO_MODALIDADE_BASE)#LCF_MOTIVO_DESONERACAO(LCF_MOTIVO_DESONERACAO)#LCF_ENQUADRAMENTO_LEGAL(LCF_ENQUADRAMENTO_LEGAL)#LCF_NATUREZA_RECEITA(LCF_NATUREZA_RECEITA)#LCF_CODIGO_BENEFICIO_FISCAL(LCF_CODIGO_BENEFICIO_FISCAL)#LCF_IMPOSTO_REGRA_LOCAL_LISTA(LCF_IMPOSTO_REGRA_LOCAL)#TBC_FILIAL(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#TBC_PFJ(TBC_PFJ)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#CTB_CENTRO_RESULTADO(CTB_CENTRO_RESULTADO)#PRD_ITEM_FISCAL(PRD_ITEM_FISCAL)#LCF_CLASSIF_FISCAL_SERVICO(LCF_CLASSIF_FISCAL_SERVICO)#TBC_UNIDADE_MEDIDA(TBC_UNIDADE_MEDIDA)#TBC_UNIDADE_MEDIDA1(TBC_UNIDADE_MEDIDA)#LCF_COD_ESPECIFICADOR_ST(LCF_COD_ESPECIFICADOR_ST)#PRD_ITEM_FISCAL_INTEGRACAO_FISCAL_LISTA(PRD_ITEM_FISCAL_INTEGRACAO_FISCAL)#PRD_ITEM_FISCAL_NVE_LISTA(PRD_ITEM_FISCAL_NVE)#ATRIBUTO_1_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_2_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_3_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_4_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_5_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_6_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_7_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_8_S(LCF_NVE_ATRIBUTO)#ESPECIFICACAO_1_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_2_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_3_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_4_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_5_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_6_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_7_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_8_S(LCF_NVE_ESPECIFICACAO)];EdmParentEntityName[];IsIQueryable[true]")]
-	[DataContract(IsReference = false, Name = "LcfImpostoRegra")]
-    [Export(typeof(object)), ExportMetadata("ImplementationName", "Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra")]
 	public partial class LcfImpostoRegra : Beltaro.Data.Entity
 	{		
-		#region Private Fields
-
-		// Backing fields are written only through the property setters below, so that validation
-		// and change notification always run. Assigning them directly skips both.
-		private System.Nullable<System.Int32> _IdMunicipioOrigem;
-		private System.Nullable<System.Int32> _IdNaturezaReceita;
-		// Non-nullable, so a new instance starts at 0 until a value is set. The DataMember marks
-		// it required on the wire.
-		private System.Int16 _IdOperacao;
-		// Byte holds 0 to 255, which covers the 3:0 precision declared in the metadata, and null
-		// means no goods origin.
-		private System.Nullable<System.Byte> _IdOrigemMercadoria;
-		private System.Int16 _IdPais;
-		#endregion
-
 		#region Public Properties
 
 		// These plain properties carry no DataMember, so the DataContractSerializer does not send
 		// them. They also raise no change notification, so a bound screen only sees new values
 		// when it reads them again.
-		public string CodNaturezaReceita { get; set; }
-
-		public string CodOrigemMercadoria { get; set; }
-
-		public string DescMunicipioOrigem { get; set; }
-
-		public string DescNaturezaReceita { get; set; }
-
-		public string DescOperacao { get; set; }
-
-		public string DescOrigemMercadoria { get; set; }
-
-		public string DescPais { get; set; }
-
-		// The origin lookup on IdMunicipioOrigem fills DescPaisOrigem, SiglaPaisOrigem,
-		// DescUfOrigem, SiglaUfOrigem, IdPaisOrigem and IdUfOrigem. Renaming any of them breaks
-		// the mapping strings in that attribute.
-		public string DescPaisOrigem { get; set; }
-
-		public string DescUfOrigem { get; set; }
-
-		// Filled by the origin address lookup from its IdPais column. It is kept apart from
-		// IdPais, which the other lookup fills.
-		public System.Nullable<System.Int16> IdPaisOrigem { get; set; }
-
 		public System.Nullable<System.Int16> IdUfOrigem { get; set; }
 
-		// Matches the LxTipoOperacao column shown in the operation lookup.
-		public byte LxTipoOperacao { get; set; }
-
 		public string SiglaPais { get; set; }
-
-		public string SiglaPaisOrigem { get; set; }
-
-		public string SiglaUfOrigem { get; set; }
 		#endregion
 
 		#region Entity Fields

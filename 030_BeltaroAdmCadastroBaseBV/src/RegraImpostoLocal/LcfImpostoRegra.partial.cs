@@ -9,7 +9,6 @@ using System.Data.Common;
 using Beltaro.Tools;
 using Beltaro.Framework;
 using Beltaro.Framework.BV;
-using Impl = Beltaro.Adm.CadastroBase.BM;
 using System.Runtime.Serialization;
 using System.Transactions;
 using System.Xml.Serialization;

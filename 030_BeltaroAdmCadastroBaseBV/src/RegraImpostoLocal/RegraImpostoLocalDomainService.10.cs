@@ -8,7 +8,6 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
     using Beltaro.Tools;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using System.ServiceModel.Web;
     using System.Linq;
     using System.Collections.Generic;
     using System.Data.Entity;

@@ -11,6 +11,7 @@ using Beltaro.Data;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.CadastroBase.BV;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 {

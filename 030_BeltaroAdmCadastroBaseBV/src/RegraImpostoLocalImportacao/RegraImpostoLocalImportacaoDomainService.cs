@@ -19,7 +19,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
     /// </summary>
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewRegraImpostoLocalImportacaoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class RegraImpostoLocalImportacaoDomainService : DomainService, IDataServiceContext
+    public partial class RegraImpostoLocalImportacaoDomainService : DomainService, IDataServiceContext
     {
         #region Declarações
         private bool _isInitialized = false;
@@ -557,7 +557,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = (changeSet.GetChangeOperation(entry.Entity).Equals(ChangeOperation.Delete) ? null : realValue),
-                                    TempValue = (changeSet.GetChangeOperation(entry.Entity).Equals(ChangeOperation.Insert) ? tempKeyMapping[entry.Entity] : realValue),
+                                    TempValue = (changeSet.GetChangeOperation(entry.Entity).Equals(ChangeOperation.Insert) ? (string)tempKeyMapping[entry.Entity] : realValue),
                                 });
                             }
                         }                       
@@ -1483,7 +1483,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
                         QueryMethodName = "GetPagedLcfImpostoRegra",
                         CountingMethodName = "GetLcfImpostoRegraCounting",
                         EdmEntityName = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.LcfImpostoRegra").GetFunctionalPointOfType("EdmEntityName"),
-                        Properties = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.LcfImpostoRegra").GetFunctionalPoints(ignoreKeys: false, forceAll: forceAll),                        
+                        Properties = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.LcfImpostoRegra").GetFunctionalPoints(false, forceAll),                        
                     });
                 }
             if (!entityName.InList(new[] {"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA", })) {}
@@ -1500,7 +1500,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
                         QueryMethodName = "GetPagedRegra_LISTA",
                         CountingMethodName = "GetRegra_LISTACounting",
                         EdmEntityName = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA").GetFunctionalPointOfType("EdmEntityName"),
-                        Properties = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA").GetFunctionalPoints(ignoreKeys: false, forceAll: forceAll),                        
+                        Properties = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA").GetFunctionalPoints(false, forceAll),                        
                     });
                 }
             // The child entry is returned both for the DadosImport name and for the Regra_LISTA
@@ -1520,7 +1520,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
                         QueryMethodName = "GetPagedDadosImport",
                         CountingMethodName = "GetDadosImportCounting",
                         EdmEntityName = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.DadosImport").GetFunctionalPointOfType("EdmEntityName"),
-                        Properties = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.DadosImport").GetFunctionalPoints(ignoreKeys: false, forceAll: forceAll),                        
+                        Properties = Type.GetType(@"Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.DadosImport").GetFunctionalPoints(false, forceAll),                        
                     });
                 }
             // An unknown entity name returns an empty list, never null.
@@ -1641,7 +1641,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
             // The blank Regra_LISTA comes with a child list holding one blank DadosImport, so the
             // client receives the child collection already filled.
             entityList[0].DadosImportList = new System.Collections.Generic.List<DadosImport>();
-            entityList[0].DadosImportList.Add(new DadosImport());
+            ((System.Collections.Generic.List<DadosImport>)entityList[0].DadosImportList).Add(new DadosImport());
             return entityList;
         }
 
