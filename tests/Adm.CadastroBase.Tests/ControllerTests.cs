@@ -19,6 +19,7 @@ namespace Adm.CadastroBase.Tests
         [TestCase("BeltaroAdmCadastroBaseFinalidadeOpGrupoEconomico/GetLnfOperacaoFiltro", "DescOperacaoFinalidade", "Venda para revenda")]
         [TestCase("BeltaroAdmCadastroBaseFinalidadeOpGrupoEconomicoOData/TbcGrupoEconomico", "DescGrupoEconomico", "Grupo Um")]
         [TestCase("BeltaroAdmCadastroBaseFiltroOperacaoFinalidade/GetLnfOperacaoFiltroWNoAssociations", "DescDocumentoTipo", "Nota fiscal")]
+        [TestCase("BeltaroAdmCadastroBaseFiltroOperacaoFinalidadeOData/LnfOperacaoFiltroW", "DescDocumentoTipo", "Nota fiscal")]
         [TestCase("BeltaroAdmCadastroBaseLookUpTcsSistemaIntegracao/GetTcsSistemaIntegracao", "DescSistemaIntegracao", "ERP externo")]
         [TestCase("BeltaroAdmCadastroBaseLookUpTcsSistemaIntegracaoOData/TcsSistemaIntegracao", "CodSistemaIntegracao", "ERP")]
         [TestCase("BeltaroAdmCadastroBaseCondicaoPagamentoAdm/GetLnfCondicaoPagamento", "DescCondicaoPgto", "Trinta dias")]
@@ -26,6 +27,7 @@ namespace Adm.CadastroBase.Tests
         [TestCase("BeltaroAdmCadastroBaseRegraImpostoLocal/GetLcfImpostoRegra", "DescImpostoRegra", "ICMS venda")]
         [TestCase("BeltaroAdmCadastroBaseRegraImpostoLocalOData/LcfImpostoRegraAutoriza", "LxTipoAceiteName", "Aprovada")]
         [TestCase("BeltaroAdmCadastroBaseRegraImpostoLocalImportacao/GetLcfImpostoRegra", "CodImposto", "ICMS")]
+        [TestCase("BeltaroAdmCadastroBaseRegraImpostoLocalImportacaoOData/LcfImpostoRegra", "CodImposto", "ICMS")]
         public void ControllerServesTheInsertedRows(string path, string field, string expected)
         {
             var rows = Program.Get(path);
