@@ -142,6 +142,12 @@ namespace Beltaro.Financeiro.View.BM
             modelBuilder.Entity<FIN_RECEBER_CHEQUE>();
             modelBuilder.Entity<FIN_AVISO_DEBITO>();
             modelBuilder.Entity<FIN_RECEBER_CARTAO>();
+            modelBuilder.Entity<FIN_CONTA>();
+            modelBuilder.Entity<CTB_CENTRO_RESULTADO>();
+            modelBuilder.Entity<MVD_DOCUMENTO_MOV_RESUMO>();
+            modelBuilder.Entity<LJV_TIPO_PGTO>();
+            modelBuilder.Entity<FIN_ADM_CARTAO>();
+            modelBuilder.Entity<TBC_PFJ>();
             base.OnModelCreating(modelBuilder);
         }
     }

@@ -15,8 +15,8 @@ namespace Adm.Fin.Consulta.Tests
     /// and one of tenant 2 in the financial database with three cash accounts (one on the dashboard, one off it, one inactive), the
     /// store's branch in the operational one, a goals scenario with a two-day store target (10,000 then 0), the store's realized sales of
     /// the first day (8,500 for 85 items), a seller with 40% of that day's target who sold 3,000, three payables and three receivables
-    /// of the analytic views (an open and a settled title of tenant 1, one of tenant 2 each) and the dashboard cash account's movements
-    /// (500 in on the first day, 200 out on the second).
+    /// of the analytic views (an open and a settled title of tenant 1, one of tenant 2 each), the dashboard cash account's movements
+    /// (500 in on the first day, 200 out on the second) and three card operators (two on one brand).
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -66,6 +66,19 @@ namespace Adm.Fin.Consulta.Tests
                 fin.SaveChanges();
                 foreach (var pfj in new[] { 10, 11 })
                     fin.Database.ExecuteSqlCommand("INSERT INTO \"TBC_PFJ\" (\"ID_BELTARO\", \"ID_PFJ\", \"CODIGO_PFJ\", \"CNPJ_CPF\") VALUES ({0}, {1}, {2}, {3})", 1, pfj, "F" + pfj, "0000000000" + pfj);
+            }
+            using (var fin = new Beltaro.Financeiro.View.BM.BeltaroFinanceiro())
+            {
+                // Card operators of tenant 1: two on brand Visa (networks Cielo and Rede) and one on brand Master (Cielo).
+                var visa = new Beltaro.Financeiro.View.BM.FIN_TEF_BANDEIRA { ID_COD_TEF_BANDEIRA = "VI", DESC_TEF_BANDEIRA = "Visa" };
+                var master = new Beltaro.Financeiro.View.BM.FIN_TEF_BANDEIRA { ID_COD_TEF_BANDEIRA = "MC", DESC_TEF_BANDEIRA = "Master" };
+                var cielo = new Beltaro.Financeiro.View.BM.LJV_TEF_REDE { LX_COD_TEF_REDE = "CI", DESC_TEF_REDE = "Cielo" };
+                var rede = new Beltaro.Financeiro.View.BM.LJV_TEF_REDE { LX_COD_TEF_REDE = "RE", DESC_TEF_REDE = "Rede" };
+                var links = new[] { new { Id = 1, Bandeira = visa, Rede = cielo }, new { Id = 2, Bandeira = visa, Rede = rede }, new { Id = 3, Bandeira = master, Rede = cielo } };
+                foreach (var link in links)
+                    fin.FIN_ADM_CARTAO.Add(new Beltaro.Financeiro.View.BM.FIN_ADM_CARTAO { ID_BELTARO = 1, ID_ADM_CARTAO = link.Id, DESC_ADM_CARTAO = link.Rede.DESC_TEF_REDE + " " + link.Bandeira.DESC_TEF_BANDEIRA,
+                        FIN_TEF_REDE_BANDEIRA = new Beltaro.Financeiro.View.BM.FIN_TEF_REDE_BANDEIRA { ID_TEF_REDE_BANDEIRA = link.Id, FIN_TEF_BANDEIRA = link.Bandeira, LJV_TEF_REDE = link.Rede } });
+                fin.SaveChanges();
             }
             using (var db = new BeltaroOperacional())
             {

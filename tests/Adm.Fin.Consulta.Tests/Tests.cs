@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
+using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa;
 using Beltaro.Adm.Fin.Consulta.BV.Dashboard;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar;
@@ -216,6 +217,40 @@ namespace Adm.Fin.Consulta.Tests
 
             Assert.AreEqual(new[] { "Caixa Loja" }, contas.Select(c => (string)c["DESC_CONTA_FINANCEIRA"]).ToArray(), "the account off the dashboard and the inactive one are left out");
             Assert.AreEqual(500m, (decimal)contas[0]["SALDO"], "the second day's debit is not yet in the balance");
+        }
+
+        [Test]
+        public void ConsultaMovimentacaoFinanceiraReceberDomainServiceOffersOnlyTheActiveAccountingHeadOffices()
+        {
+            var rows = new ConsultaMovimentacaoFinanceiraReceberDomainService(Program.Headers()).GetAllLookUpTbcFilialMatrizContabil_CMFR().ToList();
+
+            Assert.AreEqual(new[] { "F10" }, rows.Select(r => r.CodigoMatrizContabil.Trim()).ToArray(), "branches 11 and 20 are no head offices");
+        }
+
+        [Test]
+        public void ConsultaMovimentacaoFinanceiraReceberDomainServiceListsOneRowPerCardBrandWhenTheBrandIsLookedUp()
+        {
+            var service = new ConsultaMovimentacaoFinanceiraReceberDomainService(Program.Headers());
+
+            var operators = service.GetAllLookUpFinAdmCartao().ToList();
+            Assert.AreEqual(new[] { "Cielo", "Cielo", "Rede" }, operators.Select(r => r.Adquirente).OrderBy(a => a).ToArray());
+            var brands = service.GetLookUpFinAdmCartaoByEntitySearch("Bandeira", "").ToList();
+            Assert.AreEqual(new[] { "Master", "Visa" }, brands.Select(r => r.Bandeira).OrderBy(b => b).ToArray(), "the two Visa operators are one brand");
+            Assert.IsTrue(brands.All(r => r.IdAdmCartao == 0 && r.Adquirente == ""));
+        }
+
+        [Test]
+        public void ConsultaMovimentacaoFinanceiraReceberControllerOffersOnlyTheCallersBranches()
+        {
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaConsultaMovimentacaoFinanceiraReceber/GetAllLookUpTbcFilial"));
+
+            Assert.AreEqual(new[] { "F10", "F11" }, rows.Select(r => ((string)r["CodigoFilial"]).Trim()).OrderBy(c => c).ToArray(), "tenant 2's branch 20 is left out");
+        }
+
+        [Test]
+        public void ConsultaMovimentacaoFinanceiraReceberDataSourceFeedsNoRowsOfItsOwnTheViewHasNoQuery()
+        {
+            Assert.IsEmpty(Fetch(new ConsultaMovimentacaoFinanceiraReceberDataSource(), "GetLocalFinMovimentacaoFinanceiraReceber", "[{\"Field\":\"FIN_RECEBER_ANALITICO.ID_FILIAL_PFJ\",\"Value\":10}]"));
         }
 
         [TestCase("ana", "wrong")]

@@ -14,9 +14,10 @@ using Beltaro.DataService;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using Beltaro.Financeiro.BM;
 using Beltaro.Financeiro.View.BM;
 using Beltaro.Operacional.BM;
+using Beltaro.LinqExtensions.Dynamic;
+using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
 {
