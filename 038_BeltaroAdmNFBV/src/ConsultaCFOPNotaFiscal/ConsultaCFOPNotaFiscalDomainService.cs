@@ -19,7 +19,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
 
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewConsultaCFOPNotaFiscalDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public class ConsultaCFOPNotaFiscalDomainService: DomainService, IDataServiceContext {
+    public partial class ConsultaCFOPNotaFiscalDomainService: DomainService, IDataServiceContext {
 
         #region Services Fields and Constructors
 

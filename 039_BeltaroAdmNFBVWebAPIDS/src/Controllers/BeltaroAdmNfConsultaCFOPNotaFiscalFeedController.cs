@@ -14,16 +14,10 @@ using Newtonsoft.Json;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.EF.Entities;
-using Beltaro.Contabilidade.BM;
-using Beltaro.Contabilidade.BM.EF.Entities;
 using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.EF.Entities;
 using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Adm.Configuracao.BM.EF.Entities;
 using Beltaro.Adm.NF.BV;
 using Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal;
 
