@@ -27,6 +27,8 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase("BeltaroOperacionalLojaCargaVendedor/GetCatVendedor", "CodVendedor", "V1")]
         [TestCase("BeltaroOperacionalLojaCargaLoja/GetCatLoja", "CodLoja", "L100")]
         [TestCase("BeltaroOperacionalLojaCargaAtributo/GetTcsAtributo", "DescAtributo", "Azul")]
+        [TestCase("BeltaroOperacionalLojaCargaCredenciamentoSistema/GetLcfCredenciamentoSistemaUf", "CodigoCredenciamento", "CRED1")]
+        [TestCase("BeltaroOperacionalLojaCargaMenu/GetTcsModuloAutorizacao", "NomeCurto", "VND")]
         public void ControllerServesTheInsertedRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))

@@ -31,6 +31,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Vendedor.VendedorDomainService), "GetCatVendedor", "NomeVendedor", "Bia Souza")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Loja.LojaDomainService), "GetCatLoja", "DescLoja", "Loja Centro")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Atributo.AtributoDomainService), "GetTcsAtributo", "CodAtributo", "AZ")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Menu.MenuDomainService), "GetTcsModuloAutorizacao", "DescModulo", "Vendas")]
         public void QueryReadsTheInsertedRow(Type service, string query, string field, string expected)
         {
             var instance = Activator.CreateInstance(service, Program.Headers());
@@ -198,5 +199,32 @@ namespace Operacional.Loja.Carga.Tests
                 Assert.IsNull(atributos.Single(a => a.CodAtributo.Trim() == "VD").Url);
             }
         }
-    }
+    
+        [Test]
+        public void CredenciamentoSistemaSavesTheAccreditationOfAStateAndReadsItWithTheStatesAbbreviation()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.CredenciamentoSistemaDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, new Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf { IdUf = Program.IdUf, Sistema = "Retaguarda", Versao = "2.1", CodigoCredenciamento = "CRED2", DataCadastro = new DateTime(2026, 2, 1) }, null, DomainOperation.Insert) });
+
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.CredenciamentoSistemaDomainService(Program.Headers()))
+            {
+                var saved = service.GetLcfCredenciamentoSistemaUf().ToList().Single(c => c.CodigoCredenciamento == "CRED2");
+                Assert.AreEqual("SP", saved.SiglaUf);
+                Assert.AreEqual("Retaguarda", saved.Sistema);
+                Assert.IsFalse(saved.Inativo);
+            }
+        }
+
+        [Test]
+        public void MenuSavesATransactionAndFindsItByItsKey()
+        {
+            var transacao = new Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao { CodTransacao = "CARGA01", DescTransacao = "Carga de lojas", NomeCurto = "Carga", ClasseNome = "Carga.Lojas", Icone = "upload", LxTipoTransacao = 1 };
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Menu.MenuDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, transacao, null, DomainOperation.Insert) });
+
+            Assert.That(transacao.IdTransacao, Is.GreaterThan(0));
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Menu.MenuDomainService(Program.Headers()))
+                Assert.AreEqual("Carga de lojas", service.GetTcsTransacaoAutorizacaoByKey(transacao.IdTransacao).DescTransacao);
+        }
+}
 }

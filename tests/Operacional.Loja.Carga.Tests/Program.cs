@@ -63,9 +63,28 @@ namespace Operacional.Loja.Carga.Tests
                 db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "VD", DESC_ATRIBUTO = "Verde", DESC_ATRIBUTO_RESUMIDO = "Vd" });
                 db.SaveChanges();
             }
+            using (var db = new Beltaro.Federado.BM.BeltaroFederado())
+            {
+                db.GEO_MOEDA_INDICADOR.Add(new Beltaro.Federado.BM.GEO_MOEDA_INDICADOR { SIGLA_MOEDA_INDICADOR = "BRL", NOME_MOEDA = "Real", NOME_FRACAO_MOEDA = "Centavo", NOME_MOEDA_PLURAL = "Reais", NOME_FRACAO_MOEDA_PLURAL = "Centavos" });
+                db.SaveChanges();
+                db.GEO_PAIS.Add(new Beltaro.Federado.BM.GEO_PAIS { ID_PAIS = 1, DESC_PAIS = "Brasil", DESC_PAIS_ONU = "Brazil", SIGLA_PAIS = "BR", ID_MOEDA_INDICADOR = db.GEO_MOEDA_INDICADOR.Local[0].ID_MOEDA_INDICADOR });
+                db.SaveChanges();
+                var uf = db.GEO_UNIDADE_FEDERACAO.Add(new Beltaro.Federado.BM.GEO_UNIDADE_FEDERACAO { DESC_UF = "Sao Paulo", SIGLA_UF = "SP", ID_PAIS = 1 });
+                db.SaveChanges();
+                IdUf = uf.ID_UF;
+                db.LCF_CREDENCIAMENTO_SISTEMA_UF.Add(new Beltaro.Federado.BM.LCF_CREDENCIAMENTO_SISTEMA_UF { ID_UF = uf.ID_UF, SISTEMA = "PDV", VERSAO = "1.0", CODIGO_CREDENCIAMENTO = "CRED1" });
+                db.SaveChanges();
+            }
+            using (var db = new Beltaro.Framework.Autorizacao.BM.AutorizacaoContext())
+            {
+                db.TCS_APLICATIVO.Add(new Beltaro.Framework.Autorizacao.BM.TCS_APLICATIVO { ID_TCS_APLICATIVO = 1 });
+                db.TCS_MODULO_AUTORIZACAO.Add(new Beltaro.Framework.Autorizacao.BM.TCS_MODULO_AUTORIZACAO { ID_TCS_APLICATIVO = 1, DESC_MODULO = "Vendas", NOME_CURTO = "VND", ICONE = "cart", LX_COR_FUNDO = 1, ORDEM_NAVEGACAO = 1 });
+                db.SaveChanges();
+            }
         }
 
         public static int IdLoja, IdVendedor;
+        public static short IdUf;
 
         [OneTimeTearDown]
         public void Stop() => Host?.Dispose();

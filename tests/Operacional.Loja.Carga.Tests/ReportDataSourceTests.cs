@@ -18,6 +18,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(IntermediadorDataSource), "GetLocalTbcIntermediadorTransacao", "NomeIntermediador", "Mercado X")]
         [TestCase(typeof(LancamentoTipoDataSource), "GetLocalLjvLancamentoTipo", "DescLancamento", "Sangria")]
         [TestCase(typeof(VendedorDataSource), "GetLocalCatVendedor", "NomeVendedor", "Bia Souza")]
+        [TestCase(typeof(MenuDataSource), "GetLocalTcsModuloAutorizacao", "DescModulo", "Vendas")]
         public void DataSourceFeedsTheReportWithTheFilteredRows(Type dataSource, string member, string field, string expected)
         {
             var definition = new Telerik.Reporting.Report();

@@ -197,7 +197,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 
             var jEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfCredenciamentoSistemaUf), jQueryExpression);
             var entityQuery = repository.Context.GetLcfCredenciamentoSistemaUfByEntitySearchNoAssociations(jEntitySearch, jQueryExpression).OrderBy("IdLcfCredenciamentoSistemaUf asc");
-            var result = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", erpNameExtension: false, setBrowsable: false);
+            var result = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", false, false);
             if (propertiesToExport.Count > 0)
             {
                 foreach (var p in result[0].Properties)
@@ -322,7 +322,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 
             var jEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvLoteBancoLoja), jQueryExpression);
             var entityQuery = repository.Context.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jEntitySearch, jQueryExpression).OrderBy("IdLoteBancoLoja asc");
-            var result = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", erpNameExtension: false, setBrowsable: false);
+            var result = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", false, false);
             if (propertiesToExport.Count > 0)
             {
                 foreach (var p in result[0].Properties)

@@ -596,7 +596,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
 								// maps to a real "57". Updates map a key to itself. Deletes carry
 								// a null RealValue so the client can drop the record.
 								if (!data.IsNullOrEmpty())
-    								_keyMappings.Add(new DataKeyMapping() { EntityTypeName = entType.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : data), TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? dataParameters[entry.Entity] : data) });
+    								_keyMappings.Add(new DataKeyMapping() { EntityTypeName = entType.FullName, RealValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : data), TempValue = (changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)dataParameters[entry.Entity] : data) });
 							}
 						}
 					}

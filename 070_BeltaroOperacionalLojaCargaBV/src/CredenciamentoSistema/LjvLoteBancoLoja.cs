@@ -33,7 +33,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "EntityRelations[ ];" +
 "EdmParentEntityName[];" +
 "IsIQueryable[true]")]
-    [system.Runtime.Serialization.DataContractAttribute(IsReference=global::System.Boolean.Parse("false"), Name="LjvLoteBancoLoja")]
+    [system.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="LjvLoteBancoLoja")]
     [global::System.ComponentModel.Composition.ExportAttribute(typeof(global::System.Object))]
     [global::System.ComponentModel.Composition.ExportMetadataAttribute("ImplementationName", "Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja")]
     [system.SerializableAttribute()]
@@ -123,14 +123,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.DATA_HORA_REGISTRO];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="DataHoraRegistro", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="DataHoraRegistro", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Data Hora Registro",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("true"),
+                        Order = -1,
+                        AutoGenerateField = true,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.DATA_HORA_REGISTRO")]
@@ -176,14 +176,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_GUID1];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="FiltroChaveGuid1", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="FiltroChaveGuid1", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Filtro Chave Guid1",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("false"),
+                        Order = -1,
+                        AutoGenerateField = false,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_GUID1")]
@@ -228,14 +228,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_GUID2];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="FiltroChaveGuid2", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="FiltroChaveGuid2", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Filtro Chave Guid2",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("false"),
+                        Order = -1,
+                        AutoGenerateField = false,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_GUID2")]
@@ -279,14 +279,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_GUID3];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="FiltroChaveGuid3", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="FiltroChaveGuid3", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Filtro Chave Guid3",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("false"),
+                        Order = -1,
+                        AutoGenerateField = false,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_GUID3")]
@@ -330,14 +330,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_INT1];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="FiltroChaveInt1", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="FiltroChaveInt1", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Filtro Chave Int1",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("true"),
+                        Order = -1,
+                        AutoGenerateField = true,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_INT1")]
@@ -383,14 +383,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_INT2];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="FiltroChaveInt2", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="FiltroChaveInt2", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Filtro Chave Int2",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("true"),
+                        Order = -1,
+                        AutoGenerateField = true,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_INT2")]
@@ -433,14 +433,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_INT3];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="FiltroChaveInt3", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="FiltroChaveInt3", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Filtro Chave Int3",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("true"),
+                        Order = -1,
+                        AutoGenerateField = true,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.FILTRO_CHAVE_INT3")]
@@ -483,14 +483,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.ID_LOTE_BANCO_LOJA];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="IdLoteBancoLoja", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="IdLoteBancoLoja", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Id Lote Banco Loja",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("true"),
+                        Order = -1,
+                        AutoGenerateField = true,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.ID_LOTE_BANCO_LOJA")]
@@ -534,14 +534,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.LX_TIPO_OPERACAO];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="LxTipoOperacao", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="LxTipoOperacao", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Lx Tipo Operacao",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("true"),
+                        Order = -1,
+                        AutoGenerateField = true,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.LX_TIPO_OPERACAO")]
@@ -584,14 +584,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.NUMERO_LOTE];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="NumeroLote", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="NumeroLote", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Numero Lote",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("true"),
+                        Order = -1,
+                        AutoGenerateField = true,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.NUMERO_LOTE")]
@@ -633,14 +633,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
 "ExcludedAsFilter[false];" +
 "FilterDataKey[LJV_LOTE_BANCO_LOJA.TABELA];" +
 "IsMeasure[false]")]
-        [system.Runtime.Serialization.DataMember(IsRequired=global::System.Boolean.Parse("true"), Name="Tabela", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(IsRequired=true, Name="Tabela", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Tabela",
                         Description = "",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("true"),
+                        Order = -1,
+                        AutoGenerateField = true,
                         GroupName = "",
                         ResourceType = null)]
         [BeltaroPublicationField(LookUpInfo="", IsSuggestion=false, EdmKey = "LJV_LOTE_BANCO_LOJA.TABELA")]
@@ -667,14 +667,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema {
         /// <summary>
         /// TemporaryIdLoteBancoLoja
         /// </summary>
-        [system.Runtime.Serialization.DataMember(Name="TemporaryIdLoteBancoLoja", EmitDefaultValue=global::System.Boolean.Parse("true"))]
+        [system.Runtime.Serialization.DataMember(Name="TemporaryIdLoteBancoLoja", EmitDefaultValue=true)]
         [system.Xml.Serialization.XmlAttribute()]
-        [systemCompOnent::DataAnnotations.EditableAttribute(global::System.Boolean.Parse("true"))]
+        [systemCompOnent::DataAnnotations.EditableAttribute(true)]
         [systemCompOnent::DataAnnotations.DisplayAttribute(
                         Name = "Id Lote Banco Loja (Tmp)",
                         Description = "Temporary Key",
-                        Order = global::System.Int32.Parse("-1"),
-                        AutoGenerateField = global::System.Boolean.Parse("false"),
+                        Order = -1,
+                        AutoGenerateField = false,
                         GroupName = "",
                         ResourceType = null)]
         public long TemporaryIdLoteBancoLoja {

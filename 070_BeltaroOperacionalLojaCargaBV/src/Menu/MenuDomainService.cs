@@ -566,7 +566,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
                                     {
                                         EntityTypeName = type.FullName,
                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : key,
-                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? references[entry.Entity] : key
+                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)references[entry.Entity] : key
                                     });
                             }
                         }
