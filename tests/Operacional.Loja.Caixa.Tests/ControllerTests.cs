@@ -95,6 +95,25 @@ namespace Operacional.Loja.Caixa.Tests
         }
 
         [Test]
+        public void ConferenciaAjusteTipoPagtoServesThePaymentLinesWithTheirTillsCashMovements()
+        {
+            var row = Get("BeltaroOperacionalLojaCaixaConferenciaAjusteTipoPagto/GetLjvAtendimentoPgto").Single();
+
+            Assert.AreEqual("T-1", (string)row["NumeroTitulo"]);
+            Assert.AreEqual("Dinheiro", (string)row["DescTipoPgto"]);
+            Assert.AreEqual(new[] { 50m, 30m }, row["MovimentacoesCaixaList"].OrderBy(m => (long)m["IdCaixaLancamento"]).Select(m => (decimal)m["Valor"]).ToArray());
+        }
+
+        [Test]
+        public void ConferenciaAjusteTipoPagtoFeedServesAPaymentLinesCashMovements()
+        {
+            var rows = Get("BeltaroOperacionalLojaCaixaConferenciaAjusteTipoPagtoOData/LjvAtendimentoPgto(5000L)/MovimentacoesCaixaList");
+
+            Assert.AreEqual(new[] { "Caixa 1", "Caixa 1" }, rows.Select(r => (string)r["Terminal"]).ToArray());
+            Assert.AreEqual("Gil", (string)rows.First()["Usuario"]);
+        }
+
+        [Test]
         public void ConferenciaCaixaFeedListsTheCallersStoresToConfer()
         {
             var rows = Get("BeltaroOperacionalLojaCaixaConferenciaCaixaOData/Filtros");

@@ -6,6 +6,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using NUnit.Framework;
 using Atendimento = Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento;
+using Ajuste = Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto;
 using Conferencia = Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa;
 using Movimento = Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja;
 using Integracao = Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja;
@@ -34,6 +35,18 @@ namespace Operacional.Loja.Caixa.Tests
 
             Assert.AreEqual(new decimal?[] { 50, 30 }, rows.OrderBy(r => r.IdCaixaLancamento).Select(r => r.Valor).ToArray());
             Assert.AreEqual(new[] { false, true }, rows.OrderBy(r => r.IdCaixaLancamento).Select(r => r.Cancelado).ToArray());
+        }
+
+        /// <summary>The screen's own search fields, which the service keeps out of the generated clause, still narrow the payment lines.</summary>
+        [TestCase("{\"Field\":\"idCaixasControles\",\"Value\":\"10\"}", 1)]
+        [TestCase("{\"Field\":\"idCaixasControles\",\"Value\":\"20\"}", 0)]
+        [TestCase("{\"Field\":\"idTipoPagamento\",\"Value\":2}", 0)]
+        public void ConferenciaAjusteTipoPagtoNarrowsThePaymentLinesByTheScreensSearchFields(string field, int count)
+        {
+            var service = new Ajuste.ConferenciaAjusteTipoPagtoDomainService(Program.Headers());
+            var rows = service.GetLjvAtendimentoPgtoByEntitySearchNoAssociations(Search(typeof(Ajuste.LjvAtendimentoPgto), "[" + field + "]")).ToList();
+
+            Assert.AreEqual(count, rows.Count);
         }
 
         [Test]

@@ -338,7 +338,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto
                 // filtered entries, and GetChangeSet returns that filtered set.
                 currentChangeSet = changeSet = AdjustHierarchyForSaving(changeSet);
                 if (!OnValidatingChanges(changeSet)) return false;
-                var currentEntities = new Dictionary<object, object>();
+                var currentEntities = new Dictionary<object, string>();
                 // Keys are captured before the save so that inserted entities can later report
                 // their temporary key next to the real one assigned by the store.
                 if (_controlKeyMapping)
