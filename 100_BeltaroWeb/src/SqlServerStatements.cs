@@ -3,6 +3,7 @@
 // SQL names tables with their schema (LX_LJV.LJV_VENDEDOR), which the provider drops from the models' tables as well, and
 // gives them table hints (WITH (NOLOCK)), which SQLite has no use for: its reads are dirty already. Its select lists name
 // columns as "Alias = expression", which SQLite reads as "expression AS Alias"; ISNULL and GETDATE are SQLite functions.
+// Batches of application-lock statements run in SqlServerAppLocks.
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -22,21 +23,40 @@ namespace Beltaro.Web
 
         public override void NonQueryExecuting(DbCommand command, DbCommandInterceptionContext<int> interceptionContext)
         {
-            if (command.Connection is SQLiteConnection
+            if (OnSqlite(command)
                 && string.Equals(command.CommandText.Trim(), "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED", StringComparison.OrdinalIgnoreCase))
                 command.CommandText = "PRAGMA read_uncommitted = 1";
-            else
-                DropSchemas(command);
+            else if (!Translate(command))
+                interceptionContext.Result = -1;
         }
 
-        public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext) => DropSchemas(command);
-
-        public override void ScalarExecuting(DbCommand command, DbCommandInterceptionContext<object> interceptionContext) => DropSchemas(command);
-
-        private static void DropSchemas(DbCommand command)
+        public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
         {
-            if (command.Connection is SQLiteConnection)
-                command.CommandText = SelectAliases(NoLock.Replace(Schema.Replace(command.CommandText, ""), ""));
+            if (!Translate(command))
+                command.CommandText = "SELECT NULL WHERE 0";
+        }
+
+        public override void ScalarExecuting(DbCommand command, DbCommandInterceptionContext<object> interceptionContext)
+        {
+            if (!Translate(command))
+                interceptionContext.Result = null;
+        }
+
+        private static bool OnSqlite(DbCommand command) => command.Connection != null && SqlServerParameters.Store(command.Connection) is SQLiteConnection;
+
+        /// <summary>Rewrites the command for SQLite; false when nothing is left to run (a batch of application-lock statements only).</summary>
+        private static bool Translate(DbCommand command)
+        {
+            if (!OnSqlite(command))
+                return true;
+            if (SqlServerAppLocks.Run(command, out var rest))
+            {
+                if (rest == null)
+                    return false;
+                command.CommandText = rest;
+            }
+            command.CommandText = SelectAliases(NoLock.Replace(Schema.Replace(command.CommandText, ""), ""));
+            return true;
         }
 
         private static readonly Regex Select = new Regex(@"\bSELECT\b(\s+DISTINCT\b)?", RegexOptions.IgnoreCase);

@@ -1,7 +1,8 @@
 // The models map columns with SQL Server's store type names ([Column(TypeName = "numeric")], "varchar(max)", "bigint",
 // "date", "varbinary(max)"...), which the manifest of the SQLite provider that stands in for SQL Server partly lacks,
 // so EF fails to build those models. The start wraps the SQLite provider: its manifest also knows these names, each a
-// copy of the SQLite type that stands for it; everything else (SQL, parameters, services) is the SQLite provider's own.
+// copy of the SQLite type that stands for it, and its commands come inside SqlServerParameters' shells; everything else
+// (SQL, parameters, services) is the SQLite provider's own.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -55,9 +56,10 @@ namespace Beltaro.Web
 
             protected override string GetDbProviderManifestToken(DbConnection connection) => inner.GetProviderManifestToken(connection);
 
-            // The SQLite provider writes its SQL and parameters only with its own manifest.
+            // The SQLite provider writes its SQL and parameters only with its own manifest; its commands run on the
+            // connections of SqlServerParameters.
             protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree) =>
-                inner.CreateCommandDefinition((providerManifest as Manifest)?.Inner ?? providerManifest, commandTree);
+                new Definition(inner.CreateCommandDefinition((providerManifest as Manifest)?.Inner ?? providerManifest, commandTree));
 
             // The SQLite provider types a query's Guid parameter as text, which never equals the Guid that it stores as a blob.
             protected override void SetDbParameterValue(DbParameter parameter, TypeUsage parameterType, object value)
@@ -70,6 +72,15 @@ namespace Beltaro.Web
             public override object GetService(Type type, object key) => inner.GetService(type, key);
 
             public override IEnumerable<object> GetServices(Type type, object key) => inner.GetServices(type, key);
+        }
+
+        private sealed class Definition : DbCommandDefinition
+        {
+            private readonly DbCommandDefinition inner;
+
+            public Definition(DbCommandDefinition inner) { this.inner = inner; }
+
+            public override DbCommand CreateCommand() => SqlServerParameters.Wrap(inner.CreateCommand());
         }
 
         private sealed class Manifest : DbXmlEnabledProviderManifest

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -184,8 +185,27 @@ namespace Operacional.Estoque.Calculo.Tests
                 var runs = context.LJ_ETL_PROCESSO_CALCULA_ESTOQUE.Where(e => e.ID_ETL_PROCESSO_CALCULA_ESTOQUE == parametros.idEtlProcessoCalculaEstoque).ToList();
                 Assert.AreEqual(1, runs.Count, parametros.msgErro);
                 Assert.AreEqual(parametros.statusProcesso, runs[0].STATUS_PROCESSO, "the final state replaces the in-progress one");
-                Assert.AreNotEqual(1, runs[0].STATUS_PROCESSO, runs[0].RESULTADO_PROCESSO);
+                Assert.AreEqual(2, runs[0].STATUS_PROCESSO, runs[0].RESULTADO_PROCESSO);
+                StringAssert.Contains("Status: Processado com Sucesso", runs[0].RESULTADO_PROCESSO);
                 StringAssert.Contains("Total Atendimentos: 0", runs[0].RESULTADO_PROCESSO);
+            }
+        }
+
+        [Test]
+        public void CalculationIsRefusedWhileAnotherSessionHoldsItsStoresLock()
+        {
+            using (var other = new BeltaroOperacional())
+            {
+                var store = new ParametroModel { idLoja = other.LJV_LOJA.Single(l => l.COD_LOJA == "L20").ID_LOJA };
+                other.Database.Connection.Open();
+                other.Database.ExecuteSqlCommand("EXEC sp_getapplock @Resource = @APP_RESOURCE, @LockMode = 'Exclusive', @LockOwner = 'Session'",
+                    new SqlParameter("@APP_RESOURCE", store.GetParameters()));
+
+                var parametros = new ParametroModel { codLoja = "L20", dataRomaneio = new DateTime(2026, 1, 1), dataRomaneioFim = new DateTime(2026, 1, 1) };
+                new RomaneioBLL().CalculoEstoqueRomaneio(parametros);
+
+                Assert.AreEqual(4, parametros.statusProcesso, parametros.msgErro);
+                StringAssert.Contains("Não foi possível obter o bloqueio porque o processo foi bloqueado por outra sessão.", parametros.msgErro);
             }
         }
 

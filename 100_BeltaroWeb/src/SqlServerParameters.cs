@@ -1,0 +1,189 @@
+// Hand-written SQL hands EF System.Data.SqlClient.SqlParameter objects (Database.SqlQuery(sql, new SqlParameter(...))),
+// which the SQLite provider that stands in for SQL Server refuses: its sealed parameter collection casts each one to
+// SQLiteParameter before any interceptor runs. The config registers this factory under the invariant name of the EF6
+// connections (System.Data.SQLite.EF6): its connections, commands and transactions are thin shells over SQLite's own,
+// whose parameter collection copies a foreign parameter (name, value, direction, type) into an SQLiteParameter, and
+// whose transactions take SQL Server's isolation levels.
+// The EF6 provider services stay SQLite's; SqlServerStoreTypes hands EF their commands inside these shells.
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.Common;
+using System.Data.SQLite;
+
+namespace Beltaro.Web
+{
+    public sealed class SqlServerParameters : DbProviderFactory
+    {
+        public static readonly SqlServerParameters Instance = new SqlServerParameters();
+
+        public override DbConnection CreateConnection() => new Connection(new SQLiteConnection());
+
+        public override DbCommand CreateCommand() => new Command(new SQLiteCommand());
+
+        public override DbParameter CreateParameter() => new SQLiteParameter();
+
+        public override DbConnectionStringBuilder CreateConnectionStringBuilder() => new SQLiteConnectionStringBuilder();
+
+        /// <summary>The SQLite connection under a connection of this provider (or the connection itself).</summary>
+        public static DbConnection Store(DbConnection connection) => connection is Connection shell ? shell.Inner : connection;
+
+        /// <summary>A command of this provider over a command of SQLite's own.</summary>
+        public static DbCommand Wrap(DbCommand command) => command is SQLiteCommand sqlite ? new Command(sqlite) : command;
+
+        private sealed class Connection : DbConnection
+        {
+            public readonly SQLiteConnection Inner;
+
+            public Connection(SQLiteConnection inner)
+            {
+                Inner = inner;
+                inner.StateChange += (sender, e) => OnStateChange(e);
+            }
+
+            public override string ConnectionString { get => Inner.ConnectionString; set => Inner.ConnectionString = value; }
+            public override string Database => Inner.Database;
+            public override string DataSource => Inner.DataSource;
+            public override string ServerVersion => Inner.ServerVersion;
+            public override ConnectionState State => Inner.State;
+            public override int ConnectionTimeout => Inner.ConnectionTimeout;
+            protected override DbProviderFactory DbProviderFactory => Instance;
+
+            public override void ChangeDatabase(string databaseName) => Inner.ChangeDatabase(databaseName);
+            public override void Open() => Inner.Open();
+            public override void Close() => Inner.Close();
+            public override void EnlistTransaction(System.Transactions.Transaction transaction) => Inner.EnlistTransaction(transaction);
+            public override DataTable GetSchema(string collectionName, string[] restrictionValues) => Inner.GetSchema(collectionName, restrictionValues);
+
+            // SQLite begins only deferred (ReadCommitted) and immediate (Serializable) transactions: the other levels that
+            // SQL Server has are mapped onto these two, as SQLite's own MapIsolationLevels switch maps them.
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new Transaction(this, Inner.BeginTransaction(
+                isolationLevel == IsolationLevel.ReadUncommitted || isolationLevel == IsolationLevel.Chaos ? IsolationLevel.ReadCommitted
+                : isolationLevel == IsolationLevel.RepeatableRead || isolationLevel == IsolationLevel.Snapshot ? IsolationLevel.Serializable : isolationLevel));
+            protected override DbCommand CreateDbCommand() => new Command(Inner.CreateCommand()) { Connection = this };
+
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing)
+                    Inner.Dispose();
+                base.Dispose(disposing);
+            }
+        }
+
+        private sealed class Transaction : DbTransaction
+        {
+            private readonly Connection connection;
+            public readonly DbTransaction Inner;
+
+            public Transaction(Connection connection, DbTransaction inner) { this.connection = connection; Inner = inner; }
+
+            protected override DbConnection DbConnection => Inner.Connection == null ? null : connection;
+            public override IsolationLevel IsolationLevel => Inner.IsolationLevel;
+            public override void Commit() => Inner.Commit();
+            public override void Rollback() => Inner.Rollback();
+
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing)
+                    Inner.Dispose();
+                base.Dispose(disposing);
+            }
+        }
+
+        private sealed class Command : DbCommand, ICloneable
+        {
+            private readonly SQLiteCommand inner;
+            private readonly Parameters parameters;
+            private DbConnection connection;
+            private DbTransaction transaction;
+
+            public Command(SQLiteCommand inner) { this.inner = inner; parameters = new Parameters(inner.Parameters); }
+
+            public override string CommandText { get => inner.CommandText; set => inner.CommandText = value; }
+            public override int CommandTimeout { get => inner.CommandTimeout; set => inner.CommandTimeout = value; }
+            public override CommandType CommandType { get => inner.CommandType; set => inner.CommandType = value; }
+            public override bool DesignTimeVisible { get => inner.DesignTimeVisible; set => inner.DesignTimeVisible = value; }
+            public override UpdateRowSource UpdatedRowSource { get => inner.UpdatedRowSource; set => inner.UpdatedRowSource = value; }
+            protected override DbParameterCollection DbParameterCollection => parameters;
+
+            protected override DbConnection DbConnection
+            {
+                get => connection;
+                set { connection = value; inner.Connection = (SQLiteConnection)Store(value); }
+            }
+
+            protected override DbTransaction DbTransaction
+            {
+                get => transaction;
+                set { transaction = value; inner.Transaction = (SQLiteTransaction)(value is Transaction shell ? shell.Inner : value); }
+            }
+
+            public override void Cancel() => inner.Cancel();
+            public override void Prepare() => inner.Prepare();
+            protected override DbParameter CreateDbParameter() => inner.CreateParameter();
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => inner.ExecuteReader(behavior);
+            public override int ExecuteNonQuery() => inner.ExecuteNonQuery();
+            public override object ExecuteScalar() => inner.ExecuteScalar();
+            public object Clone() => new Command((SQLiteCommand)inner.Clone()) { connection = connection, transaction = transaction };
+
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing)
+                    inner.Dispose();
+                base.Dispose(disposing);
+            }
+        }
+
+        /// <summary>SQLite's parameter collection, taking parameters of other providers as copies.</summary>
+        private sealed class Parameters : DbParameterCollection
+        {
+            private readonly SQLiteParameterCollection inner;
+
+            public Parameters(SQLiteParameterCollection inner) { this.inner = inner; }
+
+            private static SQLiteParameter Copy(object value)
+            {
+                if (value is SQLiteParameter || !(value is DbParameter other))
+                    return (SQLiteParameter)value;
+                var name = other.ParameterName;
+                return new SQLiteParameter(string.IsNullOrEmpty(name) || "@:$".IndexOf(name[0]) >= 0 ? name : "@" + name, other.DbType)
+                {
+                    Value = other.Value ?? DBNull.Value, Direction = other.Direction, Size = other.Size,
+                    SourceColumn = other.SourceColumn, SourceVersion = other.SourceVersion, IsNullable = other.IsNullable,
+                };
+            }
+
+            private static string Name(object value) => value is DbParameter parameter && !(value is SQLiteParameter) ? Copy(value).ParameterName : null;
+
+            public override int Count => inner.Count;
+            public override object SyncRoot => inner.SyncRoot;
+            public override bool IsFixedSize => inner.IsFixedSize;
+            public override bool IsReadOnly => inner.IsReadOnly;
+            public override bool IsSynchronized => inner.IsSynchronized;
+
+            public override int Add(object value) => inner.Add(Copy(value));
+
+            public override void AddRange(Array values)
+            {
+                foreach (var value in values)
+                    Add(value);
+            }
+
+            public override void Clear() => inner.Clear();
+            public override bool Contains(object value) => Name(value) is string name ? inner.Contains(name) : inner.Contains(value);
+            public override bool Contains(string value) => inner.Contains(value);
+            public override void CopyTo(Array array, int index) => inner.CopyTo(array, index);
+            public override IEnumerator GetEnumerator() => inner.GetEnumerator();
+            public override int IndexOf(object value) => Name(value) is string name ? inner.IndexOf(name) : inner.IndexOf(value);
+            public override int IndexOf(string parameterName) => inner.IndexOf(parameterName);
+            public override void Insert(int index, object value) => inner.Insert(index, Copy(value));
+            public override void Remove(object value) => RemoveAt(IndexOf(value));
+            public override void RemoveAt(int index) => inner.RemoveAt(index);
+            public override void RemoveAt(string parameterName) => inner.RemoveAt(parameterName);
+            protected override DbParameter GetParameter(int index) => inner[index];
+            protected override DbParameter GetParameter(string parameterName) => inner[parameterName];
+            protected override void SetParameter(int index, DbParameter value) => inner[index] = Copy(value);
+            protected override void SetParameter(string parameterName, DbParameter value) => inner[parameterName] = Copy(value);
+        }
+    }
+}
