@@ -1,6 +1,5 @@
 using Newtonsoft.Json.Linq;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using System.Linq;
@@ -17,12 +16,9 @@ using Beltaro.Adm.NF.BV.NFRelacionada;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Business.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.Violations;
 using Beltaro.Adm.Configuracao.BM;
-using Beltaro.Data.Enum;
 using Beltaro.Operacional.BM;
 using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Contabilidade.BM;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 {
