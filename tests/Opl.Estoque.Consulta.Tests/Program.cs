@@ -12,7 +12,7 @@ namespace Opl.Estoque.Consulta.Tests
 {
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, a branch with a store and a warehouse, a SKU whose
-    /// balance row says 99 while its finalized slips of Day add 10 and take 3 (a pending slip adds 50, a finalized slip of the next
+    /// balance row says 99 while its finalized slips of Day (of the store) add 10 and take 3 (a pending slip adds 50, a finalized slip of the next
     /// day adds 5), a second SKU with a balance of 7, and an external stock lot sent by the store.
     /// </summary>
     [SetUpFixture]
@@ -60,7 +60,7 @@ namespace Opl.Estoque.Consulta.Tests
                 db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, QTDE_ESTOQUE = 7 });
                 foreach (var (numero, status, fator, qtde, dia) in new[] { (1, 3, 1, 10m, Day), (2, 3, -1, 3m, Day), (3, 1, 1, 50m, Day), (4, 3, 1, 5m, Day.AddDays(1)) })
                 {
-                    var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = IdFilial, ID_OPERACAO_FINALIDADE = finalidade.ID_OPERACAO_FINALIDADE, DATA_ROMANEIO = dia, DATA_STK_MOV = dia, LX_STATUS_ROMANEIO = status });
+                    var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = IdFilial, ID_LOJA = loja.ID_LOJA, ID_OPERACAO_FINALIDADE = finalidade.ID_OPERACAO_FINALIDADE, DATA_ROMANEIO = dia, DATA_STK_MOV = dia, LX_STATUS_ROMANEIO = status });
                     db.SaveChanges();
                     db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, QTDE_ROMANEIO_ITEM = qtde, DATA_STK_MOV = dia, LX_STATUS_ROMANEIO = status });
                 }
