@@ -148,6 +148,7 @@ namespace Beltaro.Financeiro.View.BM
             modelBuilder.Entity<LJV_TIPO_PGTO>();
             modelBuilder.Entity<FIN_ADM_CARTAO>();
             modelBuilder.Entity<TBC_PFJ>();
+            modelBuilder.Entity<FIN_CONSULTA_PAGAR_ANALITICO>();
             base.OnModelCreating(modelBuilder);
         }
     }

@@ -51,6 +51,9 @@ namespace Adm.Fin.Consulta.Tests
                 // Receivables of the analytic view: tenant 1's titles 601 (open, branch 10) and 602 (received, branch 11), tenant 2's title 603.
                 foreach (var receber in new[] { "1|601|10|Filial Centro|true|700", "1|602|11|Filial Norte|false|0", "2|603|20|Filial Outro Tenant|true|70" }.Select(c => c.Split('|')))
                     fin.FIN_RECEBER_ANALITICO.Add(new Beltaro.Financeiro.View.BM.FIN_RECEBER_ANALITICO { ID_BELTARO = int.Parse(receber[0]), LX_TIPO = 1, ID_DOCUMENTO = int.Parse(receber[1]), ID_MOVIMENTO = 1, ID_FILIAL_PFJ = int.Parse(receber[2]), NOME_FILIAL = receber[3], NR_DOCUMENTO = "R" + receber[1], EMISSAO = Day1, VENCIMENTO = Day2, VENCIMENTO_REAL = Day2, DATA_COMPETENCIA = Day1, VALOR_ORIGINAL = 700, VALOR_EM_ABERTO = decimal.Parse(receber[5]), INDICA_EM_ABERTO = bool.Parse(receber[4]), INDICA_BAIXADO = !bool.Parse(receber[4]) });
+                // Payables movements: tenant 1's 701 (branch 10) and 702 (branch 11), tenant 2's 703.
+                foreach (var mov in new[] { "1|701|10|Filial Centro", "1|702|11|Filial Norte", "2|703|20|Filial Outro Tenant" }.Select(c => c.Split('|')))
+                    fin.FIN_CONSULTA_PAGAR_ANALITICO.Add(new Beltaro.Financeiro.View.BM.FIN_CONSULTA_PAGAR_ANALITICO { ID_BELTARO = int.Parse(mov[0]), LX_TIPO = 1, ID_DOCUMENTO = int.Parse(mov[1]), ID_MOVIMENTO = 1, ID_FILIAL_PFJ = int.Parse(mov[2]), NOME_FILIAL = mov[3], NR_DOCUMENTO = "P" + mov[1], EMISSAO = Day1, VENCIMENTO = Day2, VENCIMENTO_REAL = Day2, VALOR_ORIGINAL = 300, VALOR_MOV = 300, DEBITO = 300 });
                 fin.SaveChanges();
             }
             using (var fin = new Beltaro.Financeiro.BM.BeltaroFinanceiro())

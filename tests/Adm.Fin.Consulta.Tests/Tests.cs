@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber;
+using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa;
 using Beltaro.Adm.Fin.Consulta.BV.Dashboard;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar;
@@ -251,6 +252,33 @@ namespace Adm.Fin.Consulta.Tests
         public void ConsultaMovimentacaoFinanceiraReceberDataSourceFeedsNoRowsOfItsOwnTheViewHasNoQuery()
         {
             Assert.IsEmpty(Fetch(new ConsultaMovimentacaoFinanceiraReceberDataSource(), "GetLocalFinMovimentacaoFinanceiraReceber", "[{\"Field\":\"FIN_RECEBER_ANALITICO.ID_FILIAL_PFJ\",\"Value\":10}]"));
+        }
+
+        [Test]
+        public void ConsultaMovimentacaoFinanceiraPagarDomainServiceListsTheCallersMovementsOfTheSearchedBranch()
+        {
+            var rows = new ConsultaMovimentacaoFinanceiraPagarDomainService(Program.Headers()).GetFinMovimentacaoFinanceiraPagarByEntitySearch(Search("FinMovimentacaoFinanceiraPagar", "IdFilialPfj", 10)).ToList();
+
+            Assert.AreEqual(new[] { "P701" }, rows.Select(r => r.NrDocumento).ToArray());
+            Assert.AreEqual(300m, rows[0].Debito);
+            Assert.AreEqual(2, new ConsultaMovimentacaoFinanceiraPagarDomainService(Program.Headers()).GetFinMovimentacaoFinanceiraPagar().Count(), "tenant 2's movement 703 is left out");
+        }
+
+        [Test]
+        public void ConsultaMovimentacaoFinanceiraPagarDataSourceFeedsTheReportWithTheFilteredBranch()
+        {
+            var rows = Fetch(new ConsultaMovimentacaoFinanceiraPagarDataSource(), "GetLocalFinMovimentacaoFinanceiraPagar", "[{\"Field\":\"FIN_CONSULTA_PAGAR_ANALITICO.ID_FILIAL_PFJ\",\"Value\":11}]");
+
+            Assert.AreEqual(new[] { 702 }, rows.Select(r => (int)r["IdDocumento"]).ToArray());
+        }
+
+        [Test]
+        public void ConsultaMovimentacaoFinanceiraPagarControllerSearchesTheMovementsOfABranch()
+        {
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaConsultaMovimentacaoFinanceiraPagar/GetFinMovimentacaoFinanceiraPagarByEntitySearchNoAssociations?jEntitySearch=" +
+                Uri.EscapeDataString("[{\"Field\":\"FIN_CONSULTA_PAGAR_ANALITICO.ID_FILIAL_PFJ\",\"Value\":10}]")));
+
+            Assert.AreEqual(new[] { "P701" }, rows.Select(r => (string)r["NrDocumento"]).ToArray());
         }
 
         [TestCase("ana", "wrong")]

@@ -441,7 +441,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar
                                 _keyMappings.Add(new DataKeyMapping() {
                                                                         EntityTypeName = entityType.FullName,
                                                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Delete ? null : realValue,
-                                                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? tempKeyList[entry.Entity] : realValue
+                                                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == global::System.ServiceModel.DomainServices.Server.ChangeOperation.Insert ? (string)tempKeyList[entry.Entity] : realValue
                                                                     });
                             }
 
