@@ -222,5 +222,14 @@ namespace Operacional.Loja.Caixa.Tests
             using (var response = Program.Host.Send(HttpMethod.Get, path, user, password))
                 Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized).Or.EqualTo(HttpStatusCode.Forbidden));
         }
+
+        [Test]
+        public void ConsultaIntegracaoCaixaLojaFeedListsTheCallersCashEntriesWithTheirSessionCheck()
+        {
+            var rows = Get("BeltaroOperacionalLojaCaixaConsultaIntegracaoCaixaLojaOData/LjvCaixaLancamentoLoja").OrderBy(r => (long)r["IdCaixaLancamento"]).ToArray();
+
+            Assert.AreEqual(new long[] { 100, 101, 200 }, rows.Select(r => (long)r["IdCaixaLancamento"]).ToArray());
+            Assert.AreEqual(new[] { true, true, false }, rows.Select(r => r["IdCtrlConferencia"].Type != JTokenType.Null).ToArray(), "only Day1's control has a cash check");
+        }
     }
 }

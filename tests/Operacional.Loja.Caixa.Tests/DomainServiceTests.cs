@@ -14,6 +14,7 @@ using Lancamento = Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa;
 using Validacao = Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja;
 using Deposito = Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa;
 using Quebra = Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa;
+using IntegracaoCaixa = Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja;
 
 namespace Operacional.Loja.Caixa.Tests
 {
@@ -155,6 +156,22 @@ namespace Operacional.Loja.Caixa.Tests
 
             Assert.AreEqual("Caixa Loja Centro", row.DescContaFinanceira);
             Assert.AreEqual(10, row.IdFilialPfjFiltro);
+        }
+
+        [Test]
+        public void ConsultaIntegracaoCaixaLojaTotalsTheDaysCashEntriesPerStoreAndSession()
+        {
+            var json = "[{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataInicial\",\"Value\":\"2024-03-04\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-05\"}]";
+            var filtro = new IntegracaoCaixa.ConsultaIntegracaoCaixaLojaDomainService(Program.Headers()).GetFiltroByEntitySearch(Search(typeof(IntegracaoCaixa.Filtro), json)).Single();
+
+            // Only Day1 has a cash check; its one live entry (a withdrawal of 50) is a debit, the cancelled 30 is left out.
+            var dia = filtro.ConferenciaTotaisList.Single();
+            Assert.AreEqual("04/03/2024", dia.ChaveData);
+            Assert.AreEqual(50m, dia.ValorTotalMovimentoCaixa);
+            var caixa = dia.ConferenciaCaixasLojaList.Single();
+            Assert.AreEqual(0m, caixa.TotalCredito);
+            Assert.AreEqual(50m, caixa.TotalDebito);
+            Assert.AreEqual(new[] { "Lanc 0 50" }, caixa.ConferenciaCaixaLancamentoLojaList.Select(l => l.Historico + " " + l.Debito.Value.ToString("0")).ToArray());
         }
     }
 }

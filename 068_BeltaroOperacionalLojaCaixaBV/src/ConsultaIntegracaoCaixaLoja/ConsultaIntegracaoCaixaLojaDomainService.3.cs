@@ -16,7 +16,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja {
         using Beltaro.Data;
         using Beltaro.Financeiro.BM;
         using Beltaro.Framework.BV;
-        using BM = Beltaro.Operacional.Loja.Caixa.BM;
     
     using Beltaro.Operacional.BM;
     

@@ -17,11 +17,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
     [DomainIdentifier("ProcessorOverviewConsultaIntegracaoCaixaLojaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class ConsultaIntegracaoCaixaLojaDomainService : DomainService, IDataServiceContext
     {
-        /// <summary>
-        /// Define se o filtro de autorização está habilitado ou não para as operações deste Domain Service.
-        /// </summary>
-        public bool IsSecure { get; set; }
-
         [ConferenciaCaixaLancamentoLojaQueryCustomAuthorizationAuto]
         [QueryAttribute(HasSideEffects = false)]
         public IEnumerable<ConferenciaCaixaLancamentoLoja> GetConferenciaCaixaLancamentoLoja()

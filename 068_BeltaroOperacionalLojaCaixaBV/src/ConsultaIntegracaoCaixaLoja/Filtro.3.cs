@@ -10,8 +10,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
     using Beltaro.Operacional.Loja.Caixa.BV.Processos;
     using Beltaro.Tools;
 
-    [DataContract(IsReference=false, Name="Filtro"), BeltaroPublicationView(EdmName="Beltaro.Operacional.BM.BeltaroOperacional", IsUpdatable=false, PrimaryKeys="Filtro.EntityUniqueKey"), FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[Filtro,Filtro.ConferenciaTotais,ConferenciaTotais.ConferenciaCaixasLoja,ConferenciaCaixasLoja.ConferenciaCaixaLancamentoLoja,ConferenciaTotais.ConferenciaVendasLoja,ConferenciaVendasLoja.ConferenciaVendaAtendimentoLoja,ConferenciaVendaAtendimentoLoja.LjvAtendimentoPgtoAlteracao];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[];EntityRelations[ ];EdmParentEntityName[];IsIQueryable[true]"), Export(typeof(object)), ExportMetadata("ImplementationName", "Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro")]
-    [Serializable]
     public partial class Filtro : Entity
     {
         /// <summary>
