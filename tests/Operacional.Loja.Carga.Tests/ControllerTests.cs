@@ -57,5 +57,27 @@ namespace Operacional.Loja.Carga.Tests
             using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaMotivoDevolucao/GetLjvMotivoDevolucao", "ana", "wrong"))
                 Assert.AreEqual(HttpStatusCode.Unauthorized, response.StatusCode);
         }
+
+        [Test]
+        public void MultimidiaControllerServesTheArticleFilter()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaMultimidia/GetMultimidiaArtigo", "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                Assert.That(JArray.Parse(body).Select(r => (int)r["IdArtigo"]), Does.Contain(Program.IdArtigo));
+            }
+        }
+
+        [Test]
+        public void MultimidiaFeedServesTheFilteredArticle()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaMultimidiaOData/MultimidiaArtigo?$filter=IdArtigo eq " + Program.IdArtigo, "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                Assert.That(((JArray)JObject.Parse(body)["value"]).Select(r => (int)r["IdArtigo"]), Is.EqualTo(new[] { Program.IdArtigo }));
+            }
+        }
     }
 }

@@ -226,5 +226,17 @@ namespace Operacional.Loja.Carga.Tests
             using (var service = new Beltaro.Operacional.Loja.Carga.BV.Menu.MenuDomainService(Program.Headers()))
                 Assert.AreEqual("Carga de lojas", service.GetTcsTransacaoAutorizacaoByKey(transacao.IdTransacao).DescTransacao);
         }
-}
+
+        [Test]
+        public void MultimidiaOffersOnlyTheActiveArticlesAsFilter()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaDomainService(Program.Headers()))
+            {
+                var ids = service.GetMultimidiaArtigo().Select(a => a.IdArtigo).ToList();
+
+                Assert.That(ids, Does.Contain(Program.IdArtigo));
+                Assert.That(ids, Does.Not.Contain(Program.IdArtigoInativo));
+            }
+        }
+    }
 }

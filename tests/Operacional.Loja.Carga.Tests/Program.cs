@@ -62,6 +62,11 @@ namespace Operacional.Loja.Carga.Tests
                 db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "AZ", DESC_ATRIBUTO = "Azul", DESC_ATRIBUTO_RESUMIDO = "Az" });
                 db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "VD", DESC_ATRIBUTO = "Verde", DESC_ATRIBUTO_RESUMIDO = "Vd" });
                 db.SaveChanges();
+                var artigo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_STATUS = 1, COD_ARTIGO = "ART1", DESC_ARTIGO = "Camiseta lisa", LX_INDICADOR_MERCADORIA = "0", ID_CLASSE = 1, ID_CLASSE_VARIANTE = 1, ID_PRD_MERCADOLOGICO = 1, DATA_ATUALIZACAO = new DateTime(2026, 1, 2) });
+                var inativo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_STATUS = 1, COD_ARTIGO = "ART2", DESC_ARTIGO = "Camiseta antiga", LX_INDICADOR_MERCADORIA = "0", ID_CLASSE = 1, ID_CLASSE_VARIANTE = 1, ID_PRD_MERCADOLOGICO = 1, DATA_ATUALIZACAO = new DateTime(2026, 1, 2), INATIVO = true });
+                db.SaveChanges();
+                IdArtigo = artigo.ID_ARTIGO;
+                IdArtigoInativo = inativo.ID_ARTIGO;
             }
             using (var db = new Beltaro.Federado.BM.BeltaroFederado())
             {
@@ -83,7 +88,7 @@ namespace Operacional.Loja.Carga.Tests
             }
         }
 
-        public static int IdLoja, IdVendedor;
+        public static int IdLoja, IdVendedor, IdArtigo, IdArtigoInativo;
         public static short IdUf;
 
         [OneTimeTearDown]

@@ -8,6 +8,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Linq;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;

@@ -275,7 +275,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia {
                     return false;
                 }
 
-                Dictionary<object, object> keyRef = new Dictionary<object, object>();
+                Dictionary<object, string> keyRef = new Dictionary<object, string>();
                 // Keys are captured before saving because the insert replaces them with generated
                 // values. For an entity keyed on Id and Loja with values 0 and 5, the captured
                 // string is "0:::5".
