@@ -10,7 +10,6 @@ using System.Web.Http.Tracing;
 
 using Microsoft.Data.Edm;
 using Microsoft.Data.Edm.Library;
-using Microsoft.Data.Edm.Library.Expressions;
 
 using Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe;
 
