@@ -95,167 +95,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
     [Serializable()]
     [DataContract(IsReference = false, Name = "LookUpWGeoEnderecoOrigem")]
     [FunctionalPoint("ClassDescription[LookUpWGeoEnderecoOrigem];DisplayName[LookUpWGeoEnderecoOrigem];Height[0];Width[0];EdmEntityName[W_GEO_ENDERECO]")]
-    public class LookUpWGeoEnderecoOrigem
+    public class LookUpWGeoEnderecoOrigem : LookUpWGeoEndereco
     {
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.CEP]")]
-        public string Cep { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.LX_TIPO_LOGRADOURO]")]
-        public byte? LxTipoLogradouro { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.LOGRADOURO]")]
-        public string Logradouro { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.BAIRRO]")]
-        public string Bairro { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.DESC_MUNICIPIO]")]
-        public string DescMunicipio { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.SIGLA_UF]")]
-        public string SiglaUf { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.DESC_UF]")]
-        public string DescUf { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.DESC_PAIS]")]
-        public string DescPais { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.COD_MUNICIPIO_IBGE]")]
-        public string CodMunicipioIbge { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.SIGLA_PAIS]")]
-        public string SiglaPais { get; set; }
-
-        [DataMember(), XmlAttribute(), Key()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_CEP]")]
-        public int? IdCep { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_MUNICIPIO]")]
-        public int? IdMunicipio { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_PAIS]")]
-        public short IdPais { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_UF]")]
-        public short? IdUf { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_CEP]")]
-        public bool? InativoCep { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_MUNICIPIO]")]
-        public bool? InativoMunicipio { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_UF]")]
-        public bool? InativoUf { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_PAIS]")]
-        public bool InativoPais { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.OBS]")]
-        public string Obs { get; set; }
-
     }
 
     [Serializable()]
     [DataContract(IsReference = false, Name = "LookUpWGeoEnderecoDestino")]
     [FunctionalPoint("ClassDescription[LookUpWGeoEnderecoDestino];DisplayName[LookUpWGeoEnderecoDestino];Height[0];Width[0];EdmEntityName[W_GEO_ENDERECO]")]
-    public class LookUpWGeoEnderecoDestino
+    public class LookUpWGeoEnderecoDestino : LookUpWGeoEndereco
     {
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.CEP]")]
-        public string Cep { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.LX_TIPO_LOGRADOURO]")]
-        public byte? LxTipoLogradouro { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.LOGRADOURO]")]
-        public string Logradouro { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.BAIRRO]")]
-        public string Bairro { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.DESC_MUNICIPIO]")]
-        public string DescMunicipio { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.SIGLA_UF]")]
-        public string SiglaUf { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.DESC_UF]")]
-        public string DescUf { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.DESC_PAIS]")]
-        public string DescPais { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.COD_MUNICIPIO_IBGE]")]
-        public string CodMunicipioIbge { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.SIGLA_PAIS]")]
-        public string SiglaPais { get; set; }
-
-        [DataMember(), XmlAttribute(), Key()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_CEP]")]
-        public int? IdCep { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_MUNICIPIO]")]
-        public int? IdMunicipio { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_PAIS]")]
-        public short IdPais { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_UF]")]
-        public short? IdUf { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_CEP]")]
-        public bool? InativoCep { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_MUNICIPIO]")]
-        public bool? InativoMunicipio { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_UF]")]
-        public bool? InativoUf { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_PAIS]")]
-        public bool InativoPais { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.OBS]")]
-        public string Obs { get; set; }
-
     }
 
     [Serializable()]
@@ -395,24 +243,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
     [Serializable()]
     [DataContract(IsReference = false, Name = "LookUpNtsClassifFiscalFinal")]
     [FunctionalPoint("ClassDescription[LookUpNtsClassifFiscalFinal];DisplayName[LookUpNtsClassifFiscalFinal];Height[0];Width[0];EdmEntityName[LCF_CLASSIF_FISCAL]")]
-    public class LookUpNtsClassifFiscalFinal
+    public class LookUpNtsClassifFiscalFinal : LookUpNtsClassifFiscalInicial
     {
-        [DataMember(), XmlAttribute(), Key()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_CLASSIF_FISCAL.ID_CLASSIF_FISCAL]")]
-        public short IdClassifFiscal { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_CLASSIF_FISCAL.COD_CLASSIF_FISCAL]")]
-        public string CodClassifFiscal { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_CLASSIF_FISCAL.DESC_CLASSIF_FISCAL]")]
-        public string DescClassifFiscal { get; set; }
-
-        [DataMember(), XmlAttribute()]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_CLASSIF_FISCAL.INDICA_SUPERIOR]")]
-        public bool IndicaSuperior { get; set; }
-
     }
 
     [Serializable()]

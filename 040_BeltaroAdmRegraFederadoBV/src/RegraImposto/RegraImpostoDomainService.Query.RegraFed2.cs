@@ -57,29 +57,34 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
             return this.GetLcfImpostoRegraByEntitySearchNoAssociations(serializedEntitySearch).Count();
         }
 
-        /// <summary>The LcfImpostoRegra rows that match the serialized search and the client's search, checked against the query permission unless the framework already ran operation.</summary>
-        private IQueryable<LcfImpostoRegra> SearchLcfImpostoRegra(string serializedEntitySearch, string jEntitySearch, string operation)
+        /// <summary>The filter of a search on the view: the serialized search and the client's search, checked against the query permission unless the framework already ran operation.</summary>
+        private string SearchFilter(Type view, Func<RegraImpostoDomainService, AuthorizationResult> authorize, string serializedEntitySearch, string jEntitySearch, string operation, List<ObjectParameter> parameters)
         {
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
             {
-                var authResult = new LcfImpostoRegraQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                var authResult = authorize(this);
                 if (authResult != AuthorizationResult.Allowed)
                     throw new DomainException(authResult.ErrorMessage);
                 this.IsSecure = true;
             }
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var filter = string.Empty;
-            var parameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
-            DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LcfImpostoRegra), true), ref filter, parameters);
+            DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, view, true), ref filter, parameters);
             if (!jEntitySearch.IsNullOrEmpty())
             {
                 var jExpressionFilter = this.GetEDM().JExpressionToEntitySql(jEntitySearch, parameters);
                 if (!jExpressionFilter.IsNullOrEmpty())
                     filter += (filter.IsNullOrEmpty() ? "" : " And ") + jExpressionFilter;
             }
-            if (filter.IsNullOrEmpty())
-                filter = "true";
+            return filter.IsNullOrEmpty() ? "true" : filter;
+        }
+
+        /// <summary>The LcfImpostoRegra rows that match the search (see SearchFilter).</summary>
+        private IQueryable<LcfImpostoRegra> SearchLcfImpostoRegra(string serializedEntitySearch, string jEntitySearch, string operation)
+        {
+            var parameters = new List<ObjectParameter>();
+            var filter = this.SearchFilter(typeof(LcfImpostoRegra), new LcfImpostoRegraQueryCustomAuthorizationAutoAttribute().Authorize, serializedEntitySearch, jEntitySearch, operation, parameters);
             return DbContext.LCF_IMPOSTO_REGRA.Where(filter, parameters.ToArray()).Select(e => new LcfImpostoRegra
                 {
                     AliquotaImposto = (decimal)e.ALIQUOTA_IMPOSTO,
@@ -228,29 +233,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
             return this.GetLcfImpostoRegraNcmByEntitySearchNoAssociations(serializedEntitySearch).Count();
         }
 
-        /// <summary>The LcfImpostoRegraNcm rows that match the serialized search and the client's search, checked against the query permission unless the framework already ran operation.</summary>
+        /// <summary>The LcfImpostoRegraNcm rows that match the search (see SearchFilter).</summary>
         private IQueryable<LcfImpostoRegraNcm> SearchLcfImpostoRegraNcm(string serializedEntitySearch, string jEntitySearch, string operation)
         {
-            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
-            {
-                var authResult = new LcfImpostoRegraQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (authResult != AuthorizationResult.Allowed)
-                    throw new DomainException(authResult.ErrorMessage);
-                this.IsSecure = true;
-            }
-            var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            var filter = string.Empty;
             var parameters = new List<ObjectParameter>();
-            EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
-            DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LcfImpostoRegraNcm), true), ref filter, parameters);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                var jExpressionFilter = this.GetEDM().JExpressionToEntitySql(jEntitySearch, parameters);
-                if (!jExpressionFilter.IsNullOrEmpty())
-                    filter += (filter.IsNullOrEmpty() ? "" : " And ") + jExpressionFilter;
-            }
-            if (filter.IsNullOrEmpty())
-                filter = "true";
+            var filter = this.SearchFilter(typeof(LcfImpostoRegraNcm), new LcfImpostoRegraQueryCustomAuthorizationAutoAttribute().Authorize, serializedEntitySearch, jEntitySearch, operation, parameters);
             return DbContext.LCF_IMPOSTO_REGRA_NCM.Where(filter, parameters.ToArray()).Select(e => new LcfImpostoRegraNcm
                 {
                     CodClassifFiscalFinal = e.COD_CLASSIF_FISCAL_FINAL,
@@ -307,29 +294,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
             return this.GetLcfImpostoRegraOperacaoByEntitySearchNoAssociations(serializedEntitySearch).Count();
         }
 
-        /// <summary>The LcfImpostoRegraOperacao rows that match the serialized search and the client's search, checked against the query permission unless the framework already ran operation.</summary>
+        /// <summary>The LcfImpostoRegraOperacao rows that match the search (see SearchFilter).</summary>
         private IQueryable<LcfImpostoRegraOperacao> SearchLcfImpostoRegraOperacao(string serializedEntitySearch, string jEntitySearch, string operation)
         {
-            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
-            {
-                var authResult = new LcfImpostoRegraOperacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (authResult != AuthorizationResult.Allowed)
-                    throw new DomainException(authResult.ErrorMessage);
-                this.IsSecure = true;
-            }
-            var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            var filter = string.Empty;
             var parameters = new List<ObjectParameter>();
-            EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
-            DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LcfImpostoRegraOperacao), true), ref filter, parameters);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                var jExpressionFilter = this.GetEDM().JExpressionToEntitySql(jEntitySearch, parameters);
-                if (!jExpressionFilter.IsNullOrEmpty())
-                    filter += (filter.IsNullOrEmpty() ? "" : " And ") + jExpressionFilter;
-            }
-            if (filter.IsNullOrEmpty())
-                filter = "true";
+            var filter = this.SearchFilter(typeof(LcfImpostoRegraOperacao), new LcfImpostoRegraOperacaoQueryCustomAuthorizationAutoAttribute().Authorize, serializedEntitySearch, jEntitySearch, operation, parameters);
             return DbContext.LCF_IMPOSTO_REGRA_OPERACAO.Where(filter, parameters.ToArray()).Select(e => new LcfImpostoRegraOperacao
                 {
                     DescFinalidade = e.LCF_FINALIDADE.DESC_FINALIDADE,
@@ -355,29 +324,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
             return this.SearchLcfImpostoRegraNcmParentComposition(serializedEntitySearch, jEntitySearch, "GetLcfImpostoRegraNcmParentCompositionByEntitySearchNoAssociations");
         }
 
-        /// <summary>The LcfImpostoRegraNcmParentComposition rows that match the serialized search and the client's search, checked against the query permission unless the framework already ran operation.</summary>
+        /// <summary>The LcfImpostoRegraNcmParentComposition rows that match the search (see SearchFilter).</summary>
         private IQueryable<LcfImpostoRegraNcmParentComposition> SearchLcfImpostoRegraNcmParentComposition(string serializedEntitySearch, string jEntitySearch, string operation)
         {
-            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
-            {
-                var authResult = new LcfImpostoRegraQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (authResult != AuthorizationResult.Allowed)
-                    throw new DomainException(authResult.ErrorMessage);
-                this.IsSecure = true;
-            }
-            var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            var filter = string.Empty;
             var parameters = new List<ObjectParameter>();
-            EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
-            DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LcfImpostoRegraNcmParentComposition), true), ref filter, parameters);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                var jExpressionFilter = this.GetEDM().JExpressionToEntitySql(jEntitySearch, parameters);
-                if (!jExpressionFilter.IsNullOrEmpty())
-                    filter += (filter.IsNullOrEmpty() ? "" : " And ") + jExpressionFilter;
-            }
-            if (filter.IsNullOrEmpty())
-                filter = "true";
+            var filter = this.SearchFilter(typeof(LcfImpostoRegraNcmParentComposition), new LcfImpostoRegraQueryCustomAuthorizationAutoAttribute().Authorize, serializedEntitySearch, jEntitySearch, operation, parameters);
             return DbContext.LCF_IMPOSTO_REGRA_NCM.Where(filter, parameters.ToArray()).Select(e => new LcfImpostoRegraNcmParentComposition
                 {
                     CodBeneficioFiscal = e.LCF_IMPOSTO_REGRA.LCF_CODIGO_BENEFICIO_FISCAL.COD_BENEFICIO_FISCAL,
@@ -448,29 +399,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
             return this.SearchLcfImpostoRegraOperacaoParentComposition(serializedEntitySearch, jEntitySearch, "GetLcfImpostoRegraOperacaoParentCompositionByEntitySearchNoAssociations");
         }
 
-        /// <summary>The LcfImpostoRegraOperacaoParentComposition rows that match the serialized search and the client's search, checked against the query permission unless the framework already ran operation.</summary>
+        /// <summary>The LcfImpostoRegraOperacaoParentComposition rows that match the search (see SearchFilter).</summary>
         private IQueryable<LcfImpostoRegraOperacaoParentComposition> SearchLcfImpostoRegraOperacaoParentComposition(string serializedEntitySearch, string jEntitySearch, string operation)
         {
-            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
-            {
-                var authResult = new LcfImpostoRegraOperacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (authResult != AuthorizationResult.Allowed)
-                    throw new DomainException(authResult.ErrorMessage);
-                this.IsSecure = true;
-            }
-            var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            var filter = string.Empty;
             var parameters = new List<ObjectParameter>();
-            EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
-            DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LcfImpostoRegraOperacaoParentComposition), true), ref filter, parameters);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                var jExpressionFilter = this.GetEDM().JExpressionToEntitySql(jEntitySearch, parameters);
-                if (!jExpressionFilter.IsNullOrEmpty())
-                    filter += (filter.IsNullOrEmpty() ? "" : " And ") + jExpressionFilter;
-            }
-            if (filter.IsNullOrEmpty())
-                filter = "true";
+            var filter = this.SearchFilter(typeof(LcfImpostoRegraOperacaoParentComposition), new LcfImpostoRegraOperacaoQueryCustomAuthorizationAutoAttribute().Authorize, serializedEntitySearch, jEntitySearch, operation, parameters);
             return DbContext.LCF_IMPOSTO_REGRA_OPERACAO.Where(filter, parameters.ToArray()).Select(e => new LcfImpostoRegraOperacaoParentComposition
                 {
                     CodCfop = e.LCF_IMPOSTO_REGRA.LCF_CODIGO_FISCAL_OPERACAO.COD_CFOP,
