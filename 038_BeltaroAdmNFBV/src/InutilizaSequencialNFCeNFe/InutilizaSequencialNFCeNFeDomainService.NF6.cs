@@ -599,6 +599,34 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
             WebCacheHelper.RemoveWebCache(entitySearchId.ToString());
         }
 
+        /// <summary>Checks the operation's permission unless the framework already ran that operation or the service is secure.</summary>
+        private void Secure(string operation, Func<InutilizaSequencialNFCeNFeDomainService, AuthorizationResult> authorize)
+        {
+            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
+            {
+                var authorizationResult = authorize(this);
+                if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
+                this.IsSecure = true;
+            }
+        }
+
+        /// <summary>The Entity SQL filter of a search on the view (the serialized search and the client's search), after the query permission.</summary>
+        private string SearchExpression(string operation, Func<InutilizaSequencialNFCeNFeDomainService, AuthorizationResult> authorize, Type view, List<string> excludedFilters, string serializedEntitySearch, string jEntitySearch, List<ObjectParameter> parameters)
+        {
+            this.Secure(operation, authorize);
+            List<EntitySearch> lstEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            string expression = string.Empty;
+            EntitySearch.AdjustExcludedFilters(lstEntitySearch, excludedFilters);
+            EntitySearch.ReplaceFieldToFilterDataKey(lstEntitySearch, view, true).GetEntityQueryExpression(ref expression, parameters, "", "it", 0);
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                string jExpression = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parameters);
+                if (!jExpression.IsNullOrEmpty())
+                    expression += (expression.IsNullOrEmpty() ? "" : " And ") + jExpression;
+            }
+            return expression.IsNullOrEmpty() ? "true" : expression;
+        }
+
         /// <summary>The filters the model disables for a table, by property name and by table.column.</summary>
         private List<string> GetExcludedFilters(string viewName, string table, params string[] properties)
         {
@@ -696,24 +724,8 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
 
         private IQueryable<LnfInutilizacao> QueryLnfInutilizacao(string operation, string serializedEntitySearch, string jEntitySearch)
         {
-            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
-            {
-                var authorizationResult = new LnfInutilizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
-            }
-            List<EntitySearch> lstEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             List<ObjectParameter> parameters = new List<ObjectParameter>();
-            string expression = string.Empty;
-            EntitySearch.AdjustExcludedFilters(lstEntitySearch, GetExcludedFilters("LnfInutilizacao", "LNF_INUTILIZACAO", "NfInicial=NF_INICIAL", "NfFinal=NF_FINAL", "DataEmissao=DATA_EMISSAO", "LxStatusInutilizacao=LX_STATUS_INUTILIZACAO", "Justificativa=JUSTIFICATIVA", "ProtocoloInutilizacao=PROTOCOLO_INUTILIZACAO"));
-            EntitySearch.ReplaceFieldToFilterDataKey(lstEntitySearch, typeof(LnfInutilizacao), true).GetEntityQueryExpression(ref expression, parameters, "", "it", 0);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                string jExpression = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parameters);
-                if (!jExpression.IsNullOrEmpty())
-                    expression += (expression.IsNullOrEmpty() ? "" : " And ") + jExpression;
-            }
-            if (expression.IsNullOrEmpty()) expression = "true";
+            string expression = this.SearchExpression(operation, new LnfInutilizacaoQueryCustomAuthorizationAutoAttribute().Authorize, typeof(LnfInutilizacao), GetExcludedFilters("LnfInutilizacao", "LNF_INUTILIZACAO", "NfInicial=NF_INICIAL", "NfFinal=NF_FINAL", "DataEmissao=DATA_EMISSAO", "LxStatusInutilizacao=LX_STATUS_INUTILIZACAO", "Justificativa=JUSTIFICATIVA", "ProtocoloInutilizacao=PROTOCOLO_INUTILIZACAO"), serializedEntitySearch, jEntitySearch, parameters);
             return this.DbContext.LNF_INUTILIZACAO.Where(expression, parameters.ToArray()).Select(e => new LnfInutilizacao
             {
                 IdInutilizacao = e.ID_INUTILIZACAO,
@@ -742,15 +754,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         [LnfInutilizacaoUpdateCustomAuthorizationAuto]
         public void UpdateLnfInutilizacao(LnfInutilizacao entity)
         {
-            if (!IsSecure)
-            {
-                if (this.AuthorizationContext.IsNull() || this.ServiceContext.IsNull() || this.ServiceContext.Operation.IsNull() || this.ServiceContext.Operation.Name != "UpdateLnfInutilizacao")
-                {
-                    var result = new LnfInutilizacaoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                    IsSecure = true;
-                }
-            }
+            this.Secure("UpdateLnfInutilizacao", new LnfInutilizacaoUpdateCustomAuthorizationAutoAttribute().Authorize);
             ((Beltaro.Data.Entity)entity).ApplyChanges(this.DbContext, null, ChangeOperation.Update);
         }
 
@@ -758,15 +762,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         [LnfInutilizacaoInsertCustomAuthorizationAuto]
         public void InsertLnfInutilizacao(LnfInutilizacao entity)
         {
-            if (!IsSecure)
-            {
-                if (this.AuthorizationContext.IsNull() || this.ServiceContext.IsNull() || this.ServiceContext.Operation.IsNull() || this.ServiceContext.Operation.Name != "InsertLnfInutilizacao")
-                {
-                    var result = new LnfInutilizacaoInsertCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                    IsSecure = true;
-                }
-            }
+            this.Secure("InsertLnfInutilizacao", new LnfInutilizacaoInsertCustomAuthorizationAutoAttribute().Authorize);
             ((Beltaro.Data.Entity)entity).ApplyChanges(this.DbContext, null, ChangeOperation.Insert);
         }
 
@@ -774,15 +770,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         [LnfInutilizacaoDeleteCustomAuthorizationAuto]
         public void DeleteLnfInutilizacao(LnfInutilizacao entity)
         {
-            if (!IsSecure)
-            {
-                if (this.AuthorizationContext.IsNull() || this.ServiceContext.IsNull() || this.ServiceContext.Operation.IsNull() || this.ServiceContext.Operation.Name != "DeleteLnfInutilizacao")
-                {
-                    var result = new LnfInutilizacaoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                    IsSecure = true;
-                }
-            }
+            this.Secure("DeleteLnfInutilizacao", new LnfInutilizacaoDeleteCustomAuthorizationAutoAttribute().Authorize);
             ((Beltaro.Data.Entity)entity).ApplyChanges(this.DbContext, null, ChangeOperation.Delete);
         }
 
@@ -864,24 +852,8 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
 
         private IQueryable<LnfInutilizacaoNf> QueryLnfInutilizacaoNf(string operation, string serializedEntitySearch, string jEntitySearch)
         {
-            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
-            {
-                var authorizationResult = new LnfInutilizacaoNfQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
-            }
-            List<EntitySearch> lstEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             List<ObjectParameter> parameters = new List<ObjectParameter>();
-            string expression = string.Empty;
-            EntitySearch.AdjustExcludedFilters(lstEntitySearch, GetExcludedFilters("LnfInutilizacaoNf", "LNF_INUTILIZACAO_NF", "NfNumero=NF_NUMERO", "LxStatusIntegracaoFiscal=LX_STATUS_INTEGRACAO_FISCAL"));
-            EntitySearch.ReplaceFieldToFilterDataKey(lstEntitySearch, typeof(LnfInutilizacaoNf), true).GetEntityQueryExpression(ref expression, parameters, "", "it", 0);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                string jExpression = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parameters);
-                if (!jExpression.IsNullOrEmpty())
-                    expression += (expression.IsNullOrEmpty() ? "" : " And ") + jExpression;
-            }
-            if (expression.IsNullOrEmpty()) expression = "true";
+            string expression = this.SearchExpression(operation, new LnfInutilizacaoNfQueryCustomAuthorizationAutoAttribute().Authorize, typeof(LnfInutilizacaoNf), GetExcludedFilters("LnfInutilizacaoNf", "LNF_INUTILIZACAO_NF", "NfNumero=NF_NUMERO", "LxStatusIntegracaoFiscal=LX_STATUS_INTEGRACAO_FISCAL"), serializedEntitySearch, jEntitySearch, parameters);
             return this.DbContext.LNF_INUTILIZACAO_NF.Where(expression, parameters.ToArray()).Select(e => new LnfInutilizacaoNf
             {
                 IdInutilizacaoNf = e.ID_INUTILIZACAO_NF,
@@ -895,15 +867,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         [LnfInutilizacaoNfUpdateCustomAuthorizationAuto]
         public void UpdateLnfInutilizacaoNf(LnfInutilizacaoNf entity)
         {
-            if (!IsSecure)
-            {
-                if (this.AuthorizationContext.IsNull() || this.ServiceContext.IsNull() || this.ServiceContext.Operation.IsNull() || this.ServiceContext.Operation.Name != "UpdateLnfInutilizacaoNf")
-                {
-                    var result = new LnfInutilizacaoNfUpdateCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                    IsSecure = true;
-                }
-            }
+            this.Secure("UpdateLnfInutilizacaoNf", new LnfInutilizacaoNfUpdateCustomAuthorizationAutoAttribute().Authorize);
             ((Beltaro.Data.Entity)entity).ApplyChanges(this.DbContext, null, ChangeOperation.Update);
         }
 
@@ -911,15 +875,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         [LnfInutilizacaoNfInsertCustomAuthorizationAuto]
         public void InsertLnfInutilizacaoNf(LnfInutilizacaoNf entity)
         {
-            if (!IsSecure)
-            {
-                if (this.AuthorizationContext.IsNull() || this.ServiceContext.IsNull() || this.ServiceContext.Operation.IsNull() || this.ServiceContext.Operation.Name != "InsertLnfInutilizacaoNf")
-                {
-                    var result = new LnfInutilizacaoNfInsertCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                    IsSecure = true;
-                }
-            }
+            this.Secure("InsertLnfInutilizacaoNf", new LnfInutilizacaoNfInsertCustomAuthorizationAutoAttribute().Authorize);
             ((Beltaro.Data.Entity)entity).ApplyChanges(this.DbContext, null, ChangeOperation.Insert);
         }
 
@@ -927,15 +883,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         [LnfInutilizacaoNfDeleteCustomAuthorizationAuto]
         public void DeleteLnfInutilizacaoNf(LnfInutilizacaoNf entity)
         {
-            if (!IsSecure)
-            {
-                if (this.AuthorizationContext.IsNull() || this.ServiceContext.IsNull() || this.ServiceContext.Operation.IsNull() || this.ServiceContext.Operation.Name != "DeleteLnfInutilizacaoNf")
-                {
-                    var result = new LnfInutilizacaoNfDeleteCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed) throw new DomainException(result.ErrorMessage);
-                    IsSecure = true;
-                }
-            }
+            this.Secure("DeleteLnfInutilizacaoNf", new LnfInutilizacaoNfDeleteCustomAuthorizationAutoAttribute().Authorize);
             ((Beltaro.Data.Entity)entity).ApplyChanges(this.DbContext, null, ChangeOperation.Delete);
         }
 
@@ -1017,24 +965,8 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
 
         private IQueryable<LnfInutilizacaoNfParentComposition> QueryLnfInutilizacaoNfParentComposition(string operation, string serializedEntitySearch, string jEntitySearch)
         {
-            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
-            {
-                var authorizationResult = new LnfInutilizacaoNfQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
-                this.IsSecure = true;
-            }
-            List<EntitySearch> lstEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             List<ObjectParameter> parameters = new List<ObjectParameter>();
-            string expression = string.Empty;
-            EntitySearch.AdjustExcludedFilters(lstEntitySearch, GetExcludedFilters("LnfInutilizacaoNfParentComposition", "LNF_INUTILIZACAO_NF", "NfNumero=NF_NUMERO", "LxStatusIntegracaoFiscal=LX_STATUS_INTEGRACAO_FISCAL"));
-            EntitySearch.ReplaceFieldToFilterDataKey(lstEntitySearch, typeof(LnfInutilizacaoNfParentComposition), true).GetEntityQueryExpression(ref expression, parameters, "", "it", 0);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                string jExpression = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parameters);
-                if (!jExpression.IsNullOrEmpty())
-                    expression += (expression.IsNullOrEmpty() ? "" : " And ") + jExpression;
-            }
-            if (expression.IsNullOrEmpty()) expression = "true";
+            string expression = this.SearchExpression(operation, new LnfInutilizacaoNfQueryCustomAuthorizationAutoAttribute().Authorize, typeof(LnfInutilizacaoNfParentComposition), GetExcludedFilters("LnfInutilizacaoNfParentComposition", "LNF_INUTILIZACAO_NF", "NfNumero=NF_NUMERO", "LxStatusIntegracaoFiscal=LX_STATUS_INTEGRACAO_FISCAL"), serializedEntitySearch, jEntitySearch, parameters);
             return this.DbContext.LNF_INUTILIZACAO_NF.Where(expression, parameters.ToArray()).Select(e => new LnfInutilizacaoNfParentComposition
             {
                 IdInutilizacaoNf = e.ID_INUTILIZACAO_NF,
