@@ -12,7 +12,7 @@ namespace CadastroBase.Tests
     [TestFixture]
     public class ReportDataSourceTests
     {
-        private static JObject[] Fetch(object dataSource, string member, string search)
+        internal static JObject[] Fetch(object dataSource, string member, string search)
         {
             var definition = new Telerik.Reporting.Report();
             definition.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "JqueryExpression", Value = search });

@@ -1663,12 +1663,12 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
                 // These two contexts reach the databases selected by 3 and 2. The same branch has
                 // different ids in each, so it is matched across them by CnpjCpf.
-                var edmBeltaroCadastroBaseFilial = new BeltaroCadastroBase(3);
+                var edmBeltaroCadastroBaseFilial = new BeltaroCadastroBase(new SecurityHelper().GetEnvironmentInfo(3));
                 var contextFilialOp = new CadastroPfjDomainService(edmBeltaroCadastroBaseFilial);
                 contextFilialOp.IsSecure = true;
                 var contextFilial = contextFilialOp.GetTbcFilial().Where(f => f.IdFilialPfj == this.IdFilialPfj).FirstOrDefault();
 
-                var edmBeltaroCadastroBaseFilialTrib = new BeltaroCadastroBase(2);
+                var edmBeltaroCadastroBaseFilialTrib = new BeltaroCadastroBase(new SecurityHelper().GetEnvironmentInfo(2));
                 var contextFilialOpTrib = new CadastroPfjDomainService(edmBeltaroCadastroBaseFilialTrib);
                 contextFilialOpTrib.IsSecure = true;
                 TbcFilial cadstroTbcFilial = null;

@@ -49,7 +49,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 				context.IsSecure = true;
 				// Registration happens only on insert, and a nonzero result skips the duplicate
 				// checks below.
-				result = new CadastroTransportadora().ValidaEAdicionaTransportadoraAtualizaPFJ(IdPfj, CodigoPfj, NomeFantasiaApelido);
+				result = new CadastroTransportadora().ValidaEAdicionaTransportadoraAtualizaPFJ(IdPfj, CodigoPfj, NomeFantasiaApelido, Inativo.GetValueOrDefault(), LxViaTransporte.GetValueOrDefault(), RntcTransportadora);
 			}
 
 			// The second condition is already covered by the first, so the else branch runs only

@@ -183,7 +183,7 @@ namespace Beltaro.CadastroBase.BV.Utils.IntegracaoZenratix
                 Ddd = clientePfj.DddFixo,
                 TipoTelefone = TipoTelefone.Outros
             }};
-            List<Endereco> enderecos = new List<Endereco> { new Endereco
+            List<Contracts.Endereco> enderecos = new List<Contracts.Endereco> { new Contracts.Endereco
             {
                 Cep = clientePfj.Cep,
                 Logradouro = clientePfj.Logradouro,
