@@ -12,7 +12,7 @@ namespace Opl.Estoque.Consulta.Tests
     [TestFixture]
     public class ReportDataSourceTests
     {
-        private static JObject[] Fetch(Type dataSource, string member, Telerik.Reporting.Filter filter)
+        internal static JObject[] Fetch(Type dataSource, string member, Telerik.Reporting.Filter filter)
         {
             var definition = new Telerik.Reporting.Report();
             definition.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "JqueryExpression", Value = "" });

@@ -2,6 +2,7 @@
 
 using System;
 using System.Web.Http;
+using System.Web.Http.OData;
 using Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto;
 using System.Linq;
 using System.Data;
