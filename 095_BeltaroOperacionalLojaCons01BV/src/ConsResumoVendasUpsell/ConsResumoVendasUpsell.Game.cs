@@ -15,8 +15,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
     using System.Data.Common;
     using System.Data.Entity;
     using Beltaro.Data;
-    using VResumoVendas_Venda = Beltaro.Operacional.BM.VResumoVendas_VendaEntity;
-    using VResumoVendas_Cancelamento = Beltaro.Operacional.BM.VResumoVendas_CancelamentoEntity;
     
 	public partial class ConsResumoVendasUpsellDomainService : DomainService, IDataServiceContext
     {

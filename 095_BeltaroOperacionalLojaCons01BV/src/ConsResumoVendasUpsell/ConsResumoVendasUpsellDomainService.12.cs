@@ -148,8 +148,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell {
       if (entityFilter.IsNullOrEmpty()) entityFilter = "true";
       // The query is built and filtered by OnSearchingReplacement and returned as a deferred
       // IQueryable. The database is only hit when the caller or the RIA pipeline enumerates it.
-      IQueryable<VResumoVendas_Atributo01> result = VResumoVendas_Atributo01.OnSearchingReplacement(DbContext, entityFilter, parameters, EntitySearches).Select(entity0 => entity0);
-      return result;
+      IQueryable<VResumoVendas_Atributo01> query = VResumoVendas_Atributo01.OnSearchingReplacement(DbContext, entityFilter, parameters, EntitySearches).Select(entity0 => entity0);
+      return query;
     }
   }
 }

@@ -32,48 +32,48 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 			// give its section nothing to bind. When a result type is added to the filter, add its
 			// list here in the same way.
 			list[0].VResumoVendas_LojaList = new List<VResumoVendas_Loja>();
-			list[0].VResumoVendas_LojaList.Add(new VResumoVendas_Loja());
+			((List<VResumoVendas_Loja>)list[0].VResumoVendas_LojaList).Add(new VResumoVendas_Loja());
 			list[0].VResumoVendas_DataList = new List<VResumoVendas_Data>();
-			list[0].VResumoVendas_DataList.Add(new VResumoVendas_Data());
+			((List<VResumoVendas_Data>)list[0].VResumoVendas_DataList).Add(new VResumoVendas_Data());
 			list[0].VResumoVendas_FaixaHorariaList = new List<VResumoVendas_FaixaHoraria>();
-			list[0].VResumoVendas_FaixaHorariaList.Add(new VResumoVendas_FaixaHoraria());
+			((List<VResumoVendas_FaixaHoraria>)list[0].VResumoVendas_FaixaHorariaList).Add(new VResumoVendas_FaixaHoraria());
 			list[0].VResumoVendas_Atributo01List = new List<VResumoVendas_Atributo01>();
-			list[0].VResumoVendas_Atributo01List.Add(new VResumoVendas_Atributo01());
+			((List<VResumoVendas_Atributo01>)list[0].VResumoVendas_Atributo01List).Add(new VResumoVendas_Atributo01());
 			list[0].VResumoVendas_VendedorList = new List<VResumoVendas_Vendedor>();
-			list[0].VResumoVendas_VendedorList.Add(new VResumoVendas_Vendedor());
+			((List<VResumoVendas_Vendedor>)list[0].VResumoVendas_VendedorList).Add(new VResumoVendas_Vendedor());
 			list[0].VResumoVendas_SkuList = new List<VResumoVendas_Sku>();
-			list[0].VResumoVendas_SkuList.Add(new VResumoVendas_Sku());
+			((List<VResumoVendas_Sku>)list[0].VResumoVendas_SkuList).Add(new VResumoVendas_Sku());
 			list[0].VResumoVendas_OperadorList = new List<VResumoVendas_Operador>();
-			list[0].VResumoVendas_OperadorList.Add(new VResumoVendas_Operador());
+			((List<VResumoVendas_Operador>)list[0].VResumoVendas_OperadorList).Add(new VResumoVendas_Operador());
 			list[0].VResumoVendas_VendaList = new List<VResumoVendas_Venda>();
-			list[0].VResumoVendas_VendaList.Add(new VResumoVendas_Venda());
+			((List<VResumoVendas_Venda>)list[0].VResumoVendas_VendaList).Add(new VResumoVendas_Venda());
 			list[0].VResumoVendas_CancelamentoList = new List<VResumoVendas_Cancelamento>();
-			list[0].VResumoVendas_CancelamentoList.Add(new VResumoVendas_Cancelamento());
+			((List<VResumoVendas_Cancelamento>)list[0].VResumoVendas_CancelamentoList).Add(new VResumoVendas_Cancelamento());
 			list[0].VResumoVendas_DevolucaoList = new List<VResumoVendas_Devolucao>();
-			list[0].VResumoVendas_DevolucaoList.Add(new VResumoVendas_Devolucao());
+			((List<VResumoVendas_Devolucao>)list[0].VResumoVendas_DevolucaoList).Add(new VResumoVendas_Devolucao());
 			list[0].VResumoVendas_OperacaoVendaList = new List<VResumoVendas_OperacaoVenda>();
-			list[0].VResumoVendas_OperacaoVendaList.Add(new VResumoVendas_OperacaoVenda());
+			((List<VResumoVendas_OperacaoVenda>)list[0].VResumoVendas_OperacaoVendaList).Add(new VResumoVendas_OperacaoVenda());
 			list[0].VResumoVendas_TipoPagamentoList = new List<VResumoVendas_TipoPagamento>();
-			list[0].VResumoVendas_TipoPagamentoList.Add(new VResumoVendas_TipoPagamento());
+			((List<VResumoVendas_TipoPagamento>)list[0].VResumoVendas_TipoPagamentoList).Add(new VResumoVendas_TipoPagamento());
 			list[0].VResumoVendas_TipoPagamentoPorTerminalList = new List<VResumoVendas_TipoPagamentoPorTerminal>();
-			list[0].VResumoVendas_TipoPagamentoPorTerminalList.Add(new VResumoVendas_TipoPagamentoPorTerminal());
+			((List<VResumoVendas_TipoPagamentoPorTerminal>)list[0].VResumoVendas_TipoPagamentoPorTerminalList).Add(new VResumoVendas_TipoPagamentoPorTerminal());
 			list[0].VResumoVendas_TipoPagamentoDetalhadoList = new List<VResumoVendas_TipoPagamentoDetalhado>();
-			list[0].VResumoVendas_TipoPagamentoDetalhadoList.Add(new VResumoVendas_TipoPagamentoDetalhado());
+			((List<VResumoVendas_TipoPagamentoDetalhado>)list[0].VResumoVendas_TipoPagamentoDetalhadoList).Add(new VResumoVendas_TipoPagamentoDetalhado());
 			list[0].VResumoVendas_DevolucaoPorDiaList = new List<VResumoVendas_DevolucaoPorDia>();
-			list[0].VResumoVendas_DevolucaoPorDiaList.Add(new VResumoVendas_DevolucaoPorDia());
+			((List<VResumoVendas_DevolucaoPorDia>)list[0].VResumoVendas_DevolucaoPorDiaList).Add(new VResumoVendas_DevolucaoPorDia());
 			list[0].VResumoVendas_DevolucaoPorTerminalList = new List<VResumoVendas_DevolucaoPorTerminal>();
-			list[0].VResumoVendas_DevolucaoPorTerminalList.Add(new VResumoVendas_DevolucaoPorTerminal());
+			((List<VResumoVendas_DevolucaoPorTerminal>)list[0].VResumoVendas_DevolucaoPorTerminalList).Add(new VResumoVendas_DevolucaoPorTerminal());
 			list[0].VResumoVendas_DevolucaoPorOperadorList = new List<VResumoVendas_DevolucaoPorOperador>();
-			list[0].VResumoVendas_DevolucaoPorOperadorList.Add(new VResumoVendas_DevolucaoPorOperador());
+			((List<VResumoVendas_DevolucaoPorOperador>)list[0].VResumoVendas_DevolucaoPorOperadorList).Add(new VResumoVendas_DevolucaoPorOperador());
 			list[0].VResumoVendas_MesAnoList = new List<VResumoVendas_MesAno>();
-			list[0].VResumoVendas_MesAnoList.Add(new VResumoVendas_MesAno());
+			((List<VResumoVendas_MesAno>)list[0].VResumoVendas_MesAnoList).Add(new VResumoVendas_MesAno());
 			list[0].VResumoVendas_KitList = new List<VResumoVendas_Kit>();
 			// Kit is built with the same false constructor argument that the filter uses, unlike
 			// the other rows, which use their parameterless constructors. Keep the argument
 			// consistent with ClearVResumoVendas_Kit.
-			list[0].VResumoVendas_KitList.Add(new VResumoVendas_Kit(false));
+			((List<VResumoVendas_Kit>)list[0].VResumoVendas_KitList).Add(new VResumoVendas_Kit(false));
 			list[0].VResumoVendas_KitSkuList = new List<VResumoVendas_KitSku>();
-			list[0].VResumoVendas_KitSkuList.Add(new VResumoVendas_KitSku());
+			((List<VResumoVendas_KitSku>)list[0].VResumoVendas_KitSkuList).Add(new VResumoVendas_KitSku());
 
             return list;    
         }

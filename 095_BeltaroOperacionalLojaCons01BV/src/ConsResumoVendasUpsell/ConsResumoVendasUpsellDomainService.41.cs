@@ -5,6 +5,7 @@ using System;
 using System.Transactions;
 using System.Web;
 using System.Web.Configuration;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Collections.Generic;
 using System.ServiceModel.DomainServices.Hosting;

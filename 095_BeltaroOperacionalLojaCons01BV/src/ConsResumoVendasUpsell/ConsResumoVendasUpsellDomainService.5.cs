@@ -43,7 +43,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             }
             // The three null arguments ask for the unfiltered search; the Select keeps the result
             // an IQueryable for further composition.
-            IQueryable<Beltaro.Operacional.BM.VResumoVendas_Kit> query = VResumoVendas_Kit.OnSearchingReplacement(this.DbContext, null, null, null)
+            IQueryable<VResumoVendas_Kit> query = VResumoVendas_Kit.OnSearchingReplacement(this.DbContext, null, null, null)
                 .Select(entity => entity);
             return query;
         }
@@ -72,7 +72,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                 }
                 this.IsSecure = true;
             }
-            IQueryable<Beltaro.Operacional.BM.VResumoVendas_KitSku> query = VResumoVendas_KitSku.OnSearchingReplacement(this.DbContext, null, null, null)
+            IQueryable<VResumoVendas_KitSku> query = VResumoVendas_KitSku.OnSearchingReplacement(this.DbContext, null, null, null)
                 .Select(entity => entity);
             return query;
         }

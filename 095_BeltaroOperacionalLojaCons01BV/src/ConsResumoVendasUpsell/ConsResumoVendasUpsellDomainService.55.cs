@@ -16,9 +16,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 {
 	public partial class ConsResumoVendasUpsellDomainService : DomainService, IDataServiceContext
     {
-		[global::Beltaro.Operacional.Loja.Cons01.BV.VResumoVendas_DevolucaoQueryCustomAuthorizationAutoAttribute()]
+		[global::Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_DevolucaoQueryCustomAuthorizationAutoAttribute()]
 		[global::System.ServiceModel.DomainServices.Server.Ignore()]
-		public global::System.Linq.IQueryable<global::Beltaro.Operacional.BM.ViewModel.VResumoVendas_Devolucao> GetPagedVResumoVendas_Devolucao(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
+		public global::System.Linq.IQueryable<VResumoVendas_Devolucao> GetPagedVResumoVendas_Devolucao(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
 		{
 			// Authorization runs only on a direct call to this operation that has not yet passed a
 			// check on this instance. Setting IsSecure afterwards makes later calls on the same
@@ -95,9 +95,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 			return result.Select(entity0 => entity0);
 		}
 		
-		[global::Beltaro.Operacional.Loja.Cons01.BV.VResumoVendas_OperacaoVendaQueryCustomAuthorizationAutoAttribute()]
+		[global::Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_OperacaoVendaQueryCustomAuthorizationAutoAttribute()]
 		[global::System.ServiceModel.DomainServices.Server.Ignore()]
-		public global::System.Linq.IQueryable<global::Beltaro.Operacional.BM.ViewModel.VResumoVendas_OperacaoVenda> GetPagedVResumoVendas_OperacaoVenda(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
+		public global::System.Linq.IQueryable<VResumoVendas_OperacaoVenda> GetPagedVResumoVendas_OperacaoVenda(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
 		{
 			// The check follows the same rule as the returns query, bound to this operation's name
 			// and its own authorization attribute.

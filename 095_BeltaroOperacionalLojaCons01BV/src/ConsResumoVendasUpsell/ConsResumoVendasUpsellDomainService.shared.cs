@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             }
             string whereClause = string.Empty;
             var parameters = new List<ObjectParameter>();
-            List<EntitySearch> excludedFilters = this.GetExcludedFilters();
+            List<string> excludedFilters = this.GetExcludedFilters();
             EntitySearch.AdjustExcludedFilters(jvEntitySearch, excludedFilters);
             var jvMappedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(jvEntitySearch, typeof(VResumoVendas_Atributo01), true);
             jvMappedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it", 0);

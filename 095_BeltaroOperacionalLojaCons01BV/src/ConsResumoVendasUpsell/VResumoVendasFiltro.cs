@@ -18,7 +18,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
     using global::System.Text;
     using global::Beltaro.Tools;
     using global::Beltaro.Data;
-    using global::Beltaro.Data.Exceptions;
     
 
     /// <summary>
@@ -39,7 +38,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <param name="parameters">Lista de ObjectParameters</param>
         /// <param name="entitySearchList">Filtros passados pelo portal</param>
         /// <returns>Uma lista de VResumoVendasFiltro</returns>
-        public static IEnumerable<VResumoVendasFiltro> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, global::System.Collections.Generic.List<System.Data.Entity.Core.Objects.ObjectParameter> parameters, global::System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearchList)
+        public static IEnumerable<VResumoVendasFiltro> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, global::System.Collections.Generic.List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = null, global::System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearchList = null)
         {
     		var result = new List<VResumoVendasFiltro>() { new VResumoVendasFiltro() };
     		Beltaro.Tools.ObjectExtension.CopyFromSearch(result[0], entitySearchList);

@@ -1039,7 +1039,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// Stands in for the default search of this view. It is static and builds rows straight
         /// from the raw store query, so the result never depends on an instance's state.
         /// </summary>
-        public static IQueryable<VResumoVendas_Atributo01> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<System.Data.Entity.Core.Objects.ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+        public static IQueryable<VResumoVendas_Atributo01> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
         {
             ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
             // The raw rows come from the store-level summary builder with the default tab.

@@ -21,7 +21,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		/// because the stored procedure does its own filtering and store cannot be told apart after
 		/// grouping.
 		/// </summary>
-		public static System.Linq.IQueryable<VResumoVendas_Data> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<System.Data.Entity.Core.Objects.ObjectParameter> parameters, List<Beltaro.Tools.EntitySearch> entitySearchList)
+		public static System.Linq.IQueryable<VResumoVendas_Data> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = null, List<Beltaro.Tools.EntitySearch> entitySearchList = null)
 		{
 						(context as IObjectContextAdapter).ObjectContext.CommandTimeout = 360;
             // dynQuery and parameters are passed by ref, so the caller sees whatever

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using System.ServiceModel.Web;
 using System.ServiceModel.Channels;
 using System.Xml;
 using System.Xml.Serialization;
@@ -1881,7 +1880,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
          /// is set to "", so the result carries no store identity. The averages guard against a
          /// zero divisor and yield 0 instead of throwing.
          /// </summary>
-         public static IQueryable<VResumoVendas_FaixaHoraria> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery,List<System.Data.Entity.Core.Objects.ObjectParameter> parameters, List<EntitySearch> entitySearchList){
+         public static IQueryable<VResumoVendas_FaixaHoraria> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null,List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null){
             ((System.Data.Entity.Infrastructure.IObjectContextAdapter)(context)).ObjectContext.CommandTimeout = 360;
             // The raw source rows come from VResumoVendas_Loja using the Default tab. dynQuery and
             // parameters are passed by ref, so that call may rewrite them before any grouping

@@ -1280,7 +1280,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		/// the number of items per kit. Item volumes are divided by that number to give kit counts.
 		/// The result is still a query, so the caller can add paging or ordering before it runs.
 		/// </summary>
-		public static IQueryable<VResumoVendas_Kit> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+		public static IQueryable<VResumoVendas_Kit> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
 			// The shared raw query from VResumoVendas_Loja applies the caller's filters (dynQuery,

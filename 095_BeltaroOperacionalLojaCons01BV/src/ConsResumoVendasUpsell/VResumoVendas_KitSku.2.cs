@@ -18,7 +18,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <param name="dynQuery">A consulta dinâmica da chamada será passada recuperada aqui.</param>
         /// <param name="parameters">Os parâmetros da chamada serão passados aqui.</param>
         /// <param name="entitySearchList">Os filtros da chamada serão passados aqui.</param>
-        public static IQueryable<VResumoVendas_KitSku> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+        public static IQueryable<VResumoVendas_KitSku> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
         {
             ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
             // Keeps only rows marked as kit sales (INDICA_KIT) and drops service types 7 and 4.

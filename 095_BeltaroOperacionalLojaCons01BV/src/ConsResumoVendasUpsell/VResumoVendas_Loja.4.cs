@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		/// grouped by store code, name and id, and every figure below is computed per group inside
 		/// one query.
 		/// </summary>
-		public static IQueryable<VResumoVendas_Loja> OnSearchingReplacement(BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+		public static IQueryable<VResumoVendas_Loja> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
 			

@@ -1253,7 +1253,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		/// caller runs it. The timeout matches the CommandTimeout stated on the class, so keep the
 		/// two in step if either changes.
 		/// </summary>
-		public static IQueryable<VResumoVendas_MesAno> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+		public static IQueryable<VResumoVendas_MesAno> OnSearchingReplacement(Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{  
             ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
 

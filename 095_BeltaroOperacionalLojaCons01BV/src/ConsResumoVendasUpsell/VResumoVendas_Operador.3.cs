@@ -17,7 +17,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// Descrição do modelo: A sumarização da View referente a perfomance do operador
         ///
         /// </summary>
-        public static global::System.Linq.IQueryable<global::Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Operador> OnSearchingReplacement(global::Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery, global::System.Collections.Generic.List<global::System.Data.Entity.Core.Objects.ObjectParameter> parameters, global::System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch> entitySearchList)
+        public static global::System.Linq.IQueryable<global::Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Operador> OnSearchingReplacement(global::Beltaro.Operacional.BM.BeltaroOperacional context, string dynQuery = null, global::System.Collections.Generic.List<global::System.Data.Entity.Core.Objects.ObjectParameter> parameters = null, global::System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch> entitySearchList = null)
         {
             ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
 

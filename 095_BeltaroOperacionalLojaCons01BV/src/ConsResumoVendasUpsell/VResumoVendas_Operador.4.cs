@@ -276,47 +276,36 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         #endregion
 
 		#region Propriedade EDM: ValorValeOmni
-	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorValeOmni", "Valor Vale Omni", @"Somatório do valor de venda dos itens cuja o produto pertence ao tipo vale omni.", "Somatório do valor de venda dos itens cuja o produto pertence ao tipo vale omni.", "Valor Vale Omni_Somatório do valor de venda dos itens cuja o produto pertence ao t" +
-	    "ipo vale omni")]
 
-	    [Display(Order = 11, Name = "Valor Vale Omni", Description = @"Somatório do valor de venda dos itens cuja o produto pertence ao tipo vale omni.")]
-	    [Tooltip("Somatório do valor de venda dos itens cuja o produto pertence ao tipo vale omni.")]
 
 
         #endregion
 
 		#region Propriedade EDM: ValorDescontoItem
-	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[None]", "ValorDescontoItem", "Valor Desconto Item", @"Somatório dos valores do desconto por item aplicado ao valor de venda", "Somatório dos valores do desconto por item aplicado ao valor de venda", "Valor Desconto Item_Somatório dos valores do desconto por item aplicado ao valor de" +
-	    " venda")]
 
 
 
         #endregion
 
 		#region Propriedade EDM: ValorDescontoSubtotalRateio
-	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[None]", "ValorDescontoSubtotalRateio", "Desconto Subtotal Item", @"", "", "Desconto Subtotal Item")]
 
 
 
         #endregion
 
 		#region Propriedade EDM: ValorDevolucao
-	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorDevolucao", "Valor Devolução", @"Somatório do valor das devoluções dos itens da venda", "Somatório do valor das devoluções dos itens da venda", "Valor Devolução_Somatório do valor das devoluções dos itens da venda")]
 
 
 
         #endregion
 
 		#region Propriedade EDM: ValorLiquidoVenda
-	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorLiquidoVenda", "Valor Líquido de Venda", @"Somatório do valor líquido de venda dos itens. (São desconsiderados os descontos dos cupons)", "Somatório do valor líquido de venda dos itens. (São desconsiderados os descontos dos cupons)", "Valor Líquido de Venda_Somatório do valor líquido de venda dos itens. (São des" +
-	    "considerados os descontos dos cupons)")]
 
 
 
         #endregion
 
 		#region Propriedade EDM: ValorLiquidoVendaMenosDevolucao
-	    [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorLiquidoVendaMenosDevolucao", "Faturamento Líquido", @"Valor liquido de venda menos valor de devolução", "Valor liquido de venda menos valor de devolução", "Faturamento Líquido_Valor liquido de venda menos valor de devolução")]
 
 
 
@@ -552,12 +541,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         #endregion
 
         #region Propriedade EDM: ValorShowrooming
-        [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[Numeric]", "ValorShowrooming", "Valor Showrooming", @"Somatório do valor de venda dos itens cuja o produto pertence ao tipo showrooming", "Somatório do valor de venda dos itens cuja o produto pertence ao tipo showroom" +
-        "ing.", "Valor Showrooming_Somatório do valor de venda dos itens cuja o produto pertenc" +
-        "e ao tipo showrooming")]
 
-        [Display(Order = 31, Name = "Valor Showrooming", Description = @"Somatório do valor de venda dos itens cuja o produto pertence ao tipo showrooming")]
-        [Tooltip("Somatório do valor de venda dos itens cuja o produto pertence ao tipo showrooming")]
 
         #endregion
 
@@ -572,16 +556,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         #endregion
 
         #region Propriedade EDM: ValorDescShowrooming
-        [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[None]", "ValorDescShowrooming", "Valor Desconto Showrooming", @"", "", "Valor Desconto Showrooming")]
 
-        [Display(Order = 33, Name = "Valor Desconto Showrooming", Description = @"")]
 
         #endregion
 
         #region Propriedade EDM: ValorFrete
-        [Beltaro.Tools.FunctionalProperty("ReportObject[false];ViewObject[false];MaxRange[0];MaskType[None]", "ValorFrete", "Valor Frete", @"Somatório do valor do frete das vendas", "Somatório do valor do frete das vendas", "Valor Frete_Somatório do valor do frete das vendas")]
 
-        [Tooltip("Somatório do valor do frete das vendas")]
 
         #endregion
 
@@ -919,14 +899,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 			#endregion
 						
 			#region Propriedade: EntityUniqueKey
-            // Required, Unicode, fixed length and at most 128 characters. The limit matches the
-            // StringLength attribute on the entity property, and the two must change together.
+            // Required; the key is a Guid, so the string facets (Unicode, fixed length, maximum length) do not apply.
             this.Property(t => t.EntityUniqueKey)
                 .HasColumnName("EntityUniqueKey")
-                .IsRequired()
-				.IsUnicode()
-				.IsFixedLength()
-                .HasMaxLength(128);
+                .IsRequired();
 			#endregion
 			#endregion
 			

@@ -1273,7 +1273,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// all run in the database when the caller enumerates it. The timeout set below therefore
         /// applies to that later execution on this same context.
         /// </summary>
-        public static IQueryable<VResumoVendas_Sku> OnSearchingReplacement(Operacional.BM.BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
+        public static IQueryable<VResumoVendas_Sku> OnSearchingReplacement(Operacional.BM.BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
         {
             // força timeout de 6 minutos como precaução
             ((IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;

@@ -1019,9 +1019,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		/// </summary>
 		public static IQueryable<VResumoVendas_Venda> OnSearchingReplacement(
 					Beltaro.Operacional.BM.BeltaroOperacional context, 
-					string dynQuery,
-					System.Collections.Generic.List<ObjectParameter> parameters,
-					System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearchList)
+					string dynQuery = null,
+					System.Collections.Generic.List<ObjectParameter> parameters = null,
+					System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearchList = null)
 		{
 			((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.CommandTimeout = 360;
 

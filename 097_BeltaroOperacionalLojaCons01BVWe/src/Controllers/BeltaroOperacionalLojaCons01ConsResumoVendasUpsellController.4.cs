@@ -64,7 +64,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
             // Paging, ordering and inline count are turned off in the parsed expression so they
             // are not applied here. The raw jEntitySearch is also passed so the context sees the
             // original search.
-            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Cancelamento), jEntitySearch, inlineCount: false, orderBy: false, skipTake: false);
+            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Cancelamento), jEntitySearch, false, false, false);
             return this.repository.Context.GetVResumoVendas_CancelamentoByEntitySearch(queryExpression, jEntitySearch);
         }
 
@@ -73,7 +73,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<VResumoVendas_Cancelamento> GetVResumoVendas_CancelamentoByEntitySearchNoAssociations(string jEntitySearch)
         {
-            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Cancelamento), jEntitySearch, inlineCount: false, orderBy: false, skipTake: false);
+            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Cancelamento), jEntitySearch, false, false, false);
             return this.repository.Context.GetVResumoVendas_CancelamentoByEntitySearchNoAssociations(queryExpression, jEntitySearch);
         }
 
@@ -92,10 +92,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
             // "[Name:Caption]". The key order is kept and later becomes the column order in the
             // export.
             Dictionary<string, string> jProperties = details.ConvertToDictionary(
-                  separator: ",",
-                  keyDelimiter1: "[",
-                  keyDelimiter2: ":",
-                  valueDelimiter: "]");
+                  ",",
+                  "[",
+                  ":",
+                  "]");
 
             // Appends a LinqValidProperties clause listing the requested column names, so the
             // parsed expression also knows which properties the client asked to export. With no
@@ -105,9 +105,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
             var skipTakeExpression = @EntitySearch.ParseFromJEntitySearch(
               typeof(VResumoVendas_Cancelamento),
               queryExpression,
-              inlineCount: false,
-              orderBy: false,
-              skipTake: false);
+              false,
+              false,
+              false);
 
             var result = this.repository.Context.GetVResumoVendas_CancelamentoByEntitySearchNoAssociations(
               skipTakeExpression,
@@ -190,10 +190,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
             var hasMedia                      = Convert.ToBoolean(parameters[5]);
 
             Dictionary<string, string> jProperties = details.ConvertToDictionary(
-                  separator: ",",
-                  keyDelimiter1: "[",
-                  keyDelimiter2: ":",
-                  valueDelimiter: "]");
+                  ",",
+                  "[",
+                  ":",
+                  "]");
 
             // The JQueryExpression stored in the report definition gets this clause too, so the
             // report's data source receives the same column restriction.
@@ -202,9 +202,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
             var skipTakeExpression = @EntitySearch.ParseFromJEntitySearch(
               typeof(VResumoVendas_Cancelamento),
               queryExpression,
-              inlineCount: false,
-              orderBy: false,
-              skipTake: false);
+              false,
+              false,
+              false);
 
             // This query is built but not enumerated in this method. The report carries only the
             // expression and metadata.
@@ -292,7 +292,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<VResumoVendas_Devolucao> GetVResumoVendas_DevolucaoByEntitySearch(string jEntitySearch)
         {
-            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Devolucao), jEntitySearch, inlineCount: false, orderBy: false, skipTake: false);
+            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Devolucao), jEntitySearch, false, false, false);
             return this.repository.Context.GetVResumoVendas_DevolucaoByEntitySearch(queryExpression, jEntitySearch);
         }
 
@@ -301,7 +301,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<VResumoVendas_Devolucao> GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(string jEntitySearch)
         {
-            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Devolucao), jEntitySearch, inlineCount: false, orderBy: false, skipTake: false);
+            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_Devolucao), jEntitySearch, false, false, false);
             return this.repository.Context.GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(queryExpression, jEntitySearch);
         }
 
@@ -317,10 +317,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
             // Same "[Name:Caption]" format as the cancellation export. The key order sets the
             // column order.
             Dictionary<string, string> jProperties = details.ConvertToDictionary(
-                  separator: ",",
-                  keyDelimiter1: "[",
-                  keyDelimiter2: ":",
-                  valueDelimiter: "]");
+                  ",",
+                  "[",
+                  ":",
+                  "]");
 
             // Same column restriction clause as in the cancellation export. An empty details
             // string yields an empty list.
@@ -329,9 +329,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
             var skipTakeExpression = @EntitySearch.ParseFromJEntitySearch(
               typeof(VResumoVendas_Devolucao),
               queryExpression,
-              inlineCount: false,
-              orderBy: false,
-              skipTake: false);
+              false,
+              false,
+              false);
 
             var result = this.repository.Context.GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(
               skipTakeExpression,
@@ -406,19 +406,19 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
             var hasMedia                      = Convert.ToBoolean(parameters[5]);
 
             Dictionary<string, string> jProperties = details.ConvertToDictionary(
-                  separator: ",",
-                  keyDelimiter1: "[",
-                  keyDelimiter2: ":",
-                  valueDelimiter: "]");
+                  ",",
+                  "[",
+                  ":",
+                  "]");
 
             queryExpression = queryExpression + "LinqValidProperties{LinqValidProperties#==#S" + string.Join(",", jProperties.Keys) + "}";
 
             var skipTakeExpression = @EntitySearch.ParseFromJEntitySearch(
               typeof(VResumoVendas_Devolucao),
               queryExpression,
-              inlineCount: false,
-              orderBy: false,
-              skipTake: false);
+              false,
+              false,
+              false);
 
             var result = this.repository.Context.GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(
               skipTakeExpression,
@@ -502,7 +502,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         public IQueryable<VResumoVendas_OperacaoVenda> GetVResumoVendas_OperacaoVendaByEntitySearch(string jEntitySearch)
         {
             // Paging and ordering are left for the request's query options to apply.
-            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_OperacaoVenda), jEntitySearch, inlineCount: false, orderBy: false, skipTake: false);
+            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_OperacaoVenda), jEntitySearch, false, false, false);
             return this.repository.Context.GetVResumoVendas_OperacaoVendaByEntitySearch(queryExpression, jEntitySearch);
         }
 
@@ -511,7 +511,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<VResumoVendas_OperacaoVenda> GetVResumoVendas_OperacaoVendaByEntitySearchNoAssociations(string jEntitySearch)
         {
-            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_OperacaoVenda), jEntitySearch, inlineCount: false, orderBy: false, skipTake: false);
+            string queryExpression = EntitySearch.ParseFromJEntitySearch(typeof(VResumoVendas_OperacaoVenda), jEntitySearch, false, false, false);
             return this.repository.Context.GetVResumoVendas_OperacaoVendaByEntitySearchNoAssociations(queryExpression, jEntitySearch);
         }
 

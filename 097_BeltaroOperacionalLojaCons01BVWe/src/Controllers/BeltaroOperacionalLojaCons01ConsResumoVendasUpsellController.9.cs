@@ -16,29 +16,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
     /// <summary>
     /// WEBAPI do Domain Service ConsResumoVendasUpsellDomainService.
     /// </summary>
-    [RoutePrefix("BeltaroOperacionalLojaCons01ConsResumoVendasUpsell")]
-    [Breeze.WebApi2.BreezeController]
-    [ODataBasicAuthenticationFilter]
-    public class BeltaroOperacionalLojaCons01ConsResumoVendasUpsellController : ApiController
+    public partial class BeltaroOperacionalLojaCons01ConsResumoVendasUpsellController : ApiController
     {
-        DataServiceRepository<ConsResumoVendasUpsellDomainService> _repository;
-
-        /// <summary>
-        /// Created on first use and then kept for the life of this controller instance.
-        /// </summary>
-        private DataServiceRepository<ConsResumoVendasUpsellDomainService> repository
-        {
-            get
-            {
-                if (_repository == null)
-                {
-                    _repository = new DataServiceRepository<ConsResumoVendasUpsellDomainService>();
-                }
-
-                return _repository;
-            }
-        }
-
         [BeltaroOperacionalLojaCons01ConsResumoVendasUpsellControllerAuthorize]
         [Route("GetSampleVResumoVendas_KitSku")]
         [HttpGet]

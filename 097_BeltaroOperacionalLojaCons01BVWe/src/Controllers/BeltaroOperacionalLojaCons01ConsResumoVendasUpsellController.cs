@@ -108,7 +108,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         [HttpGet]
         public List<BeltaroEntityReferenceInfo> GetMetaData(string entityName = "", bool allComposition = false)
         {
-            var items = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + entityName, full: false, badTypeToString: true);
+            var items = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + entityName, false);
             return allComposition ? items : items.Where(e => e.ClassName == entityName).ToList();
         }
 
@@ -191,7 +191,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.LookUpLjvCanalVenda> GetLookUpLjvCanalVendaByEntitySearch(string propertyName, string jEntitySearch)
         {
-			var entity = EntitySearch.ParseFromJEntitySearch(jEntitySearch, isValidationOnly: true);
+			var entity = EntitySearch.ParseFromJEntitySearch(jEntitySearch, true);
             return repository.Context.GetLookUpLjvCanalVendaByEntitySearch(propertyName, entity);
         }
 
@@ -208,7 +208,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.LookUpLjvLoja> GetLookUpLjvLojaByEntitySearch(string propertyName, string jEntitySearch)
         {
-			var entity = EntitySearch.ParseFromJEntitySearch(jEntitySearch, isValidationOnly: true);
+			var entity = EntitySearch.ParseFromJEntitySearch(jEntitySearch, true);
             return repository.Context.GetLookUpLjvLojaByEntitySearch(propertyName, entity);
         }
 
@@ -225,7 +225,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.LookUpPrdCatalogo> GetLookUpPrdCatalogoByEntitySearch(string propertyName, string jEntitySearch)
         {
-			var entity = EntitySearch.ParseFromJEntitySearch(jEntitySearch, isValidationOnly: true);
+			var entity = EntitySearch.ParseFromJEntitySearch(jEntitySearch, true);
             return repository.Context.GetLookUpPrdCatalogoByEntitySearch(propertyName, entity);
         }
 
@@ -338,7 +338,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 
 			var entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro), jEntitySearch);
 			var linqResult = repository.Context.GetVResumoVendasFiltroByEntitySearchNoAssociations(entitySearch, jEntitySearch);
-			var metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", full: true);
+			var metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", true);
             if(parentProperties.Count > 0)
             {
 				foreach(var p in metadata[0].Properties)

@@ -776,20 +776,4 @@ public class BeltaroOperacionalLojaCons01ConsResumoVendasUpsellFeedController : 
 	
 }
 
-/// <summary>
-/// Limited to methods, so it must be placed on each action. The class-level authentication filter
-/// does not replace it.
-/// </summary>
-[AttributeUsage(AttributeTargets.Method)]
-public class BeltaroOperacionalLojaCons01ConsResumoVendasUpsellControllerAuthorize : AuthorizeAttribute {
-
-	/// <summary>
-	/// Adds no checks of its own; behaviour is exactly that of AuthorizeAttribute, which requires
-	/// an authenticated principal.
-	/// </summary>
-	public override void OnAuthorization(System.Web.Http.Controllers.HttpActionContext actionContext) {
-		// Keep this call: it is where unauthenticated requests get rejected.
-		base.OnAuthorization(actionContext);
-	}
-}
 }

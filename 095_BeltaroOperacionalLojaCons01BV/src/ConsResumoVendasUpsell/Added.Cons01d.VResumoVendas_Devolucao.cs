@@ -1,0 +1,197 @@
+using System.Collections.Generic;
+using System.Data.Entity.Core.Objects;
+using System.Linq;
+using Beltaro.Operacional.BM;
+using Beltaro.Tools;
+
+namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
+{
+	/// <summary>
+	/// Returns summed by return reason (tab Devolução of the sales summary): coupons, net value and average ticket.
+	/// Read-only aggregation view over LJV_ATENDIMENTO, child of the filter record VResumoVendasFiltro.
+	/// </summary>
+	[System.Serializable()]
+	[Beltaro.Tools.BeltaroPublicationViewAttribute(IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional", PrimaryKeys="VResumoVendas_Devolucao.EntityUniqueKey")]
+	[Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[Devoluções];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[true];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LJV_ATENDIMENTO];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
+	[System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="VResumoVendas_Devolucao")]
+	public partial class VResumoVendas_Devolucao : Beltaro.Data.Entity
+	{
+		// Reads the filter record with no criteria and makes it the parent of this row, as the module's other views do.
+		public void LoadParent(ConsResumoVendasUpsellDomainService context)
+		{
+			var arrayOfEntitySearch = new List<Beltaro.Tools.EntitySearch>();
+			string entitySearch = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(arrayOfEntitySearch);
+			this.VResumoVendasFiltro = context.GetVResumoVendasFiltroByEntitySearchNoAssociations(entitySearch, "").Select(r => r).FirstOrDefault();
+		}
+
+		public virtual List<object> GetFlatEntities()
+		{
+			return new List<object>() { this };
+		}
+
+		public virtual void ResetDetails()
+		{
+		}
+
+		/// <summary>The view's rows, aggregated by the database from the search's filter text over LJV_ATENDIMENTO.</summary>
+		public static IQueryable<VResumoVendas_Devolucao> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
+		{
+			var source = context.LJV_ATENDIMENTO.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
+			// One row per return reason; LX_TIPO_ATENDIMENTO 2 is a return (inferred, as the attendance dashboard reads it).
+			return source.Where(a => a.LX_TIPO_ATENDIMENTO == 2 && !a.ATENDIMENTO_CANCELADO)
+				.GroupBy(a => new { a.ID_MOTIVO_DEVOLUCAO, a.LJV_MOTIVO_DEVOLUCAO.COD_MOTIVO_DEVOLUCAO, a.LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO })
+				.Select(g => new VResumoVendas_Devolucao
+				{
+					IdMotivoDevolucao = g.Key.ID_MOTIVO_DEVOLUCAO,
+					CodMotivoDevolucao = g.Key.COD_MOTIVO_DEVOLUCAO,
+					DescMotivoDevolucao = g.Key.DESC_MOTIVO_DEVOLUCAO,
+					QtdeCupons = (long)g.Count(),
+					ValorLiquido = g.Sum(a => a.VALOR_TOTAL),
+					TicketMedio = g.Sum(a => a.VALOR_TOTAL) / g.Count()
+				});
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="CodCanalVenda", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Cód. Canal de Venda", Description="", Order=1, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA")]
+		public string CodCanalVenda { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="CodLoja", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Cód. Loja", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.COD_LOJA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.COD_LOJA")]
+		public string CodLoja { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="DataAtendimento", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Data Atendimento", Description="", Order=3, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTime];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.DATA_ATENDIMENTO];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.DATA_ATENDIMENTO")]
+		public System.DateTime DataAtendimento { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="DescCanalVenda", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Canal de Venda", Description="", Order=4, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.DESC_CANAL_VENDA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.DESC_CANAL_VENDA")]
+		public string DescCanalVenda { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="DescLoja", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Loja", Description="", Order=5, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.DESC_LOJA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.DESC_LOJA")]
+		public string DescLoja { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="IdBandeiraRede", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Bandeira", Description="", Order=6, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.ID_BANDEIRA_REDE];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.ID_BANDEIRA_REDE")]
+		public int? IdBandeiraRede { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="IdLjvCanalVenda", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Canal de Venda", Description="", Order=7, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.ID_LJV_CANAL_VENDA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.ID_LJV_CANAL_VENDA")]
+		public int IdLjvCanalVenda { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="IdLoja", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Loja", Description="", Order=8, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.ID_LOJA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.ID_LOJA")]
+		public int IdLoja { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="IdMotivoDevolucao", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Motivo", Description="", Order=9, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.ID_MOTIVO_DEVOLUCAO];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.ID_MOTIVO_DEVOLUCAO")]
+		public short? IdMotivoDevolucao { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="CodMotivoDevolucao", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Cód. Motivo", Description="", Order=10, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.COD_MOTIVO_DEVOLUCAO];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.COD_MOTIVO_DEVOLUCAO")]
+		public string CodMotivoDevolucao { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="DescMotivoDevolucao", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Motivo Devolução", Description="", Order=11, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO")]
+		public string DescMotivoDevolucao { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="QtdeCupons", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Qtde. Cupons", Description="", Order=12, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[Count];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO.ID_ATENDIMENTO];IsMeasure[true]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.ID_ATENDIMENTO")]
+		public long QtdeCupons { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="TicketMedio", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Ticket Médio", Description="", Order=13, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO.VALOR_TOTAL / Count(LJV_ATENDIMENTO.ID_ATENDIMENTO)];IsMeasure[true]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.VALOR_TOTAL / Count(LJV_ATENDIMENTO.ID_ATENDIMENTO)")]
+		public decimal? TicketMedio { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="ValorLiquido", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Valor Líquido", Description="", Order=14, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[Sum];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO.VALOR_TOTAL];IsMeasure[true]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.VALOR_TOTAL")]
+		public decimal? ValorLiquido { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="EntityParentUniqueKey", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		public System.Guid EntityParentUniqueKey { get; set; }
+
+		private System.Guid _entityUniqueKey;
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="EntityUniqueKey", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.KeyAttribute()]
+		public System.Guid EntityUniqueKey
+		{
+			get { if (_entityUniqueKey.IsNullOrEmpty()) _entityUniqueKey = System.Guid.NewGuid(); return this._entityUniqueKey; }
+			set { if (this._entityUniqueKey != value) { this.ValidateProperty("EntityUniqueKey", value); this.RaiseDataMemberChanging("EntityUniqueKey"); this._entityUniqueKey = value; this.RaiseDataMemberChanged("EntityUniqueKey"); } }
+		}
+
+		private VResumoVendasFiltro _VResumoVendasFiltro;
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="VResumoVendasFiltro", EmitDefaultValue=true)]
+		[System.ServiceModel.DomainServices.Server.IncludeAttribute()]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField=false)]
+		[System.Xml.Serialization.XmlIgnore()]
+		[System.Xml.Serialization.SoapIgnore()]
+		[System.ComponentModel.DataAnnotations.AssociationAttribute("FK_VResumoVendasFiltro_VResumoVendas_Devolucao", "EntityParentUniqueKey", "EntityUniqueKey", IsForeignKey=true)]
+		public VResumoVendasFiltro VResumoVendasFiltro
+		{
+			get { return this._VResumoVendasFiltro; }
+			set { if (this._VResumoVendasFiltro != value) { this._VResumoVendasFiltro = value; this.RaisePropertyChanged("VResumoVendasFiltroList"); } }
+		}
+	}
+}

@@ -1,0 +1,207 @@
+using System.Collections.Generic;
+using System.Data.Entity.Core.Objects;
+using System.Linq;
+using Beltaro.Operacional.BM;
+using Beltaro.Tools;
+
+namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
+{
+	/// <summary>
+	/// Sales summed by sales operation (tab Operação de Venda of the sales summary). Read-only aggregation view over
+	/// LJV_ATENDIMENTO, child of the filter record VResumoVendasFiltro.
+	/// </summary>
+	[System.Serializable()]
+	[Beltaro.Tools.BeltaroPublicationViewAttribute(IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional", PrimaryKeys="VResumoVendas_OperacaoVenda.EntityUniqueKey")]
+	[Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[Operação de Venda];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[true];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LJV_ATENDIMENTO];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
+	[System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="VResumoVendas_OperacaoVenda")]
+	public partial class VResumoVendas_OperacaoVenda : Beltaro.Data.Entity
+	{
+		// Reads the filter record with no criteria and makes it the parent of this row, as the module's other views do.
+		public void LoadParent(ConsResumoVendasUpsellDomainService context)
+		{
+			var arrayOfEntitySearch = new List<Beltaro.Tools.EntitySearch>();
+			string entitySearch = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(arrayOfEntitySearch);
+			this.VResumoVendasFiltro = context.GetVResumoVendasFiltroByEntitySearchNoAssociations(entitySearch, "").Select(r => r).FirstOrDefault();
+		}
+
+		public virtual List<object> GetFlatEntities()
+		{
+			return new List<object>() { this };
+		}
+
+		public virtual void ResetDetails()
+		{
+		}
+
+		/// <summary>The view's rows, aggregated by the database from the search's filter text over LJV_ATENDIMENTO.</summary>
+		public static IQueryable<VResumoVendas_OperacaoVenda> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
+		{
+			var source = context.LJV_ATENDIMENTO.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
+			// One row per sales operation of the attendances that were not cancelled; returns (LX_TIPO_ATENDIMENTO 2, inferred)
+			// subtract their items and value.
+			return source.Where(a => !a.ATENDIMENTO_CANCELADO)
+				.GroupBy(a => new { a.ID_OPERACAO_VENDA, a.LJV_OPERACAO_VENDA.COD_OPERACAO, a.LJV_OPERACAO_VENDA.DESC_OPERACAO })
+				.Select(g => new VResumoVendas_OperacaoVenda
+				{
+					IdOperacaoVenda = g.Key.ID_OPERACAO_VENDA,
+					CodOperacao = g.Key.COD_OPERACAO,
+					DescOperacao = g.Key.DESC_OPERACAO,
+					QtdeItemVendaMenosDevolucao = g.Sum(a => a.LX_TIPO_ATENDIMENTO == 2 ? -a.QTDE_MERCADORIA_SERVICO : a.QTDE_MERCADORIA_SERVICO),
+					ValorBruto = g.Sum(a => a.LX_TIPO_ATENDIMENTO == 2 ? 0 : a.VALOR_MERCADORIA_SERVICO),
+					ValorLiquidoVenda = g.Sum(a => a.LX_TIPO_ATENDIMENTO == 2 ? 0 : a.VALOR_TOTAL),
+					ValorLiquidoVendaMenosDevolucao = g.Sum(a => a.LX_TIPO_ATENDIMENTO == 2 ? -a.VALOR_TOTAL : a.VALOR_TOTAL)
+				});
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="CodCanalVenda", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Cód. Canal de Venda", Description="", Order=1, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA")]
+		public string CodCanalVenda { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="CodLoja", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Cód. Loja", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.COD_LOJA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.COD_LOJA")]
+		public string CodLoja { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="DataAtendimento", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Data Atendimento", Description="", Order=3, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTime];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.DATA_ATENDIMENTO];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.DATA_ATENDIMENTO")]
+		public System.DateTime DataAtendimento { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="DescCanalVenda", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Canal de Venda", Description="", Order=4, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.DESC_CANAL_VENDA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.DESC_CANAL_VENDA")]
+		public string DescCanalVenda { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="DescLoja", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Loja", Description="", Order=5, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.DESC_LOJA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.DESC_LOJA")]
+		public string DescLoja { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="IdBandeiraRede", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Bandeira", Description="", Order=6, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.ID_BANDEIRA_REDE];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.ID_BANDEIRA_REDE")]
+		public int? IdBandeiraRede { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="IdLjvCanalVenda", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Canal de Venda", Description="", Order=7, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.ID_LJV_CANAL_VENDA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.ID_LJV_CANAL_VENDA")]
+		public int IdLjvCanalVenda { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="IdLoja", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Loja", Description="", Order=8, AutoGenerateField=false, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.ID_LOJA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.ID_LOJA")]
+		public int IdLoja { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="IdOperacaoVenda", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Operação", Description="", Order=9, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.ID_OPERACAO_VENDA];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.ID_OPERACAO_VENDA")]
+		public int? IdOperacaoVenda { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="CodOperacao", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Cód. Operação", Description="", Order=10, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_OPERACAO_VENDA.COD_OPERACAO];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_OPERACAO_VENDA.COD_OPERACAO")]
+		public string CodOperacao { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="DescOperacao", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Operação", Description="", Order=11, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_OPERACAO_VENDA.DESC_OPERACAO];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_OPERACAO_VENDA.DESC_OPERACAO")]
+		public string DescOperacao { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="QtdeItemVendaMenosDevolucao", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Itens - Devoluções", Description="", Order=12, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[Sum];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO.QTDE_MERCADORIA_SERVICO];IsMeasure[true]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.QTDE_MERCADORIA_SERVICO")]
+		public decimal? QtdeItemVendaMenosDevolucao { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="ValorBruto", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Valor Bruto", Description="", Order=13, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[Sum];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO.VALOR_TOTAL];IsMeasure[true]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.VALOR_TOTAL")]
+		public decimal? ValorBruto { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="ValorLiquidoVenda", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Valor Líquido de Venda", Description="", Order=14, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[Sum];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[V_RESUMO_VENDAS.VALOR_LIQUIDO_VENDA];IsMeasure[true]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="V_RESUMO_VENDAS.VALOR_LIQUIDO_VENDA")]
+		public decimal? ValorLiquidoVenda { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="ValorLiquidoVendaMenosDevolucao", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Faturamento Líquido", Description="", Order=15, AutoGenerateField=true, GroupName="", ResourceType=null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[Sum];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[V_RESUMO_VENDAS.VALOR_LIQUIDO_VENDA_MENOS_DEVOLUCAO];IsMeasure[true]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="V_RESUMO_VENDAS.VALOR_LIQUIDO_VENDA_MENOS_DEVOLUCAO")]
+		public decimal? ValorLiquidoVendaMenosDevolucao { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="EntityParentUniqueKey", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		public System.Guid EntityParentUniqueKey { get; set; }
+
+		private System.Guid _entityUniqueKey;
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="EntityUniqueKey", EmitDefaultValue=true)]
+		[System.Xml.Serialization.XmlAttribute()]
+		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+		[System.ComponentModel.DataAnnotations.KeyAttribute()]
+		public System.Guid EntityUniqueKey
+		{
+			get { if (_entityUniqueKey.IsNullOrEmpty()) _entityUniqueKey = System.Guid.NewGuid(); return this._entityUniqueKey; }
+			set { if (this._entityUniqueKey != value) { this.ValidateProperty("EntityUniqueKey", value); this.RaiseDataMemberChanging("EntityUniqueKey"); this._entityUniqueKey = value; this.RaiseDataMemberChanged("EntityUniqueKey"); } }
+		}
+
+		private VResumoVendasFiltro _VResumoVendasFiltro;
+
+		[System.Runtime.Serialization.DataMemberAttribute(Name="VResumoVendasFiltro", EmitDefaultValue=true)]
+		[System.ServiceModel.DomainServices.Server.IncludeAttribute()]
+		[System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField=false)]
+		[System.Xml.Serialization.XmlIgnore()]
+		[System.Xml.Serialization.SoapIgnore()]
+		[System.ComponentModel.DataAnnotations.AssociationAttribute("FK_VResumoVendasFiltro_VResumoVendas_OperacaoVenda", "EntityParentUniqueKey", "EntityUniqueKey", IsForeignKey=true)]
+		public VResumoVendasFiltro VResumoVendasFiltro
+		{
+			get { return this._VResumoVendasFiltro; }
+			set { if (this._VResumoVendasFiltro != value) { this._VResumoVendasFiltro = value; this.RaisePropertyChanged("VResumoVendasFiltroList"); } }
+		}
+	}
+}
