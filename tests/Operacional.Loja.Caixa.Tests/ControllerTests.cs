@@ -217,6 +217,8 @@ namespace Operacional.Loja.Caixa.Tests
         [TestCase("BeltaroOperacionalLojaCaixaConsultaIntegracaoLojaOData/LjvCtrl", "rui", "pw2")]
         [TestCase("BeltaroOperacionalLojaCaixaValidacaoAtendimentoLoja/GetFiltro", "rui", "pw2")]
         [TestCase("BeltaroOperacionalLojaCaixaConferenciaAtendimento/GetLjvAtendimentoPgto", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixaLoja/GetLjvAtendimentoPgtoLoja", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixaLojaOData/LjvAtendimentoPgtoLoja", "rui", "pw2")]
         public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, user, password))
@@ -230,6 +232,119 @@ namespace Operacional.Loja.Caixa.Tests
 
             Assert.AreEqual(new long[] { 100, 101, 200 }, rows.Select(r => (long)r["IdCaixaLancamento"]).ToArray());
             Assert.AreEqual(new[] { true, true, false }, rows.Select(r => r["IdCtrlConferencia"].Type != JTokenType.Null).ToArray(), "only Day1's control has a cash check");
+        }
+
+        private static string ConferenciaLoja(params int[] tiposPgto) =>
+            "[{\"IdLoja\":" + Program.IdLoja + ",\"lstDatas\":[\"2024-03-04T00:00:00\"],\"lstTiposPgto\":[" + string.Join(",", tiposPgto) + "],\"TipoConferenciaCaixa\":1,\"lstCaixaCtrl\":[],\"lstTerminais\":[]}]";
+
+        /// <summary>Day1's sale has no sales check row, so only its cash check counts: the live withdrawal of 50 (the cancelled 30 is left out).</summary>
+        [Test]
+        public void ConferenciaCaixaLojaTotalsTheChosenDaysCashMovementsOfTheStore()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaCaixaConferenciaCaixaLoja/BuscarConferencias", "ana", "pw1", new StringContent(ConferenciaLoja(1, 99), Encoding.UTF8, "application/json")))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                var dia = JToken.Parse(body).Single();
+                Assert.AreEqual(new object[] { "04/03/2024", 0m, 50m }, new object[] { (string)dia["ChaveData"], (decimal)dia["ValorTotalVenda"], (decimal)dia["ValorTotalMovimentoCaixa"] });
+                Assert.IsEmpty(dia["ConferenciaVendasLojaList"]);
+                var caixa = dia["ConferenciaCaixasLojaList"].Single();
+                Assert.AreEqual(new[] { "Lanc 0" }, caixa["ConferenciaCaixaLancamentoLojaList"].Select(l => (string)l["Historico"]).ToArray());
+                Assert.AreEqual(50m, (decimal)caixa["TotalDebito"]);
+            }
+        }
+
+        [Test]
+        public void ConferenciaCaixaLojaFeedServesAStorePaymentByKey()
+        {
+            var row = Get("BeltaroOperacionalLojaCaixaConferenciaCaixaLojaOData/LjvAtendimentoPgtoLoja(5000L)").Single();
+
+            Assert.AreEqual(new object[] { "A1", "Dinheiro", 80m, "L100" }, new object[] { (string)row["NumeroAtendimento"], (string)row["DescTipoPgto"], (decimal)row["Valor"], ((string)row["CodLoja"]).Trim() });
+            Assert.AreEqual(JTokenType.Null, row["IdCtrlConferencia"].Type, "Day1 has no sales check row");
+        }
+
+        /// <summary>
+        /// Closes (tipo 1) or reopens (tipo 2) Day2's sales check of cash payments for one checked payment, on a check row the
+        /// test adds and removes; no financial implementation can be had, so the group fails: the answer names its payment
+        /// type and the check row and day control get the statuses the screen gives a failed group.
+        /// </summary>
+        private static void PostsTheCheckGroup(string action, int tipoConferencia, byte statusPagamento, string erro, byte statusConferencia, byte statusControle)
+        {
+            int idConferencia;
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                var conf = db.LJV_CTRL_CONFERENCIA.Add(new Beltaro.Operacional.BM.LJV_CTRL_CONFERENCIA { ID_BELTARO = 1, ID_CONTROLE = 2, LX_ID_TIPO_PGTO = 1, DATA_MOV = Program.Day2, LX_TIPO_CTRL_TIPO_PGTO = 1, LX_STATUS_CONFERENCIA = 2, LX_TIPO_CONFERENCIA = 1 });
+                db.SaveChanges();
+                idConferencia = conf.ID_CTRL_CONFERENCIA;
+            }
+            try
+            {
+                var parametros = "[{\"IdBeltaroConf\":1,\"IdCtrlConferencia\":" + idConferencia + ",\"IdLoja\":" + Program.IdLoja + ",\"Data\":\"2024-03-05T00:00:00\",\"LxIdTipoPgto\":1,\"IdControle\":2," +
+                    "\"TipoConferenciaCaixa\":" + tipoConferencia + ",\"LxStatusConferencia\":2,\"ObsConferencia\":\"conferido\",\"lstAtendimentoPgto\":[{\"IdAtendimentoPgto\":999999,\"LxStatusConferencia\":" + statusPagamento + ",\"Cancelado\":false}]," +
+                    "\"lstAtendimentoPgtoAlteracao\":[],\"lstAtendimentoItem\":[],\"lstCaixaLancamento\":[]}]";
+                using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaCaixaConferenciaCaixaLoja/" + action, "ana", "pw1", new StringContent(parametros, Encoding.UTF8, "application/json")))
+                {
+                    var body = response.Content.ReadAsStringAsync().Result;
+                    Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                    StringAssert.StartsWith(erro, (string)JToken.Parse(body));
+                    StringAssert.EndsWith("\nDinheiro", (string)JToken.Parse(body));
+                }
+                using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                {
+                    var conf = db.LJV_CTRL_CONFERENCIA.Single(c => c.ID_CTRL_CONFERENCIA == idConferencia);
+                    Assert.AreEqual(new object[] { statusConferencia, "conferido", true }, new object[] { conf.LX_STATUS_CONFERENCIA, conf.OBS_CONFERENCIA, !string.IsNullOrEmpty(conf.OBS_INTEGRACAO) });
+                    Assert.AreEqual(statusControle, db.LJV_CTRL.Single(c => c.ID_CONTROLE == 2).LX_STATUS_OPERACAO);
+                }
+            }
+            finally
+            {
+                using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                {
+                    db.LJV_CTRL_CONFERENCIA.Remove(db.LJV_CTRL_CONFERENCIA.Single(c => c.ID_CTRL_CONFERENCIA == idConferencia));
+                    db.LJV_CTRL.Single(c => c.ID_CONTROLE == 2).LX_STATUS_OPERACAO = 1;
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        /// <summary>A checked payment whose posting fails leaves its check divergent (3) and the day control integrated (4).</summary>
+        [Test]
+        public void ConferenciaCaixaLojaMarksTheCheckDivergentWhenFinanceCannotPostIt() =>
+            PostsTheCheckGroup("IntegracaoFinanceira", 1, 2, "Ocorreu um erro ao fechar movimento", 3, 4);
+
+        /// <summary>A reopened payment whose reversal fails keeps its check integrated (4) and the day control back at sales closed (2).</summary>
+        [Test]
+        public void ConferenciaCaixaLojaKeepsTheCheckIntegratedWhenFinanceCannotReverseIt() =>
+            PostsTheCheckGroup("EstornoFinanceiro", 2, 1, "Ocorreu um erro ao reabrir movimento", 4, 2);
+
+        /// <summary>A payment's changes are those of that payment only (a change of no payment, which the test adds too, is left out).</summary>
+        [Test]
+        public void ConferenciaCaixaLojaFeedServesOnlyThePaymentsOwnChanges()
+        {
+            var ids = new int[2];
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                var propria = db.LJV_ATENDIMENTO_PGTO_ALTERACAO.Add(new Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO_ALTERACAO { ID_ATENDIMENTO_PGTO = 5000, LX_ID_TIPO_PGTO = 1, LX_ID_TIPO_PGTO_NOVO = 1, VALOR = 80, MOTIVO_ALTERACAO = "troca", USUARIO_ALTERACAO = "ana" });
+                var outra = db.LJV_ATENDIMENTO_PGTO_ALTERACAO.Add(new Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO_ALTERACAO { LX_ID_TIPO_PGTO = 1, VALOR = 5, MOTIVO_ALTERACAO = "outra", USUARIO_ALTERACAO = "ana" });
+                db.SaveChanges();
+                ids[0] = propria.ID_ATENDIMENTO_PGTO_ALTERACAO;
+                ids[1] = outra.ID_ATENDIMENTO_PGTO_ALTERACAO;
+            }
+            try
+            {
+                var rows = Get("BeltaroOperacionalLojaCaixaConferenciaCaixaLojaOData/LjvAtendimentoPgtoLoja(5000L)/LjvAtendimentoPgtoLojaAlteracaoList");
+
+                Assert.AreEqual(new[] { "troca Dinheiro" }, rows.Select(r => (string)r["MotivoAlteracao"] + " " + (string)r["DescTipoPgto"]).ToArray());
+            }
+            finally
+            {
+                using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                {
+                    foreach (var alteracao in db.LJV_ATENDIMENTO_PGTO_ALTERACAO.Where(a => ids.Contains(a.ID_ATENDIMENTO_PGTO_ALTERACAO)).ToList())
+                        db.LJV_ATENDIMENTO_PGTO_ALTERACAO.Remove(alteracao);
+                    db.SaveChanges();
+                }
+            }
         }
     }
 }

@@ -15,6 +15,7 @@ using Validacao = Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja;
 using Deposito = Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa;
 using Quebra = Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa;
 using IntegracaoCaixa = Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja;
+using ConferenciaLoja = Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja;
 
 namespace Operacional.Loja.Caixa.Tests
 {
@@ -172,6 +173,19 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(0m, caixa.TotalCredito);
             Assert.AreEqual(50m, caixa.TotalDebito);
             Assert.AreEqual(new[] { "Lanc 0 50" }, caixa.ConferenciaCaixaLancamentoLojaList.Select(l => l.Historico + " " + l.Debito.Value.ToString("0")).ToArray());
+        }
+
+        /// <summary>The period's checks not yet posted give the store to choose, with its days and payment types.</summary>
+        [Test]
+        public void ConferenciaCaixaLojaOffersTheStoresDaysAndPaymentTypesToCheck()
+        {
+            var json = "[{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataInicial\",\"Value\":\"2024-03-01\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-31\"},{\"Field\":\"TipoConferenciaCaixa\",\"Value\":1}]";
+            var filtro = new ConferenciaLoja.ConferenciaCaixaLojaDomainService(Program.Headers()).GetFiltroByEntitySearch(Search(typeof(ConferenciaLoja.Filtro), json)).Single();
+
+            var loja = filtro.LojasSelecionarList.Single();
+            Assert.AreEqual("L100", loja.CodLoja.Trim());
+            Assert.AreEqual(new DateTime?[] { Program.Day1 }, loja.LojasDataSelecionarList.Select(d => d.Data).ToArray());
+            Assert.AreEqual(new[] { "1 Dinheiro" }, loja.LojaTipoPgtoSelecionarList.Select(t => t.LxIdTipoPgto + " " + t.TipoPagamento).ToArray());
         }
     }
 }

@@ -1,5 +1,6 @@
 namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 {
+    using System;
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
     using System.ComponentModel.DataAnnotations;
@@ -12,7 +13,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	#region ConferenciaCaixaLancamentoLoja
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaCaixaLancamentoLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -58,7 +59,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// Insert check for ConferenciaCaixaLancamentoLoja with AuthorizationType.Inserir; the steps
 	/// match the update check.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaCaixaLancamentoLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -79,7 +80,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// Delete check for ConferenciaCaixaLancamentoLoja with AuthorizationType.Excluir.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaCaixaLancamentoLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -100,7 +101,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// Query check for ConferenciaCaixaLancamentoLoja with AuthorizationType.Pesquisar.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaCaixaLancamentoLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -124,7 +125,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	#region ConferenciaCaixasLoja
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaCaixasLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -149,7 +150,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaCaixasLoja insert check with AuthorizationType.Inserir.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaCaixasLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -170,7 +171,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaCaixasLoja delete check with AuthorizationType.Excluir.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaCaixasLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -191,7 +192,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaCaixasLoja query check with AuthorizationType.Pesquisar.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaCaixasLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -215,7 +216,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	#region ConferenciaTotais
 
 	///Enums e classes necessárias para invocar as permissões (filtros)
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaTotaisUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	/// <summary>
@@ -240,7 +241,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaTotais insert check with AuthorizationType.Inserir.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaTotaisInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -261,7 +262,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaTotais delete check with AuthorizationType.Excluir.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaTotaisDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
@@ -282,7 +283,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	/// <summary>
 	/// ConferenciaTotais query check with AuthorizationType.Pesquisar.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 	public class ConferenciaTotaisQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)

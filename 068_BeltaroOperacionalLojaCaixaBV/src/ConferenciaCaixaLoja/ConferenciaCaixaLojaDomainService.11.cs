@@ -7,8 +7,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using TransacoesFinanceiro = Beltaro.Financeiro.BM.Transacoes;
-using TransacoesOperacional = Beltaro.Operacional.BM.Transacoes;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using Beltaro.Framework.BV;

@@ -14,11 +14,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
     {
         #region Fields
         #region Constants
-        /// <summary>
-        /// Cell limit for the Excel exports: when rows times browsable columns reaches this value,
-        /// the paginated export is used instead of one base64 xlsx built in memory.
-        /// </summary>
-        private const int maxObjectExcelReturned = 2300000;
         #endregion
         #endregion
 

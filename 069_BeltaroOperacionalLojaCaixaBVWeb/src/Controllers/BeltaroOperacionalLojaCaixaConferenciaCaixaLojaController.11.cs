@@ -17,10 +17,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
     /// </summary>
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaLojaController : ApiController
     {
-        /// <summary>
-        /// Property define the maximun object that can be sent to Excel
-        /// </summary>
-        private const int maxObjectExcelReturned = 2300000;
 
         /// <summary>
         /// Returns a list of LojaPeriodoSelecionar.

@@ -22,11 +22,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaLojaController : ApiController
     {
         #region Atributos
-		/// <summary>
-		/// Upper bound on cells (rows times browsable columns) for building an Excel export in one
-		/// pass; larger exports go through the paginated exporter.
-		/// </summary>
-		private const int maxObjectExcelReturned = 2300000;
         
         #endregion
 

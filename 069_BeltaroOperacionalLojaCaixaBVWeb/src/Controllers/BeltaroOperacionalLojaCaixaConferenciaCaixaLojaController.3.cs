@@ -14,8 +14,6 @@ using System.Web.Http;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {
-    [RoutePrefix("BeltaroOperacionalLojaCaixaConferenciaCaixaLoja")]
-    [BreezeController]
     [ODataBasicAuthenticationFilter]
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaLojaController : ApiController
     {

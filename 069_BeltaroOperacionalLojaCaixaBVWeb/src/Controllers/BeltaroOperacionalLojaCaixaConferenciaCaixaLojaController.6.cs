@@ -18,7 +18,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaLojaController : ApiController
     {
-        private const int maxObjectExcelReturned = 2300000;
 
         [Route("BuscarParametros")]
         [HttpGet]

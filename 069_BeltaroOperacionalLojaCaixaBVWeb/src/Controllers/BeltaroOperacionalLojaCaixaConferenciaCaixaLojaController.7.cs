@@ -21,12 +21,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaLojaController : ApiController
     {
-        /// <summary>
-        /// Upper bound on exported cells (rows times visible columns), not rows; at or above it the
-        /// Excel export switches to the paginated writer that returns a file path instead of inline
-        /// Base64 content. With 10 visible columns, 230000 rows already reach the limit.
-        /// </summary>
-        const int maxObjectExcelReturned = 2300000;
 
         [BeltaroOperacionalLojaCaixaConferenciaCaixaLojaControllerAuthorize]
         [Route("GetLojasSelecionarByEntitySearchNoAssociations")]

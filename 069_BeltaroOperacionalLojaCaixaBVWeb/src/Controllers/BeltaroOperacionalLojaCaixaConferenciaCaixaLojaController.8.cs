@@ -22,12 +22,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaLojaController : ApiController
     {
         #region Atributos
-        /// <summary>
-        /// This is a ceiling on the estimated cell count (rows times browsable columns) for a
-        /// single in-memory Excel export. At or above it, the export methods switch to the
-        /// paginated writer.
-        /// </summary>
-        private const int maxObjectExcelReturned = 2300000;
         #endregion Atributos
 
         #region Métodos
@@ -272,7 +266,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                 {
                     // details is a dash-separated list, and empty segments are dropped, so "A--B"
                     // yields two names.
-                    conferenciatotais.FillDetails(repository.Context, details: details.Split(('-'), StringSplitOptions.RemoveEmptyEntries));
+                    conferenciatotais.FillDetails(repository.Context, viewNames: details.Split(('-'), StringSplitOptions.RemoveEmptyEntries));
                 }
             }
             return lsResult.AsQueryable();

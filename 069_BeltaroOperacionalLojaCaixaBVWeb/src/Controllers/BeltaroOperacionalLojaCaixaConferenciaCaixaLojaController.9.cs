@@ -21,11 +21,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 {
     public partial class BeltaroOperacionalLojaCaixaConferenciaCaixaLojaController : ApiController
     {
-        /// <summary>
-        /// This caps the number of cells (rows times visible columns) that an export builds as one
-        /// in-memory workbook. At or above it, the exports switch to the paginated writer.
-        /// </summary>
-        private const int maxObjectExcelReturned = 2300000;
 
         #region LjvCaixaLancamentoLojaController
 
