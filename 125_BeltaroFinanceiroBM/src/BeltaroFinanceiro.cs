@@ -248,6 +248,9 @@ namespace Beltaro.Financeiro.BM
             modelBuilder.Entity<FIN_CONTA_MOV>();
             modelBuilder.Entity<FIN_PAGAR_CHEQUE>();
             modelBuilder.Entity<FIN_PAGAR_DOC>();
+            // Changed in a batch by the payables analytic screen (Adm.Fin.Consulta).
+            modelBuilder.Entity<FIN_PAGAR_PARCELA>();
+            modelBuilder.Entity<FIN_AVISO_CREDITO>();
             modelBuilder.Entity<FIN_IMPORTACAO_BOTICARIO>();
             modelBuilder.Entity<MVD_DOCUMENTO_TIPO>();
             // Read by the treasury dashboard (Adm.Fin.Consulta).

@@ -149,6 +149,9 @@ namespace Beltaro.Financeiro.View.BM
             modelBuilder.Entity<FIN_ADM_CARTAO>();
             modelBuilder.Entity<TBC_PFJ>();
             modelBuilder.Entity<FIN_CONSULTA_PAGAR_ANALITICO>();
+            modelBuilder.Entity<FIN_RECEBER_PARCELA>();
+            modelBuilder.Entity<FIN_RECEBER_CARTAO_PARCELA>();
+            modelBuilder.Entity<FIN_MOVIMENTO_LOJA>();
             base.OnModelCreating(modelBuilder);
         }
     }

@@ -16,7 +16,7 @@ namespace Adm.Fin.Consulta.Tests
     /// store's branch in the operational one, a goals scenario with a two-day store target (10,000 then 0), the store's realized sales of
     /// the first day (8,500 for 85 items), a seller with 40% of that day's target who sold 3,000, three payables and three receivables
     /// of the analytic views (an open and a settled title of tenant 1, one of tenant 2 each), the dashboard cash account's movements
-    /// (500 in on the first day, 200 out on the second) and three card operators (two on one brand).
+    /// (500 in on the first day, 200 out on the second), three card operators (two on one brand) and three store statement rows.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -81,6 +81,12 @@ namespace Adm.Fin.Consulta.Tests
                 foreach (var link in links)
                     fin.FIN_ADM_CARTAO.Add(new Beltaro.Financeiro.View.BM.FIN_ADM_CARTAO { ID_BELTARO = 1, ID_ADM_CARTAO = link.Id, DESC_ADM_CARTAO = link.Rede.DESC_TEF_REDE + " " + link.Bandeira.DESC_TEF_BANDEIRA,
                         FIN_TEF_REDE_BANDEIRA = new Beltaro.Financeiro.View.BM.FIN_TEF_REDE_BANDEIRA { ID_TEF_REDE_BANDEIRA = link.Id, FIN_TEF_BANDEIRA = link.Bandeira, LJV_TEF_REDE = link.Rede } });
+                fin.SaveChanges();
+                // The store statement's rows: branch 10's sale A1 of the first day (100 sold, 100 received) and A2 of the second (50 sold,
+                // 40 received), tenant 2's sale A3.
+                foreach (var mov in new[] { "1|10|A1|0|100|100", "1|10|A2|1|50|40", "2|20|A3|0|70|70" }.Select(c => c.Split('|')))
+                    fin.FIN_MOVIMENTO_LOJA.Add(new Beltaro.Financeiro.View.BM.FIN_MOVIMENTO_LOJA { ID_BELTARO = int.Parse(mov[0]), ID_FILIAL_PFJ = int.Parse(mov[1]), CODIGO_FILIAL = "F" + mov[1],
+                        NUMERO_ATENDIMENTO = mov[2], EMISSAO = Day1.AddDays(int.Parse(mov[3])), LX_TIPO_PGTO_LOJA = 1, VALOR_VENDA = decimal.Parse(mov[4]), VALOR_FINANCEIRO = decimal.Parse(mov[5]) });
                 fin.SaveChanges();
             }
             using (var db = new BeltaroOperacional())

@@ -6,6 +6,9 @@ using System.Net.Http;
 using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber;
+using Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber;
+using Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja;
+using Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar;
 using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar;
 using Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa;
 using Beltaro.Adm.Fin.Consulta.BV.Dashboard;
@@ -281,6 +284,147 @@ namespace Adm.Fin.Consulta.Tests
             Assert.AreEqual(new[] { "P701" }, rows.Select(r => (string)r["NrDocumento"]).ToArray());
         }
 
+        [Test]
+        public void ConsultaAnaliticaContaReceberDomainServiceListsTheReceivablesOfTheSearchedBranch()
+        {
+            var rows = new ConsultaAnaliticaContaReceberDomainService(Program.Headers()).GetFinReceberAnaliticoByEntitySearch(Search("FinReceberAnalitico", "IdFilialPfj", 10)).ToList();
+
+            Assert.AreEqual(new[] { "R601" }, rows.Select(r => r.NrDocumento).ToArray());
+            Assert.AreEqual(700m, rows[0].ValorEmAberto);
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContaReceberDomainServiceMatchesTheBranchesPickedByNameAndNoneForAnUnknownName()
+        {
+            var service = new ConsultaAnaliticaContaReceberDomainService(Program.Headers());
+
+            Assert.AreEqual(new[] { "R602" }, service.GetFinReceberAnaliticoByEntitySearch(Search("FinReceberAnalitico", "NomeFilial", "'Filial Norte'")).Select(r => r.NrDocumento).ToArray());
+            Assert.IsEmpty(service.GetFinReceberAnaliticoByEntitySearch(Search("FinReceberAnalitico", "NomeFilial", "'Filial Inexistente'")).ToList(), "a name of no branch filters everything out");
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContaReceberControllerListsTheCallersOpenReceivables()
+        {
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaConsultaAnaliticaContaReceber/GetFinReceberAnaliticoByEntitySearchNoAssociations?jEntitySearch=" +
+                Uri.EscapeDataString("[{\"Field\":\"IndicaEmAberto\",\"Value\":true}]")));
+
+            Assert.AreEqual(new[] { "R601" }, rows.Select(r => (string)r["NrDocumento"]).ToArray(), "the settled 602 and tenant 2's 603 are left out");
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContaReceberDataSourceFeedsTheReportWithTheFilteredBranch()
+        {
+            var rows = Fetch(new ConsultaAnaliticaContaReceberDataSource(), "GetLocalFinReceberAnalitico", "[{\"Field\":\"IdFilialPfj\",\"Value\":11}]");
+
+            Assert.AreEqual(new[] { 602 }, rows.Select(r => (int)r["IdDocumento"]).ToArray());
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContaReceberControllerMovesTheDueDateOfTheSelectedInstalmentsButNotBeforeTheirIssue()
+        {
+            int id;
+            using (var fin = new Beltaro.Financeiro.View.BM.BeltaroFinanceiro())
+            {
+                var parcela = fin.FIN_RECEBER_PARCELA.Add(new Beltaro.Financeiro.View.BM.FIN_RECEBER_PARCELA { ID_BELTARO = 1, VENCIMENTO = Program.Day2, VENCIMENTO_REAL = Program.Day2 });
+                fin.SaveChanges();
+                id = parcela.ID_RECEBER_PARCELA;
+            }
+            Func<DateTime, JObject> move = day => JObject.Parse(Send(HttpMethod.Post, "BeltaroAdmFinConsultaConsultaAnaliticaContaReceber/AlteracaoEmLote?dataVencimento=" + day.ToString("yyyy-MM-dd"),
+                new StringContent("[{\"IdOperacaoFinalidade\":5000998,\"IdDocumento\":" + id + ",\"Emissao\":\"2024-03-04T00:00:00\",\"NrDocumento\":\"R601\",\"Parcela\":\"1\"}]", System.Text.Encoding.UTF8, "application/json")));
+
+            var refused = move(new DateTime(2024, 3, 1));
+            Assert.IsFalse((bool)refused["Sucesso"]);
+            Assert.AreEqual(new[] { "-> Nº Documento: R601 | Parcela: 1 | Emissão: 04/03/2024" }, refused["DocSelecionadosComErroAoAlterar"].Select(d => (string)d).ToArray());
+            var moved = move(new DateTime(2024, 3, 20));
+            Assert.IsTrue((bool)moved["Sucesso"], (string)moved["Mensagem"]);
+            Assert.AreEqual(1, (int)moved["QtdRegistrosAlterados"]);
+            using (var fin = new Beltaro.Financeiro.View.BM.BeltaroFinanceiro())
+                Assert.AreEqual(new DateTime(2024, 3, 20), fin.FIN_RECEBER_PARCELA.Single(p => p.ID_RECEBER_PARCELA == id).VENCIMENTO_REAL);
+        }
+
+        [Test]
+        public void ExtratoMovimentacaoFinanceiraLojaDomainServiceKeepsTheSearchedPeriodAndOnlyTheDifferencesWhenAsked()
+        {
+            var service = new ExtratoMovimentacaoFinanceiraLojaDomainService(Program.Headers());
+
+            Assert.AreEqual(new[] { "A1", "A2" }, service.GetFinMovimentoLoja().Select(r => r.NumeroAtendimento).OrderBy(a => a).ToArray(), "tenant 2's A3 is left out");
+            Assert.AreEqual(new[] { "A2" }, service.GetFinMovimentoLojaByEntitySearch(Search("FinMovimentoLoja", "DataInicial", Program.Day2)).Select(r => r.NumeroAtendimento).ToArray());
+            Assert.AreEqual(new[] { "A1" }, service.GetFinMovimentoLojaByEntitySearch(Search("FinMovimentoLoja", "DataFinal", Program.Day1)).Select(r => r.NumeroAtendimento).ToArray(), "the last day counts whole");
+            var diferencas = service.GetFinMovimentoLojaByEntitySearch(Search("FinMovimentoLoja", "SomenteDiferenca", true)).ToList();
+            Assert.AreEqual(new[] { "A2" }, diferencas.Select(r => r.NumeroAtendimento).ToArray(), "A1 sold and received the same");
+            Assert.IsTrue(diferencas[0].SomenteDiferenca);
+        }
+
+        [Test]
+        public void ExtratoMovimentacaoFinanceiraLojaControllerSearchesTheStatementOfABranch()
+        {
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLoja/GetFinMovimentoLojaByEntitySearchNoAssociations?jEntitySearch=" +
+                Uri.EscapeDataString("[{\"Field\":\"FIN_MOVIMENTO_LOJA.NUMERO_ATENDIMENTO\",\"Value\":\"A2\"}]")));
+
+            Assert.AreEqual(new[] { 50m }, rows.Select(r => (decimal)r["ValorVenda"]).ToArray());
+            Assert.AreEqual(new[] { "F10" }, JArray.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLoja/GetAllLookUpTbcFilial")).Select(r => ((string)r["CodigoFilial"]).Trim()).Where(c => c == "F10").ToArray());
+        }
+
+        [Test]
+        public void ExtratoMovimentacaoFinanceiraLojaFeedListsTheCallersStatement()
+        {
+            var body = JObject.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLojaOData/FinMovimentoLoja"));
+
+            Assert.AreEqual(new[] { "A1", "A2" }, body["value"].Select(r => (string)r["NumeroAtendimento"]).OrderBy(a => a).ToArray());
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContasPagarDomainServiceListsThePayablesOfTheSearchedBranch()
+        {
+            var rows = new ConsultaAnaliticaContasPagarDomainService(Program.Headers()).GetFinPagarAnaliticoByEntitySearch(Search("FinPagarAnalitico", "IdFilialPfj", 10)).ToList();
+
+            Assert.AreEqual(new[] { "T501" }, rows.Select(r => r.NrDocumento).ToArray());
+            Assert.AreEqual(900m, rows[0].ValorEmAberto);
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContasPagarControllerListsTheCallersSettledPayables()
+        {
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaConsultaAnaliticaContasPagar/GetFinPagarAnaliticoByEntitySearchNoAssociations?jEntitySearch=" +
+                Uri.EscapeDataString("[{\"Field\":\"IndicaBaixado\",\"Value\":true}]")));
+
+            Assert.AreEqual(new[] { "T502" }, rows.Select(r => (string)r["NrDocumento"]).ToArray());
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContasPagarFeedListsTheCallersPayables()
+        {
+            var body = JObject.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaConsultaAnaliticaContasPagarOData/FinPagarAnalitico"));
+
+            Assert.AreEqual(new[] { "T501", "T502" }, body["value"].Select(r => (string)r["NrDocumento"]).OrderBy(d => d).ToArray(), "tenant 2's 503 is left out");
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContasPagarDataSourceFeedsTheReportWithTheFilteredBranch()
+        {
+            var rows = Fetch(new ConsultaAnaliticaContasPagarDataSource(), "GetLocalFinPagarAnalitico", "[{\"Field\":\"IdFilialPfj\",\"Value\":11}]");
+
+            Assert.AreEqual(new[] { 502 }, rows.Select(r => (int)r["IdDocumento"]).ToArray());
+        }
+
+        [Test]
+        public void ConsultaAnaliticaContasPagarControllerMovesTheDueDateOfTheSelectedInstalment()
+        {
+            int id;
+            using (var fin = new Beltaro.Financeiro.BM.BeltaroFinanceiro())
+            {
+                var parcela = fin.FIN_PAGAR_PARCELA.Add(new Beltaro.Financeiro.BM.FIN_PAGAR_PARCELA { ID_BELTARO = 1, VENCIMENTO = Program.Day2, VENCIMENTO_REAL = Program.Day2 });
+                fin.SaveChanges();
+                id = parcela.ID_PAGAR_PARCELA;
+            }
+            var moved = JObject.Parse(Send(HttpMethod.Post, "BeltaroAdmFinConsultaConsultaAnaliticaContasPagar/AlteracaoEmLote?dataVencimento=2024-03-25",
+                new StringContent("[{\"IdOperacaoFinalidade\":5000998,\"IdDocumento\":" + id + ",\"Emissao\":\"2024-03-04T00:00:00\",\"NrDocumento\":\"T501\",\"Parcela\":\"1\"}]", System.Text.Encoding.UTF8, "application/json")));
+
+            Assert.AreEqual(1, (int)moved["registrosAlterados"], moved.ToString());
+            using (var fin = new Beltaro.Financeiro.BM.BeltaroFinanceiro())
+                Assert.AreEqual(new DateTime(2024, 3, 25), fin.FIN_PAGAR_PARCELA.Single(p => p.ID_PAGAR_PARCELA == id).VENCIMENTO_REAL);
+        }
+
         [TestCase("ana", "wrong")]
         [TestCase("rui", "pw2")]
         public void DashboardMetasControllerRefusesACallerWithoutValidCredentialsOrPermission(string user, string password)
@@ -294,6 +438,9 @@ namespace Adm.Fin.Consulta.Tests
         {
             Assert.Throws<DomainException>(() => new DashboardFinanceiroDomainService(Program.Headers("rui", "pw2")).GetTbcFilial().ToList());
             Assert.Throws<DomainException>(() => new DashboardContaPagarDomainService(Program.Headers("rui", "pw2")).GetFinPagarAnalitico().ToList());
+            Assert.Throws<DomainException>(() => new ConsultaAnaliticaContaReceberDomainService(Program.Headers("rui", "pw2")).GetFinReceberAnaliticoByEntitySearch(null).ToList());
+            Assert.Throws<DomainException>(() => new ConsultaAnaliticaContasPagarDomainService(Program.Headers("rui", "pw2")).GetFinPagarAnalitico().ToList());
+            Assert.Throws<DomainException>(() => new ExtratoMovimentacaoFinanceiraLojaDomainService(Program.Headers("rui", "pw2")).GetFinMovimentoLoja().ToList());
             var error = Assert.Throws<DomainException>(() => new DashboardMetasDomainService(Program.Headers("rui", "pw2")).GetWFinMetas().ToList());
             StringAssert.Contains("'rui'", error.Message);
         }

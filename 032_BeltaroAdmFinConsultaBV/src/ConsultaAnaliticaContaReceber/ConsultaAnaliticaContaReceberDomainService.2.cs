@@ -5,6 +5,7 @@ using System.Data.Entity.Core.Objects;
 using System.Collections.Generic;
 using Beltaro.Financeiro.View.BM;
 using Beltaro.Tools;
+using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 

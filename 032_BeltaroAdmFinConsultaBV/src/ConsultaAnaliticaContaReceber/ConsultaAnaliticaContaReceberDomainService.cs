@@ -13,11 +13,13 @@ using System.Data;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
+using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber;
 using Beltaro.Financeiro.View.BM;
 using Beltaro.Financeiro.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions;
+using BeltaroFinanceiro = Beltaro.Financeiro.View.BM.BeltaroFinanceiro;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
 {
@@ -371,7 +373,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
                             string uniqueKey = string.Join(":::", keys.Select(p => entry.Entity.GetPropertyValue(p)));
 
                             if (!uniqueKey.IsNullOrEmpty())
-                                _keyMappings.Add(new DataKeyMapping() { EntityTypeName = entityType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : uniqueKey, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? dicuniqueKeys[entry.Entity] : uniqueKey });
+                                _keyMappings.Add(new DataKeyMapping() { EntityTypeName = entityType.FullName, RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : uniqueKey, TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)dicuniqueKeys[entry.Entity] : uniqueKey });
                         }
                     }
                     // Completing the scope here, inside the success branch, is what commits the

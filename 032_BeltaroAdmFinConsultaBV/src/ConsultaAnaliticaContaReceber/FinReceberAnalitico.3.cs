@@ -17,14 +17,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
         /// type as Object, so composition finds it by the ImplementationName metadata, which must
         /// keep matching the full type name if the class or namespace is renamed.
         /// </summary>
-        [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[FinReceberAnalitico];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];" +
-     @"ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[FIN_RECEBER_ANALITICO];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
-    [Serializable]
-    [DataContract(IsReference = false, Name = "FinReceberAnalitico")]
-    [BeltaroPublicationView(PrimaryKeys = "FinReceberAnalitico.EntityUniqueKey", IsUpdatable = false, EdmName = "Beltaro.Financeiro.View.BM.BeltaroFinanceiro")]
-    [Export(typeof(Object))]
-    [ExportMetadata("ImplementationName", "Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.FinReceberAnalitico")]
-    public class FinReceberAnalitico : Entity
+    public partial class FinReceberAnalitico : Entity
     {    
         #region Primitive Properties
 
@@ -507,32 +500,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
         #endregion Associations
 
         #region Attributes        
-        /// <summary>
-        /// These auto-properties raise no change notifications and have no serialization
-        /// attributes. They are targets of the card lookup mapping, and their names must stay as
-        /// the LookUpInfo strings spell them.
-        /// </summary>
-        public string Adquirente { get; set; }        
-        public string Bandeira { get; set; }        
-        public Nullable<int> IdAdmCartao { get; set; }        
-        public string Parcela { get; set; }        
-        public DateTime Vencimento { get; set; }    
-        private DateTime? _VencimentoAte;
-        private DateTime? _VencimentoDe;
-        private DateTime _VencimentoReal;
-        private bool? _VisaoRateio;
-        private string _TotalQTParcelas;
-        private string _IdCodTefBandeira;
-        private string _LxCodTefRede;
-        private string _StatusCCVenda;
-        private string _StatusCCFinanceiro;
-        private bool _IndicaNaoCancelado;
-        private string _CodAdmCartao;
-        private string _ContaDespesaTaxaCartao;
-        private decimal? _ValorTotalCancelado;
-        private decimal? _ValorCancelado;
-        private string _Observacao;
-        private Guid _entityUniqueKey;
         #endregion Attributes
     }
     #endregion FinReceberAnalitico class

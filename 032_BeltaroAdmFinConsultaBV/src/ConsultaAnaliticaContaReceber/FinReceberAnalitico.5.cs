@@ -16,12 +16,6 @@ using System.Data.Entity.Core.Objects;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
 {
-	[BeltaroPublicationView(PrimaryKeys="FinReceberAnalitico.EntityUniqueKey", IsUpdatable = false, EdmName = "Beltaro.Financeiro.View.BM.BeltaroFinanceiro")]
-	[FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[FinReceberAnalitico];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[FIN_RECEBER_ANALITICO];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
-	[Serializable]
-	[DataContract(Name = @"FinReceberAnalitico", IsReference = false)]
-	[Export(typeof(object))]
-	[ExportMetadata("ImplementationName", @"Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.FinReceberAnalitico")]
 	public partial class FinReceberAnalitico : Entity
 	{
 		/// <summary>
@@ -86,7 +80,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
 			// set by an earlier one, and a filter absent from every item keeps the default
 			// declared above (null, 0 or false). Those defaults are what the procedure receives as
 			// "not filtered".
-			if(entitySearchList.Count > 0)
+			if(entitySearchList != null && entitySearchList.Count > 0)
 			{
 				foreach(EntitySearch item in entitySearchList)
 				{

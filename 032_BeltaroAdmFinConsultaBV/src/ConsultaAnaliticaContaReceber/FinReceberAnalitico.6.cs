@@ -3,6 +3,7 @@
 // Data Model FIN_RECEBER_ANALITICO
 namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber {
 	using Beltaro.Tools;
+	using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber;
 	using Beltaro.Data;
 	using System.Linq.Expressions;
 	using System.Linq;

@@ -5,6 +5,7 @@ using Beltaro.LinqExtensions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Adm.Fin.Consulta.BV.Rules;
+using LookUpTbcFilialMatrizContabil = Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.LookUpTbcFilialMatrizContabil;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar
 {

@@ -21,6 +21,10 @@ using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Financeiro.BM;
 using Beltaro.Financeiro.View.BM;
 using Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber;
+using Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber;
+using LookUpCtbCentroResultado = Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.LookUpCtbCentroResultado;
+using BeltaroFinanceiro = Beltaro.Financeiro.View.BM.BeltaroFinanceiro;
+using EntityState = System.Data.Entity.EntityState;
 
 namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
 {

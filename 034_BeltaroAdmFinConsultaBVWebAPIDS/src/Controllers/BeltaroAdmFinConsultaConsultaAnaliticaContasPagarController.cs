@@ -16,6 +16,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
   using Breeze.ContextProvider;
   using Breeze.WebApi2;
   using Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar;
+  using LookUpTbcPfj = Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar.LookUpTbcPfj;
+  using LookUpTbcFilial = Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar.LookUpTbcFilial;
+  using LookUpFinConta = Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar.LookUpFinConta;
+  using LookUpMvdDocumentoMovResumo = Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber.LookUpMvdDocumentoMovResumo;
+  using LookUpCtbCentroResultado = Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.LookUpCtbCentroResultado;
+  using LookUpTbcFilialMatrizContabil = Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.LookUpTbcFilialMatrizContabil;
   using Beltaro.Adm.Fin.Consulta.BV.Domains;
   using Beltaro.Business.Tools;
   using Beltaro.DataService;

@@ -122,7 +122,7 @@ namespace Beltaro.Financeiro.View.BM
 
     /// <summary>Link of a card network (acquirer) and a card brand (FIN_TEF_REDE_BANDEIRA).</summary>
     [Table("FIN_TEF_REDE_BANDEIRA", Schema = "LX_FIN")]
-    public class FIN_TEF_REDE_BANDEIRA
+    public partial class FIN_TEF_REDE_BANDEIRA
     {
         [Key]
         [Column("ID_TEF_REDE_BANDEIRA", TypeName = "int", Order = 0)]
@@ -172,7 +172,7 @@ namespace Beltaro.Financeiro.View.BM
 {
     /// <summary>Person or company (TBC_PFJ) as the receivables movement customer look-up reads it; columns as Beltaro.Financeiro.BM.TBC_PFJ.</summary>
     [Table("TBC_PFJ", Schema = "LX_TBC")]
-    public class TBC_PFJ : IBeltaro
+    public partial class TBC_PFJ : IBeltaro
     {
         [Column("ID_BELTARO", TypeName = "int", Order = 0)]
         [Required]
