@@ -72,7 +72,11 @@ namespace Telerik.Reporting
 
     public class PageFooterSection : ReportSectionBase { }
 
-    public class DetailSection : ReportSectionBase { }
+    public class DetailSection : ReportSectionBase
+    {
+        /// <summary>A layout hint of the renderer (keep the section on one page); held as set.</summary>
+        public bool KeepTogether { get; set; }
+    }
 
     public class GroupHeaderSection : ReportSectionBase { }
 
