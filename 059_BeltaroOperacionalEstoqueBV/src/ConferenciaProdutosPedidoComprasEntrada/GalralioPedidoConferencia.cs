@@ -941,9 +941,9 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada
 
                     if (localEntitySearch.GetExpressionValue("FiltrarSituacaoConferencia", 1) != null)
                     {
-                        // This is an unboxing cast, so the expression value must be a boxed int; a
-                        // long, a string or another type throws InvalidCastException here.
-                        statusConfConferencia = (int)localEntitySearch.GetExpressionValue("FiltrarSituacaoConferencia", 1);
+                        // The client's search carries the situation as a number of any integer
+                        // type (a JSON number comes as a long), so it is converted, not unboxed.
+                        statusConfConferencia = Convert.ToInt32(localEntitySearch.GetExpressionValue("FiltrarSituacaoConferencia", 1));
                     }
                 }
             }

@@ -28,9 +28,8 @@ namespace Beltaro.Operacional.Estoque.BV.UseCase
             }
             catch (Exception e)
             {
-                // Uses the validation helper from the NF namespace, not the inventory one used
-                // elsewhere.
-                resp.ValidationSummary = Beltaro.Adm.NF.BV.Helper.HelperBase.Validation($"Houve um erro em EstaHabilitadaLeituraCodigoBarras2D: {e.Message}");
+                // Uses the module's validation helper, whose summary type the response carries.
+                resp.ValidationSummary = Beltaro.Operacional.Estoque.BV.Helper.HelperBase.Validation($"Houve um erro em EstaHabilitadaLeituraCodigoBarras2D: {e.Message}");
                 resp.Success = false;
             }
 

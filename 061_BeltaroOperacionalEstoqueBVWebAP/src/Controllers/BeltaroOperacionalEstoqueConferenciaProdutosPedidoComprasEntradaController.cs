@@ -298,7 +298,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpTbcFilial> GetLookUpTbcFilialByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpTbcFilialByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpTbcFilialByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -314,7 +314,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpLcfOperacaoFinalidade> GetLookUpLcfOperacaoFinalidadeByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpLcfOperacaoFinalidadeByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpLcfOperacaoFinalidadeByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -330,7 +330,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpGalralioPedidoStatus1> GetLookUpGalralioPedidoStatus1ByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpGalralioPedidoStatus1ByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpGalralioPedidoStatus1ByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -346,7 +346,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpTbcGrupoEconomico> GetLookUpTbcGrupoEconomicoByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpTbcGrupoEconomicoByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpTbcGrupoEconomicoByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -362,7 +362,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpGalralioPedidoStatus> GetLookUpGalralioPedidoStatusByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpGalralioPedidoStatusByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpGalralioPedidoStatusByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -378,7 +378,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpLjvLoja> GetLookUpLjvLojaByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpLjvLojaByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpLjvLojaByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -394,7 +394,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpTbcFornecedor> GetLookUpTbcFornecedorByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpTbcFornecedorByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpTbcFornecedorByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -410,7 +410,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpPrdSkuProduto> GetLookUpPrdSkuProdutoByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpPrdSkuProdutoByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpPrdSkuProdutoByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -426,7 +426,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpPrdSkuCodigoBarra> GetLookUpPrdSkuCodigoBarraByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpPrdSkuCodigoBarraByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpPrdSkuCodigoBarraByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [BeltaroOperacionalEstoqueConferenciaProdutosPedidoComprasEntradaControllerAuthorize]
@@ -442,7 +442,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpPrdSkuProdutoCD> GetLookUpPrdSkuProdutoCDByEntitySearch(string propertyName, string jEntitySearch)
         {
-            return repository.Context.GetLookUpPrdSkuProdutoCDByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, process: true));
+            return repository.Context.GetLookUpPrdSkuProdutoCDByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
 
         [Route("GetBmEntityProperties")]
