@@ -10,11 +10,9 @@ using System.Linq.Dynamic;
 using System.Linq;
 using Telerik.Reporting.Processing;
 using Beltaro.Tools;
-using Beltaro.Tools.Utilidades;
 using Beltaro.Adm.NF.BV;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.NF.BV.DeclaracaoImportacao;
-using Beltaro.Tools.EntidadesBase;
 
 
 #endregion

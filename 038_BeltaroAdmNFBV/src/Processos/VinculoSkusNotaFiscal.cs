@@ -48,7 +48,7 @@ namespace Beltaro.Adm.NF.BV.Processos
                 // yet.
                 if (skuForn == null && itemFiscalIdSku != 0)
                 {
-                    PRD_SKU_PRODUTO sku = PRD_SKU_PRODUTO.ValidaSku(itemFiscalIdSku);
+                    Beltaro.Operacional.BM.PRD_SKU_PRODUTO sku = Beltaro.Operacional.BM.PRD_SKU_PRODUTO.ValidaSku(itemFiscalIdSku);
                     PRD_SKU_FORNECEDOR skuFornecedor = new PRD_SKU_FORNECEDOR();
                     string desc = sku.DESC_SKU == null ? "" : sku.DESC_SKU;
                     // Limits the supplier description to 120 characters.

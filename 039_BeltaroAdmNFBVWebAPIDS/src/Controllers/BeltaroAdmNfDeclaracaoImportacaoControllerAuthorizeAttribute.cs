@@ -3,7 +3,6 @@ using System.Web.Http.Controllers;
 
 using Beltaro.Business.Common;
 using Beltaro.Tools;
-using Beltaro.Tools.Entity;
 
 using Beltaro.Business.Tools;
 
