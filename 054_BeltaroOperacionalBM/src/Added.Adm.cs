@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.BM.Rules
 namespace Beltaro.Operacional.BM.Rules.Pfj
 {
     /// <summary>Reads and adds persons (TBC_PFJ) of the Operacional base.</summary>
-    public class RepositorioPfj
+    public partial class RepositorioPfj
     {
         readonly BeltaroOperacional contexto;
 

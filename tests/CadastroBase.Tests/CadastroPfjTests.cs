@@ -5,6 +5,7 @@ using Beltaro.CadastroBase.BV.CadastroPfj;
 using Beltaro.CadastroBase.BV.Reports;
 using NUnit.Framework;
 using Cb = Beltaro.CadastroBase.BM;
+using Op = Beltaro.Operacional.BM;
 
 namespace CadastroBase.Tests
 {
@@ -22,19 +23,26 @@ namespace CadastroBase.Tests
                 db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Norte" });
                 db.TBC_PFJ_ENDERECO.Add(new Cb.TBC_PFJ_ENDERECO { ID_BELTARO = 1, ID_PFJ = pfj.ID_PFJ, LX_TIPO_ENDERECO = 2, NOME_ENDERECO = "Entrega", LOGRADOURO = "Rua das Docas", NUMERO = "7" });
                 db.SaveChanges();
+                using (var op = new Op.BeltaroOperacional())
+                {
+                    op.TBC_FILIAL.Add(new Op.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Norte" });
+                    op.STK_DEPOSITO.Add(new Op.STK_DEPOSITO { ID_BELTARO = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, COD_DEPOSITO = "D20", DESC_DEPOSITO = "Deposito Norte" });
+                    op.SaveChanges();
+                }
             }
         }
 
         [Test]
-        public void CadastroPfjListsTheBranchWithItsAddresses()
+        public void CadastroPfjListsTheBranchWithItsAddressesAndWarehouses()
         {
             var service = new CadastroPfjDomainService(Program.Headers());
             var filial = service.GetTbcFilial().ToList().Single(f => f.CodigoFilial.Trim() == "F20");
 
-            filial.FillDetails(service, viewNames: new[] { "TbcPfjEndereco" });
+            filial.FillDetails(service, viewNames: new[] { "TbcPfjEndereco", "StkDeposito" });
 
             Assert.AreEqual("Filial Norte", filial.NomeFilial);
             Assert.AreEqual(new[] { "Rua das Docas" }, filial.TbcPfjEnderecoList.Select(e => e.Logradouro).ToArray());
+            Assert.AreEqual(new[] { "Deposito Norte" }, filial.StkDepositoList.Select(d => d.DescDeposito).ToArray());
         }
 
         [Test]
@@ -53,6 +61,37 @@ namespace CadastroBase.Tests
             var rows = ReportDataSourceTests.Fetch(new CadastroPfjDataSource(), "GetLocalTbcPfjEndereco", "[{\"Field\":\"LOGRADOURO\",\"Value\":\"Rua das Docas\"}]");
 
             Assert.AreEqual(new[] { "Entrega" }, rows.Select(r => (string)r["NomeEndereco"]).ToArray());
+        }
+
+        [Test]
+        public void CadastroPfjSavesANewPerson()
+        {
+            using (var service = new CadastroPfjDomainService(Program.Headers()))
+                service.SaveEntities(new System.Collections.Generic.List<System.ServiceModel.DomainServices.Server.ChangeSetEntry> { new System.ServiceModel.DomainServices.Server.ChangeSetEntry(0, new TbcPfj { CodigoPfj = "P31", RazaoSocialNomeCompleto = "Transportes Rio Ltda", NomeFantasiaApelido = "Transportes Rio", CnpjCpf = "11444777000323", DataCadastro = new System.DateTime(2024, 3, 4), DataAlteracao = new System.DateTime(2024, 3, 4) }, null, System.ServiceModel.DomainServices.Server.DomainOperation.Insert) });
+
+            using (var db = new Cb.BeltaroCadastroBase())
+                Assert.AreEqual("Transportes Rio Ltda", db.TBC_PFJ.ToList().Single(p => p.CODIGO_PFJ.Trim() == "P31").RAZAO_SOCIAL_NOME_COMPLETO);
+        }
+
+        [Test]
+        public void ResolvePfjEnderecoOperacionalKeepsOneMainAddressAndCopiesItToThePerson()
+        {
+            using (var db = new Op.BeltaroOperacional())
+            {
+                var pfj = db.TBC_PFJ.Add(new Op.TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F21", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Sul Ltda", CNPJ_CPF = "11444777000242", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4) });
+                db.SaveChanges();
+                var repositorio = new Beltaro.Operacional.BM.Rules.Pfj.RepositorioPfj(db);
+                System.Func<string, Op.TBC_PFJ_ENDERECO> endereco = logradouro => new Op.TBC_PFJ_ENDERECO { ID_PFJ = pfj.ID_PFJ, LX_TIPO_ENDERECO = 2, NOME_ENDERECO = "Sede", LOGRADOURO = logradouro, NUMERO = "7", BAIRRO = "Centro", INDICA_PRINCIPAL = true };
+
+                repositorio.ResolvePfjEnderecoOperacional(endereco("Rua das Docas"));
+                repositorio.ResolvePfjEnderecoOperacional(endereco("Rua das Docas"));
+                repositorio.ResolvePfjEnderecoOperacional(endereco("Avenida do Porto"));
+
+                var enderecos = db.TBC_PFJ_ENDERECO.Where(e => e.ID_PFJ == pfj.ID_PFJ).OrderBy(e => e.ID_PFJ_ENDERECO).ToList();
+                Assert.AreEqual(new[] { "Rua das Docas", "Avenida do Porto" }, enderecos.Select(e => e.LOGRADOURO).ToArray());
+                Assert.AreEqual(new[] { false, true }, enderecos.Select(e => e.INDICA_PRINCIPAL).ToArray());
+                Assert.AreEqual("Avenida do Porto", db.TBC_PFJ.Single(p => p.ID_PFJ == pfj.ID_PFJ).LOGRADOURO);
+            }
         }
     }
 }

@@ -14,6 +14,8 @@ using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using Beltaro.Business.Tools;
+using Beltaro.Contabilidade.BL.Contracts;
+using Beltaro.Contabilidade.BL;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
 using Beltaro.Administrativo.BM;
 

@@ -732,6 +732,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Deposito
 			DescCoordenadaC = (string)entity.DESC_COORDENADA_C,
 			DescCoordenadaD = (string)entity.DESC_COORDENADA_D,
 			DescDeposito = (string)entity.DESC_DEPOSITO,
+			IdFilialPfj = (int)entity.TBC_FILIAL.ID_FILIAL_PFJ,
 			IdLoja = (System.Nullable<int>)entity.LJV_LOJA.ID_LOJA,
 			IdStkDeposito = (int)entity.ID_STK_DEPOSITO};	
 		}
@@ -754,6 +755,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Deposito
 			DescCoordenadaC = (string)entity.DESC_COORDENADA_C,
 			DescCoordenadaD = (string)entity.DESC_COORDENADA_D,
 			DescDeposito = (string)entity.DESC_DEPOSITO,
+			IdFilialPfj = (int)entity.TBC_FILIAL.ID_FILIAL_PFJ,
 			IdLoja = (System.Nullable<int>)entity.LJV_LOJA.ID_LOJA,
 			IdStkDeposito = (int)entity.ID_STK_DEPOSITO};	
 		}
@@ -950,6 +952,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Deposito
 			DescCoordenadaC = (string)entity.DESC_COORDENADA_C,
 			DescCoordenadaD = (string)entity.DESC_COORDENADA_D,
 			DescDeposito = (string)entity.DESC_DEPOSITO,
+			IdFilialPfj = (int)entity.TBC_FILIAL.ID_FILIAL_PFJ,
 			IdLoja = (System.Nullable<int>)entity.LJV_LOJA.ID_LOJA,
 			IdStkDeposito = (int)entity.ID_STK_DEPOSITO});
             
@@ -994,6 +997,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Deposito
 			DescCoordenadaC = (string)entity.DESC_COORDENADA_C,
 			DescCoordenadaD = (string)entity.DESC_COORDENADA_D,
 			DescDeposito = (string)entity.DESC_DEPOSITO,
+			IdFilialPfj = (int)entity.TBC_FILIAL.ID_FILIAL_PFJ,
 			IdLoja = (System.Nullable<int>)entity.LJV_LOJA.ID_LOJA,
 			IdStkDeposito = (int)entity.ID_STK_DEPOSITO});
             
@@ -1046,6 +1050,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Deposito
 			DescCoordenadaC = (string)entity0.DESC_COORDENADA_C,
 			DescCoordenadaD = (string)entity0.DESC_COORDENADA_D,
 			DescDeposito = (string)entity0.DESC_DEPOSITO,
+			IdFilialPfj = (int)entity0.TBC_FILIAL.ID_FILIAL_PFJ,
 			IdLoja = (System.Nullable<int>)entity0.LJV_LOJA.ID_LOJA,
 			IdStkDeposito = (int)entity0.ID_STK_DEPOSITO}).Skip(skip).Take(take);
             

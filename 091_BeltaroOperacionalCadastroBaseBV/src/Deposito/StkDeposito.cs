@@ -262,6 +262,36 @@ namespace Beltaro.Operacional.CadastroBase.BV.Deposito
 		}
 		
 		/// <summary>
+		///The IdFilialPfj property.
+		/// </summary>
+		private int _IdFilialPfj;
+		// The warehouse's branch (STK_DEPOSITO.ID_FILIAL_PFJ, through TBC_FILIAL), which CadastroPfj's branch
+		// screen copies into its own warehouse rows.
+		[DataMember(IsRequired=true,Name="IdFilialPfj", EmitDefaultValue = true)]
+		[XmlAttribute()]
+		[Editable(true)]
+		[Display(Name="Filial", Description = "", Order = -1, AutoGenerateField = false, GroupName = "", ResourceType = null)]
+		[Beltaro.Tools.FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[LookUpTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[STK_DEPOSITO.TBC_FILIAL.ID_FILIAL_PFJ];IsMeasure[false]")]
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey="STK_DEPOSITO.TBC_FILIAL.ID_FILIAL_PFJ")]
+		public int IdFilialPfj
+		{
+			get
+			{
+				return this._IdFilialPfj;
+			}
+			set
+			{
+				if (this._IdFilialPfj != value)
+				{
+					this.ValidateProperty("IdFilialPfj", value);
+					this.RaiseDataMemberChanging("IdFilialPfj");
+					this._IdFilialPfj = value;
+					this.RaiseDataMemberChanged("IdFilialPfj");
+				}
+			}
+		}
+		
+		/// <summary>
 		///The IdLoja property.
 		/// </summary>
 		private System.Nullable<int> _IdLoja;
@@ -443,10 +473,20 @@ namespace Beltaro.Operacional.CadastroBase.BV.Deposito
 				QualifiedEntitySetName = "BeltaroOperacional.STK_DEPOSITO",
 				RelationPropertyName = "STK_DEPOSITO"
 			});
-															// This is the only entry whose
-															// QualifiedEntitySetName and RelationPropertyName
-															// point at LJV_LOJA rather than STK_DEPOSITO, with
-															// IsFK set. It is how the store link is written.
+															entityMetaData.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap{ 
+				EdmKey = "STK_DEPOSITO.TBC_FILIAL.ID_FILIAL_PFJ",
+				Source = "IdFilialPfj",
+				Target = "ID_FILIAL_PFJ",
+				TargetKeyName = "",
+				NoUpdatable = false,
+				IsKey = false,
+				IsFK = true,
+				QualifiedEntitySetName = "BeltaroOperacional.TBC_FILIAL",
+				RelationPropertyName = "TBC_FILIAL"
+			});
+															// The store link points at LJV_LOJA rather than
+															// STK_DEPOSITO, with IsFK set, as the branch link
+															// above points at TBC_FILIAL.
 															entityMetaData.PropertiesMap.Add(new Beltaro.Data.EdmEntityPropertydMap{ 
 				EdmKey = "STK_DEPOSITO.LJV_LOJA.ID_LOJA",
 				Source = "IdLoja",

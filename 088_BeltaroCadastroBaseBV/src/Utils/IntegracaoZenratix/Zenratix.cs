@@ -11,6 +11,7 @@ using Beltaro.CadastroBase.BV.CadastroClienteAtacado;
 using Beltaro.CadastroBase.BV.Helper;
 using Beltaro.CadastroBase.BV.Utils.IntegracaoZenratix.Contracts;
 using Beltaro.Operacional.BM;
+using Beltaro.Operacional.ClienteVarejo.BV.Utils;
 using Newtonsoft.Json;
 
 namespace Beltaro.CadastroBase.BV.Utils.IntegracaoZenratix
