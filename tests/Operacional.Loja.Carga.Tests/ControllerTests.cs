@@ -29,6 +29,10 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase("BeltaroOperacionalLojaCargaAtributo/GetTcsAtributo", "DescAtributo", "Azul")]
         [TestCase("BeltaroOperacionalLojaCargaCredenciamentoSistema/GetLcfCredenciamentoSistemaUf", "CodigoCredenciamento", "CRED1")]
         [TestCase("BeltaroOperacionalLojaCargaMenu/GetTcsModuloAutorizacao", "NomeCurto", "VND")]
+        [TestCase("BeltaroOperacionalLojaCargaLayoutCadastro/GetTcsLayout", "DescLayout", "Layout do caixa")]
+        [TestCase("BeltaroOperacionalLojaCargaPromocao/GetPrmPromocao", "DescPromocao", "Leve mais")]
+        [TestCase("BeltaroOperacionalLojaCargaMobileDatabase/GetLjvLoteBancoLojaConfig", "NumeroLoteAtual", "42")]
+        [TestCase("BeltaroOperacionalLojaCargaNotaFiscalSerie/GetMvdDocumentoSerieFilial", "NumeroAtual", "123")]
         public void ControllerServesTheInsertedRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
@@ -41,6 +45,8 @@ namespace Operacional.Loja.Carga.Tests
 
         [TestCase("BeltaroOperacionalLojaCargaVendedorOData/CatVendedor?$filter=CodVendedor eq 'V1'", "NomeVendedor", "Bia Souza")]
         [TestCase("BeltaroOperacionalLojaCargaLojaOData/CatLoja?$filter=CodLoja eq 'L100'", "DescLoja", "Loja Centro")]
+        [TestCase("BeltaroOperacionalLojaCargaLayoutCadastroOData/TcsLayout?$filter=Idioma eq 'pt-BR'", "DescLayout", "Layout do caixa")]
+        [TestCase("BeltaroOperacionalLojaCargaMobileDatabaseOData/LjvLoteBancoLojaConfig?$filter=TimeoutAtualizacao eq 30", "NumeroLoteAtual", "42")]
         public void FeedServesTheFilteredRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))

@@ -32,6 +32,10 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Loja.LojaDomainService), "GetCatLoja", "DescLoja", "Loja Centro")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Atributo.AtributoDomainService), "GetTcsAtributo", "CodAtributo", "AZ")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Menu.MenuDomainService), "GetTcsModuloAutorizacao", "DescModulo", "Vendas")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro.LayoutCadastroDomainService), "GetTcsLayout", "DescLayout", "Layout do caixa")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Promocao.PromocaoDomainService), "GetPrmPromocao", "DescPromocao", "Leve mais")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.MobileDatabase.MobileDatabaseDomainService), "GetLjvLoteBancoLojaConfig", "NumeroLoteAtual", "42")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.NotaFiscalSerie.NotaFiscalSerieDomainService), "GetMvdDocumentoSerieFilial", "NumeroAtual", "123")]
         public void QueryReadsTheInsertedRow(Type service, string query, string field, string expected)
         {
             var instance = Activator.CreateInstance(service, Program.Headers());
@@ -237,6 +241,54 @@ namespace Operacional.Loja.Carga.Tests
                 Assert.That(ids, Does.Contain(Program.IdArtigo));
                 Assert.That(ids, Does.Not.Contain(Program.IdArtigoInativo));
             }
+        }
+    
+        [Test]
+        public void LayoutCadastroSavesAUserLayoutOnItsContentObjectAndNamesItsKinds()
+        {
+            var layout = new Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro.TcsLayout { IdObjetoConteudo = Program.IdObjetoConteudoSemLayout, UidObjetoConteudo = Guid.NewGuid(), DescLayout = "Layout de vendas", LxTipoLayout = 2, UltAtualizacao = new DateTime(2026, 3, 1) };
+            List<Beltaro.Data.DataKeyMapping> keys;
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro.LayoutCadastroDomainService(Program.Headers()))
+                keys = service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, layout, null, DomainOperation.Insert) });
+
+            Assert.AreEqual(Program.IdObjetoConteudoSemLayout.ToString(), keys.Single().TempValue);
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro.LayoutCadastroDomainService(Program.Headers()))
+            {
+                var saved = service.GetTcsLayoutByKey(Program.IdObjetoConteudoSemLayout);
+                Assert.AreEqual("Layout de vendas", saved.DescLayout);
+                Assert.AreEqual("Layout do Usuário", saved.LxTipoLayoutName);
+                Assert.AreEqual("Layout", saved.LxConteudoObjetoName);
+                Assert.AreEqual("<layout vendas='1'/>", saved.ConteudoXml);
+            }
+        }
+    
+        [Test]
+        public void PromocaoListsAPromotionWithoutPictureAndNamesItsFiltersAndPriority()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Promocao.PromocaoDomainService(Program.Headers()))
+            {
+                var promocao = service.GetPrmPromocaoView().ToList().Single(p => p.DescPromocao == "Leve mais");
+
+                Assert.IsNull(promocao.Url);
+                Assert.AreEqual("Alta", promocao.LxPrioridadePromocaoName);
+                Assert.AreEqual("Todas as lojas", promocao.LxFiltroTipoLojaName);
+                Assert.AreEqual("Operações participantes", promocao.LxFiltroTipoOperacaoName);
+                Assert.AreEqual("Tipos não participantes", promocao.LxFiltroTipoPgtoName);
+            }
+        }
+    
+        [Test]
+        public void PromocaoSavesAStoreFilterOfAPromotionForTheCallersTenant()
+        {
+            var filtro = new Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroLoja { IdPromocao = Program.IdPromocao, IdLoja = Program.IdLoja };
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Promocao.PromocaoDomainService(Program.Headers()))
+                service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, filtro, null, DomainOperation.Insert) });
+
+            Assert.That(filtro.IdPromocaoFiltroLoja, Is.GreaterThan(0));
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Promocao.PromocaoDomainService(Program.Headers()))
+                Assert.AreEqual(Program.IdLoja, service.GetPrmPromocaoFiltroLoja().ToList().Single(f => f.IdPromocaoFiltroLoja == filtro.IdPromocaoFiltroLoja).IdLoja);
+            using (var db = new BeltaroOperacional())
+                Assert.AreEqual(1, db.PRM_PROMOCAO_FILTRO_LOJA.Single(f => f.ID_PROMOCAO_FILTRO_LOJA == filtro.IdPromocaoFiltroLoja).ID_BELTARO);
         }
     }
 }

@@ -67,6 +67,13 @@ namespace Operacional.Loja.Carga.Tests
                 db.SaveChanges();
                 IdArtigo = artigo.ID_ARTIGO;
                 IdArtigoInativo = inativo.ID_ARTIGO;
+                var grupo = db.PRM_PROMOCAO_GRUPO.Add(new PRM_PROMOCAO_GRUPO { ID_BELTARO = 1, DESC_PROMOCAO_GRUPO = "Verao" });
+                db.SaveChanges();
+                var promocao = db.PRM_PROMOCAO.Add(new PRM_PROMOCAO { ID_BELTARO = 1, ID_BANDEIRA_REDE = 1, ID_PROMOCAO_GRUPO = grupo.ID_PROMOCAO_GRUPO, DESC_PROMOCAO = "Leve mais", DATA_CADASTRAMENTO = new DateTime(2026, 1, 2), DATA_ATIVAR = new DateTime(2026, 1, 5), DATA_DESATIVAR = new DateTime(2026, 2, 5), LX_STATUS = 1, LX_FILTRO_TIPO_LOJA = 3, LX_FILTRO_TIPO_OPERACAO = 1, LX_FILTRO_TIPO_PGTO = 2, LX_PRIORIDADE_PROMOCAO = 4 });
+                db.SaveChanges();
+                IdPromocao = promocao.ID_PROMOCAO;
+                db.LJV_LOTE_BANCO_LOJA_CONFIG.Add(new LJV_LOTE_BANCO_LOJA_CONFIG { ID_BELTARO = 1, NUMERO_LOTE_ATUAL = 42, DATA_HORA_ULTIMO_LOTE = new DateTime(2026, 1, 3), TIMEOUT_ATUALIZACAO = 30 });
+                db.SaveChanges();
             }
             using (var db = new Beltaro.Federado.BM.BeltaroFederado())
             {
@@ -86,9 +93,24 @@ namespace Operacional.Loja.Carga.Tests
                 db.TCS_MODULO_AUTORIZACAO.Add(new Beltaro.Framework.Autorizacao.BM.TCS_MODULO_AUTORIZACAO { ID_TCS_APLICATIVO = 1, DESC_MODULO = "Vendas", NOME_CURTO = "VND", ICONE = "cart", LX_COR_FUNDO = 1, ORDEM_NAVEGACAO = 1 });
                 db.SaveChanges();
             }
+            using (var db = new Beltaro.Administrativo.BM.BeltaroAdministrativo())
+            {
+                db.MVD_DOCUMENTO_SERIE_FILIAL.Add(new Beltaro.Administrativo.BM.MVD_DOCUMENTO_SERIE_FILIAL { ID_BELTARO = 1, ID_DOC_SERIE = 1, ID_FILIAL_PFJ = 10, NUMERO_ATUAL = 123 });
+                db.SaveChanges();
+            }
+            using (var db = new Beltaro.Framework.ControleSistema.BM.ControleSistemaContext())
+            {
+                var conteudo = db.TCS_OBJETO_CONTEUDO.Add(new Beltaro.Framework.ControleSistema.BM.TCS_OBJETO_CONTEUDO { LX_CONTEUDO_OBJETO = 1, CONTEUDO_XML = "<layout caixa='1'/>" });
+                var semLayout = db.TCS_OBJETO_CONTEUDO.Add(new Beltaro.Framework.ControleSistema.BM.TCS_OBJETO_CONTEUDO { LX_CONTEUDO_OBJETO = 1, CONTEUDO_XML = "<layout vendas='1'/>" });
+                db.SaveChanges();
+                db.TCS_LAYOUT.Add(new Beltaro.Framework.ControleSistema.BM.TCS_LAYOUT { ID_OBJETO_CONTEUDO = conteudo.ID_OBJETO_CONTEUDO, UID_OBJETO_CONTEUDO = Guid.NewGuid(), DESC_LAYOUT = "Layout do caixa", IDIOMA = "pt-BR", LX_TIPO_LAYOUT = 1, LAYOUT_PADRAO = true, ULT_ATUALIZACAO = new DateTime(2026, 1, 2) });
+                db.SaveChanges();
+                IdObjetoConteudoSemLayout = semLayout.ID_OBJETO_CONTEUDO;
+            }
         }
 
-        public static int IdLoja, IdVendedor, IdArtigo, IdArtigoInativo;
+        public static int IdLoja, IdVendedor, IdArtigo, IdArtigoInativo, IdPromocao;
+        public static long IdObjetoConteudoSemLayout;
         public static short IdUf;
 
         [OneTimeTearDown]

@@ -19,6 +19,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(LancamentoTipoDataSource), "GetLocalLjvLancamentoTipo", "DescLancamento", "Sangria")]
         [TestCase(typeof(VendedorDataSource), "GetLocalCatVendedor", "NomeVendedor", "Bia Souza")]
         [TestCase(typeof(MenuDataSource), "GetLocalTcsModuloAutorizacao", "DescModulo", "Vendas")]
+        [TestCase(typeof(MobileDatabaseDataSource), "GetLocalLjvLoteBancoLojaConfig", "NumeroLoteAtual", "42")]
         public void DataSourceFeedsTheReportWithTheFilteredRows(Type dataSource, string member, string field, string expected)
         {
             var definition = new Telerik.Reporting.Report();

@@ -8,6 +8,7 @@ using Microsoft.Data.Edm;
 using Beltaro.DataService;
 
 using Beltaro.Operacional.Loja.Carga.BV.NotaFiscalSerie;
+using Beltaro.Operacional.Loja.Carga.BV.MobileDatabase;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.App_Start
 {

@@ -9,6 +9,7 @@ using Breeze.ContextProvider;
 using Newtonsoft.Json.Linq;
 using System.Linq.Expressions;
 using Beltaro.Operacional.Loja.Carga.BV.NotaFiscalSerie;
+using Beltaro.Operacional.Loja.Carga.BV.MobileDatabase;
 using Beltaro.DataService;
 using Beltaro.Data;
 using Beltaro.Tools;

@@ -207,7 +207,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers {
 
 			// The metadata is requested without associations to match the NoAssociations query
 			// exported below.
-			var metadata = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroOperacaoVenda", associations: false);
+			var metadata = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroOperacaoVenda", false, false);
 			if (propertiesDetails.Count > 0) {
 				foreach (var property in metadata[0].Properties) {
 					property.IsBrowsable = propertiesDetails.ContainsKey(property.Name);
@@ -419,7 +419,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers {
 
 			// The metadata is requested without associations to match the NoAssociations query
 			// exported below.
-			var metadata = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroProduto", associations: false);
+			var metadata = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroProduto", false, false);
 			if (propertiesDetails.Count > 0) {
 				foreach (var property in metadata[0].Properties) {
 					property.IsBrowsable = propertiesDetails.ContainsKey(property.Name);

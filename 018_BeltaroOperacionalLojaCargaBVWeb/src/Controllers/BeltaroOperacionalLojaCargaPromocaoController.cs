@@ -24,7 +24,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 	
 	[BreezeController]
 	[RoutePrefix("BeltaroOperacionalLojaCargaPromocao")]
-	public class BeltaroOperacionalLojaCargaPromocaoController : ApiController
+	public partial class BeltaroOperacionalLojaCargaPromocaoController : ApiController
 	{        
         private const int maxObjectExcelReturned = 2300000;
 		DataServiceRepository<PromocaoDomainService> _repository = null;

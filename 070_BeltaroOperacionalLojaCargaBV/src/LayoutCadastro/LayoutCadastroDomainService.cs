@@ -10,6 +10,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Data;
+    using Beltaro.Framework.ControleSistema.BM;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
 
@@ -387,7 +388,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : val,
                                     TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ?
-                                        entityTempKeys[entry.Entity] : val
+                                        (string)entityTempKeys[entry.Entity] : val
                                 });
                             }
                         }

@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// Value triple, serialized so the lookup goes through the ByEntitySearch query path.
         /// </summary>
         [Ignore]
-        public Beltaro.Operacional.Loja.Carga.BV.DownloadFileResult GetDownloadFileResultByKey(bool resultado)
+        public DownloadFileResult GetDownloadFileResultByKey(bool resultado)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("DownloadFileResult");
@@ -51,7 +51,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// This looks up the batch record by IdLoteBancoLoja and returns null when none matches.
         /// </summary>
         [Ignore]
-        public Beltaro.Operacional.Loja.Carga.BV.LjvLoteBancoLoja GetLjvLoteBancoLojaByKey(long idLoteBancoLoja)
+        public LjvLoteBancoLoja GetLjvLoteBancoLojaByKey(long idLoteBancoLoja)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("LjvLoteBancoLoja");
@@ -68,7 +68,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// This looks up the file step by its Guid key and returns null when none matches.
         /// </summary>
         [Ignore]
-        public Beltaro.Operacional.Loja.Carga.BV.LjvLoteBancoLojaArquivoStep GetLjvLoteBancoLojaArquivoStepByKey(System.Guid idLjvLoteBancoLojaArquivoStep)
+        public LjvLoteBancoLojaArquivoStep GetLjvLoteBancoLojaArquivoStepByKey(System.Guid idLjvLoteBancoLojaArquivoStep)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("LjvLoteBancoLojaArquivoStep");
@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// the first one returned wins.
         /// </summary>
         [Ignore]
-        public Beltaro.Operacional.Loja.Carga.BV.UploadFileResult GetUploadFileResultByKey(bool resultado)
+        public UploadFileResult GetUploadFileResultByKey(bool resultado)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("UploadFileResult");
@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// This looks up the upload by RequestId and returns null when none matches.
         /// </summary>
         [Ignore]
-        public Beltaro.Operacional.Loja.Carga.BV.UploadFile GetUploadFileByKey(System.Guid requestId)
+        public UploadFile GetUploadFileByKey(System.Guid requestId)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("UploadFile");
@@ -120,7 +120,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// This looks up the batch upload by its Guid key and returns null when none matches.
         /// </summary>
         [Ignore]
-		public Beltaro.Operacional.Loja.Carga.BV.LjvLoteBancoLojaUpload GetLjvLoteBancoLojaUploadByKey(System.Guid idLjvLoteBancoLojaUpload)
+		public LjvLoteBancoLojaUpload GetLjvLoteBancoLojaUploadByKey(System.Guid idLjvLoteBancoLojaUpload)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("LjvLoteBancoLojaUpload");
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// that terminal has none.
         /// </summary>
         [Ignore]
-        public Beltaro.Operacional.Loja.Carga.BV.ParametersGetFiles GetParametersGetFilesByKey(int idTerminal)
+        public ParametersGetFiles GetParametersGetFilesByKey(int idTerminal)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("ParametersGetFiles");
@@ -156,7 +156,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// store has none.
         /// </summary>
         [Ignore]
-        public Beltaro.Operacional.Loja.Carga.BV.DatabaseParameters GetDatabaseParametersByKey(int idLoja)
+        public DatabaseParameters GetDatabaseParametersByKey(int idLoja)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("DatabaseParameters");
@@ -170,7 +170,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         }
 
         [Ignore]
-        public Beltaro.Operacional.Loja.Carga.BV.ApplicationVersion GetApplicationVersionByKey(int major, int minor, int revision, int build)
+        public ApplicationVersion GetApplicationVersionByKey(int major, int minor, int revision, int build)
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entityKey = new EntitySearch("ApplicationVersion");
@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         }
 
         [Ignore]
-        public IQueryable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfigByEntitySearch(String serializedEntitySearch, string jEntitySearch = "")
+        public IQueryable<LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfigByEntitySearch(String serializedEntitySearch, string jEntitySearch = "")
         {
             // A null or empty serializedEntitySearch means no filter. Any other value must
             // deserialize to List<EntitySearch>.
@@ -234,7 +234,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
             // made to entitySearch itself. Those changes must happen before
             // ReplaceFieldToFilterDataKey reads the list.
             EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
-            var entitySearchNew = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(Beltaro.Operacional.Loja.Carga.BV.LjvLoteBancoLojaConfig), true);
+            var entitySearchNew = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvLoteBancoLojaConfig), true);
             // This appends the filter text to query and its values to queryParam. The "it" passed
             // here must match the alias that Where uses for the row.
             entitySearchNew.GetEntityQueryExpression(ref query, queryParam, "", "it", 0);
@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
         /// <param name="serializedEntitySearch">EntitySearch</param>
         /// <param name="jEntitySearch">JEntitySearch</param>
         [Ignore]
-        public IQueryable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfigByEntitySearchNoAssociations(String serializedEntitySearch, string jEntitySearch = "")
+        public IQueryable<LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfigByEntitySearchNoAssociations(String serializedEntitySearch, string jEntitySearch = "")
         {
             // This is the same flow as GetLjvLoteBancoLojaConfigByEntitySearch: deserialize,
             // adjust and replace fields, build the filter, append the optional jEntitySearch part,
@@ -293,7 +293,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
             string query = string.Empty;
             var queryParam = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
-            var entitySearchNew = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(Beltaro.Operacional.Loja.Carga.BV.LjvLoteBancoLojaConfig), true);
+            var entitySearchNew = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvLoteBancoLojaConfig), true);
             entitySearchNew.GetEntityQueryExpression(ref query, queryParam, "", "it", 0);
             if (!jEntitySearch.IsNullOrEmpty())
             {

@@ -415,7 +415,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MobileDatabase
                                  {
                                      EntityTypeName = entityType.FullName,
                                      RealValue = changeSet.GetChangeOperation((Entity)entry.Entity) == ChangeOperation.Delete ? null : entityKey,
-                                     TempValue = changeSet.GetChangeOperation((Entity)entry.Entity) == ChangeOperation.Insert ? currentIdentityValues[entry.Entity] : entityKey
+                                     TempValue = changeSet.GetChangeOperation((Entity)entry.Entity) == ChangeOperation.Insert ? (string)currentIdentityValues[entry.Entity] : entityKey
                                  });
                              }
                          }

@@ -21,14 +21,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
         #region ICRUDMethods
 
         /// <summary>
-        /// Gets the database context.
-        /// </summary>
-        /// <value>
-        /// The database context.
-        /// </value>
-        protected BeltaroOperacional DbContext { get; }
-
-        /// <summary>
         /// Ignore keeps this method from being exposed as a client query; the returned query stays
         /// deferred until enumerated.
         /// </summary>

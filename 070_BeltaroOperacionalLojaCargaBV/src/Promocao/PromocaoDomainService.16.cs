@@ -10,7 +10,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
         /// query. Returns a deferred query, so the filter runs only when the result is enumerated.
         /// </summary>
         [Ignore()]
-        public IQueryable<Beltaro.Operacional.Loja.Carga.BM.Promocao.PrmPromocaoHorario> GetPrmPromocaoHorarioByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        public IQueryable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHorario> GetPrmPromocaoHorarioByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
             // A null or empty input yields an empty criteria list instead of a deserialization
             // call.
@@ -23,10 +23,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
             // final criteria.
             global::Beltaro.Tools.EntitySearch.AdjustExcludedFilters(entitySearchList, this.GetExcludedFilters());
 
-            var newEntitySearchList = global::Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(global::Beltaro.Operacional.Loja.Carga.BM.Promocao.PrmPromocaoHorario), keepNameWhenFilterHasAlias: true);
+            var newEntitySearchList = global::Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(global::Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHorario), keepNameWhenFilterHasAlias: true);
             global::Beltaro.Data.DbContextExtensions.GetEntityQueryExpression(newEntitySearchList, ref whereClause, parameters);
 
-            IQueryable<Beltaro.Operacional.Loja.Carga.BM.Promocao.PrmPromocaoHorario> result;
+            IQueryable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHorario> result;
             if (!global::Beltaro.Tools.ObjectExtension.IsNullOrEmpty(jEntitySearch))
             {
                 // The expression filter appends its values to the same parameter list, so both
@@ -44,7 +44,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
             // of the window row.
             result = from promocaoHorario in this.DbContext.PRM_PROMOCAO_HORARIO.Where(whereClause, parameters.ToArray())
                      let promocao = promocaoHorario.PRM_PROMOCAO
-                     select new Beltaro.Operacional.Loja.Carga.BM.Promocao.PrmPromocaoHorario
+                     select new Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHorario
                      {
                          DiaPromocao = promocaoHorario.DIA_PROMOCAO,
                          HoraFim = promocaoHorario.HORA_FIM,

@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
             PromocaoDomainService domainService;
             // A second service over the same EDM and headers supplies the two source queries.
             // IsSecure is copied so that it runs under the same security mode as this instance.
-            domainService = new Loja.Carga.BV.Promocao.PromocaoDomainService(this.GetEDM(), this.Headers);
+            domainService = new Beltaro.Operacional.Loja.Carga.BV.Promocao.PromocaoDomainService(this.GetEDM(), this.Headers);
             domainService.IsSecure = this.IsSecure;
             System.Linq.IQueryable<PrmPromocao> entityIQPrmPromocao;
             entityIQPrmPromocao = domainService.GetPrmPromocaoByEntitySearchNoAssociations(promocaoSearch, "");

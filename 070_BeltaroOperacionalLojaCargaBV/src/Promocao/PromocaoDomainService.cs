@@ -410,7 +410,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
                 {
                   EntityTypeName = type.FullName,
                   RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey,
-                  TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeys[entry.Entity] : realKey
+                  TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeys[entry.Entity] : realKey
                 });
               }
             }
