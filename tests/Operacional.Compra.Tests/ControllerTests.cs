@@ -149,6 +149,51 @@ namespace Operacional.Compra.Tests
         }
 
         [Test]
+        public void SugestaoComprasListsTheAssortmentLinesWithTheirSkuAndTheSuggestionDefaults()
+        {
+            var line = Get("BeltaroOperacionalCompraSugestaoCompras/GetStkLojaSortimentoSku").Single();
+
+            Assert.AreEqual(new[] { "S1", "Camisa Azul" }, new[] { (string)line["CodSku"], (string)line["DescSku"] });
+            Assert.AreEqual(new[] { 6m, 2m }, new[] { (decimal)line["QtdeIdeal"], (decimal)line["NecessidadeBruta"] });
+            Assert.AreEqual(9, (int)line["LxModalidadeFrete"]);
+        }
+
+        [Test]
+        public void SugestaoComprasSavesTheIdealQuantityOfALineAndNotItsFigures()
+        {
+            var line = (JObject)Get("BeltaroOperacionalCompraSugestaoCompras/GetStkLojaSortimentoSkuNoAssociations").Single();
+            line.Remove("SkuFiltroList");
+            line["QtdeIdeal"] = 8;
+            line["EstoqueAtual"] = 99;
+            using (var response = Save("BeltaroOperacionalCompraSugestaoCompras", line, "StkLojaSortimentoSku:#Beltaro.Operacional.Compra.BV.SugestaoCompras", "Modified", new JObject { ["QtdeIdeal"] = 6, ["EstoqueAtual"] = 3 }))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroOperacional())
+            {
+                var row = db.STK_LOJA_SORTIMENTO_SKU.Single(s => s.ID_LOJA_SORTIMENTO == Sortimento);
+                Assert.AreEqual(new[] { 8m, 3m, 12m }, new[] { row.QTDE_IDEAL, row.ESTOQUE_SALDO, row.QTDE_MAXIMO });
+                row.QTDE_IDEAL = 6;
+                db.SaveChanges();
+            }
+        }
+
+        [Test]
+        public void SugestaoComprasRefusesToGenerateOrdersFromSuggestionsWithoutSupplierAndSettings()
+        {
+            int before;
+            using (var db = new BeltaroOperacional())
+                before = db.GALRALIO_PEDIDO.Count();
+
+            using (var response = Host.Send(HttpMethod.Post, "BeltaroOperacionalCompraSugestaoCompras/GerarPedidos", "ana", "pw1", new StringContent("[{\"IdLoja\":1,\"IdSku\":1,\"QtdeSugerida\":8}]", System.Text.Encoding.UTF8, "application/json")))
+            {
+                Assert.AreNotEqual(HttpStatusCode.OK, response.StatusCode);
+                StringAssert.Contains("É necessário preencher todos os campos", response.Content.ReadAsStringAsync().Result);
+            }
+            using (var db = new BeltaroOperacional())
+                Assert.AreEqual(before, db.GALRALIO_PEDIDO.Count());
+        }
+
+        [Test]
         public void PedidoConsumivelHasNoOrdersOfItsOwnTheyLiveInTheErp()
         {
             Assert.IsEmpty(Get("BeltaroOperacionalCompraPedidoConsumivel/GetPedidoConsumivel"));
@@ -174,6 +219,7 @@ namespace Operacional.Compra.Tests
         [TestCase("BeltaroOperacionalCompraModalMonitorPedidoCompraLoteOData/GalralioPedidoLote", "Log", "SKU inexistente")]
         [TestCase("BeltaroOperacionalCompraModalEnviarFornecedorPedidoCompraLoteOData/GalralioPedido", "NomeFornecedor", "Fornecedor Um")]
         [TestCase("BeltaroOperacionalCompraLogPedidoOData/AdtLogOcorrenciaDetalhe", "LogDescricao", "Pedido enviado ao fornecedor")]
+        [TestCase("BeltaroOperacionalCompraSugestaoComprasOData/StkLojaSortimentoSku", "CodSku", "S1")]
         public void FeedControllersServeTheScreensRows(string path, string field, string expected)
         {
             Assert.That(Get(path).Select(r => (string)r[field]), Does.Contain(expected));
@@ -185,6 +231,7 @@ namespace Operacional.Compra.Tests
         [TestCase("BeltaroOperacionalCompraModalMonitorPedidoCompraLote/GetGalralioPedidoLote", "rui", "pw2")]
         [TestCase("BeltaroOperacionalCompraLogPedidoOData/AdtLogOcorrenciaDetalhe", "rui", "pw2")]
         [TestCase("BeltaroOperacionalCompraSugestaoCompra/GetStkLojaSortimentoSku", "rui", "pw2")]
+        [TestCase("BeltaroOperacionalCompraSugestaoCompras/GetStkLojaSortimentoSku", "rui", "pw2")]
         public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
         {
             using (var response = Host.Send(HttpMethod.Get, path, user, password))

@@ -9,6 +9,7 @@ using Log = Beltaro.Operacional.Compra.BV.LogPedido;
 using Consumivel = Beltaro.Operacional.Compra.BV.PedidoConsumivel;
 using Monitor = Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote;
 using Sugestao = Beltaro.Operacional.Compra.BV.SugestaoCompra;
+using Sugestoes = Beltaro.Operacional.Compra.BV.SugestaoCompras;
 
 namespace Operacional.Compra.Tests
 {
@@ -94,6 +95,39 @@ namespace Operacional.Compra.Tests
             var serialized = SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { search });
 
             var rows = new Sugestao.SugestaoCompraDomainService(Program.Headers()).GetPagedStkLojaSortimento(serialized, 0, 10).ToList();
+
+            Assert.AreEqual(expected, rows.Count);
+        }
+
+        [Test]
+        public void SugestaoComprasListsTheAssortmentLinesWithTheirLastCalculationAndTheirSkuFilters()
+        {
+            var service = new Sugestoes.SugestaoComprasDomainService(Program.Headers());
+            var line = service.GetStkLojaSortimentoSkuByEntitySearchNoAssociations(null).ToList().Single();
+
+            line.FillDetails(service);
+
+            Assert.AreEqual(new[] { 3m, 1m, 4m, 4m }, new[] { line.EstoqueAtual, line.ComprasPendentes, line.EstoqueComposto, line.SugestaoCompra }, "stock, pending, stock with pending, suggestion (at least the minimum purchase)");
+            Assert.AreEqual(1, line.FatorProjecao);
+            Assert.AreEqual(new[] { "S1" }, line.SkuFiltroList.Select(f => f.CodSku));
+        }
+
+        [TestCase("S1", false, 1)]
+        [TestCase("S1", true, 1)]
+        [TestCase("S9", false, 0)]
+        public void SugestaoComprasSearchesTheLinesBySkuAndLeavesTheScreenSettingsOutOfTheSearch(string codSku, bool gerarPedidos, int expected)
+        {
+            var search = new EntitySearch("StkLojaSortimentoSku");
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodSku"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codSku));
+            search.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "GerarPedidos"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, gerarPedidos));
+            var serialized = SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { search });
+
+            var rows = new Sugestoes.SugestaoComprasDomainService(Program.Headers()).GetPagedStkLojaSortimentoSku(serialized, 0, 10).ToList();
 
             Assert.AreEqual(expected, rows.Count);
         }

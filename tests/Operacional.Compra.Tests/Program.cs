@@ -17,7 +17,7 @@ namespace Operacional.Compra.Tests
     /// Starts the program once and inserts, with the program's own context, the purchase statuses of tenant 1 (one of
     /// tenant 2), a supplier, a store, a SKU, one order of tenant 1 with a line of 10 units (4 received) and a line of 5 units that the save tests
     /// change, three imported order batches (pending, failed, done), one log line of the order and a store assortment with the SKU
-    /// (minimum 2, ideal 6, maximum 12).
+    /// (minimum 2, ideal 6, maximum 12; last calculation: stock 3, pending purchases 1, need 2, minimum purchase 4).
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -86,7 +86,7 @@ namespace Operacional.Compra.Tests
                 db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = 1, QTDE_ROMANEIO_ITEM = 4, VALOR_ROMANEIO_ITEM = 100, ID_GALRALIO_PEDIDO_ITEM = item.ID_GALRALIO_PEDIDO_ITEM, DATA_STK_MOV = day });
                 var sortimento = db.STK_LOJA_SORTIMENTO.Add(new STK_LOJA_SORTIMENTO { ID_BELTARO = 1, ID_BANDEIRA_REDE = 1, DESC_LOJA_SORTIMENTO = "Sortimento Verão", OBS = "reposição semanal" });
                 db.SaveChanges();
-                db.STK_LOJA_SORTIMENTO_SKU.Add(new STK_LOJA_SORTIMENTO_SKU { ID_BELTARO = 1, ID_LOJA_SORTIMENTO = sortimento.ID_LOJA_SORTIMENTO, ID_SKU = sku.ID_SKU, QTDE_MINIMO = 2, QTDE_IDEAL = 6, QTDE_MAXIMO = 12, DATA_ATUALIZACAO = day });
+                db.STK_LOJA_SORTIMENTO_SKU.Add(new STK_LOJA_SORTIMENTO_SKU { ID_BELTARO = 1, ID_LOJA_SORTIMENTO = sortimento.ID_LOJA_SORTIMENTO, ID_SKU = sku.ID_SKU, QTDE_MINIMO = 2, QTDE_IDEAL = 6, QTDE_MAXIMO = 12, DATA_ATUALIZACAO = day, ESTOQUE_SALDO = 3, COMPRA_PENDENTE = 1, NECESSIDADE_REPOSICAO = 2, QTDE_MINIMA_COMPRA = 4 });
                 db.SaveChanges();
                 Sortimento = sortimento.ID_LOJA_SORTIMENTO;
                 ItemSave = itemSave.ID_GALRALIO_PEDIDO_ITEM;

@@ -16,6 +16,7 @@ namespace Operacional.Compra.Tests
         [TestCase(typeof(AlteracaoStatusPedidoItemDataSource), "GetLocalGalralioPedidoItem", "DescSku", "Camisa Azul")]
         [TestCase(typeof(CancelamentoPedidoItemDataSource), "GetLocalGalralioPedidoItem", "DescLoja", "Loja Centro")]
         [TestCase(typeof(SugestaoCompraDataSource), "GetLocalStkLojaSortimentoSkuParentComposition", "DescLojaSortimento", "Sortimento Verão")]
+        [TestCase(typeof(SugestaoComprasDataSource), "GetLocalStkLojaSortimentoSku", "CodSku", "S1")]
         public void DataSourceFeedsTheReportWithTheCallersRows(Type dataSource, string member, string field, string expected)
         {
             Assert.That(Fetch(dataSource, member).Select(r => (string)JObject.FromObject(r)[field]), Does.Contain(expected));

@@ -49,7 +49,7 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras {
 			// come from the product and only the key comes from the assortment row. The query
 			// stays deferred, so filtering and paging added by the caller still run in the
 			// database.
-			IQueryable<SkuFiltro> queryResultSkuFiltroNoAssociations = DbContext.STK_LOJA_SORTIMENTO_SKU.Select(entity0 => new dt<STK_LOJA_SORTIMENTO_SKU, PRD_SKU_PRODUTO>(entity0, entity0.PRD_SKU_PRODUTO)).Select(transparentIdentifier0 => new SkuFiltro {
+			IQueryable<SkuFiltro> queryResultSkuFiltroNoAssociations = DbContext.STK_LOJA_SORTIMENTO_SKU.Select(entity0 => new { entity0 = entity0, entity0Al1 = entity0.PRD_SKU_PRODUTO }).Select(transparentIdentifier0 => new SkuFiltro {
 				CodSku = transparentIdentifier0.entity0Al1.COD_SKU, 
 				DescSku = transparentIdentifier0.entity0Al1.DESC_SKU, 
 				IdLojaSortimentoSku = transparentIdentifier0.entity0.ID_LOJA_SORTIMENTO_SKU, 

@@ -358,7 +358,7 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
 
                 // Keyed by entity instance. If the same entity object appears in two entries, Add
                 // throws, and the catch below rewraps that as a DomainException.
-                Dictionary<object, object> keyMappingTemp = new Dictionary<object, object>();
+                Dictionary<object, string> keyMappingTemp = new Dictionary<object, string>();
                 if (_controlKeyMapping)
                 {
                     foreach (var entry in changeSet.ChangeSetEntries)

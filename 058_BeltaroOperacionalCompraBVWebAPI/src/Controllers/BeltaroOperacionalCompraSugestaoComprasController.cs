@@ -226,7 +226,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpTbcFilial> GetLookUpTbcFilialByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpTbcFilialByEntitySearch(propertyName, filters);
         }
         
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpPrdSkuProduto> GetLookUpPrdSkuProdutoByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpPrdSkuProdutoByEntitySearch(propertyName, filters);
         }
         
@@ -278,7 +278,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpLjvLojaAgrupamento> GetLookUpLjvLojaAgrupamentoByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpLjvLojaAgrupamentoByEntitySearch(propertyName, filters);
         }
         
@@ -304,7 +304,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpLjvLoja> GetLookUpLjvLojaByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpLjvLojaByEntitySearch(propertyName, filters);
         }
         
@@ -330,7 +330,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpTbcFornecedor> GetLookUpTbcFornecedorByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpTbcFornecedorByEntitySearch(propertyName, filters);
         }
         
@@ -356,7 +356,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpLcfOperacaoFinalidade> GetLookUpLcfOperacaoFinalidadeByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpLcfOperacaoFinalidadeByEntitySearch(propertyName, filters);
         }
 
@@ -382,7 +382,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpGalralioPedidoStatus> GetLookUpGalralioPedidoStatusByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpGalralioPedidoStatusByEntitySearch(propertyName, filters);
         }
         
@@ -408,7 +408,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpPrdTabelaPreco> GetLookUpPrdTabelaPrecoByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpPrdTabelaPrecoByEntitySearch(propertyName, filters);
         }
         
@@ -434,7 +434,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         [HttpGet]
         public IQueryable<LookUpPrdSkuProdutoFiltro> GetLookUpPrdSkuProdutoFiltroByEntitySearch(string propertyName, string jEntitySearch)
         {
-            List<EntitySearch> filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
+            var filters = EntitySearch.ParseFromJEntitySearch(jEntitySearch);
             return repository.Context.GetLookUpPrdSkuProdutoFiltroByEntitySearch(propertyName, filters);
         }
         
