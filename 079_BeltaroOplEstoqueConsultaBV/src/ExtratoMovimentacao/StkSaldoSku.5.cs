@@ -15,7 +15,6 @@ using System.Runtime.Serialization.Json;
 using Beltaro.Operacional.BM;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
-using Beltaro.Opl.Estoque.Consulta . BV . MovimentoSku;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 {
