@@ -70,6 +70,16 @@ namespace Adm.NF.Tests
         }
 
         [Test]
+        public void ScreenAndFeedListTheGoodsInTransitOfABranch()
+        {
+            var search = new JArray(new JObject { ["Field"] = "CodigoFilial", ["Operator"] = "==", ["Value"] = "F77" }).ToString();
+            var rows = Program.Get("BeltaroAdmNfMercadoriaEmTransito/GetLnfNotaFiscalEntradaByEntitySearchNoAssociations?jEntitySearch=" + System.Net.WebUtility.UrlEncode(search));
+            Assert.AreEqual(new long[] { 7701, 7704 }, rows.Select(r => (long)r["NfNumero"]).OrderBy(n => n).ToArray());
+            var feed = Program.Get("BeltaroAdmNfMercadoriaEmTransitoOData/LnfNotaFiscalEntrada");
+            Assert.AreEqual("Em Transito", (string)feed.Single(r => (long)r["NfNumero"] == 7704)["LxStatusRecebimentoName"]);
+        }
+
+        [Test]
         public void ReportListsTheGoodsInTransitOfTheFilter()
         {
             var filter = new JArray(new JObject { ["Field"] = "LNF_NOTA_FISCAL_ENTRADA.NF_NUMERO", ["Operator"] = "==", ["Value"] = 7704 }).ToString();

@@ -8,11 +8,10 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using LUJUR = Beltaro.Tools.BeltaroUserJustificationReturn;
     using LPVA = Beltaro.Tools.BeltaroPublicationViewAttribute;
     using LPFA = Beltaro.Tools.BeltaroPublicationFieldAttribute;
     using LD = Beltaro.Data;
-    using FP = Beltaro.Tools.FunctionalPoint;
+    using FP = Beltaro.Tools.FunctionalPointAttribute;
     
     
     

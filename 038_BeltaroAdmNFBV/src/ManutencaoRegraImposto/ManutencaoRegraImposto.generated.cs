@@ -18,7 +18,6 @@ using Newtonsoft.Json.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
 using System.Xml.XPath;
-using MemberPatchAttribute = Beltaro.Tools.MemberPatchAttribute;
 
 namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
 {
@@ -27,7 +26,7 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
 	/// </summary>
 	[EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewManutencaoRegraImpostoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-	public class ManutencaoRegraImpostoDomainService:
+	public partial class ManutencaoRegraImpostoDomainService:
 		DomainService, 
 		IDataServiceContext
 	{
@@ -500,7 +499,7 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : realKey,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? edmTempKeyValues[entry.Entity] : realKey
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)edmTempKeyValues[entry.Entity] : realKey
 								});
 							}
 						}

@@ -6,15 +6,10 @@ using System.Web;
 using System.Web.Http;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Adm.NF.BV.ManutencaoRegraImposto;
-using Beltaro.Administrativo.BM.Entidades.Metodos.Objects;
 using Beltaro.Business.Tools;
-using Beltaro.Contabilidade.BM.Entidades.Metodos.Objects;
 using Beltaro.Data;
 using Beltaro.DataService;
-using Beltaro.Financeiro.BM.Entidades.Metodos.Objects;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.BM.Entidades.Metodos.Objects;
-using Beltaro.Proxy.Entidades;
 using Beltaro.Tools;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
@@ -778,7 +773,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
 			var jEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfImpostoRegraAutoriza), jExpression);
 			var lcfimpostoregraautorizaList = repository.Context.GetLcfImpostoRegraAutorizaByEntitySearchNoAssociations(jEntitySearch, jExpression).OrderBy("IdLcfImpostoRegraAutoriza asc");
-			List<BeltaroEntityReferenceInfo> lcfimpostoregraautorizaReferenceInfoList = repository.Context.GetMetaDataObject(typeof(LcfImpostoRegraAutoriza).FullName, cleanUnusedReference: false);
+			List<BeltaroEntityReferenceInfo> lcfimpostoregraautorizaReferenceInfoList = repository.Context.GetMetaDataObject(typeof(LcfImpostoRegraAutoriza).FullName, removeParentComposition: false);
 
 			if (dictionary.Count > 0)
 			{
