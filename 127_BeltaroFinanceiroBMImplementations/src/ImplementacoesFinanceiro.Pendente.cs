@@ -3,8 +3,7 @@ using Beltaro.Financeiro.BM.Contracts;
 
 namespace Beltaro.Financeiro.BM.Implementations
 {
-    // The members below are not written yet: the revenue/expense account suggestion set-up and the store movement
-    // postings (accounts, document types and the link to the store's control) have no model that shows them. Each one
+    // The member below is not written yet: the revenue/expense account suggestion set-up has no model that shows it. It
     // refuses, so that the callers take their error path (they log and report the message) instead of posting nothing.
     public partial class ImplementacoesFinanceiro
     {
@@ -18,10 +17,5 @@ namespace Beltaro.Financeiro.BM.Implementations
         {
             throw NaoDisponivel("BuscaSugestaoContaReceitaDespesa");
         }
-
-        public void IntegraFinanceiroLoja(int idLoja, byte? lxIdTipoPgto, byte lxTipoCtrl, DateTime dataCtrl, long idControle) { throw NaoDisponivel("IntegraFinanceiroLoja"); }
-        public void EstornoFinanceiroLoja(byte? lxIdTipoPgto, byte lxTipoCtrl, long idControle) { throw NaoDisponivel("EstornoFinanceiroLoja"); }
-        public void IntegracaoFinanceiraLoja(Conferencia conferencia) { throw NaoDisponivel("IntegracaoFinanceiraLoja"); }
-        public void EstornoFinanceiro(Conferencia conferencia) { throw NaoDisponivel("EstornoFinanceiro"); }
     }
 }

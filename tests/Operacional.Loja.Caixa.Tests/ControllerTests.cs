@@ -134,7 +134,7 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { "T-1" }, dia["ConferenciaFiliaisAtendimentoList"].Select(a => (string)a["NumeroTitulo"]).ToArray());
         }
 
-        /// <summary>The day's cash entries are not posted yet and no financial implementation can be had: the posting is refused naming the store.</summary>
+        /// <summary>The day's cash entries are not posted yet and the store's branch has no store integration account in finance: the posting is refused naming the store.</summary>
         [Test]
         public void ConferenciaCaixaRefusesToPostTheCashWhenFinanceCannotTakeIt()
         {
@@ -272,8 +272,10 @@ namespace Operacional.Loja.Caixa.Tests
 
         /// <summary>
         /// Closes (tipo 1) or reopens (tipo 2) Day2's sales check of cash payments for one checked payment, on a check row the
-        /// test adds and removes; no financial implementation can be had, so the group fails: the answer names its payment
-        /// type and the check row and day control get the statuses the screen gives a failed group.
+        /// test adds and removes. The financial contract can't post a group with sales payments (no account is linked to
+        /// the payment type), so closing fails: the answer names its payment type and the check row and day control get the
+        /// statuses the screen gives a failed group. Reopening succeeds (finance has nothing posted for the check row to
+        /// reverse): the answer is empty and the statuses are those of a reopened group (erro null).
         /// </summary>
         private static void PostsTheCheckGroup(string action, int tipoConferencia, byte statusPagamento, string erro, byte statusConferencia, byte statusControle)
         {
@@ -293,13 +295,18 @@ namespace Operacional.Loja.Caixa.Tests
                 {
                     var body = response.Content.ReadAsStringAsync().Result;
                     Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
-                    StringAssert.StartsWith(erro, (string)JToken.Parse(body));
-                    StringAssert.EndsWith("\nDinheiro", (string)JToken.Parse(body));
+                    if (erro == null)
+                        Assert.AreEqual("", (string)JToken.Parse(body));
+                    else
+                    {
+                        StringAssert.StartsWith(erro, (string)JToken.Parse(body));
+                        StringAssert.EndsWith("\nDinheiro", (string)JToken.Parse(body));
+                    }
                 }
                 using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
                 {
                     var conf = db.LJV_CTRL_CONFERENCIA.Single(c => c.ID_CTRL_CONFERENCIA == idConferencia);
-                    Assert.AreEqual(new object[] { statusConferencia, "conferido", true }, new object[] { conf.LX_STATUS_CONFERENCIA, conf.OBS_CONFERENCIA, !string.IsNullOrEmpty(conf.OBS_INTEGRACAO) });
+                    Assert.AreEqual(new object[] { statusConferencia, "conferido", erro != null }, new object[] { conf.LX_STATUS_CONFERENCIA, conf.OBS_CONFERENCIA, !string.IsNullOrEmpty(conf.OBS_INTEGRACAO) });
                     Assert.AreEqual(statusControle, db.LJV_CTRL.Single(c => c.ID_CONTROLE == 2).LX_STATUS_OPERACAO);
                 }
             }
@@ -319,10 +326,10 @@ namespace Operacional.Loja.Caixa.Tests
         public void ConferenciaCaixaLojaMarksTheCheckDivergentWhenFinanceCannotPostIt() =>
             PostsTheCheckGroup("IntegracaoFinanceira", 1, 2, "Ocorreu um erro ao fechar movimento", 3, 4);
 
-        /// <summary>A reopened payment whose reversal fails keeps its check integrated (4) and the day control back at sales closed (2).</summary>
+        /// <summary>A reopened payment with nothing posted in finance reverses cleanly: the check keeps the status sent (2) and the day control is back at sales closed (2).</summary>
         [Test]
-        public void ConferenciaCaixaLojaKeepsTheCheckIntegratedWhenFinanceCannotReverseIt() =>
-            PostsTheCheckGroup("EstornoFinanceiro", 2, 1, "Ocorreu um erro ao reabrir movimento", 4, 2);
+        public void ConferenciaCaixaLojaReopensTheCheckWhenFinanceHasNothingToReverse() =>
+            PostsTheCheckGroup("EstornoFinanceiro", 2, 1, null, 2, 2);
 
         /// <summary>A payment's changes are those of that payment only (a change of no payment, which the test adds too, is left out).</summary>
         [Test]

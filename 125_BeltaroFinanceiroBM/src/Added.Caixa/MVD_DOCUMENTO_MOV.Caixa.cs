@@ -88,7 +88,7 @@ namespace Beltaro.Financeiro.BM
     /// INDICA_PARTIDA), with the account movements (FIN_CONTA_MOV) it posts.
     /// </summary>
     [Table("MVD_DOCUMENTO_MOV_RESUMO", Schema = "LX_MVD")]
-    public class MVD_DOCUMENTO_MOV_RESUMO : IBeltaro
+    public partial class MVD_DOCUMENTO_MOV_RESUMO : IBeltaro
     {
         [Column("ID_BELTARO", TypeName = "int", Order = 0)]
         [Required]
