@@ -3,7 +3,6 @@ using System.Web.Http;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
 {
-    [RoutePrefix("api/DatabaseWebAPI")]
     public partial class DatabaseWebAPIController : ApiController
     {
         /// <summary>

@@ -33,6 +33,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase("BeltaroOperacionalLojaCargaPromocao/GetPrmPromocao", "DescPromocao", "Leve mais")]
         [TestCase("BeltaroOperacionalLojaCargaMobileDatabase/GetLjvLoteBancoLojaConfig", "NumeroLoteAtual", "42")]
         [TestCase("BeltaroOperacionalLojaCargaNotaFiscalSerie/GetMvdDocumentoSerieFilial", "NumeroAtual", "123")]
+        [TestCase("BeltaroOperacionalLojaCargaArtigo/GetCatArtigo", "CodArtigo", "ART1")]
         public void ControllerServesTheInsertedRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
@@ -47,6 +48,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase("BeltaroOperacionalLojaCargaLojaOData/CatLoja?$filter=CodLoja eq 'L100'", "DescLoja", "Loja Centro")]
         [TestCase("BeltaroOperacionalLojaCargaLayoutCadastroOData/TcsLayout?$filter=Idioma eq 'pt-BR'", "DescLayout", "Layout do caixa")]
         [TestCase("BeltaroOperacionalLojaCargaMobileDatabaseOData/LjvLoteBancoLojaConfig?$filter=TimeoutAtualizacao eq 30", "NumeroLoteAtual", "42")]
+        [TestCase("BeltaroOperacionalLojaCargaArtigoOData/PrdArtigo?$filter=CodArtigo eq 'ART1'", "DescArtigo", "Camiseta lisa")]
         public void FeedServesTheFilteredRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))

@@ -36,6 +36,8 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Promocao.PromocaoDomainService), "GetPrmPromocao", "DescPromocao", "Leve mais")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.MobileDatabase.MobileDatabaseDomainService), "GetLjvLoteBancoLojaConfig", "NumeroLoteAtual", "42")]
         [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.NotaFiscalSerie.NotaFiscalSerieDomainService), "GetMvdDocumentoSerieFilial", "NumeroAtual", "123")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Artigo.ArtigoDomainService), "GetCatArtigo", "DescArtigo", "Camiseta lisa")]
+        [TestCase(typeof(Beltaro.Operacional.Loja.Carga.BV.Artigo.ArtigoDomainService), "GetPrdArtigoVarianteValor", "DescAtributo", "Azul")]
         public void QueryReadsTheInsertedRow(Type service, string query, string field, string expected)
         {
             var instance = Activator.CreateInstance(service, Program.Headers());

@@ -59,7 +59,7 @@ namespace Operacional.Loja.Carga.Tests
                 db.SaveChanges();
                 IdLoja = loja.ID_LOJA;
                 IdVendedor = vendedor.ID_VENDEDOR;
-                db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "AZ", DESC_ATRIBUTO = "Azul", DESC_ATRIBUTO_RESUMIDO = "Az" });
+                var azul = db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "AZ", DESC_ATRIBUTO = "Azul", DESC_ATRIBUTO_RESUMIDO = "Az" });
                 db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "VD", DESC_ATRIBUTO = "Verde", DESC_ATRIBUTO_RESUMIDO = "Vd" });
                 db.SaveChanges();
                 var artigo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_STATUS = 1, COD_ARTIGO = "ART1", DESC_ARTIGO = "Camiseta lisa", LX_INDICADOR_MERCADORIA = "0", ID_CLASSE = 1, ID_CLASSE_VARIANTE = 1, ID_PRD_MERCADOLOGICO = 1, DATA_ATUALIZACAO = new DateTime(2026, 1, 2) });
@@ -67,6 +67,10 @@ namespace Operacional.Loja.Carga.Tests
                 db.SaveChanges();
                 IdArtigo = artigo.ID_ARTIGO;
                 IdArtigoInativo = inativo.ID_ARTIGO;
+                db.PRD_ARTIGO_BANDEIRA.Add(new PRD_ARTIGO_BANDEIRA { ID_BELTARO = 1, ID_ARTIGO = artigo.ID_ARTIGO, ID_BANDEIRA_REDE = 1 });
+                db.PRD_ARTIGO_CANAL_VENDA.Add(new PRD_ARTIGO_CANAL_VENDA { ID_BELTARO = 1, ID_ARTIGO = artigo.ID_ARTIGO, ID_LJV_CANAL_VENDA = 1 });
+                db.PRD_ARTIGO_VARIANTE_VALOR.Add(new PRD_ARTIGO_VARIANTE_VALOR { ID_BELTARO = 1, ID_ARTIGO = artigo.ID_ARTIGO, ID_ATRIBUTO_DEFINICAO = 1, ID_ATRIBUTO = azul.ID_ATRIBUTO, LABEL = "Cor" });
+                db.SaveChanges();
                 var grupo = db.PRM_PROMOCAO_GRUPO.Add(new PRM_PROMOCAO_GRUPO { ID_BELTARO = 1, DESC_PROMOCAO_GRUPO = "Verao" });
                 db.SaveChanges();
                 var promocao = db.PRM_PROMOCAO.Add(new PRM_PROMOCAO { ID_BELTARO = 1, ID_BANDEIRA_REDE = 1, ID_PROMOCAO_GRUPO = grupo.ID_PROMOCAO_GRUPO, DESC_PROMOCAO = "Leve mais", DATA_CADASTRAMENTO = new DateTime(2026, 1, 2), DATA_ATIVAR = new DateTime(2026, 1, 5), DATA_DESATIVAR = new DateTime(2026, 2, 5), LX_STATUS = 1, LX_FILTRO_TIPO_LOJA = 3, LX_FILTRO_TIPO_OPERACAO = 1, LX_FILTRO_TIPO_PGTO = 2, LX_PRIORIDADE_PROMOCAO = 4 });

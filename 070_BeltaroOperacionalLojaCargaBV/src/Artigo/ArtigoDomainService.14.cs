@@ -9,7 +9,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
 
-	using Enumeradores = Beltaro.Operacional.Loja.Carga.BM.Enumeradores;
 
     public partial class ArtigoDomainService : System.ServiceModel.DomainServices.Server.DomainService, Beltaro.Data.IDataServiceContext
 	{

@@ -438,7 +438,7 @@ select new PrdMercadologicoNivel
         /// Each field pairs with a hasNo counterpart; the arrays hold one flag per position of the
         /// filter field in the exception filter methods.
         /// </summary>
-        private sealed class ExceptionFilterProperties
+        private sealed class rd
         {
             /// <summary>
             /// Define se um determinado campo de filtro está sendo passado como parâmetro, na extensão dos métodos

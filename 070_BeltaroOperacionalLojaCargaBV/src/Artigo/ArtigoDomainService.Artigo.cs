@@ -14,7 +14,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
     using Beltaro.Data;
     using Beltaro.Operacional.BM;
     using COM = Framework.ControleSistema.BM;
-    using ETL = Integracoes.ETL.BM;
     using Administrativo.BM;
 
     

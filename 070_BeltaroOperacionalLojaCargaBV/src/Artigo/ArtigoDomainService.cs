@@ -410,7 +410,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
                                 {
                                     EntityTypeName = entryType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : mapingValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? mapingToChange[entry.Entity] : mapingValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)mapingToChange[entry.Entity] : mapingValue
                                 });
                             }
                         }

@@ -21,7 +21,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
     [DataContract(IsReference = false, Name = "PrdArtigoCanalVenda")]
     [Export(typeof(object))]
     [ExportMetadata("ImplementationName", "Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoCanalVenda")]
-	public class PrdArtigoCanalVenda : global::Beltaro.Data.Entity
+	public partial class PrdArtigoCanalVenda : global::Beltaro.Data.Entity
 	{   
 		#region Scalar Properties
 	
