@@ -265,6 +265,21 @@ namespace Beltaro.Financeiro.BM
             modelBuilder.Entity<LCF_OPERACAO_FINALIDADE>();
             modelBuilder.Entity<LJV_TIPO_PGTO>();
             modelBuilder.Entity<CTB_CENTRO_RESULTADO>();
+            // Read by the document detail screen (Adm.Fin.Consulta): history notes, instalment movements, card instalments.
+            modelBuilder.Entity<FIN_RECEBER_FATURA_HISTORICO>();
+            modelBuilder.Entity<FIN_PAGAR_FATURA_HISTORICO>();
+            modelBuilder.Entity<FIN_RECEBER_CARTAO_HISTORICO>();
+            modelBuilder.Entity<FIN_RECEBER_CHEQUE_HISTORICO>();
+            modelBuilder.Entity<FIN_AVISO_CREDITO_HISTORICO>();
+            modelBuilder.Entity<FIN_PAGAR_DOC_HISTORICO>();
+            modelBuilder.Entity<FIN_PAGAR_CHEQUE_HISTORICO>();
+            modelBuilder.Entity<FIN_AVISO_DEBITO_HISTORICO>();
+            modelBuilder.Entity<FIN_RECEBER_PARCELA_MOV>();
+            modelBuilder.Entity<FIN_PAGAR_PARCELA_MOV>();
+            modelBuilder.Entity<FIN_RECEBER_CARTAO_MOV>();
+            modelBuilder.Entity<FIN_RECEBER_CARTAO_PARCELA>();
+            modelBuilder.Entity<FIN_RECEBER_FATURA_RATEIO>();
+            modelBuilder.Entity<FIN_PAGAR_FATURA_RATEIO>();
             #endregion
 
             base.OnModelCreating(modelBuilder);

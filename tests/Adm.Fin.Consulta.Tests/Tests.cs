@@ -25,7 +25,7 @@ namespace Adm.Fin.Consulta.Tests
 {
     /// <summary>The module's jobs: controllers through the running program, domain services and report data sources in-process, as ana (tenant 1).</summary>
     [TestFixture]
-    public class Tests
+    public partial class Tests
     {
         private static string Send(HttpMethod method, string path, HttpContent content = null, string user = "ana", string password = "pw1")
         {

@@ -470,7 +470,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
                                 {
                                     EntityTypeName = type.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeys[entry.Entity] : keyValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeys[entry.Entity] : keyValue
                                 });
                             }
                         }

@@ -22,7 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
         /// on IQueryable is deferred, so nothing reaches the database here.
         /// </summary>
         [Ignore()]
-        private void SetDocumentoDetalheBusinessFilter(ref IQueryable<Beltaro.Financeiro.View.BM.DocumentoDetalhe.DocumentoDetalhe> query, List<EntitySearch> entitySearchList)
+        private void SetDocumentoDetalheBusinessFilter(ref IQueryable<DocumentoDetalhe> query, List<EntitySearch> entitySearchList)
         {
             // entitySearchList must not be null. An empty list leaves the query as it came in.
             if (entitySearchList.Count > 0)

@@ -48,7 +48,7 @@ namespace Beltaro.Financeiro.BM
     }
 
     [Table("LCF_OPERACAO_FINALIDADE", Schema = "LX_LCF")]
-    public class LCF_OPERACAO_FINALIDADE
+    public partial class LCF_OPERACAO_FINALIDADE
     {
         [Key]
         [Column("ID_OPERACAO_FINALIDADE", TypeName = "int", Order = 0)]
