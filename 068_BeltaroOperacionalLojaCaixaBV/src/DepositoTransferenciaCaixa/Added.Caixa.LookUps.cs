@@ -29,21 +29,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
     [Serializable]
     [DataContract(IsReference = false)]
     [FunctionalPoint("ClassDescription[Filial];DisplayName[Filial Destino];Height[0];Width[0];EdmEntityName[TBC_FILIAL]")]
-    public class LookUpFilialDestino
+    public class LookUpFilialDestino : LookUpFilial
     {
-        [DataMember, Editable(false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.CODIGO_FILIAL]"), StringLength(18)]
-        public String CodigoFilial { get; set; }
-        [DataMember, Editable(false), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[TBC_FILIAL.INDICA_MATRIZ_CONTABIL]")]
-        public Boolean IndicaMatrizContabil { get; set; }
-        [DataMember, Editable(false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.NOME_FILIAL]"), StringLength(60)]
-        public String NomeFilial { get; set; }
-        [DataMember, Editable(false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.MATRIZ_CONTABIL.ID_FILIAL_PFJ]")]
-        public Int32? IdFilialPfjMatrizContabil { get; set; }
-        [DataMember, Editable(false), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[TBC_FILIAL.INATIVO]")]
-        public Boolean Inativo { get; set; }
-        [Key]
-        [DataMember, Editable(false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.ID_FILIAL_PFJ]")]
-        public Int32 IdFilialPfj { get; set; }
     }
 
     /// <summary>The origin account of a movement: the same columns as LookUpFinContaCorrenteDestino.</summary>
