@@ -6,9 +6,14 @@ using Beltaro.Operacional.BM.Contracts;
 using Beltaro.Operacional.BM.Contracts.Utils;
 using Beltaro.Operacional.BM.Rules.Compras;
 using Beltaro.Operacional.BM.Rules.Estoque;
+using Beltaro.Operacional.BM.Rules.Loja;
+using Beltaro.Operacional.BM.Rules.Produto;
+using Beltaro.Operacional.BM.Rules.Pfj;
+using Beltaro.Operacional.BM.Exceptions;
 using Beltaro.Tools;
 using System.ComponentModel.Composition;
 using Beltaro.Business.Tools;
+using Beltaro.Documento.BM.Rules.Sequencial;
 namespace Beltaro.Operacional.BM.Implementations
 {
     /// <summary>
@@ -19,7 +24,7 @@ namespace Beltaro.Operacional.BM.Implementations
     /// </summary>
     [Export(typeof(IOperacional))]
     [ExportMetadata("ImplementationName", "ImplementacoesOperacional")]
-    public class ImplementacoesOperacional : IOperacional
+    public partial class ImplementacoesOperacional : IOperacional
     {
         public decimal BuscaPrecoCompra(int idTabPreco, int idFilial, int idSku, DateTime? data)
         {
@@ -40,23 +45,23 @@ namespace Beltaro.Operacional.BM.Implementations
             return new Beltaro.Operacional.BM.Rules.Estoque.AtualizacaoNotaRomaneio().AtualizaNotaRomaneio(notaConvert);
         }
 
-        public GERA_ROMANEIO_RETORNO InsercaoRomaneio(Beltaro.Operacional.BM.Contracts.GERA_ROMANEIO romaneio)
+        public Beltaro.Operacional.BM.Contracts.GERA_ROMANEIO_RETORNO InsercaoRomaneio(Beltaro.Operacional.BM.Contracts.GERA_ROMANEIO romaneio)
         {
-            Beltaro.Operacional.BM.Rules.Estoque.GERA_ROMANEIO romaneioRule = new Beltaro.Operacional.BM.Rules.Estoque.GERA_ROMANEIO();
+            Beltaro.Operacional.BM.GERA_ROMANEIO romaneioRule = new Beltaro.Operacional.BM.GERA_ROMANEIO();
             romaneioRule.CopyFrom(romaneio);
             // Items are converted one by one because CopyFrom on the header does not supply the
             // rule-layer item list. The list is assigned after the loop so the rule receives every
             // item.
-            var lista = new List<Beltaro.Operacional.BM.Rules.Estoque.GERA_ROMANEIO_ITEM>();
+            var lista = new List<Beltaro.Operacional.BM.GERA_ROMANEIO_ITEM>();
             foreach (Beltaro.Operacional.BM.Contracts.GERA_ROMANEIO_ITEM item in romaneio.GERA_ROMANEIO_ITEM_LISTA)
             {
-                var itemRule = new Beltaro.Operacional.BM.Rules.Estoque.GERA_ROMANEIO_ITEM();
+                var itemRule = new Beltaro.Operacional.BM.GERA_ROMANEIO_ITEM();
                 itemRule.CopyFrom(item);
                 lista.Add(itemRule);
             }
             romaneioRule.GERA_ROMANEIO_ITEM_LISTA = lista;
             var retorno = new Beltaro.Operacional.BM.Rules.Estoque.GeraRomaneioNotaFiscal().GeraRomaneioToRomaneio(romaneioRule);
-            var retornoBM = new GERA_ROMANEIO_RETORNO();
+            var retornoBM = new Beltaro.Operacional.BM.Contracts.GERA_ROMANEIO_RETORNO();
             // The rule result is copied back into the contract type so callers never receive
             // rule-layer objects.
             retornoBM.CopyFrom(retorno);
@@ -69,7 +74,7 @@ namespace Beltaro.Operacional.BM.Implementations
             var lstLancamento = new List<Lancamento>();
             Lancamento lancamento = null;
 
-            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
+            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
             try
             {
                 lancamentos = repLoja.GetLancamentosLojaCaixa(idControle, idLoja, dataLancamento);
@@ -142,7 +147,7 @@ namespace Beltaro.Operacional.BM.Implementations
 
             Pagamento pagamento = null;
 
-            Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja repLoja = new Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
+            Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja repLoja = new Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
             try
             {
                 // Type 68 is read through the ...ValePresente repository query. All other types go
@@ -331,9 +336,9 @@ namespace Beltaro.Operacional.BM.Implementations
 
         public void InserirControleDeTipoPagamento(long idControle, byte? lxIdTipoPagamento, byte? lxTipoCtrlTipoPgto, DateTime DataMovimento)
         {
-            Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional ctx = new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional();
+            Beltaro.Operacional.BM.BeltaroOperacional ctx = new Beltaro.Operacional.BM.BeltaroOperacional();
 
-            Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.LJV_CTRL_CONFERENCIA ctrlConferencia = new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.LJV_CTRL_CONFERENCIA
+            Beltaro.Operacional.BM.LJV_CTRL_CONFERENCIA ctrlConferencia = new Beltaro.Operacional.BM.LJV_CTRL_CONFERENCIA
             {
                 DATA_MOV = DataMovimento,
                 ID_CONTROLE = idControle,
@@ -350,7 +355,7 @@ namespace Beltaro.Operacional.BM.Implementations
 
         public bool ExisteControleDeTipoPagamento(long idControle, byte? lxIdTipoPagamento, byte? lxTipoCtrlTipoPgto)
         {
-            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
+            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
             var tipoConferencia = repLoja.GetControleDeTipoPagamento(idControle, lxIdTipoPagamento, lxTipoCtrlTipoPgto);
 
             if (tipoConferencia != null)
@@ -361,26 +366,26 @@ namespace Beltaro.Operacional.BM.Implementations
 
         public short? BuscaAdministradoraCartao(string idRedeControladora, string idBandeiraTef)
         {
-            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
+            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
             return repLoja.GetIdAdministradoraCartao(idRedeControladora, idBandeiraTef);
         }
 
         public short? BuscaAdministradoraCartao(string idRedeControladora, string idBandeiraTef, int lxTipoCartao)
         {
-            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
+            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
             return repLoja.GetIdAdministradoraCartao(idRedeControladora, idBandeiraTef, lxTipoCartao);
         }
 
-        public LJV_CTRL_CONFERENCIA BuscaControleDeTipoPagamento(long idControle, byte? lxIdTipoPagamento, byte? lxTipoCtrlTipoPgto)
+        public Beltaro.Operacional.BM.Contracts.LJV_CTRL_CONFERENCIA BuscaControleDeTipoPagamento(long idControle, byte? lxIdTipoPagamento, byte? lxTipoCtrlTipoPgto)
         {
-            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
+            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
             var tipoConferencia = repLoja.GetControleDeTipoPagamento(idControle, lxIdTipoPagamento, lxTipoCtrlTipoPgto);
 
             // A missing record throws here, while ExisteControleDeTipoPagamento returns false for
             // the same lookup. Call that first if absence is expected.
             if (tipoConferencia != null)
             {
-                LJV_CTRL_CONFERENCIA ctrl = new LJV_CTRL_CONFERENCIA
+                Beltaro.Operacional.BM.Contracts.LJV_CTRL_CONFERENCIA ctrl = new Beltaro.Operacional.BM.Contracts.LJV_CTRL_CONFERENCIA
                 {
                     ID_BELTARO = tipoConferencia.ID_BELTARO,
                     ID_CTRL_CONFERENCIA = tipoConferencia.ID_CTRL_CONFERENCIA,
@@ -395,14 +400,14 @@ namespace Beltaro.Operacional.BM.Implementations
                 throw new BusinessModelException("Controle de tipo de pagamento não encontrado!");
         }
 
-        public LJV_CTRL_CONFERENCIA BuscaControleDePagamento(int idControleConferencia)
+        public Beltaro.Operacional.BM.Contracts.LJV_CTRL_CONFERENCIA BuscaControleDePagamento(int idControleConferencia)
         {
-            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
+            RepositorioLoja repLoja = new RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
             var tipoConferencia = repLoja.GetControleDeTipoPagamento(idControleConferencia);
 
             if (tipoConferencia != null)
             {
-                var ctrl = new LJV_CTRL_CONFERENCIA();
+                var ctrl = new Beltaro.Operacional.BM.Contracts.LJV_CTRL_CONFERENCIA();
                 ctrl.CopyFrom(tipoConferencia);
                 return ctrl;
             }
@@ -412,8 +417,8 @@ namespace Beltaro.Operacional.BM.Implementations
 
         public void ExcluirControleDeTipoPagamento(int idCtrlTipoPgto)
         {
-            Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional ctx = new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional();
-            Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.LJV_CTRL_CONFERENCIA ctrl = ctx.LJV_CTRL_CONFERENCIA.Where(w => w.ID_CTRL_CONFERENCIA == idCtrlTipoPgto).FirstOrDefault();
+            Beltaro.Operacional.BM.BeltaroOperacional ctx = new Beltaro.Operacional.BM.BeltaroOperacional();
+            Beltaro.Operacional.BM.LJV_CTRL_CONFERENCIA ctrl = ctx.LJV_CTRL_CONFERENCIA.Where(w => w.ID_CTRL_CONFERENCIA == idCtrlTipoPgto).FirstOrDefault();
 
             RepositorioLoja repLoja = new RepositorioLoja(ctx);
 
@@ -430,12 +435,12 @@ namespace Beltaro.Operacional.BM.Implementations
             new EstoqueRegra().GerarLogInventario(idDocumento, idDocumentoTipo, numeroDocumento, idFilial, classe, logDetalhe, lstErros);
         }
 
-        public LNF_CONDICAO_PAGAMENTO BuscaCondicaoPagamentoOperacional(int idCondicaoPagamento)
+        public Beltaro.Operacional.BM.Contracts.LNF_CONDICAO_PAGAMENTO BuscaCondicaoPagamentoOperacional(int idCondicaoPagamento)
         {
-            var condicao = new LNF_CONDICAO_PAGAMENTO();
+            var condicao = new Beltaro.Operacional.BM.Contracts.LNF_CONDICAO_PAGAMENTO();
 
-            Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja repLoja = new Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
-            Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.LNF_CONDICAO_PAGAMENTO condicaoOperacional = repLoja.GetCondicaoPagamento(idCondicaoPagamento);
+            Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja repLoja = new Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
+            Beltaro.Operacional.BM.LNF_CONDICAO_PAGAMENTO condicaoOperacional = repLoja.GetCondicaoPagamento(idCondicaoPagamento);
             // When the condition is not found, an empty LNF_CONDICAO_PAGAMENTO is returned rather
             // than null or an exception.
             if (condicaoOperacional != null)
@@ -460,15 +465,15 @@ namespace Beltaro.Operacional.BM.Implementations
             return condicao;
         }
 
-        public List<PedidoFluxoCaixa> BuscarPedidoFluxoCaixa(DateTime vencimentoInicial, DateTime vencimentoFinal,
+        public List<Beltaro.Operacional.BM.Contracts.PedidoFluxoCaixa> BuscarPedidoFluxoCaixa(DateTime vencimentoInicial, DateTime vencimentoFinal,
                                                              List<string> lstCnpjFilial)
         {
-            var retorno = new List<PedidoFluxoCaixa>();
+            var retorno = new List<Beltaro.Operacional.BM.Contracts.PedidoFluxoCaixa>();
             var pedidosFluxoCaixa = new RegraPedido().BuscaPedidoFluxoCaixa(vencimentoInicial, vencimentoFinal,
                                                                             lstCnpjFilial);
             foreach (var item in pedidosFluxoCaixa)
             {
-                var pedido = new PedidoFluxoCaixa();
+                var pedido = new Beltaro.Operacional.BM.Contracts.PedidoFluxoCaixa();
                 pedido.CopyFrom(item);
                 retorno.Add(pedido);
             }
@@ -491,7 +496,7 @@ namespace Beltaro.Operacional.BM.Implementations
             Pagamento pagamento = null;
             Lancamento lancPagamento = null;
 
-            Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja repLoja = new Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional());
+            Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja repLoja = new Beltaro.Operacional.BM.Rules.Loja.RepositorioLoja(new Beltaro.Operacional.BM.BeltaroOperacional());
             try
             {
                 if (atendimentos != null)
@@ -938,7 +943,7 @@ namespace Beltaro.Operacional.BM.Implementations
         {
             // GetPfj is dereferenced directly. If no PFJ exists for the id, a
             // NullReferenceException is thrown rather than a business exception.
-            return new RepositorioPfj(new Beltaro.Operacional.BM.Bd.Schema.dbOperacional350.BeltaroOperacional()).GetPfj(IdFilial).CNPJ_CPF;
+            return new RepositorioPfj(new Beltaro.Operacional.BM.BeltaroOperacional()).GetPfj(IdFilial).CNPJ_CPF;
         }
     }
 }
