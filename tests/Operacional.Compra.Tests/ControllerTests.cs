@@ -96,7 +96,7 @@ namespace Operacional.Compra.Tests
         [Test]
         public void ConsultaPedidoCompraListsTheOrdersWithSupplierStatusAndStoreAndTheirLines()
         {
-            var order = Get("BeltaroOperacionalCompraConsultaPedidoCompra/GetGalralioPedido").Single();
+            var order = Get("BeltaroOperacionalCompraConsultaPedidoCompra/GetGalralioPedido").Single(o => (int)o["NumeroPedido"] == 501);
             var line = Line("BeltaroOperacionalCompraConsultaPedidoCompra/GetGalralioPedidoItem", Item);
 
             Assert.AreEqual(new object[] { 501, "Fornecedor Um", "Em Elaboração", "Loja Centro" }, new object[] { (int)order["NumeroPedido"], (string)order["NomeFornecedor"], (string)order["DescStatus"], (string)order["DescLoja"] });
@@ -194,6 +194,35 @@ namespace Operacional.Compra.Tests
         }
 
         [Test]
+        public void SugestaoComprasGeneratesAnOrderNumberedFromTheOperationalDocumentSequence()
+        {
+            int loja, sku, idSequencia;
+            using (var db = new BeltaroOperacional())
+            {
+                loja = db.LJV_LOJA.First().ID_LOJA;
+                sku = db.PRD_SKU_PRODUTO.First().ID_SKU;
+                // The purchase orders' numbering (document type 1003) of the group, standing at 600, on the operational database.
+                var sequencia = db.MVD_DOCUMENTO_SEQUENCIAL.Add(new MVD_DOCUMENTO_SEQUENCIAL { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1003, DESC_DOCUMENTO_SEQUENCIAL = "PEDIDO DE COMPRA" });
+                db.SaveChanges();
+                idSequencia = sequencia.ID_DOCUMENTO_SEQUENCIAL;
+                db.MVD_DOCUMENTO_SEQUENCIAL_GPECON.Add(new MVD_DOCUMENTO_SEQUENCIAL_GPECON { ID_BELTARO = 1, ID_DOCUMENTO_SEQUENCIAL = idSequencia, ID_GPECON_SEQUENCIAL = 1, NUMERO_ATUAL = 600 });
+                db.SaveChanges();
+            }
+            var sugestao = new JArray(new JObject { ["IdLoja"] = loja, ["IdSku"] = sku, ["QtdeSugerida"] = 8, ["IdFornecedor"] = 1, ["IdOperacaoFinalidade"] = 1, ["IdPedidoStatus"] = Elaboracao, ["IdTabPreco"] = 1, ["LxModalidadeFrete"] = 1,
+                ["DataEntregaLimite"] = "2024-06-01T00:00:00", ["DataEntregaOriginal"] = "2024-06-01T00:00:00", ["DataEntregaPrevista"] = "2024-06-01T00:00:00" });
+
+            using (var response = Host.Send(HttpMethod.Post, "BeltaroOperacionalCompraSugestaoCompras/GerarPedidos", "ana", "pw1", new StringContent(sugestao.ToString(), System.Text.Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroOperacional())
+            {
+                var pedido = db.GALRALIO_PEDIDO.Single(p => p.NUMERO_PEDIDO == 601);
+                Assert.AreEqual(8m, db.GALRALIO_PEDIDO_ITEM.Single(i => i.ID_GALRALIO_PEDIDO == pedido.ID_GALRALIO_PEDIDO).QTDE_PEDIDO);
+                Assert.AreEqual(601L, db.MVD_DOCUMENTO_SEQUENCIAL_GPECON.Single(g => g.ID_DOCUMENTO_SEQUENCIAL == idSequencia).NUMERO_ATUAL);
+            }
+        }
+
+        [Test]
         public void PedidoConsumivelHasNoOrdersOfItsOwnTheyLiveInTheErp()
         {
             Assert.IsEmpty(Get("BeltaroOperacionalCompraPedidoConsumivel/GetPedidoConsumivel"));
@@ -219,6 +248,7 @@ namespace Operacional.Compra.Tests
         [TestCase("BeltaroOperacionalCompraModalMonitorPedidoCompraLoteOData/GalralioPedidoLote", "Log", "SKU inexistente")]
         [TestCase("BeltaroOperacionalCompraModalEnviarFornecedorPedidoCompraLoteOData/GalralioPedido", "NomeFornecedor", "Fornecedor Um")]
         [TestCase("BeltaroOperacionalCompraLogPedidoOData/AdtLogOcorrenciaDetalhe", "LogDescricao", "Pedido enviado ao fornecedor")]
+        [TestCase("BeltaroOperacionalCompraConsultaPedidoCompraOData/GalralioPedido", "NomeFornecedor", "Fornecedor Um")]
         [TestCase("BeltaroOperacionalCompraSugestaoComprasOData/StkLojaSortimentoSku", "CodSku", "S1")]
         public void FeedControllersServeTheScreensRows(string path, string field, string expected)
         {

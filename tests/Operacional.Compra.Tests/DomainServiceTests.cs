@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
+using Beltaro.Documento.BM.Rules.Sequencial;
 using Beltaro.Operacional.BM;
 using Beltaro.Tools;
 using NUnit.Framework;
@@ -139,6 +140,24 @@ namespace Operacional.Compra.Tests
 
             Assert.AreEqual(1, order.PedidoConsumivelItensList.Count());
             Assert.IsNull(order.PedidoConsumivelItensList.Single().NumeroPedido);
+        }
+
+        [Test]
+        public void OrderNumberingTakesTheBranchCounterBeforeTheGroupsOneAndRefusesATypeWithoutCounter()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                var sequencia = db.MVD_DOCUMENTO_SEQUENCIAL.Add(new MVD_DOCUMENTO_SEQUENCIAL { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1004 });
+                db.SaveChanges();
+                db.MVD_DOCUMENTO_SEQUENCIAL_GPECON.Add(new MVD_DOCUMENTO_SEQUENCIAL_GPECON { ID_BELTARO = 1, ID_DOCUMENTO_SEQUENCIAL = sequencia.ID_DOCUMENTO_SEQUENCIAL, ID_GPECON_SEQUENCIAL = 1, NUMERO_ATUAL = 10 });
+                db.MVD_DOCUMENTO_SEQUENCIAL_GPECON.Add(new MVD_DOCUMENTO_SEQUENCIAL_GPECON { ID_BELTARO = 1, ID_DOCUMENTO_SEQUENCIAL = sequencia.ID_DOCUMENTO_SEQUENCIAL, ID_GPECON_SEQUENCIAL = 1, ID_FILIAL_PFJ = 10, NUMERO_ATUAL = 70 });
+                db.SaveChanges();
+            }
+            var regra = new RegraSequencial(3, Program.Headers());
+
+            Assert.AreEqual(new[] { 71L, 11L }, new[] { regra.GerarSequencial(1, 1004, 10), regra.GerarSequencial(1, 1004) });
+            var error = Assert.Throws<System.InvalidOperationException>(() => regra.GerarSequencial(1, 1005, 10));
+            StringAssert.Contains("Não existe sequencial ativo", error.Message);
         }
 
         [Test]

@@ -17,6 +17,7 @@ namespace Operacional.Compra.Tests
         [TestCase(typeof(CancelamentoPedidoItemDataSource), "GetLocalGalralioPedidoItem", "DescLoja", "Loja Centro")]
         [TestCase(typeof(SugestaoCompraDataSource), "GetLocalStkLojaSortimentoSkuParentComposition", "DescLojaSortimento", "Sortimento Verão")]
         [TestCase(typeof(SugestaoComprasDataSource), "GetLocalStkLojaSortimentoSku", "CodSku", "S1")]
+        [TestCase(typeof(ConsultaPedidoCompraDataSource), "GetLocalGalralioPedido", "NomeFornecedor", "Fornecedor Um")]
         public void DataSourceFeedsTheReportWithTheCallersRows(Type dataSource, string member, string field, string expected)
         {
             Assert.That(Fetch(dataSource, member).Select(r => (string)JObject.FromObject(r)[field]), Does.Contain(expected));

@@ -80,12 +80,11 @@ namespace Operacional.Estoque.Tests
             using (var db = new BeltaroOperacional())
             {
                 filial = db.TBC_FILIAL.First().ID_FILIAL_PFJ;
-                // The document numbering tables (of the administrative model) with one active counter of document type 1
-                // for the group, standing at 40.
-                db.Database.ExecuteSqlCommand("CREATE TABLE IF NOT EXISTS MVD_DOCUMENTO_SEQUENCIAL (ID_DOCUMENTO_SEQUENCIAL INTEGER PRIMARY KEY, ID_BELTARO INTEGER, ID_DOCUMENTO_TIPO INTEGER, INATIVO INTEGER)");
-                db.Database.ExecuteSqlCommand("CREATE TABLE IF NOT EXISTS MVD_DOCUMENTO_SEQUENCIAL_GPECON (ID_DOCUMENTO_SEQUENCIAL_GPECON INTEGER PRIMARY KEY, ID_DOCUMENTO_SEQUENCIAL INTEGER, ID_GPECON_SEQUENCIAL INTEGER, ID_FILIAL_PFJ INTEGER, INATIVO INTEGER, NUMERO_ATUAL INTEGER)");
-                db.Database.ExecuteSqlCommand("INSERT INTO MVD_DOCUMENTO_SEQUENCIAL VALUES (900, 1, 1, 0)");
-                db.Database.ExecuteSqlCommand("INSERT INTO MVD_DOCUMENTO_SEQUENCIAL_GPECON VALUES (901, 900, 1, NULL, 0, 40)");
+                // One active counter of document type 1 for the group, standing at 40.
+                var sequencia = db.MVD_DOCUMENTO_SEQUENCIAL.Add(new MVD_DOCUMENTO_SEQUENCIAL { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1 });
+                db.SaveChanges();
+                db.MVD_DOCUMENTO_SEQUENCIAL_GPECON.Add(new MVD_DOCUMENTO_SEQUENCIAL_GPECON { ID_BELTARO = 1, ID_DOCUMENTO_SEQUENCIAL = sequencia.ID_DOCUMENTO_SEQUENCIAL, ID_GPECON_SEQUENCIAL = 1, NUMERO_ATUAL = 40 });
+                db.SaveChanges();
             }
             var bundle = new JObject
             {
