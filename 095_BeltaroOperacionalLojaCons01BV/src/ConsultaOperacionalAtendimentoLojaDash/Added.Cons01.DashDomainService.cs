@@ -85,14 +85,30 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         /// <summary>The filter record is the root of the composition: asking for it also describes the dashboard's views under it.</summary>
         [Ignore]
-        public List<BeltaroEntityReferenceInfo> GetMetaDataObject(string entityName, bool forceAll = false, bool removeParentComposition = false)
+        public List<BeltaroEntityReferenceInfo> GetMetaDataObject(string entityName, bool isReport = false, bool removeParentComposition = false)
         {
             var result = new List<BeltaroEntityReferenceInfo>();
             var root = typeof(LjvAtendimentoDash).FullName;
-            if (entityName == root) result.Add(Info(typeof(LjvAtendimentoDash), "Filtros", null, forceAll));
-            foreach (var view in new[] { new { Type = typeof(AtendimentoVendedor), Name = "Atendimento por Vendedor" }, new { Type = typeof(LjvMovimentoTrocaW), Name = "Trocas" } })
+            if (entityName == root) result.Add(Info(typeof(LjvAtendimentoDash), "Filtros", null, isReport));
+            var views = new[] {
+                new { Type = typeof(LojaData), Name = "Loja por Dia" },
+                new { Type = typeof(Loja), Name = "Loja" },
+                new { Type = typeof(TipoPagamento), Name = "Tipo de Pagamento" },
+                new { Type = typeof(TipoPagamentoDetalhado), Name = "Tipo de Pagamento Detalhado" },
+                new { Type = typeof(TipoPagamentoTerminal), Name = "Tipo de Pagamento por Terminal" },
+                new { Type = typeof(OperacaoVenda), Name = "Operação de Venda" },
+                new { Type = typeof(Item), Name = "Item" },
+                new { Type = typeof(ItemMercadologico), Name = "Item Mercadológico" },
+                new { Type = typeof(OperadorCaixa), Name = "Operador de Caixa" },
+                new { Type = typeof(Cancelamento), Name = "Cancelamento" },
+                new { Type = typeof(Devolucao), Name = "Devolução" },
+                new { Type = typeof(AtendimentoVendedor), Name = "Atendimento por Vendedor" },
+                new { Type = typeof(LjvMovimentoTrocaW), Name = "Trocas" },
+                new { Type = typeof(Atendimento), Name = "Atendimento" },
+                new { Type = typeof(FaixaHora), Name = "Faixa Horária" } };
+            foreach (var view in views)
                 if (entityName == root || entityName == view.Type.FullName)
-                    result.Add(Info(view.Type, view.Name, removeParentComposition ? null : "LjvAtendimentoDash", forceAll));
+                    result.Add(Info(view.Type, view.Name, removeParentComposition ? null : "LjvAtendimentoDash", isReport));
             return result;
         }
 

@@ -21,7 +21,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     [BeltaroPublicationView(PrimaryKeys = "AtendimentoVendedor.EntityUniqueKey", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[Vendedor];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[true];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[LJV_ATENDIMENTO_OPERACIONAL_VENDEDOR_W];EntityRelations[];EdmParentEntityName[LJV_ATENDIMENTO];IsIQueryable[true]")]
     [DataContract(IsReference = false, Name = "AtendimentoVendedor")]
-    public class AtendimentoVendedor : Entity
+    public partial class AtendimentoVendedor : Entity
     {
         private string _CodCanalVenda;
         private string _CodigoFilial;

@@ -17,7 +17,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
     [RoutePrefix("BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDash")]
     [BreezeController]
     [ODataBasicAuthenticationFilter]    
-    public class BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashController : ApiController
+    public partial class BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashController : ApiController
     {
         const int maxObjectExcelReturned = 2300000;
 

@@ -13,7 +13,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
     /// has its own authorize attribute. A request therefore has to pass both checks before it
     /// reaches the domain service.
     /// </summary>
-    [ODataBasicAuthenticationFilterAttribute]
+    [ODataBasicAuthenticationFilter]
     public class BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashFeedController : ODataController
     {
         /// <summary>
