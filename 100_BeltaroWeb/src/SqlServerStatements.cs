@@ -3,6 +3,8 @@
 // SQL names tables with their schema (LX_LJV.LJV_VENDEDOR), which the provider drops from the models' tables as well, and
 // gives them table hints (WITH (NOLOCK)), which SQLite has no use for: its reads are dirty already. Its select lists name
 // columns as "Alias = expression", which SQLite reads as "expression AS Alias"; ISNULL and GETDATE are SQLite functions.
+// EF groups by the constants of a key as literals, and SQLite takes an integer literal there for a column number: it groups
+// by the constant as a cast instead.
 // Batches of application-lock statements run in SqlServerAppLocks.
 using System;
 using System.Collections.Generic;
@@ -55,7 +57,7 @@ namespace Beltaro.Web
                     return false;
                 command.CommandText = rest;
             }
-            command.CommandText = SelectAliases(NoLock.Replace(Schema.Replace(command.CommandText, ""), ""));
+            command.CommandText = GroupByConstants(SelectAliases(NoLock.Replace(Schema.Replace(command.CommandText, ""), "")));
             return true;
         }
 
@@ -95,6 +97,40 @@ namespace Beltaro.Web
                 }
                 items.Add(sql.Substring(item, end - item));
                 result.Append(sql, done, start - done).Append(string.Join(",", items.Select(i => Alias.Replace(i, "$1$3 AS $2$4"))));
+                done = end;
+            }
+            return done == 0 ? sql : result.Append(sql, done, sql.Length - done).ToString();
+        }
+
+        private static readonly Regex GroupByInteger = new Regex(@"(\bGROUP\s+BY\s+|,\s*)(-?\d+)(?=\s*(?:,|\)|$|\b(?:HAVING|ORDER|LIMIT|UNION|EXCEPT|INTERSECT)\b))", RegexOptions.IgnoreCase);
+
+        private static readonly Regex GroupBy = new Regex(@"\bGROUP\s+BY\b", RegexOptions.IgnoreCase);
+
+        /// <summary>Rewrites each integer literal of the GROUP BY lists as "CAST(n AS INTEGER)".</summary>
+        private static string GroupByConstants(string sql)
+        {
+            var result = new StringBuilder();
+            var done = 0;
+            foreach (Match group in GroupBy.Matches(sql))
+            {
+                if (group.Index < done || InText(sql, group.Index))
+                    continue;
+                int depth = 0, end = group.Index + group.Length;
+                for (; end < sql.Length; end++)
+                {
+                    var c = sql[end];
+                    if (c == '\'')
+                        end = sql.IndexOf('\'', end + 1) < 0 ? sql.Length - 1 : sql.IndexOf('\'', end + 1);
+                    else if (c == '(')
+                        depth++;
+                    else if (c == ')' && --depth < 0)
+                        break;
+                    else if (depth == 0 && Regex.IsMatch(sql.Substring(end, Math.Min(10, sql.Length - end)), @"^(?:HAVING|ORDER|LIMIT|UNION|EXCEPT|INTERSECT)\b", RegexOptions.IgnoreCase)
+                        && !char.IsLetterOrDigit(sql[end - 1]) && sql[end - 1] != '_')
+                        break;
+                }
+                var list = sql.Substring(group.Index, end - group.Index);
+                result.Append(sql, done, group.Index - done).Append(GroupByInteger.Replace(list, m => InText(list, m.Groups[2].Index) ? m.Value : m.Groups[1].Value + "CAST(" + m.Groups[2].Value + " AS INTEGER)"));
                 done = end;
             }
             return done == 0 ? sql : result.Append(sql, done, sql.Length - done).ToString();

@@ -65,6 +65,14 @@ namespace Operacional.Loja.Cons01.Tests
         }
 
         [Test]
+        public void FeedGroupsTheExchangesOnTheirFilteredConstants()
+        {
+            // EF writes the key columns that the filter fixes (type 2, status 3, not cancelled) as literals in GROUP BY,
+            // which the stand-in must not read as column numbers; the seed's return 203 is not concluded, so no row.
+            Assert.IsEmpty(Get(Route + "OData/LjvMovimentoTrocaW"));
+        }
+
+        [Test]
         public void ServiceAppliesTheFilterRecordsStoreToTheView()
         {
             var service = new ConsultaOperacionalAtendimentoLojaDashDomainService(Program.Headers());
