@@ -13,12 +13,8 @@ using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Operational = Beltaro.Operacional.BM;
-using OperationalEnum = Beltaro.Operacional.BM.Enum;
 using Administrative = Beltaro.Administrativo.BM;
-using AdministrativeEnum = Beltaro.Administrativo.BM.Enum;
 using Contracts = Beltaro.Administrativo.BM.Contracts;
-using Interfaces = Beltaro.Administrativo.BM.Interfaces;
-using Resources = Beltaro.Operacional.Estoque.BM.Resources;
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.Estoque.BV.Domains;
 

@@ -11,12 +11,11 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
     using System.Data.Entity.Core.EntityClient;
     using System.Data.Entity.Core.Objects;
     using System.Linq.Expressions;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.Operacional.BM;
-    using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BM.Contracts;
     using Beltaro.Documento.BM;
     using ConferenciaEntradaProdutos;
     using System.ServiceModel.DomainServices.Hosting;
@@ -1425,7 +1424,7 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
                     QueryMethodName = "GetPagedStkRomaneio",
                     CountingMethodName = "GetStkRomaneioCounting",
                     EdmEntityName = typeof(StkRomaneio).GetFunctionalPointOfType("EdmEntityName"),
-                    Properties = typeof(StkRomaneio).GetFunctionalPoints(forForm: false, forceAll: forceAll),
+                    Properties = typeof(StkRomaneio).GetFunctionalPoints(false, forceAll),
                 });
             }
 
@@ -1442,7 +1441,7 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
                     QueryMethodName = "GetPagedStkRomaneioConferencia",
                     CountingMethodName = "GetStkRomaneioConferenciaCounting",
                     EdmEntityName = typeof(StkRomaneioConferencia).GetFunctionalPointOfType("EdmEntityName"),
-                    Properties = typeof(StkRomaneioConferencia).GetFunctionalPoints(forForm: false, forceAll: forceAll),
+                    Properties = typeof(StkRomaneioConferencia).GetFunctionalPoints(false, forceAll),
                 });
             }
 

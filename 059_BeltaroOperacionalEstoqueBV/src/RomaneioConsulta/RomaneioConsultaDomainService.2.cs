@@ -626,14 +626,14 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// Retorne "IQueryable" do tipo "LookUpGalralioPedidoItem" para alterar a função padrão.
         /// </summary>
         [Ignore]
-        public IQueryable<Beltaro.Operacional.BM.Partial.LookUpGalralioPedidoItem> GetAllLookUpGalralioPedidoItem()
+        public IQueryable<LookUpGalralioPedidoItem> GetAllLookUpGalralioPedidoItem()
         {
             // Passing three empty strings asks for the unfiltered lookup.
             return this.GetLookUpGalralioPedidoItem(string.Empty, string.Empty, string.Empty);
         }
 
         [Ignore]
-        public IQueryable<Beltaro.Operacional.BM.Partial.LookUpGalralioPedidoItem> GetLookUpGalralioPedidoItemByEntitySearch(string propertyName, string serializedEntitySearch)
+        public IQueryable<LookUpGalralioPedidoItem> GetLookUpGalralioPedidoItemByEntitySearch(string propertyName, string serializedEntitySearch)
         {
             // The property value is always empty here, so only the saved search narrows the rows.
             return this.GetLookUpGalralioPedidoItem(propertyName, string.Empty, serializedEntitySearch);

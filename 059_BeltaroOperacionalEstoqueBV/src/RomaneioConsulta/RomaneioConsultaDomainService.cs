@@ -437,7 +437,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
 									// null. For updates, both hold the same key.
 									_keyMappings.Add(new DataKeyMapping() { EntityTypeName = entryType.FullName,
 										RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : key,
-										TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeyList[entry.Entity] : key });
+										TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeyList[entry.Entity] : key });
             					}
 							}
 						}
