@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.BM
     /// </summary>
     [Audit]
     [Table("PRD_ARTIGO_CANAL_VENDA", Schema = "LX_PRD")]
-    public class PRD_ARTIGO_CANAL_VENDA : IBeltaro
+    public partial class PRD_ARTIGO_CANAL_VENDA : IBeltaro
     {
         #region Properties
         [Column("ID_BELTARO", TypeName = "int", Order = 0), Required]

@@ -60,6 +60,43 @@ namespace Operacional.Loja.Carga.Tests
         }
 
         [Test]
+        public void SkuEstoqueControllerServesTheStockOfEachSkuInEachStore()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaSkuEstoque/GetStkSaldo", "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                var saldo = JArray.Parse(body).Single(r => (int)r["IdSku"] == Program.IdSku);
+                Assert.AreEqual(Program.IdLoja, (int)saldo["IdLoja"]);
+                Assert.AreEqual(7m, (decimal)saldo["QtdeEstoque"]);
+            }
+        }
+
+        [TestCase(false, 1)]
+        [TestCase(true, 0)]
+        public void SkuEstoqueControllerSearchesTheStockOfAStore(bool outraLoja, int expected)
+        {
+            var search = System.Uri.EscapeDataString("[{\"Field\":\"STK_SALDO_SKU.STK_DEPOSITO.ID_LOJA\",\"Value\":" + (Program.IdLoja + (outraLoja ? 1 : 0)) + "}]");
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaSkuEstoque/GetStkSaldoByEntitySearchNoAssociations?jEntitySearch=" + search, "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                Assert.AreEqual(expected, JArray.Parse(body).Count(r => (int)r["IdSku"] == Program.IdSku));
+            }
+        }
+
+        [Test]
+        public void AtributoHierarquiaControllerServesTheAttributesWithTheirLevel()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaAtributoHierarquia/GetTcsAtributo", "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                Assert.AreEqual(2, (int)JArray.Parse(body).Single(r => (int)r["IdAtributo"] == Program.IdAtributoAzulClaro)["NivelHierarquia"]);
+            }
+        }
+
+        [Test]
         public void ControllerRefusesACallerWithAWrongPassword()
         {
             using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaMotivoDevolucao/GetLjvMotivoDevolucao", "ana", "wrong"))

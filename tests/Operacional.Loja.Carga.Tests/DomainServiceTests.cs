@@ -234,6 +234,97 @@ namespace Operacional.Loja.Carga.Tests
         }
 
         [Test]
+        public void ArtigoPairsTheVariantValuesOnlyWithTheChannelsOfTheArticlesBrandForEveryStore()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                db.PRD_ARTIGO_CANAL_VENDA.Add(new PRD_ARTIGO_CANAL_VENDA { ID_BELTARO = 1, ID_ARTIGO = Program.IdArtigo, ID_LJV_CANAL_VENDA = 2, ID_BANDEIRA_REDE_VENDA = 1, ID_LOJA = Program.IdLoja });
+                db.PRD_ARTIGO_CANAL_VENDA.Add(new PRD_ARTIGO_CANAL_VENDA { ID_BELTARO = 1, ID_ARTIGO = Program.IdArtigo, ID_LJV_CANAL_VENDA = 3, ID_BANDEIRA_REDE_VENDA = 2 });
+                db.SaveChanges();
+            }
+            try
+            {
+                using (var service = new Beltaro.Operacional.Loja.Carga.BV.Artigo.ArtigoDomainService(Program.Headers()))
+                {
+                    var valores = service.GetCatArtigoVarianteValor().ToList().Where(v => v.IdArtigo == Program.IdArtigo).ToList();
+
+                    Assert.AreEqual(new[] { 1 }, valores.Select(v => v.IdLjvCanalVenda).ToArray());
+                    Assert.AreEqual("Azul", valores[0].DescAtributo.Trim());
+                    Assert.AreEqual(1, valores[0].IdBandeiraRede);
+                }
+            }
+            finally
+            {
+                using (var db = new BeltaroOperacional())
+                {
+                    db.PRD_ARTIGO_CANAL_VENDA.RemoveRange(db.PRD_ARTIGO_CANAL_VENDA.Where(c => c.ID_LJV_CANAL_VENDA != 1));
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        [Test]
+        public void SkuEstoqueSumsTheStockOfTheStoresDepositsPerBrandAndChannelOfTheArticle()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.SkuEstoqueDomainService(Program.Headers()))
+            {
+                var saldo = service.GetCatStkSaldo().ToList().Single(s => s.IdSku == Program.IdSku);
+
+                Assert.AreEqual(7m, saldo.QtdeEstoque);
+                Assert.AreEqual(Program.IdLoja, saldo.IdLoja);
+                Assert.AreEqual(Program.IdArtigo, saldo.IdArtigo);
+                Assert.AreEqual(1, saldo.IdBandeiraRede);
+                Assert.AreEqual(1, saldo.IdLjvCanalVenda);
+                Assert.IsTrue(saldo.IndicaSkuVenda);
+            }
+        }
+
+        [Test]
+        public void SkuEstoqueSearchesTheStockOfOneStore()
+        {
+            var search = new Beltaro.Tools.EntitySearch("CatStkSaldo");
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdLoja"));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, Program.IdLoja));
+            var serialized = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(new List<Beltaro.Tools.EntitySearch> { search });
+
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.SkuEstoqueDomainService(Program.Headers()))
+            {
+                var saldos = service.GetCatStkSaldoByEntitySearch(serialized, "").ToList();
+                Assert.AreEqual(new[] { Program.IdSku }, saldos.Select(s => s.IdSku).ToArray());
+                Assert.AreEqual(7m, saldos[0].QtdeEstoque);
+            }
+        }
+
+        [TestCase("Loja", 7)]
+        [TestCase("Vitrine", 4)]
+        public void SkuEstoqueSearchFiltersTheBalancesBeforeSummingThem(string deposito, int expected)
+        {
+            var search = new Beltaro.Tools.EntitySearch("StkSaldo");
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "STK_SALDO_SKU.STK_DEPOSITO.DESC_DEPOSITO"));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, deposito == "Loja" ? "!=" : "=="));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, deposito == "Loja" ? "Outro" : deposito));
+            var serialized = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(new List<Beltaro.Tools.EntitySearch> { search });
+
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.SkuEstoqueDomainService(Program.Headers()))
+                Assert.AreEqual((decimal)expected, service.GetStkSaldoByEntitySearchNoAssociations(serialized, "").ToList().Single(s => s.IdSku == Program.IdSku).QtdeEstoque);
+        }
+
+        [Test]
+        public void AtributoHierarquiaCountsTheLevelOfEachAttributeFromTheTop()
+        {
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.AtributoHierarquia.AtributoHierarquiaDomainService(Program.Headers()))
+            {
+                var atributos = service.GetTcsAtributo().ToList();
+
+                Assert.AreEqual(1, atributos.Single(a => a.IdAtributo == Program.IdAtributoAzul).NivelHierarquia);
+                var azulClaro = atributos.Single(a => a.IdAtributo == Program.IdAtributoAzulClaro);
+                Assert.AreEqual(2, azulClaro.NivelHierarquia);
+                Assert.AreEqual(Program.IdAtributoAzul, azulClaro.IdAtributoSuperior);
+            }
+        }
+
+        [Test]
         public void MultimidiaOffersOnlyTheActiveArticlesAsFilter()
         {
             using (var service = new Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaDomainService(Program.Headers()))

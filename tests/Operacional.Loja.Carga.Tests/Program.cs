@@ -62,14 +62,26 @@ namespace Operacional.Loja.Carga.Tests
                 var azul = db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "AZ", DESC_ATRIBUTO = "Azul", DESC_ATRIBUTO_RESUMIDO = "Az" });
                 db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, COD_ATRIBUTO = "VD", DESC_ATRIBUTO = "Verde", DESC_ATRIBUTO_RESUMIDO = "Vd" });
                 db.SaveChanges();
+                var azulClaro = db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = 1, ID_ATRIBUTO_SUPERIOR = azul.ID_ATRIBUTO, COD_ATRIBUTO = "AZC", DESC_ATRIBUTO = "Azul claro", DESC_ATRIBUTO_RESUMIDO = "Azc" });
+                db.SaveChanges();
+                IdAtributoAzul = azul.ID_ATRIBUTO;
+                IdAtributoAzulClaro = azulClaro.ID_ATRIBUTO;
                 var artigo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_STATUS = 1, COD_ARTIGO = "ART1", DESC_ARTIGO = "Camiseta lisa", LX_INDICADOR_MERCADORIA = "0", ID_CLASSE = 1, ID_CLASSE_VARIANTE = 1, ID_PRD_MERCADOLOGICO = 1, DATA_ATUALIZACAO = new DateTime(2026, 1, 2) });
                 var inativo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_STATUS = 1, COD_ARTIGO = "ART2", DESC_ARTIGO = "Camiseta antiga", LX_INDICADOR_MERCADORIA = "0", ID_CLASSE = 1, ID_CLASSE_VARIANTE = 1, ID_PRD_MERCADOLOGICO = 1, DATA_ATUALIZACAO = new DateTime(2026, 1, 2), INATIVO = true });
                 db.SaveChanges();
                 IdArtigo = artigo.ID_ARTIGO;
                 IdArtigoInativo = inativo.ID_ARTIGO;
                 db.PRD_ARTIGO_BANDEIRA.Add(new PRD_ARTIGO_BANDEIRA { ID_BELTARO = 1, ID_ARTIGO = artigo.ID_ARTIGO, ID_BANDEIRA_REDE = 1 });
-                db.PRD_ARTIGO_CANAL_VENDA.Add(new PRD_ARTIGO_CANAL_VENDA { ID_BELTARO = 1, ID_ARTIGO = artigo.ID_ARTIGO, ID_LJV_CANAL_VENDA = 1 });
+                db.PRD_ARTIGO_CANAL_VENDA.Add(new PRD_ARTIGO_CANAL_VENDA { ID_BELTARO = 1, ID_ARTIGO = artigo.ID_ARTIGO, ID_LJV_CANAL_VENDA = 1, ID_BANDEIRA_REDE_VENDA = 1 });
                 db.PRD_ARTIGO_VARIANTE_VALOR.Add(new PRD_ARTIGO_VARIANTE_VALOR { ID_BELTARO = 1, ID_ARTIGO = artigo.ID_ARTIGO, ID_ATRIBUTO_DEFINICAO = 1, ID_ATRIBUTO = azul.ID_ATRIBUTO, LABEL = "Cor" });
+                db.SaveChanges();
+                var sku = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, ID_ARTIGO = artigo.ID_ARTIGO, COD_SKU = "SKU1P", DESC_SKU = "Camiseta lisa P", INDICA_SKU_VENDA = true });
+                var deposito = db.STK_DEPOSITO.Add(new STK_DEPOSITO { ID_BELTARO = 1, ID_FILIAL_PFJ = 10, ID_LOJA = loja.ID_LOJA, COD_DEPOSITO = "D1", DESC_DEPOSITO = "Loja" });
+                var vitrine = db.STK_DEPOSITO.Add(new STK_DEPOSITO { ID_BELTARO = 1, ID_FILIAL_PFJ = 10, ID_LOJA = loja.ID_LOJA, COD_DEPOSITO = "D2", DESC_DEPOSITO = "Vitrine" });
+                db.SaveChanges();
+                IdSku = sku.ID_SKU;
+                db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, QTDE_ESTOQUE = 3 });
+                db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = vitrine.ID_STK_DEPOSITO, QTDE_ESTOQUE = 4 });
                 db.SaveChanges();
                 var grupo = db.PRM_PROMOCAO_GRUPO.Add(new PRM_PROMOCAO_GRUPO { ID_BELTARO = 1, DESC_PROMOCAO_GRUPO = "Verao" });
                 db.SaveChanges();
@@ -113,7 +125,7 @@ namespace Operacional.Loja.Carga.Tests
             }
         }
 
-        public static int IdLoja, IdVendedor, IdArtigo, IdArtigoInativo, IdPromocao;
+        public static int IdLoja, IdVendedor, IdArtigo, IdArtigoInativo, IdPromocao, IdSku, IdAtributoAzul, IdAtributoAzulClaro;
         public static long IdObjetoConteudoSemLayout;
         public static short IdUf;
 

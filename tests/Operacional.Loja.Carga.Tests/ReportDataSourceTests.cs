@@ -20,6 +20,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(VendedorDataSource), "GetLocalCatVendedor", "NomeVendedor", "Bia Souza")]
         [TestCase(typeof(MenuDataSource), "GetLocalTcsModuloAutorizacao", "DescModulo", "Vendas")]
         [TestCase(typeof(MobileDatabaseDataSource), "GetLocalLjvLoteBancoLojaConfig", "NumeroLoteAtual", "42")]
+        [TestCase(typeof(SkuEstoqueDataSource), "GetLocalCatStkSaldo", "IdLjvCanalVenda", "1")]
         public void DataSourceFeedsTheReportWithTheFilteredRows(Type dataSource, string member, string field, string expected)
         {
             var definition = new Telerik.Reporting.Report();

@@ -20,7 +20,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.App_Start
             IList<IODataRoutingConvention> routingConventions = ODataRoutingConventions.CreateDefault();
             // Inserted at index 0 so the containment convention is tried before the defaults,
             // which would otherwise claim the same paths first.
-            routingConventions.Insert(0, new ODataContainmentRoutingConvention(nameof(BeltaroOperacionalLojaCargaPromocaoFeed)));
+            routingConventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroOperacionalLojaCargaPromocaoFeed"));
 
             // The route name and prefix must stay unique across all the start classes, since they
             // share the one global route table.

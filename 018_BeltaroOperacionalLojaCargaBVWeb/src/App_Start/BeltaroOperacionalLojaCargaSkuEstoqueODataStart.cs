@@ -20,7 +20,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.App_Start
             IList<IODataRoutingConvention> routingConventions = ODataRoutingConventions.CreateDefault();
             // Placed first so containment paths are matched before the default conventions see
             // them.
-            routingConventions.Insert(0, new ODataContainmentRoutingConvention(nameof(BeltaroOperacionalLojaCargaSkuEstoqueFeed)));
+            routingConventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroOperacionalLojaCargaSkuEstoqueFeed"));
 
             GlobalConfiguration.Configuration.Routes.MapODataServiceRoute(
                 "BeltaroOperacionalLojaCargaSkuEstoqueODataRoute", "BeltaroOperacionalLojaCargaSkuEstoqueOData",

@@ -43,6 +43,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
                 IdArtigo = entity.ID_ARTIGO,
                 IdLjvCanalVenda = entity.ID_LJV_CANAL_VENDA,
                 IdPrdArtigoCanalVenda = entity.ID_PRD_ARTIGO_CANAL_VENDA,
+                IdBandeiraRedeVenda = entity.ID_BANDEIRA_REDE_VENDA,
+                IdLoja = entity.ID_LOJA,
             }).Distinct();
         }
 
@@ -58,6 +60,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
                 IdArtigo = entity.ID_ARTIGO,
                 IdLjvCanalVenda = entity.ID_LJV_CANAL_VENDA,
                 IdPrdArtigoCanalVenda = entity.ID_PRD_ARTIGO_CANAL_VENDA,
+                IdBandeiraRedeVenda = entity.ID_BANDEIRA_REDE_VENDA,
+                IdLoja = entity.ID_LOJA,
             }).Distinct();
         }
 

@@ -6,8 +6,8 @@ using Beltaro.Tools;
 namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
 {
     // The brand and store of a sales-channel link, which GetCatArtigoVarianteValor compares (a link of the paired brand, for
-    // no store: IdLoja 0). The columns are inferred from those names; the model's PRD_ARTIGO_CANAL_VENDA (part 054) does not
-    // hold them yet, so no projection fills them and a query comparing them can't be translated until it does.
+    // no store: IdLoja 0); the projections of GetPrdArtigoCanalVenda(NoAssociations) fill them from the model's
+    // PRD_ARTIGO_CANAL_VENDA.ID_BANDEIRA_REDE_VENDA and ID_LOJA (columns inferred from those names).
     public partial class PrdArtigoCanalVenda
     {
         int _IdBandeiraRedeVenda;

@@ -509,7 +509,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.SkuEstoque
                 // Maps each entity instance to its key string as it was before saving, so inserted
                 // rows can report the client's temporary key next to the key the database
                 // assigned.
-                Dictionary<object, object> _callBackDic = new Dictionary<object, object>();
+                Dictionary<object, string> _callBackDic = new Dictionary<object, string>();
 
                 if (this._controlKeyMapping)
                 {
