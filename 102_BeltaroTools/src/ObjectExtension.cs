@@ -424,7 +424,20 @@ namespace Beltaro.Tools
 
         public static T StringToObject(string text)
         {
-            return string.IsNullOrEmpty(text) ? default(T) : JsonConvert.DeserializeObject<T>(text, Settings);
+            if (string.IsNullOrEmpty(text))
+                return default(T);
+            // A look-up reads its search as one EntitySearch, which the controllers parse as a list (ParseFromJEntitySearch):
+            // the list's conditions are read as one search.
+            if (typeof(T) == typeof(EntitySearch) && text.TrimStart().StartsWith("["))
+            {
+                var list = JsonConvert.DeserializeObject<List<EntitySearch>>(text, Settings) ?? new List<EntitySearch>();
+                if (list.Count == 1)
+                    return (T)(object)list[0];
+                var search = new EntitySearch(list.Select(e => e.EntityName).FirstOrDefault());
+                search.SetConditions(list.SelectMany(e => e.GetConditions().Select((c, i) => { if (i == 0) c.Connector = "&&"; return c; })).Select((c, i) => { if (i == 0) c.Connector = null; return c; }).ToList());
+                return (T)(object)search;
+            }
+            return JsonConvert.DeserializeObject<T>(text, Settings);
         }
 
         public static T JsonToObject(string json)

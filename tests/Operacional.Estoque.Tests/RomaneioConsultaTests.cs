@@ -76,6 +76,15 @@ namespace Operacional.Estoque.Tests
         }
 
         [Test]
+        public void StoreLookupAppliesTheClientsSearch()
+        {
+            var search = Uri.EscapeDataString("[{\"Field\":\"CodLoja\",\"Operator\":\"==\",\"Value\":\"L100\"}]");
+            Assert.AreEqual("Loja Centro", (string)Body(Program.Get(Prefix + "/GetLookUpLjvLojaByEntitySearch?propertyName=CodLoja&jEntitySearch=" + search)).Single()["DescLoja"]);
+            search = Uri.EscapeDataString("[{\"Field\":\"CodLoja\",\"Operator\":\"==\",\"Value\":\"L999\"}]");
+            Assert.IsEmpty(Body(Program.Get(Prefix + "/GetLookUpLjvLojaByEntitySearch?propertyName=CodLoja&jEntitySearch=" + search)));
+        }
+
+        [Test]
         public void ControllerRefusesACallerWithoutThePermission()
         {
             using (var response = Program.Get(Prefix + "/GetStkRomaneio", "rui", "pw2"))
