@@ -431,10 +431,10 @@ namespace Beltaro.Tools
         /// Marks the field tokens whose "EntityName|Field" is in excludedFilters as Excluded: the query built from the
         /// conditions (GetConditions) leaves them out, while the business filters, which read the tokens, still apply them.
         /// </summary>
-        public static void AdjustExcludedFilters(List<EntitySearch> entitySearches, List<string> excludedFilters)
+        public static void AdjustExcludedFilters(List<EntitySearch> filters, List<string> excludedFilters)
         {
-            if (entitySearches == null || excludedFilters == null || excludedFilters.Count == 0) return;
-            foreach (var search in entitySearches)
+            if (filters == null || excludedFilters == null || excludedFilters.Count == 0) return;
+            foreach (var search in filters)
                 foreach (var token in search.Expressions ?? new List<EntitySearchExpression>())
                     if (token.Name == EntitySearchExpressionName.Field && excludedFilters.Contains(search.EntityName + "|" + System.Convert.ToString(token.Value, CultureInfo.InvariantCulture)))
                         token.Excluded = true;
@@ -618,9 +618,9 @@ namespace Beltaro.Tools
 
     public static class EntitySearchExtension
     {
-        public static void AdjustExcludedFilters(this List<EntitySearch> entitySearches, List<string> excludedFilters)
+        public static void AdjustExcludedFilters(this List<EntitySearch> filters, List<string> excludedFilters)
         {
-            EntitySearch.AdjustExcludedFilters(entitySearches, excludedFilters);
+            EntitySearch.AdjustExcludedFilters(filters, excludedFilters);
         }
     }
 }

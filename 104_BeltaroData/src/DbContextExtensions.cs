@@ -177,10 +177,10 @@ namespace Beltaro.Data
         /// The predicate of a client search (see global::Beltaro.Tools.EntitySearch.ParseConditions) over model paths, with its values
         /// added to parameters; empty when the search has no condition.
         /// </summary>
-        public static string JExpressionToEntitySql(this DbContext context, string jEntitySearch, List<ObjectParameter> parameters)
+        public static string JExpressionToEntitySql(this DbContext db, string jEntityFilterExpression, List<ObjectParameter> parameters)
         {
-            if (string.IsNullOrWhiteSpace(jEntitySearch)) return "";
-            var conditions = global::Beltaro.Tools.EntitySearch.ParseConditions(jEntitySearch);
+            if (string.IsNullOrWhiteSpace(jEntityFilterExpression)) return "";
+            var conditions = global::Beltaro.Tools.EntitySearch.ParseConditions(jEntityFilterExpression);
             var sb = new StringBuilder();
             foreach (var c in conditions)
             {
@@ -190,7 +190,7 @@ namespace Beltaro.Data
                 int dot = path.IndexOf('.');
                 if (dot > 0)
                 {
-                    root = DbContextExtensions.FindEntityType(context, path.Substring(0, dot));
+                    root = DbContextExtensions.FindEntityType(db, path.Substring(0, dot));
                     if (root != null) path = path.Substring(dot + 1);
                 }
                 sb.Append(DbContextExtensions.BuildCondition(path, "it." + path, c.Operator, c.Value, root, parameters, 0));

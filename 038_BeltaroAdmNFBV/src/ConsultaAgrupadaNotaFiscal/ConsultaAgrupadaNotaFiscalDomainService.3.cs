@@ -6,11 +6,9 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal {
     using AdmProxyEntidades = Beltaro.Adm.Proxy.Entidades;
     using ConfiguracaoBM = Beltaro.Adm.Configuracao.BM;
     using DocumentoBM = Beltaro.Documento.BM;
-    using ETLBM = Beltaro.ETL.BM;
     using FinanceiroBM = Beltaro.Financeiro.BM.Contracts;
     using FrameworkBV = Beltaro.Framework.BV;
     using OperacionalBM = Beltaro.Operacional.BM;
-    using ViewBM = Beltaro.Administrativo.View.BM;
 
 
     public partial class ConsultaAgrupadaNotaFiscalDomainService : DomainService, IDataServiceContext {

@@ -11,6 +11,7 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
 using Beltaro.Tools;
 using Beltaro.Data;
+using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV;
 using System.Linq.Expressions;
 

@@ -9,6 +9,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscalImposto {
     using System.Transactions;
     using System.Collections.Generic;
     using Beltaro.Tools;
+    using Beltaro.Administrativo.BM;
 
 
     // Implements application logic using the BeltaroAdministrativo context.
@@ -363,7 +364,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscalImposto {
 								{
 									EntityTypeName = entityType.FullName,
 									RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null :  realKey,
-									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? newEntitiesPersistedDictionary[entry.Entity] : realKey
+									TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)newEntitiesPersistedDictionary[entry.Entity] : realKey
 								});
 							}
 						}

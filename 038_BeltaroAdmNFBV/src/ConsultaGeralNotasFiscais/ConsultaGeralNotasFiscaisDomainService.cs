@@ -22,6 +22,7 @@ using Beltaro.Data;
 using Beltaro.LinqExtensions;
 
 using Beltaro.Adm.Configuracao.BM;
+using Beltaro.Administrativo.BM;
 
 
 using System.ComponentModel.DataAnnotations;

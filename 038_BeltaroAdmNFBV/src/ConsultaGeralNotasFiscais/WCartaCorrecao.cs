@@ -435,7 +435,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
 			{
 				// CheckExistence is off here, and the entity type is the view's generated class,
 				// which the mapped Target names below must match.
-				metaData = new Beltaro.Data.EdmEntityMetaData {CheckExistence = false, EdmEntityType = typeof(Beltaro.Administrativo.View.BM.W_CARTA_CORRECAO), QualifiedEntitySetName
+				metaData = new Beltaro.Data.EdmEntityMetaData {CheckExistence = false, EdmEntityType = typeof(Beltaro.Administrativo.BM.W_CARTA_CORRECAO), QualifiedEntitySetName
 					= "BeltaroAdministrativo.W_CARTA_CORRECAO"};
 				metaDataList.Add(metaData);
 			}

@@ -182,6 +182,7 @@ namespace Beltaro.Adm.NF.BV.Domains
     public class LX_TIPO_ITEM_FISCAL : Beltaro.Administrativo.BM.Domains.LX_TIPO_ITEM_FISCAL { }
     public class LX_TIPO_METODO : Beltaro.Administrativo.BM.Domains.LX_TIPO_METODO { }
     public class LX_TIPO_ACEITE : Beltaro.Administrativo.BM.Domains.LX_TIPO_ACEITE { }
+    public class LX_STATUS_CC : Beltaro.CadastroBase.BV.Domains.LX_STATUS_CC { }
 
     // Joined from 032_BeltaroAdmFinConsultaBV/src/Domains/AUT.LX_ADM_FIN_CONSULTA.BV.GENERATED.cs
     public class LX_TIPO_NF_RELACAO {

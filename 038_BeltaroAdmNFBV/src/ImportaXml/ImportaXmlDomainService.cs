@@ -523,7 +523,7 @@ namespace Beltaro.Adm.NF.BV.ImportaXml {
                                     {
                                         EntityTypeName = entityType.FullName,
                                         RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : keyValue,
-                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeys[entry.Entity] : keyValue
+                                        TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)tempKeys[entry.Entity] : keyValue
                                     });
                                 }
                             }

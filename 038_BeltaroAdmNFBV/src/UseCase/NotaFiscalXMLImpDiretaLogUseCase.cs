@@ -10,7 +10,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.Adm.NF.BV.UseCase
 {
-    public class NotaFiscalXMLImpDiretaLogUseCase : INotaFiscalXMLImpDiretaLogUseCase
+    public partial class NotaFiscalXMLImpDiretaLogUseCase : INotaFiscalXMLImpDiretaLogUseCase
     {
         private INotaFiscalXMLImpDiretaLogRepository _INotaFiscalXMLImpDiretaLogRepository;
 

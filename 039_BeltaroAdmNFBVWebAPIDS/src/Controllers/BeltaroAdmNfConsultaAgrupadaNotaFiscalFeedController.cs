@@ -4,7 +4,6 @@ using System.Text;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.RulesEngine;
 using Newtonsoft.Json.Linq;
 using System.Data;
 using Breeze.ContextProvider;
@@ -16,9 +15,6 @@ using System.Web.Http.OData;
 using System.Web.Http;
 using System.Web.Http.Description;
 using System.Net.Http;
-using Beltaro.Tools.BatchProcess;
-using Beltaro.Tools.Cache;
-using Beltaro.Business.Exceptions;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 {
