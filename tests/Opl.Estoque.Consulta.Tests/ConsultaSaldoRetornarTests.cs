@@ -39,6 +39,14 @@ namespace Opl.Estoque.Consulta.Tests
         }
 
         [Test]
+        public void TheReportDataSourceFeedsTheSummedRowOfTheStore()
+        {
+            var rows = ReportDataSourceTests.Fetch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.Reports.ConsultaSaldoRetornarDataSource), "GetLocalStkRomaneioItem", new Telerik.Reporting.Filter("=Fields.CodLoja", Telerik.Reporting.FilterOperator.Equal, "L100"));
+
+            Assert.AreEqual(68m, rows.Select(r => (decimal)r["SaldoRetornar"]).Single());
+        }
+
+        [Test]
         public void TheControllerServesTheSummedRow()
         {
             using (var response = Program.Get("BeltaroOplEstoqueConsultaConsultaSaldoRetornar/GetStkRomaneioItem"))

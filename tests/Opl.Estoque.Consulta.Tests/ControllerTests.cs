@@ -46,6 +46,7 @@ namespace Opl.Estoque.Consulta.Tests
         [TestCase("BeltaroOplEstoqueConsultaConsultaSaldoEstoque/GetStkSaldoSku", "rui", "pw2")]
         [TestCase("BeltaroOplEstoqueConsultaConsultaMovEstoqueValorizacao/GetStkRomaneioItem", "rui", "pw2")]
         [TestCase("BeltaroOplEstoqueConsultaConsultaEnvioRecebimentoLotesOData/StkSaldoLoteExterno", "rui", "pw2")]
+        [TestCase("BeltaroOplEstoqueConsultaConsultaHistoricoMovProdutoOData/StkRomaneioItemData", "rui", "pw2")]
         public void ControllersRefuseACallerWithoutValidCredentialsOrPermission(string path, string user, string password)
         {
             using (var response = Program.Get(path, user, password))

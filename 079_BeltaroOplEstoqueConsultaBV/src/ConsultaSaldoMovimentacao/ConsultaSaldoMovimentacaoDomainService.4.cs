@@ -24,22 +24,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     public partial class ConsultaSaldoMovimentacaoDomainService : DomainService, IDataServiceContext
     {
 #pragma warning restore 1591
-        /// <summary>
-        /// Once set to true, every ByEntitySearch method on this instance skips its authorization
-        /// check. Only those methods set it, and only after an Allowed result.
-        /// </summary>
-        public bool IsSecure { get; set; }
-
-        protected BeltaroOperacional DbContext
-        {
-            get
-            {
-                // Each read of this property builds a new context from the current ServiceContext.
-                // Two reads within one method therefore never share tracked entities.
-                var con = new BeltaroOperacional(this.ServiceContext);
-                return con;
-            }
-        }
 
 #pragma warning disable 1591
 

@@ -12,7 +12,6 @@ using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.Framework.BV;
 using Beltaro.Operacional.BM;
-using EntityFilter = Beltaro.Framework.BV.Auth.EntityFilter;
 using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;
 using System.Data.Entity;

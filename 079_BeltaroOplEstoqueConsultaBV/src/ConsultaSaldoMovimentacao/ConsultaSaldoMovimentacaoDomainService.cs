@@ -523,7 +523,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao {
                 // Key values are captured before base.Submit, while inserted entities still hold
                 // their client-side keys. Entries are keyed by entity reference, so the same
                 // entity instance may appear only once; Dictionary.Add throws for a repeat.
-                Dictionary<object, object> hashs = new Dictionary<object, object>();
+                Dictionary<object, string> hashs = new Dictionary<object, string>();
                 if (_controlKeyMapping)
                 {
                     foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries)

@@ -33,7 +33,7 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
 		/// <summary>
 		/// Description: Domain Service for the following datasources: StkSaldoSku, StkRomaneioItemPendente, StkRomaneioItemData, StkRomaneioItemTipo, StkRomaneioItemTipoDetalhe
 		/// </summary>
-        public Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService _consultaSaldoMovimentacaoContext;
+        public Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService _consultaSaldoMovimentacaoContext;
 
         public string[] DetailsForLoading
         {
@@ -128,20 +128,20 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
         /// Loads SKU balances that match the report filters, then optionally fills the requested
         /// details.
         /// </summary>
-        private IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku> GetLocalStkSaldoSku(Telerik.Reporting.Processing.Report report)
+        private IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku> GetLocalStkSaldoSku(Telerik.Reporting.Processing.Report report)
         {
-            IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku> stkSaldoSkuData = null;
+            IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku> stkSaldoSkuData = null;
 
             var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
             // The service is created once, with the headers of the first report that reaches it,
             // and is reused afterwards even if later reports carry different headers.
-            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
+            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
         
             var entitySearchExpression = string.Empty;
-            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku)));
+            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku)));
             if (!jexpression.IsNullOrEmpty())
             {
-                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku), jexpression);
+                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku), jexpression);
             }
 
             // Both branches load everything with ToList, so the results are already materialized
@@ -168,18 +168,18 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
         /// Same flow as the balance loader, but pending items never get details filled, even if
         /// DetailsForLoading is set.
         /// </summary>
-        private IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente> GetLocalStkRomaneioItemPendente(Telerik.Reporting.Processing.Report report)
+        private IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente> GetLocalStkRomaneioItemPendente(Telerik.Reporting.Processing.Report report)
         {
-            IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente> stkRomaneioItemPendenteData = null;
+            IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente> stkRomaneioItemPendenteData = null;
 
             var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
-            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
+            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
         
             var entitySearchExpression = string.Empty;
-            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente)));
+            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente)));
             if (!jexpression.IsNullOrEmpty())
             {
-                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente), jexpression);
+                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente), jexpression);
             }
 
             if (!entitySearchExpression.IsNullOrEmpty() || !jexpression.IsNullOrEmpty()) stkRomaneioItemPendenteData = _consultaSaldoMovimentacaoContext.GetStkRomaneioItemPendenteByEntitySearchNoAssociations(entitySearchExpression, jexpression).ToList();
@@ -192,18 +192,18 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
         /// <summary>
         /// Loads movements by date and fills the requested details on each one.
         /// </summary>
-        private IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData> GetLocalStkRomaneioItemData(Telerik.Reporting.Processing.Report report)
+        private IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData> GetLocalStkRomaneioItemData(Telerik.Reporting.Processing.Report report)
         {
-            IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData> stkRomaneioItemDataData = null;
+            IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData> stkRomaneioItemDataData = null;
 
             var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
-            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
+            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
         
             var entitySearchExpression = string.Empty;
-            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData)));
+            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData)));
             if (!jexpression.IsNullOrEmpty())
             {
-                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData), jexpression);
+                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData), jexpression);
             }
 
             if (!entitySearchExpression.IsNullOrEmpty() || !jexpression.IsNullOrEmpty()) stkRomaneioItemDataData = _consultaSaldoMovimentacaoContext.GetStkRomaneioItemDataByEntitySearchNoAssociations(entitySearchExpression, jexpression).ToList();
@@ -224,18 +224,18 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
         /// <summary>
         /// Loads movements by type and fills the requested details on each one.
         /// </summary>
-        private IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo> GetLocalStkRomaneioItemTipo(Telerik.Reporting.Processing.Report report)
+        private IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo> GetLocalStkRomaneioItemTipo(Telerik.Reporting.Processing.Report report)
         {
-            IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo> stkRomaneioItemTipoData = null;
+            IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo> stkRomaneioItemTipoData = null;
 
             var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
-            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
+            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
         
             var entitySearchExpression = string.Empty;
-            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo)));
+            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo)));
             if (!jexpression.IsNullOrEmpty())
             {
-                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo), jexpression);
+                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo), jexpression);
             }
 
             if (!entitySearchExpression.IsNullOrEmpty() || !jexpression.IsNullOrEmpty()) stkRomaneioItemTipoData = _consultaSaldoMovimentacaoContext.GetStkRomaneioItemTipoByEntitySearchNoAssociations(entitySearchExpression, jexpression).ToList();
@@ -256,18 +256,18 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
         /// <summary>
         /// Loads type details without filling any details, whatever DetailsForLoading holds.
         /// </summary>
-        private IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe> GetLocalStkRomaneioItemTipoDetalhe(Telerik.Reporting.Processing.Report report)
+        private IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe> GetLocalStkRomaneioItemTipoDetalhe(Telerik.Reporting.Processing.Report report)
         {
-            IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe> stkRomaneioItemTipoDetalheData = null;
+            IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe> stkRomaneioItemTipoDetalheData = null;
 
             var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
-            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
+            if (_consultaSaldoMovimentacaoContext == null) _consultaSaldoMovimentacaoContext = new Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.ConsultaSaldoMovimentacaoDomainService(headers) { IsSecure = true };
         
             var entitySearchExpression = string.Empty;
-            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe)));
+            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe)));
             if (!jexpression.IsNullOrEmpty())
             {
-                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe), jexpression);
+                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe), jexpression);
             }
 
             if (!entitySearchExpression.IsNullOrEmpty() || !jexpression.IsNullOrEmpty()) stkRomaneioItemTipoDetalheData = _consultaSaldoMovimentacaoContext.GetStkRomaneioItemTipoDetalheByEntitySearchNoAssociations(entitySearchExpression, jexpression).ToList();

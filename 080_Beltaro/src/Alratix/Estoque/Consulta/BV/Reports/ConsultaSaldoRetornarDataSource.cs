@@ -32,7 +32,7 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
 		/// <summary>
 		/// Description: Domain Service for the following datasources: StkRomaneioItem, StkRomaneioItemDetalhes
 		/// </summary>
-        public Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.ConsultaSaldoRetornarDomainService _consultaSaldoRetornarContext;
+        public Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.ConsultaSaldoRetornarDomainService _consultaSaldoRetornarContext;
 
         public string[] DetailsForLoading
         {
@@ -109,20 +109,20 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
 
         #region Select Region
 
-        private IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem> GetLocalStkRomaneioItem(Telerik.Reporting.Processing.Report report)
+        private IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem> GetLocalStkRomaneioItem(Telerik.Reporting.Processing.Report report)
         {
-            IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem> stkRomaneioItemData = null;
+            IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem> stkRomaneioItemData = null;
 
             var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
             // Created once with the headers of the first report that reaches it, then reused by
             // both loaders.
-            if (_consultaSaldoRetornarContext == null) _consultaSaldoRetornarContext = new Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.ConsultaSaldoRetornarDomainService(headers) { IsSecure = true };
+            if (_consultaSaldoRetornarContext == null) _consultaSaldoRetornarContext = new Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.ConsultaSaldoRetornarDomainService(headers) { IsSecure = true };
         
             var entitySearchExpression = string.Empty;
-            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem)));
+            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem)));
             if (!jexpression.IsNullOrEmpty())
             {
-                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem), jexpression);
+                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem), jexpression);
             }
 
             if (!entitySearchExpression.IsNullOrEmpty() || !jexpression.IsNullOrEmpty()) stkRomaneioItemData = _consultaSaldoRetornarContext.GetStkRomaneioItemByEntitySearchNoAssociations(entitySearchExpression, jexpression).ToList();
@@ -145,18 +145,18 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
         /// <summary>
         /// Item details are returned without filling any details.
         /// </summary>
-        private IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes> GetLocalStkRomaneioItemDetalhes(Telerik.Reporting.Processing.Report report)
+        private IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes> GetLocalStkRomaneioItemDetalhes(Telerik.Reporting.Processing.Report report)
         {
-            IEnumerable<Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes> stkRomaneioItemDetalhesData = null;
+            IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes> stkRomaneioItemDetalhesData = null;
 
             var headers = BeltaroReportHelper.GetReportHeaders(report.Parameters);
-            if (_consultaSaldoRetornarContext == null) _consultaSaldoRetornarContext = new Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.ConsultaSaldoRetornarDomainService(headers) { IsSecure = true };
+            if (_consultaSaldoRetornarContext == null) _consultaSaldoRetornarContext = new Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.ConsultaSaldoRetornarDomainService(headers) { IsSecure = true };
         
             var entitySearchExpression = string.Empty;
-            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes)));
+            var jexpression = GetFilterExpression(report, (typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes)));
             if (!jexpression.IsNullOrEmpty())
             {
-                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes), jexpression);
+                entitySearchExpression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes), jexpression);
             }
 
             if (!entitySearchExpression.IsNullOrEmpty() || !jexpression.IsNullOrEmpty()) stkRomaneioItemDetalhesData = _consultaSaldoRetornarContext.GetStkRomaneioItemDetalhesByEntitySearchNoAssociations(entitySearchExpression, jexpression).ToList();
