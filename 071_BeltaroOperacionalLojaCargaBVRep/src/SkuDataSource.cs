@@ -9,6 +9,8 @@ using Telerik.Reporting;
 using Beltaro.Business.Tools;
 
 using Beltaro.Operacional.Loja.Carga.BV.Sku;
+using StkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo;
+using CatStkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 {

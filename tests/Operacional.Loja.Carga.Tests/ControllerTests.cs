@@ -34,6 +34,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase("BeltaroOperacionalLojaCargaMobileDatabase/GetLjvLoteBancoLojaConfig", "NumeroLoteAtual", "42")]
         [TestCase("BeltaroOperacionalLojaCargaNotaFiscalSerie/GetMvdDocumentoSerieFilial", "NumeroAtual", "123")]
         [TestCase("BeltaroOperacionalLojaCargaArtigo/GetCatArtigo", "CodArtigo", "ART1")]
+        [TestCase("BeltaroOperacionalLojaCargaSku/GetCatSku", "CodSku", "SKU1P")]
         public void ControllerServesTheInsertedRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
@@ -49,6 +50,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase("BeltaroOperacionalLojaCargaLayoutCadastroOData/TcsLayout?$filter=Idioma eq 'pt-BR'", "DescLayout", "Layout do caixa")]
         [TestCase("BeltaroOperacionalLojaCargaMobileDatabaseOData/LjvLoteBancoLojaConfig?$filter=TimeoutAtualizacao eq 30", "NumeroLoteAtual", "42")]
         [TestCase("BeltaroOperacionalLojaCargaArtigoOData/PrdArtigo?$filter=CodArtigo eq 'ART1'", "DescArtigo", "Camiseta lisa")]
+        [TestCase("BeltaroOperacionalLojaCargaSkuOData/PrdSkuProduto?$filter=CodSku eq 'SKU1P'", "DescSku", "Camiseta lisa P")]
         public void FeedServesTheFilteredRow(string path, string field, string expected)
         {
             using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))

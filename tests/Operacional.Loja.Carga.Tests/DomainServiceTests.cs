@@ -279,6 +279,66 @@ namespace Operacional.Loja.Carga.Tests
             }
         }
 
+        [TestCase("SKU1P", 1)]
+        [TestCase("SKU9", 0)]
+        public void SkuSearchesTheSkusPerBrandAndChannelOfTheirArticle(string codSku, int expected)
+        {
+            var search = new Beltaro.Tools.EntitySearch("CatSku");
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "CodSku"));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, codSku));
+            var serialized = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(new List<Beltaro.Tools.EntitySearch> { search });
+
+            using (var service = new Beltaro.Operacional.Loja.Carga.BV.Sku.SkuDomainService(Program.Headers()))
+            {
+                var skus = service.GetCatSkuByEntitySearchNoAssociations(serialized, "").ToList();
+                Assert.AreEqual(expected, skus.Count(s => s.IdSku == Program.IdSku));
+                if (expected == 0) return;
+                var sku = skus.Single(s => s.IdSku == Program.IdSku);
+                Assert.AreEqual(1, sku.IdBandeiraRede);
+                Assert.AreEqual(1, sku.IdLjvCanalVenda);
+                Assert.AreEqual("Camiseta lisa P", sku.DescSku);
+            }
+        }
+
+        [TestCase((byte)2, "Promoção")]
+        [TestCase((byte)1, "Remarcação")]
+        [TestCase((byte)0, "")]
+        public void SkuPricesNameTheirMarkdownTypePerBrandAndChannel(byte tipoRemarcacao, string expected)
+        {
+            int idSkuPreco;
+            using (var db = new BeltaroOperacional())
+            {
+                // The prices are read only for the branches of the user's economic group.
+                db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, CODIGO_FILIAL = "F10", NOME_FILIAL = "Filial Centro", INDICA_LOJA = true });
+                var preco = db.PRD_SKU_PRECO.Add(new PRD_SKU_PRECO { ID_BELTARO = 1, ID_TAB_PRECO = 1, ID_FILIAL_PFJ = 10, ID_ARTIGO = Program.IdArtigo, ID_SKU = Program.IdSku, PRECO = 49.9m, PRECO_ORIGINAL = 59.9m, DATA_INI_VIGENCIA = new DateTime(2026, 1, 5), LX_TIPO_REMARCACAO = tipoRemarcacao });
+                db.SaveChanges();
+                idSkuPreco = preco.ID_SKU_PRECO;
+            }
+            try
+            {
+                using (var service = new Beltaro.Operacional.Loja.Carga.BV.Sku.SkuDomainService(Program.Headers()))
+                {
+                    var preco = service.GetCatSkuPreco().ToList().Single(p => p.IdSkuPreco == idSkuPreco);
+
+                    Assert.AreEqual(expected, preco.LxTipoRemarcacaoName);
+                    Assert.AreEqual(49.9m, preco.Preco);
+                    Assert.AreEqual(1, preco.IdBandeiraRede);
+                    Assert.AreEqual(1, preco.IdLjvCanalVenda);
+                    Assert.AreEqual(true, preco.IndicaSkuVenda);
+                }
+            }
+            finally
+            {
+                using (var db = new BeltaroOperacional())
+                {
+                    db.PRD_SKU_PRECO.RemoveRange(db.PRD_SKU_PRECO.Where(p => p.ID_SKU_PRECO == idSkuPreco));
+                    db.TBC_FILIAL.RemoveRange(db.TBC_FILIAL.Where(f => f.ID_FILIAL_PFJ == 10));
+                    db.SaveChanges();
+                }
+            }
+        }
+
         [Test]
         public void SkuEstoqueSearchesTheStockOfOneStore()
         {

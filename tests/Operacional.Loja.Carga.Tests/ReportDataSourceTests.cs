@@ -21,6 +21,7 @@ namespace Operacional.Loja.Carga.Tests
         [TestCase(typeof(MenuDataSource), "GetLocalTcsModuloAutorizacao", "DescModulo", "Vendas")]
         [TestCase(typeof(MobileDatabaseDataSource), "GetLocalLjvLoteBancoLojaConfig", "NumeroLoteAtual", "42")]
         [TestCase(typeof(SkuEstoqueDataSource), "GetLocalCatStkSaldo", "IdLjvCanalVenda", "1")]
+        [TestCase(typeof(SkuDataSource), "GetLocalCatSku", "CodSku", "SKU1P")]
         public void DataSourceFeedsTheReportWithTheFilteredRows(Type dataSource, string member, string field, string expected)
         {
             var definition = new Telerik.Reporting.Report();

@@ -1,5 +1,7 @@
 using Beltaro.DataService;
 using Beltaro.Operacional.Loja.Carga.BV.Sku;
+using StkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo;
+using CatStkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo;
 using System.Collections.Generic;
 using System.Web.Http;
 using System.Web.Http.OData.Builder;
@@ -20,7 +22,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.App_Start
             IList<IODataRoutingConvention> routingConventions = ODataRoutingConventions.CreateDefault();
             // Inserted at index 0 so containment routing takes precedence over the default
             // conventions.
-            routingConventions.Insert(0, new ODataContainmentRoutingConvention(nameof(BeltaroOperacionalLojaCargaSkuFeed)));
+            routingConventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroOperacionalLojaCargaSkuFeed"));
 
             // Route name and prefix must not collide with the other feeds mapped on the same
             // global configuration.

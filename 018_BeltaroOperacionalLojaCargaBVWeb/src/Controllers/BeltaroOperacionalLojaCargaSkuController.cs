@@ -12,6 +12,8 @@ using Newtonsoft.Json.Linq;
 using Beltaro.Operacional.Loja.Carga.BV.Domains;
 using Beltaro.Operacional.Loja.Carga.BV;
 using Beltaro.Operacional.Loja.Carga.BV.Sku;
+using StkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo;
+using CatStkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo;
 using Beltaro.Tools;
 
 #region BeltaroUserCodeCompilerDirective

@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
             return Context.GetLjvLojaByEntitySearchNoAssociations(null, "").AsQueryable();
         }
 
-        public IQueryable<Beltaro.Operacional.Loja.Carga.BV.Sku.StkSaldo> GetStkSaldoById([FromODataUri] Guid key0)
+        public IQueryable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo> GetStkSaldoById([FromODataUri] Guid key0)
         {
         	// For this Guid-keyed entity the key is ignored and null is always returned. Rows of
         	// this kind can only be read through the search or full-list actions.
@@ -158,15 +158,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         /// Gets the STK saldo by entity search.
         /// </summary>
         /// <param name="jEntitySearch">Filtro json de busca, codificado em Base64</param>
-        /// <returns>IQueryable&lt;Beltaro.Operacional.Loja.Carga.BV.Sku.StkSaldo&gt;.</returns>
-		public IQueryable<Beltaro.Operacional.Loja.Carga.BV.Sku.StkSaldo> GetStkSaldoByEntitySearch([FromODataUri] string jEntitySearch)
+        /// <returns>IQueryable&lt;Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo&gt;.</returns>
+		public IQueryable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo> GetStkSaldoByEntitySearch([FromODataUri] string jEntitySearch)
         {
             if (!jEntitySearch.IsNullOrEmpty())
             {
                 jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
                 // The filter is parsed against StkSaldo. Stock rows are reachable only through
                 // this search and the full list, because the lookup by key returns null.
-                var r = Context.GetStkSaldoByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Carga.BV.Sku.StkSaldo), jEntitySearch, false, false, false), jEntitySearch);
+                var r = Context.GetStkSaldoByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo), jEntitySearch, false, false, false), jEntitySearch);
 
                 if (r != null)
                     return r.AsQueryable();
@@ -180,8 +180,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         /// <summary>
         /// Gets the STK saldo.
         /// </summary>
-        /// <returns>IQueryable&lt;Beltaro.Operacional.Loja.Carga.BV.Sku.StkSaldo&gt;.</returns>
-		public IQueryable<Beltaro.Operacional.Loja.Carga.BV.Sku.StkSaldo> GetStkSaldo()
+        /// <returns>IQueryable&lt;Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo&gt;.</returns>
+		public IQueryable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo> GetStkSaldo()
         {
             // Full stock list. This and the search are the only ways to read stock rows.
             return Context.GetStkSaldoByEntitySearchNoAssociations(null, "").AsQueryable();
@@ -632,7 +632,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
             return Context.GetCatSkuLookComposicaoByEntitySearchNoAssociations(null, "").AsQueryable();
         }
 
-        public IQueryable<Beltaro.Operacional.Loja.Carga.BV.Sku.CatStkSaldo> GetCatStkSaldoById([FromODataUri] Guid key0)
+        public IQueryable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo> GetCatStkSaldoById([FromODataUri] Guid key0)
         {
         	return null;
         }
@@ -641,15 +641,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         /// Gets the cat STK saldo by entity search.
         /// </summary>
         /// <param name="jEntitySearch">Filtro json de busca, codificado em Base64</param>
-        /// <returns>IQueryable&lt;Beltaro.Operacional.Loja.Carga.BV.Sku.CatStkSaldo&gt;.</returns>
-		public IQueryable<Beltaro.Operacional.Loja.Carga.BV.Sku.CatStkSaldo> GetCatStkSaldoByEntitySearch([FromODataUri] string jEntitySearch)
+        /// <returns>IQueryable&lt;Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo&gt;.</returns>
+		public IQueryable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo> GetCatStkSaldoByEntitySearch([FromODataUri] string jEntitySearch)
         {
             if (!jEntitySearch.IsNullOrEmpty())
             {
                 jEntitySearch = Encoding.UTF8.GetString(Convert.FromBase64String(jEntitySearch));
                 // CatStkSaldo rows are read only through search or the full list, because the Guid
                 // lookup returns null.
-                var r = Context.GetCatStkSaldoByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Carga.BV.Sku.CatStkSaldo), jEntitySearch, false, false, false), jEntitySearch);
+                var r = Context.GetCatStkSaldoByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo), jEntitySearch, false, false, false), jEntitySearch);
 
                 if (r != null)
                     return r.AsQueryable();
@@ -663,8 +663,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         /// <summary>
         /// Gets the cat STK saldo.
         /// </summary>
-        /// <returns>IQueryable&lt;Beltaro.Operacional.Loja.Carga.BV.Sku.CatStkSaldo&gt;.</returns>
-		public IQueryable<Beltaro.Operacional.Loja.Carga.BV.Sku.CatStkSaldo> GetCatStkSaldo()
+        /// <returns>IQueryable&lt;Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo&gt;.</returns>
+		public IQueryable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo> GetCatStkSaldo()
         {
             return Context.GetCatStkSaldoByEntitySearchNoAssociations(null, "").AsQueryable();
         }

@@ -1,3 +1,4 @@
+using StkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo;
 #pragma warning disable 1591
 
 using System;

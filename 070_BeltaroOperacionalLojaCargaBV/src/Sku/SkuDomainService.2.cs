@@ -1,5 +1,8 @@
+using StkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo;
+using CatStkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo;
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku {
     using System.Collections.Generic;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Data.Objects;

@@ -10,19 +10,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku
     using System.Transactions;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using BM = Beltaro.Operacional.Loja.Carga.BM;
 
 
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewSkuDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class SkuDomainService : DomainService, IDataServiceContext
     {
-        /// <summary>
-        /// Define se o componente está sendo utilizado em um serviço, com comunicação segura
-        /// </summary>
-        public bool IsSecure { get; set; }
-
-        public Dictionary<string, string> Headers { get; set; }
         /// <summary>
         /// Builds one CatSku per combination of SKU, brand-network link and sales-channel link of
         /// the same article, filtered by the serialized search.

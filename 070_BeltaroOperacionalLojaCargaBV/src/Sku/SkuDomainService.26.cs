@@ -1,3 +1,5 @@
+using StkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo;
+using CatStkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;

@@ -1,3 +1,5 @@
+using StkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo;
+using CatStkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -4,11 +4,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics.CodeAnalysis;
     using System.Linq;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Catalogo = Operacional.BM.Catalogo;
-    using Sys = Framework.ControleSistema.BM.Sistema;
     
     
     /// <summary>

@@ -9,9 +9,6 @@ using Beltaro.Tools;
 using System.Data.Entity;
 using System.Linq.Expressions;
 using Beltaro.Operacional.Loja.Carga.BV.Artigo;
-using ArtigoClass = Beltaro.Operacional.Loja.Carga.BM.Artigo;
-using SkuClass = Beltaro.Operacional.Loja.Carga.BM.Sku;
-using Enumeradores = Beltaro.Operacional.Loja.Carga.BM.Enums;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku
 {

@@ -381,7 +381,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Sku
                 if (!OnValidatingChanges(changeSet))
                     return false;
 
-                Dictionary<object, object> _dicRelacaoEntidades = new Dictionary<object, object>();
+                Dictionary<object, string> _dicRelacaoEntidades = new Dictionary<object, string>();
                 if (_controlKeyMapping)
                 {
                     foreach (var entry in changeSet.ChangeSetEntries)

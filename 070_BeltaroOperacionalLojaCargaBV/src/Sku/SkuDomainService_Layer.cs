@@ -1,3 +1,4 @@
+using CatStkSaldo = Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo;
 namespace Beltaro.Operacional.Loja.Carga.BV.Sku
 {
     #region Namespaces
