@@ -16,15 +16,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 	// is exported through MEF as a plain object, and the ImplementationName metadata is what ties
 	// it to this full type name, so renaming or moving the class breaks that binding. The
 	// composition hierarchy also names StkRomaneioItem as a child, and it is declared partial.
-	[global::System.Serializable]
-	[DataContract(IsReference = false, Name = "StkRomaneio")]
-	[BeltaroPublicationView(PrimaryKeys = "STK_ROMANEIO.ID_STK_ROMANEIO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
-	[global::System.ComponentModel.Composition.Export(typeof(object))]
-	[global::System.ComponentModel.Composition.ExportMetadata("ImplementationName", "Beltaro.Operacional.Estoque.BV.RomaneioDevolucao.StkRomaneio")]
-	[global::Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[StkRomaneio,StkRomaneio.StkRomaneioItem];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdStkRomaneio];ReadOnly[false];Entities[STK_ROMANEIO:IdStkRomaneio|TBC_FILIAL:IdFilialPfj|TBC_GRUPO_ECONOMICO:IdGpecon|LJV_LOJA:IdLoja|LJV_LOJA:IdLojaDestino|LCF_OPERACAO_FINALIDADE:IdOperacaoFinalidade|PRD_TABELA_PRECO:IdTabPreco];SubQueryInfo[];EdmEntityName[STK_ROMANEIO];EntityRelations[STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#TBC_PFJ1(TBC_PFJ)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LJV_LOJA(LJV_LOJA)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#TBC_REGIAO_COMERCIAL(TBC_REGIAO_COMERCIAL)#REGIAO_SUPERIOR(TBC_REGIAO_COMERCIAL)#LJV_CANAL_VENDA(LJV_CANAL_VENDA)#STK_DEPOSITO(STK_DEPOSITO)#AGRUPAMENTO_SORTIMENTO(LJV_LOJA_AGRUPAMENTO)#AGRUPAMENTO_COMERCIAL(LJV_LOJA_AGRUPAMENTO)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)#TBC_TRANSPORTADORA(TBC_TRANSPORTADORA)];EdmParentEntityName[];IsIQueryable[true]")]		
 	public partial class StkRomaneio : global::Beltaro.Data.Entity
 	{
-		private global::System.Nullable<int> _IdPfj;
+
 		// IdPfj is the recipient picked through the LookUpTbcPfj lookup. Choosing a row copies
 		// CodigoPfj, IndicaFilial, Pais and every Destinatario_ field into this record. The fiscal
 		// and address ids (Destinatario_IdCep, IdIndicadorFiscalPfj, IdMunicipio, IdPais,
@@ -64,98 +58,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 			}
 		}
 
-		// This and the other auto-properties raise no change notifications and skip
-		// ValidateProperty. When a lookup writes them, bindings only refresh if something else
-		// signals the change. Only IdPfj and IdStkDeposito notify.
-		public string Bairro { get; set; }
-
-		public string Cep { get; set; }
-
-		public string Cidade { get; set; }
-
-		public string CodDeposito { get; set; }
-
-		public string CodigoFilial { get; set; }
-
-		public string CodigoPfj { get; set; }
-
-		public string CodLoja { get; set; }
-
-		public string Complemento { get; set; }
-
-		public string Ddd { get; set; }
-
-		public string DescDeposito { get; set; }
-
-		public string DescGrupoEconomico { get; set; }
-
-		public string DescLoja { get; set; }
-
-		public string DescPais { get; set; }
-
-		public string DescUf { get; set; }
-
-		public string Destinatario_Bairro { get; set; }
-
-		public string Destinatario_Cep { get; set; }
-
-		public string Destinatario_CNPJ { get; set; }
-
-		public string Destinatario_Complemento { get; set; }
-
-		public string Destinatario_DddFixo { get; set; }
-
-		public string Destinatario_Email { get; set; }
-
-		public string Destinatario_FoneFixo { get; set; }
-
-		// The Destinatario_ ids use int for the postal code and municipality and short for the
-		// country, state, fiscal indicator and tax regime. Their types must match the lookup
-		// source columns, because the lookup assigns them directly.
-		public global::System.Nullable<int> Destinatario_IdCep { get; set; }
-
-		public global::System.Nullable<short> Destinatario_IdIndicadorFiscalPfj { get; set; }
-
-		public global::System.Nullable<int> Destinatario_IdMunicipio { get; set; }
-
-		public global::System.Nullable<short> Destinatario_IdPais { get; set; }
-
-		public global::System.Nullable<short> Destinatario_IdRegimeTributario { get; set; }
-
-		public global::System.Nullable<short> Destinatario_IdUf { get; set; }
-
-		public string Destinatario_InscrEstadual { get; set; }
-
-		public string Destinatario_InscrMunicipal { get; set; }
-
-		public string Destinatario_Logradouro { get; set; }
-
-		public string Destinatario_Municipio { get; set; }
-
-		public string Destinatario_NomeFantasiaApelido { get; set; }
-
-		public string Destinatario_Numero { get; set; }
-
-		public string Destinatario_RazaoSocialNomeCompleto { get; set; }
-
-		public string Destinatario_UF { get; set; }
-
-		public string Emissor_CNPJ { get; set; }
-
-		public global::System.Nullable<int> IdBandeiraRede { get; set; }
-
-		// This is a non-nullable int, so it reads 0 until the store lookup fills it. Code that
-		// tests for "no branch" has to check for 0, not null.
-		public int IdFilialPfj { get; set; }
-
-		// This is non-nullable like IdFilialPfj, so it defaults to 0 before a store is picked.
-		public int IdGpecon { get; set; }
-
-		public global::System.Nullable<int> IdLjvCanalVenda { get; set; }
-
-		public global::System.Nullable<int> IdLoja { get; set; }
-
-		private global::System.Nullable<int> _IdStkDeposito;
 		// Despite its display name, this field is driven by the origin-store lookup
 		// LookUpLjvLojaOrigem. Picking a store fills CodLoja, DescLoja and IdLoja, and also the
 		// branch, economic group and deposit fields. It further fills the issuer's CNPJ and
@@ -186,20 +88,5 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 			}
 		}
 
-		// This is nullable, so the recipient lookup can leave it unset. Treat null as distinct
-		// from false.
-		public System.Nullable<bool> IndicaFilial { get; set; }
-
-		public string Logradouro { get; set; }
-
-		public string NomeFilial { get; set; }
-
-		public string Numero { get; set; }
-
-		// This field is filled from the recipient lookup's Pais column. DescPais, in contrast,
-		// holds the issuer's country from the store lookup.
-		public string Pais { get; set; }
-
-		public string Telefone { get; set; }
 	}
 }

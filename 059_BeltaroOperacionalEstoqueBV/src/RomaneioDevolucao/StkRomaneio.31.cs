@@ -20,30 +20,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
     // read/write property: the e-mail as an attribute and the rest as elements. The publication
     // key STK_ROMANEIO.ID_STK_ROMANEIO and the temporary key IdStkRomaneio in FunctionalPoint must
     // stay in step with the STK_ROMANEIO entity they name.
-    [Serializable()]
-    [DataContract(IsReference = false, Name = "StkRomaneio")]
-    [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[StkRomaneio,StkRomaneio.StkRomaneioItem];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdStkRomaneio];ReadOnly[false];Entities[STK_ROMANEIO:IdStkRomaneio|TBC_FILIAL:IdFilialPfj|TBC_GRUPO_ECONOMICO:IdGpecon|LJV_LOJA:IdLoja|LJV_LOJA:IdLojaDestino|LCF_OPERACAO_FINALIDADE:IdOperacaoFinalidade|PRD_TABELA_PRECO:IdTabPreco];SubQueryInfo[];EdmEntityName[STK_ROMANEIO];EntityRelations[STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#TBC_PFJ1(TBC_PFJ)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LJV_LOJA(LJV_LOJA)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#TBC_REGIAO_COMERCIAL(TBC_REGIAO_COMERCIAL)#REGIAO_SUPERIOR(TBC_REGIAO_COMERCIAL)#LJV_CANAL_VENDA(LJV_CANAL_VENDA)#STK_DEPOSITO(STK_DEPOSITO)#AGRUPAMENTO_SORTIMENTO(LJV_LOJA_AGRUPAMENTO)#AGRUPAMENTO_COMERCIAL(LJV_LOJA_AGRUPAMENTO)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)#TBC_TRANSPORTADORA(TBC_TRANSPORTADORA)];EdmParentEntityName[];IsIQueryable[true]")]
-    [BeltaroPublicationViewAttribute(PrimaryKeys="STK_ROMANEIO.ID_STK_ROMANEIO", IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
-    [Export(typeof(object))]
-    [ExportMetadata("ImplementationName", "Beltaro.Operacional.Estoque.BV.RomaneioDevolucao.StkRomaneio")]
-    public class StkRomaneio : Entity
+    public partial class StkRomaneio : Entity
     {
-        // Backing store for Transportadora_Email. Only the setter below writes it. Writing the
-        // field directly would skip validation and both change notifications.
-        private string _Transportadora_Email;
 
-        /// <summary>
-        /// Gets or sets the value for field Cep from Database
-        /// </summary>
-        public string Cep
-        {
-            // This and every other auto-property in the class has no logic behind it. Setting one
-            // runs no validation and raises no changing or changed notification, unlike
-            // Transportadora_Email. A listener relying on those events sees changes only to the
-            // e-mail.
-            get;
-            set;
-        }
 
         /// <summary>
         /// Gets or sets the value for field CodigoTransportadora from Database
@@ -61,14 +40,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
             set;
         }
 
-        /// <summary>
-        /// Gets or sets the value for field Ddd from Database
-        /// </summary>
-        public string Ddd
-        {
-            get;
-            set;
-        }
 
         /// <summary>
         /// Gets or sets the value for field IdTransportadora from Database
@@ -102,14 +73,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
             set;
         }
 
-        /// <summary>
-        /// Gets or sets the value for field Pais from Database
-        /// </summary>
-        public string Pais
-        {
-            get;
-            set;
-        }
 
         /// <summary>
         /// Gets or sets the value for field Transportadora_Bairro from Database
@@ -247,14 +210,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
             set;
         }
 
-        /// <summary>
-        /// Gets or sets the value for field Transportadora_Logradouro from Database
-        /// </summary>
-        public string Transportadora_Logradouro
-        {
-            get;
-            set;
-        }
 
         /// <summary>
         /// Gets or sets the value for field Transportadora_Municipio from Database

@@ -319,7 +319,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
             context.SaveCustomChanges();
         }
         #region LookUp
-        public static void OnLookingUpLookUpPrdTabelaPreco(ref global::System.Linq.IQueryable<global::Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.LookUpPrdTabelaPreco> searchDefinition, string propertyName, global::Beltaro.Tools.EntitySearch entitySearch)
+        public static void OnLookingUpLookUpPrdTabelaPreco(ref global::System.Linq.IQueryable<LookUpPrdTabelaPreco> searchDefinition, string propertyName, global::Beltaro.Tools.EntitySearch entitySearch)
         {
         }
         #endregion

@@ -14,64 +14,21 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
     
     // The entity is a publication view with IsUpdatable=false, keyed on ID_STK_ROMANEIO_ITEM. Only
     // NumeroRomaneioOrigem and PesoBruto have EDM bindings and go through validate-and-notify
-    // setters. The other properties are plain auto-properties, so assigning them raises no change
-    // events and no validation.
-    [Serializable()]
-    [BeltaroPublicationView(PrimaryKeys="STK_ROMANEIO_ITEM.ID_STK_ROMANEIO_ITEM", IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
-    [FunctionalPoint(@"ClassDescription[ ];DisplayName[Itens];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdStkRomaneioItem];ReadOnly[false];Entities[STK_ROMANEIO_ITEM:IdStkRomaneioItem|PRD_SKU_PRODUTO:IdSku|STK_DEPOSITO:IdStkDeposito|STK_DEPOSITO:IdStkDepositoDestino];SubQueryInfo[Select 1 From #ParentAlias#.STK_ROMANEIO_ITEM_LISTA as #Alias#];EdmEntityName[STK_ROMANEIO_ITEM];EntityRelations[STK_ROMANEIO(STK_ROMANEIO)#STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#TBC_FILIAL_LISTA(TBC_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_FILIAL(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#LCF_FINALIDADE(LCF_FINALIDADE)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#PRD_TABELA_PRECO_GRUPO(PRD_TABELA_PRECO_GRUPO)#TAB_PRECO_CUSTO(PRD_TABELA_PRECO)#TAB_PRECO_BASE(PRD_TABELA_PRECO)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LJV_LOJA(LJV_LOJA)#TBC_REGIAO_COMERCIAL(TBC_REGIAO_COMERCIAL)#REGIAO_SUPERIOR(TBC_REGIAO_COMERCIAL)#LJV_CANAL_VENDA(LJV_CANAL_VENDA)#STK_DEPOSITO(STK_DEPOSITO)#AGRUPAMENTO_SORTIMENTO(LJV_LOJA_AGRUPAMENTO)#AGRUPAMENTO_COMERCIAL(LJV_LOJA_AGRUPAMENTO)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)#TBC_TRANSPORTADORA(TBC_TRANSPORTADORA)#STK_ROMANEIO_ITEM1(STK_ROMANEIO_ITEM)#STK_DEPOSITO1(STK_DEPOSITO)#STK_CUSTO(STK_CUSTO)#CUSTO_ANTERIOR(STK_CUSTO)#PRD_SKU_PRODUTO(PRD_SKU_PRODUTO)#PRD_ARTIGO_VARIANTE(PRD_ARTIGO_VARIANTE)#PRD_ARTIGO(PRD_ARTIGO)#PRD_VARIANTE_VALOR_05(PRD_ARTIGO_VARIANTE_VALOR)#PRD_VARIANTE_VALOR_04(PRD_ARTIGO_VARIANTE_VALOR)#PRD_VARIANTE_VALOR_01(PRD_ARTIGO_VARIANTE_VALOR)#PRD_VARIANTE_VALOR_02(PRD_ARTIGO_VARIANTE_VALOR)#PRD_VARIANTE_VALOR_03(PRD_ARTIGO_VARIANTE_VALOR)#LCF_ORIGEM_MERCADORIA(LCF_ORIGEM_MERCADORIA)#LCF_AGRUPADOR_REGRA_PRODUTO(LCF_AGRUPADOR_REGRA_PRODUTO)#LCF_CLASSIFICACAO_FISCAL(LCF_CLASSIFICACAO_FISCAL)#LCF_CLASSIFICACAO_FISCAL1(LCF_CLASSIFICACAO_FISCAL)#PRD_SKU_CONVERSAO_LISTA(PRD_SKU_CONVERSAO)#STK_ROMANEIO_DETALHE_LISTA(STK_ROMANEIO_DETALHE)#STK_LOTE(STK_LOTE)#STK_LOCALIZACAO(STK_LOCALIZACAO)#LOCALIZACAO_SUPERIOR(STK_LOCALIZACAO)];EdmParentEntityName[STK_ROMANEIO];IsIQueryable[true]")]
-    [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="StkRomaneioItem")]
-    public class StkRomaneioItem : Entity
+    // setters. IdClassifFiscal and IdFinalidade here are plain auto-properties, so assigning them
+    // raises no change events and no validation.
+    public partial class StkRomaneioItem : Entity
     {
         #region Declarações
-        // Backing field for NumeroRomaneioOrigem. Write it only through the property setter,
-        // otherwise validation and the changing and changed events are skipped.
-        private System.Nullable<int> _NumeroRomaneioOrigem;
 
-        // Backing field for PesoBruto. Write it only through the property setter, for the same
-        // reason as NumeroRomaneioOrigem.
-        private System.Nullable<decimal> _PesoBruto;
         #endregion
 
         #region Propriedades Não Mapeadas no EDM
-        // These unmapped properties carry no change notification, so a screen bound to them does
-        // not update when they are set in code. Only the lookup mapping keeps them consistent with
-        // NumeroRomaneioOrigem and PesoBruto.
-        public string CodClassifFiscal { get; set; }
 
-        public string CodSku { get; set; }
-
-        public string DescSku { get; set; }
 
         public System.Nullable<short> IdClassifFiscal { get; set; }
 
         public System.Nullable<short> IdFinalidade { get; set; }
 
-        public System.Nullable<byte> IdOrigemMercadoria { get; set; }
-
-        public System.Nullable<int> IdSku { get; set; }
-
-        // Filled from the LookUpStkRomaneioItem selection. The lookup mapping copies the picked
-        // source item's number, SKU data, tax classification, weights, unit and source romaneio id
-        // into the matching properties of this entity.
-        public System.Nullable<long> IdStkRomaneioItemOrigem { get; set; }
-
-        public System.Nullable<long> IdStkRomaneioOrigem { get; set; }
-
-        public System.Nullable<short> IdUnidadeMedida { get; set; }
-
-        public System.Nullable<int> LxFatorStkMovValor { get; set; }
-
-        // Unlike PesoBruto, PesoLiquido is a plain auto-property, even though the lookup copies
-        // both weights together. It skips validation and raises no change events.
-        public System.Nullable<decimal> PesoLiquido { get; set; }
-
-        public System.Nullable<decimal> QtdeRomaneioItemOrigem { get; set; }
-
-        // The returned quantity is not checked against QtdeRomaneioItemOrigem anywhere in this
-        // class, so no limit on it is enforced here.
-        public System.Nullable<decimal> QtdeRomaneioItemRetornado { get; set; }
-
-        public System.Nullable<decimal> ValorRomaneioItem { get; set; }
         #endregion
 
         #region Propriedades Mapeadas no EDM

@@ -51,7 +51,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 		/// <summary>
 		/// Empty hook, so the product lookup query passes through unchanged.
 		/// </summary>
-		public static void OnLookingUpLookUpPrdSkuProduto(ref System.Linq.IQueryable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.LookUpPrdSkuProduto> searchDefinition, string propertyName, Beltaro.Tools.EntitySearch entitySearch)
+		public static void OnLookingUpLookUpPrdSkuProduto(ref System.Linq.IQueryable<LookUpPrdSkuProduto> searchDefinition, string propertyName, Beltaro.Tools.EntitySearch entitySearch)
 		{
 		}
 		
