@@ -335,7 +335,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja {
                 // A freshly created entry has CheckExistence switched off. An entry reused from
                 // the base keeps whatever setting the base gave it.
                 entityMap.CheckExistence = false;
-                entityMap.EdmEntityType = typeof(Beltaro.Operacional.Loja.Carga.BM.LJV_LOTE_BANCO_LOJA);
+                entityMap.EdmEntityType = typeof(Beltaro.Operacional.BM.LJV_LOTE_BANCO_LOJA);
                 entityMap.QualifiedEntitySetName = "BeltaroOperacionalLojaCarga.LJV_LOTE_BANCO_LOJA";
                 map.Add(entityMap);
             }

@@ -194,7 +194,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
 			{
 				// CheckExistence is false. Source names must match this class's property names
 				// exactly, or the column would map to nothing.
-				temp = new Beltaro.Data.EdmEntityMetaData { CheckExistence = false, EdmEntityType = typeof(Beltaro.Operacional.Loja.Carga.BM.LJV_LOTE_BANCO_LOJA_CONFIG), QualifiedEntitySetName = "BeltaroOperacionalLojaCarga.LJV_LOTE_BANCO_LOJA_CONFIG" };
+				temp = new Beltaro.Data.EdmEntityMetaData { CheckExistence = false, EdmEntityType = typeof(Beltaro.Operacional.BM.LJV_LOTE_BANCO_LOJA_CONFIG), QualifiedEntitySetName = "BeltaroOperacionalLojaCarga.LJV_LOTE_BANCO_LOJA_CONFIG" };
 				result.Add(temp);
 			}
 			// Each entry pairs a property (Source) with a column (Target) of the

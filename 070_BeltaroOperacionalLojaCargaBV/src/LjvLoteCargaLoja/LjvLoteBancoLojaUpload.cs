@@ -420,7 +420,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
 
                 // The entity type and set name given here are what later lookups of this map by
                 // set name rely on.
-                lJV_LOTE_BANCO_LOJA_UPLOADMap.CheckExistence = false; lJV_LOTE_BANCO_LOJA_UPLOADMap.EdmEntityType = typeof(Beltaro.Operacional.Loja.Carga.BM.LJV_LOTE_BANCO_LOJA_UPLOAD);
+                lJV_LOTE_BANCO_LOJA_UPLOADMap.CheckExistence = false; lJV_LOTE_BANCO_LOJA_UPLOADMap.EdmEntityType = typeof(Beltaro.Operacional.BM.LJV_LOTE_BANCO_LOJA_UPLOAD);
                 lJV_LOTE_BANCO_LOJA_UPLOADMap.QualifiedEntitySetName = "BeltaroOperacionalLojaCarga.LJV_LOTE_BANCO_LOJA_UPLOAD";
                 
                 // The map is registered only when the base list had none for this set, so there is

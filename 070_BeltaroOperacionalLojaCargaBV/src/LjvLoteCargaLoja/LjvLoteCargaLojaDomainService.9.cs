@@ -13,11 +13,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
     using AutorizacaoBM = Beltaro.Framework.Autorizacao.BM;
     using BV = Beltaro.Business.Tools;
     using ControleSistemaBM = Beltaro.Framework.ControleSistema.BM;
-    using ETLBM = Beltaro.ETL.BM;
     using FederadoBM = Beltaro.Federado.BM;
     using HttpContext = System.Web.HttpContext;
     using Loja = Beltaro.Operacional.Loja.Carga.BV;
-    using LojaBM = Beltaro.Operacional.Loja.Carga.BM;
     using OperacionalBM = Beltaro.Operacional.BM;
 
     public partial class LjvLoteCargaLojaDomainService : DomainService, IDataServiceContext

@@ -11,6 +11,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Data;
+using BeltaroOperacionalLojaCarga = Beltaro.Operacional.BM.BeltaroOperacional;
 
 // Implementes application logic using the BeltaroOperacionalLojaCarga context.
 namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
@@ -380,7 +381,7 @@ var LjvLoteBancoLojaArquivoStep_ChangeSetEntries = changeSet.ChangeSetEntries.Wh
                 this.currentChangeSet = changeSet;
                 if (!OnValidatingChanges(changeSet))
                     return false;
-                Dictionary<Object, Object> entitySavedUniqueKey = new Dictionary<Object, Object>();
+                Dictionary<Object, string> entitySavedUniqueKey = new Dictionary<Object, string>();
                 // Key values are captured before the save so that, after inserts refresh their
                 // keys, each saved key can be paired with the temporary one the client sent.
                 if (_controlKeyMapping)

@@ -5,7 +5,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using BM = Beltaro.Operacional.Loja.Carga.BM;
     using BO = Beltaro.Operacional.Loja.Carga.BV;
     using BV = Beltaro.Business.Tools;
     
