@@ -20,7 +20,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscalImposto
     [DataContract(IsReference = false, Name = "WLnfNotaFiscalImposto")]
     [Export(typeof(object))]
     [ExportMetadata("ImplementationName", "Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscalImposto.WLnfNotaFiscalImposto")]
-    public class WLnfNotaFiscalImposto : Beltaro.Data.Entity
+    public class WLnfNotaFiscalImposto : Beltaro.Adm.NF.BV.NotaFiscalViewRow
     {
         public virtual List<object> GetFlatEntities()
         {
@@ -47,17 +47,6 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscalImposto
             set { _entityUniqueKey = value; }
         }
 
-        /// <summary>Validates and writes a member, raising the changing and changed events, when the value differs.</summary>
-        private void SetMember<T>(ref T field, T value, string name)
-        {
-            if (!Equals(field, value))
-            {
-                this.ValidateProperty(name, value);
-                this.RaiseDataMemberChanging(name);
-                field = value;
-                this.RaiseDataMemberChanged(name);
-            }
-        }
 
         private decimal _AliquotaImposto;
         [DataMember(Name = "AliquotaImposto", EmitDefaultValue = true)]

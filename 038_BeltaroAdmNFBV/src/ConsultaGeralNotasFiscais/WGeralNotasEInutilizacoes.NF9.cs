@@ -24,7 +24,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
     [DataContract(IsReference = false, Name = "WGeralNotasEInutilizacoes")]
     [Export(typeof(object))]
     [ExportMetadata("ImplementationName", "Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes")]
-    public class WGeralNotasEInutilizacoes : Beltaro.Data.Entity
+    public class WGeralNotasEInutilizacoes : Beltaro.Adm.NF.BV.NotaFiscalViewRow
     {
         private IEnumerable<WCartaCorrecao> _WCartaCorrecaoList;
 
@@ -152,17 +152,6 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
             });
         }
 
-        /// <summary>Validates and writes a member, raising the changing and changed events, when the value differs.</summary>
-        private void SetMember<T>(ref T field, T value, string name)
-        {
-            if (!Equals(field, value))
-            {
-                this.ValidateProperty(name, value);
-                this.RaiseDataMemberChanging(name);
-                field = value;
-                this.RaiseDataMemberChanged(name);
-            }
-        }
 
         private long _IdNotaFiscal;
         [DataMember(Name = "IdNotaFiscal", EmitDefaultValue = true)]

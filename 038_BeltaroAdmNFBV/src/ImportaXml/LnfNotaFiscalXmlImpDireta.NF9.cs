@@ -24,7 +24,7 @@ namespace Beltaro.Adm.NF.BV.ImportaXml
     [DataContract(IsReference = false, Name = "LnfNotaFiscalXmlImpDireta")]
     [Export(typeof(object))]
     [ExportMetadata("ImplementationName", "Beltaro.Adm.NF.BV.ImportaXml.LnfNotaFiscalXmlImpDireta")]
-    public class LnfNotaFiscalXmlImpDireta : Beltaro.Data.Entity
+    public class LnfNotaFiscalXmlImpDireta : Beltaro.Adm.NF.BV.NotaFiscalViewRow
     {
         public LnfNotaFiscalXmlImpDireta() : this(true)
         {
@@ -130,17 +130,6 @@ namespace Beltaro.Adm.NF.BV.ImportaXml
         {
         }
 
-        /// <summary>Validates and writes a member, raising the changing and changed events, when the value differs.</summary>
-        private void SetMember<T>(ref T field, T value, string name)
-        {
-            if (!Equals(field, value))
-            {
-                this.ValidateProperty(name, value);
-                this.RaiseDataMemberChanging(name);
-                field = value;
-                this.RaiseDataMemberChanged(name);
-            }
-        }
 
         private long _IdNotaFiscalXmlImpDireta;
         [DataMember(Name = "IdNotaFiscalXmlImpDireta", EmitDefaultValue = true)]

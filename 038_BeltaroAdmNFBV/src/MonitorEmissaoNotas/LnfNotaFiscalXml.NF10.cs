@@ -23,7 +23,7 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
     [DataContract(IsReference = false, Name = "LnfNotaFiscalXml")]
     [Export(typeof(object))]
     [ExportMetadata("ImplementationName", "Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml")]
-    public class LnfNotaFiscalXml : Beltaro.Data.Entity
+    public class LnfNotaFiscalXml : Beltaro.Adm.NF.BV.NotaFiscalViewRow
     {
         private IEnumerable<LnfNotaFiscalLog> _LnfNotaFiscalLogList;
 
@@ -68,17 +68,6 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
                 this.LnfNotaFiscalLogList = context.GetLnfNotaFiscalLogOfInvoice(this.IdNotaFiscalSaida, this.IdNotaFiscalEntrada).ToList();
         }
 
-        /// <summary>Validates and writes a member, raising the changing and changed events, when the value differs.</summary>
-        private void SetMember<T>(ref T field, T value, string name)
-        {
-            if (!Equals(field, value))
-            {
-                this.ValidateProperty(name, value);
-                this.RaiseDataMemberChanging(name);
-                field = value;
-                this.RaiseDataMemberChanged(name);
-            }
-        }
 
         private long _IdNotaFiscalXml;
         [DataMember(Name = "IdNotaFiscalXml", EmitDefaultValue = true)]
