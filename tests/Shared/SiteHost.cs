@@ -21,11 +21,14 @@ namespace Beltaro.Tests
         private SiteHost(string root, int port)
         {
             Root = root;
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(root, "bin", "IisStandIn.exe")}\" -root \"{root}\" -port {port}")
+            var start = new ProcessStartInfo("mono", $"\"{Path.Combine(root, "bin", "IisStandIn.exe")}\" -root \"{root}\" -port {port}")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
-            });
+            };
+            // ASP.NET shadow-copies bin under the temporary folder; keeping it in the site copy lets Dispose remove it.
+            start.EnvironmentVariables["TMPDIR"] = Directory.CreateDirectory(Path.Combine(root, "tmp")).FullName;
+            process = Process.Start(start);
             Client = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{port}/"), Timeout = TimeSpan.FromMinutes(3) };
         }
 
