@@ -2,10 +2,12 @@
 // "date", "varbinary(max)"...), which the manifest of the SQLite provider that stands in for SQL Server partly lacks,
 // so EF fails to build those models. The start wraps the SQLite provider: its manifest also knows these names, each a
 // copy of the SQLite type that stands for it, and its commands come inside SqlServerParameters' shells; everything else
-// (SQL, parameters, services) is the SQLite provider's own.
+// (SQL, parameters, services) is the SQLite provider's own. The manifest also declares the SQL Server store functions that
+// the first commit calls through SqlFunctions (SqlServerFunctions).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Data;
 using System.Data.Common;
 using System.Data.Entity;
@@ -40,6 +42,7 @@ namespace Beltaro.Web
             System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new SqlServerStatements());
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerIsNull));
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerGetDate));
+            SqlServerFunctions.Register();
             DbConfiguration.Loaded += (sender, e) => e.ReplaceService<DbProviderServices>((services, key) =>
                 services != null && !(services is Provider) && InvariantNames.Contains(key as string) ? Wrappers.GetOrAdd(services, s => new Provider(s)) : services);
         }
@@ -86,11 +89,22 @@ namespace Beltaro.Web
         private sealed class Manifest : DbXmlEnabledProviderManifest
         {
             public readonly DbProviderManifest Inner;
+            private readonly ReadOnlyCollection<EdmFunction> functions;
 
-            public Manifest(DbProviderManifest inner) : base(ManifestXml(inner)) { Inner = inner; }
+            public Manifest(DbProviderManifest inner) : this(inner, ManifestXml(inner), true) { }
+
+            private Manifest(DbProviderManifest inner, XDocument document, bool withSqlServerFunctions) : base(document.CreateReader())
+            {
+                Inner = inner;
+                // EF looks a store function up by the namespace that its [DbFunction] names: SqlFunctions' are declared by a
+                // manifest of SQL Server's namespace.
+                functions = withSqlServerFunctions
+                    ? base.GetStoreFunctions().Concat(new Manifest(inner, SqlServerFunctions.Manifest(document), false).GetStoreFunctions()).ToList().AsReadOnly()
+                    : base.GetStoreFunctions();
+            }
 
             /// <summary>The SQLite provider's manifest with a renamed copy of each type that a SQL Server name stands for.</summary>
-            private static XmlReader ManifestXml(DbProviderManifest inner)
+            private static XDocument ManifestXml(DbProviderManifest inner)
             {
                 var assembly = inner.GetType().Assembly;
                 XDocument document;
@@ -104,8 +118,10 @@ namespace Beltaro.Web
                     type.SetAttributeValue("Name", alias.Key);
                     types.Add(type);
                 }
-                return document.CreateReader();
+                return document;
             }
+
+            public override ReadOnlyCollection<EdmFunction> GetStoreFunctions() => functions;
 
             protected override XmlReader GetDbInformation(string informationType) => Inner.GetInformation(informationType);
 
