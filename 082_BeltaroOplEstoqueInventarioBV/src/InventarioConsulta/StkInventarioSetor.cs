@@ -13,7 +13,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta
 	[BeltaroPublicationViewAttribute(PrimaryKeys = "STK_INVENTARIO_SETOR.ID_INVENTARIO_SETOR", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional" )]
   	[FunctionalPoint("ClassDescription[ ];DisplayName[Setores];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdInventarioSetor];ReadOnly[false];Entities[STK_INVENTARIO_SETOR:IdInventarioSetor];SubQueryInfo[Select 1 From #ParentAlias#.STK_ROMANEIO_AJUSTE_LISTA.STK_INVENTARIO_SETOR_LISTA as #Alias#];EdmEntityName[STK_INVENTARIO_SETOR];EntityRelations[STK_ROMANEIO_AJUSTE(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO(STK_ROMANEIO)#STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#TBC_FILIAL(TBC_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LJV_LOJA(LJV_LOJA)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)];EdmParentEntityName[STK_ROMANEIO];IsIQueryable[true]")]
 	[Serializable]
-	public class StkInventarioSetor : Entity
+	public partial class StkInventarioSetor : Entity
 	{
         #region Properties
 		#region DescSetor 
