@@ -19,6 +19,7 @@ namespace Beltaro.Web
         public static void Configure(HttpConfiguration config, RouteCollection routes, string binPath)
         {
             SqlServerStoreTypes.Register();
+            StartAnalysisServices(binPath);
             Modules = ModuleComposer.Compose(binPath);
             foreach (var module in Modules)
                 foreach (var file in module.Files)
@@ -27,6 +28,18 @@ namespace Beltaro.Web
             StartModuleRoutes(binPath);
             CreateDatabases(binPath);
         }
+
+        /// <summary>
+        /// Analysis Services can't be had: its stand-in serves the address that connBeltaroTabular names, and ADOMD.NET
+        /// reads its settings file (a process without user interface) from bin/.
+        /// </summary>
+        private static void StartAnalysisServices(string binPath)
+        {
+            Environment.SetEnvironmentVariable("MS_AS_AppSettingsPath", Path.Combine(binPath, "AnalysisServices.AppSettings.json"));
+            analysisServices = AnalysisServicesStandIn.XmlaStandIn.Start(System.Configuration.ConfigurationManager.ConnectionStrings["connBeltaroTabular"].ConnectionString);
+        }
+
+        private static IDisposable analysisServices;
 
         /// <summary>
         /// Runs the route starts of the modules (the static <c>Start()</c> of each class in an <c>App_Start</c> namespace:

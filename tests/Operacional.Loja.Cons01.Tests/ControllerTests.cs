@@ -48,10 +48,9 @@ namespace Operacional.Loja.Cons01.Tests
         }
 
         [Test]
-        public void DashOlapQueryOfTheCubeFailsWithoutAnAnalysisServer()
+        public void DashOlapQueryOfTheCubeAnswersFromTheAnalysisServer()
         {
-            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashOlap/GetLjvAtendimento", "ana", "pw1"))
-                Assert.AreEqual(HttpStatusCode.InternalServerError, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+            Assert.IsEmpty(Get("BeltaroOperacionalLojaCons01ConsultaOperacionalAtendimentoLojaDashOlap/GetLjvAtendimento"));
         }
 
         [Test]
