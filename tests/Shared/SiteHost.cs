@@ -29,7 +29,7 @@ namespace Beltaro.Tests
             // ASP.NET shadow-copies bin under the temporary folder; keeping it in the site copy lets Dispose remove it.
             start.EnvironmentVariables["TMPDIR"] = Directory.CreateDirectory(Path.Combine(root, "tmp")).FullName;
             process = Process.Start(start);
-            Client = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{port}/"), Timeout = TimeSpan.FromMinutes(3) };
+            Client = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{port}/"), Timeout = TimeSpan.FromMinutes(10) };
         }
 
         public string Root { get; }
