@@ -21,8 +21,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV
         public int IdBandeiraRede { get; set; }
         public int IdCanalVenda { get; set; }
         public int IdMunicipio { get; set; }
-        public short IdPais { get; set; }
-        public short IdUf { get; set; }
+        public int IdPais { get; set; }
+        public int IdUf { get; set; }
         public int IdGeoRegiao { get; set; }
         public int IdRegiaoComercial { get; set; }
         public int IdPrdGrupoMercadologico { get; set; }

@@ -19,6 +19,7 @@ using Beltaro.Operacional.Loja.Carga.BV.WebAPI;
 using Beltaro.Operacional.Loja.Carga.BV.MobileDatabase;
 using Beltaro.Business.Tools;
 using Beltaro.Operacional.Loja.Carga.BV.Terminal;
+using Beltaro.Operacional.BM;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
 {

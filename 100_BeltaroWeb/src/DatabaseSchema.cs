@@ -24,12 +24,16 @@ namespace Beltaro.Web
                 if (!created.Add(table))
                     continue;
                 var identity = set.ElementType.KeyMembers.Count == 1 && ((EdmProperty)set.ElementType.KeyMembers[0]).IsStoreGeneratedIdentity;
-                // A single INTEGER key is SQLite's row id, which numbers new rows as SQL Server's identity does. SQLite
+                // A single INTEGER key is SQLite's row id, which numbers new rows as SQL Server's identity does; a
+                // store-generated uniqueidentifier key gets a random one, as SQL Server's NEWID() default gives. SQLite
                 // takes only numbers in a type's parentheses: SQL Server's varchar(max) is declared varchar.
-                var columns = set.ElementType.Properties.Select(p => $"\"{p.Name}\" {(identity && p.Name == set.ElementType.KeyMembers[0].Name ? "INTEGER" : p.TypeUsage.EdmType.Name.Replace("(max)", ""))}{(p.Nullable ? "" : " NOT NULL")}");
+                var columns = set.ElementType.Properties.Select(p => $"\"{p.Name}\" {(identity && p.Name == set.ElementType.KeyMembers[0].Name ? IdentityType(p) : p.TypeUsage.EdmType.Name.Replace("(max)", ""))}{(p.Nullable ? "" : " NOT NULL")}");
                 var keys = string.Join(", ", set.ElementType.KeyMembers.Select(k => $"\"{k.Name}\""));
                 context.Database.ExecuteSqlCommand($"CREATE TABLE IF NOT EXISTS \"{table}\" ({string.Join(", ", columns)}, PRIMARY KEY ({keys}))");
             }
         }
+
+        private static string IdentityType(EdmProperty key) =>
+            key.TypeUsage.EdmType.Name == "uniqueidentifier" ? "uniqueidentifier DEFAULT (randomblob(16))" : "INTEGER";
     }
 }

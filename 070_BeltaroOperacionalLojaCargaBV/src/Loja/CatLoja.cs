@@ -24,7 +24,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
 	[Export(typeof(System.Object))]
 	[ExportMetadata("ImplementationName", "Beltaro.Operacional.Loja.Carga.BV.Loja.CatLoja")]
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[CatLoja|StkDeposito];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdLoja];ReadOnly[false];Entities[LJV_LOJA:IdLoja];SubQueryInfo[];EdmEntityName[LJV_LOJA];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
-	public class CatLoja : Entity
+	public partial class CatLoja : Entity
 	{
 		#region Methods
 

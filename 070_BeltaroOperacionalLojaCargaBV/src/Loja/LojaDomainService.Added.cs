@@ -59,30 +59,44 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
             return query.Count();
         }
 
-        private static IQueryable<CatLoja> SelectCatLoja(IQueryable<LJV_LOJA> source)
+        private IQueryable<CatLoja> SelectCatLoja(IQueryable<LJV_LOJA> source)
         {
-            return source.Select(entity0 => new CatLoja
+            // The branch's tax id comes through a left join, so a store whose branch row is missing is still listed.
+            IQueryable<TBC_PFJ> pfjs = DbContext.TBC_PFJ;
+            return source.GroupJoin(pfjs, entity0 => entity0.ID_FILIAL_PFJ, pfj => pfj.ID_PFJ, (entity0, pfj) => new { entity0, pfj })
+                .SelectMany(row => row.pfj.DefaultIfEmpty(), (row, pfj) => new { row.entity0, pfj })
+                .Select(row => new CatLoja
             {
-                Bairro = entity0.BAIRRO,
-                Cep = entity0.CEP,
-                Cidade = entity0.CIDADE,
-                CodLoja = entity0.COD_LOJA,
-                Complemento = entity0.COMPLEMENTO,
-                DataAbertura = entity0.DATA_ABERTURA,
-                DataFechamento = entity0.DATA_FECHAMENTO,
-                Ddd = entity0.DDD,
-                DescLoja = entity0.DESC_LOJA,
-                DescPais = entity0.DESC_PAIS,
-                DescUf = entity0.DESC_UF,
-                IdBeltaro = entity0.ID_BELTARO,
-                IdLoja = entity0.ID_LOJA,
-                Inativo = entity0.INATIVO,
-                Latitude = entity0.LATITUDE,
-                Logradouro = entity0.LOGRADOURO,
-                Longitude = entity0.LONGITUDE,
-                Numero = entity0.NUMERO,
-                Telefone = entity0.TELEFONE,
-                TipoLogradouro = entity0.TIPO_LOGRADOURO
+                Bairro = row.entity0.BAIRRO,
+                Cep = row.entity0.CEP,
+                Cidade = row.entity0.CIDADE,
+                CodLoja = row.entity0.COD_LOJA,
+                Complemento = row.entity0.COMPLEMENTO,
+                DataAbertura = row.entity0.DATA_ABERTURA,
+                DataFechamento = row.entity0.DATA_FECHAMENTO,
+                Ddd = row.entity0.DDD,
+                DescLoja = row.entity0.DESC_LOJA,
+                DescPais = row.entity0.DESC_PAIS,
+                DescUf = row.entity0.DESC_UF,
+                IdBeltaro = row.entity0.ID_BELTARO,
+                IdLoja = row.entity0.ID_LOJA,
+                Inativo = row.entity0.INATIVO,
+                Latitude = row.entity0.LATITUDE,
+                Logradouro = row.entity0.LOGRADOURO,
+                Longitude = row.entity0.LONGITUDE,
+                Numero = row.entity0.NUMERO,
+                Telefone = row.entity0.TELEFONE,
+                TipoLogradouro = row.entity0.TIPO_LOGRADOURO,
+                IdCep = row.entity0.ID_CEP,
+                IdUf = (short?)row.entity0.GEO_CEP.GEO_MUNICIPIO.GEO_UNIDADE_FEDERACAO.ID_UF,
+                IdFilialPfj = row.entity0.ID_FILIAL_PFJ,
+                IdGpecon = row.entity0.ID_GPECON,
+                IdBandeiraRede = row.entity0.ID_BANDEIRA_REDE,
+                IdLjvCanalVenda = row.entity0.ID_LJV_CANAL_VENDA,
+                IdMunicipio = (int?)row.entity0.GEO_CEP.GEO_MUNICIPIO.ID_MUNICIPIO,
+                IdPais = (short?)row.entity0.GEO_CEP.GEO_MUNICIPIO.GEO_UNIDADE_FEDERACAO.ID_PAIS,
+                IdRegiaoComercial = row.entity0.ID_REGIAO_COMERCIAL,
+                CnpjCpf = row.pfj.CNPJ_CPF
             });
         }
 

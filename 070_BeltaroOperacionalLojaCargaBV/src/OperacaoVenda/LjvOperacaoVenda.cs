@@ -24,7 +24,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda
 	[Export(typeof(System.Object))]
 	[ExportMetadata("ImplementationName", "Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVenda")]
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LjvOperacaoVenda];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdOperacaoVenda];ReadOnly[false];Entities[LJV_OPERACAO_VENDA:IdOperacaoVenda|TBC_BANDEIRA_REDE:IdBandeiraRede|GPECON_FILTRO:IdGpecon|PRD_TABELA_PRECO:IdTabPreco];SubQueryInfo[];EdmEntityName[LJV_OPERACAO_VENDA];EntityRelations[TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#GPECON_FILTRO(TBC_GRUPO_ECONOMICO)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)];EdmParentEntityName[];IsIQueryable[true]")]
-	public class LjvOperacaoVenda : Entity
+	public partial class LjvOperacaoVenda : Entity
 	{
 		#region Methods
 

@@ -17,22 +17,24 @@ namespace Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda
         public IQueryable<LjvOperacaoVenda> GetLjvOperacaoVenda()
         {
 
-            return DbContext.LJV_OPERACAO_VENDA.Select(entity0 => new LjvOperacaoVenda()
+            return DbContext.LJV_OPERACAO_VENDA.GroupJoin(DbContext.PRD_TABELA_PRECO, entity0 => entity0.ID_TAB_PRECO, tabela => tabela.ID_TAB_PRECO, (entity0, tabelas) => new { entity0, tabelas }).SelectMany(row => row.tabelas.DefaultIfEmpty(), (row, tabela) => new { row.entity0, tabela }).Select(row => new LjvOperacaoVenda()
             {
-                ClienteObrigatorio = entity0.CLIENTE_OBRIGATORIO,
-                CodOperacao = entity0.COD_OPERACAO,
-                DataAtivar = entity0.DATA_ATIVAR,
-                DataDesativar = entity0.DATA_DESATIVAR,
-                DescNaturezaOperacao = entity0.DESC_NATUREZA_OPERACAO,
-                DescontoOperacao = entity0.DESCONTO_OPERACAO,
-                DescOperacao = entity0.DESC_OPERACAO,
-                IdBandeiraRede = entity0.ID_BANDEIRA_REDE,
-                IdGpecon = entity0.ID_GPECON_FILTRO,
-                IdOperacaoVenda = entity0.ID_OPERACAO_VENDA,
-                IdTabPreco = entity0.ID_TAB_PRECO,
-                LimiteDesconto = entity0.LIMITE_DESCONTO,
-                LimiteDescontoGerente = entity0.LIMITE_DESCONTO_GERENTE,
-                PgtoPersonalizado = entity0.PGTO_PERSONALIZADO
+                ClienteObrigatorio = row.entity0.CLIENTE_OBRIGATORIO,
+                CodOperacao = row.entity0.COD_OPERACAO,
+                DataAtivar = row.entity0.DATA_ATIVAR,
+                DataDesativar = row.entity0.DATA_DESATIVAR,
+                DescNaturezaOperacao = row.entity0.DESC_NATUREZA_OPERACAO,
+                DescontoOperacao = row.entity0.DESCONTO_OPERACAO,
+                DescOperacao = row.entity0.DESC_OPERACAO,
+                IdBandeiraRede = row.entity0.ID_BANDEIRA_REDE,
+                IdGpecon = row.entity0.ID_GPECON_FILTRO,
+                IdOperacaoVenda = row.entity0.ID_OPERACAO_VENDA,
+                IdTabPreco = row.entity0.ID_TAB_PRECO,
+                LimiteDesconto = row.entity0.LIMITE_DESCONTO,
+                LimiteDescontoGerente = row.entity0.LIMITE_DESCONTO_GERENTE,
+                PgtoPersonalizado = row.entity0.PGTO_PERSONALIZADO,
+                CodTabelaPreco = row.tabela.COD_TABELA_PRECO,
+                DescTabelaPreco = row.tabela.DESC_TABELA_PRECO
             });
         }
 
@@ -40,22 +42,24 @@ namespace Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda
         public IQueryable<LjvOperacaoVenda> GetLjvOperacaoVendaNoAssociations()
         {
 
-            return DbContext.LJV_OPERACAO_VENDA.Select(entity0 => new LjvOperacaoVenda()
+            return DbContext.LJV_OPERACAO_VENDA.GroupJoin(DbContext.PRD_TABELA_PRECO, entity0 => entity0.ID_TAB_PRECO, tabela => tabela.ID_TAB_PRECO, (entity0, tabelas) => new { entity0, tabelas }).SelectMany(row => row.tabelas.DefaultIfEmpty(), (row, tabela) => new { row.entity0, tabela }).Select(row => new LjvOperacaoVenda()
             {
-                ClienteObrigatorio = entity0.CLIENTE_OBRIGATORIO,
-                CodOperacao = entity0.COD_OPERACAO,
-                DataAtivar = entity0.DATA_ATIVAR,
-                DataDesativar = entity0.DATA_DESATIVAR,
-                DescNaturezaOperacao = entity0.DESC_NATUREZA_OPERACAO,
-                DescontoOperacao = entity0.DESCONTO_OPERACAO,
-                DescOperacao = entity0.DESC_OPERACAO,
-                IdBandeiraRede = entity0.ID_BANDEIRA_REDE,
-                IdGpecon = entity0.ID_GPECON_FILTRO,
-                IdOperacaoVenda = entity0.ID_OPERACAO_VENDA,
-                IdTabPreco = entity0.ID_TAB_PRECO,
-                LimiteDesconto = entity0.LIMITE_DESCONTO,
-                LimiteDescontoGerente = entity0.LIMITE_DESCONTO_GERENTE,
-                PgtoPersonalizado = entity0.PGTO_PERSONALIZADO
+                ClienteObrigatorio = row.entity0.CLIENTE_OBRIGATORIO,
+                CodOperacao = row.entity0.COD_OPERACAO,
+                DataAtivar = row.entity0.DATA_ATIVAR,
+                DataDesativar = row.entity0.DATA_DESATIVAR,
+                DescNaturezaOperacao = row.entity0.DESC_NATUREZA_OPERACAO,
+                DescontoOperacao = row.entity0.DESCONTO_OPERACAO,
+                DescOperacao = row.entity0.DESC_OPERACAO,
+                IdBandeiraRede = row.entity0.ID_BANDEIRA_REDE,
+                IdGpecon = row.entity0.ID_GPECON_FILTRO,
+                IdOperacaoVenda = row.entity0.ID_OPERACAO_VENDA,
+                IdTabPreco = row.entity0.ID_TAB_PRECO,
+                LimiteDesconto = row.entity0.LIMITE_DESCONTO,
+                LimiteDescontoGerente = row.entity0.LIMITE_DESCONTO_GERENTE,
+                PgtoPersonalizado = row.entity0.PGTO_PERSONALIZADO,
+                CodTabelaPreco = row.tabela.COD_TABELA_PRECO,
+                DescTabelaPreco = row.tabela.DESC_TABELA_PRECO
             });
         }
 
@@ -78,22 +82,24 @@ namespace Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda
             if (rawQueryExpression.IsNullOrEmpty())
                 rawQueryExpression = "true";
 
-            return DbContext.LJV_OPERACAO_VENDA.Where(rawQueryExpression, parameters.ToArray()).Select(entity0 => new LjvOperacaoVenda()
+            return DbContext.LJV_OPERACAO_VENDA.Where(rawQueryExpression, parameters.ToArray()).GroupJoin(DbContext.PRD_TABELA_PRECO, entity0 => entity0.ID_TAB_PRECO, tabela => tabela.ID_TAB_PRECO, (entity0, tabelas) => new { entity0, tabelas }).SelectMany(row => row.tabelas.DefaultIfEmpty(), (row, tabela) => new { row.entity0, tabela }).Select(row => new LjvOperacaoVenda()
             {
-                ClienteObrigatorio = entity0.CLIENTE_OBRIGATORIO,
-                CodOperacao = entity0.COD_OPERACAO,
-                DataAtivar = entity0.DATA_ATIVAR,
-                DataDesativar = entity0.DATA_DESATIVAR,
-                DescNaturezaOperacao = entity0.DESC_NATUREZA_OPERACAO,
-                DescontoOperacao = entity0.DESCONTO_OPERACAO,
-                DescOperacao = entity0.DESC_OPERACAO,
-                IdBandeiraRede = entity0.ID_BANDEIRA_REDE,
-                IdGpecon = entity0.ID_GPECON_FILTRO,
-                IdOperacaoVenda = entity0.ID_OPERACAO_VENDA,
-                IdTabPreco = entity0.ID_TAB_PRECO,
-                LimiteDesconto = entity0.LIMITE_DESCONTO,
-                LimiteDescontoGerente = entity0.LIMITE_DESCONTO_GERENTE,
-                PgtoPersonalizado = entity0.PGTO_PERSONALIZADO
+                ClienteObrigatorio = row.entity0.CLIENTE_OBRIGATORIO,
+                CodOperacao = row.entity0.COD_OPERACAO,
+                DataAtivar = row.entity0.DATA_ATIVAR,
+                DataDesativar = row.entity0.DATA_DESATIVAR,
+                DescNaturezaOperacao = row.entity0.DESC_NATUREZA_OPERACAO,
+                DescontoOperacao = row.entity0.DESCONTO_OPERACAO,
+                DescOperacao = row.entity0.DESC_OPERACAO,
+                IdBandeiraRede = row.entity0.ID_BANDEIRA_REDE,
+                IdGpecon = row.entity0.ID_GPECON_FILTRO,
+                IdOperacaoVenda = row.entity0.ID_OPERACAO_VENDA,
+                IdTabPreco = row.entity0.ID_TAB_PRECO,
+                LimiteDesconto = row.entity0.LIMITE_DESCONTO,
+                LimiteDescontoGerente = row.entity0.LIMITE_DESCONTO_GERENTE,
+                PgtoPersonalizado = row.entity0.PGTO_PERSONALIZADO,
+                CodTabelaPreco = row.tabela.COD_TABELA_PRECO,
+                DescTabelaPreco = row.tabela.DESC_TABELA_PRECO
             });
         }
 
@@ -116,22 +122,24 @@ namespace Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda
             if (rawQueryExpression.IsNullOrEmpty())
                 rawQueryExpression = "true";
 
-            return DbContext.LJV_OPERACAO_VENDA.Where(rawQueryExpression, parameters.ToArray()).Select(entity0 => new LjvOperacaoVenda()
+            return DbContext.LJV_OPERACAO_VENDA.Where(rawQueryExpression, parameters.ToArray()).GroupJoin(DbContext.PRD_TABELA_PRECO, entity0 => entity0.ID_TAB_PRECO, tabela => tabela.ID_TAB_PRECO, (entity0, tabelas) => new { entity0, tabelas }).SelectMany(row => row.tabelas.DefaultIfEmpty(), (row, tabela) => new { row.entity0, tabela }).Select(row => new LjvOperacaoVenda()
             {
-                ClienteObrigatorio = entity0.CLIENTE_OBRIGATORIO,
-                CodOperacao = entity0.COD_OPERACAO,
-                DataAtivar = entity0.DATA_ATIVAR,
-                DataDesativar = entity0.DATA_DESATIVAR,
-                DescNaturezaOperacao = entity0.DESC_NATUREZA_OPERACAO,
-                DescontoOperacao = entity0.DESCONTO_OPERACAO,
-                DescOperacao = entity0.DESC_OPERACAO,
-                IdBandeiraRede = entity0.ID_BANDEIRA_REDE,
-                IdGpecon = entity0.ID_GPECON_FILTRO,
-                IdOperacaoVenda = entity0.ID_OPERACAO_VENDA,
-                IdTabPreco = entity0.ID_TAB_PRECO,
-                LimiteDesconto = entity0.LIMITE_DESCONTO,
-                LimiteDescontoGerente = entity0.LIMITE_DESCONTO_GERENTE,
-                PgtoPersonalizado = entity0.PGTO_PERSONALIZADO
+                ClienteObrigatorio = row.entity0.CLIENTE_OBRIGATORIO,
+                CodOperacao = row.entity0.COD_OPERACAO,
+                DataAtivar = row.entity0.DATA_ATIVAR,
+                DataDesativar = row.entity0.DATA_DESATIVAR,
+                DescNaturezaOperacao = row.entity0.DESC_NATUREZA_OPERACAO,
+                DescontoOperacao = row.entity0.DESCONTO_OPERACAO,
+                DescOperacao = row.entity0.DESC_OPERACAO,
+                IdBandeiraRede = row.entity0.ID_BANDEIRA_REDE,
+                IdGpecon = row.entity0.ID_GPECON_FILTRO,
+                IdOperacaoVenda = row.entity0.ID_OPERACAO_VENDA,
+                IdTabPreco = row.entity0.ID_TAB_PRECO,
+                LimiteDesconto = row.entity0.LIMITE_DESCONTO,
+                LimiteDescontoGerente = row.entity0.LIMITE_DESCONTO_GERENTE,
+                PgtoPersonalizado = row.entity0.PGTO_PERSONALIZADO,
+                CodTabelaPreco = row.tabela.COD_TABELA_PRECO,
+                DescTabelaPreco = row.tabela.DESC_TABELA_PRECO
             });
         }
 
@@ -154,22 +162,24 @@ namespace Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda
             if (rawQueryExpression.IsNullOrEmpty())
                 rawQueryExpression = "true";
 
-            return DbContext.LJV_OPERACAO_VENDA.Where(rawQueryExpression, parameters.ToArray()).OrderBy(entity0 => entity0.ID_OPERACAO_VENDA).Select(entity0 => new LjvOperacaoVenda()
+            return DbContext.LJV_OPERACAO_VENDA.Where(rawQueryExpression, parameters.ToArray()).GroupJoin(DbContext.PRD_TABELA_PRECO, entity0 => entity0.ID_TAB_PRECO, tabela => tabela.ID_TAB_PRECO, (entity0, tabelas) => new { entity0, tabelas }).SelectMany(row => row.tabelas.DefaultIfEmpty(), (row, tabela) => new { row.entity0, tabela }).OrderBy(row => row.entity0.ID_OPERACAO_VENDA).Select(row => new LjvOperacaoVenda()
             {
-                ClienteObrigatorio = entity0.CLIENTE_OBRIGATORIO,
-                CodOperacao = entity0.COD_OPERACAO,
-                DataAtivar = entity0.DATA_ATIVAR,
-                DataDesativar = entity0.DATA_DESATIVAR,
-                DescNaturezaOperacao = entity0.DESC_NATUREZA_OPERACAO,
-                DescontoOperacao = entity0.DESCONTO_OPERACAO,
-                DescOperacao = entity0.DESC_OPERACAO,
-                IdBandeiraRede = entity0.ID_BANDEIRA_REDE,
-                IdGpecon = entity0.ID_GPECON_FILTRO,
-                IdOperacaoVenda = entity0.ID_OPERACAO_VENDA,
-                IdTabPreco = entity0.ID_TAB_PRECO,
-                LimiteDesconto = entity0.LIMITE_DESCONTO,
-                LimiteDescontoGerente = entity0.LIMITE_DESCONTO_GERENTE,
-                PgtoPersonalizado = entity0.PGTO_PERSONALIZADO
+                ClienteObrigatorio = row.entity0.CLIENTE_OBRIGATORIO,
+                CodOperacao = row.entity0.COD_OPERACAO,
+                DataAtivar = row.entity0.DATA_ATIVAR,
+                DataDesativar = row.entity0.DATA_DESATIVAR,
+                DescNaturezaOperacao = row.entity0.DESC_NATUREZA_OPERACAO,
+                DescontoOperacao = row.entity0.DESCONTO_OPERACAO,
+                DescOperacao = row.entity0.DESC_OPERACAO,
+                IdBandeiraRede = row.entity0.ID_BANDEIRA_REDE,
+                IdGpecon = row.entity0.ID_GPECON_FILTRO,
+                IdOperacaoVenda = row.entity0.ID_OPERACAO_VENDA,
+                IdTabPreco = row.entity0.ID_TAB_PRECO,
+                LimiteDesconto = row.entity0.LIMITE_DESCONTO,
+                LimiteDescontoGerente = row.entity0.LIMITE_DESCONTO_GERENTE,
+                PgtoPersonalizado = row.entity0.PGTO_PERSONALIZADO,
+                CodTabelaPreco = row.tabela.COD_TABELA_PRECO,
+                DescTabelaPreco = row.tabela.DESC_TABELA_PRECO
             })
             .Skip(skip)
             .Take(take);

@@ -264,7 +264,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
                    {
                        IdPromocaoFiltroLoja = (int)entity.ID_PROMOCAO_FILTRO_LOJA,
                        IdPromocao = (int)entity.ID_PROMOCAO,
-                       IdGpeconFiltro = (int?)entity.ID_GPECON_FILTRO,
+                       IdGpecon = (int?)entity.ID_GPECON_FILTRO,
                        IdLoja = (int?)entity.ID_LOJA,
                        IdLjvCanalVenda = (int?)entity.ID_LJV_CANAL_VENDA,
                        IdMunicipio = (int?)entity.ID_MUNICIPIO,

@@ -1003,31 +1003,31 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Promocao
 			}
 		}
 
-		private int? _IdGpeconFiltro;
+		private int? _IdGpecon;
 
 		/// <summary>
-		/// Gets and sets the IdGpeconFiltro property.
+		/// Gets and sets the IdGpecon property.
 		/// </summary>
-		[DataMember(IsRequired = false, Name = "IdGpeconFiltro", EmitDefaultValue = true)]
+		[DataMember(IsRequired = false, Name = "IdGpecon", EmitDefaultValue = true)]
 		[XmlAttribute()]
 		[Editable(true)]
-		[Display(Name = "IdGpeconFiltro", Description = "", Order = 3, AutoGenerateField = true, GroupName = "", ResourceType = null)]
+		[Display(Name = "IdGpecon", Description = "", Order = 3, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "PRM_PROMOCAO_FILTRO_LOJA.ID_GPECON_FILTRO")]
 		[FunctionalPoint("Precision[0:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[PRM_PROMOCAO_FILTRO_LOJA.ID_GPECON_FILTRO];IsMeasure[false]")]
-		public int? IdGpeconFiltro
+		public int? IdGpecon
 		{
 			get
 			{
-				return _IdGpeconFiltro;
+				return _IdGpecon;
 			}
 			set
 			{
-				if (_IdGpeconFiltro != value)
+				if (_IdGpecon != value)
 				{
-					ValidateProperty("IdGpeconFiltro", value);
-					RaiseDataMemberChanging("IdGpeconFiltro");
-					_IdGpeconFiltro = value;
-					RaiseDataMemberChanged("IdGpeconFiltro");
+					ValidateProperty("IdGpecon", value);
+					RaiseDataMemberChanging("IdGpecon");
+					_IdGpecon = value;
+					RaiseDataMemberChanged("IdGpecon");
 				}
 			}
 		}

@@ -1,0 +1,196 @@
+using System;
+using System.Data.Entity;
+using System.Data.SQLite;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Threading;
+using Beltaro.Framework.BV.Parametro;
+using Beltaro.Framework.BV.ParametroAutorizacao;
+using Beltaro.Operacional.BM;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Operacional.Loja.Carga.Tests
+{
+    /// <summary>
+    /// The store load's Web API (073's DatabaseWebAPIController), served by the running program: a request starts the
+    /// store's database or changes in the background, its status is polled and its file downloaded.
+    /// </summary>
+    [TestFixture]
+    public class DatabaseWebAPITests
+    {
+        [OneTimeSetUp]
+        public void RegisterBatchParameter()
+        {
+            Directory.CreateDirectory(Path.Combine(Program.Host.Root, "Database"));
+            using (var db = new ParametroAutorizacaoContext())
+            {
+                if (!db.TCS_PARAMETRO_AUTORIZACAO.Any(p => p.TituloParametro == "LOTE_BANCO_ATUAL"))
+                {
+                    db.TCS_PARAMETRO_AUTORIZACAO.Add(new TcsParametroAutorizacao { TituloParametro = "LOTE_BANCO_ATUAL", DescParametro = "Lote atual do banco da loja", PermiteVariacaoPorEntidade = true });
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        /// <summary>The batch rolls over on the first request; the controller and feed tests read the inserted one.</summary>
+        [OneTimeTearDown]
+        public void RestoreBatch()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                var config = db.LJV_LOTE_BANCO_LOJA_CONFIG.Set.Single(c => c.ID_BELTARO == 1);
+                config.NUMERO_LOTE_ATUAL = 42;
+                config.DATA_HORA_ULTIMO_LOTE = new DateTime(2026, 1, 3);
+                db.Entry(config).State = EntityState.Modified;
+                db.SaveChanges();
+            }
+        }
+
+        [Test]
+        public void GenerateDatabaseBuildsTheStoreDatabaseAndSavesItsBatch()
+        {
+            var reply = Get("api/DatabaseWebAPI/GenerateDatabase?storeId=" + Program.IdLoja);
+            Assert.IsTrue((bool)reply["Resultado"], (string)reply["MensagemErro"]);
+
+            var requestId = (string)reply["RequestId"];
+            Assert.AreEqual(1, WaitForStatus(requestId), Steps(requestId));
+
+            var zip = Download(requestId);
+            var entry = zip.Entries.Single();
+            Assert.AreEqual("Database.db", entry.FullName);
+            var file = Path.Combine(Program.Host.Root, "tmp", requestId + ".db");
+            entry.ExtractToFile(file);
+            using (var conn = new SQLiteConnection("Data Source=" + file))
+            {
+                conn.Open();
+                using (var cmd = new SQLiteCommand("SELECT DESC_LANCAMENTO, DESC_NAO_FISCAL FROM LJV_LANCAMENTO_TIPO", conn))
+                using (var reader = cmd.ExecuteReader())
+                {
+                    Assert.IsTrue(reader.Read());
+                    Assert.AreEqual("Sangria", reader.GetString(0));
+                    Assert.AreEqual("Retirada", reader.GetString(1));
+                }
+                using (var cmd = new SQLiteCommand("SELECT COD_OPERACAO FROM LJV_OPERACAO_VENDA", conn))
+                    Assert.AreEqual("OV1", cmd.ExecuteScalar());
+                using (var cmd = new SQLiteCommand("SELECT DESC_CLASSE_VARIANTE FROM CAT_CLASSE_VARIANTE", conn))
+                    Assert.AreEqual("Cor e tamanho", cmd.ExecuteScalar());
+            }
+
+            // The store's batch (LOTE_BANCO_ATUAL for the store) is saved with the batch the database was built at.
+            using (var db = new ParametroVariacaoContext())
+            {
+                var batch = db.TCS_PARAMETRO_VALOR_VARIACAO.Single(v => v.ChaveSelecao == Program.IdLoja.ToString());
+                Assert.AreEqual((string)reply["CurrentBatch"], batch.ValorParametro);
+                Assert.AreEqual(1, batch.IdBeltaro);
+            }
+        }
+
+        [Test]
+        public void GenerateChangesetWritesTheStoreTablesAsAScript()
+        {
+            var reply = Get("api/DatabaseWebAPI/GenerateChangeset?storeId=" + Program.IdLoja + "&currentVersion=1");
+            Assert.IsTrue((bool)reply["Resultado"], (string)reply["MensagemErro"]);
+
+            var requestId = (string)reply["RequestId"];
+            Assert.AreEqual(1, WaitForStatus(requestId), Steps(requestId));
+
+            var entry = Download(requestId).Entries.Single();
+            Assert.AreEqual("Database.sql", entry.FullName);
+            string script;
+            using (var reader = new StreamReader(entry.Open(), Encoding.Default))
+                script = reader.ReadToEnd();
+            StringAssert.Contains("INSERT INTO LJV_LANCAMENTO_TIPO", script);
+            StringAssert.Contains("'Sangria'", script);
+            StringAssert.Contains("UPDATE LJV_LANCAMENTO_TIPO SET", script);
+        }
+
+        [Test]
+        public void AnUnknownTerminalFailsTheRequestWithTheReason()
+        {
+            var body = "{\"IdLoja\":" + Program.IdLoja + ",\"IdTerminal\":987,\"CurrentBatchLoja\":0,\"CurrentBatch\":0," +
+                "\"VersionPos\":{\"Major\":1,\"Minor\":0,\"Build\":0,\"Revision\":0},\"VersionPosService\":{\"Major\":1,\"Minor\":0,\"Build\":0,\"Revision\":0}}";
+            var reply = Send(HttpMethod.Post, "api/DatabaseWebAPI/GenerateFullDatabase", new StringContent(body, Encoding.UTF8, "application/json"));
+            Assert.IsTrue((bool)reply["Resultado"], (string)reply["MensagemErro"]);
+
+            var requestId = (string)reply["RequestId"];
+            Assert.AreEqual(-1, WaitForStatus(requestId));
+            StringAssert.Contains("Não foi possível encontrar o Terminal 987 para a Loja " + Program.IdLoja, Steps(requestId));
+
+            var file = Get("api/DatabaseWebAPI/DownloadFile?requestId=" + requestId);
+            Assert.IsTrue((bool)file["Resultado"]);
+            Assert.AreEqual(JTokenType.Null, file["ConteudoArquivo"].Type);
+        }
+
+        [Test]
+        public void SetCurrentDatabaseVersionSavesTheBatchOfAStoreWithoutOne()
+        {
+            var reply = Get("api/DatabaseWebAPI/SetCurrentDatabaseVersion?storeId=555&currentVersion=7");
+            Assert.IsTrue((bool)reply["Resultado"], (string)reply["MensagemErro"]);
+
+            using (var db = new ParametroVariacaoContext())
+            {
+                var batch = db.TCS_PARAMETRO_VALOR_VARIACAO.Single(v => v.ChaveSelecao == "555");
+                Assert.AreEqual("7", batch.ValorParametro);
+                Assert.AreEqual(new Guid("513CBC3E-FF6A-4B56-BCC5-350C63BF902F"), batch.UidTabela);
+                Assert.IsTrue(batch.PossuiVariacao);
+            }
+        }
+
+        [Test]
+        public void TheStatusOfAnUnknownRequestIsAnError()
+        {
+            var reply = Get("api/DatabaseWebAPI/GetProcessStatus?requestId=" + Guid.NewGuid());
+            Assert.IsFalse((bool)reply["Resultado"]);
+            StringAssert.Contains("não foi encontrada", (string)reply["MensagemErro"]);
+        }
+
+        private static JObject Get(string path) => Send(HttpMethod.Get, path, null);
+
+        private static JObject Send(HttpMethod method, string path, HttpContent content)
+        {
+            var request = new HttpRequestMessage(method, path) { Content = content };
+            request.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes("ana:pw1")));
+            request.Headers.Add("Application", Guid.NewGuid().ToString());
+            using (var response = Program.Host.Client.SendAsync(request).Result)
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                return JObject.Parse(body);
+            }
+        }
+
+        private static int WaitForStatus(string requestId)
+        {
+            for (var i = 0; i < 120; i++)
+            {
+                var status = Get("api/DatabaseWebAPI/GetProcessStatus?requestId=" + requestId);
+                Assert.IsTrue((bool)status["Resultado"], (string)status["MensagemErro"]);
+                if ((int)status["StatusProcesso"] != 0)
+                    return (int)status["StatusProcesso"];
+                Thread.Sleep(500);
+            }
+            return 0;
+        }
+
+        private static ZipArchive Download(string requestId)
+        {
+            var file = Get("api/DatabaseWebAPI/DownloadFile?requestId=" + requestId);
+            Assert.IsTrue((bool)file["Resultado"], (string)file["MensagemErro"]);
+            return new ZipArchive(new MemoryStream(Convert.FromBase64String((string)file["ConteudoArquivo"])));
+        }
+
+        /// <summary>The request's recorded steps with their errors, for the failure messages.</summary>
+        private static string Steps(string requestId)
+        {
+            var id = Guid.Parse(requestId);
+            using (var db = new BeltaroOperacional())
+                return string.Join("\n", db.LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP.Set.Where(s => s.ID_LJV_LOTE_BANCO_LOJA_ARQUIVO == id).ToList().Select(s => s.DESCRICAO + ": " + s.ERROR));
+        }
+    }
+}
