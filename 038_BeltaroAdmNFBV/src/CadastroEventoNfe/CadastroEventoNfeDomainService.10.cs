@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Linq.Dynamic;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
+using Beltaro.Data;
 
 namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
 {

@@ -18,22 +18,22 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe {
     public partial class CadastroEventoNfeDomainService : DomainService, IDataServiceContext {
         #region Default Implementation
 
-        #region LordelorNotaFiscalItemEvento
+        #region LnfNotaFiscalItemEvento
 
         /// <summary>
         /// Query with no navigation properties loaded. Authorization is checked inline only when
         /// this method is the operation being invoked and no earlier check has run; IsSecure
         /// short-circuits repeat checks within the same service instance.
         /// </summary>
-        [LordelorNotaFiscalItemEventoQueryCustomAuthorizationAuto]
+        [LnfNotaFiscalItemEventoQueryCustomAuthorizationAuto]
         [Ignore]
-        public IQueryable<LordelorNotaFiscalItemEvento> GetLordelorNotaFiscalItemEventoNoAssociations()
+        public IQueryable<LnfNotaFiscalItemEvento> GetLnfNotaFiscalItemEventoNoAssociations()
         {
             // The operation-name match means a call from another domain method skips this block
             // and relies on whatever authorization that caller already did.
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLordelorNotaFiscalItemEventoNoAssociations")
+            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemEventoNoAssociations")
             {
-                LordelorNotaFiscalItemEventoQueryCustomAuthorizationAutoAttribute authorize = new LordelorNotaFiscalItemEventoQueryCustomAuthorizationAutoAttribute();
+                LnfNotaFiscalItemEventoQueryCustomAuthorizationAutoAttribute authorize = new LnfNotaFiscalItemEventoQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = authorize.Authorize(this);
 
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -49,16 +49,16 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe {
             // The parent event is projected alongside each item so its key can be read without a
             // separate join.
             var query =
-                from entity0 in DbContext.LORDELOR_NOTA_FISCAL_ITEM_EVENTO
+                from entity0 in DbContext.LNF_NOTA_FISCAL_ITEM_EVENTO
                 select new
                 {
                     entity0,
-                    entity0Al1 = entity0.LORDELOR_NOTA_FISCAL_EVENTO
+                    entity0Al1 = entity0.LNF_NOTA_FISCAL_EVENTO
                 };
 
             var query2 =
                 from TransparentIdentifier0 in query
-                select new LordelorNotaFiscalItemEvento {
+                select new LnfNotaFiscalItemEvento {
                     // CodItemEvento and ItemFiscalEvento are always empty strings here; no column
                     // feeds them.
                     CodItemEvento = "",
@@ -80,15 +80,15 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe {
         }
         #endregion
 
-        #region LordelorNotaFiscalItemSaida
+        #region LnfNotaFiscalItemSaida
 
-        [LordelorNotaFiscalItemSaidaQueryCustomAuthorizationAuto]
+        [LnfNotaFiscalItemSaidaQueryCustomAuthorizationAuto]
         [Ignore]
-        public IQueryable<LordelorNotaFiscalItemSaida> GetLordelorNotaFiscalItemSaidaNoAssociations()
+        public IQueryable<LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaidaNoAssociations()
         {
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLordelorNotaFiscalItemSaidaNoAssociations")
+            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLnfNotaFiscalItemSaidaNoAssociations")
             {
-                LordelorNotaFiscalItemSaidaQueryCustomAuthorizationAutoAttribute authorize = new LordelorNotaFiscalItemSaidaQueryCustomAuthorizationAutoAttribute();
+                LnfNotaFiscalItemSaidaQueryCustomAuthorizationAutoAttribute authorize = new LnfNotaFiscalItemSaidaQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult result = authorize.Authorize(this);
 
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -100,8 +100,8 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe {
             }
             // Items are read straight from the outgoing-item table with no event context.
             var query =
-                from entity0 in DbContext.LORDELOR_NOTA_FISCAL_ITEM_SAIDA
-                select new LordelorNotaFiscalItemSaida {
+                from entity0 in DbContext.LNF_NOTA_FISCAL_ITEM_SAIDA
+                select new LnfNotaFiscalItemSaida {
                     // Event, inbound item and sequence keys are fixed at 0 and CBS/IBS at 0, so
                     // every row carries these constants regardless of stored data; callers must
                     // fill them in if they need real values.

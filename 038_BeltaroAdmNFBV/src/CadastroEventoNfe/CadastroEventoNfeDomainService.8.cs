@@ -13,7 +13,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Exception = System.Exception;
 using System.Net.Http;
-using TokenProvider = Beltaro.Tools.TokenProvider;
 namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
 {
 	public partial class CadastroEventoNfeDomainService : DomainService, IDataServiceContext

@@ -23,7 +23,7 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
 	[DataContract(IsReference = false, Name = "LnfNotaFiscalEvento")]
 	[Export(typeof(object))]
 	[ExportMetadata("ImplementationName", "Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento")]
-	public class LnfNotaFiscalEvento : Entity
+	public partial class LnfNotaFiscalEvento : Entity
 	{
 		// Returns this event first, then what each child's GetFlatEntities returns, with
 		// item-evento children before outgoing-item children. When both lists are empty, the

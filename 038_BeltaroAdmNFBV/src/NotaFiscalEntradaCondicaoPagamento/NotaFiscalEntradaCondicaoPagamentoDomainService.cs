@@ -355,7 +355,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
                 if (!this.OnValidatingChanges(changeSet)) return false;
                                 
                 //TRATAMENTO PARA ORGANIZAÇÃO DO MAPPING DE CHAVES
-                Dictionary<object, object> clientObjectsKeys = new Dictionary<object, object>();
+                Dictionary<object, string> clientObjectsKeys = new Dictionary<object, string>();
                 // The capture step runs only when SaveEntities switched key mapping on, and that
                 // flag is reset to false after each Submit. A type with no key properties falls
                 // back to the "EntityUniqueKey" property. Composite keys are joined with ":::", so

@@ -2,7 +2,6 @@ using Breeze.ContextProvider;
 using Breeze.WebApi2;
 using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV.AjusteNota;
-using Beltaro.Adm.NF.BV.BusinessMaps;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
