@@ -14,7 +14,7 @@ namespace Beltaro.Operacional.BM
     /// </summary>
     [Audit(AuditType.Simplified)]
 	[Table("LNF_CONDICAO_PAGAMENTO", Schema="LX_LNF")]
-    public class LNF_CONDICAO_PAGAMENTO : IBeltaro
+    public partial class LNF_CONDICAO_PAGAMENTO : IBeltaro
     {
 		[Column("ID_BELTARO", TypeName = "int", Order = 0)]
         [Required]

@@ -21,14 +21,16 @@ namespace Beltaro.Tools
     {
         private readonly List<KeyValuePair<string, byte[]>> _entries = new List<KeyValuePair<string, byte[]>>();
 
-        public void AddFile(string path)
+        public BeltaroZip AddFile(string path)
         {
             _entries.Add(new KeyValuePair<string, byte[]>(Path.GetFileName(path), System.IO.File.ReadAllBytes(path)));
+            return this;
         }
 
-        public void AddStringContent(string name, string content)
+        public BeltaroZip AddStringContent(string name, string content)
         {
             _entries.Add(new KeyValuePair<string, byte[]>(name, System.Text.Encoding.UTF8.GetBytes(content ?? "")));
+            return this;
         }
 
         public byte[] GetZipBytes()

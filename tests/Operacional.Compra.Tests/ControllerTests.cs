@@ -250,6 +250,8 @@ namespace Operacional.Compra.Tests
         [TestCase("BeltaroOperacionalCompraLogPedidoOData/AdtLogOcorrenciaDetalhe", "LogDescricao", "Pedido enviado ao fornecedor")]
         [TestCase("BeltaroOperacionalCompraConsultaPedidoCompraOData/GalralioPedido", "NomeFornecedor", "Fornecedor Um")]
         [TestCase("BeltaroOperacionalCompraSugestaoComprasOData/StkLojaSortimentoSku", "CodSku", "S1")]
+        [TestCase("BeltaroOperacionalCompraPedidoCompraProdutoOData/GalralioPedidoItemParentComposition", "DescSku", "Camisa Azul")]
+        [TestCase("BeltaroOperacionalCompraPedidoCompraOData/GalralioPedidoItemParentComposition", "DescSku", "Camisa Azul")]
         public void FeedControllersServeTheScreensRows(string path, string field, string expected)
         {
             Assert.That(Get(path).Select(r => (string)r[field]), Does.Contain(expected));

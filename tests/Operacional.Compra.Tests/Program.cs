@@ -15,7 +15,7 @@ namespace Operacional.Compra.Tests
 {
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, the purchase statuses of tenant 1 (one of
-    /// tenant 2), a supplier, a store, a SKU, one order of tenant 1 with a line of 10 units (4 received) and a line of 5 units that the save tests
+    /// tenant 2), a supplier, a store, a SKU, the purchase order document type, one order of tenant 1 with a line of 10 units (4 received) and a line of 5 units that the save tests
     /// change, three imported order batches (pending, failed, done), one log line of the order and a store assortment with the SKU
     /// (minimum 2, ideal 6, maximum 12; last calculation: stock 3, pending purchases 1, need 2, minimum purchase 4).
     /// </summary>
@@ -72,6 +72,7 @@ namespace Operacional.Compra.Tests
                 db.SaveChanges();
                 db.TBC_GRUPO_ECONOMICO.Add(new TBC_GRUPO_ECONOMICO { ID_BELTARO = 1, ID_GPECON = 1, DESC_GRUPO_ECONOMICO = "Grupo Um", INDICA_GPECON_MASTER = "N" });
                 db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = 1, DESC_OPERACAO_FINALIDADE = "Compra" });
+                db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 1, SIGLA_DOCUMENTO_TIPO = "PCO", DESC_DOCUMENTO_TIPO = "Pedido de Compra" });
                 var pedido = db.GALRALIO_PEDIDO.Add(new GALRALIO_PEDIDO { ID_BELTARO = 1, ID_GPECON = 1, NUMERO_PEDIDO = 501, ID_FORNECEDOR = fornecedor.ID_FORNECEDOR, ID_FILIAL_PEDIDO = 10, ID_LOJA = loja.ID_LOJA, ID_DOCUMENTO_TIPO = 1, ID_OPERACAO_FINALIDADE = 1, DATA_DIGITACAO = day, DATA_EMISSAO = day, ID_PEDIDO_STATUS = elaboracao.ID_PEDIDO_STATUS, QTDE_TOTAL_PEDIDO = 10, QTDE_TOTAL_ENTREGAR = 10 });
                 db.SaveChanges();
                 var item = db.GALRALIO_PEDIDO_ITEM.Add(new GALRALIO_PEDIDO_ITEM { ID_BELTARO = 1, ID_GALRALIO_PEDIDO = pedido.ID_GALRALIO_PEDIDO, ID_SKU = sku.ID_SKU, ID_OPERACAO_FINALIDADE = 1, ID_PEDIDO_STATUS = elaboracao.ID_PEDIDO_STATUS, QTDE_PEDIDO = 10, QTDE_ENTREGAR = 10, PRECO_UNITARIO_BRUTO = 25, VALOR_PEDIDO_BRUTO = 250, VALOR_PEDIDO_LIQUIDO = 250, DATA_ENTREGA_ORIGINAL = day, DATA_ENTREGA_PREVISTA = day, DATA_ENTREGA_LIMITE = day });

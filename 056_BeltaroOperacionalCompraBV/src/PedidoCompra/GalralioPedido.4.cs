@@ -65,41 +65,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 		/// </summary>
 		public string DescLoja {get; set;}
 
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		public int? IdBandeiraRede {get; set;}
-
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		public int IdFilialPfj {get; set;}
-
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		public int IdFornecedor {get; set;}
-
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		public int? IdLjvCanalVenda {get; set;}
-
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		public int? IdLoja {get; set;}
-
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		public int? IdStkDeposito {get; set;}
-
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		public bool? Inativo {get; set;}
-
 		#endregion
 		#region Complex Properties
 

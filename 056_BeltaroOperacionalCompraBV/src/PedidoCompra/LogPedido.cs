@@ -17,7 +17,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     [BeltaroPublicationView(PrimaryKeys="LogPedido.EntityUniqueKey", IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
     [DataContract(IsReference=false, Name="LogPedido")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];Entities[ADT_LOG_OCORRENCIA_DETALHE:IdGalralioPedido];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[ADT_LOG_OCORRENCIA_DETALHE];EntityRelations[ADT_LOG_OCORRENCIA(ADT_LOG_OCORRENCIA)#TCS_USUARIO(TCS_USUARIO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#TBC_FILIAL(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#TBC_PFJ(TBC_PFJ)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)];EdmParentEntityName[GALRALIO_PEDIDO];IsIQueryable[true]")]
-    public class LogPedido : global::Beltaro.Data.Entity
+    public partial class LogPedido : global::Beltaro.Data.Entity
     {
         
         private Nullable<System.DateTime> _DataHoraLog;

@@ -17,7 +17,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     [BeltaroPublicationViewAttribute(PrimaryKeys="LogPedidoItemMovimentacao.EntityUniqueKey",IsUpdatable=false,EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[Movimentações do Item];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];Entities[ADT_LOG_OCORRENCIA_DETALHE:IdGalralioPedidoItem];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[ADT_LOG_OCORRENCIA_DETALHE];EntityRelations[ADT_LOG_OCORRENCIA(ADT_LOG_OCORRENCIA)#TCS_USUARIO(TCS_USUARIO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#TBC_FILIAL(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#TBC_PFJ(TBC_PFJ)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)];EdmParentEntityName[GALRALIO_PEDIDO_ITEM];IsIQueryable[true]")]
     [Serializable()]
-    public class LogPedidoItemMovimentacao: Beltaro.Data.Entity
+    public partial class LogPedidoItemMovimentacao: Beltaro.Data.Entity
     {
         #region Propriedades
         /// <summary>

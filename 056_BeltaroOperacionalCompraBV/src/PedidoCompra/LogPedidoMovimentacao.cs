@@ -28,7 +28,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 	[BeltaroPublicationView(PrimaryKeys="LogPedidoMovimentacao.EntityUniqueKey" , IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
 	[Serializable()]
 	[DataContract(IsReference = false, Name = "LogPedidoMovimentacao")]
-	public class LogPedidoMovimentacao : Entity
+	public partial class LogPedidoMovimentacao : Entity
 	{
 		#region Fields
 		

@@ -16,21 +16,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     [DomainIdentifier("ProcessorOverviewPedidoCompraDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class PedidoCompraDomainService : DomainService, IDataServiceContext
     {
-		/// <summary>
-		/// Filled by MEF composition and may be null, so each hook checks for null before it runs.
-		/// </summary>
-		[Import(typeof(IPedidoCompra))]
-		public IPedidoCompra DomainServiceExtension;
-		/// <summary>
-		/// _controlKeyMapping and _keyMappings are never set here. When mapping is on, _keyMappings
-		/// must already be a list or the Add after the save fails.
-		/// </summary>
-		bool _controlKeyMapping;
-		List<Beltaro.Data.DataKeyMapping> _keyMappings;
-		
-		ChangeSet currentChangeSet;
-		
-		TransactionScope transactionScope;
 		
 		/// <summary>
 		/// Calls every extension hook once per matching entry with its change operation, inside the
@@ -279,7 +264,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
 				if (!this.OnValidatingChanges(changeSet))
 				  return false;
 
-				Dictionary<object, object> entities = new Dictionary<object, object>();
+				Dictionary<object, string> entities = new Dictionary<object, string>();
 				// Captures each entity's key before saving, so inserts can later be mapped from
 				// their temporary key to the key assigned by the database.
 				if (this._controlKeyMapping)

@@ -343,9 +343,9 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
             lookUp[0].GalralioPedidoItemList = new List<GalralioPedidoItem>();
                 lookUp[0].GalralioPedidoItemList.Add(new GalralioPedidoItem(false));
                 lookUp[0].GalralioPedidoItemList[0].LogPedidoItemList = new List<LogPedidoItem>();
-                    lookUp[0].GalralioPedidoItemList[0].LogPedidoItemList.Add(new LogPedidoItem());                    
+                    ((List<LogPedidoItem>)lookUp[0].GalralioPedidoItemList[0].LogPedidoItemList).Add(new LogPedidoItem());                    
                 lookUp[0].GalralioPedidoItemList[0].LogPedidoItemMovimentacaoList = new List<LogPedidoItemMovimentacao>();
-                    lookUp[0].GalralioPedidoItemList[0].LogPedidoItemMovimentacaoList.Add(new LogPedidoItemMovimentacao());
+                    ((List<LogPedidoItemMovimentacao>)lookUp[0].GalralioPedidoItemList[0].LogPedidoItemMovimentacaoList).Add(new LogPedidoItemMovimentacao());
             lookUp[0].DigitacaoRapidaSKUList = new List<DigitacaoRapidaSKU>();
                 lookUp[0].DigitacaoRapidaSKUList.Add(new DigitacaoRapidaSKU(false));
             lookUp[0].LogPedidoList = new List<LogPedido>();
@@ -355,7 +355,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
             lookUp[0].SimulacaoCondicaoPagamentoList = new List<SimulacaoCondicaoPagamento>();
                 lookUp[0].SimulacaoCondicaoPagamentoList.Add(new SimulacaoCondicaoPagamento());
                 lookUp[0].SimulacaoCondicaoPagamentoList[0].SimulacaoCondicaoPamentoParcelasList = new List<SimulacaoCondicaoPamentoParcelas>();
-                    lookUp[0].SimulacaoCondicaoPagamentoList[0].SimulacaoCondicaoPamentoParcelasList.Add(new SimulacaoCondicaoPamentoParcelas());                    
+                    ((List<SimulacaoCondicaoPamentoParcelas>)lookUp[0].SimulacaoCondicaoPagamentoList[0].SimulacaoCondicaoPamentoParcelasList).Add(new SimulacaoCondicaoPamentoParcelas());                    
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnClearedGalralioPedidoUser)
             {
                 DomainServiceExtension.OnClearedGalralioPedidoUser(lookUp[0]);
@@ -370,9 +370,9 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
             var lookUp = new List<GalralioPedidoItem>();
             lookUp.Add(new GalralioPedidoItem(false));
             lookUp[0].LogPedidoItemList = new List<LogPedidoItem>();
-                lookUp[0].LogPedidoItemList.Add(new LogPedidoItem());                    
+                ((List<LogPedidoItem>)lookUp[0].LogPedidoItemList).Add(new LogPedidoItem());                    
             lookUp[0].LogPedidoItemMovimentacaoList = new List<LogPedidoItemMovimentacao>();
-                lookUp[0].LogPedidoItemMovimentacaoList.Add(new LogPedidoItemMovimentacao());
+                ((List<LogPedidoItemMovimentacao>)lookUp[0].LogPedidoItemMovimentacaoList).Add(new LogPedidoItemMovimentacao());
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnClearedGalralioPedidoItemUser)
             {
                 DomainServiceExtension.OnClearedGalralioPedidoItemUser(lookUp[0]);
@@ -452,7 +452,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
             var lookUp = new List<SimulacaoCondicaoPagamento>();
             lookUp.Add(new SimulacaoCondicaoPagamento());
                 lookUp[0].SimulacaoCondicaoPamentoParcelasList = new List<SimulacaoCondicaoPamentoParcelas>();
-                    lookUp[0].SimulacaoCondicaoPamentoParcelasList.Add(new SimulacaoCondicaoPamentoParcelas());                    
+                    ((List<SimulacaoCondicaoPamentoParcelas>)lookUp[0].SimulacaoCondicaoPamentoParcelasList).Add(new SimulacaoCondicaoPamentoParcelas());                    
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnClearedSimulacaoCondicaoPagamentoUser)
             {
                 DomainServiceExtension.OnClearedSimulacaoCondicaoPagamentoUser(lookUp[0]);

@@ -17,63 +17,63 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// the JSON filter, so the cache entry must hold at least two strings in that order.
         /// </summary>
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoItem> GetLogPedidoItemByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem> GetLogPedidoItemByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetLogPedidoItemByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacaoByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacaoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetLogPedidoItemMovimentacaoByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.DigitacaoRapidaSKU> GetDigitacaoRapidaSKUByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.DigitacaoRapidaSKU> GetDigitacaoRapidaSKUByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetDigitacaoRapidaSKUByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.CriticasSKU> GetCriticasSKUByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.CriticasSKU> GetCriticasSKUByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetCriticasSKUByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedido> GetLogPedidoByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido> GetLogPedidoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetLogPedidoByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoMovimentacao> GetLogPedidoMovimentacaoByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoMovimentacao> GetLogPedidoMovimentacaoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetLogPedidoMovimentacaoByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamentoByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamentoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetSimulacaoCondicaoPagamentoByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelasByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelasByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetSimulacaoCondicaoPamentoParcelasByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.MapaPedidoCompra> GetMapaPedidoCompraByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra> GetMapaPedidoCompraByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var entitySearch = UserServiceHelper.GetEntitySearchFromCache(entitySearchId);
             return GetMapaPedidoCompraByEntitySearchNoAssociations(entitySearch[0], entitySearch[1]);
@@ -88,7 +88,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// string format is the same one the cache and the key lookups use.
         /// </summary>
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.GalralioPedido> GetGalralioPedidoByExample(Beltaro.Operacional.Compra.BV.GalralioPedido entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedido> GetGalralioPedidoByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedido entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.GalralioPedidoItem> GetGalralioPedidoItemByExample(Beltaro.Operacional.Compra.BV.GalralioPedidoItem entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem> GetGalralioPedidoItemByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -108,7 +108,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoItem> GetLogPedidoItemByExample(Beltaro.Operacional.Compra.BV.LogPedidoItem entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem> GetLogPedidoItemByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -118,7 +118,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacaoByExample(Beltaro.Operacional.Compra.BV.LogPedidoItemMovimentacao entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacaoByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.DigitacaoRapidaSKU> GetDigitacaoRapidaSKUByExample(Beltaro.Operacional.Compra.BV.DigitacaoRapidaSKU entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.DigitacaoRapidaSKU> GetDigitacaoRapidaSKUByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.DigitacaoRapidaSKU entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.CriticasSKU> GetCriticasSKUByExample(Beltaro.Operacional.Compra.BV.CriticasSKU entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.CriticasSKU> GetCriticasSKUByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.CriticasSKU entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -148,7 +148,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedido> GetLogPedidoByExample(Beltaro.Operacional.Compra.BV.LogPedido entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido> GetLogPedidoByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -158,7 +158,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoMovimentacao> GetLogPedidoMovimentacaoByExample(Beltaro.Operacional.Compra.BV.LogPedidoMovimentacao entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoMovimentacao> GetLogPedidoMovimentacaoByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoMovimentacao entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -168,7 +168,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamentoByExample(Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPagamento entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamentoByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -178,7 +178,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelasByExample(Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPamentoParcelas entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelasByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPamentoParcelas entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -188,7 +188,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.MapaPedidoCompra> GetMapaPedidoCompraByExample(Beltaro.Operacional.Compra.BV.MapaPedidoCompra entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra> GetMapaPedidoCompraByExample(Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -202,7 +202,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// the lookup this path takes.
         /// </summary>
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.GalralioPedido> GetGalralioPedidoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.GalralioPedido entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedido> GetGalralioPedidoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedido entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -212,7 +212,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.GalralioPedidoItem> GetGalralioPedidoItemByExampleNoAssociations(Beltaro.Operacional.Compra.BV.GalralioPedidoItem entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem> GetGalralioPedidoItemByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -222,7 +222,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoItem> GetLogPedidoItemByExampleNoAssociations(Beltaro.Operacional.Compra.BV.LogPedidoItem entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem> GetLogPedidoItemByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -232,7 +232,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacaoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.LogPedidoItemMovimentacao entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacaoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -242,7 +242,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.DigitacaoRapidaSKU> GetDigitacaoRapidaSKUByExampleNoAssociations(Beltaro.Operacional.Compra.BV.DigitacaoRapidaSKU entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.DigitacaoRapidaSKU> GetDigitacaoRapidaSKUByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.DigitacaoRapidaSKU entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.CriticasSKU> GetCriticasSKUByExampleNoAssociations(Beltaro.Operacional.Compra.BV.CriticasSKU entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.CriticasSKU> GetCriticasSKUByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.CriticasSKU entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -262,7 +262,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedido> GetLogPedidoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.LogPedido entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido> GetLogPedidoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -272,7 +272,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoMovimentacao> GetLogPedidoMovimentacaoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.LogPedidoMovimentacao entity)
+        public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoMovimentacao> GetLogPedidoMovimentacaoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoMovimentacao entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamentoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPagamento entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamentoByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -292,7 +292,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelasByExampleNoAssociations(Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPamentoParcelas entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelasByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPamentoParcelas entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -302,7 +302,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public IEnumerable<Beltaro.Operacional.Compra.BV.MapaPedidoCompra> GetMapaPedidoCompraByExampleNoAssociations(Beltaro.Operacional.Compra.BV.MapaPedidoCompra entity)
+        public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra> GetMapaPedidoCompraByExampleNoAssociations(Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra entity)
         {
             var listEntitySearch =
                 Beltaro.Tools.EntitySearch.ReadQueryFromEntityObject(entity);
@@ -319,7 +319,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// null when no row has that key. The lookup goes through the NoAssociations search.
         /// </summary>
         [IgnoreAttribute()]
-        public Beltaro.Operacional.Compra.BV.GalralioPedido GetGalralioPedidoByKey(Int32 idGalralioPedido)
+        public Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedido GetGalralioPedidoByKey(Int32 idGalralioPedido)
         {
             var searchExpressions = new List<EntitySearch> ();
             var es0 = new EntitySearch("GalralioPedido");
@@ -335,7 +335,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         }
         
         [IgnoreAttribute()]
-        public Beltaro.Operacional.Compra.BV.GalralioPedidoItem GetGalralioPedidoItemByKey(Int32 idGalralioPedidoItem)
+        public Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem GetGalralioPedidoItemByKey(Int32 idGalralioPedidoItem)
         {
             var searchExpressions = new List<EntitySearch> ();
             var es0 = new EntitySearch("GalralioPedidoItem");
@@ -355,7 +355,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// EntitySearch, so both IdGalralioPedido and Id must match.
         /// </summary>
         [IgnoreAttribute()]
-        public Beltaro.Operacional.Compra.BV.SimulacaoCondicaoPagamento GetSimulacaoCondicaoPagamentoByKey(Int32 idGalralioPedido, Int32 id)
+        public Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento GetSimulacaoCondicaoPagamentoByKey(Int32 idGalralioPedido, Int32 id)
         {
             var searchExpressions = new List<EntitySearch> ();
             var es0 = new EntitySearch("SimulacaoCondicaoPagamento");
@@ -380,7 +380,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// Keyed on IdMapa alone. Like the other key lookups, it returns null when nothing matches.
         /// </summary>
         [IgnoreAttribute()]
-        public Beltaro.Operacional.Compra.BV.MapaPedidoCompra GetMapaPedidoCompraByKey(Int32 idMapa)
+        public Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra GetMapaPedidoCompraByKey(Int32 idMapa)
         {
             var searchExpressions = new List<EntitySearch> ();
             var es0 = new EntitySearch("MapaPedidoCompra");
@@ -405,7 +405,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// </summary>
         [LogPedidoItemQueryCustomAuthorizationAuto()]
         [IgnoreAttribute()]
-		public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoItem> GetLogPedidoItemByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
+		public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem> GetLogPedidoItemByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             // Skips the check when an earlier call on this instance already set IsSecure.
             // Otherwise it runs the check unless this method is itself the RIA operation being
@@ -489,7 +489,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// </summary>
         [LogPedidoItemMovimentacaoQueryCustomAuthorizationAuto()]
         [IgnoreAttribute()]
-		public IQueryable<Beltaro.Operacional.Compra.BV.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacaoByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
+		public IQueryable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacaoByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             // The operation name compared here must match this method's own name. If the two ever
             // differ, every framework call would be authorized twice.

@@ -27,7 +27,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
         "E];EntityRelations[ADT_LOG_OCORRENCIA(ADT_LOG_OCORRENCIA)#TCS_USUARIO(TCS_USUARIO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#TBC_FILIAL(TBC_FI" +
         "LIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#TBC_PFJ(TBC_PFJ)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_F" +
         "ILIAL)];EdmParentEntityName[GALRALIO_PEDIDO];IsIQueryable[true]")]
-    public class LogPedidoMovimentacao : Entity
+    public partial class LogPedidoMovimentacao : Entity
     {
         #region Parent Property LoadMethod
         

@@ -19,9 +19,6 @@ using Newtonsoft.Json;
 using Beltaro.Documento.BM;
 using System.Net.Http.Headers;
 
-using Framework = Beltaro.Operacional.BM.Models;
-using Model = Beltaro.Operacional.Compra.BV.Models.CompraProduto;
-using ComparerTools = Beltaro.Operacional.Compra.BV.PedidoCompraProduto.PedidoCompraProdutoDomainService.ComparerTools;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {

@@ -16,16 +16,6 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
     public partial class PedidoCompraProdutoDomainService : DomainService, IDataServiceContext
     {
 		/// <summary>
-		/// These are create, delete and update hooks for the generated domain service. Calls to any
-		/// hook without an implementing body are removed at compile time.
-		/// </summary>
-		partial void CreatePedidoCompraProdutoSubstituto(PedidoCompraProdutoSubstituto entity, InvokeArgs e);
-		partial void DeletePedidoCompraProdutoSubstituto(PedidoCompraProdutoSubstituto entity, InvokeArgs e);
-		partial void UpdatePedidoCompraProdutoSubstituto(PedidoCompraProdutoSubstituto entity, InvokeArgs e);
-		partial void CreateSugestaoCompraPedido(SugestaoCompraPedido entity, InvokeArgs e);
-		partial void DeleteSugestaoCompraPedido(SugestaoCompraPedido entity, InvokeArgs e);
-		partial void UpdateSugestaoCompraPedido(SugestaoCompraPedido entity, InvokeArgs e);
-		/// <summary>
 		/// This is a partial hook. If no body were supplied, the compiler would remove every call
 		/// to it and the query would pass through unfiltered. It takes the query by ref because
 		/// each criterion replaces it with a further-narrowed query.

@@ -18,38 +18,6 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 {
-	#region "Extensibility Method Definitions"
-	public partial interface IPedidoCompraProduto
-	{
-		
-		bool HasOnSearchingLogPedidoItemUser { get; }
-		bool OnSearchingLogPedidoItemUser(ref System.Linq.IQueryable<LogPedidoItem> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-		
-		bool HasOnSearchingLogPedidoItemMovimentacaoUser { get; }
-		bool OnSearchingLogPedidoItemMovimentacaoUser(ref System.Linq.IQueryable<LogPedidoItemMovimentacao> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-		
-		bool HasOnSearchingDigitacaoRapidaSKUUser { get; }
-		bool OnSearchingDigitacaoRapidaSKUUser(ref IEnumerable<DigitacaoRapidaSKU> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-		
-		bool HasOnSearchingCriticasSKUUser { get; }
-		bool OnSearchingCriticasSKUUser(ref IEnumerable<CriticasSKU> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-		
-		bool HasOnSearchingLogPedidoUser { get; }
-		bool OnSearchingLogPedidoUser(ref System.Linq.IQueryable<LogPedido> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-		
-		bool HasOnSearchingLogPedidoMovimentacaoUser { get; }
-		bool OnSearchingLogPedidoMovimentacaoUser(ref System.Linq.IQueryable<LogPedidoMovimentacao> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-		
-		bool HasOnSearchingSimulacaoCondicaoPagamentoUser { get; }
-		bool OnSearchingSimulacaoCondicaoPagamentoUser(ref IEnumerable<SimulacaoCondicaoPagamento> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-		
-		bool HasOnSearchingSimulacaoCondicaoPamentoParcelasUser { get; }
-		bool OnSearchingSimulacaoCondicaoPamentoParcelasUser(ref IEnumerable<SimulacaoCondicaoPamentoParcelas> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-		
-		bool HasOnSearchingMapaPedidoCompraProdutoUser { get; }
-		bool OnSearchingMapaPedidoCompraProdutoUser(ref IEnumerable<MapaPedidoCompraProduto> result, bool isDefaultContext, List<EntitySearch> _listEntitySearch);
-	}
-	#endregion
 	
 	public partial class PedidoCompraProdutoDomainService : DomainService, Beltaro.Data.IDataServiceContext
 	{

@@ -52,7 +52,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 			// is still taken per detail row.
 			var queryJoin = query.Select(entity => new { entity = entity, entity2 = entity.ADT_LOG_OCORRENCIA });
 
-			return queryJoin.Count(h__TransparentIdentifier0 => 1);
+			return queryJoin.Count();
 		}
 
 		#endregion
@@ -82,7 +82,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 			var queryJoin = query.Select(entity => new { entity = entity, entity2 = entity.ADT_LOG_OCORRENCIA });
 
-			return queryJoin.Count(h__TransparentIdentifier0 => 1);
+			return queryJoin.Count();
 		}
 
 		#endregion

@@ -13,7 +13,6 @@ using Beltaro.Tools;
 using Newtonsoft.Json;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
-using static Beltaro.Operacional.SugestaoCompra.BV.SugComprasStructShare;
 using Beltaro.Operacional.ArtigoPreco.BV;
 using Beltaro.Documento.BM;
 

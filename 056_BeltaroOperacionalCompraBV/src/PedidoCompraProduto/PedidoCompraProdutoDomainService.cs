@@ -294,7 +294,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
             // Without a context the parameterless Initialize overload is used; otherwise the given
             // context initializes the service.
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 this.Initialize(context);
 
@@ -318,7 +318,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
             }
 
             if (context == null)
-                Initialize();
+                this.Initialize();
             else
                 this.Initialize(context);
 
@@ -341,103 +341,103 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
             // Order of hooks: built-in rules for all GalralioPedido entries run first, then the plug-in
             // GalralioPedido hook, then the same pair for GalralioPedidoItem, so a plug-in sees values
             // already set by the entity's own rules.
-            foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.GalralioPedido))
+            foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is GalralioPedido))
             {
-                ((BM.GalralioPedido)entry.Entity).OnSavingChanges(this, changeSet.GetChangeOperation(entry.Entity));
+                ((GalralioPedido)entry.Entity).OnSavingChanges(this, changeSet.GetChangeOperation(entry.Entity));
             }
 
             // Each plug-in hook runs only when an extension was composed and its matching Has...
             // flag is true; with no extension loaded only the entity rules above apply.
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesGalralioPedidoUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.GalralioPedido))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is GalralioPedido))
                 {
-                    DomainServiceExtension.OnSavingChangesGalralioPedidoUser(this, (BM.GalralioPedido)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesGalralioPedidoUser(this, (GalralioPedido)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
-            foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.GalralioPedidoItem))
+            foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is GalralioPedidoItem))
             {
-                ((BM.GalralioPedidoItem)entry.Entity).OnSavingChanges(this, changeSet.GetChangeOperation(entry.Entity));
+                ((GalralioPedidoItem)entry.Entity).OnSavingChanges(this, changeSet.GetChangeOperation(entry.Entity));
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesGalralioPedidoItemUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.GalralioPedidoItem))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is GalralioPedidoItem))
                 {
-                    DomainServiceExtension.OnSavingChangesGalralioPedidoItemUser(this, (BM.GalralioPedidoItem)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesGalralioPedidoItemUser(this, (GalralioPedidoItem)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesLogPedidoItemUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.LogPedidoItem))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is LogPedidoItem))
                 {
-                    DomainServiceExtension.OnSavingChangesLogPedidoItemUser(this, (BM.LogPedidoItem)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesLogPedidoItemUser(this, (LogPedidoItem)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesLogPedidoItemMovimentacaoUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.LogPedidoItemMovimentacao))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is LogPedidoItemMovimentacao))
                 {
-                    DomainServiceExtension.OnSavingChangesLogPedidoItemMovimentacaoUser(this, (BM.LogPedidoItemMovimentacao)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesLogPedidoItemMovimentacaoUser(this, (LogPedidoItemMovimentacao)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesDigitacaoRapidaSKUUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.DigitacaoRapidaSKU))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is DigitacaoRapidaSKU))
                 {
-                    DomainServiceExtension.OnSavingChangesDigitacaoRapidaSKUUser(this, (BM.DigitacaoRapidaSKU)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesDigitacaoRapidaSKUUser(this, (DigitacaoRapidaSKU)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesCriticasSKUUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.CriticasSKU))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is CriticasSKU))
                 {
-                    DomainServiceExtension.OnSavingChangesCriticasSKUUser(this, (BM.CriticasSKU)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesCriticasSKUUser(this, (CriticasSKU)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesLogPedidoUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.LogPedido))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is LogPedido))
                 {
-                    DomainServiceExtension.OnSavingChangesLogPedidoUser(this, (BM.LogPedido)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesLogPedidoUser(this, (LogPedido)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesLogPedidoMovimentacaoUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.LogPedidoMovimentacao))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is LogPedidoMovimentacao))
                 {
-                    DomainServiceExtension.OnSavingChangesLogPedidoMovimentacaoUser(this, (BM.LogPedidoMovimentacao)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesLogPedidoMovimentacaoUser(this, (LogPedidoMovimentacao)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesSimulacaoCondicaoPagamentoUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.SimulacaoCondicaoPagamento))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is SimulacaoCondicaoPagamento))
                 {
-                    DomainServiceExtension.OnSavingChangesSimulacaoCondicaoPagamentoUser(this, (BM.SimulacaoCondicaoPagamento)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesSimulacaoCondicaoPagamentoUser(this, (SimulacaoCondicaoPagamento)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesSimulacaoCondicaoPamentoParcelasUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.SimulacaoCondicaoPamentoParcelas))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is SimulacaoCondicaoPamentoParcelas))
                 {
-                    DomainServiceExtension.OnSavingChangesSimulacaoCondicaoPamentoParcelasUser(this, (BM.SimulacaoCondicaoPamentoParcelas)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesSimulacaoCondicaoPamentoParcelasUser(this, (SimulacaoCondicaoPamentoParcelas)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingChangesMapaPedidoCompraProdutoUser)
             {
-                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is BM.MapaPedidoCompraProduto))
+                foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries.Where(e => e.Entity is MapaPedidoCompraProduto))
                 {
-                    DomainServiceExtension.OnSavingChangesMapaPedidoCompraProdutoUser(this, (BM.MapaPedidoCompraProduto)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
+                    DomainServiceExtension.OnSavingChangesMapaPedidoCompraProdutoUser(this, (MapaPedidoCompraProduto)entry.Entity, changeSet.GetChangeOperation(entry.Entity));
                 }
             }
 
@@ -445,7 +445,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
             // all per-entity hooks have finished.
             if (!DomainServiceExtension.IsNull() && DomainServiceExtension.HasOnSavingContextChangesGalralioPedidoUser)
             {
-                DomainServiceExtension.OnSavingContextChangesGalralioPedidoUser(this, changeSet.ChangeSetEntries.Where(e => e.Entity is BM.GalralioPedido).ToArray());
+                DomainServiceExtension.OnSavingContextChangesGalralioPedidoUser(this, changeSet.ChangeSetEntries.Where(e => e.Entity is GalralioPedido).ToArray());
             }
         }
 

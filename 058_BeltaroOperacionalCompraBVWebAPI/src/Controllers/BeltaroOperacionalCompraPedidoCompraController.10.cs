@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
             IQueryable<GalralioPedidoItemParentComposition> entities = this.repository.Context.GetGalralioPedidoItemParentCompositionByEntitySearchNoAssociations(filter, inJEntitySearch).OrderBy("IdGalralioPedidoItem asc");
             // Associations are left out for the spreadsheet, while the report export below asks
             // for them.
-            List<BeltaroEntityReferenceInfo> metadataList = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem", includeAssociations: false, includeDynamicProperties: false);
+            List<BeltaroEntityReferenceInfo> metadataList = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem", false, false);
             // With an empty column map, the metadata visibility, captions and order stay as they
             // are.
             if (columnMapDictionary.Count > 0)
@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
             string filter = EntitySearch.ParseFromJEntitySearch(typeof(GalralioPedidoItemParentComposition), inJQueryExpression);
             IQueryable<GalralioPedidoItemParentComposition> entities = this.repository.Context.GetGalralioPedidoItemParentCompositionByEntitySearchNoAssociations(filter, inJQueryExpression);
             // Associations are included so the report metadata can describe related data.
-            List<BeltaroEntityReferenceInfo> metadataList = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem", includeAssociations: true, includeDynamicProperties: false);
+            List<BeltaroEntityReferenceInfo> metadataList = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem", true, false);
             if (columnMapDictionary.Count > 0)
             {
                 foreach (PropertyDefinitions propertyDefinition in metadataList[0].Properties)

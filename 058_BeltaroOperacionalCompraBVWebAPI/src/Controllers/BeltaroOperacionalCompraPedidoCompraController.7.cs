@@ -11,6 +11,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 {
+    using LogPedido = Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido;
   /// <summary>
   /// Controller for: BeltaroOperacionalCompraPedidoCompra
   /// </summary>

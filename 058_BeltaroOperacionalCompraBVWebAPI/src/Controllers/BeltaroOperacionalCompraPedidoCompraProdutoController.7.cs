@@ -19,6 +19,7 @@ using System.Web.Http.Results;
 
 namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 {
+    using LogPedido = Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedido;
     public partial class BeltaroOperacionalCompraPedidoCompraProdutoController : ApiController
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
     [RoutePrefix("BeltaroOperacionalCompraPedidoCompraProduto")]
     [BreezeController]
     [ODataBasicAuthenticationFilter]
-    public class BeltaroOperacionalCompraPedidoCompraProdutoController : ApiController
+    public partial class BeltaroOperacionalCompraPedidoCompraProdutoController : ApiController
     {
         const int maxObjectExcelReturned = 2300000;
 
@@ -50,10 +50,10 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
             // Each item quantity is multiplied by its movement factor, so this total is net of the
             // factors' signs rather than a plain sum of receipts.
             var qtdeEntrada = Movimentacoes.Select(p => p.QTDE_ROMANEIO_ITEM * p.LX_FATOR_STK_MOV_QTDE).Sum();
-            var qtdeVenda = Movimentacoes.Where(p => p.LX_FATOR_STK_MOV2 == fatorsaida).Select(p => p.QTDE_ROMANEIO_ITEM).Sum();
-            var qtdeLibPed = Movimentacoes.Where(p => p.LX_FATOR_STK_MOV2 == fatorsaida).Select(p => p.QTDE_ROMANEIO_ITEM).Sum();
-            // Counts returned quantities only on items whose third factor equals the entry factor.
-            var qtdeRetEntrada = Movimentacoes.Where(p => p.LX_FATOR_STK_MOV3 == fatorentrada).Select(p => p.QTDE_ROMANEIO_ITEM_RETORNADO).Sum();
+            var qtdeVenda = Movimentacoes.Where(p => p.LX_FATOR_STK_MOV_QTDE == fatorsaida).Select(p => p.QTDE_ROMANEIO_ITEM).Sum();
+            var qtdeLibPed = Movimentacoes.Where(p => p.LX_FATOR_STK_MOV_QTDE == fatorsaida).Select(p => p.QTDE_ROMANEIO_ITEM).Sum();
+            // Counts returned quantities only on items whose quantity factor equals the entry factor.
+            var qtdeRetEntrada = Movimentacoes.Where(p => p.LX_FATOR_STK_MOV_QTDE == fatorentrada).Select(p => p.QTDE_ROMANEIO_ITEM_RETORNADO).Sum();
 
             // The cast to Decimal? lets the database Sum return null when no open order lines
             // match, instead of throwing; QtdePendente is then null. Only lines with quantity

@@ -10,6 +10,7 @@ using Newtonsoft.Json;
 
 namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 {
+    using LogPedido = Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedido;
     [ODataBasicAuthenticationFilter]
     public class BeltaroOperacionalCompraPedidoCompraProdutoFeedController : ODataController
     {
