@@ -2,15 +2,20 @@
 // "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED", which runs as SQLite's own switch to dirty reads, and hand-written
 // SQL names tables with their schema (LX_LJV.LJV_VENDEDOR), which the provider drops from the models' tables as well, and
 // gives them table hints (WITH (NOLOCK)), which SQLite has no use for: its reads are dirty already. Its select lists name
-// columns as "Alias = expression", which SQLite reads as "expression AS Alias"; ISNULL and GETDATE are SQLite functions.
+// columns as "Alias = expression", which SQLite reads as "expression AS Alias"; ISNULL and GETDATE are SQLite functions
+// (ISNULL, a keyword of SQLite's, is called by its quoted name).
 // EF groups by the constants of a key as literals, and SQLite takes an integer literal there for a column number: it groups
 // by the constant as a cast instead.
+// CONVERT(type, x) runs as CAST(x AS type); SELECT TOP n as the select's LIMIT n; DATEADD and DATEDIFF are SQLite functions
+// (their date part, a keyword in T-SQL, is handed to them as text), over the dates as the provider stores them (text) or as
+// SQL Server reads numbers and bare times (days and times from 1900-01-01).
 // Batches of application-lock statements run in SqlServerAppLocks.
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Entity.Infrastructure.Interception;
 using System.Data.SQLite;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -22,6 +27,12 @@ namespace Beltaro.Web
         private static readonly Regex Schema = new Regex(@"(?<![\w.\]])\[?(?:LX_[A-Za-z]+|dbo)\]?\.(?=\[?[A-Za-z_])", RegexOptions.IgnoreCase);
 
         private static readonly Regex NoLock = new Regex(@"\s*(?:WITH\s*)?\(\s*NOLOCK\s*\)", RegexOptions.IgnoreCase);
+
+        static SqlServerStatements()
+        {
+            SQLiteFunction.RegisterFunction(typeof(SqlServerDateAdd));
+            SQLiteFunction.RegisterFunction(typeof(SqlServerDateDiff));
+        }
 
         public override void NonQueryExecuting(DbCommand command, DbCommandInterceptionContext<int> interceptionContext)
         {
@@ -57,7 +68,7 @@ namespace Beltaro.Web
                     return false;
                 command.CommandText = rest;
             }
-            command.CommandText = GroupByConstants(SelectAliases(NoLock.Replace(Schema.Replace(command.CommandText, ""), "")));
+            command.CommandText = GroupByConstants(SelectAliases(Top(Converts(DateParts(IsNull(NoLock.Replace(Schema.Replace(command.CommandText, ""), "")))))));
             return true;
         }
 
@@ -137,6 +148,197 @@ namespace Beltaro.Web
         }
 
         private static bool InText(string sql, int index) => sql.Take(index).Count(c => c == '\'') % 2 == 1;
+
+        /// <summary>The index of the parenthesis that closes the scope open at <paramref name="start"/> (or of a ';' at its
+        /// level, or the length), skipping quoted text; the top-level commas on the way.</summary>
+        private static int ScopeEnd(string sql, int start, List<int> commas = null)
+        {
+            var depth = 0;
+            for (var end = start; end < sql.Length; end++)
+            {
+                var c = sql[end];
+                if (c == '\'')
+                    end = sql.IndexOf('\'', end + 1) < 0 ? sql.Length - 1 : sql.IndexOf('\'', end + 1);
+                else if (c == '(')
+                    depth++;
+                else if (c == ')' && --depth < 0 || c == ';' && depth == 0)
+                    return end;
+                else if (c == ',' && depth == 0)
+                    commas?.Add(end);
+            }
+            return sql.Length;
+        }
+
+        private static readonly Regex ConvertCall = new Regex(@"\bCONVERT\s*\(", RegexOptions.IgnoreCase);
+
+        /// <summary>Rewrites each CONVERT(type, expression) as CAST(expression AS type), the inner ones first.</summary>
+        private static string Converts(string sql)
+        {
+            foreach (var convert in ConvertCall.Matches(sql).Cast<Match>().Reverse())
+            {
+                if (InText(sql, convert.Index))
+                    continue;
+                var start = convert.Index + convert.Length;
+                var commas = new List<int>();
+                var end = ScopeEnd(sql, start, commas);
+                if (commas.Count != 1 || end >= sql.Length || sql[end] != ')')
+                    continue;
+                sql = sql.Substring(0, convert.Index) + "CAST(" + sql.Substring(commas[0] + 1, end - commas[0] - 1).Trim() + " AS "
+                    + sql.Substring(start, commas[0] - start).Trim() + ")" + sql.Substring(end + 1);
+            }
+            return sql;
+        }
+
+        private static readonly Regex SelectTop = new Regex(@"\b(SELECT(?:\s+DISTINCT)?)\s+TOP\s*(?:\(\s*(\d+|@\w+)\s*\)|(\d+|@\w+))", RegexOptions.IgnoreCase);
+
+        private static readonly Regex Compound = new Regex(@"\b(?:UNION|EXCEPT|INTERSECT)\b", RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// Rewrites each SELECT TOP n as SELECT with LIMIT n at the end of its select (before the parenthesis that closes
+        /// it or the end of the statement), the inner ones first; a TOP member of a UNION is limited in a subquery of its own.
+        /// </summary>
+        private static string Top(string sql)
+        {
+            foreach (var top in SelectTop.Matches(sql).Cast<Match>().Reverse())
+            {
+                if (InText(sql, top.Index))
+                    continue;
+                var limit = top.Groups[2].Success ? top.Groups[2].Value : top.Groups[3].Value;
+                var rest = top.Index + top.Length;
+                var end = ScopeEnd(sql, rest);
+                var compound = Compound.Matches(sql.Substring(rest, end - rest)).Cast<Match>()
+                    .FirstOrDefault(m => !InText(sql, rest + m.Index) && Depth(sql, rest, rest + m.Index) == 0);
+                if (compound != null)
+                    end = rest + compound.Index;
+                var select = top.Groups[1].Value + sql.Substring(rest, end - rest).TrimEnd() + " LIMIT " + limit;
+                sql = sql.Substring(0, top.Index) + (compound != null ? "SELECT * FROM (" + select + ") " : select + " ") + sql.Substring(end);
+            }
+            return sql;
+        }
+
+        /// <summary>The parenthesis depth at <paramref name="index"/>, counted from <paramref name="start"/> outside quoted text.</summary>
+        private static int Depth(string sql, int start, int index)
+        {
+            var depth = 0;
+            for (var i = start; i < index; i++)
+            {
+                if (sql[i] == '\'')
+                    i = sql.IndexOf('\'', i + 1) < 0 ? index : sql.IndexOf('\'', i + 1);
+                else if (sql[i] == '(')
+                    depth++;
+                else if (sql[i] == ')')
+                    depth--;
+            }
+            return depth;
+        }
+
+        private static readonly Regex IsNullCall = new Regex(@"(?<![\w""\[\]])ISNULL(?=\s*\()", RegexOptions.IgnoreCase);
+
+        /// <summary>Calls ISNULL by its quoted name: unquoted, SQLite reads it as its postfix operator (x ISNULL).</summary>
+        private static string IsNull(string sql) => IsNullCall.Replace(sql, m => InText(sql, m.Index) ? m.Value : "\"ISNULL\"");
+
+        private static readonly Regex DatePart = new Regex(@"\b(DATEADD|DATEDIFF)\s*\(\s*([A-Za-z]+)\s*,", RegexOptions.IgnoreCase);
+
+        /// <summary>Hands the date part of DATEADD and DATEDIFF (a T-SQL keyword) to the functions as text.</summary>
+        private static string DateParts(string sql) =>
+            DatePart.Replace(sql, m => InText(sql, m.Index) ? m.Value : m.Groups[1].Value + "('" + m.Groups[2].Value + "',");
+    }
+
+    /// <summary>The T-SQL date parts (with their abbreviations) and SQL Server's reading of the values SQLite hands over.</summary>
+    internal static class SqlServerDates
+    {
+        private static readonly Dictionary<string, string> Parts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "yy", "year" }, { "yyyy", "year" }, { "qq", "quarter" }, { "q", "quarter" }, { "mm", "month" }, { "m", "month" },
+            { "dy", "dayofyear" }, { "y", "dayofyear" }, { "dd", "day" }, { "d", "day" }, { "wk", "week" }, { "ww", "week" },
+            { "dw", "weekday" }, { "w", "weekday" }, { "hh", "hour" }, { "mi", "minute" }, { "n", "minute" }, { "ss", "second" },
+            { "s", "second" }, { "ms", "millisecond" },
+        };
+
+        private static readonly DateTime Zero = new DateTime(1900, 1, 1);
+
+        public static string Part(object part)
+        {
+            var name = Convert.ToString(part, CultureInfo.InvariantCulture);
+            return Parts.TryGetValue(name, out var full) ? full : name.ToLowerInvariant();
+        }
+
+        /// <summary>The value as SQL Server reads a date: text as written (a bare time on 1900-01-01), a number as days from 1900-01-01.</summary>
+        public static DateTime? Date(object value)
+        {
+            switch (value)
+            {
+                case null:
+                case DBNull _:
+                    return null;
+                case DateTime date:
+                    return date;
+                case string text:
+                    var parsed = DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces | DateTimeStyles.NoCurrentDateDefault);
+                    return parsed.Year == 1 ? Zero.Add(parsed.TimeOfDay) : parsed;
+                default:
+                    return Zero.AddDays(Convert.ToDouble(value, CultureInfo.InvariantCulture));
+            }
+        }
+
+        /// <summary>The date as the provider writes dates (ISO 8601 text).</summary>
+        public static string Text(DateTime date) => date.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
+    }
+
+    [SQLiteFunction(Name = "DATEADD", Arguments = 3, FuncType = FunctionType.Scalar)]
+    public class SqlServerDateAdd : SQLiteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            var date = SqlServerDates.Date(args[2]);
+            if (date == null || args[1] == null || args[1] is DBNull)
+                return null;
+            var number = (int)Math.Truncate(Convert.ToDouble(args[1], CultureInfo.InvariantCulture));
+            var value = date.Value;
+            switch (SqlServerDates.Part(args[0]))
+            {
+                case "year": value = value.AddYears(number); break;
+                case "quarter": value = value.AddMonths(3 * number); break;
+                case "month": value = value.AddMonths(number); break;
+                case "dayofyear": case "day": case "weekday": value = value.AddDays(number); break;
+                case "week": value = value.AddDays(7 * number); break;
+                case "hour": value = value.AddHours(number); break;
+                case "minute": value = value.AddMinutes(number); break;
+                case "second": value = value.AddSeconds(number); break;
+                case "millisecond": value = value.AddMilliseconds(number); break;
+                default: throw new ArgumentException("DATEADD: unknown date part " + args[0]);
+            }
+            return SqlServerDates.Text(value);
+        }
+    }
+
+    /// <summary>DATEDIFF(part, start, end): the number of part boundaries crossed from start to end, as SQL Server counts them.</summary>
+    [SQLiteFunction(Name = "DATEDIFF", Arguments = 3, FuncType = FunctionType.Scalar)]
+    public class SqlServerDateDiff : SQLiteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            var start = SqlServerDates.Date(args[1]);
+            var end = SqlServerDates.Date(args[2]);
+            if (start == null || end == null)
+                return null;
+            DateTime s = start.Value, e = end.Value;
+            switch (SqlServerDates.Part(args[0]))
+            {
+                case "year": return (long)(e.Year - s.Year);
+                case "quarter": return (long)(e.Year * 4 + (e.Month - 1) / 3 - s.Year * 4 - (s.Month - 1) / 3);
+                case "month": return (long)(e.Year * 12 + e.Month - s.Year * 12 - s.Month);
+                case "week": return (long)(e.Date.AddDays(-(int)e.DayOfWeek) - s.Date.AddDays(-(int)s.DayOfWeek)).Days / 7;
+                case "dayofyear": case "day": case "weekday": return Boundaries(s, e, TimeSpan.TicksPerDay);
+                case "hour": return Boundaries(s, e, TimeSpan.TicksPerHour);
+                case "minute": return Boundaries(s, e, TimeSpan.TicksPerMinute);
+                case "second": return Boundaries(s, e, TimeSpan.TicksPerSecond);
+                case "millisecond": return Boundaries(s, e, TimeSpan.TicksPerMillisecond);
+                default: throw new ArgumentException("DATEDIFF: unknown date part " + args[0]);
+            }
+        }
+
+        private static long Boundaries(DateTime start, DateTime end, long unit) => end.Ticks / unit - start.Ticks / unit;
     }
 
     [SQLiteFunction(Name = "ISNULL", Arguments = 2, FuncType = FunctionType.Scalar)]
