@@ -9,6 +9,7 @@ using MethodPatchingCodeProcessor = Beltaro.Tools.MethodPatchingCodeProcessor;
 using System.Linq.Expressions;
 using Beltaro.Data;
 using EntitySearch = Beltaro.Tools.EntitySearch;
+using Beltaro.Tools;
 using System.Data.Entity;
 using Beltaro.Administrativo.BM;
 using Beltaro.Documento.BM;

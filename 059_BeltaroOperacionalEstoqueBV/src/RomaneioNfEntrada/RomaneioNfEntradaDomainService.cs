@@ -16,11 +16,8 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
     using Beltaro.LinqExtensions;
     using Beltaro.Data;
 	using Beltaro.Business.Tools;
-    using Beltaro.Administrativo.BM;
-    using Beltaro.Administrativo.BM.Contracts;
     using Beltaro.Documento.BM;
     using Beltaro.Operacional.BM;
-    using WhiteList = Beltaro.Adm.NF.BV.WhiteList;
 
 	public partial class RomaneioNfEntradaDomainService : DomainService, IDataServiceContext
 	{		
@@ -136,7 +133,7 @@ IndicaFinanceiro = false
 
             // The hook takes the query by ref and may replace it. It runs after the distinct step,
             // so it sees the reduced query. It also runs on every call, including unfiltered ones.
-            this.StkRomaneio.OnLookingUpLookUpLcfOperacaoFinalidade(ref result, propertyName, currentEntitySearch);
+            StkRomaneio.OnLookingUpLookUpLcfOperacaoFinalidade(ref result, propertyName, currentEntitySearch);
             
 			return result;
 		}
@@ -324,7 +321,7 @@ IdBandeiraRede = r.IdBandeiraRede
 			}
 
             // As with purposes, the hook runs after the distinct step and may replace the query.
-            this.StkRomaneio.OnLookingUpLookUpPrdTabelaPreco(ref result, propertyName, currentEntitySearch);
+            StkRomaneio.OnLookingUpLookUpPrdTabelaPreco(ref result, propertyName, currentEntitySearch);
             
 			return result;
 		}
@@ -419,7 +416,7 @@ CnpjCpf = ""
 			}
 
             // The hook sees the branch query after any distinct reduction and may replace it.
-            this.StkRomaneio.OnLookingUpLookUpTbcFilial(ref result, propertyName, currentEntitySearch);
+            StkRomaneio.OnLookingUpLookUpTbcFilial(ref result, propertyName, currentEntitySearch);
             
 			return result;
 		}

@@ -17,7 +17,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 	[Serializable]
 	[DataContract(Name = "StkRomaneioNotasRetornoDevolucao", IsReference = false)]
 	[FunctionalPoint(Precision = "STK_ROMANEIO_ITEM_RELACAO:(0,0)", DisplayName = "Itens Relacionados", IsProduct = true)]
-	public class StkRomaneioNotasRetornoDevolucaoParentComposition : Entity
+	public partial class StkRomaneioNotasRetornoDevolucaoParentComposition : Entity
 	{
 		#region Avaliação de Ajustes
 

@@ -9,11 +9,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
-    using global::Beltaro.Business.Tools.Daf;
-    using global::Beltaro.Business.Tools.Daf.AspNet;
     using global::Beltaro.Data;
-    using global::Beltaro.Data.AcessoDados;
-    using global::Beltaro.Data.ContextManagement;
     using global::Beltaro.Tools;
     #endregion
 
