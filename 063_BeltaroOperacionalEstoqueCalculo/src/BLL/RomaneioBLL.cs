@@ -14,6 +14,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using System.Text;
+using LX_FATOR_STK_MOV = Beltaro.Operacional.Estoque.Calculo.BV.Domains.LX_FATOR_STK_MOV;
 
 namespace Beltaro.Operacional.Estoque.Calculo.BV.BLL
 {
