@@ -10,7 +10,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Administrativo.BM;
 using Beltaro.Framework.BV;
 using System.Xml;
-using Beltaro.Data.Entity;
 using Beltaro.Adm.Proxy.Entidades;
 namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 {

@@ -259,7 +259,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         {
             // Property metadata comes from this service's EDM, so entityName must name an entity
             // within that model.
-            return EntityFilterHelper.GetBmEntityProperties(WizardSelecaoRegraImpostoDomainService.GetEDM(), entityName, parentDataPath);
+            return EntityFilterHelper.GetBmEntityProperties(this.GetEDM(), entityName, parentDataPath);
         }
 		
         /// <summary>
@@ -440,7 +440,7 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
 		    List<LcfImpostoRegra> lcfImpostoRegraList = new List<LcfImpostoRegra>();
 		    lcfImpostoRegraList.Add(new LcfImpostoRegra());
 		    lcfImpostoRegraList[0].LcfImpostoRegraResultList = new List<LcfImpostoRegraResult>();
-		    lcfImpostoRegraList[0].LcfImpostoRegraResultList.Add(new LcfImpostoRegraResult());
+		    ((List<LcfImpostoRegraResult>)lcfImpostoRegraList[0].LcfImpostoRegraResultList).Add(new LcfImpostoRegraResult());
 		    return lcfImpostoRegraList;
 		}
 #endregion

@@ -21,8 +21,6 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto {
     using System.Security;
     using Beltaro.Operacional.BM.Contracts;
     using Beltaro.Financeiro.BM;
-    using LcfImpostoRegra = Beltaro.Administrativo.BM.DTO.LcfImpostoRegra;
-    using LcfImpostoRegraResult = Beltaro.Administrativo.BM.DTO.LcfImpostoRegraResult;
     
     
     /// <summary>
