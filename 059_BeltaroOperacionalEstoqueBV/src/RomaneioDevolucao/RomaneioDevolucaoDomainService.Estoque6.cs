@@ -470,17 +470,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         /// <summary>The rows of table that match the search (its fields read as the view's data keys) and jEntitySearch.</summary>
         private IQueryable<T> Filter<T>(IQueryable<T> table, Type viewType, string serializedEntitySearch, string jEntitySearch)
         {
-            List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            string filter = string.Empty;
-            var parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
-            DbContextExtensions.GetEntityQueryExpression(entitySearch.ReplaceFieldToFilterDataKey(viewType, true), ref filter, parameters);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                var jExpressionFilter = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, parameters);
-                if (!jExpressionFilter.IsNullOrEmpty())
-                    filter = string.Concat(filter, filter.IsNullOrEmpty() ? "" : " And ", jExpressionFilter);
-            }
-            return Beltaro.LinqExtensions.Dynamic.DynamicQueryable.Where(table, filter.IsNullOrEmpty() ? "true" : filter, parameters.ToArray());
+            return StkRomaneioQueries.Filter(GetEDM(), table, viewType, serializedEntitySearch, jEntitySearch);
         }
 
         /// <summary>The columns of StkRomaneio read from its STK_ROMANEIO row, as its data keys name them.</summary>

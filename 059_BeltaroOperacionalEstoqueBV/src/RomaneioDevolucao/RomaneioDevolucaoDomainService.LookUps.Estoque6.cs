@@ -131,22 +131,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
         /// </summary>
         private string LookUpFilter(Type lookUpType, string edmEntityName, string propertyName, string serializedPropertyValue, string serializedEntitySearch, out List<System.Data.Entity.Core.Objects.ObjectParameter> parameters)
         {
-            EntitySearch entitySearch = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<EntitySearch>.StringToObject(serializedEntitySearch) : new EntitySearch() { EdmEntityName = edmEntityName };
-            entitySearch.EntityName = lookUpType.Name;
-            object filterValue = (propertyName.IsNullOrEmpty() || serializedPropertyValue.IsNullOrEmpty()) ? null : SerializationManager<object>.StringToObject(serializedPropertyValue);
-            if (!filterValue.IsNullOrEmpty())
-            {
-                if (entitySearch.Expressions.Count > 0)
-                    entitySearch.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
-                entitySearch.Expressions.Add(new EntitySearchExpression("Field", propertyName));
-                entitySearch.Expressions.Add(new EntitySearchExpression("Operator", (filterValue is string && ((string)filterValue).Contains("%")) ? "Like" : "=="));
-                entitySearch.Expressions.Add(new EntitySearchExpression("Value", filterValue));
-            }
-            string filter = string.Empty;
-            parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
-            if (entitySearch.Expressions.Count > 0)
-                DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(new List<EntitySearch>() { entitySearch }, lookUpType, true), ref filter, parameters);
-            return filter.IsNullOrEmpty() ? "true" : filter;
+            return StkRomaneioQueries.LookUpFilter(lookUpType, edmEntityName, propertyName, serializedPropertyValue, serializedEntitySearch, out parameters);
         }
 
         [Ignore()]

@@ -471,20 +471,21 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 
         #region Children queries
 
+        private delegate void BusinessFilter<T>(ref IQueryable<T> query, List<EntitySearch> entitySearchList);
+
+        /// <summary>A child view's rows (authorized by its query attribute unless operation is the one running), narrowed by its business filter.</summary>
+        private IQueryable<T> ChildRows<T>(string operation, Func<AuthorizationResult> authorize, string serializedEntitySearch, BusinessFilter<T> businessFilter, Func<IQueryable<T>> rows)
+        {
+            EnsureQueryAuthorized(operation, authorize);
+            IQueryable<T> query = rows();
+            businessFilter(ref query, StkRomaneioQueries.Searches(serializedEntitySearch));
+            return query;
+        }
+
         /// <summary>The rows of table that match the search (its fields read as the view's data keys) and jEntitySearch.</summary>
         private IQueryable<T> Filter<T>(IQueryable<T> table, Type viewType, string serializedEntitySearch, string jEntitySearch)
         {
-            List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            string filter = string.Empty;
-            var parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
-            DbContextExtensions.GetEntityQueryExpression(entitySearch.ReplaceFieldToFilterDataKey(viewType, true), ref filter, parameters);
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                var jExpressionFilter = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, parameters);
-                if (!jExpressionFilter.IsNullOrEmpty())
-                    filter = string.Concat(filter, filter.IsNullOrEmpty() ? "" : " And ", jExpressionFilter);
-            }
-            return Beltaro.LinqExtensions.Dynamic.DynamicQueryable.Where(table, filter.IsNullOrEmpty() ? "true" : filter, parameters.ToArray());
+            return StkRomaneioQueries.Filter(GetEDM(), table, viewType, serializedEntitySearch, jEntitySearch);
         }
 
         [StkRomaneioItemQueryCustomAuthorizationAuto()]
@@ -505,11 +506,8 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         [Ignore()]
         public IQueryable<StkRomaneioItem> GetStkRomaneioItemByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            EnsureQueryAuthorized("GetStkRomaneioItemByEntitySearchNoAssociations", () => new StkRomaneioItemQueryCustomAuthorizationAutoAttribute().Authorize(this));
-            List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IQueryable<StkRomaneioItem> query = Filter(DbContext.STK_ROMANEIO_ITEM, typeof(StkRomaneioItem), serializedEntitySearch, jEntitySearch).Select(StkRomaneioItem.Projection);
-            SetStkRomaneioItemBusinessFilter(ref query, entitySearch);
-            return query;
+            return ChildRows("GetStkRomaneioItemByEntitySearchNoAssociations", () => new StkRomaneioItemQueryCustomAuthorizationAutoAttribute().Authorize(this), serializedEntitySearch, SetStkRomaneioItemBusinessFilter,
+                () => Filter(DbContext.STK_ROMANEIO_ITEM, typeof(StkRomaneioItem), serializedEntitySearch, jEntitySearch).Select(StkRomaneioItem.Projection));
         }
 
         [StkRomaneioItemQueryCustomAuthorizationAuto()]
@@ -543,11 +541,8 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         [Ignore()]
         public IQueryable<StkRomaneioItemRelacao> GetStkRomaneioItemRelacaoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            EnsureQueryAuthorized("GetStkRomaneioItemRelacaoByEntitySearchNoAssociations", () => new StkRomaneioItemRelacaoQueryCustomAuthorizationAutoAttribute().Authorize(this));
-            List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IQueryable<StkRomaneioItemRelacao> query = Filter(DbContext.STK_ROMANEIO_ITEM_RELACAO, typeof(StkRomaneioItemRelacao), serializedEntitySearch, jEntitySearch).Select(StkRomaneioItemRelacao.Projection);
-            SetStkRomaneioItemRelacaoBusinessFilter(ref query, entitySearch);
-            return query;
+            return ChildRows("GetStkRomaneioItemRelacaoByEntitySearchNoAssociations", () => new StkRomaneioItemRelacaoQueryCustomAuthorizationAutoAttribute().Authorize(this), serializedEntitySearch, SetStkRomaneioItemRelacaoBusinessFilter,
+                () => Filter(DbContext.STK_ROMANEIO_ITEM_RELACAO, typeof(StkRomaneioItemRelacao), serializedEntitySearch, jEntitySearch).Select(StkRomaneioItemRelacao.Projection));
         }
 
         [StkRomaneioItemRelacaoQueryCustomAuthorizationAuto()]
@@ -581,11 +576,8 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         [Ignore()]
         public IQueryable<StkRomaneioNotasRelacionadas> GetStkRomaneioNotasRelacionadasByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            EnsureQueryAuthorized("GetStkRomaneioNotasRelacionadasByEntitySearchNoAssociations", () => new StkRomaneioNotasRelacionadasQueryCustomAuthorizationAutoAttribute().Authorize(this));
-            List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IQueryable<StkRomaneioNotasRelacionadas> query = StkRomaneioNotasRelacionadas.Rows(Filter(DbContext.STK_ROMANEIO_ITEM_RELACAO, typeof(StkRomaneioNotasRelacionadas), serializedEntitySearch, jEntitySearch));
-            SetStkRomaneioNotasRelacionadasBusinessFilter(ref query, entitySearch);
-            return query;
+            return ChildRows("GetStkRomaneioNotasRelacionadasByEntitySearchNoAssociations", () => new StkRomaneioNotasRelacionadasQueryCustomAuthorizationAutoAttribute().Authorize(this), serializedEntitySearch, SetStkRomaneioNotasRelacionadasBusinessFilter,
+                () => StkRomaneioNotasRelacionadas.Rows(Filter(DbContext.STK_ROMANEIO_ITEM_RELACAO, typeof(StkRomaneioNotasRelacionadas), serializedEntitySearch, jEntitySearch)));
         }
 
         [StkRomaneioNotasRelacionadasQueryCustomAuthorizationAuto()]
@@ -619,11 +611,8 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         [Ignore()]
         public IQueryable<StkRomaneioItemCriticas> GetStkRomaneioItemCriticasByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            EnsureQueryAuthorized("GetStkRomaneioItemCriticasByEntitySearchNoAssociations", () => new StkRomaneioItemCriticasQueryCustomAuthorizationAutoAttribute().Authorize(this));
-            List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IQueryable<StkRomaneioItemCriticas> query = Filter(DbContext.STK_ROMANEIO_ITEM, typeof(StkRomaneioItemCriticas), serializedEntitySearch, jEntitySearch).Where(f => f.STK_ROMANEIO_ITEM_RELACAO_LISTA.Count == 0).Select(StkRomaneioItemCriticas.Projection);
-            SetStkRomaneioItemCriticasBusinessFilter(ref query, entitySearch);
-            return query;
+            return ChildRows("GetStkRomaneioItemCriticasByEntitySearchNoAssociations", () => new StkRomaneioItemCriticasQueryCustomAuthorizationAutoAttribute().Authorize(this), serializedEntitySearch, SetStkRomaneioItemCriticasBusinessFilter,
+                () => Filter(DbContext.STK_ROMANEIO_ITEM, typeof(StkRomaneioItemCriticas), serializedEntitySearch, jEntitySearch).Where(f => f.STK_ROMANEIO_ITEM_RELACAO_LISTA.Count == 0).Select(StkRomaneioItemCriticas.Projection));
         }
 
         [StkRomaneioItemCriticasQueryCustomAuthorizationAuto()]
@@ -657,11 +646,8 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         [Ignore()]
         public IQueryable<StkRomaneioNotasRetornoDevolucao> GetStkRomaneioNotasRetornoDevolucaoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            EnsureQueryAuthorized("GetStkRomaneioNotasRetornoDevolucaoByEntitySearchNoAssociations", () => new StkRomaneioNotasRetornoDevolucaoQueryCustomAuthorizationAutoAttribute().Authorize(this));
-            List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IQueryable<StkRomaneioNotasRetornoDevolucao> query = StkRomaneioNotasRetornoDevolucao.Rows(Filter(DbContext.STK_ROMANEIO_ITEM_RELACAO, typeof(StkRomaneioNotasRetornoDevolucao), serializedEntitySearch, jEntitySearch));
-            SetStkRomaneioNotasRetornoDevolucaoBusinessFilter(ref query, entitySearch);
-            return query;
+            return ChildRows("GetStkRomaneioNotasRetornoDevolucaoByEntitySearchNoAssociations", () => new StkRomaneioNotasRetornoDevolucaoQueryCustomAuthorizationAutoAttribute().Authorize(this), serializedEntitySearch, SetStkRomaneioNotasRetornoDevolucaoBusinessFilter,
+                () => StkRomaneioNotasRetornoDevolucao.Rows(Filter(DbContext.STK_ROMANEIO_ITEM_RELACAO, typeof(StkRomaneioNotasRetornoDevolucao), serializedEntitySearch, jEntitySearch)));
         }
 
         [StkRomaneioNotasRetornoDevolucaoQueryCustomAuthorizationAuto()]
@@ -724,22 +710,7 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 
         private string LookUpFilter(Type lookUpType, string edmEntityName, string propertyName, string serializedPropertyValue, string serializedEntitySearch, out List<System.Data.Entity.Core.Objects.ObjectParameter> parameters)
         {
-            EntitySearch entitySearch = !serializedEntitySearch.IsNullOrEmpty() ? SerializationManager<EntitySearch>.StringToObject(serializedEntitySearch) : new EntitySearch() { EdmEntityName = edmEntityName };
-            entitySearch.EntityName = lookUpType.Name;
-            object filterValue = (propertyName.IsNullOrEmpty() || serializedPropertyValue.IsNullOrEmpty()) ? null : SerializationManager<object>.StringToObject(serializedPropertyValue);
-            if (!filterValue.IsNullOrEmpty())
-            {
-                if (entitySearch.Expressions.Count > 0)
-                    entitySearch.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
-                entitySearch.Expressions.Add(new EntitySearchExpression("Field", propertyName));
-                entitySearch.Expressions.Add(new EntitySearchExpression("Operator", (filterValue is string && ((string)filterValue).Contains("%")) ? "Like" : "=="));
-                entitySearch.Expressions.Add(new EntitySearchExpression("Value", filterValue));
-            }
-            string filter = string.Empty;
-            parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
-            if (entitySearch.Expressions.Count > 0)
-                DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(new List<EntitySearch>() { entitySearch }, lookUpType, true), ref filter, parameters);
-            return filter.IsNullOrEmpty() ? "true" : filter;
+            return StkRomaneioQueries.LookUpFilter(lookUpType, edmEntityName, propertyName, serializedPropertyValue, serializedEntitySearch, out parameters);
         }
 
         [Ignore()]
