@@ -14,38 +14,8 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
 
-    /// <summary>Reads the order and item keys that the screen's searches carry for the log views.</summary>
-    internal static class LogPedidoSearch
-    {
-        /// <summary>The first value given for field in the searches (null when none).</summary>
-        public static int? KeyValue(List<EntitySearch> entitySearchList, string field)
-        {
-            foreach (var entitySearch in entitySearchList ?? new List<EntitySearch>())
-            {
-                var value = entitySearch.GetExpressionValue(field);
-                if (!value.IsNullOrEmpty())
-                    return Convert.ToInt32(value);
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// The log detail rows filtered by the Entity SQL clause, restricted to the occurrences of the document id
-        /// (the order's or the item's: the log of a purchase order is written under the document it tells of; inferred).
-        /// </summary>
-        public static IQueryable<ADT_LOG_OCORRENCIA_DETALHE> Source(BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, int? idDocumento)
-        {
-            IQueryable<ADT_LOG_OCORRENCIA_DETALHE> source = context.ADT_LOG_OCORRENCIA_DETALHE;
-            if (!string.IsNullOrEmpty(dynQuery) && dynQuery != "true")
-                source = source.Where(dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-            if (idDocumento.HasValue)
-            {
-                int id = idDocumento.Value;
-                source = source.Where(e => e.ADT_LOG_OCORRENCIA.ID_DOCUMENTO == id);
-            }
-            return source;
-        }
-    }
+    using LogPedidoSearch = Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoSearch;
+    using PedidoLookUps = Beltaro.Operacional.Compra.BV.PedidoCompraProduto.PedidoLookUps;
 
     public partial class LogPedido
     {
@@ -381,18 +351,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         /// <summary>The Entity SQL clause of the client's searches (and JSON search) on the view's data keys.</summary>
         private string ViewQueryExpression(Type viewType, string serializedEntitySearch, string jEntitySearch, List<ObjectParameter> parameters, out List<EntitySearch> entitySearchList)
         {
-            entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            EntitySearch.AdjustExcludedFilters(entitySearchList, this.GetExcludedFilters());
-            List<EntitySearch> listEntity = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, viewType, true);
-            string where;
-            DbContextExtensions.GetEntityQueryExpression(listEntity, out where, parameters, prefixParameter: "", prefixIt: "it");
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                string sCondQuery = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parameters);
-                if (!sCondQuery.IsNullOrEmpty())
-                    where += (where.IsNullOrEmpty() ? "" : " And ") + sCondQuery;
-            }
-            return where.IsNullOrEmpty() ? "true" : where;
+            return PedidoLookUps.ViewWhere(viewType, serializedEntitySearch, jEntitySearch, parameters, GetExcludedFilters(), GetEDM(), out entitySearchList);
         }
 
         private IQueryable<GalralioPedido> QueryGalralioPedido(string operationName, bool noAssociations, string serializedEntitySearch, string jEntitySearch)
@@ -488,55 +447,17 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
             return GalralioPedidoItemParentComposition.OnSearchingReplacement(DbContext, where, parameters, entitySearchList).Select(entity0 => entity0);
         }
 
-        /// <summary>The lookup's search (serialized EntitySearch) with the property's value added as a condition, as the screen's other lookups build it.</summary>
-        private static EntitySearch LookUpSearch(string edmEntityName, string entityName, string propertyName, string serializedPropertyValue, string serializedEntitySearch)
-        {
-            var search = serializedEntitySearch.IsNullOrEmpty() ? new EntitySearch { EdmEntityName = edmEntityName } : SerializationManager<EntitySearch>.StringToObject(serializedEntitySearch);
-            search.EntityName = entityName;
-            object propertyValue = (propertyName.IsNullOrEmpty() || serializedPropertyValue.IsNullOrEmpty()) ? null : SerializationManager<object>.StringToObject(serializedPropertyValue);
-            if (!propertyValue.IsNullOrEmpty())
-            {
-                if (search.Expressions.Count > 0)
-                    search.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
-                search.Expressions.Add(new EntitySearchExpression("Field", propertyName));
-                search.Expressions.Add(new EntitySearchExpression("Operator", propertyValue is string && ((string)propertyValue).Contains("%") ? "Like" : "=="));
-                search.Expressions.Add(new EntitySearchExpression("Value", propertyValue));
-            }
-            return search;
-        }
-
-        private static string LookUpConstraint(EntitySearch search, Type lookUpType, List<ObjectParameter> parameters)
-        {
-            var constraint = string.Empty;
-            if (search.Expressions.Count > 0)
-                EntitySearch.ReplaceFieldToFilterDataKey(new List<EntitySearch> { search }, lookUpType).GetEntityQueryExpression(ref constraint, parameters);
-            return constraint.IsNullOrEmpty() ? "true" : constraint;
-        }
-
         [Ignore()]
         public IQueryable<LookUpPrdSkuProdutoHistorico> GetLookUpPrdSkuProdutoHistorico(string propertyName, string serializedPropertyValue, string serializedEntitySearch)
         {
-            var parameters = new List<ObjectParameter>();
-            var constraint = LookUpConstraint(LookUpSearch("PRD_SKU_PRODUTO", "LookUpPrdSkuProdutoHistorico", propertyName, serializedPropertyValue, serializedEntitySearch), typeof(LookUpPrdSkuProdutoHistorico), parameters);
-            return DbContext.PRD_SKU_PRODUTO.Where(constraint, parameters.ToArray()).Select(entity => new LookUpPrdSkuProdutoHistorico
-            {
-                CodSku = entity.COD_SKU,
-                DescSku = entity.DESC_SKU,
-                IdArtigo = entity.PRD_ARTIGO.ID_ARTIGO,
-                IdSku = entity.ID_SKU,
-                IdStatus = entity.PRD_ARTIGO.PRD_STATUS.ID_STATUS,
-                Inativo = entity.PRD_ARTIGO.INATIVO,
-                IndicaSkuCompra = entity.INDICA_SKU_COMPRA,
-                LxStatus = entity.PRD_ARTIGO.PRD_STATUS.LX_STATUS,
-                QtdeMinCompra = entity.QTDE_MIN_COMPRA,
-            });
+            return PedidoLookUps.SkuProdutoHistorico<LookUpPrdSkuProdutoHistorico>(DbContext, propertyName, serializedPropertyValue, serializedEntitySearch);
         }
 
         [Ignore()]
         public IQueryable<LookUpPrdSkuProdutoItem> GetLookUpPrdSkuProdutoItem(string propertyName, string serializedPropertyValue, string serializedEntitySearch)
         {
             var parameters = new List<ObjectParameter>();
-            var constraint = LookUpConstraint(LookUpSearch("PRD_SKU_PRODUTO", "LookUpPrdSkuProdutoItem", propertyName, serializedPropertyValue, serializedEntitySearch), typeof(LookUpPrdSkuProdutoItem), parameters);
+            var constraint = PedidoLookUps.Constraint(PedidoLookUps.Search("PRD_SKU_PRODUTO", "LookUpPrdSkuProdutoItem", propertyName, serializedPropertyValue, serializedEntitySearch), typeof(LookUpPrdSkuProdutoItem), parameters);
             return DbContext.PRD_SKU_PRODUTO.Where(constraint, parameters.ToArray()).Select(entity => new LookUpPrdSkuProdutoItem
             {
                 CodSku = entity.COD_SKU,
@@ -555,45 +476,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompra
         [Ignore()]
         public IQueryable<LookUpPrdSkuProdutoItemDigitacao> GetLookUpPrdSkuProdutoItemDigitacao(string propertyName, string serializedPropertyValue, string serializedEntitySearch)
         {
-            var parameters = new List<ObjectParameter>();
-            var constraint = LookUpConstraint(LookUpSearch("PRD_SKU_PRODUTO", "LookUpPrdSkuProdutoItemDigitacao", propertyName, serializedPropertyValue, serializedEntitySearch), typeof(LookUpPrdSkuProdutoItemDigitacao), parameters);
-            return DbContext.PRD_SKU_PRODUTO.Where(constraint, parameters.ToArray()).Select(entity => new LookUpPrdSkuProdutoItemDigitacao
-            {
-                CodSku = entity.COD_SKU,
-                DescSku = entity.DESC_SKU,
-                IdArtigo = entity.PRD_ARTIGO.ID_ARTIGO,
-                IdSku = entity.ID_SKU,
-                IdStatus = entity.PRD_ARTIGO.PRD_STATUS.ID_STATUS,
-                Inativo = entity.PRD_ARTIGO.INATIVO,
-                IndicaSkuCompra = entity.INDICA_SKU_COMPRA,
-                LxStatus = entity.PRD_ARTIGO.PRD_STATUS.LX_STATUS,
-            });
+            return PedidoLookUps.SkuProdutoItemDigitacao<LookUpPrdSkuProdutoItemDigitacao>(DbContext, propertyName, serializedPropertyValue, serializedEntitySearch);
         }
+
         [Ignore()]
         public IQueryable<LookUpLjvLojaPedido> GetLookUpLjvLojaPedido(string propertyName, string serializedPropertyValue, string serializedEntitySearch)
         {
-            var parameters = new List<ObjectParameter>();
-            var constraint = LookUpConstraint(LookUpSearch("LJV_LOJA", "LookUpLjvLojaPedido", propertyName, serializedPropertyValue, serializedEntitySearch), typeof(LookUpLjvLojaPedido), parameters);
-            return DbContext.LJV_LOJA.Where(constraint, parameters.ToArray()).Select(entity => new LookUpLjvLojaPedido()
-            {
-                CodDeposito = entity.STK_DEPOSITO.COD_DEPOSITO,
-                CodigoFilial = entity.TBC_FILIAL.CODIGO_FILIAL,
-                CodLoja = entity.COD_LOJA,
-                CodTabelaPrecoLoja = entity.PRD_TABELA_PRECO.COD_TABELA_PRECO,
-                DescBandeiraRede = entity.TBC_BANDEIRA_REDE.DESC_BANDEIRA_REDE,
-                DescCanalVenda = entity.LJV_CANAL_VENDA.DESC_CANAL_VENDA,
-                DescDeposito = entity.STK_DEPOSITO.DESC_DEPOSITO,
-                DescLoja = entity.DESC_LOJA,
-                DescTabelaPrecoLoja = entity.PRD_TABELA_PRECO.DESC_TABELA_PRECO,
-                IdBandeiraRede = entity.ID_BANDEIRA_REDE,
-                IdFilialPfj = entity.ID_FILIAL_PFJ,
-                IdGpecon = entity.ID_GPECON,
-                IdLjvCanalVenda = entity.ID_LJV_CANAL_VENDA,
-                IdLoja = entity.ID_LOJA,
-                IdStkDeposito = entity.ID_STK_DEPOSITO,
-                IdTabPrecoLoja = (int?)entity.PRD_TABELA_PRECO.ID_TAB_PRECO,
-                Inativo = entity.INATIVO,
-            });
+            return PedidoLookUps.LjvLojaPedido<LookUpLjvLojaPedido>(DbContext, propertyName, serializedPropertyValue, serializedEntitySearch);
         }
     }
 }
