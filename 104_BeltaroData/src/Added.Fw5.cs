@@ -33,14 +33,12 @@ namespace Beltaro.Data
     }
 }
 
-// The factory extensions of the screens (Opl.Artigo's *FactoryExtension rules): a class marked
-// [ComposeWhenNotExport(typeof(IFactoryExtension), "<view type>", "afterDataRulesExecuted")] that derives from
-// BusinessRuleAfterDataRuleExecuted is composed, without a MEF export, into the save of that view and runs once the
-// view's data rules have run, with the saved instance, the operation and the model context.
+// The types of the screens' factory extensions (Opl.Artigo's *FactoryExtension rules, left out of the build): a class
+// marked [ComposeWhenNotExport(typeof(IFactoryExtension), "<view type>", "afterDataRulesExecuted")] that derives from
+// BusinessRuleAfterDataRuleExecuted, run with the saved instance, the operation and the model context.
 namespace Beltaro.Data
 {
     using System;
-    using System.Collections.Concurrent;
     using System.Collections.Generic;
     using System.Data.Entity;
     using System.Linq;
@@ -121,62 +119,6 @@ namespace Beltaro.Data
 
         public string Target { get; private set; }
         public string[] properties;
-    }
-
-    /// <summary>Finds and runs the extensions composed into a view's save.</summary>
-    public static class FactoryExtensionComposer
-    {
-        public const string AfterDataRulesExecuted = "afterDataRulesExecuted";
-
-        private static readonly ConcurrentDictionary<string, Type[]> Found = new ConcurrentDictionary<string, Type[]>();
-
-        /// <summary>The classes of the loaded assemblies composed as contractType extensions of targetTypeName at extensionPoint.</summary>
-        public static IEnumerable<Type> Find(Type contractType, string targetTypeName, string extensionPoint)
-        {
-            return Found.GetOrAdd(contractType.FullName + "|" + targetTypeName + "|" + extensionPoint, key =>
-                AppDomain.CurrentDomain.GetAssemblies()
-                    .Where(a => !a.IsDynamic)
-                    .SelectMany(LoadableTypes)
-                    .Where(t => t.IsClass && !t.IsAbstract && contractType.IsAssignableFrom(t))
-                    .Where(t => t.GetCustomAttributes(typeof(ComposeWhenNotExportAttribute), false).Cast<ComposeWhenNotExportAttribute>()
-                        .Any(a => a.ContractType == contractType && a.TargetTypeName == targetTypeName
-                                  && string.Equals(a.ExtensionPoint, extensionPoint, StringComparison.OrdinalIgnoreCase)))
-                    .OrderBy(t => t.FullName, StringComparer.Ordinal)
-                    .ToArray());
-        }
-
-        /// <summary>
-        /// Runs, in name order, each after-data-rules rule composed into the view of instance, for operation, with the
-        /// model context entityContext.
-        /// </summary>
-        public static void RunAfterDataRulesExecuted(object instance, ChangeOperation operation, DbContext entityContext)
-        {
-            if (instance == null) return;
-            var context = new BeltaroAfterDataRulesExecutedContext(instance, ToBeltaroOperation(operation), entityContext);
-            foreach (var type in Find(typeof(IFactoryExtension), instance.GetType().FullName, AfterDataRulesExecuted))
-            {
-                var rule = Activator.CreateInstance(type) as BusinessRuleAfterDataRuleExecuted;
-                if (rule != null) rule.Execute(context);
-            }
-        }
-
-        public static BeltaroOperationType ToBeltaroOperation(ChangeOperation operation)
-        {
-            switch (operation)
-            {
-                case ChangeOperation.Insert: return BeltaroOperationType.Insert;
-                case ChangeOperation.Update: return BeltaroOperationType.Update;
-                case ChangeOperation.Delete: return BeltaroOperationType.Delete;
-                default: return BeltaroOperationType.None;
-            }
-        }
-
-        private static IEnumerable<Type> LoadableTypes(System.Reflection.Assembly assembly)
-        {
-            try { return assembly.GetTypes(); }
-            catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
-            catch (Exception) { return Type.EmptyTypes; }
-        }
     }
 
     public static class DbContextCreateExtension
