@@ -1,3 +1,4 @@
+using Beltaro.Operacional.BM.Exceptions;
 using Beltaro.Operacional.Compra.BV.Infrastructure.Models;
 using Beltaro.Operacional.Compra.BV.PedidoCompra;
 using Beltaro.Operacional.Compra.BV.Processos;

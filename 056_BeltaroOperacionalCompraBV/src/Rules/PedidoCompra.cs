@@ -13,7 +13,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 
 namespace Beltaro.Operacional.Compra.BV.Rules {
-    public class PedidoCompra {
+    public partial class PedidoCompra {
         #region [ PRIVADAS ]
 
         /// <summary>

@@ -27,10 +27,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 	/// <summary>
 	/// Classe controller de acesso para serviço ODATA. Classe não deve ser alterada, pois é auto-gerada pelo framework.   
 	/// </summary>
-	[RoutePrefix("BeltaroOperacionalCompraPedidoCompra")]
-	[BreezeController]
-	[Beltaro.Business.Tools.ODataBasicAuthenticationFilter] 
-	public class BeltaroOperacionalCompraPedidoCompraController : ApiController
+	public partial class BeltaroOperacionalCompraPedidoCompraController : ApiController
 	{
 		private DataServiceRepository<PedidoCompraDomainService> _repository = null;
 		
@@ -41,7 +38,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 				if (_repository == null) 
 				{
 					_repository = new DataServiceRepository<PedidoCompraDomainService>(
-					typeof(CriticasSKU),typeof(DigitacaoRapidaSKU),typeof(GalralioPedido),typeof(GalralioPedidoItem),typeof(LogPedido),typeof(LogPedidoItem),typeof(LogPedidoItemMovimentacao),typeof(LogPedidoMovimentacao),typeof(MapaPedidoCompra),typeof(SimulacaoCondicaoPagamento),typeof(SimulacaoCondicaoPamentoParcelas));
+					typeof(CriticasSKU),typeof(DigitacaoRapidaSKU),typeof(GalralioPedido),typeof(GalralioPedidoItem),typeof(BV.PedidoCompra.LogPedido),typeof(LogPedidoItem),typeof(LogPedidoItemMovimentacao),typeof(LogPedidoMovimentacao),typeof(MapaPedidoCompra),typeof(SimulacaoCondicaoPagamento),typeof(SimulacaoCondicaoPamentoParcelas));
 					_repository.Context.IsSecure = true;
 				}
 				return _repository;
