@@ -52,7 +52,8 @@ namespace Beltaro.Tests
             listener.Stop();
             var host = new SiteHost(root, port);
             Assert.That(host.process.StandardOutput.ReadLine(), Does.StartWith("Serving"));
-            host.Client.GetAsync("").Result.Dispose(); // the first request runs Application_Start
+            using (var first = host.Client.GetAsync("").Result) // the first request runs Application_Start
+                Assert.That((int)first.StatusCode, Is.LessThan(500), "the site's start failed: " + first.Content.ReadAsStringAsync().Result);
             return host;
         }
 
