@@ -6,6 +6,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
 	using System.ServiceModel.DomainServices.Server;
 	using System.Xml;
 	using System.Xml.Serialization;
+	using Xml = System.Xml;
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	using System.Collections.Generic;

@@ -510,7 +510,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
         public override bool Submit(System.ServiceModel.DomainServices.Server.ChangeSet changeSet)
         {
 			bool returned = false;
-        	Dictionary<object,object> keyMappingControl = null;
+        	Dictionary<object,string> keyMappingControl = null;
 
 			try
 			{
@@ -525,7 +525,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
 				// The dictionary is created on every call, but it is filled only when key mapping
 				// is on. It maps each entity instance to the key string the entity held before
 				// saving.
-				keyMappingControl = new Dictionary<object, object>();
+				keyMappingControl = new Dictionary<object, string>();
 
 				if (_controlKeyMapping)
 				{

@@ -4,6 +4,7 @@ using Beltaro.Administrativo.BM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
@@ -339,7 +340,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
                 if (!OnValidatingChanges(changeSet)) return false;
                 // Temporary keys must be read before base.Submit. Inserts replace them with
                 // database values, and RefreshKeys then overwrites them.
-                var keyList = new Dictionary<object, object>();
+                var keyList = new Dictionary<object, string>();
                 if (_controlKeyMapping)
                 {
                     foreach (var entry in changeSet.ChangeSetEntries)

@@ -18,7 +18,6 @@ using Beltaro.DataService;
 using Beltaro.Data;
 using Beltaro.Adm.NF.BV;
 using Beltaro.Adm.NF.BV.RateioNotaFiscalSaida;
-using Beltaro.Contabilidade.BM;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 {

@@ -8,8 +8,6 @@ using Breeze.WebApi2;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Adm.NF.BV.NotaFiscalXml;
 using Beltaro.DataService;
-using Beltaro.DataService.Tools;
-using Beltaro.DataService.Tools.UploadFileFilters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Beltaro.Tools;
