@@ -6,6 +6,7 @@ using System.Web.Http.OData.Routing;
 using System.Web.Http.OData.Routing.Conventions;
 using Microsoft.Data.Edm;
 using Beltaro.DataService;
+using Beltaro.Operacional.Loja.Carga.BV.Etl;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.App_Start
 {

@@ -11,6 +11,7 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.LinqExtensions.Dynamic;
+using Beltaro.Operacional.Loja.Carga.BV.Etl;
 
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 {
