@@ -18,7 +18,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             // held, whether from an earlier call here or set by Authorize, it is reused and the
             // context is not asked again. A null context leaves the field null.
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             // A domain service flagged IsSecure skips the header check entirely. This test must
             // stay ahead of ValidateAuthorization, or secure services would be held to the
@@ -38,7 +38,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// replaces any service held from an earlier call, so the check then uses the current
         /// request's headers.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             // This must be set before the call below. With a null context, IsAuthorized cannot
             // resolve a service on its own.
@@ -49,7 +49,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// <summary>
         /// Null until it is resolved from the context or supplied through Authorize.
         /// </summary>
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -64,7 +64,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -77,13 +77,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// <summary>
         /// Passing null makes the check use the current request's headers.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
     #endregion [LnfNotaFiscalItemEntradaQueryCustomAuthorizationAutoAttribute - GERADO AUTOMATICAMENTE]
 }
@@ -98,7 +98,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -112,13 +112,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// Whatever is passed here replaces any service cached earlier on this instance, including
         /// with null.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -131,7 +131,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -143,13 +143,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// The field is assigned first, because IsAuthorized with a null context cannot look the
         /// service up itself.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -162,7 +162,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -173,13 +173,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// <summary>
         /// With no argument, the check falls back to the current HTTP request's headers.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -193,7 +193,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             // A secure service returns Allowed before any header is read.
             if(this._domainService != null && this._domainService.IsSecure)
@@ -202,13 +202,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
         }
 
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
     #endregion [LnfNotaFiscalItemEntradaFinalidadeRepetidaQueryCustomAuthorizationAutoAttribute - GERADO AUTOMATICAMENTE]
 }
@@ -222,7 +222,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -231,13 +231,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
         }
 
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -250,7 +250,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -261,13 +261,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// <summary>
         /// Passing a secure service allows the operation without consulting any headers.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -280,7 +280,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -291,13 +291,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// <summary>
         /// Passing null replaces any service held from an earlier call on this instance.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -311,7 +311,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -320,13 +320,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
         }
 
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
     #endregion [LnfNotaFiscalItemEntradaRomaneioQueryCustomAuthorizationAutoAttribute - GERADO AUTOMATICAMENTE]
 }
@@ -340,7 +340,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -350,13 +350,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
         }
 
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -369,7 +369,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -379,13 +379,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
         }
 
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -398,7 +398,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -410,13 +410,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// The service argument is stored before the check, and it stays on the instance for later
         /// calls.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -430,7 +430,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             // Secure services bypass the header check, so they read these records without any
             // rights lookup.
@@ -440,13 +440,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
         }
 
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
     #endregion [LnfNotaFiscalItemEntradaSemItemFiscalQueryCustomAuthorizationAutoAttribute - GERADO AUTOMATICAMENTE]
 }
@@ -461,7 +461,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -470,13 +470,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
         }
 
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -489,7 +489,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -501,13 +501,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// Lets server code check Insert rights before writing a log entry outside the RIA Services
         /// pipeline.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -520,7 +520,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             if(this._domainService != null && this._domainService.IsSecure)
                 return AuthorizationResult.Allowed;
@@ -530,13 +530,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
         }
 
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
 }
 namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
@@ -550,7 +550,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService);
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
 
             // This secure-service test runs before ValidateAuthorization, the same order as in
             // every attribute here.
@@ -563,13 +563,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         /// <summary>
         /// Passing null makes the read check use the current request's headers.
         /// </summary>
-        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService domainService = null)
+        public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
 
-        private Beltaro.Adm.NF.BV.MonitorRecebimentoNFDomainService _domainService = null;
+        private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
     #endregion [LnfNotaFiscalLogQueryCustomAuthorizationAutoAttribute - GERADO AUTOMATICAMENTE]
 }

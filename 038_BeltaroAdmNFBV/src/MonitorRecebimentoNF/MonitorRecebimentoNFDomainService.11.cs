@@ -6,6 +6,7 @@ using System.ComponentModel.Composition;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;

@@ -44,7 +44,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             EntitySearch.AdjustExcludedFilters(lstSearchFilters, this.GetExcludedFilters());
             // The original list is kept for the search replacement call below, while the mapped
             // copy is the one turned into the Entity SQL where clause.
-            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalEntrada), rootParameterIsHidden: true);
+            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalEntrada), true);
             // Fills the where text and adds its parameters to the shared list; the expression from
             // the second search format is added to that same list afterwards, so both parts share
             // one parameter set.
@@ -86,7 +86,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             string strWhereGenerate = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(lstSearchFilters, this.GetExcludedFilters());
-            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntrada), rootParameterIsHidden: true);
+            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntrada), true);
             DbContextExtensions.GetEntityQueryExpression(newSearchFilters, ref strWhereGenerate, objectParameters);
             if (!(String.IsNullOrEmpty(jEntitySearch)))
             {                
@@ -118,7 +118,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             string strWhereGenerate = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(lstSearchFilters, this.GetExcludedFilters());
-            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntradaRomaneio), rootParameterIsHidden: true);
+            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntradaRomaneio), true);
             DbContextExtensions.GetEntityQueryExpression(newSearchFilters, ref strWhereGenerate, objectParameters);
             if (!(String.IsNullOrEmpty(jEntitySearch)))
             {                
@@ -154,7 +154,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             string strWhereGenerate = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(lstSearchFilters, this.GetExcludedFilters());
-            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(TbcFornecedor), rootParameterIsHidden: true);
+            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(TbcFornecedor), true);
             DbContextExtensions.GetEntityQueryExpression(newSearchFilters, ref strWhereGenerate, objectParameters);
             if (!(String.IsNullOrEmpty(jEntitySearch)))
             {                
@@ -211,7 +211,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             string strWhereGenerate = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(lstSearchFilters, this.GetExcludedFilters());
-            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntradaSemItemFiscal), rootParameterIsHidden: true);
+            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntradaSemItemFiscal), true);
             DbContextExtensions.GetEntityQueryExpression(newSearchFilters, ref strWhereGenerate, objectParameters);
             if (!(String.IsNullOrEmpty(jEntitySearch)))
             {                
@@ -263,7 +263,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             string strWhereGenerate = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(lstSearchFilters, this.GetExcludedFilters());
-            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntradaFinalidadeRepetida), rootParameterIsHidden: true);
+            List<EntitySearch> newSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntradaFinalidadeRepetida), true);
             DbContextExtensions.GetEntityQueryExpression(newSearchFilters, ref strWhereGenerate, objectParameters);
             if (!(String.IsNullOrEmpty(jEntitySearch)))
             {                
@@ -294,7 +294,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             EntitySearch.AdjustExcludedFilters(lstSearchFilters, this.GetExcludedFilters());
             // Field names are mapped against the virtual per-supplier type, but the query below
             // runs on the invoice table, so the mapped keys must be valid there.
-            var fieldReplacedSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalEntradaPorFornecedor), rootParameterIsHidden: true);
+            var fieldReplacedSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalEntradaPorFornecedor), true);
             DbContextExtensions.GetEntityQueryExpression(fieldReplacedSearchFilters, ref strWhereGenerate, newObjectParameters);
 
             if (String.IsNullOrEmpty(strWhereGenerate))
@@ -318,7 +318,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
             string strWhereGenerate = string.Empty;
             var newObjectParameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(lstSearchFilters, this.GetExcludedFilters());
-            var fieldReplacedSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntradaSemItemFiscal), rootParameterIsHidden: true);
+            var fieldReplacedSearchFilters = EntitySearch.ReplaceFieldToFilterDataKey(lstSearchFilters, typeof(LnfNotaFiscalItemEntradaSemItemFiscal), true);
             DbContextExtensions.GetEntityQueryExpression(fieldReplacedSearchFilters, ref strWhereGenerate, newObjectParameters);
 
             if (String.IsNullOrEmpty(strWhereGenerate))

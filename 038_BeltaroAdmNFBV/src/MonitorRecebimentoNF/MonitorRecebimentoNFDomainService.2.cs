@@ -197,7 +197,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
                 .Where(condition, parameters.ToArray())
                 .Select(entity => new LookUpEmissor
                 {
-                    CodigoPfj = entity.CODIGO_PFJ,
+                    CodigoPfjEmissor = entity.CODIGO_PFJ,
                     CnpjCpfEmissor = entity.CNPJ_CPF,
                     NomeFantasiaApelidoEmissor = entity.NOME_FANTASIA_APELIDO,
                     IdPfjEmissor = entity.ID_PFJ

@@ -37,7 +37,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 			// this instance.
 			if (!this.IsSecure && (base.AuthorizationContext == null || (!(base.ServiceContext != null && base.ServiceContext.Operation != null) || base.ServiceContext.Operation.Name != "GetLnfNotaFiscalItemEntradaRomaneioByEntitySearchNoAssociations")))
 			{
-				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalItemEntradaRomaneioQueryCustomAuthorizationAuto().Authorize(this);
+				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalItemEntradaRomaneioQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authResult != AuthorizationResult.Allowed)
 					throw new DomainException(authResult.ErrorMessage);
 				// Once this is set, every other query method on the same service instance skips
@@ -110,7 +110,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         {
 			if (!this.IsSecure && (base.AuthorizationContext == null || (!(base.ServiceContext != null && base.ServiceContext.Operation != null) || base.ServiceContext.Operation.Name != "GetTbcFornecedorByEntitySearchNoAssociations")))
 			{
-				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.TbcFornecedorQueryCustomAuthorizationAuto().Authorize(this);
+				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authResult != AuthorizationResult.Allowed)
 					throw new DomainException(authResult.ErrorMessage);
 				this.IsSecure = true;
@@ -195,7 +195,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         {
 			if (!this.IsSecure && (base.AuthorizationContext == null || (!(base.ServiceContext != null && base.ServiceContext.Operation != null) || base.ServiceContext.Operation.Name != "GetLnfNotaFiscalItemEntradaSemItemFiscalByEntitySearchNoAssociations")))
 			{
-				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalItemEntradaSemItemFiscalQueryCustomAuthorizationAuto().Authorize(this);
+				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalItemEntradaSemItemFiscalQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authResult != AuthorizationResult.Allowed)
 					throw new DomainException(authResult.ErrorMessage);
 				this.IsSecure = true;
@@ -252,7 +252,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         {
 			if (!this.IsSecure && (base.AuthorizationContext == null || (!(base.ServiceContext != null && base.ServiceContext.Operation != null) || base.ServiceContext.Operation.Name != "GetCfopNaoRelacionadoByEntitySearchNoAssociations")))
 			{
-				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.CfopNaoRelacionadoQueryCustomAuthorizationAuto().Authorize(this);
+				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.CfopNaoRelacionadoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authResult != AuthorizationResult.Allowed)
 					throw new DomainException(authResult.ErrorMessage);
 				this.IsSecure = true;
@@ -278,7 +278,7 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         {
 			if (!this.IsSecure && (base.AuthorizationContext == null || (!(base.ServiceContext != null && base.ServiceContext.Operation != null) || base.ServiceContext.Operation.Name != "GetLnfNotaFiscalItemEntradaFinalidadeRepetidaByEntitySearchNoAssociations")))
 			{
-				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalItemEntradaFinalidadeRepetidaQueryCustomAuthorizationAuto().Authorize(this);
+				AuthorizationResult authResult = new Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalItemEntradaFinalidadeRepetidaQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if (authResult != AuthorizationResult.Allowed)
 					throw new DomainException(authResult.ErrorMessage);
 				this.IsSecure = true;

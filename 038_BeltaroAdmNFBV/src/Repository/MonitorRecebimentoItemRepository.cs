@@ -26,7 +26,7 @@ namespace Beltaro.Adm.NF.BV.Repository
         {
             try
             {
-                itens.ForEach(p => DbContext.Entry(p).State = EntityState.Modified);
+                itens.ForEach(p => DbContext.Entry(p).State = System.Data.Entity.EntityState.Modified);
                 DbContext.SaveBaseChanges();
             }
             catch (Exception e)
@@ -45,7 +45,7 @@ namespace Beltaro.Adm.NF.BV.Repository
                 {
                     try
                     {
-                        notas.ForEach(p => DbContext.Entry(p).State = EntityState.Modified);
+                        notas.ForEach(p => DbContext.Entry(p).State = System.Data.Entity.EntityState.Modified);
                         DbContext.SaveBaseChanges();
                         t.Commit();
                     }
@@ -60,7 +60,7 @@ namespace Beltaro.Adm.NF.BV.Repository
                 throw new Exception("Erro no método AtualizaNotasFiscalEntrada: " + (e.InnerException?.ToString() ?? e.Message));
             }
         }
-        public List<LCF_CODIGO_FISCAL_OPERACAO> BuscaCFOPs(List<string> cfops)
+        public List<Beltaro.Administrativo.BM.LCF_CODIGO_FISCAL_OPERACAO> BuscaCFOPs(List<string> cfops)
         {
             try
             {
@@ -166,7 +166,7 @@ namespace Beltaro.Adm.NF.BV.Repository
         {
             try
             {
-                DbContext.Entry(nota).State = EntityState.Modified;
+                DbContext.Entry(nota).State = System.Data.Entity.EntityState.Modified;
                 DbContext.SaveChanges();
                 return string.Empty;
             }
