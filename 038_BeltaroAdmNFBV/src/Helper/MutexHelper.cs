@@ -8,7 +8,7 @@ namespace Beltaro.Adm.NF.BV.Helper
     /// Fornece utilitário para executar uma ação dentro de um Mutex nomeado.
     /// Retorna null em sucesso ou a mensagem informada quando a chave está em uso.
     /// </summary>
-    public static class MutexHelper
+    public static partial class MutexHelper
     {
         /// <summary>
         /// Executa <paramref name="acao"/> utilizando um Mutex com a chave informada.

@@ -22,9 +22,9 @@ using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Rules.Estoque;
 using Beltaro.Tools;
 using LX_STATUS_HUBFISCAL = Beltaro.Adm.Proxy.Domains.MIDe.LX_STATUS_HUBFISCAL;
-using LX_STATUS_NFE = Beltaro.Adm.NF.BV.Domains.LX_STATUS_NFE;
 using LX_STATUS_RECEBIMENTO = Beltaro.Adm.NF.BV.Domains.LX_STATUS_RECEBIMENTO;
-using LX_ORIGEM_NF = Beltaro.Adm.NF.BV.Domains.LX_ORIGEM_NF;
+using Xml = Beltaro.Business.Common.Xml;
+using Util = Beltaro.Administrativo.BM.Common.Util;
 
 namespace Beltaro.Adm.NF.BV.Processos
 {

@@ -11,7 +11,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.Adm.NF.BV.Repository
 {
-    public class NotaFiscalEntradaRepository : Repository, INotaFiscalEntradaRepository
+    public partial class NotaFiscalEntradaRepository : Repository, INotaFiscalEntradaRepository
     {
         public LNF_NOTA_FISCAL_ENTRADA ObterNotaFiscalEntradaEItensPorId(long idNfEntrada)
         {

@@ -24,6 +24,7 @@ using System.Data.Entity;
 using Beltaro.Documento.BM.Rules.Sequencial;
 using Newtonsoft.Json;
 using Beltaro.Adm.NF.BV.Helper;
+using Xml = Beltaro.Business.Common.Xml;
 
 namespace Beltaro.Adm.NF.BV.UseCase
 {
@@ -1122,7 +1123,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                                 {
                                     var regraNotaFiscal = new Administrativo.BM.Rules.NotaFiscal.RegraNotaFiscal(contexto);
 
-                                    var xmlNFe = regraNotaFiscal.GetLNF_NOTA_FISCAL_XML(DadosNota.ID_NOTA_FISCAL_ENTRADA);
+                                    var xmlNFe = regraNotaFiscal.GetLNF_NOTA_FISCAL_XML(DadosNota.ID_NOTA_FISCAL_ENTRADA, false);
 
                                     // The note is reloaded from its stored XML record when one
                                     // exists, so the status checks use the persisted entity.
@@ -1135,7 +1136,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                                     if (DadosNota.LX_STATUS_NFE == short.Parse(Domains.LX_STATUS_NFE.RecebimentoNFeEntrada.Value) &&
                                         DadosNota.LX_STATUS_RECEBIMENTO == short.Parse(Domains.LX_STATUS_RECEBIMENTO.Finalizado.Value))
                                     {
-                                        regraNotaFiscal.ResolveRateio(DadosNota);
+                                        regraNotaFiscal.ResolveRateio(DadosNota, null);
                                         Administrativo.BM.Rules.NotaFiscal.RegraNotaFiscal.GeraFinanceiroNotaEntrada(repositorioNF, DadosNota);
                                         repositorioNF.SaveChanges();
                                     }
@@ -1866,7 +1867,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                     // This assumes DATA_EMISSAO is set. A null throws and the error goes to the
                     // note log.
                     loteProcessamento.DATA_HORA_CRIACAO = (DateTime)nota.DATA_EMISSAO;
-                    loteProcessamento.COD_LOJA = (int)nota.TBC_FILIAL.CODIGO_FILIAL;
+                    loteProcessamento.COD_LOJA = nota.TBC_FILIAL.CODIGO_FILIAL;
                     loteProcessamento.CNPJ = nota.TBC_FILIAL.TBC_PFJ.CNPJ_CPF;
                     loteProcessamento.ID_ATENDIMENTO = null;
                     loteProcessamento.ATENDIMENTO_CANCELADO = null;

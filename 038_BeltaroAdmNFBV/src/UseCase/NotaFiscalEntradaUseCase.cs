@@ -20,10 +20,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
+using LJV_LOJA = Beltaro.Operacional.BM.LJV_LOJA;
+using EntityState = System.Data.Entity.EntityState;
 
 namespace Beltaro.Adm.NF.BV.UseCase
 {
-    public class NotaFiscalEntradaUseCase : INotaFiscalEntradaUseCase
+    public class NotaFiscalEntradaUseCase : INotaFiscalEntradaUseCase, Contracts.INotaFiscalEntradaUseCase
     {
         INotaFiscalEntradaRepository _INotaFiscalEntradaRepository;
         INotaFiscalItemEntradaRepository _INotaFiscalItemEntradaRepository;

@@ -14,14 +14,14 @@ namespace Beltaro.Adm.NF.BV.UseCase
     public class NotaFiscalVinculoUseCase : INotaFiscalVinculoUseCase
     {
         private INotaFiscalVinculoRepository _notaFiscalVinculoRepository;
-        private INotaFiscalEntradaUseCase _notaFiscalEntradaUseCase;
+        private Contracts.INotaFiscalEntradaUseCase _notaFiscalEntradaUseCase;
 
         /// <summary>
         /// Repositories are created lazily on first use; DisposeRepository clears the field so the
         /// next access builds a fresh one with a new context.
         /// </summary>
         public INotaFiscalVinculoRepository NotaFiscalVinculoRepository => _notaFiscalVinculoRepository ?? (_notaFiscalVinculoRepository = new NotaFiscalVinculoRepository());
-        public INotaFiscalEntradaUseCase NotaFiscalEntradaUseCase => _notaFiscalEntradaUseCase ?? (_notaFiscalEntradaUseCase = new NotaFiscalEntradaUseCase());
+        public Contracts.INotaFiscalEntradaUseCase NotaFiscalEntradaUseCase => _notaFiscalEntradaUseCase ?? (_notaFiscalEntradaUseCase = new NotaFiscalEntradaUseCase());
 
         public NotaFiscalVinculoResponse AdicionarNotaFiscalVinculo(LNF_NOTA_FISCAL_VINCULO notaFiscalVinculo)
         {
@@ -179,8 +179,8 @@ namespace Beltaro.Adm.NF.BV.UseCase
                 v.LNF_NOTA_FISCAL_SAIDA.LX_STATUS_NFE == Convert.ToInt16(Domains.LX_STATUS_NFE.Autorizado.Value))
                 .ToList();
 
-            var possuiVinculoNfDevolucao = listaVinculosNfEntradaSimbolica.Any(v => v.LX_TIPO_VINCULO_NF == (int)EnumGeral.TipoVinculoNFEnum.NFDevolucaoLoja);
-            var possuiVinculoNfTransfencia = listaVinculosNfEntradaSimbolica.Any(v => v.LX_TIPO_VINCULO_NF == (int)EnumGeral.TipoVinculoNFEnum.NFTransferenciaMercadoriaLoja);
+            var possuiVinculoNfDevolucao = listaVinculosNfEntradaSimbolica.Any(v => v.LX_TIPO_VINCULO_NF == (int)EnumGeral.TipoVinculoNFEnum.DevolucaoSimbolicaSaida);
+            var possuiVinculoNfTransfencia = listaVinculosNfEntradaSimbolica.Any(v => v.LX_TIPO_VINCULO_NF == (int)EnumGeral.TipoVinculoNFEnum.TransferenciaSimbolicaSaida);
 
             // Order matters: the return is checked before the transfer, so with neither present
             // the result is PendenteDevolucaoSimbolica, and PendenteTransferenciaSimbolica means
