@@ -37,7 +37,7 @@ using Beltaro.Administrativo.BM;
 
                 // Only searches addressed to this entity are applied. Searches for other entities
                 // in the same list are skipped here.
-                foreach (EntitySearch entitySearch in entitySearchList.Where(e => e.EntityName == nameof(MexEntitiesContext.StkRomaneioNotasRelacionadas)))
+                foreach (EntitySearch entitySearch in entitySearchList.Where(e => e.EntityName == nameof(StkRomaneioNotasRelacionadas)))
                 {
                   // A criterion can name the field in one of two forms: the entity property name,
                   // or the full mapped path string. Both forms lead to the same filter on
@@ -316,7 +316,7 @@ using Beltaro.Administrativo.BM;
                 object oValue;
 
                 // Only searches addressed to the return invoice entity are applied.
-                foreach (EntitySearch entitySearch in entitySearchList.Where(e => e.EntityName == nameof(MexEntitiesContext.StkRomaneioNotasRetornoDevolucao)))
+                foreach (EntitySearch entitySearch in entitySearchList.Where(e => e.EntityName == nameof(StkRomaneioNotasRetornoDevolucao)))
                 {
                   // The mapped path here goes through STK_ROMANEIO_ITEM, not through the related
                   // item path used for related invoices. A criterion built with the other entity's

@@ -18,7 +18,6 @@ using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Adm.NF.BV;
-using Assembler = Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.Assembler;
 using System.Reflection;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida

@@ -15,85 +15,8 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 	// IsUpdatable = false. Edits made here are therefore not persisted through this view. The
 	// composition hierarchy and entity relations in the attribute string have to match the EDM
 	// names exactly, because they are resolved by name.
-	[Serializable]
-	[FunctionalPoint(@"ClassDescription[ ];DisplayName[Romaneio];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[StkRomaneio,StkRomaneio.StkRomaneioItem,StkRomaneioItem.StkRomaneioItemRelacao,StkRomaneio.StkRomaneioNotasRelacionadas,StkRomaneio.StkRomaneioNotasRetornoDevolucao,StkRomaneio.StkRomaneioItemCriticas,StkRomaneio.StkRomaneioLog,StkRomaneio.StkRomaneioNfPagamento];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[STK_ROMANEIO];EntityRelations[STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#PRD_TABELA_PRECO_GRUPO(PRD_TABELA_PRECO_GRUPO)#TAB_PRECO_CUSTO(PRD_TABELA_PRECO)#TAB_PRECO_BASE(PRD_TABELA_PRECO)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#LJV_LOJA(LJV_LOJA)#TBC_REGIAO_COMERCIAL(TBC_REGIAO_COMERCIAL)#REGIAO_SUPERIOR(TBC_REGIAO_COMERCIAL)#LJV_CANAL_VENDA(LJV_CANAL_VENDA)#STK_DEPOSITO(STK_DEPOSITO)#AGRUPAMENTO_SORTIMENTO(LJV_LOJA_AGRUPAMENTO)#AGRUPAMENTO_COMERCIAL(LJV_LOJA_AGRUPAMENTO)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_ENTRADA(STK_ROMANEIO)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)#TBC_TRANSPORTADORA(TBC_TRANSPORTADORA)#CRM_PFJ(CRM_PFJ)#CRM_ESCOLARIDADE(CRM_ESCOLARIDADE)#CRM_PROFISSAO(CRM_PROFISSAO)#CRM_FAIXA_RENDA(CRM_FAIXA_RENDA)#CRM_TIPO_CLIENTE(CRM_TIPO_CLIENTE)#CRM_SUBTIPO_CLIENTE(CRM_SUBTIPO_CLIENTE)#CRM_CLASSIFICACAO_CLIENTE(CRM_CLASSIFICACAO_CLIENTE)#CRM_SEGMENTO_CLIENTE(CRM_SEGMENTO_CLIENTE)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#STK_ROMANEIO_SAIDA(STK_ROMANEIO)];EdmParentEntityName[];IsIQueryable[true]")]
-		[DataContract(IsReference = false, Name = "StkRomaneio")]
-		[Export(typeof(object))]
-		[ExportMetadata("ImplementationName", "Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio")]
-		[BeltaroPublicationView(PrimaryKeys = "STK_ROMANEIO.ID_STK_ROMANEIO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
-		public class StkRomaneio: Beltaro.Data.Entity
+		public partial class StkRomaneio: Beltaro.Data.Entity
 		{
-			// This is the backing store for Destinatario_Cep and should be written only through
-			// the property setter, so that validation and change notifications are not bypassed.
-			// It starts as null, which the metadata allows through IsNull[true].
-			private string _Destinatario_Cep;
-			
-			public string Bairro { get; set; }
-
-			public string Cep { get; set; }
-
-			public string CodigoPfj { get; set; }
-
-			public string Complemento { get; set; }
-
-			public string Ddd { get; set; }
-
-			public string Destinatario_Bairro { get; set; }
-
-			public string Destinatario_CNPJ { get; set; }
-
-			public string Destinatario_Complemento { get; set; }
-
-			public string Destinatario_DddFixo { get; set; }
-
-			public string Destinatario_Email { get; set; }
-
-			public string Destinatario_FoneFixo { get; set; }
-
-			// This id travels with the postal code text. The lookup sets it from the chosen row,
-			// so clearing only the text can leave a stale id behind.
-			public Nullable<Int32> Destinatario_IdCep { get; set; }
-
-			public Nullable<Int16> Destinatario_IdIndicadorFiscalPfj { get; set; }
-
-			public Nullable<Int32> Destinatario_IdMunicipio { get; set; }
-			
-			public Nullable<Int16> Destinatario_IdPais { get; set; }
-			
-			public Nullable<Int16> Destinatario_IdRegimeTributario { get; set; }
-			
-			public Nullable<Int16> Destinatario_IdUf { get; set; }
-			
-			public string Destinatario_InscrEstadual { get; set; }
-			
-			public string Destinatario_InscrMunicipal { get; set; }
-			
-			public string Destinatario_Logradouro { get; set; }
-			
-			public string Destinatario_Municipio { get; set; }
-			
-			public string Destinatario_NomeFantasiaApelido { get; set; }
-			
-			public string Destinatario_Numero { get; set; }
-
-			public string Destinatario_RazaoSocialNomeCompleto { get; set; }
-			
-			public string Destinatario_UF { get; set; }
-			
-			// This identifies the recipient party. The lookup maps it, together with the
-			// identifier fields, from the selected row.
-			public Nullable<Int32> IdPfj { get; set; }
-			
-			// This is nullable, so "not known" has to be handled separately from false.
-			public Nullable<Boolean> IndicaFilial { get; set; }
-			
-			public string Logradouro { get; set; }
-			
-			public string Numero { get; set; }
-			
-			// The lookup display columns name Destinatario_Pais, but the member that gets mapped
-			// is this Pais property. Keep the two names consistent if either one is renamed.
-			public string Pais { get; set; }
 			
 			// The value is read from the registered party's postal code, or from the customer
 			// record's postal code when that one is null. The same null-coalescing rule appears in

@@ -12,48 +12,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida {
 
     // The view is published read-only and keyed by ID_STK_ROMANEIO, which is the key every detail
     // filter in FillDetails matches on.
-    [Serializable]
-    [BeltaroPublicationView(PrimaryKeys = "STK_ROMANEIO.ID_STK_ROMANEIO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
-    [FunctionalPoint("ClassDescription[ ];" +
-"DisplayName[Romaneio];" +
-"SizeGridConfigurations[];" +
-"ReplicationKey[];" +
-"CompositionHierarchy[StkRomaneio,StkRomaneio.StkRomaneioItem,StkRomaneioItem.StkRomaneioItemRelacao,StkRomaneio.StkRomaneioNotasRelacionadas,StkRomaneio.StkRomaneioNotasRetornoDevolucao,StkRomaneio.StkRomaneioItemCriticas,StkRomaneio.StkRomaneioLog,StkRomaneio.StkRomaneioNfPagamento];" +
-"IsOlap[false];" +
-"OlapCatalogName[];" +
-"CubeName[];" +
-"IsAggregationView[false];" +
-"ForceAggregationPaging[false];" +
-"HasLocalResultEntityAdapters[false];" +
-"TemporaryKeyName[];" +
-"ReadOnly[false];" +
-"SubQueryInfo[];" +
-"EdmEntityName[STK_ROMANEIO];" +
-"EntityRelations[STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#PRD_TABELA_PRECO_GRUPO(PRD_TABELA_PRECO_GRUPO)#TAB_PRECO_CUSTO(PRD_TABELA_PRECO)#TAB_PRECO_BASE(PRD_TABELA_PRECO)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#LJV_LOJA(LJV_LOJA)#TBC_REGIAO_COMERCIAL(TBC_REGIAO_COMERCIAL)#REGIAO_SUPERIOR(TBC_REGIAO_COMERCIAL)#LJV_CANAL_VENDA(LJV_CANAL_VENDA)#STK_DEPOSITO(STK_DEPOSITO)#AGRUPAMENTO_SORTIMENTO(LJV_LOJA_AGRUPAMENTO)#AGRUPAMENTO_COMERCIAL(LJV_LOJA_AGRUPAMENTO)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_ENTRADA(STK_ROMANEIO)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)#TBC_TRANSPORTADORA(TBC_TRANSPORTADORA)#CRM_PFJ(CRM_PFJ)#CRM_ESCOLARIDADE(CRM_ESCOLARIDADE)#CRM_PROFISSAO(CRM_PROFISSAO)#CRM_FAIXA_RENDA(CRM_FAIXA_RENDA)#CRM_TIPO_CLIENTE(CRM_TIPO_CLIENTE)#CRM_SUBTIPO_CLIENTE(CRM_SUBTIPO_CLIENTE)#CRM_CLASSIFICACAO_CLIENTE(CRM_CLASSIFICACAO_CLIENTE)#CRM_SEGMENTO_CLIENTE(CRM_SEGMENTO_CLIENTE)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#STK_ROMANEIO_SAIDA(STK_ROMANEIO)];" +
-"EdmParentEntityName[];" +
-"IsIQueryable[true]")]
-    [DataContract(IsReference=false,Name="StkRomaneio")]
-    [Export(typeof(object))]
-    [ExportMetadata("ImplementationName", "Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio")]
-    public class StkRomaneio : Entity {
-        /// <summary>
-        /// Propriedade usada no mapeamento da coluna: ID_STK_ROMANEIO
-        /// </summary>
-        public Int64 IdStkRomaneio { get; set; }
-
-        // Items of this record, loaded by FillDetails when null or empty; each item carries its
-        // own detail lists.
-        public System.Collections.Generic.IEnumerable<StkRomaneioItem> StkRomaneioItemList { get; set; }
-
-        public System.Collections.Generic.IEnumerable<StkRomaneioItemCriticas> StkRomaneioItemCriticasList { get; set; }
-
-        public System.Collections.Generic.IEnumerable<StkRomaneioLog> StkRomaneioLogList { get; set; }
-
-        public System.Collections.Generic.IEnumerable<StkRomaneioNfPagamento> StkRomaneioNfPagamentoList { get; set; }
-
-        public System.Collections.Generic.IEnumerable<StkRomaneioNotasRelacionadas> StkRomaneioNotasRelacionadasList { get; set; }
-
-        public System.Collections.Generic.IEnumerable<StkRomaneioNotasRetornoDevolucao> StkRomaneioNotasRetornoDevolucaoList { get; set; }
+    public partial class StkRomaneio : Entity {
 
         #region FillDetails
         // Loads the detail lists of this dispatch record, each filtered by IdStkRomaneio, and

@@ -15,56 +15,8 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     // The composition hierarchy and entity relations in the attribute text name child views and
     // tables by their exact names. The DataContract name "StkRomaneio" and the export name must
     // match what consumers resolve, so renaming the class alone does not rename the contract.
-    [Serializable]
-    [BeltaroPublicationView(PrimaryKeys = "STK_ROMANEIO.ID_STK_ROMANEIO", IsUpdatable = false, EdmName = "Beltaro.Operacional.BM.BeltaroOperacional")]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[Romaneio];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[StkRomaneio,StkRomaneio.StkRomaneioItem,StkRomaneioItem.StkRomaneioItemRelacao,StkRomaneio.StkRomaneioNotasRelacionadas,StkRomaneio.StkRomaneioNotasRetornoDevolucao,StkRomaneio.StkRomaneioItemCriticas,StkRomaneio.StkRomaneioLog,StkRomaneio.StkRomaneioNfPagamento];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[STK_ROMANEIO];EntityRelations[STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#PRD_TABELA_PRECO_GRUPO(PRD_TABELA_PRECO_GRUPO)#TAB_PRECO_CUSTO(PRD_TABELA_PRECO)#TAB_PRECO_BASE(PRD_TABELA_PRECO)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#LJV_LOJA(LJV_LOJA)#TBC_REGIAO_COMERCIAL(TBC_REGIAO_COMERCIAL)#REGIAO_SUPERIOR(TBC_REGIAO_COMERCIAL)#LJV_CANAL_VENDA(LJV_CANAL_VENDA)#STK_DEPOSITO(STK_DEPOSITO)#AGRUPAMENTO_SORTIMENTO(LJV_LOJA_AGRUPAMENTO)#AGRUPAMENTO_COMERCIAL(LJV_LOJA_AGRUPAMENTO)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_ENTRADA(STK_ROMANEIO)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)#TBC_TRANSPORTADORA(TBC_TRANSPORTADORA)#CRM_PFJ(CRM_PFJ)#CRM_ESCOLARIDADE(CRM_ESCOLARIDADE)#CRM_PROFISSAO(CRM_PROFISSAO)#CRM_FAIXA_RENDA(CRM_FAIXA_RENDA)#CRM_TIPO_CLIENTE(CRM_TIPO_CLIENTE)#CRM_SUBTIPO_CLIENTE(CRM_SUBTIPO_CLIENTE)#CRM_CLASSIFICACAO_CLIENTE(CRM_CLASSIFICACAO_CLIENTE)#CRM_SEGMENTO_CLIENTE(CRM_SEGMENTO_CLIENTE)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#STK_ROMANEIO_SAIDA(STK_ROMANEIO)];EdmParentEntityName[];IsIQueryable[true]")]
-    [DataContract(IsReference = false, Name = "StkRomaneio")]
-    [Export(typeof(object))]
-    [ExportMetadata("ImplementationName", @"Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio")]
-    public class StkRomaneio :      Beltaro.Data.Entity
+    public partial class StkRomaneio :      Beltaro.Data.Entity
     {
-        #region Validation
-        // Backing field for Destinatario_IdPais. Write it only through the property, so validation
-        // and notifications are not skipped. Null means no country code is set.
-        private short? _Destinatario_IdPais;
-        
-        #endregion
-
-        public string Bairro { get; set; }
-        
-        public string Cep { get; set; }
-        
-        public string CodigoPfj { get; set; }
-        
-        public string Complemento { get; set; }
-        
-        public string Ddd { get; set; }
-        
-        public string Destinatario_Bairro { get; set; }
-        
-        public string Destinatario_Cep { get; set; }
-        
-        public string Destinatario_CNPJ { get; set; }
-        
-        public string Destinatario_Complemento { get; set; }
-        
-        public string Destinatario_DddFixo { get; set; }
-        
-        public string Destinatario_Email { get; set; }
-        
-        public string Destinatario_FoneFixo { get; set; }
-        
-        // Filled by the country lookup together with the other recipient ids. It has no change
-        // notice of its own.
-        public int? Destinatario_IdCep { get; set; }
-        
-        // Filled by the country lookup together with the other recipient ids. It has no change
-        // notice of its own.
-        public short? Destinatario_IdIndicadorFiscalPfj { get; set; }
-        
-        // Filled by the country lookup together with the other recipient ids. It has no change
-        // notice of its own.
-        public int? Destinatario_IdMunicipio { get; set; }
         // This is the only property in the view whose setter validates and raises change notices.
         // The automatic properties around it change silently. Per its publication key, the value
         // is the country id from the TBC_PFJ party's GEO_PAIS. When that is null, it falls back to
@@ -111,43 +63,5 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                 }
             }
         }
-        
-        // Filled by the country lookup together with the other recipient ids. It has no change
-        // notice of its own.
-        public short? Destinatario_IdRegimeTributario { get; set; }
-        
-        // Filled by the country lookup together with the other recipient ids. It has no change
-        // notice of its own.
-        public short? Destinatario_IdUf { get; set; }
-        
-        public string Destinatario_InscrEstadual { get; set; }
-        
-        public string Destinatario_InscrMunicipal { get; set; }
-        
-        public string Destinatario_Logradouro { get; set; }
-        
-        public string Destinatario_Municipio { get; set; }
-        
-        public string Destinatario_NomeFantasiaApelido { get; set; }
-        
-        public string Destinatario_Numero { get; set; }
-        
-        public string Destinatario_RazaoSocialNomeCompleto { get; set; }
-        
-        public string Destinatario_UF { get; set; }
-        
-        // Id of the registered party behind the recipient. It is filled from the lookup row, not
-        // derived here.
-        public int? IdPfj { get; set; }
-        
-        // Nullable, so "not stated" is kept apart from false.
-        public bool? IndicaFilial { get; set; }
-        
-        public string Logradouro { get; set; }
-        
-        public string Numero { get; set; }
-        
-        // Country name shown beside the code. Setting Destinatario_IdPais does not update it here.
-        public string Pais { get; set; }
     }
 }

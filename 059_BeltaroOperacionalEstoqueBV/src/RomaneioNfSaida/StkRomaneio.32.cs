@@ -7,108 +7,11 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    
-    
+
     /// <summary>
     ///<para>Romaneio</para>    ///</summary>
-    [Serializable()]
-    [BeltaroPublicationView(PrimaryKeys="STK_ROMANEIO.ID_STK_ROMANEIO", IsUpdatable=false, EdmName="Beltaro.Operacional.BM.BeltaroOperacional")]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[Romaneio];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[StkRomaneio,StkRomaneio.StkRomaneioItem,StkRomaneioItem.StkRomaneioItemRelacao,StkRomaneio.StkRomaneioNotasRelacionadas,StkRomaneio.StkRomaneioNotasRetornoDevolucao,StkRomaneio.StkRomaneioItemCriticas,StkRomaneio.StkRomaneioLog,StkRomaneio.StkRomaneioNfPagamento];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[STK_ROMANEIO];EntityRelations[STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#PRD_TABELA_PRECO_GRUPO(PRD_TABELA_PRECO_GRUPO)#TAB_PRECO_CUSTO(PRD_TABELA_PRECO)#TAB_PRECO_BASE(PRD_TABELA_PRECO)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#LJV_LOJA(LJV_LOJA)#TBC_REGIAO_COMERCIAL(TBC_REGIAO_COMERCIAL)#REGIAO_SUPERIOR(TBC_REGIAO_COMERCIAL)#LJV_CANAL_VENDA(LJV_CANAL_VENDA)#STK_DEPOSITO(STK_DEPOSITO)#AGRUPAMENTO_SORTIMENTO(LJV_LOJA_AGRUPAMENTO)#AGRUPAMENTO_COMERCIAL(LJV_LOJA_AGRUPAMENTO)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_ENTRADA(STK_ROMANEIO)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)#TBC_TRANSPORTADORA(TBC_TRANSPORTADORA)#CRM_PFJ(CRM_PFJ)#CRM_ESCOLARIDADE(CRM_ESCOLARIDADE)#CRM_PROFISSAO(CRM_PROFISSAO)#CRM_FAIXA_RENDA(CRM_FAIXA_RENDA)#CRM_TIPO_CLIENTE(CRM_TIPO_CLIENTE)#CRM_SUBTIPO_CLIENTE(CRM_SUBTIPO_CLIENTE)#CRM_CLASSIFICACAO_CLIENTE(CRM_CLASSIFICACAO_CLIENTE)#CRM_SEGMENTO_CLIENTE(CRM_SEGMENTO_CLIENTE)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#STK_ROMANEIO_SAIDA(STK_ROMANEIO)];EdmParentEntityName[];IsIQueryable[true]")]
-    [DataContract(IsReference=false, Name="StkRomaneio")]
-    [System.ComponentModel.Composition.Export(typeof(object))]
-    [System.ComponentModel.Composition.ExportMetadata("ImplementationName", "Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio")]
-    public class StkRomaneio : Beltaro.Data.Entity
+    public partial class StkRomaneio : Beltaro.Data.Entity
     {
-        
-        // Backing field for Emissor_CNPJ; changed only through the property setter so validation
-        // and change notifications are never skipped.
-        private string _Emissor_CNPJ;
-        
-        // Backing field for EspecieVolumes; writes go through the property so the 60-character
-        // length rule is checked.
-        private string _EspecieVolumes;
-        
-        // Nullable backing field; null means no document series has been chosen.
-        private System.Nullable<int> _ExIdMvdDocumentoSerieFilial;
-        
-        // Nullable backing field for the linked inbound invoice id; null means no link.
-        private System.Nullable<long> _ExIdNotaFiscalEntrada;
-        
-        // Nullable backing field for the linked outbound invoice id; null means no link.
-        private System.Nullable<long> _ExIdNotaFiscalSaida;
-        
-        // The lookup-filled properties from here down to Telefone are plain auto-properties:
-        // assigning them runs no validation and raises no change notification, unlike the
-        // attributed properties below.
-        public string Bairro { get; set; }
-        
-        
-        public string Cep { get; set; }
-        
-        
-        public string Cidade { get; set; }
-        
-        
-        public string CodDeposito { get; set; }
-        
-        
-        public string CodigoFilial { get; set; }
-        
-        
-        public string CodLoja { get; set; }
-        
-        
-        public string Complemento { get; set; }
-        
-        
-        public string Ddd { get; set; }
-        
-        
-        public string DescDeposito { get; set; }
-        
-        
-        public string DescGrupoEconomico { get; set; }
-        
-        
-        public string DescLoja { get; set; }
-        
-        
-        public string DescPais { get; set; }
-        
-        
-        public string DescUf { get; set; }
-        
-        
-        public System.Nullable<int> IdBandeiraRede { get; set; }
-        
-        
-        // IdFilialPfj and IdGpecon are non-nullable, so they hold 0 until something assigns them,
-        // whereas IdLoja, IdStkDeposito and the other ids below are nullable and start as null.
-        public int IdFilialPfj { get; set; }
-        
-        
-        public int IdGpecon { get; set; }
-        
-        
-        public System.Nullable<int> IdLjvCanalVenda { get; set; }
-        
-        
-        public System.Nullable<int> IdLoja { get; set; }
-        
-        
-        public System.Nullable<int> IdStkDeposito { get; set; }
-        
-        
-        public string Logradouro { get; set; }
-        
-        
-        public string NomeFilial { get; set; }
-        
-        
-        public string Numero { get; set; }
-        
-        
-        public string Telefone { get; set; }
         
         // The lookup declared here copies the address and branch columns (Bairro, Cep, Logradouro,
         // Cidade, DescUf, DescPais and others) back into this entity from the row picked, so

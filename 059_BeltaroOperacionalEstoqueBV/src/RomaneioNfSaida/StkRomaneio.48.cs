@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
             {
                 // The number is taken only on insert, so updates keep the manifest's original
                 // number.
-                this.NumeroRomaneio = NumeroSequencial.Get(IdGpecon: this.IdGpecon, IdDocumentoTipo: this.IdDocumentoTipo, IdFilialPfj: this.IdFilialPfj);
+                this.NumeroRomaneio = NumeroSequencial.Get(idGpecon: this.IdGpecon, idDocumentoTipo: this.IdDocumentoTipo, IdFilialPfj: this.IdFilialPfj);
             }
 
             if (changeOperation == ChangeOperation.Delete)

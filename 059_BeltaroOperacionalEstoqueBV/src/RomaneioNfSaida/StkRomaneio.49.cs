@@ -262,10 +262,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                             Motivo = String.Empty
                         }).ToList();
 
-                        // Only this path also adds the issues to StkRomaneioItemCriticas and fills
-                        // the SKU id and an empty reason.
-                        List.ForEach(f => StkRomaneioItemCriticas.Add(f));
-
                         StkRomaneioItemCriticasList = List;
                     }
                     else

@@ -11,81 +11,11 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 	using Beltaro.Tools;
 	using Beltaro.Data;
 
-
 	/// <summary>
 	/// Classe referente à entidade STK_ROMANEIO
 	/// </summary>
-	[Serializable]
-	[FunctionalPoint(@"ClassDescription[ ];DisplayName[Romaneio];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[StkRomaneio,StkRomaneio.StkRomaneioItem,StkRomaneioItem.StkRomaneioItemRelacao,StkRomaneio.StkRomaneioNotasRelacionadas,StkRomaneio.StkRomaneioNotasRetornoDevolucao,StkRomaneio.StkRomaneioItemCriticas,StkRomaneio.StkRomaneioLog,StkRomaneio.StkRomaneioNfPagamento];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[STK_ROMANEIO];EntityRelations[STK_ROMANEIO1(STK_ROMANEIO)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#TBC_PFJ(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#TBC_FILIAL1(TBC_FILIAL)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#PRD_TABELA_PRECO(PRD_TABELA_PRECO)#PRD_TABELA_PRECO_GRUPO(PRD_TABELA_PRECO_GRUPO)#TAB_PRECO_CUSTO(PRD_TABELA_PRECO)#TAB_PRECO_BASE(PRD_TABELA_PRECO)#TBC_BANDEIRA_REDE(TBC_BANDEIRA_REDE)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#LJV_LOJA(LJV_LOJA)#TBC_REGIAO_COMERCIAL(TBC_REGIAO_COMERCIAL)#REGIAO_SUPERIOR(TBC_REGIAO_COMERCIAL)#LJV_CANAL_VENDA(LJV_CANAL_VENDA)#STK_DEPOSITO(STK_DEPOSITO)#AGRUPAMENTO_SORTIMENTO(LJV_LOJA_AGRUPAMENTO)#AGRUPAMENTO_COMERCIAL(LJV_LOJA_AGRUPAMENTO)#LJV_LOJA1(LJV_LOJA)#STK_ROMANEIO_AJUSTE_LISTA(STK_ROMANEIO_AJUSTE)#STK_ROMANEIO_ENTRADA(STK_ROMANEIO)#STK_ROMANEIO_NF_LISTA(STK_ROMANEIO_NF)#TBC_TRANSPORTADORA(TBC_TRANSPORTADORA)#CRM_PFJ(CRM_PFJ)#CRM_ESCOLARIDADE(CRM_ESCOLARIDADE)#CRM_PROFISSAO(CRM_PROFISSAO)#CRM_FAIXA_RENDA(CRM_FAIXA_RENDA)#CRM_TIPO_CLIENTE(CRM_TIPO_CLIENTE)#CRM_SUBTIPO_CLIENTE(CRM_SUBTIPO_CLIENTE)#CRM_CLASSIFICACAO_CLIENTE(CRM_CLASSIFICACAO_CLIENTE)#CRM_SEGMENTO_CLIENTE(CRM_SEGMENTO_CLIENTE)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#STK_ROMANEIO_SAIDA(STK_ROMANEIO)];EdmParentEntityName[];IsIQueryable[true]")]
-	[DataContractAttribute(IsReference=false, Name = @"StkRomaneio")]
-	[BeltaroPublicationView(PrimaryKeys = @"STK_ROMANEIO.ID_STK_ROMANEIO", IsUpdatable=false, EdmName = @"Beltaro.Operacional.BM.BeltaroOperacional"),
-    Export(typeof(object)), ExportMetadata("ImplementationName", "Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio")]
 	public partial class StkRomaneio : Beltaro.Data.Entity
 	{
-
-        // These are the backing fields for the five properties that validate and raise change
-        // notifications. The two non-nullable dates hold DateTime.MinValue until assigned. The
-        // DefaultValue[DateTime.Now] in their metadata is not applied anywhere in this class.
-        private String _Complemento;
-        private Nullable<DateTime> _DataEmissaoNF;
-        private Nullable<DateTime> _DataPrevEntrega;
-        private DateTime _DataRomaneio;
-        private DateTime _DataStkMov;
-
-
-        /// <summary>
-        /// Endereço
-        /// </summary>
-        public string Bairro
-        {
-            // This is a plain auto-property with no validation and no change notification. It has
-            // no DataMember attribute, so DataContractSerializer leaves it out of the data
-            // contract declared on this class. The lookup metadata on Complemento lists this
-            // property and the other address fields as targets filled from the store selection.
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Endereço
-        /// </summary>
-        public string Cep
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Endereço
-        /// </summary>
-        public string Cidade
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Código do depósito
-        /// </summary>
-        public string CodDeposito
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Auxiliar - Código da filial para exibição
-        /// </summary>
-        public string CodigoFilial
-        {
-            get;
-            set;
-        }
-
 
         /// <summary>
         /// Código da Loja
@@ -96,47 +26,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
             set;
         }
 
-
-        /// <summary>
-        /// Endereço
-        /// </summary>
-        public string Ddd
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Descrição do Deposito
-        /// </summary>
-        public string DescDeposito
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Auxiliar - Descrição O grupo econômico para exibição
-        /// </summary>
-        public string DescGrupoEconomico
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Descrição da Loja
-        /// </summary>
-        public string DescLoja
-        {
-            get;
-            set;
-        }
-
-
         /// <summary>
         /// Endereço
         /// </summary>
@@ -146,94 +35,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
             set;
         }
 
-
         /// <summary>
         /// Endereço
         /// </summary>
         public string DescUf
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Endereço
-        /// </summary>
-        public string Emissor_CNPJ
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Chave estrangeira para a tabela TBC_BANDEIRA_REDE, representa o id único da entidade TBC_BANDEIRA_REDE. Bandeira da Rede.
-        /// </summary>
-        public Nullable<Int32> IdBandeiraRede
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Chave estrangeira para a tabela TBC_FILIAL, representa o id único da entidade TBC_FILIAL. Filial da transação.
-        /// </summary>
-        public Int32 IdFilialPfj
-        {
-            // The type is non-nullable, so 0 is both the default and the value seen when no branch
-            // has been set. Unlike the nullable ids, it cannot express an absent branch.
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Chave estrangeira para a tabela TBC_GRUPO_ECONOMICO, representa o id único da entidade TBC_GRUPO_ECONOMICO. O Grupo Econômico.
-        /// </summary>
-        public Int32 IdGpecon
-        {
-            // The type is non-nullable, so 0 stands for both "not set" and a real id of 0.
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Chave estrangeira para a tabela LJV_CANAL_VENDA, representa o id único da entidade LJV_CANAL_VENDA. Id de relacionamento com Canal Venda.
-        /// </summary>
-        public Nullable<Int32> IdLjvCanalVenda
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Identificador da Loja.
-        /// </summary>
-        public Nullable<Int32> IdLoja
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Chave estrangeira para a tabela STK_DEPOSITO, representa o id único da entidade STK_DEPOSITO.
-        /// </summary>
-        public Nullable<Int32> IdStkDeposito
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Endereço
-        /// </summary>
-        public string Logradouro
         {
             get;
             set;
@@ -244,7 +49,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// </summary>
         public Nullable<Int64> NfNumero { get; set; }
 
-
         /// <summary>
         /// Auxiliar - Nome da filial para exibição
         /// </summary>
@@ -253,26 +57,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
             get;
             set;
         }
-        
-        /// <summary>
-        /// Endereço
-        /// </summary>
-        public string Numero
-        {
-            get;
-            set;
-        }
-
-
-        /// <summary>
-        /// Endereço
-        /// </summary>
-        public string Telefone
-        {
-            get;
-            set;
-        }
-
 
         /// <summary>
         /// Adicional ao endereço, ex:025, 026, etc.
@@ -308,7 +92,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 			}
 		}
 
-
         /// <summary>
         /// Data de Emissão da NF.
         /// </summary>
@@ -342,7 +125,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 			}
 		}
 
-
         /// <summary>
         /// Data de previsão de entrega.
         /// </summary>
@@ -375,7 +157,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 			}
 		}
 
-
         /// <summary>
         /// Data do documento.
         /// </summary>
@@ -407,7 +188,6 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 				}
 			}
 		}
-
 
         /// <summary>
         /// Data da Movimentação do Estoque.

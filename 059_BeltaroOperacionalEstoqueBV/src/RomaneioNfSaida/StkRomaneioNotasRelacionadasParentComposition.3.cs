@@ -12,7 +12,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Data.Common;
 using System.Xml;
-using Database = Beltaro.Data.Database;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida

@@ -210,11 +210,5 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 				}
 			}
 		}
-		/// <summary>
-		/// This is the backing store for Transportadora_IdCep. Writing it directly skips validation
-		/// and both change notifications, so assign the property instead wherever those must
-		/// happen.
-		/// </summary>
-		private int? _Transportadora_IdCep;
 	}
 }
