@@ -329,11 +329,7 @@ namespace Beltaro.Adm.NF.BV.GeracaoNotaSimbolicaDevolucao
         /// </summary>
         private IQueryable<NotaFiscalDevolucaoPedido> QueryNotaFiscalDevolucaoPedido(string operation, string serializedEntitySearch)
         {
-            Authorize(operation);
-            var filtro = Filtro(serializedEntitySearch);
-            long? idNotaEntrada = Valor<long>(filtro, "IdNotaEntrada");
-            var notas = idNotaEntrada.HasValue ? this.NotaFiscalEntradaUseCase.RetornaNotasDevolucao(idNotaEntrada.Value) : null;
-            return (notas ?? new List<NotaFiscalDevolucaoPedido>()).AsQueryable();
+            return QueryPorNotaEntrada(operation, serializedEntitySearch, this.NotaFiscalEntradaUseCase.RetornaNotasDevolucao);
         }
 
         [Ignore]
@@ -379,11 +375,16 @@ namespace Beltaro.Adm.NF.BV.GeracaoNotaSimbolicaDevolucao
         /// </summary>
         private IQueryable<NotasFiscais> QueryNotasFiscais(string operation, string serializedEntitySearch)
         {
+            return QueryPorNotaEntrada(operation, serializedEntitySearch, this.NotaFiscalEntradaUseCase.RetornaNotasDevolucaoNfSaida);
+        }
+
+        /// <summary>The rows that read gives for the return invoice the search names by IdNotaEntrada; none without that condition.</summary>
+        private IQueryable<T> QueryPorNotaEntrada<T>(string operation, string serializedEntitySearch, Func<long, List<T>> read)
+        {
             Authorize(operation);
-            var filtro = Filtro(serializedEntitySearch);
-            long? idNotaEntrada = Valor<long>(filtro, "IdNotaEntrada");
-            var notas = idNotaEntrada.HasValue ? this.NotaFiscalEntradaUseCase.RetornaNotasDevolucaoNfSaida(idNotaEntrada.Value) : null;
-            return (notas ?? new List<NotasFiscais>()).AsQueryable();
+            long? idNotaEntrada = Valor<long>(Filtro(serializedEntitySearch), "IdNotaEntrada");
+            var notas = idNotaEntrada.HasValue ? read(idNotaEntrada.Value) : null;
+            return (notas ?? new List<T>()).AsQueryable();
         }
 
         private NotaFiscalEntradaUseCase _notaFiscalEntradaUseCase;

@@ -18,32 +18,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
     [BeltaroPublicationView(IsUpdatable = false, PrimaryKeys = "LnfNotaFiscalItemImposto.EntityUniqueKey", EdmName = "Beltaro.Administrativo.BM.BeltaroAdministrativo")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[];EntityRelations[ ];EdmParentEntityName[];IsIQueryable[true]")]
     [Serializable]
-    public class LnfNotaFiscalItemImposto : NotaFiscalViewRow
+    public class LnfNotaFiscalItemImposto : NotaFiscalDetalheRow
     {
-        /// <summary>The unique key of the item this tax belongs to.</summary>
-        [DataMember(EmitDefaultValue = true, Name = "EntityParentUniqueKey")]
-        [XmlAttribute]
-        [Editable(true)]
-        public Guid EntityParentUniqueKey { get; set; }
-
-        private Guid _entityUniqueKey;
-
-        /// <summary>This tax's own key, drawn on first read.</summary>
-        [DataMember(EmitDefaultValue = true, Name = "EntityUniqueKey")]
-        [XmlAttribute]
-        [Editable(true)]
-        [Key]
-        public Guid EntityUniqueKey
-        {
-            get
-            {
-                if (this._entityUniqueKey.IsNullOrEmpty())
-                    this._entityUniqueKey = Guid.NewGuid();
-                return this._entityUniqueKey;
-            }
-            set { this.SetMember(ref this._entityUniqueKey, value, "EntityUniqueKey"); }
-        }
-
         private LnfNotaFiscalItem _LnfNotaFiscalItem;
 
         /// <summary>The item of this tax, set by the item's hierarchy when saving.</summary>
@@ -64,15 +40,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
                     this.RaisePropertyChanged("LnfNotaFiscalItemList");
                 }
             }
-        }
-
-        public virtual List<object> GetFlatEntities()
-        {
-            return new List<object>() { this };
-        }
-
-        public virtual void ResetDetails()
-        {
         }
     }
 }

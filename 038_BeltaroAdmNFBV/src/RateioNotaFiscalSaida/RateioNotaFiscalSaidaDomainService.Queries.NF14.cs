@@ -3,7 +3,6 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Entity.Core.Objects;
     using System.Linq;
     using System.Linq.Expressions;
     using System.ServiceModel.DomainServices.Server;
@@ -16,35 +15,14 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
     /// </summary>
     public partial class RateioNotaFiscalSaidaDomainService
     {
-        /// <summary>
-        /// The rows of a view: the caller is authorized by authorize unless the service is secure or the operation runs as
-        /// itself under the pipeline; the searches (minus the filters the model disables, given back in es) and jEntitySearch
-        /// filter rows, which projection turns into the view.
-        /// </summary>
+        /// <summary>The rows of a view, authorized and filtered as RateioNotaFiscalViewQuery.QueryView tells.</summary>
         private IQueryable<TView> QueryView<TView, TRow>(string operation, Func<AuthorizationResult> authorize, IQueryable<TRow> rows, string serializedEntitySearch, string jEntitySearch, out List<EntitySearch> es, Expression<Func<TRow, TView>> projection)
         {
-            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != operation))
-            {
-                var authorization = authorize();
-                if (authorization != AuthorizationResult.Allowed)
-                    throw new DomainException(authorization.ErrorMessage);
-                this.IsSecure = true;
-            }
-            es = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            string where = string.Empty;
-            var parameters = new List<ObjectParameter>();
-            EntitySearch.AdjustExcludedFilters(es, this.GetExcludedFilters());
-            var esReplaced = EntitySearch.ReplaceFieldToFilterDataKey(es, typeof(TView), true);
-            DbContextExtensions.GetEntityQueryExpression(esReplaced, ref where, parameters, "", "it");
-            if (!jEntitySearch.IsNullOrEmpty())
-            {
-                string jEsWhere = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, parameters);
-                if (!jEsWhere.IsNullOrEmpty())
-                    where += (where.IsNullOrEmpty() ? "" : " And ") + jEsWhere;
-            }
-            if (where.IsNullOrEmpty())
-                where = "true";
-            return rows.Where(where, parameters.ToArray()).Select(projection);
+            var isSecure = this.IsSecure;
+            var runsAsItself = this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == operation;
+            var result = RateioNotaFiscalViewQuery.QueryView(ref isSecure, runsAsItself, authorize, this.GetEDM(), this.GetExcludedFilters, rows, serializedEntitySearch, jEntitySearch, out es, projection);
+            this.IsSecure = isSecure;
+            return result;
         }
 
         [LnfNotaFiscalSaidaQueryCustomAuthorizationAuto]
