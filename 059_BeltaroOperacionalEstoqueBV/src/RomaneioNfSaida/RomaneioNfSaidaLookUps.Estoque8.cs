@@ -135,27 +135,8 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     [Serializable]
     [DataContract(IsReference = false)]
     [FunctionalPoint("ClassDescription[Look Up GEO_UNIDADE_FEDERACAO];DisplayName[UF de Embarque];Height[0];Width[0];Entities[GEO_UNIDADE_FEDERACAO:IdUf];EdmEntityName[GEO_UNIDADE_FEDERACAO]")]
-    public class LookUpGeoUnidadeFederacaoEmbarque
+    public class LookUpGeoUnidadeFederacaoEmbarque : Beltaro.Operacional.Estoque.BV.RomaneioDevolucao.LookUpGeoUnidadeFederacao
     {
-        [DataMember()]
-        [Key()]
-        [XmlAttribute()]
-        [Display(Name = "Id Uf", Description = "", Order = 0)]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_UNIDADE_FEDERACAO.ID_UF]")]
-        public short IdUf { get; set; }
-
-        [DataMember()]
-        [XmlAttribute()]
-        [Display(Name = "UF", Description = "", Order = 1)]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_UNIDADE_FEDERACAO.SIGLA_UF]")]
-        public string SiglaUf { get; set; }
-
-        [DataMember()]
-        [XmlAttribute()]
-        [Display(Name = "Unidade da Federação", Description = "", Order = 2)]
-        [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[GEO_UNIDADE_FEDERACAO.DESC_UF]")]
-        public string DescUf { get; set; }
-
         [DataMember()]
         [XmlAttribute()]
         [Display(Name = "Id Pais", Description = "", Order = 3)]
