@@ -110,7 +110,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         }
 
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<LJV_LOTE_BANCO_LOJA_UPLOAD> GetLJV_LOTE_BANCO_LOJA_UPLOAD([FromODataUri] int key)
+        public IQueryable<LJV_LOTE_BANCO_LOJA_UPLOAD> GetLJV_LOTE_BANCO_LOJA_UPLOAD([FromODataUri] System.Guid key)
         {
             return Context.LJV_LOTE_BANCO_LOJA_UPLOAD.Where(e => e.ID_LJV_LOTE_BANCO_LOJA_UPLOAD == key);
         }
@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         /// a property typed LJV_TERMINAL or a collection of it.
         /// </summary>
         [FeedOperacionalBMControllerAuthorize]
-        public IQueryable<LJV_TERMINAL> GetLJV_LOTE_BANCO_LOJA_UPLOAD__LJV_TERMINAL([FromODataUri] int key, string navigation)
+        public IQueryable<LJV_TERMINAL> GetLJV_LOTE_BANCO_LOJA_UPLOAD__LJV_TERMINAL([FromODataUri] System.Guid key, string navigation)
         {
             var obj = Context.LJV_LOTE_BANCO_LOJA_UPLOAD.Include(navigation).FirstOrDefault(e => e.ID_LJV_LOTE_BANCO_LOJA_UPLOAD == key);
             if (obj != null) {

@@ -11,7 +11,7 @@ namespace Operacional.Loja.Carga.Tests
 {
     /// <summary>
     /// The store load batches screen (LjvLoteCargaLoja) through its controller: the uploads of a store's terminal, which the
-    /// operational context keys by an int identity and the screen by a Guid carrying it.
+    /// operational context and the screen key by a Guid.
     /// </summary>
     [TestFixture]
     public class LjvLoteCargaLojaTests
@@ -32,7 +32,7 @@ namespace Operacional.Loja.Carga.Tests
         [Test]
         public void ControllerServesTheUploadsKeyedByTheGuidOfTheirRow()
         {
-            int id;
+            Guid id;
             using (var db = new BeltaroOperacional())
             {
                 var upload = db.LJV_LOTE_BANCO_LOJA_UPLOAD.Add(new LJV_LOTE_BANCO_LOJA_UPLOAD { ID_BELTARO = 1, ID_TERMINAL = idTerminal, ID_APLICATIVO = 3, LX_TIPO_ARQUIVO = 2, DATA_HORA_REGISTRO = new DateTime(2026, 1, 4), STATUS_PROCESSO = 0, TAMANHO_TOTAL_ARQUIVO = 300, CONTEUDO_ARQUIVO = new byte[] { 7 }, ERRO_UPLOAD = "" });
@@ -44,7 +44,7 @@ namespace Operacional.Loja.Carga.Tests
             {
                 var body = response.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
-                var row = JArray.Parse(body).Single(r => (Guid)r["IdLjvLoteBancoLojaUpload"] == new Guid(id, 0, 0, new byte[8]));
+                var row = JArray.Parse(body).Single(r => (Guid)r["IdLjvLoteBancoLojaUpload"] == id);
                 Assert.AreEqual(idTerminal, (int)row["IdTerminal"]);
                 Assert.AreEqual(300, (long)row["TamanhoTotalArquivo"]);
             }
@@ -75,7 +75,7 @@ namespace Operacional.Loja.Carga.Tests
                 Assert.AreEqual(idTerminal, row.ID_TERMINAL);
                 Assert.AreEqual(1, row.ID_BELTARO);
                 var saved = (JObject)result["Entities"].Single();
-                Assert.AreEqual(new Guid(row.ID_LJV_LOTE_BANCO_LOJA_UPLOAD, 0, 0, new byte[8]), (Guid)saved["IdLjvLoteBancoLojaUpload"]);
+                Assert.AreEqual(row.ID_LJV_LOTE_BANCO_LOJA_UPLOAD, (Guid)saved["IdLjvLoteBancoLojaUpload"]);
             }
         }
     }

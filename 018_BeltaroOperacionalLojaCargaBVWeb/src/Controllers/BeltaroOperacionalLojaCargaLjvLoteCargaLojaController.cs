@@ -993,7 +993,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
             var dictPropertiesCaption = StringExtension.ConvertToDictionary(dictionary, ",", "[", ":", "]");
             string entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvLoteBancoLojaUpload), jEntitySearch, false, false, false);
             // Uploads are exported in key order.
-            IQueryable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaUpload> ltResult = this.repository.Context.GetLjvLoteBancoLojaUploadByEntitySearchNoAssociations(entitySearch, jEntitySearch).OrderBy("IdLjvLoteBancoLojaUploadTabela asc");
+            IQueryable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaUpload> ltResult = this.repository.Context.GetLjvLoteBancoLojaUploadByEntitySearchNoAssociations(entitySearch, jEntitySearch).OrderBy("IdLjvLoteBancoLojaUpload asc");
             // Obtendo o Template Report
             var listMetaData = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaUpload", false, false);
             if (dictPropertiesCaption.Count > 0)

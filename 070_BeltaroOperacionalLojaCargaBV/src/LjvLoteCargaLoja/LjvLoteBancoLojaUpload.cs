@@ -26,7 +26,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
     [DataContract(IsReference = false, Name = "LjvLoteBancoLojaUpload")]
     [Export(typeof(object))]
     [ExportMetadata(@"ImplementationName", @"Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaUpload")]
-    public partial class LjvLoteBancoLojaUpload : Entity
+    public class LjvLoteBancoLojaUpload : Entity
     {
 
         private Byte[] _ConteudoArquivo;
@@ -444,9 +444,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
             // LookUpInfo on the IdTerminal property; change them together.
             lJV_LOTE_BANCO_LOJA_UPLOADMap.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "LJV_LOTE_BANCO_LOJA_UPLOAD.LJV_TERMINAL.ID_TERMINAL", Source= "IdTerminal", Target = "ID_TERMINAL", TargetKeyName = "", NoUpdatable = false, IsKey = false, IsFK = true, QualifiedEntitySetName = "BeltaroOperacionalLojaCarga.LJV_TERMINAL", RelationPropertyName ="LJV_TERMINAL" }); 
             // This is the only entry marked IsKey. Its column must stay the same as the
-            // PrimaryKeys column on the class attribute; its Source is the int twin of the property
-            // carrying [Key] (LjvLoteBancoLojaUpload.Carga7.cs), as the table keys by an int.
-            lJV_LOTE_BANCO_LOJA_UPLOADMap.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "LJV_LOTE_BANCO_LOJA_UPLOAD.ID_LJV_LOTE_BANCO_LOJA_UPLOAD", Source ="IdLjvLoteBancoLojaUploadTabela", Target = "ID_LJV_LOTE_BANCO_LOJA_UPLOAD", TargetKeyName = "", NoUpdatable = false, IsKey = true, IsFK = false, QualifiedEntitySetName = "BeltaroOperacionalLojaCarga.LJV_LOTE_BANCO_LOJA_UPLOAD", RelationPropertyName = "LJV_LOTE_BANCO_LOJA_UPLOAD" }); 
+            // PrimaryKeys column on the class attribute and the property carrying [Key]; otherwise
+            // the view and the entity map disagree on identity.
+            lJV_LOTE_BANCO_LOJA_UPLOADMap.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "LJV_LOTE_BANCO_LOJA_UPLOAD.ID_LJV_LOTE_BANCO_LOJA_UPLOAD", Source ="IdLjvLoteBancoLojaUpload", Target = "ID_LJV_LOTE_BANCO_LOJA_UPLOAD", TargetKeyName = "", NoUpdatable = false, IsKey = true, IsFK = false, QualifiedEntitySetName = "BeltaroOperacionalLojaCarga.LJV_LOTE_BANCO_LOJA_UPLOAD", RelationPropertyName = "LJV_LOTE_BANCO_LOJA_UPLOAD" }); 
             // The same list from the base call is returned, now including this entity's map and
             // its property entries.
             return edmMaps;

@@ -99,7 +99,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
             EntitySearch entitySearch = new EntitySearch("LjvLoteBancoLojaUpload");
             entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.field, nameof(LjvLoteBancoLojaUpload.IdLjvLoteBancoLojaUpload)));
             entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.oper, "=="));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.value, LjvLoteBancoLojaUpload.TabelaKey(idLjvLoteBancoLojaUpload)));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.value, idLjvLoteBancoLojaUpload));
             entitySearchs.Add(entitySearch);
             string txtEntitySearchs = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchs);
             return GetLjvLoteBancoLojaUploadByEntitySearchNoAssociations(txtEntitySearchs, "").Select(r => r).FirstOrDefault();

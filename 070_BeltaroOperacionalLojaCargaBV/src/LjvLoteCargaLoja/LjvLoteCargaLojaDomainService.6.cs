@@ -152,7 +152,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
 				DataHoraUpload = x.DATA_HORA_UPLOAD,
 				ErroUpload = x.ERRO_UPLOAD,
 				IdAplicativo = x.ID_APLICATIVO,
-				IdLjvLoteBancoLojaUploadTabela = x.ID_LJV_LOTE_BANCO_LOJA_UPLOAD,
+				IdLjvLoteBancoLojaUpload = x.ID_LJV_LOTE_BANCO_LOJA_UPLOAD,
 				IdTerminal = x.LJV_TERMINAL.ID_TERMINAL,
                 LxTipoArquivo = x.LX_TIPO_ARQUIVO,
                 StatusProcesso = x.STATUS_PROCESSO,

@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
                                                 DataHoraUpload = h__TransparentIdentifier0.entity0.DATA_HORA_UPLOAD,
                                                 ErroUpload = h__TransparentIdentifier0.entity0.ERRO_UPLOAD,
                                                 IdAplicativo = h__TransparentIdentifier0.entity0.ID_APLICATIVO,
-                                                IdLjvLoteBancoLojaUploadTabela = h__TransparentIdentifier0.entity0.ID_LJV_LOTE_BANCO_LOJA_UPLOAD,
+                                                IdLjvLoteBancoLojaUpload = h__TransparentIdentifier0.entity0.ID_LJV_LOTE_BANCO_LOJA_UPLOAD,
                                                 IdTerminal = h__TransparentIdentifier0.LJV_TERMINAL.ID_TERMINAL,
                                                 LxTipoArquivo = h__TransparentIdentifier0.entity0.LX_TIPO_ARQUIVO,
                                                 StatusProcesso = h__TransparentIdentifier0.entity0.STATUS_PROCESSO,
