@@ -9,6 +9,8 @@
 // CONVERT(type, x) runs as CAST(x AS type); SELECT TOP n as the select's LIMIT n; DATEADD and DATEDIFF are SQLite functions
 // (their date part, a keyword in T-SQL, is handed to them as text), over the dates as the provider stores them (text) or as
 // SQL Server reads numbers and bare times (days and times from 1900-01-01).
+// SQL Server joins binary values with +, which SQLite adds as numbers: a column plus a parameter that holds bytes runs as
+// their concatenation, kept binary.
 // Batches of application-lock statements run in SqlServerAppLocks.
 using System;
 using System.Collections.Generic;
@@ -69,6 +71,9 @@ namespace Beltaro.Web
                 command.CommandText = rest;
             }
             command.CommandText = GroupByConstants(SelectAliases(Top(Converts(DateParts(IsNull(NoLock.Replace(Schema.Replace(command.CommandText, ""), "")))))));
+            foreach (DbParameter parameter in command.Parameters)
+                if (parameter.Value is byte[])
+                    command.CommandText = Regex.Replace(command.CommandText, @"([\w.\[\]]+)\s*\+\s*(@" + Regex.Escape(parameter.ParameterName.TrimStart('@')) + @")\b", "CAST($1 || $2 AS BLOB)");
             return true;
         }
 

@@ -54,8 +54,7 @@ namespace Operacional.Loja.Carga.Tests
             Assert.AreEqual(1, (int)upload["StatusProcesso"]);
             Assert.AreEqual(3, (long)upload["TamanhoTotalArquivo"]);
             Assert.AreEqual(JTokenType.Date, upload["DataHoraUpload"].Type);
-            // Not the content: the given SQL appends the piece with T-SQL's varbinary "+", which the SQLite stand-in runs as
-            // a numeric sum (the stored content is 0).
+            CollectionAssert.AreEqual(file, Convert.FromBase64String((string)upload["ConteudoArquivo"]));
 
             // Done, it is no longer waiting.
             Assert.IsEmpty((JArray)Send(HttpMethod.Post, "api/DatabaseWebAPI/GetUploadFiles", new JObject { ["IdTerminal"] = idTerminal, ["Aplicativos"] = new JArray("PDV") }));
