@@ -104,6 +104,14 @@ namespace Beltaro.Operacional.Estoque.BV
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM")]
         public decimal? ValorRomaneioItem { get; set; }
 
+        [DataMember(Name = "IndicaConsumoFinal", EmitDefaultValue = true)]
+        [XmlAttribute]
+        [Editable(true)]
+        [Display(Name = "Consumidor Final", Description = "", AutoGenerateField = true, GroupName = "")]
+        [FunctionalPoint(@"IsEditable[true];IsNull[false];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[STK_ROMANEIO_ITEM.INDICA_CONSUMO_FINAL];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "STK_ROMANEIO_ITEM.INDICA_CONSUMO_FINAL")]
+        public bool IndicaConsumoFinal { get; set; }
+
         [DataMember(Name = "PrecoUnitario", EmitDefaultValue = true)]
         [XmlAttribute]
         [Editable(true)]
@@ -191,6 +199,7 @@ namespace Beltaro.Operacional.Estoque.BV
             IdStkDeposito = entity0.ID_STK_DEPOSITO,
             QtdeRomaneioItem = entity0.QTDE_ROMANEIO_ITEM,
             ValorRomaneioItem = entity0.VALOR_ROMANEIO_ITEM,
+            IndicaConsumoFinal = entity0.INDICA_CONSUMO_FINAL,
             PrecoUnitario = entity0.VALOR_ROMANEIO_ITEM / (entity0.QTDE_ROMANEIO_ITEM == 0 ? 1 : entity0.QTDE_ROMANEIO_ITEM),
             QtdeRomaneioItemRetornado = entity0.QTDE_ROMANEIO_ITEM_RETORNADO,
         };

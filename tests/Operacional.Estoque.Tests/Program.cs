@@ -21,7 +21,7 @@ namespace Operacional.Estoque.Tests
     public class Program
     {
         public const string Users = "{\"users\":[" +
-            "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Estoque.BV#*\",\"operations\":[\"*\"]}]}," +
+            "{\"login\":\"ana\",\"password\":\"pw1\",\"userId\":7,\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Estoque.BV#*\",\"operations\":[\"*\"]}]}," +
             "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}]}";
 
         public static SiteHost Host;

@@ -9,8 +9,7 @@ namespace Operacional.Estoque.Tests
 {
     /// <summary>
     /// The grouped slip invoicing screen (RomaneioNfAgrupada): its domain service, on the slips the program's setup inserts
-    /// (slip 3 carries invoice data for the branch's party). Its controller stays out of the build (it emits the invoice
-    /// through RomaneioNfSaida's service), so the service is called as the controller would, signed in as ana.
+    /// (slip 3 carries invoice data for the branch's party), called as its controller calls it, signed in as ana.
     /// </summary>
     [TestFixture]
     public class RomaneioNfAgrupadaTests

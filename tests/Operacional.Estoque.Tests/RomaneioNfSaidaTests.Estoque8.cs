@@ -10,7 +10,7 @@ namespace Operacional.Estoque.Tests
 {
     /// <summary>
     /// The outgoing invoice slip screen (RomaneioNfSaida): its controller reads the program's pending slip (3) by its
-    /// number with its branch and invoice data, and saves a new slip of the branch; its feed lists the slip's items.
+    /// number with its branch and invoice data, and saves a new slip of the branch, which its saving rule numbers from the document type's counter; its feed lists the slip's items.
     /// </summary>
     [TestFixture]
     public class RomaneioNfSaidaTests
@@ -25,6 +25,12 @@ namespace Operacional.Estoque.Tests
             {
                 if (!db.MVD_DOCUMENTO_TIPO.Any(t => t.ID_DOCUMENTO_TIPO == 1))
                     db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 1, SIGLA_DOCUMENTO_TIPO = "ROM", DESC_DOCUMENTO_TIPO = "Romaneio", TAMANHO_NUMERO = 9 });
+                // The saved slip's document type 2, whose counter for the group stands at 80: the slip's saving rule numbers
+                // a new slip from it.
+                db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 2, SIGLA_DOCUMENTO_TIPO = "ROS", DESC_DOCUMENTO_TIPO = "Romaneio de Saida", TAMANHO_NUMERO = 9 });
+                var sequencia = db.MVD_DOCUMENTO_SEQUENCIAL.Add(new MVD_DOCUMENTO_SEQUENCIAL { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 2 });
+                db.SaveChanges();
+                db.MVD_DOCUMENTO_SEQUENCIAL_GPECON.Add(new MVD_DOCUMENTO_SEQUENCIAL_GPECON { ID_BELTARO = 1, ID_DOCUMENTO_SEQUENCIAL = sequencia.ID_DOCUMENTO_SEQUENCIAL, ID_GPECON_SEQUENCIAL = 1, NUMERO_ATUAL = 80 });
                 db.SaveChanges();
             }
         }
@@ -70,10 +76,10 @@ namespace Operacional.Estoque.Tests
                 filial = db.TBC_FILIAL.Single(f => f.CODIGO_FILIAL == "F10").ID_FILIAL_PFJ;
             var slip = new JObject
             {
-                ["IdStkRomaneio"] = -1, ["NumeroRomaneio"] = 81, ["IdGpecon"] = 1, ["IdFilialPfj"] = filial, ["IdDocumentoTipo"] = 1,
+                ["IdStkRomaneio"] = -1, ["NumeroRomaneio"] = 0, ["IdGpecon"] = 1, ["IdFilialPfj"] = filial, ["IdDocumentoTipo"] = 2,
                 ["IdOperacaoFinalidade"] = 1, ["DataRomaneio"] = "2024-05-07T00:00:00", ["DataStkMov"] = "2024-05-07T00:00:00",
-                ["LxStatusRomaneio"] = 1, ["LxStatusDocumento"] = 1, ["IdOperacao"] = 1, ["SiglaDocumentoTipo"] = "ROM",
-                ["DescDocumentoTipo"] = "Romaneio", ["DescGrupoEconomico"] = "Grupo Centro", ["CodDeposito"] = "D1", ["DescDeposito"] = "Deposito Loja",
+                ["LxStatusRomaneio"] = 1, ["LxStatusDocumento"] = 1, ["IdOperacao"] = 1, ["SiglaDocumentoTipo"] = "ROS",
+                ["DescDocumentoTipo"] = "Romaneio de Saida", ["DescGrupoEconomico"] = "Grupo Centro", ["CodDeposito"] = "D1", ["DescDeposito"] = "Deposito Loja",
                 ["DescOperacaoFinalidade"] = "Ajuste",
             };
             using (var response = Program.Save(Prefix, slip, "StkRomaneio:#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida"))

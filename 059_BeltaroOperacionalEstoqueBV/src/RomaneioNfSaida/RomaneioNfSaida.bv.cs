@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                 ID_STK_ROMANEIO = idStkRomaneio,
                 NOME_USUARIO = UserServiceHelper.GetCurrentUserName(),
                 ID_USUARIO = (int)UserServiceHelper.GetCurrentUserId(),
-                ID_BELTARO = (long)UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional")
+                ID_BELTARO = (int)UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional")
             });
 
             dsBeltaroOperacional.SaveChanges();
@@ -152,7 +152,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                 bool regraOk = true;
 
                 // Freight mode is checked first, against the carrier, issuer and recipient CNPJs.
-                Beltaro.Operacional.Estoque.BV.Rules.ValidacaoFrete.ValidaModalidadeFrete(Convert.ToByte(stkRomaneio.LxModalidadeFrete), stkRomaneio.Transportadora_CNPJ, stkRomaneio.Emissor_CNPJ, stkRomaneio.Destinatario_CNPJ);
+                Beltaro.Adm.NF.BV.Rules.ValidacaoFrete.ValidaModalidadeFrete(Convert.ToByte(stkRomaneio.LxModalidadeFrete), stkRomaneio.Transportadora_CNPJ, stkRomaneio.Emissor_CNPJ, stkRomaneio.Destinatario_CNPJ);
 
                 // The item-count rule is applied only when the slip has items; a failure is
                 // recorded in MensagemErro and stops invoice creation.

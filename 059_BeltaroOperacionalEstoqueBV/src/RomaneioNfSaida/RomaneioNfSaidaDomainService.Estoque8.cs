@@ -302,10 +302,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         {
             return true;
         }
-        // The slip's saving rule (StkRomaneio.48.cs) reports its stock errors through RomaneioNfSaida.bv.cs, which stays out
-        // of the build with the invoice module's outgoing invoice process (issue 10), so it stays out too.
         private void OnSavingChanges(System.ServiceModel.DomainServices.Server.ChangeSet changeSet)
         {
+            foreach (ChangeSetEntry changeSetEntry in changeSet.ChangeSetEntries.Where(e => e.Entity is StkRomaneio))
+                ((StkRomaneio)changeSetEntry.Entity).OnSavingChanges(this, changeSet.GetChangeOperation(changeSetEntry.Entity));
         }
         private void SaveMedia(System.ServiceModel.DomainServices.Server.ChangeSet changeSet)
         {
@@ -314,10 +314,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                 
             }
         }
-        // The slip's saved hook (RomaneioNfSaida.bv.cs: its log and the invoice it emits through the invoice module's
-        // outgoing invoice process) stays out of the build with that process (issue 10), so nothing runs after the save.
         private void OnSavedChanges(System.ServiceModel.DomainServices.Server.ChangeSet changeSet)
         {
+            foreach (ChangeSetEntry changeSetEntry in changeSet.ChangeSetEntries.Where(e => e.Entity is StkRomaneio))
+                ((StkRomaneio)changeSetEntry.Entity).OnSavedChanges(this, changeSet.GetChangeOperation(changeSetEntry.Entity));
         }
 
         private void OnTransactingChanges(System.ServiceModel.DomainServices.Server.ChangeSet changeSet)

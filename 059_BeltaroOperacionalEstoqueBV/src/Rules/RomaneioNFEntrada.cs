@@ -1,4 +1,3 @@
-using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Contracts;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Estoque.BV.Domains;
