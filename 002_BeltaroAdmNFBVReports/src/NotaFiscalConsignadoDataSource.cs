@@ -5,16 +5,12 @@ using System.Linq;
 using System.Net.Http;
 using System.Web;
 using Telerik.Reporting;
-using Telerik.Reporting.Processing.DataModeling;
 using Newtonsoft.Json.Linq;
 using System.Net.Http.Headers;
 using Beltaro.Business.Tools;
 using System.Security.Cryptography;
 using System.Web.Http;
 using Telerik.Reporting.Processing;
-using Beltaro.CommonComponents;
-using Telerik.Reporting.Services;
-using Telerik.Reporting.Services.WebApi;
 using Beltaro.Tools;
 using Beltaro.Adm.NF.BV.NotaFiscalConsignado;
 

@@ -12,7 +12,6 @@ using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using System.Web;
 
-using Beltaro.Tools.Serializer;
 
 using Beltaro.Adm.NF.BV.NotaFiscalSaida;
 

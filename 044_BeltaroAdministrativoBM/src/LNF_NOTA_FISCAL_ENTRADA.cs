@@ -13,7 +13,7 @@ namespace Beltaro.Administrativo.BM
     /// </summary>
     [Audit]
     [Table("LNF_NOTA_FISCAL_ENTRADA", Schema = "LX_LNF")]
-    public class LNF_NOTA_FISCAL_ENTRADA : IBeltaro
+    public partial class LNF_NOTA_FISCAL_ENTRADA : IBeltaro
     {
         /// <summary>
         /// The empty constructor leaves every collection null; callers must create a list before

@@ -9,15 +9,16 @@ namespace Beltaro.Business.Common
 {
     public static partial class MethodsEntitySearch
     {
-        /// <summary>Removes from the search every condition on one of the properties (names compared without case).</summary>
-        public static void ExcludedPropertiesEntitySearch(EntitySearch entitySearch, List<string> properties)
+        /// <summary>Removes from the search every condition on one of the properties (names compared without case); returns the search.</summary>
+        public static EntitySearch ExcludedPropertiesEntitySearch(EntitySearch entitySearch, List<string> properties)
         {
-            if (entitySearch == null || properties == null || properties.Count == 0) return;
+            if (entitySearch == null || properties == null || properties.Count == 0) return entitySearch;
             var conditions = entitySearch.GetConditions();
             var kept = conditions.Where(c => !properties.Contains(c.Field, StringComparer.OrdinalIgnoreCase)).ToList();
-            if (kept.Count == conditions.Count) return;
+            if (kept.Count == conditions.Count) return entitySearch;
             if (kept.Count > 0) kept[0].Connector = null;
             entitySearch.SetConditions(kept);
+            return entitySearch;
         }
     }
 }

@@ -21,15 +21,20 @@ namespace Beltaro.Business.Common
 
         static XElement FirstElement(string xml, string tag)
         {
-            var root = Parse(xml);
+            XElement root;
+            try { root = Parse(xml); }
+            // The content of a tag with several child elements (GetConteudoTag) has no one root: read as a root's children.
+            catch (XmlException) { root = XElement.Parse("<r>" + xml + "</r>", LoadOptions.PreserveWhitespace); }
             return root == null ? null : root.DescendantsAndSelf().FirstOrDefault(e => e.Name.LocalName == tag);
         }
 
-        /// <summary>Text of the first element named <paramref name="tag"/> (any depth, any namespace); "" when there is none.</summary>
+        /// <summary>Content of the first element named <paramref name="tag"/> (any depth, any namespace): its text, or the XML
+        /// of its child elements, which callers read tags from in turn; "" when there is none.</summary>
         public static string GetConteudoTag(string xml, string tag)
         {
             var element = FirstElement(xml, tag);
-            return element == null ? string.Empty : element.Value;
+            if (element == null) return string.Empty;
+            return element.HasElements ? string.Concat(element.Nodes().Select(n => n.ToString(SaveOptions.DisableFormatting))) : element.Value;
         }
 
         /// <summary>The whole first element named <paramref name="tag"/> as XML text; "" when there is none.</summary>

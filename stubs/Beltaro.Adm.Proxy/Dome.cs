@@ -36,7 +36,7 @@ namespace Beltaro.Adm.Proxy.Dome
     }
 
     /// <summary>The Dome hub's message queues (stand-in: see the file header).</summary>
-    public class ServiceBus
+    public partial class ServiceBus
     {
         /// <summary>Queues an invoice key of the recipient's CNPJ for classification.</summary>
         public RetornoPadrao AddFilaClassificacao(string chaveNFe, string cnpjDestinatario)

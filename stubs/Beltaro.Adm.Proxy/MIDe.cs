@@ -68,7 +68,7 @@ namespace Beltaro.Adm.Proxy.Entidades.MIDe
     }
 
     /// <summary>A recipient's manifestation event (confirmation, refusal ...) on an invoice key.</summary>
-    public class DadosEvento
+    public partial class DadosEvento
     {
         public string CNPJDest { get; set; }
         public string chNFe { get; set; }
@@ -145,7 +145,7 @@ namespace Beltaro.Adm.Proxy.MIDe
     using Beltaro.Adm.Proxy.Entidades.MIDe;
 
     /// <summary>Client of the MID-e NF-e service (stand-in: the service is not available, see the file header).</summary>
-    public class NFe : INFEntrada
+    public partial class NFe : INFEntrada
     {
         /// <summary>Status the invoice rules read as a communication failure with the MID-e.</summary>
         public const string ErroComunicacao = ServicoIndisponivel.ErroComunicacao;

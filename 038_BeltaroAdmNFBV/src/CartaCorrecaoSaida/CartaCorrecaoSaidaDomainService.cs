@@ -450,7 +450,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
                                 {
                                     EntityTypeName = entityType.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : entityKey,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? pairingEntities[entry.Entity] : entityKey
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)pairingEntities[entry.Entity] : entityKey
                                 });
                             }
                         }

@@ -61,7 +61,7 @@ global using LX_STATUS_AJUSTE_INTEGRACAO = Beltaro.Operacional.BM.Domains.LX_STA
 global using LX_STATUS_ARTIGO = Beltaro.Adm.Fin.Consulta.BV.Domains.LX_STATUS_ARTIGO;
 global using LX_STATUS_ATENDIMENTO = Beltaro.Adm.Fin.Consulta.BV.Domains.LX_STATUS_ATENDIMENTO;
 global using LX_STATUS_CANAL_VENDA_LOJA = Beltaro.Adm.Fin.Consulta.BV.Domains.LX_STATUS_CANAL_VENDA_LOJA;
-global using LX_STATUS_CC = Beltaro.Operacional.Loja.Carga.BV.Domains.LX_STATUS_CC;
+global using LX_STATUS_CC = Beltaro.Adm.NF.BV.Domains.LX_STATUS_CC;
 global using LX_STATUS_CENARIO = Beltaro.Adm.Fin.Consulta.BV.Domains.LX_STATUS_CENARIO;
 global using LX_STATUS_COLETA = Beltaro.Adm.Fin.Consulta.BV.Domains.LX_STATUS_COLETA;
 global using LX_STATUS_COLETA_ITEM = Beltaro.Adm.Fin.Consulta.BV.Domains.LX_STATUS_COLETA_ITEM;
@@ -182,7 +182,7 @@ namespace Beltaro.Adm.NF.BV.Domains
     public class LX_TIPO_ITEM_FISCAL : Beltaro.Administrativo.BM.Domains.LX_TIPO_ITEM_FISCAL { }
     public class LX_TIPO_METODO : Beltaro.Administrativo.BM.Domains.LX_TIPO_METODO { }
     public class LX_TIPO_ACEITE : Beltaro.Administrativo.BM.Domains.LX_TIPO_ACEITE { }
-    public class LX_STATUS_CC : Beltaro.CadastroBase.BV.Domains.LX_STATUS_CC { }
+    public partial class LX_STATUS_CC : Beltaro.CadastroBase.BV.Domains.LX_STATUS_CC { }
 
     // Joined from 032_BeltaroAdmFinConsultaBV/src/Domains/AUT.LX_ADM_FIN_CONSULTA.BV.GENERATED.cs
     public class LX_TIPO_NF_RELACAO {

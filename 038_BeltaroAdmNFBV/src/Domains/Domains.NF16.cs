@@ -2,6 +2,6 @@
 // with the same domains that the module's global aliases name (Domains.Joined.cs).
 namespace Beltaro.Adm.NF.BV.Domains
 {
-    public class LX_STATUS_NFE : Beltaro.Adm.Fin.Consulta.BV.Domains.LX_STATUS_NFE { }
+    public class LX_STATUS_NFE : Beltaro.Administrativo.BM.Domains.LX_STATUS_NFE { }
     public class LX_ORIGEM_NF : Beltaro.Administrativo.BM.Domains.LX_ORIGEM_NF { }
 }

@@ -23,7 +23,7 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
     [DataContract(IsReference = false, Name = "LnfNotaFiscalXml")]
     [Export(typeof(object))]
     [ExportMetadata("ImplementationName", "Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml")]
-    public class LnfNotaFiscalXml : Beltaro.Adm.NF.BV.NotaFiscalViewRow
+    public partial class LnfNotaFiscalXml : Beltaro.Adm.NF.BV.NotaFiscalViewRow
     {
         private IEnumerable<LnfNotaFiscalLog> _LnfNotaFiscalLogList;
 

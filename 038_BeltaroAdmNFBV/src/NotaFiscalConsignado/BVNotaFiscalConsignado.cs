@@ -3,14 +3,12 @@
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Administrativo.BM.Importacao;
 using Beltaro.Adm.Proxy;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.Ensemble.Component;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using TipoCampo = Beltaro.Administrativo.BM.CadastroBaseBeltaro.TipoCampo;
 
 #endregion
 

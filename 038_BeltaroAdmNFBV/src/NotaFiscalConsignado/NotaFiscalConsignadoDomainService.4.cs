@@ -1,7 +1,5 @@
 using Beltaro.Administrativo.BM;
 using Beltaro.Data;
-using NotaFiscalTipoEmissAlias = Beltaro.Administrativo.BM.LnfNotaFiscal.NotaFiscalTipoEmiss;
-using TipoDocumentoAlias = Beltaro.Administrativo.BM.LTpoDocumento.TipoDocumento;
 using System;
 using System.Collections.Generic;
 using System.Linq;

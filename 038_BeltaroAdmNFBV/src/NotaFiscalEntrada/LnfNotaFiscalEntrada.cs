@@ -17,19 +17,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
     // Its composition hierarchy lists the detail collections that GetFlatEntities and ResetDetails
     // walk. A detail added to that hierarchy would need matching branches in both methods, or it
     // would be left out of the flattened list and would not be reset.
-    [Serializable]
-    [BeltaroPublicationView(PrimaryKeys="LNF_NOTA_FISCAL_ENTRADA.ID_NOTA_FISCAL_ENTRADA", IsUpdatable=false, EdmName="Beltaro.Administrativo.BM.BeltaroAdministrativo")]
-    [BeltaroPublicationLookUp(NameSpace="", ClassName="LookupItemNF", EntityName="LNF_NOTA_FISCAL_ENTRADA", AllowsMaintenance=false)]
-    [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LnfNotaFiscalEntrada,LnfNotaFiscalEntrada.LnfNotaFiscalItemEntrada,LnfNotaFiscalItemEntrada.LnfNotaFiscalItemEntradaImpostoPorItem,LnfNotaFiscalItemEntrada.LnfNotaFiscalItemEntradaRomaneio,LnfNotaFiscalItemEntrada.LnfNotaFiscalItemEntradaVeiculo,LnfNotaFiscalItemEntrada.LnfNotaFiscalItemRateio,LnfNotaFiscalItemEntrada.LnfNotaFiscalItemObsFiscoCont,LnfNotaFiscalEntrada.LnfNotaFiscalItemRelacionada,LnfNotaFiscalEntrada.LnfNotaFiscalRelacionada,LnfNotaFiscalRelacionada.LnfNotaFiscalRelacionadaItens,LnfNotaFiscalEntrada.LnfNotaFiscalItemEntradaImposto,LnfNotaFiscalEntrada.LnfNotaFiscalItemEntradaImpostoOrig,LnfNotaFiscalEntrada.LnfNotaFiscalCupomReferenciado,LnfNotaFiscalEntrada.LnfNotaFiscalItemEntradaImpostoAgrupado,LnfNotaFiscalEntrada.LnfNotaFiscalEntradaParcela,LnfNotaFiscalEntrada.LnfNotaFiscalRateio,LnfNotaFiscalEntrada.LnfNotaFiscalPagamento,LnfNotaFiscalEntrada.LnfNotaFiscalObsFiscoCont];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LNF_NOTA_FISCAL_ENTRADA];EntityRelations[LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#TBC_FILIAL(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#TBC_PFJ(TBC_PFJ)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#GEO_PAIS(GEO_PAIS)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#TBC_FILIAL_LISTA(TBC_FILIAL)#CTB_CENTRO_RESULTADO(CTB_CENTRO_RESULTADO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#TBC_PFJ1(TBC_PFJ)#DESTINATARIO(TBC_PFJ)#EMISSOR(TBC_PFJ)#MVD_DOCUMENTO_SERIE(MVD_DOCUMENTO_SERIE)#REDESPACHO(TBC_TRANSPORTADORA)#TRANSPORTADORA(TBC_TRANSPORTADORA)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#LNF_NOTA_FISCAL_ENTRADA_INTEGRACAO_FISCAL_LISTA(LNF_NOTA_FISCAL_ENTRADA_INTEGRACAO_FISCAL)];EdmParentEntityName[];IsIQueryable[true]")]
-    [DataContract(IsReference=false, Name="LnfNotaFiscalEntrada")]
-    [Export(typeof(object))]
-    [ExportMetadata("ImplementationName", "Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada")]
     public partial class LnfNotaFiscalEntrada :Entity {
-        private string _CnpjCpfDest;
-        private string _CnpjCpfEmiss;
-        private string _CnpjCpfTransp;
-        private string _CnpjDestinatario;
-        private string _CnpjEmissor;
         private string _CnpjFilial;
         private string _CodigoCondPagto;
         private string _CodigoFilial;

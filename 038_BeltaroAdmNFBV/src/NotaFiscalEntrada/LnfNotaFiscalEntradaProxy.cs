@@ -4,6 +4,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
     using System.ServiceModel.DomainServices.Server;
     using System.ComponentModel.Composition;
     using System.ComponentModel;
+    using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
     using System.Xml.Serialization;
     using Newtonsoft.Json;

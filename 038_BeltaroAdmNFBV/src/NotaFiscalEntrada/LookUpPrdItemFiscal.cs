@@ -12,10 +12,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     /// at the EdmEntityName root, PRD_ITEM_FISCAL, and names related tables before the column.
     /// Renaming the entity or a related table means updating every path that passes through it.
     /// </summary>
-    [Serializable]
-    [DataContract(IsReference = false)]
     [FunctionalPoint(ClassDescription = "", DisplayName = "Item Fiscal", Height = 0, Width = 0, EdmEntityName = "PRD_ITEM_FISCAL")]
-    public class LookUpPrdItemFiscal
+    public partial class LookUpPrdItemFiscal
     {
         /// <summary>
         /// Seven members carry [Key]: this id plus the classification, service classification,

@@ -14,7 +14,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
     using Beltaro.Framework.BV;
     using Beltaro.Operacional.BM;
     using Beltaro.Tools;
-    using LnfFrete = Beltaro.Operacional.BM.LnfFrete;
     using Beltaro.Administrativo.BM.Contracts;
 
     /// <summary>

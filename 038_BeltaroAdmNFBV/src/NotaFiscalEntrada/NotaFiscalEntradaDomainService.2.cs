@@ -69,7 +69,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
                 // Builds the filter text with "it" as the row alias and fills the parameter list,
                 // so values go in as parameters rather than inline text.
-                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, to: "it");
+                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, alias: "it");
             } 
             // With no terms, or when no text came out, the filter falls back to "true" so Where
             // returns every row instead of failing on an empty expression.
@@ -154,7 +154,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 List<EntitySearch> entitySearches = new List<EntitySearch>() { entitySearch };
                 entitySearches = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LookUpLnfCondicaoPagamento));
 
-                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, to: "it");
+                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, alias: "it");
             } 
             if (__query.IsNullOrEmpty())
                 __query = "true";
@@ -220,7 +220,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 List<EntitySearch> entitySearches = new List<EntitySearch>() { entitySearch };
                 entitySearches = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LookUpEmissor));
 
-                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, to: "it");
+                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, alias: "it");
             } 
             if (__query.IsNullOrEmpty())
                 __query = "true";
@@ -330,7 +330,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 List<EntitySearch> entitySearches = new List<EntitySearch>() { entitySearch };
                 entitySearches = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LookUpDestinatario));
 
-                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, to: "it");
+                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, alias: "it");
             } 
             if (__query.IsNullOrEmpty())
                 __query = "true";
@@ -421,7 +421,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                 List<EntitySearch> entitySearches = new List<EntitySearch>() { entitySearch };
                 entitySearches = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LookUpMvdDocumentoSerie));
 
-                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, to: "it");
+                DbContextExtensions.GetEntityQueryExpression(entitySearches, ref __query, __queryParameters, alias: "it");
             } 
             if (__query.IsNullOrEmpty())
                 __query = "true";

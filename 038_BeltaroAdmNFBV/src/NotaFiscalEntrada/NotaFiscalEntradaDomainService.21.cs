@@ -9,7 +9,6 @@ using Beltaro.Adm.Configuracao.BM;
 using System;
 using Beltaro.Business.Common;
 using Beltaro.Tools;
-using static Beltaro.Administrativo.BM.Constants.AdmConstants.LnfNotaFiscal;
 
 namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 {

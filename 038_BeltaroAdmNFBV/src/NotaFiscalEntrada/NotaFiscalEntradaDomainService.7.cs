@@ -132,44 +132,44 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             listaRetorno[0].LnfNotaFiscalItemEntradaList = new List<LnfNotaFiscalItemEntrada>();
             // The nested item lists below index LnfNotaFiscalItemEntradaList[0], so this Add must
             // come before them.
-            listaRetorno[0].LnfNotaFiscalItemEntradaList.Add(new LnfNotaFiscalItemEntrada(false));
+            ((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList).Add(new LnfNotaFiscalItemEntrada(false));
             // This item-level subtree repeats what ClearLnfNotaFiscalItemEntrada builds. A child
             // collection added to the item template must be added in both places.
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemEntradaImpostoPorItemList = new List<LnfNotaFiscalItemEntradaImpostoPorItem>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemEntradaImpostoPorItemList.Add(new LnfNotaFiscalItemEntradaImpostoPorItem());
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemEntradaRomaneioList = new List<LnfNotaFiscalItemEntradaRomaneio>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemEntradaRomaneioList.Add(new LnfNotaFiscalItemEntradaRomaneio());
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemEntradaVeiculoList = new List<LnfNotaFiscalItemEntradaVeiculo>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemEntradaVeiculoList.Add(new LnfNotaFiscalItemEntradaVeiculo());
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemRateioList = new List<LnfNotaFiscalItemRateio>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemRateioList.Add(new LnfNotaFiscalItemRateio(false));
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemObsFiscoContList = new List<LnfNotaFiscalItemObsFiscoCont>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaList[0].LnfNotaFiscalItemObsFiscoContList.Add(new LnfNotaFiscalItemObsFiscoCont());
+            ((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemEntradaImpostoPorItemList = new List<LnfNotaFiscalItemEntradaImpostoPorItem>();
+            ((List<LnfNotaFiscalItemEntradaImpostoPorItem>)((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemEntradaImpostoPorItemList).Add(new LnfNotaFiscalItemEntradaImpostoPorItem());
+            ((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemEntradaRomaneioList = new List<LnfNotaFiscalItemEntradaRomaneio>();
+            ((List<LnfNotaFiscalItemEntradaRomaneio>)((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemEntradaRomaneioList).Add(new LnfNotaFiscalItemEntradaRomaneio());
+            ((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemEntradaVeiculoList = new List<LnfNotaFiscalItemEntradaVeiculo>();
+            ((List<LnfNotaFiscalItemEntradaVeiculo>)((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemEntradaVeiculoList).Add(new LnfNotaFiscalItemEntradaVeiculo());
+            ((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemRateioList = new List<LnfNotaFiscalItemRateio>();
+            ((List<LnfNotaFiscalItemRateio>)((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemRateioList).Add(new LnfNotaFiscalItemRateio(false));
+            ((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemObsFiscoContList = new List<LnfNotaFiscalItemObsFiscoCont>();
+            ((List<LnfNotaFiscalItemObsFiscoCont>)((List<LnfNotaFiscalItemEntrada>)listaRetorno[0].LnfNotaFiscalItemEntradaList)[0].LnfNotaFiscalItemObsFiscoContList).Add(new LnfNotaFiscalItemObsFiscoCont());
             // From here on the collections hang directly off the invoice rather than off the item.
             listaRetorno[0].LnfNotaFiscalItemRelacionadaList = new List<LnfNotaFiscalItemRelacionada>();
-            listaRetorno[0].LnfNotaFiscalItemRelacionadaList.Add(new LnfNotaFiscalItemRelacionada());
+            ((List<LnfNotaFiscalItemRelacionada>)listaRetorno[0].LnfNotaFiscalItemRelacionadaList).Add(new LnfNotaFiscalItemRelacionada());
             listaRetorno[0].LnfNotaFiscalRelacionadaList = new List<LnfNotaFiscalRelacionada>();
-            listaRetorno[0].LnfNotaFiscalRelacionadaList.Add(new LnfNotaFiscalRelacionada());
+            ((List<LnfNotaFiscalRelacionada>)listaRetorno[0].LnfNotaFiscalRelacionadaList).Add(new LnfNotaFiscalRelacionada());
             // This relies on the related-invoice template added on the line above. It matches
             // ClearLnfNotaFiscalRelacionada.
-            listaRetorno[0].LnfNotaFiscalRelacionadaList[0].LnfNotaFiscalRelacionadaItensList = new List<LnfNotaFiscalRelacionadaItens>();
-            listaRetorno[0].LnfNotaFiscalRelacionadaList[0].LnfNotaFiscalRelacionadaItensList.Add(new LnfNotaFiscalRelacionadaItens());
+            ((List<LnfNotaFiscalRelacionada>)listaRetorno[0].LnfNotaFiscalRelacionadaList)[0].LnfNotaFiscalRelacionadaItensList = new List<LnfNotaFiscalRelacionadaItens>();
+            ((List<LnfNotaFiscalRelacionadaItens>)((List<LnfNotaFiscalRelacionada>)listaRetorno[0].LnfNotaFiscalRelacionadaList)[0].LnfNotaFiscalRelacionadaItensList).Add(new LnfNotaFiscalRelacionadaItens());
             listaRetorno[0].LnfNotaFiscalItemEntradaImpostoList = new List<LnfNotaFiscalItemEntradaImposto>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaImpostoList.Add(new LnfNotaFiscalItemEntradaImposto());
+            ((List<LnfNotaFiscalItemEntradaImposto>)listaRetorno[0].LnfNotaFiscalItemEntradaImpostoList).Add(new LnfNotaFiscalItemEntradaImposto());
             listaRetorno[0].LnfNotaFiscalItemEntradaImpostoOrigList = new List<LnfNotaFiscalItemEntradaImpostoOrig>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaImpostoOrigList.Add(new LnfNotaFiscalItemEntradaImpostoOrig());
+            ((List<LnfNotaFiscalItemEntradaImpostoOrig>)listaRetorno[0].LnfNotaFiscalItemEntradaImpostoOrigList).Add(new LnfNotaFiscalItemEntradaImpostoOrig());
             listaRetorno[0].LnfNotaFiscalCupomReferenciadoList = new List<LnfNotaFiscalCupomReferenciado>();
-            listaRetorno[0].LnfNotaFiscalCupomReferenciadoList.Add(new LnfNotaFiscalCupomReferenciado());
+            ((List<LnfNotaFiscalCupomReferenciado>)listaRetorno[0].LnfNotaFiscalCupomReferenciadoList).Add(new LnfNotaFiscalCupomReferenciado());
             listaRetorno[0].LnfNotaFiscalItemEntradaImpostoAgrupadoList = new List<LnfNotaFiscalItemEntradaImpostoAgrupado>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaImpostoAgrupadoList.Add(new LnfNotaFiscalItemEntradaImpostoAgrupado());
+            ((List<LnfNotaFiscalItemEntradaImpostoAgrupado>)listaRetorno[0].LnfNotaFiscalItemEntradaImpostoAgrupadoList).Add(new LnfNotaFiscalItemEntradaImpostoAgrupado());
             listaRetorno[0].LnfNotaFiscalEntradaParcelaList = new List<LnfNotaFiscalEntradaParcela>();
-            listaRetorno[0].LnfNotaFiscalEntradaParcelaList.Add(new LnfNotaFiscalEntradaParcela());
+            ((List<LnfNotaFiscalEntradaParcela>)listaRetorno[0].LnfNotaFiscalEntradaParcelaList).Add(new LnfNotaFiscalEntradaParcela());
             listaRetorno[0].LnfNotaFiscalRateioList = new List<LnfNotaFiscalRateio>();
-            listaRetorno[0].LnfNotaFiscalRateioList.Add(new LnfNotaFiscalRateio(false));
+            ((List<LnfNotaFiscalRateio>)listaRetorno[0].LnfNotaFiscalRateioList).Add(new LnfNotaFiscalRateio(false));
             listaRetorno[0].LnfNotaFiscalPagamentoList = new List<LnfNotaFiscalPagamento>();
-            listaRetorno[0].LnfNotaFiscalPagamentoList.Add(new LnfNotaFiscalPagamento());
+            ((List<LnfNotaFiscalPagamento>)listaRetorno[0].LnfNotaFiscalPagamentoList).Add(new LnfNotaFiscalPagamento());
             listaRetorno[0].LnfNotaFiscalObsFiscoContList = new List<LnfNotaFiscalObsFiscoCont>();
-            listaRetorno[0].LnfNotaFiscalObsFiscoContList.Add(new LnfNotaFiscalObsFiscoCont());
+            ((List<LnfNotaFiscalObsFiscoCont>)listaRetorno[0].LnfNotaFiscalObsFiscoContList).Add(new LnfNotaFiscalObsFiscoCont());
             // The template has one blank entry in every collection, so callers must not treat
             // these children as real data.
             return listaRetorno;
@@ -185,15 +185,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             List<LnfNotaFiscalItemEntrada> listaRetorno = new List<LnfNotaFiscalItemEntrada>();
             listaRetorno.Add(new LnfNotaFiscalItemEntrada(false));
             listaRetorno[0].LnfNotaFiscalItemEntradaImpostoPorItemList = new List<LnfNotaFiscalItemEntradaImpostoPorItem>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaImpostoPorItemList.Add(new LnfNotaFiscalItemEntradaImpostoPorItem());
+            ((List<LnfNotaFiscalItemEntradaImpostoPorItem>)listaRetorno[0].LnfNotaFiscalItemEntradaImpostoPorItemList).Add(new LnfNotaFiscalItemEntradaImpostoPorItem());
             listaRetorno[0].LnfNotaFiscalItemEntradaRomaneioList = new List<LnfNotaFiscalItemEntradaRomaneio>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaRomaneioList.Add(new LnfNotaFiscalItemEntradaRomaneio());
+            ((List<LnfNotaFiscalItemEntradaRomaneio>)listaRetorno[0].LnfNotaFiscalItemEntradaRomaneioList).Add(new LnfNotaFiscalItemEntradaRomaneio());
             listaRetorno[0].LnfNotaFiscalItemEntradaVeiculoList = new List<LnfNotaFiscalItemEntradaVeiculo>();
-            listaRetorno[0].LnfNotaFiscalItemEntradaVeiculoList.Add(new LnfNotaFiscalItemEntradaVeiculo());
+            ((List<LnfNotaFiscalItemEntradaVeiculo>)listaRetorno[0].LnfNotaFiscalItemEntradaVeiculoList).Add(new LnfNotaFiscalItemEntradaVeiculo());
             listaRetorno[0].LnfNotaFiscalItemRateioList = new List<LnfNotaFiscalItemRateio>();
-            listaRetorno[0].LnfNotaFiscalItemRateioList.Add(new LnfNotaFiscalItemRateio(false));
+            ((List<LnfNotaFiscalItemRateio>)listaRetorno[0].LnfNotaFiscalItemRateioList).Add(new LnfNotaFiscalItemRateio(false));
             listaRetorno[0].LnfNotaFiscalItemObsFiscoContList = new List<LnfNotaFiscalItemObsFiscoCont>();
-            listaRetorno[0].LnfNotaFiscalItemObsFiscoContList.Add(new LnfNotaFiscalItemObsFiscoCont());
+            ((List<LnfNotaFiscalItemObsFiscoCont>)listaRetorno[0].LnfNotaFiscalItemObsFiscoContList).Add(new LnfNotaFiscalItemObsFiscoCont());
             return listaRetorno;
         }
 
@@ -257,7 +257,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             List<LnfNotaFiscalRelacionada> listaRetorno = new List<LnfNotaFiscalRelacionada>();
             listaRetorno.Add(new LnfNotaFiscalRelacionada());
             listaRetorno[0].LnfNotaFiscalRelacionadaItensList = new List<LnfNotaFiscalRelacionadaItens>();
-            listaRetorno[0].LnfNotaFiscalRelacionadaItensList.Add(new LnfNotaFiscalRelacionadaItens());
+            ((List<LnfNotaFiscalRelacionadaItens>)listaRetorno[0].LnfNotaFiscalRelacionadaItensList).Add(new LnfNotaFiscalRelacionadaItens());
             return listaRetorno;
         }
 

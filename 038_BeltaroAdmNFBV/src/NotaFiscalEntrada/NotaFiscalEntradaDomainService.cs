@@ -353,7 +353,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                                 {
                                     EntityTypeName = type.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : key,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? keys[entry.Entity] : key
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? (string)keys[entry.Entity] : key
                                 });
                             }
                         }

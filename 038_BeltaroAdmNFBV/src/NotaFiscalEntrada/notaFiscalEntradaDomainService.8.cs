@@ -110,7 +110,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         [LnfNotaFiscalItemEntradaImpostoAgrupadoQueryCustomAuthorizationAuto]
         [Query(HasSideEffects = false)]
-        public IQueryable<Beltaro.Administrativo.Views.NF.Entrada.LnfNotaFiscalItemEntradaImpostoAgrupado> GetLnfNotaFiscalItemEntradaImpostoAgrupado()
+        public IQueryable<LnfNotaFiscalItemEntradaImpostoAgrupado> GetLnfNotaFiscalItemEntradaImpostoAgrupado()
         {
            
             if (!this.IsSecure
@@ -124,7 +124,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             }
             // The view is built from this service, so it sees the same context and authorization
             // state.
-            var query = from entity0 in LnfNotaFiscalItemEntradaImpostoAgrupado.GetBusinessView(this)
+            var query = from entity0 in LnfNotaFiscalItemEntradaImpostoAgrupado.GetBusinessView(this, "true")
                         select entity0;
             return query;         
         }

@@ -27,15 +27,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     /// EdmParentEntityName [LNF_NOTA_FISCAL_SAIDA]
     /// IsIQueryable [true]
     /// </summary>
-    [Serializable]
-    [DataContract(Name = "LnfNotaFiscalItemSaidaImposto", IsReference = false)]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[Impostos];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO];EntityRelations[LNF_NOTA_FISCAL_ITEM_SAIDA(LNF_NOTA_FISCAL_ITEM_SAIDA)#LNF_NOTA_FISCAL_SAIDA(LNF_NOTA_FISCAL_SAIDA)#TRANSPORTADORA(TBC_TRANSPORTADORA)#TBC_PFJ(TBC_PFJ)#REDESPACHO(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#CTB_CENTRO_RESULTADO(CTB_CENTRO_RESULTADO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#EMISSOR(TBC_PFJ)#GEO_CEP(GEO_CEP)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_PAIS(GEO_PAIS)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#TBC_FILIAL_LISTA(TBC_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#DESTINATARIO(TBC_PFJ)#TBC_PFJ1(TBC_PFJ)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#MVD_DOCUMENTO_SERIE(MVD_DOCUMENTO_SERIE)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#MVD_DOCUMENTO_TIPO1(MVD_DOCUMENTO_TIPO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#TBC_PFJ_ENDERECO(TBC_PFJ_ENDERECO)#TBC_PFJ_ENDERECO1(TBC_PFJ_ENDERECO)#TBC_PFJ_ENDERECO2(TBC_PFJ_ENDERECO)#LNF_REGISTRO_EXPORTACAO(LNF_REGISTRO_EXPORTACAO)#LNF_DECLARACAO_EXPORTACAO(LNF_DECLARACAO_EXPORTACAO)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL_LISTA(LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL)#LCF_CLASSIFICACAO_SERVICO(LCF_CLASSIFICACAO_SERVICO)#LCF_CLASSIF_FISCAL_SERVICO(LCF_CLASSIF_FISCAL_SERVICO)#LCF_ORIGEM_MERCADORIA(LCF_ORIGEM_MERCADORIA)#TBC_UNIDADE_MEDIDA(TBC_UNIDADE_MEDIDA)#TBC_UNIDADE_MEDIDA1(TBC_UNIDADE_MEDIDA)#LCF_CLASSIF_FISCAL(LCF_CLASSIF_FISCAL)#PRD_ITEM_FISCAL(PRD_ITEM_FISCAL)#LCF_COD_ESPECIFICADOR_ST(LCF_COD_ESPECIFICADOR_ST)#PRD_ITEM_FISCAL_INTEGRACAO_FISCAL_LISTA(PRD_ITEM_FISCAL_INTEGRACAO_FISCAL)#PRD_ITEM_FISCAL_NVE_LISTA(PRD_ITEM_FISCAL_NVE)#ATRIBUTO_1_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_2_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_3_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_4_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_5_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_6_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_7_S(LCF_NVE_ATRIBUTO)#ATRIBUTO_8_S(LCF_NVE_ATRIBUTO)#ESPECIFICACAO_1_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_2_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_3_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_4_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_5_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_6_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_7_S(LCF_NVE_ESPECIFICACAO)#ESPECIFICACAO_8_S(LCF_NVE_ESPECIFICACAO)#LCF_CODIGO_FISCAL_OPERACAO(LCF_CODIGO_FISCAL_OPERACAO)#LCF_CODIGO_FISCAL_OPERACAO1(LCF_CODIGO_FISCAL_OPERACAO)#LCF_CODIGO_BENEFICIO_FISCAL(LCF_CODIGO_BENEFICIO_FISCAL)#LNF_NOTA_FISCAL_ITEM_SAIDA_VEICULO_LISTA(LNF_NOTA_FISCAL_ITEM_SAIDA_VEICULO)#LCF_IMPOSTO_REGRA(LCF_IMPOSTO_REGRA)#GEO_MUNICIPIO1(GEO_MUNICIPIO)#GEO_PAIS1(GEO_PAIS)#GEO_MOEDA_INDICADOR(GEO_MOEDA_INDICADOR)#GEO_PAIS2(GEO_PAIS)#GEO_UNIDADE_FEDERACAO1(GEO_UNIDADE_FEDERACAO)#LCF_AGRUPADOR_REGRA_PRODUTO(LCF_AGRUPADOR_REGRA_PRODUTO)#LCF_CLASSIF_FISCAL1(LCF_CLASSIF_FISCAL)#LCF_FINALIDADE1(LCF_FINALIDADE)#LCF_FINALIDADE2(LCF_FINALIDADE)#LCF_INDICADOR_FISCAL_PFJ1(LCF_INDICADOR_FISCAL_PFJ)#LCF_REGIME_TRIBUTARIO1(LCF_REGIME_TRIBUTARIO)#ID_CFOP_INTERESTADUAL_S(LCF_CODIGO_FISCAL_OPERACAO)#ID_CFOP_EXTERIOR_S(LCF_CODIGO_FISCAL_OPERACAO)#LCF_FORMULA(LCF_FORMULA)#LCF_IMPOSTO(LCF_IMPOSTO)#LCF_IMPOSTO1(LCF_IMPOSTO)#LCF_IMPOSTO_CST(LCF_IMPOSTO_CST)#LCF_IMPOSTO_MODALIDADE_BASE(LCF_IMPOSTO_MODALIDADE_BASE)#LCF_MOTIVO_DESONERACAO(LCF_MOTIVO_DESONERACAO)#LCF_ENQUADRAMENTO_LEGAL(LCF_ENQUADRAMENTO_LEGAL)#LCF_NATUREZA_RECEITA(LCF_NATUREZA_RECEITA)#LCF_COD_ESPECIFICADOR_ST1(LCF_COD_ESPECIFICADOR_ST)#LCF_RT_CLASSIFICACAO_TRIBUTARIA(LCF_RT_CLASSIFICACAO_TRIBUTARIA)#LCF_RT_CREDITO_PRESUMIDO(LCF_RT_CREDITO_PRESUMIDO)#LCF_IMPOSTO_REGRA_LOCAL_LISTA(LCF_IMPOSTO_REGRA_LOCAL)#LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO_DEV_ORIG_LISTA(LNF_NOTA_FISCAL_ITEM_SAIDA_IMPOSTO_DEV_ORIG)];EdmParentEntityName[LNF_NOTA_FISCAL_SAIDA];IsIQueryable[true]")]
-    public class LnfNotaFiscalItemSaidaImpostoParentComposition : Entity
+    public partial class LnfNotaFiscalItemSaidaImpostoParentComposition : Entity
     {
-        // The rule ID selected through the LookUpLcfImpostoRegra lookup. Per LookUpInfo, picking a
-        // row also carries CodSituacaoTributaria and IdImpostoCst from it into the same-named
-        // members below. Null means no rule has been chosen.
-        private long? _IdRegra;
         /// <summary>
         /// ObjectClass [NumericTextBox]
         /// DisplayName [ID Regra]
@@ -94,20 +87,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         }
 
         
-        // A plain auto-property with no DataMember, so the DataContract serializer never sends it.
-        // It raises no change notification and is not validated. It is filled only as a lookup
-        // carry column for IdRegra.
-        public string CodSituacaoTributaria { get; set; }
-
-        
         // This is the same kind of lookup carry column as CodSituacaoTributaria. It is not
         // serialized, not validated and not notified, and it is null when no rule row supplied it.
         public short? IdImpostoCst { get; set; }
-
-        // A non-nullable bool, so an entity that was never set reads false. DataMember IsRequired
-        // makes deserialization fail when the member is absent from the incoming data, rather than
-        // defaulting it.
-        private bool _IndicaImpostoAgregado;
         /// <summary>
         /// ObjectClass [CheckBox]
         /// DisplayName [Imposto Agregado]
@@ -152,11 +134,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
                 }
             }
         }
-
-        // Declared precision 13:10 leaves 3 integer digits and 10 decimals. For example,
-        // 33.3333333333 fits and displays as "33.3333333333" under N10. Null is allowed and stays
-        // distinct from 0.
-        private decimal? _PorcReducaoAliquota;
         /// <summary>
         /// ObjectClass [NumericTextBox]
         /// DisplayName [% Redução Alíquota]
@@ -202,11 +179,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
                 }
             }
         }
-
-        // Declared precision 15:2 allows 13 integer digits and 2 decimals, up to
-        // 9,999,999,999,999.99. The setter does not round, so extra decimals reach validation and
-        // storage as given.
-        private decimal _ValorBaseImposto;
         /// <summary>
         /// ObjectClass [NumericTextBox]
         /// DisplayName [Base de Cálculo]
@@ -251,10 +223,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
                 }
             }
         }
-
-        // This uses the same 15:2 precision and N2 display as ValorBaseImposto. The setter never
-        // derives this value from the base or the rate reduction, so both must be set explicitly.
-        private decimal _ValorImposto;
         /// <summary>
         /// ObjectClass [NumericTextBox]
         /// DisplayName [Valor do Imposto]
@@ -297,11 +265,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
                 }
             }
         }
-
-        // An ID shown with a lookup, bound through ConnectedField to CodigoPfjDestinatario. The
-        // declared length is 20 characters. ExcludedAsFilter is true, so screens do not offer it
-        // as a filter.
-        private string _CnpjCpfDest;
         /// <summary>
         /// ObjectClass [LookUpTextBox]
         /// DisplayName [CNPJ/CPF do Destinatário]
@@ -353,10 +316,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         // serialized, and it has no notification. Changing it does not update CnpjCpfDest, and the
         // reverse is also true.
         public string CodigoPfjDestinatario { get; set; }
-
-        // This has the same shape as CnpjCpfDest, with a 20-character limit, and it is connected
-        // to CodigoPfjEmissor. It is excluded as a filter.
-        private string _CnpjCpfEmiss;
         /// <summary>
         /// ObjectClass [LookUpTextBox]
         /// DisplayName [CNPJ do Emissor]
@@ -405,10 +364,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         // The emitter connected field is not serialized and not notified. It is kept apart from
         // CnpjCpfEmiss by nothing in this class.
         public string CodigoPfjEmissor { get; set; }
-
-        // Unlike the other IDs this is a plain TextBox with IsEditable false in its metadata. It
-        // is reached through the branch's person record and connected to IdFilialPfj.
-        private string _CnpjCpfFilial;
         /// <summary>
         /// ObjectClass [TextBox]
         /// DisplayName [Cnpj Cpf]
@@ -457,10 +412,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         // This is a non-nullable int, so a branch that was never set reads 0 rather than null. It
         // is not serialized and raises no change notification.
         public int IdFilialPfj { get; set; }
-
-        // This is the ID for the redispatch carrier, limited to 20 characters and connected to
-        // CodigoPfjRedespacho.
-        private string _CnpjCpfRedesp;
         /// <summary>
         /// ObjectClass [LookUpTextBox]
         /// DisplayName [CNPJ daTransportadora Redespacho]
@@ -508,10 +459,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         
         // The connected field for the redispatch carrier is not serialized and not notified.
         public string CodigoPfjRedespacho { get; set; }
-
-        // This is the ID for the main carrier, limited to 20 characters and connected to
-        // CodigoPfjTransportadora.
-        private string _CnpjCpfTransp;
         /// <summary>
         /// ObjectClass [LookUpTextBox]
         /// DisplayName [CNPJ da Transportadora]
@@ -559,8 +506,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         
         // The carrier connected field is not serialized and not notified.
         public string CodigoPfjTransportadora { get; set; }
-
-        private string _CnpjIntermediador;
         /// <summary>
         /// ObjectClass [LookUpTextBox]
         /// DisplayName [CNPJ do Intermediador/Marketplace]

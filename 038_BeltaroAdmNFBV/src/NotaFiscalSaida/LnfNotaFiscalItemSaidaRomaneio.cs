@@ -553,7 +553,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             {
                 CodSku = entity.COD_SKU,
                 IdItemFiscal = entity.ID_ITEM_FISCAL,
-                ExIdSkuOrigem = entity.EX_ID_SKU_ORIGEM,
+                ExIdSkuOrigem = entity.EX_ID_SKU_ORIGEM ?? 0,
                 IdItemFiscalSku = entity.ID_ITEM_FISCAL_SKU,
             });
             searchDefinition = result;

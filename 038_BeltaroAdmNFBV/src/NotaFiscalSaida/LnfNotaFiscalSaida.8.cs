@@ -9,7 +9,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     using Beltaro.Tools;
     using Beltaro.Data;
 
-    using Modelo = Beltaro.Adm.Proxy.Entidades.LNF_NOTA_FISCAL_SAIDA;
 
     #region Classe LnfNotaFiscalSaida
     /// <summary>
@@ -20,10 +19,13 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 		#region Propriedades
 
 		/// <summary>
-		/// This is a plain auto-property. It has no DataMember, validation or change events, so
-		/// assigning it notifies nothing. It is also the column that both invoice-link lookups show
+		/// The invoice's key (the view's primary key, LNF_NOTA_FISCAL_SAIDA.ID_NOTA_FISCAL_SAIDA). It has no validation or
+		/// change events, so assigning it notifies nothing. It is also the column that both invoice-link lookups show
 		/// and select.
 		/// </summary>
+		[DataMember(Name = "IdNotaFiscalSaida", EmitDefaultValue = true)]
+		[Key]
+		[FunctionalPoint("Precision[24:0];IsEditable[false];IsNull[false];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[LNF_NOTA_FISCAL_SAIDA.ID_NOTA_FISCAL_SAIDA];IsMeasure[false]")]
 		public long IdNotaFiscalSaida
 		{
 			get;

@@ -16,27 +16,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     // in one graph is written twice rather than shared. The FunctionalPoint string binds the
     // record to the EDM entity LNF_REF_PAGAMENTO_ANTECIPADO, with LNF_NOTA_FISCAL_SAIDA as its
     // parent.
-    [Serializable]
-		[DataContract(IsReference = false, Name = "LnfRefPagamentoAntecipado")]
-		[FunctionalPoint("ClassDescription[ ];DisplayName[Nota Antecipação Pagamentos];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#.LNF_REF_PAGAMENTO_ANTECIPADO_LISTA as #Alias#];EdmEntityName[LNF_REF_PAGAMENTO_ANTECIPADO];EntityRelations[TBC_PFJ(TBC_PFJ)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#GEO_PAIS(GEO_PAIS)#GEO_MOEDA_INDICADOR(GEO_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#MVD_DOCUMENTO_TIPO1(MVD_DOCUMENTO_TIPO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#CTB_CENTRO_RESULTADO(CTB_CENTRO_RESULTADO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#LNF_NOTA_FISCAL_SAIDA(LNF_NOTA_FISCAL_SAIDA)#TRANSPORTADORA(TBC_TRANSPORTADORA)#REDESPACHO(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#EMISSOR(TBC_PFJ)#DESTINATARIO(TBC_PFJ)#TBC_PFJ1(TBC_PFJ)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#MVD_DOCUMENTO_SERIE(MVD_DOCUMENTO_SERIE)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#TBC_PFJ_ENDERECO(TBC_PFJ_ENDERECO)#TBC_PFJ_ENDERECO1(TBC_PFJ_ENDERECO)#TBC_PFJ_ENDERECO2(TBC_PFJ_ENDERECO)#LNF_REGISTRO_EXPORTACAO(LNF_REGISTRO_EXPORTACAO)#LNF_DECLARACAO_EXPORTACAO(LNF_DECLARACAO_EXPORTACAO)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL_LISTA(LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL)#LNF_NOTA_FISCAL_ENTRADA(LNF_NOTA_FISCAL_ENTRADA)#LNF_NOTA_FISCAL_ENTRADA_INTEGRACAO_FISCAL_LISTA(LNF_NOTA_FISCAL_ENTRADA_INTEGRACAO_FISCAL)];EdmParentEntityName[LNF_NOTA_FISCAL_SAIDA];IsIQueryable[true]")]
-		public class LnfRefPagamentoAntecipadoParentComposition : Entity
+		public partial class LnfRefPagamentoAntecipadoParentComposition : Entity
 		{
 			#region Private members
-			// These are the backing fields. Writing them directly skips ValidateProperty and both
-			// change events, so listeners never learn of the new value.
-			private Nullable<Int64> _IdNotaFiscalEntrada;
-			private Nullable<Int64> _IdNotaFiscalSaida;
-			private Nullable<Int32> _IdPfj;
-			private String _NomeFantasiaApelido;
-			private String _NumeroNf;
-			private String _SerieNf;
-			private String _VersaoNfeImportacao;
-			private String _CnpjCpfDest;
-			private String _CnpjCpfEmiss;
-			private String _CnpjCpfFilial;
-			private String _CnpjCpfRedesp;
-			private String _CnpjCpfTransp;
-			private String _CnpjIntermediador;
 			#endregion
         
 			#region Public properties
@@ -396,12 +378,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 			}
 			#endregion
 			#region Navigation properties
-            
-            // The properties below are plain auto-properties. They have no DataMember, so a data
-            // contract serializer leaves them out. They also call neither ValidateProperty nor the
-            // change events, so bindings are not told when they change. The CNPJ/CPF properties
-            // above name them as their ConnectedField.
-            public string CnpjCpf { get; set; }
 
             public string CodigoPfjDestinatario { get; set; }
 

@@ -21,70 +21,8 @@ using Beltaro.Financeiro.BM.Contracts;
     /// <summary>
     /// ClassDescription[ ];DisplayName[Nota Antecipação Pagamentos];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#.LNF_REF_PAGAMENTO_ANTECIPADO_LISTA as #Alias#];EdmEntityName[LNF_REF_PAGAMENTO_ANTECIPADO];EntityRelations[TBC_PFJ(TBC_PFJ)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#GEO_PAIS(GEO_PAIS)#GEO_MOEDA_INDICADOR(GEO_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#MVD_DOCUMENTO_TIPO1(MVD_DOCUMENTO_TIPO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#CTB_CENTRO_RESULTADO(CTB_CENTRO_RESULTADO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#LNF_NOTA_FISCAL_SAIDA(LNF_NOTA_FISCAL_SAIDA)#TRANSPORTADORA(TBC_TRANSPORTADORA)#REDESPACHO(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#EMISSOR(TBC_PFJ)#DESTINATARIO(TBC_PFJ)#TBC_PFJ1(TBC_PFJ)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#MVD_DOCUMENTO_SERIE(MVD_DOCUMENTO_SERIE)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#TBC_PFJ_ENDERECO(TBC_PFJ_ENDERECO)#TBC_PFJ_ENDERECO1(TBC_PFJ_ENDERECO)#TBC_PFJ_ENDERECO2(TBC_PFJ_ENDERECO)#LNF_REGISTRO_EXPORTACAO(LNF_REGISTRO_EXPORTACAO)#LNF_DECLARACAO_EXPORTACAO(LNF_DECLARACAO_EXPORTACAO)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL_LISTA(LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL)#LNF_NOTA_FISCAL_ENTRADA(LNF_NOTA_FISCAL_ENTRADA)#LNF_NOTA_FISCAL_ENTRADA_INTEGRACAO_FISCAL_LISTA(LNF_NOTA_FISCAL_ENTRADA_INTEGRACAO_FISCAL)];EdmParentEntityName[LNF_NOTA_FISCAL_SAIDA];IsIQueryable[true]
     /// </summary>		
-    [Serializable]
-    [DataContract(IsReference = false, Name = "LnfRefPagamentoAntecipado")]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[Nota Antecipação Pagamentos];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#.LNF_REF_PAGAMENTO_ANTECIPADO_LISTA as #Alias#];EdmEntityName[LNF_REF_PAGAMENTO_ANTECIPADO];EntityRelations[TBC_PFJ(TBC_PFJ)#TBC_GRUPO_ECONOMICO(TBC_GRUPO_ECONOMICO)#GPECON_SUPERIOR(TBC_GRUPO_ECONOMICO)#GEO_CEP(GEO_CEP)#GEO_MUNICIPIO(GEO_MUNICIPIO)#GEO_UNIDADE_FEDERACAO(GEO_UNIDADE_FEDERACAO)#LCF_REGIME_TRIBUTARIO(LCF_REGIME_TRIBUTARIO)#GEO_PAIS(GEO_PAIS)#GEO_MOEDA_INDICADOR(GEO_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA_PFJ(LCF_AGRUPADOR_REGRA_PFJ)#LCF_INDICADOR_FISCAL_PFJ(LCF_INDICADOR_FISCAL_PFJ)#TBC_CLIENTE_ATACADO_LISTA(TBC_CLIENTE_ATACADO)#LNF_CONDICAO_PAGAMENTO(LNF_CONDICAO_PAGAMENTO)#MVD_DOCUMENTO_TIPO(MVD_DOCUMENTO_TIPO)#MVD_DOCUMENTO_TIPO1(MVD_DOCUMENTO_TIPO)#TCS_MOEDA_INDICADOR(TCS_MOEDA_INDICADOR)#LCF_AGRUPADOR_REGRA(LCF_AGRUPADOR_REGRA)#TBC_FILIAL_LISTA(TBC_FILIAL)#MATRIZ_CONTABIL(TBC_FILIAL)#CTB_CENTRO_RESULTADO(CTB_CENTRO_RESULTADO)#LCF_AGRUPADOR_REGRA_FILIAL(LCF_AGRUPADOR_REGRA_FILIAL)#TBC_FORNECEDOR_LISTA(TBC_FORNECEDOR)#MVD_DOCUMENTO_CLASSE(MVD_DOCUMENTO_CLASSE)#TBC_TRANSPORTADORA_LISTA(TBC_TRANSPORTADORA)#LNF_NOTA_FISCAL_SAIDA(LNF_NOTA_FISCAL_SAIDA)#TRANSPORTADORA(TBC_TRANSPORTADORA)#REDESPACHO(TBC_TRANSPORTADORA)#TBC_FILIAL(TBC_FILIAL)#EMISSOR(TBC_PFJ)#DESTINATARIO(TBC_PFJ)#TBC_PFJ1(TBC_PFJ)#LCF_OPERACAO_FINALIDADE(LCF_OPERACAO_FINALIDADE)#LCF_FINALIDADE(LCF_FINALIDADE)#LCF_OPERACAO(LCF_OPERACAO)#MVD_DOCUMENTO_SERIE(MVD_DOCUMENTO_SERIE)#LCF_MODELO_FISCAL(LCF_MODELO_FISCAL)#TBC_PFJ_ENDERECO(TBC_PFJ_ENDERECO)#TBC_PFJ_ENDERECO1(TBC_PFJ_ENDERECO)#TBC_PFJ_ENDERECO2(TBC_PFJ_ENDERECO)#LNF_REGISTRO_EXPORTACAO(LNF_REGISTRO_EXPORTACAO)#LNF_DECLARACAO_EXPORTACAO(LNF_DECLARACAO_EXPORTACAO)#TBC_INTERMEDIADOR_TRANSACAO(TBC_INTERMEDIADOR_TRANSACAO)#LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL_LISTA(LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL)#LNF_NOTA_FISCAL_ENTRADA(LNF_NOTA_FISCAL_ENTRADA)#LNF_NOTA_FISCAL_ENTRADA_INTEGRACAO_FISCAL_LISTA(LNF_NOTA_FISCAL_ENTRADA_INTEGRACAO_FISCAL)];EdmParentEntityName[LNF_NOTA_FISCAL_SAIDA];IsIQueryable[true]")]
-    public class LnfRefPagamentoAntecipadoParentComposition : Entity
-    { 
-        /// <summary>
-        /// Propriedade: ChaveAcessoNf
-        /// </summary>		
-		public String ChaveAcessoNf { get; set; }
-		
-		/// <summary>
-        /// Propriedade: CnpjEmitenteNf
-        /// </summary>		
-		public String CnpjEmitenteNf { get; set; }
-		
-		/// <summary>
-        /// Propriedade: DataEmissaoNf
-        /// </summary>		
-		public System.Nullable<DateTime> DataEmissaoNf { get; set; }
-		
-		/// <summary>
-        /// Propriedade: ExIdAtendimento
-        /// </summary>		
-		public System.Nullable<Int64> ExIdAtendimento { get; set; }
-		
-		/// <summary>
-        /// Propriedade: IdLnfRefPagamentoAntecipado
-        /// </summary>		
-		public Int64 IdLnfRefPagamentoAntecipado { get; set; }
-		
-		/// <summary>
-        /// Propriedade: IdModeloFiscal
-        /// </summary>		
-		public System.Nullable<Int32> IdModeloFiscal { get; set; }
-		
-		/// <summary>
-        /// Propriedade: IdNotaFiscalEntrada
-        /// </summary>		
-		public System.Nullable<Int64> IdNotaFiscalEntrada { get; set; }
-		
-		/// <summary>
-        /// Propriedade: IdNotaFiscalSaida
-        /// </summary>		
-		public System.Nullable<Int64> IdNotaFiscalSaida { get; set; }
-		
-		/// <summary>
-        /// Propriedade: IdPfj
-        /// </summary>		
-		public System.Nullable<Int32> IdPfj { get; set; }
-		
-		/// <summary>
-        /// Propriedade: NumeroNf
-        /// </summary>		
-		public String NumeroNf { get; set; }
-		
-		/// <summary>
-        /// Propriedade: SerieNf
-        /// </summary>		
-		public String SerieNf { get; set; }
-		
-		/// <summary>
-        /// Propriedade: VersaoNfeImportacao
-        /// </summary>		
-		public String VersaoNfeImportacao { get; set; }
+    public partial class LnfRefPagamentoAntecipadoParentComposition : Entity
+    {
 		
         /// <summary>
         /// Propriedade: LxFinalidadeEmissaoNf
@@ -110,10 +48,6 @@ using Beltaro.Financeiro.BM.Contracts;
         /// Propriedade: LxOrigemNf
         /// </summary>		
 		public System.Nullable<short> LxOrigemNf { get; set; }
-						
-		// The four amounts use backing fields with change notification, unlike the auto-properties
-		// above. FunctionalPoint gives precision 15:2 for each of them.
-		private System.Nullable<decimal> _ValorSeguro;
 		/// <summary>
         /// Propriedade: ValorSeguro
         /// </summary>		
@@ -147,11 +81,6 @@ using Beltaro.Financeiro.BM.Contracts;
 				  }
 			}
 		}
-		
-		// ValorTotal has EdmKey "0" and FilterDataKey "0", unlike ValorSeguro and ValorTotalNf,
-		// which carry LNF_NOTA_FISCAL_SAIDA column keys. It also has no entry in
-		// CreateMetaDataMaps, so it is not tied to a column there.
-		private System.Nullable<decimal> _ValorTotal;
 		/// <summary>
         /// Propriedade: ValorTotal
         /// </summary>		
@@ -179,10 +108,6 @@ using Beltaro.Financeiro.BM.Contracts;
 				  }
 			}
 		}
-		
-		// ValorTotalNf is bound to LNF_NOTA_FISCAL_SAIDA.VALOR_TOTAL_NF through its EdmKey, and
-		// its display format gives grouped thousands with two decimals, for example 1.234,50.
-		private System.Nullable<decimal> _ValorTotalNf;
 		/// <summary>
         /// Propriedade: ValorTotalNf
         /// </summary>		
@@ -209,10 +134,6 @@ using Beltaro.Financeiro.BM.Contracts;
 				  }
 			}
 		}
-		
-		// ValorTotalProd is a non-nullable decimal and is marked IsRequired in the data contract.
-		// An absent value is 0 rather than null, which matches DefaultValue[0].
-		private decimal _ValorTotalProd;
 		/// <summary>
         /// Propriedade: ValorTotalProd
         /// </summary>		
@@ -432,7 +353,6 @@ using Beltaro.Financeiro.BM.Contracts;
 					// get.
 					public Dictionary<string, string> GetLxFinalidadeEmissaoNfValues()
 			{return LX_FINALIDADE_EMISSAO_NF.GetValues();}
-								private string _lxFinalidadeEmissaoNfName;
 			/// <summary>
         	/// Propriedade: LxFinalidadeEmissaoNfName
         	/// </summary>	
@@ -473,7 +393,6 @@ using Beltaro.Financeiro.BM.Contracts;
 
 				public Dictionary<string, string> GetLxIndicadorFormaPgtoValues()
 			{return LX_INDICADOR_FORMA_PGTO.GetValues();}
-								private string _lxIndicadorFormaPgtoName;
 			/// <summary>
         	/// Propriedade: LxIndicadorFormaPgtoName
         	/// </summary>	
@@ -510,7 +429,6 @@ using Beltaro.Financeiro.BM.Contracts;
 
 				public Dictionary<string, string> GetLxIndicadorIntermediadorValues()
 			{return LX_INDICADOR_INTERMEDIADOR.GetValues();}
-								private string _lxIndicadorIntermediadorName;
 			/// <summary>
         	/// Propriedade: LxIndicadorIntermediadorName
         	/// </summary>	
@@ -546,7 +464,6 @@ using Beltaro.Financeiro.BM.Contracts;
 
 				public Dictionary<string, string> GetLxIndicadorPresencaValues()
 			{return LX_INDICADOR_PRESENCA.GetValues();}
-								private string _lxIndicadorPresencaName;
 			/// <summary>
         	/// Propriedade: LxIndicadorPresencaName
         	/// </summary>	
@@ -583,7 +500,6 @@ using Beltaro.Financeiro.BM.Contracts;
 
 				public Dictionary<string, string> GetLxModalidadeFreteValues()
 			{return LX_MODALIDADE_FRETE.GetValues();}
-								private string _lxModalidadeFreteName;
 			/// <summary>
         	/// Propriedade: LxModalidadeFreteName
         	/// </summary>	
@@ -621,7 +537,6 @@ using Beltaro.Financeiro.BM.Contracts;
 
 				public Dictionary<string, string> GetLxOrigemNfValues()
 			{return LX_ORIGEM_NF.GetValues();}
-								private string _lxOrigemNfName;
 			/// <summary>
         	/// Propriedade: LxOrigemNfName
         	/// </summary>	

@@ -47,7 +47,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             // Excluded filters are merged into the caller's filters before field names are mapped
             // to data keys, so the exclusions take part in that mapping and reach the generated
             // query.
-            List<EntitySearch> entitySearchFilterAuthorization = GetExcludedFilters();
+            List<string> entitySearchFilterAuthorization = GetExcludedFilters();
             EntitySearch.AdjustExcludedFilters(_serializedEntitySearch, entitySearchFilterAuthorization);
             // Field names from the client are translated to entity data keys for this entity type
             // before the Entity SQL expression is built.
@@ -116,7 +116,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 			var query = string.Empty;
 			List<ObjectParameter> ObjectParameters = new List<ObjectParameter>();
 			
-			List<EntitySearch> entitySearchFilterAuthorization = GetExcludedFilters();
+			List<string> entitySearchFilterAuthorization = GetExcludedFilters();
 			EntitySearch.AdjustExcludedFilters(_serializedEntitySearch, entitySearchFilterAuthorization);
 			var adjustedEntitySearchFilter = EntitySearch.ReplaceFieldToFilterDataKey(_serializedEntitySearch, typeof(LnfNotaFiscalRelacionada), true);
 
@@ -160,7 +160,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 			var query = string.Empty;
 			List<ObjectParameter> ObjectParameters = new List<ObjectParameter>();
 			
-			List<EntitySearch> entitySearchFilterAuthorization = GetExcludedFilters();
+			List<string> entitySearchFilterAuthorization = GetExcludedFilters();
 			EntitySearch.AdjustExcludedFilters(_serializedEntitySearch, entitySearchFilterAuthorization);
 			var adjustedEntitySearchFilter = EntitySearch.ReplaceFieldToFilterDataKey(_serializedEntitySearch, typeof(LnfNotaFiscalRelacionadaItens), true);
 
@@ -204,7 +204,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             var query = string.Empty;
             List<ObjectParameter> ObjectParameters = new List<ObjectParameter>();
 
-            List<EntitySearch> entitySearchFilterAuthorization = GetExcludedFilters();
+            List<string> entitySearchFilterAuthorization = GetExcludedFilters();
             EntitySearch.AdjustExcludedFilters(_serializedEntitySearch, entitySearchFilterAuthorization);
             var adjustedEntitySearchFilter = EntitySearch.ReplaceFieldToFilterDataKey(_serializedEntitySearch, typeof(LnfNotaFiscalItemSaidaImpostoAgrupado), true);
 

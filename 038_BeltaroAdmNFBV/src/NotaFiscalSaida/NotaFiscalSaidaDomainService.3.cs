@@ -103,7 +103,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             }
             // The hook runs after the projection and any Distinct. It takes the query by ref, so
             // the query returned may be the one the hook replaced.
-            this.LnfNotaFiscalSaida.OnLookingUpLookUpEmissor(ref returnQuery, propertyName, entitySearch);
+            LnfNotaFiscalSaida.OnLookingUpLookUpEmissor(ref returnQuery, propertyName, entitySearch);
             return returnQuery;
         }
 

@@ -25,7 +25,6 @@ using System.Net.Mail;
 using System.Security.Principal;
 using System.Net.Http;
 using System.Xml.Serialization;
-using DataTransferObjects = Beltaro.Adm.NF.BV.NotaFiscalSaida.DataTransferObjects;
 using System.Data.SqlClient;
 using System.Data.Entity.Infrastructure;
 
@@ -189,8 +188,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
                     IdDocSerie = entity.ID_DOC_SERIE,
                     CodSerie = entity.COD_SERIE,
                     DescSerie = entity.DESC_SERIE,
-                    IdDocumentoTipo = (int?)entity.MVD_DOCUMENTO_TIPO.ID_DOCUMENTO_TIPO,
-                    IdFilial = (long?)0,
+                    IdDocumentoTipo = entity.MVD_DOCUMENTO_TIPO.ID_DOCUMENTO_TIPO,
+                    IdFilial = 0,
                     CodModeloFiscal = (string)entity.LCF_MODELO_FISCAL.COD_MODELO_FISCAL,
                 });
             if (propertyName.InList("IdDocumentoTipo"))

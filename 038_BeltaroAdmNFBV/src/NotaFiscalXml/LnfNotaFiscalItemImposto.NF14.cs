@@ -18,7 +18,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
     [BeltaroPublicationView(IsUpdatable = false, PrimaryKeys = "LnfNotaFiscalItemImposto.EntityUniqueKey", EdmName = "Beltaro.Administrativo.BM.BeltaroAdministrativo")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[];EntityRelations[ ];EdmParentEntityName[];IsIQueryable[true]")]
     [Serializable]
-    public class LnfNotaFiscalItemImposto : NotaFiscalDetalheRow
+    public partial class LnfNotaFiscalItemImposto : NotaFiscalDetalheRow
     {
         private LnfNotaFiscalItem _LnfNotaFiscalItem;
 

@@ -89,7 +89,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LNF_NOTA_FISCAL_XML.JSON_ENVIO")]
         public string JsonEnvio { get { return this._JsonEnvio; } set { this.SetMember(ref this._JsonEnvio, value, "JsonEnvio"); } }
 
-        private string _Danfe;
+        private byte[] _Danfe;
 
         /// <summary>The DANFE of the XML: no column (the service's business filter alone reads it).</summary>
         [DataMember(Name = "Danfe", EmitDefaultValue = true)]
@@ -98,7 +98,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
         [Display(Name = "DANFE", Description = "", Order = 21, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[true];FilterDataKey[];IsMeasure[false]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
-        public string Danfe { get { return this._Danfe; } set { this.SetMember(ref this._Danfe, value, "Danfe"); } }
+        public byte[] Danfe { get { return this._Danfe; } set { this.SetMember(ref this._Danfe, value, "Danfe"); } }
 
         private string _InfAdFisco;
 

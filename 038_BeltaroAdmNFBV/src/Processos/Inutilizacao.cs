@@ -10,6 +10,7 @@ using Beltaro.Business.Tools;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.BM.Domains;
 using Beltaro.Tools;
+using BeltaroETL = Beltaro.Operacional.BM.BeltaroOperacional;
 
 namespace Beltaro.Adm.NF.BV.Processos {
     public class Inutilizacao {
@@ -249,7 +250,7 @@ namespace Beltaro.Adm.NF.BV.Processos {
                     // atualiza o status do Doc Fiscal
                     var atualiza = existeNFInutilizado.FirstOrDefault();
                     atualiza.LX_STATUS_NF = (short) Convert.ToByte(LX_STATUS_NF_DOC_FISCAL.Inutilizado.Value);
-                    ope.Entry(atualiza).State = EntityState.Modified;
+                    ope.Entry(atualiza).State = System.Data.Entity.EntityState.Modified;
                     ope.SaveChanges();
                     return "Foi encontrado um Doc. Fiscal: " + existeNFInutilizado.FirstOrDefault().ID_ATENDIMENTO_DOC_FISCAL + " e atualizado seu status com sucesso.";
                 } else {

@@ -11,7 +11,7 @@ namespace Beltaro.Adm.NF.BV.Processos
     /// <summary>
     /// Carries an item id together with its optional invoice id and owner id.
     /// </summary>
-    public class NotaRelacionada
+    public partial class NotaRelacionada
     {
         public int IdBeltaro { get; set; }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.Entity;
+using EntityState = System.Data.Entity.EntityState;
 using Beltaro.Tools;
 
 namespace Beltaro.Adm.NF.BV.Processos
@@ -2356,10 +2357,7 @@ namespace Beltaro.Adm.NF.BV.Processos
     /// <summary>
     /// Holds the item matched as the source of a related exit item.
     /// </summary>
-    public class NotaRelacionada
+    public partial class NotaRelacionada
     {
-        public long IdItem { get; set; }
-        public long? IdNF { get; set; }
-        public int IdBeltaro { get; set; }
     }
 }

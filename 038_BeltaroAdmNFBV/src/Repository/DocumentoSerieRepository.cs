@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Beltaro.Adm.NF.BV.Repository
 {
-    public class DocumentoSerieRepository : Beltaro.Adm.NF.BV.Repository.Repository, Beltaro.Adm.NF.BV.Repository.Contracts.IDocumentoSerieRepository
+    public partial class DocumentoSerieRepository : Beltaro.Adm.NF.BV.Repository.Repository, Beltaro.Adm.NF.BV.Repository.Contracts.IDocumentoSerieRepository
     {
         public List<SerieSequencial> ListarDocumentoSerie(int idlinx, int idDocTipo, int idFilialPfj, bool inativo = false)
         {

@@ -12,7 +12,7 @@ namespace Beltaro.Adm.NF.BV.Repository
     /// <summary>
     ///<inheritdoc />
     /// </summary>
-    public class EstoqueRepository : Repository, IEstoqueRepository
+    public partial class EstoqueRepository : Repository, IEstoqueRepository
     {
         /// <summary>
         /// <inheritdoc />

@@ -12,7 +12,7 @@ namespace Beltaro.Adm.NF.BV.Repository
     /// Repository for outgoing invoice items; most methods set DbContext to null in finally, so an
     /// instance serves one such call.
     /// </summary>
-    public class NotaFiscalItemSaidaRepository : Repository, INotaFiscalItemSaidaRepository
+    public partial class NotaFiscalItemSaidaRepository : Repository, INotaFiscalItemSaidaRepository
     {
         public List<LNF_NOTA_FISCAL_ITEM_SAIDA> ObterNotaFiscalItemSaidaPorId(long idNotaFiscalItemSaida)
         {

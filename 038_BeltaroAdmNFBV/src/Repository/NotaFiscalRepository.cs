@@ -10,6 +10,8 @@ using Newtonsoft.Json;
 using Beltaro.Documento.BM;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Operacional.BM;
+using LCF_OPERACAO_FINALIDADE = Beltaro.Administrativo.BM.LCF_OPERACAO_FINALIDADE;
+using PRD_ITEM_FISCAL = Beltaro.Administrativo.BM.PRD_ITEM_FISCAL;
 
 namespace Beltaro.Adm.NF.BV.Repository
 {
@@ -17,7 +19,7 @@ namespace Beltaro.Adm.NF.BV.Repository
     /// Queries for operation purposes, fiscal items and saving outgoing invoices; DbContext is
     /// cleared after each call except the context getter.
     /// </summary>
-    public class NotaFiscalRepository : Repository, INotaFiscalRepository
+    public partial class NotaFiscalRepository : Repository, INotaFiscalRepository
     {
         /// <summary>
         /// Returns only the first match among the given ids, in no defined order.

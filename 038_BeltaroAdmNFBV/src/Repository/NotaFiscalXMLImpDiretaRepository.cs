@@ -108,9 +108,9 @@ namespace Beltaro.Adm.NF.BV.Repository
             {
                 // Filtering on the id and taking FirstOrDefault gives at most one row, so Distinct
                 // does not change the result.
-                var xmlGeradoEntidade = (from xmlGerado in DbContext.LNF_NOTA_FISCAL_XML_IMP_DIRETA
-                                         where xmlGerado.ID_NOTA_FISCAL_XML_IMP_DIRETA == idNotaXml
-                                         select xmlGerado).Distinct().FirstOrDefault();
+                var xmlGeradoEntidade = (from xmlGeradoLinha in DbContext.LNF_NOTA_FISCAL_XML_IMP_DIRETA
+                                         where xmlGeradoLinha.ID_NOTA_FISCAL_XML_IMP_DIRETA == idNotaXml
+                                         select xmlGeradoLinha).Distinct().FirstOrDefault();
 
                 LNF_NOTA_FISCAL_XML_IMP_DIRETA xmlGerado = xmlGeradoEntidade;
 

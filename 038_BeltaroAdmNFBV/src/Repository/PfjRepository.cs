@@ -10,7 +10,7 @@ namespace Beltaro.Adm.NF.BV.Repository
     /// Each query method here disposes the lazily created context in its finally block and clears
     /// it, so the next call on the same instance builds a fresh context through the base property.
     /// </summary>
-    public class PfjRepository : Repository, IPfjRepository
+    public partial class PfjRepository : Repository, IPfjRepository
     {
         public TBC_PFJ BuscaPFJ(string cnpj)
         {

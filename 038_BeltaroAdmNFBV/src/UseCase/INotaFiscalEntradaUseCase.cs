@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.Adm.NF.BV.UseCase
 {
-    public interface INotaFiscalEntradaUseCase
+    public interface INotaFiscalEntradaUseCase : Contracts.INotaFiscalEntradaUseCase
     {
         /// <summary>
         /// Looks up outgoing invoices by their access keys, one key per invoice.

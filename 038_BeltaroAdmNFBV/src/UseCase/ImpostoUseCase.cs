@@ -10,6 +10,8 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal.Extensions;
 using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using ItemNF = Beltaro.Administrativo.BM.ItemNF;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

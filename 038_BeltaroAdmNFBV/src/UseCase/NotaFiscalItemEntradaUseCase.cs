@@ -165,7 +165,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                 var regra = new RegraNotaFiscalEntrada();
                 // The tax code depends on the new fiscal purpose, so this must run after the
                 // assignments above. The returned item replaces the local one.
-                itemEntrada = regra.PreencheCFOPComIdOperacaoFinalidadeEOrigemMercadoriaItem(itemEntrada, itemNaoAlterado: true, verificaOrigem: true);
+                itemEntrada = regra.PreencheCFOPComIdOperacaoFinalidadeEOrigemMercadoriaItem(itemEntrada, true, true); // inferred: both flags on, so the rule keeps the purpose set above
                 // The rule's changes are saved before the repository update. If that update then
                 // fails, what the rule saved is not rolled back here.
                 regra.SaveChanges();

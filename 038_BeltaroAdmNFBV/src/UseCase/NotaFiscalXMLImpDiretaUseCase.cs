@@ -806,7 +806,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                     string cnf = Xml.GetConteudoTag(xmlDocImp, "cNF");
                     string cdv = Xml.GetConteudoTag(xmlDocImp, "cDV");
 
-                    var regraEntrada = new Beltaro.Administrativo.BM.Rules.NotaFiscal.EntradaDeNota(context);
+                    var regraEntrada = new Beltaro.Adm.NF.BV.Processos.EntradaDeNota(context);
                     // Throws when the XML has no infNFe Id attribute, because idNotaXML is then
                     // null; the catch reports this as an "Erro:" validation entry.
                     idNotaXML = idNotaXML.Replace("NFe", string.Empty);

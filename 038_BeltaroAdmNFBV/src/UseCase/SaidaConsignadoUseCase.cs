@@ -309,7 +309,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
             // issuer checked above.
             NotaFiscal notaEscolhida = notas.FirstOrDefault();
             bool usarCFOPDestinatario = notas.Select(s => s.CnpjCpfEmissor.ToString()+s.CnpjCpfDestinatario.ToString()).Distinct().Count() > 1;
-            TBC_PFJ destinatario = CadastroBaseRepository.ConsultarPessoaFisicaJuridicaADM(notaEscolhida.IdPfjDestinatario);
+            Beltaro.Administrativo.BM.TBC_PFJ destinatario = CadastroBaseRepository.ConsultarPessoaFisicaJuridicaADM(notaEscolhida.IdPfjDestinatario);
 
             // Final consumption applies only to a natural-person recipient whose regime id on the
             // first note is 99. The flag is copied to every item and to the header.

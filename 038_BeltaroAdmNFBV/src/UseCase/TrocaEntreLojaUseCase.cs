@@ -693,7 +693,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
                 // same instance. On a fresh instance, the getter returns an empty TBC_PFJ and the
                 // parameter is looked up with its default ID_PFJ.
                 naturezaOperacao = this.ParametroUseCase.ObterValorParametro("NAT_OPERACAO_NF_DEVOL_SIMBOLICA", EmissorPfj.ID_PFJ.ToString(),
-                                                     "string", Beltaro.Administrativo.BM.Aplicativo.ADMINISTRATIVO)?.Data?.ValorParametro;
+                                                     "string", Beltaro.Administrativo.BM.Aplicativo.Administrativo)?.Data?.ValorParametro;
 
                 // This check comes after the parameter lookup, so the lookup has already run even
                 // when nfEntrada is null. The caller's validation rejects a null nfEntrada first.
@@ -1352,8 +1352,8 @@ namespace Beltaro.Adm.NF.BV.UseCase
                     PedidoNFRelacionada = new PedidoNFRelacionada
                     {
                         ID_PedidoNFRelacionada = idPedidoNFRelacionada,
-                        LX_DOCTO_RELACIONADO = (short)LX_DOCTO_RELACIONADO.NF,
-                        LX_TIPO_NF_RELACAO = (byte)LX_TIPO_NF_RELACAO.DevolucaoMercadorias,
+                        LX_DOCTO_RELACIONADO = Convert.ToInt16(LX_DOCTO_RELACIONADO.IdNFSxIdNFE.Value), // inferred: an outgoing invoice relating a registered incoming one
+                        LX_TIPO_NF_RELACAO = Convert.ToByte(LX_TIPO_NF_RELACAO.Devolucao.Value),
                         CHAVE_ACESSO_NF_RELACIONADA = nfEntradaOrigem.NF_DANFE_CHAVE,
                         DATA_EMISSAO_NF_RELACIONADA = null,
                         CNPJ_EMITENTE_NF_RELACIONADA = nfEntradaOrigem.EMISSOR.CNPJ_CPF,

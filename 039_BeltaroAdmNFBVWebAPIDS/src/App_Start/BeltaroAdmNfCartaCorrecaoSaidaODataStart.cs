@@ -5,10 +5,8 @@ using Beltaro.DataService;
 using Beltaro.Adm.NF.BV.CartaCorrecaoSaida;
 using System.Web.Http.OData.Extensions;
 using System.Web.Http.OData.Builder;
-using Beltaro.DataService.Tools;
 using System.Web.Http.OData.Routing;
 using System.Web.Http.OData.Routing.Conventions;
-using Beltaro.DataService.Tools.UploadFileFilters;
 using System.Web;
 using System.Web.Http;
 using System.Web.Http.Controllers;
@@ -16,7 +14,6 @@ using System.Web.Http.Filters;
 using System.Web.Http.OData.Routing;
 using System.Web.Http.OData.Routing.Conventions;
 using System.Web.Http.Routing;
-using Beltaro.DataService.ODataExtensions;
 
 /* NOME DA SOLUÇÃO: CartaCorrecaoSaida.DS */
 

@@ -14,11 +14,8 @@ using Beltaro.Data;
 using Beltaro.DataService;
 using System.Data.Entity;
 using Data = Beltaro.Data;
-using CrudOperation = Beltaro.Data.BeltaroMetaData.MetaDataConstants.CrudOperation;
 using Beltaro.LinqExtensions;
 using Beltaro.LinqExtensions.Dynamic;
-using Processos = Beltaro.Tools.Processos;
-using Ionic.Zip;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.NF.BV.CadastroEventoNfe;
 using Beltaro.Adm.NF.BV.Domains;
@@ -444,7 +441,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 			{
 				foreach(LnfNotaFiscalEvento entity in result)
 				{
-					entity.FillDetails(repository.Context, null, null, details.Split(new[] { '-' }, StringSplitOptions.RemoveEmptyEntries), nestedLevel: 5);
+					entity.FillDetails(repository.Context, null, null, details.Split(new[] { '-' }, StringSplitOptions.RemoveEmptyEntries), 5);
 				}
 			}
 

@@ -1,4 +1,3 @@
-using Beltaro.Adm.NF.BV.CrossCutting.BusinessSpecifications.NotaFiscalXml.Importacao;
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using Beltaro.Adm.NF.BV.ImportaXml;
 using Beltaro.Adm.NF.BV.UseCase;
@@ -19,7 +18,6 @@ using System.Web.Http;
 using System.Net.Http;
 using System.Web.Http.Controllers;
 using Breeze.ContextProvider;
-using Beltaro.Adm.NF.BV.UseCase.Common;
 
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
@@ -410,7 +408,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         [BeltaroAdmNfImportaXmlControllerAuthorize]
         [System.Web.Http.Route("GetAllLookUpMvdDocumentoSerie")]
         [System.Web.Http.HttpGet]
-        public IQueryable<LookUpMvdDocumentoSerie> GetAllLookUpMvdDocumentoSerie()
+        public IQueryable<ImportaXml.LookUpMvdDocumentoSerie> GetAllLookUpMvdDocumentoSerie()
         {
             return repository.Context.GetAllLookUpMvdDocumentoSerie();
         }
@@ -421,7 +419,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         [BeltaroAdmNfImportaXmlControllerAuthorize]
         [System.Web.Http.Route("GetLookUpMvdDocumentoSerieByEntitySearch")]
         [System.Web.Http.HttpGet]
-        public IQueryable<LookUpMvdDocumentoSerie> GetLookUpMvdDocumentoSerieByEntitySearch(string propertyName, string jEntitySearch)
+        public IQueryable<ImportaXml.LookUpMvdDocumentoSerie> GetLookUpMvdDocumentoSerieByEntitySearch(string propertyName, string jEntitySearch)
         {
             return repository.Context.GetLookUpMvdDocumentoSerieByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }

@@ -224,7 +224,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
                 inutNFe.Add(infInut);
 
-                docXml = inutNFe.ToString().GetXmlSemEspacoSemAcento();
+                docXml = Beltaro.Business.Common.Xml.GetXmlSemEspacoSemAcento(inutNFe.ToString());
                 byte[] ibc = System.Text.Encoding.Default.GetBytes(docXml);
                 docXml = System.Text.Encoding.UTF8.GetString(ibc);
             }

@@ -20,7 +20,6 @@ using System.Data.SqlClient;
 using System.Linq.Dynamic;
 using Beltaro.Adm.Proxy.Entidades;
 using Beltaro.Administrativo.BM;
-using Beltaro.Administrativo.BM.CodeFirst;
 using Beltaro.Business.Common;
 using Beltaro.Adm.NF.BV.NotaFiscalXml;
 using System.Net.Http;
@@ -31,7 +30,7 @@ using System.Xml;
 using Beltaro.Tools;
 using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Adm.NF.BV.MonitorEmissaoNotas;
-using Beltaro.Adm.NF.BV.Common;
+using LnfNotaFiscalXml = Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 {

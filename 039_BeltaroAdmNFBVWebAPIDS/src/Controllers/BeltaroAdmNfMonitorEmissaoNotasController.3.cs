@@ -6,23 +6,15 @@ using System.Data.Entity;
 using System.Linq;
 using Breeze.WebApi2;
 using Beltaro.Adm.NF.BV;
-using Beltaro.Adm.NF.BV.BizAdapter.Queries;
 using Beltaro.Business.Tools;
 using System.Collections.Generic;
-using Beltaro.Adm.NF.BV.Tools;
 using Beltaro.Tools;
 using Beltaro.Administrativo.BM;
-using Beltaro.Adm.NF.BV.Enums;
 using Newtonsoft.Json;
 
 using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Adm.NF.BV.NotaFiscalXml;
 
-using Beltaro.Adm.NF.BV.DTOs;
-using Beltaro.Adm.NF.BV.LinqExtensions;
-using Beltaro.Adm.NF.BV.CentralMedia;
-using Beltaro.Adm.NF.BV.Processos.Enviar;
-using Beltaro.Adm.NF.BV.NotaFiscalXml.Interfaces;
 using Object = System.Object;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
@@ -30,10 +22,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
     /// <summary>
     /// Control para o monitor de emissão de notas
     /// </summary>
-    [RoutePrefix("BeltaroAdmNfMonitorEmissaoNotas")]
-    [BreezeController]
-    [ODataBasicAuthenticationFilter]
-    public class BeltaroAdmNfMonitorEmissaoNotasController : ApiController
+    public partial class BeltaroAdmNfMonitorEmissaoNotasController : ApiController
     {
 
         [Route("BuscaParametroBotoes")]

@@ -1,7 +1,3 @@
-using Beltaro.Adm.NF.BV.Processos.Operacoes.Nota_Fiscal_de_Saida.Autorizacao;
-using Beltaro.Adm.NF.BV.Processos.Operacoes.Nota_Fiscal_de_Saida.Cancelamento;
-using Beltaro.Adm.NF.BV.Processos.Operacoes.Nota_Fiscal_de_Saida.CCe;
-using Beltaro.Adm.NF.BV.Processos.Operacoes.Nota_Fiscal_de_Saida.Inutilizacao;
 using Beltaro.Administrativo.BM;
 using Newtonsoft.Json;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using Beltaro.Business;
 using Beltaro.Tools;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Adm.NF.BV.Processos;
-using Beltaro.Business.Tools.Security;
 using Beltaro.Administrativo.BM;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;

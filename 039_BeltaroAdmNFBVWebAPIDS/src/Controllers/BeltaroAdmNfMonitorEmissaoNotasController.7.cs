@@ -11,7 +11,6 @@ using Breeze.ContextProvider;
 using Beltaro.Business.Common;
 using Beltaro.Business.Tools;
 using Beltaro.DataService;
-using Beltaro.DataService.Breeze;
 using Newtonsoft.Json;
 using Breeze.WebApi2;
 
@@ -20,9 +19,7 @@ using Beltaro.Adm.NF.BV.NotaFiscalXml;
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using Beltaro.Adm.NF.BV.CrossCutting.Request;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
-using Beltaro.Adm.NF.BV.WebAPI.DS.Properties;
 using Beltaro.Adm.NF.BV.Processos;
-using Beltaro.Adm.NF.BV.NotaFiscalBusiness;
 using Beltaro.Adm.NF.BV;
 using Beltaro.Adm.Proxy.Entidades.MIDe;
 using LnfNotaFiscalXml = Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml;

@@ -17,16 +17,11 @@ using static Beltaro.LinqExtensions.Dynamic.DynamicQueryable;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 {
-	[ODataBasicAuthenticationFilter]
-	[BreezeController]
-	[RoutePrefix("BeltaroAdmNfMonitorEmissaoNotas")]
-	public class BeltaroAdmNfMonitorEmissaoNotasController : ApiController
+	public partial class BeltaroAdmNfMonitorEmissaoNotasController : ApiController
 	{
-		const int maxObjectExcelReturned = 2300000; //Limite de objetos numa planilha Excel.
 
 		#region Propriedades
 
-		DataServiceRepository<MonitorEmissaoNotasDomainService> repository { get; }
 
 		#endregion
 

@@ -14,28 +14,15 @@ using Beltaro.Financeiro.BM.Contracts;
 using Newtonsoft.Json;
 using Beltaro.Adm.NF.BV.MonitorEmissaoNotas;
 using Beltaro.Adm.NF.BV.Domains;
-using Beltaro.Adm.NF.BV.DocumentFiscal;
-using Beltaro.Contabilidade.BM;
 using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Adm.NF.BV.UseCase;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
 using Beltaro.LinqExtensions;
-using Beltaro.Adm.NF.BV.MonitorEmissaoNotas.Processes;
-using Beltaro.Adm.NF.BV.MonitorEmissaoNotas.NotaEntradaPerfis;
-using NFeDLL;
-using Beltaro.Adm.NF.BV.DocumentFiscal.StandardEnum;
-using Beltaro.Adm.NF.BV.DocumentFiscal.Entities;
-using Beltaro.Adm.NF.BV.DocumentFiscal.Entities.Rules.Persistence.MSSql;
-using Beltaro.Administrativo.EDI;
-using Beltaro.Adm.NF.BV.DocumentFiscal.ReadEntities.ManualComplement;
 using Beltaro.Operacional.BM;
-using Beltaro.Operacional.BM.Processos;
 using Beltaro.Business.Tools;
 using System.Security.Cryptography.X509Certificates;
-using Beltaro.Adm.NF.BV.WebAPI.DS.Controllers.Attributes;
-using Beltaro.Adm.NF.BV.MonitorEmissaoNotas.Processes.UseCase;
-using Beltaro.Operacional.BM.Processes;
-using Beltaro.Administrativo.Estoque.BM;
+using AssinaturaNotaCertificadoA3 = Beltaro.Adm.NF.BV.Processos.AssinaturaNotaCertificadoA3;
+using EntityState = System.Data.Entity.EntityState;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 {

@@ -1,5 +1,6 @@
 using Beltaro.Adm.NF.BV.MonitorEmissaoNotas;
 using Beltaro.Business.Tools;
+using Beltaro.Tools;
 using System;
 using System.Linq;
 using System.Net.Http;

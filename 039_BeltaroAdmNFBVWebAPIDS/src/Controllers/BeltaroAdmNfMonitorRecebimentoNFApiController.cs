@@ -1,9 +1,7 @@
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.Auxiliary;
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using System.Net.Http;
 using System.Web.Http;
-using Beltaro.Adm.NF.BV.EntradaDeNota;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
 using Beltaro.Adm.NF.BV.UseCase;
 using System.Collections.Generic;

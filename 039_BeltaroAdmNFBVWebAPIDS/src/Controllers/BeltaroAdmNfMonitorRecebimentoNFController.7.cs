@@ -14,25 +14,19 @@ using Beltaro.DataService;
 using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.Administrativo.BM;
-using Beltaro.Contabilidade.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Financeiro.BM.Contracts;
 using Linq = System.Linq.Enumerable;
 using Beltaro.Adm.NF.BV;
 using Beltaro.Adm.NF.BV.Domains;
 using Beltaro.Adm.NF.BV.MonitorRecebimentoNF;
-using Beltaro.Adm.NF.BV.MonitorRecebimentoNF.Relatorios;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 {
-    [RoutePrefix("BeltaroAdmNfMonitorRecebimentoNF")]
-    [BreezeController]
-    [ODataBasicAuthenticationFilter]
-    public class BeltaroAdmNfMonitorRecebimentoNFController : ApiController
+    public partial class BeltaroAdmNfMonitorRecebimentoNFController : ApiController
     {
-        const int maxObjectExcelReturned = 2300000;
 
-        DataServiceRepository<MonitorRecebimentoNFDomainService> repository { get; }
+        DataServiceRepository<MonitorRecebimentoNFDomainService> repository { get; } = new DataServiceRepository<MonitorRecebimentoNFDomainService>(typeof(LnfNotaFiscalEntrada));
 
         [Route("AssemblyInfo")]
         [HttpGet]

@@ -97,7 +97,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 				foreach (LnfNotaFiscalEntrada item in result) {
 					// The detail names arrive joined by '-', and empty parts are dropped. For
 					// example, "A--B" yields ["A", "B"].
-					item.FillDetails(repository.Context, null, null, details.Split(new[] {'-'}, StringSplitOptions.RemoveEmptyEntries), 5);
+					item.FillDetails(repository.Context, null, null, details.Split(new[] {'-'}, StringSplitOptions.RemoveEmptyEntries));
 				}
 			}
 			// The list is already loaded, so later query operators run in memory and not against
@@ -259,7 +259,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 			if (!details.IsNullOrEmpty())
 			{
 				foreach (LnfNotaFiscalItemEntrada item in result) {
-					item.FillDetails(repository.Context, null, null, details.Split(new[] {'-'}, StringSplitOptions.RemoveEmptyEntries), 5);
+					item.FillDetails(repository.Context, null, null, details.Split(new[] {'-'}, StringSplitOptions.RemoveEmptyEntries));
 				}
 			}
 			return result.AsQueryable();

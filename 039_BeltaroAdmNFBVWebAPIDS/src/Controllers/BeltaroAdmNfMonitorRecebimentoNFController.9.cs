@@ -2,8 +2,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Web;
 using Beltaro.Adm.NF.BV.MonitorRecebimentoNF;
-using Beltaro.Adm.Proxy.Entidades.Seguranca;
-using Beltaro.Data.BeltaroAdmDatabase;
 using Beltaro.Tools;
 using Breeze.ContextProvider;
 using Breeze.ContextProvider.EF6;
@@ -151,7 +149,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                 // segments are dropped, so "A--B-" yields A and B. The last argument caps how deep
                 // FillDetails goes. Each listed entity is filled one by one, so the cost grows
                 // with sample size times association count.
-                foreach (var current in tbcFornecedorList) { current.FillDetails(repository.Context, null, null, details.Split(new[] { '-' }, StringSplitOptions.RemoveEmptyEntries), 5); }
+                foreach (var current in tbcFornecedorList) { current.FillDetails(repository.Context, null, null, details.Split(new[] { '-' }, StringSplitOptions.RemoveEmptyEntries)); }
             }
 
             return tbcFornecedorList.AsQueryable();

@@ -4,6 +4,7 @@ using Beltaro.Adm.NF.BV.MonitorRecebimentoNF;
 using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Adm.NF.BV.UseCase;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
+using INotaFiscalEntradaUseCase = Beltaro.Adm.NF.BV.UseCase.Contracts.INotaFiscalEntradaUseCase;
 using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
 using Beltaro.Business.Tools;
@@ -22,7 +23,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
     [RoutePrefix("BeltaroAdmNfMonitorRecebimentoNF")]
     [BreezeController]
     [ODataBasicAuthenticationFilter]
-    public class BeltaroAdmNfMonitorRecebimentoNFController : ApiController
+    public partial class BeltaroAdmNfMonitorRecebimentoNFController : ApiController
     {
         private ISkuFornecedorUseCase _ISkuFornecedorUseCase;
         private IMonitorRecebimentoItemUseCase _IMonitorRecebimentoItemUseCase;

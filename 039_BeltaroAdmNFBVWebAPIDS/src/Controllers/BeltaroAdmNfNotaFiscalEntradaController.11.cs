@@ -14,7 +14,6 @@ using Beltaro.Data;
 using Beltaro.Administrativo.BM;
 using Beltaro.Operacional.BM;
 using Beltaro.Financeiro.BM.Contracts;
-using Beltaro.Contabilidade.BM;
 using System.Net.Http;
 using Beltaro.Adm.Configuracao.BM;
 using Beltaro.LinqExtensions.Dynamic;

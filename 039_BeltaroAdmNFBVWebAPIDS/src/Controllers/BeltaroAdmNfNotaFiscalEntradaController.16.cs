@@ -6,7 +6,6 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Adm.NF.BV.NotaFiscalEntrada;
 using Beltaro.Business.Tools;
 using Beltaro.DataService;
-using Beltaro.DataService.Extensions;
 using Beltaro.Tools;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Server;
@@ -24,19 +23,8 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
     /// and differ only in type names, sort key and metadata name, so a change to one usually
     /// belongs in all three.
     /// </summary>
-    [RoutePrefix("BeltaroAdmNfNotaFiscalEntrada")]
-    [BreezeController]
-    [ODataBasicAuthenticationFilter]
-    public class BeltaroAdmNfNotaFiscalEntradaController : ApiController
+    public partial class BeltaroAdmNfNotaFiscalEntradaController : ApiController
     {
-        /// <summary>
-        /// The limit counts cells (rows × visible columns), not rows. For example, 100,000 rows ×
-        /// 23 visible columns = 2,300,000, which is not below the limit, so that export takes the
-        /// paged path.
-        /// </summary>
-        const int maxObjectExcelReturned = 2300000;
-        private DataServiceRepository<NotaFiscalEntradaDomainService> repository { get; }
-
         [BeltaroAdmNfNotaFiscalEntradaControllerAuthorize]
         [Route("GetSampleLnfNotaFiscalRateioParentComposition")]
         [HttpGet]

@@ -13,7 +13,6 @@ using System.Web.Http;
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp.RuntimeBinder;
 using Beltaro.Operacional.BM;
-using Beltaro.DataService.CustomResult;
 using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers

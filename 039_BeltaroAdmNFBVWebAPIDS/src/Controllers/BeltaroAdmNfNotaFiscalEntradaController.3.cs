@@ -1,5 +1,4 @@
  using System;
-using Beltaro.Adm.NF.BV.Objetos;
 using Beltaro.Adm.NF.BV.UseCase;
 using System.Collections.Generic;
 using System.Web.Http;
@@ -18,10 +17,8 @@ using System.Linq;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using System.Net.Http;
-using Beltaro.Tools.CustomException;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.NF.BV.NotaFiscalEntrada;
-using Beltaro.Tools.Controls.ComboSearchList;
 using Beltaro.Business.Common;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
@@ -47,7 +44,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                     operacoes = nfOperacoes.operacoes
                 };
 
-                retorno = ImpostoUseCase.GerarImposto(dadosImposto);
+                retorno = ImpostoUseCase.GerarImposto(dadosImposto, false);
             }
             catch (Exception e)
             {

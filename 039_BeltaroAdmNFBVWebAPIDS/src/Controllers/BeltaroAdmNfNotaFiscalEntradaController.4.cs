@@ -9,8 +9,6 @@ using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Financeiro.BM;
 using Beltaro.Tools;
 using Breeze.WebApi2;
-using Beltaro.Adm.NF.BV.Base.Factory;
-using Beltaro.Administrativo.BM.Rules.Financeiro;
 using System.Data.Entity;
 using Beltaro.DataService;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
@@ -125,7 +123,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
                                     foreach (LNF_NOTA_FISCAL_ITEM_ENTRADA_IMPOSTO impostos in listaItemEntradaImposto)
                                     {
-                                        (_ctx.Entry(impostos)).State = EntityState.Deleted;
+                                        (_ctx.Entry(impostos)).State = System.Data.Entity.EntityState.Deleted;
                                     }
                                 }
 

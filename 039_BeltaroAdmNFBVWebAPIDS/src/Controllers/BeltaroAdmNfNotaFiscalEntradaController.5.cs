@@ -356,7 +356,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         [Route("GetAllLookUpEmissor")]
         [HttpGet]
         [BeltaroAdmNfNotaFiscalEntradaControllerAuthorize]
-        public IQueryable<LookUpEmissor> GetAllLookUpEmissor()
+        public IQueryable<NotaFiscalEntrada.LookUpEmissor> GetAllLookUpEmissor()
         {
             return repository.Context.GetAllLookUpEmissor();
         }
@@ -370,7 +370,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         [Route("GetLookUpEmissorByEntitySearch")]
         [HttpGet]
         [BeltaroAdmNfNotaFiscalEntradaControllerAuthorize]
-        public IQueryable<LookUpEmissor> GetLookUpEmissorByEntitySearch(string propertyName, string jEntitySearch)
+        public IQueryable<NotaFiscalEntrada.LookUpEmissor> GetLookUpEmissorByEntitySearch(string propertyName, string jEntitySearch)
         {
             return repository.Context.GetLookUpEmissorByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }
@@ -434,7 +434,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         [Route("GetAllLookUpMvdDocumentoSerie")]
         [HttpGet]
         [BeltaroAdmNfNotaFiscalEntradaControllerAuthorize]
-        public IQueryable<LookUpMvdDocumentoSerie> GetAllLookUpMvdDocumentoSerie()
+        public IQueryable<NotaFiscalEntrada.LookUpMvdDocumentoSerie> GetAllLookUpMvdDocumentoSerie()
         {
             return repository.Context.GetAllLookUpMvdDocumentoSerie();
         }
@@ -448,7 +448,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         [Route("GetLookUpMvdDocumentoSerieByEntitySearch")]
         [HttpGet]
         [BeltaroAdmNfNotaFiscalEntradaControllerAuthorize]
-        public IQueryable<LookUpMvdDocumentoSerie> GetLookUpMvdDocumentoSerieByEntitySearch(string propertyName, string jEntitySearch)
+        public IQueryable<NotaFiscalEntrada.LookUpMvdDocumentoSerie> GetLookUpMvdDocumentoSerieByEntitySearch(string propertyName, string jEntitySearch)
         {
             return repository.Context.GetLookUpMvdDocumentoSerieByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Breeze.WebApi2;
 using Beltaro.Adm.NF.BV.NotaFiscalEntrada;
-using Beltaro.Adm.NF.BV.WebAPI.DS.NotaFiscalEntrada;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.DataService;
@@ -371,7 +370,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 			var allDataToExport = repository.Context.GetLnfNotaFiscalEntradaByEntitySearchNoAssociations(filterExpression, jSearch);
 
 			//Obtém metadados da entidade
-			List<BeltaroEntityReferenceInfo> metaData = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", withDatasetMetadata: true);
+			List<BeltaroEntityReferenceInfo> metaData = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada");
 
             //Atribui as colunas que devem ser exibidas
             if (schemaTable.Count > 0)
@@ -422,7 +421,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 			{
 				foreach(LnfNotaFiscalEntrada item in listResult)
 				{
-					item.FillDetails(repository.Context, details: details.Split(new char[]{'-'}, StringSplitOptions.RemoveEmptyEntries));
+					item.FillDetails(repository.Context, viewNames: details.Split(new char[]{'-'}, StringSplitOptions.RemoveEmptyEntries));
 				}
 			}
 			

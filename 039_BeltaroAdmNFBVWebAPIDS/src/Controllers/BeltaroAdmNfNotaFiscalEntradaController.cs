@@ -4,7 +4,7 @@ using Beltaro.Adm.NF.BV.Processos;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
 using Beltaro.Administrativo.BM;
 using Beltaro.Business.Tools;
-using Beltaro.Operacional.Estoque.BV.WebAPI.DS.Config;
+using Beltaro.Adm.NF.BV.WebAPI.DS.InfraEstrutura;
 using Beltaro.Tools;
 using System;
 using System.Linq;

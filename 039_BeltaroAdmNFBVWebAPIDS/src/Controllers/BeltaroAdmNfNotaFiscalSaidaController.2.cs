@@ -8,13 +8,10 @@ using Beltaro.Administrativo.BM;
 using Beltaro.Administrativo.BM.Rules.NotaFiscal;
 using Beltaro.Adm.NF.BV.NotaFiscalSaida;
 using Beltaro.Adm.NF.BV.NotaFiscalXml;
-using Beltaro.Adm.NF.BV.CrossCutting.Logger;
 using Beltaro.Adm.NF.BV.Processos;
-using Beltaro.Administrativo.BM.CrossCutting.CrossCutting.Export.SpecFlow;
 using Beltaro.Business.Tools;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
 using Beltaro.Adm.NF.BV.UseCase;
-using Beltaro.Adm.NF.BV.DataServiceComponents;
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using System.Net.Http.Headers;
 using Beltaro.Tools;
@@ -26,8 +23,6 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
     /// Exposição dos serviços necessários dos serviços REST do Beltaro Administrativo para acesso externo devem estar dentro do projeto 
     /// Adm.NF.BV.WebAPI.DS para que possam ser utilizados
     /// </summary>
-    [RoutePrefix("BeltaroAdmNfNotaFiscalSaida")]
-    [BreezeController]
     [ODataBasicAuthenticationFilter]
     public partial class BeltaroAdmNfNotaFiscalSaidaController : ApiController
     {

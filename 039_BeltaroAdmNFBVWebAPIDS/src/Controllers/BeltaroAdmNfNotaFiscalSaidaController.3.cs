@@ -21,12 +21,7 @@ using Beltaro.Adm.NF.BV.NotaFiscalSaida;
 using Beltaro.Adm.NF.BV;
 using Beltaro.DataService;
 using Beltaro.Adm.NF.BV.Domains;
-using Beltaro.Formato.DataPackage;
 using Beltaro.Business.Tools;
-using Beltaro.Documentos.Formatos.Helper;
-using Beltaro.Adm.NF.BV.CrossCutting.ProxyServiceClient;
-using Beltaro.Adm.NF.BV.CrossCutting.Utils;
-using Beltaro.Adm.NF.BV.CrossCutting.Contract;
 using Beltaro.Adm.NF.BV.CrossCutting.Response;
 using Beltaro.Adm.NF.BV.UseCase.Contracts;
 

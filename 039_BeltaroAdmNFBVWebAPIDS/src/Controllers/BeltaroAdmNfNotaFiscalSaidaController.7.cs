@@ -1,10 +1,8 @@
 using Breeze.WebApi2;
 using Beltaro.Adm.NF.BV.NotaFiscalSaida;
-using Beltaro.Administrativo.BM.Interfaces;
 using Beltaro.Business.Tools;
 using Beltaro.DataService;
 using Beltaro.LinqExtensions.Dynamic;
-using Beltaro.Operacional.BM.Interfaces;
 using Beltaro.Tools;
 
 using System;

@@ -21,13 +21,8 @@ using Newtonsoft.Json;
 using Beltaro.Business.Common;
 using Beltaro.Adm.Proxy.Entidades;
 using Beltaro.Adm.NF.BV.NotaFiscalSaida;
-using Beltaro.Administrativo.BM.Models;
 using Beltaro.Administrativo.BM;
-using Beltaro.Operacional.BM.Models;
 using Beltaro.Operacional.BM;
-using Beltaro.Contabilidade.BM.Models;
-using Beltaro.Contabilidade.BM;
-using Beltaro.Financeiro.BM.Contracts.Models;
 using Beltaro.Adm.Configuracao.BM;
 
 namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
