@@ -24,7 +24,7 @@ namespace Adm.NF.Tests
                 db.SaveChanges();
                 var nota = db.LNF_NOTA_FISCAL_ENTRADA.Add(new LNF_NOTA_FISCAL_ENTRADA { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1, ID_FILIAL_PFJ = filial.ID_PFJ, ID_PFJ_EMISSOR = emissor.ID_PFJ, NF_NUMERO = 9201, NF_SERIE = "1", NF_DANFE_CHAVE = "K9201", DATA_EMISSAO = DateTime.Today, LX_STATUS_RECEBIMENTO = 1, INDICA_NF_PROPRIA = true, CNPJ_EMISSOR = "92555444000192", VALOR_TOTAL_NF = 10m });
                 db.SaveChanges();
-                var xml = db.LNF_NOTA_FISCAL_XML.Add(new LNF_NOTA_FISCAL_XML { ID_BELTARO = 1, ID_NOTA_FISCAL_ENTRADA = nota.ID_NOTA_FISCAL_ENTRADA, NF_NUMERO = 9201, NF_SERIE = "1", NF_DANFE_CHAVE = "K9201", LX_STATUS_NFE = 6, XML_GERADO = "<NFe><infNFe><ide><tpAmb>2</tpAmb></ide></infNFe></NFe>" });
+                var xml = db.LNF_NOTA_FISCAL_XML.Add(new LNF_NOTA_FISCAL_XML { ID_BELTARO = 1, ID_NOTA_FISCAL_ENTRADA = nota.ID_NOTA_FISCAL_ENTRADA, NF_NUMERO = 9201, NF_SERIE = "1", NF_DANFE_CHAVE = "K9201", LX_STATUS_NFE = 6, XML_GERADO = "<NFe><infNFe><ide><tpAmb>2</tpAmb></ide><emit><CNPJ>92555444000192</CNPJ><xNome>Emissor Consulta Ltda</xNome></emit></infNFe></NFe>" });
                 db.SaveChanges();
                 _idXml = xml.ID_NOTA_FISCAL_XML;
             }
