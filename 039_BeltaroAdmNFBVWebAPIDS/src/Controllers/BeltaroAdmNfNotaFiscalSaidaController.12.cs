@@ -157,9 +157,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
             #region Metadata
 
-            // Unmapped properties are dropped because the report reads its data again through the
-            // reports assembly, and columns that do not exist there could not be bound.
-            var metadatas = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRelacionada", removeNotMapped: true);
+            var metadatas = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRelacionada");
 
             if (properties.Count > 0)
             {
@@ -309,7 +307,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
             #region Metadata
 
-            var metadatas = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImposto", removeNotMapped: true);
+            var metadatas = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImposto");
 
             if (properties.Count > 0)
             {
@@ -455,7 +453,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 
             #region Metadata
 
-            var metadatas = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoPorItem", removeNotMapped: true);
+            var metadatas = repository.Context.GetMetaDataObject("Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoPorItem");
 
             if (properties.Count > 0)
             {

@@ -291,7 +291,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
                     lnfNotaFiscalXml = processoSaidaNota.GeraXmlNotaPendenteXml(lnfNotaFiscalXml);
                     lnfNotaFiscalXml = processoSaidaNota.EnviaNotaPendenteAutorizacao(lnfNotaFiscalXml);
                     lnfNotaFiscalXml = processoSaidaNota.EnviaNotaPendenteConsulta(lnfNotaFiscalXml);
-                    var lnfNotaFiscalXml2 = processoSaidaNota.PreencheLnfNotaFiscalXml(lnfNotaFiscalXml);
+                    var lnfNotaFiscalXml2 = processoSaidaNota.PreencheLnfNotaFiscalXml(lnfNotaFiscalXml, false);
                 }
 
                 // True only means no exception was raised; an unknown invoice id also returns true

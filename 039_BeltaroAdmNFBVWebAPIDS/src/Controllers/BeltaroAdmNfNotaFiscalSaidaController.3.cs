@@ -233,7 +233,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 	[BeltaroAdmNfNotaFiscalSaidaControllerAuthorize]
 	[Route("GetAllLookUpEmissor")]
 	[HttpGet]
-	public IQueryable<LookUpEmissor> GetAllLookUpEmissor()
+	public IQueryable<NotaFiscalSaida.LookUpEmissor> GetAllLookUpEmissor()
 	{
 		return repository.Context.GetAllLookUpEmissor();
 	}
@@ -241,7 +241,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 	[BeltaroAdmNfNotaFiscalSaidaControllerAuthorize]
 	[Route("GetLookUpEmissorByEntitySearch")]
 	[HttpGet]
-	public IQueryable<LookUpEmissor> GetLookUpEmissorByEntitySearch(string propertyName, string jEntitySearch)
+	public IQueryable<NotaFiscalSaida.LookUpEmissor> GetLookUpEmissorByEntitySearch(string propertyName, string jEntitySearch)
 	{
 		return repository.Context.GetLookUpEmissorByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
 	}
@@ -345,7 +345,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 	[BeltaroAdmNfNotaFiscalSaidaControllerAuthorize]
 	[Route("GetAllLookUpMvdDocumentoSerie")]
 	[HttpGet]
-	public IQueryable<LookUpMvdDocumentoSerie> GetAllLookUpMvdDocumentoSerie()
+	public IQueryable<NotaFiscalSaida.LookUpMvdDocumentoSerie> GetAllLookUpMvdDocumentoSerie()
 	{
 		return repository.Context.GetAllLookUpMvdDocumentoSerie();
 	}
@@ -353,7 +353,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 	[BeltaroAdmNfNotaFiscalSaidaControllerAuthorize]
 	[Route("GetLookUpMvdDocumentoSerieByEntitySearch")]
 	[HttpGet]
-	public IQueryable<LookUpMvdDocumentoSerie> GetLookUpMvdDocumentoSerieByEntitySearch(string propertyName, string jEntitySearch)
+	public IQueryable<NotaFiscalSaida.LookUpMvdDocumentoSerie> GetLookUpMvdDocumentoSerieByEntitySearch(string propertyName, string jEntitySearch)
 	{
 		return repository.Context.GetLookUpMvdDocumentoSerieByEntitySearch(propertyName, EntitySearch.ParseFromJEntitySearch(jEntitySearch, true));
 	}

@@ -368,7 +368,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         public LnfNotaFiscalXml AutorizaNota(long idNota, [FromBody] bool indicaSaida, bool emiteDanfe = true)
         {
             SaidaDeNota processosSaidaNota = new SaidaDeNota();
-            LnfNotaFiscalXml xmlNF = processosSaidaNota.AutorizaNota(idNota, indicaSaida, emiteDanfe);
+            LnfNotaFiscalXml xmlNF = processosSaidaNota.AutorizaNota(idNota, indicaSaida, emiteDanfe, false);
 
             return xmlNF;
         }
