@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida
             }
         }
 
-        /// <summary>The STK_ROMANEIO rows that match the client's search (its non-excluded fields, read as data keys) and jEntitySearch.</summary>
+        /// <summary>The STK_ROMANEIO rows that match the client's search (its non-excluded fields, read as data keys) and jEntitySearch (less the excluded fields).</summary>
         private IQueryable<STK_ROMANEIO> FilterStkRomaneio(List<EntitySearch> entitySearches, string jEntitySearch) {
             string queryExpression = String.Empty;
             List<ObjectParameter> parameters = new List<ObjectParameter>();
@@ -124,7 +124,9 @@ namespace Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida
             var entitySearchSecurityFiltered = EntitySearch.ReplaceFieldToFilterDataKey(tableSearches, typeof(StkRomaneio));
             DbContextExtensions.GetEntityQueryExpression(entitySearchSecurityFiltered, ref queryExpression, parameters);
             if (!jEntitySearch.IsNullOrEmpty()) {
-                string sqlAdditional = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, parameters);
+                List<EntitySearch> jSearches = SerializationManager<List<EntitySearch>>.StringToObject(EntitySearch.ParseFromJEntitySearch(typeof(StkRomaneio), jEntitySearch));
+                EntitySearch.AdjustExcludedFilters(jSearches, this.GetExcludedFilters());
+                string sqlAdditional = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), SerializationManager<List<EntitySearch>>.ObjectToString(jSearches), parameters);
                 if (!sqlAdditional.IsNullOrEmpty())
                     queryExpression += (queryExpression.IsNullOrEmpty() ? "" : " And ") + sqlAdditional;
             }

@@ -7,7 +7,8 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     /// <summary>
     /// The rows of the outgoing invoice slip screen's own views (missing from the first commit): each column read from
     /// its table through the data key its property's publication attribute names (the columns whose data key is an
-    /// expression or no column stay unset, as the screen fills them).
+    /// expression or no column stay unset, as the screen fills them), and the slip's invoice columns that the save map
+    /// (StkRomaneio.47) writes back, whose properties name no data key.
     /// </summary>
     internal static class RomaneioNfSaidaProjections
     {
@@ -69,6 +70,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                 IdStkRomaneioNF = (System.Nullable<long>)e.STK_ROMANEIO_NF_LISTA.ID_STK_ROMANEIO,
                 IdStkRomaneioOrigem = (System.Nullable<long>)e.STK_ROMANEIO1.ID_STK_ROMANEIO,
                 IdTabPreco = (System.Nullable<int>)e.PRD_TABELA_PRECO.ID_TAB_PRECO,
+                IndicaConsumoFinalNF = (System.Nullable<System.Boolean>)e.STK_ROMANEIO_NF_LISTA.INDICA_CONSUMO_FINAL,
                 IndicaEmissaoAgrupada = (System.Nullable<System.Boolean>)e.STK_ROMANEIO_NF_LISTA.INDICA_EMISSAO_AGRUPADA,
                 Logradouro = e.LJV_LOJA.TBC_FILIAL.TBC_PFJ.LOGRADOURO,
                 MarcaVolumes = e.STK_ROMANEIO_NF_LISTA.MARCA_VOLUMES,
@@ -84,6 +86,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                 LxTipoEmissao = (System.Nullable<Byte>)e.STK_ROMANEIO_NF_LISTA.LX_TIPO_EMISSAO,
                 NaturezaOperacao = e.STK_ROMANEIO_NF_LISTA.NATUREZA_OPERACAO,
                 NfDanfeChave = e.STK_ROMANEIO_NF_LISTA.NF_DANFE_CHAVE,
+                NfNumero = e.STK_ROMANEIO_NF_LISTA.NF_NUMERO,
                 NfSerie = e.STK_ROMANEIO_NF_LISTA.NF_SERIE,
                 Numero = e.LJV_LOJA.TBC_FILIAL.TBC_PFJ.NUMERO,
                 NumeroRomaneio = ((int?)e.NUMERO_ROMANEIO) ?? default(int),

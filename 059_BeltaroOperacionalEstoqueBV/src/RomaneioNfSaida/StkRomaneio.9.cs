@@ -47,6 +47,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// <summary>
         /// Auxiliar para pesquisa
         /// </summary>
+        [DataMember(Name = @"NfNumero", EmitDefaultValue=true)]
         public Nullable<Int64> NfNumero { get; set; }
 
         /// <summary>
