@@ -121,6 +121,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE
             return base.GetMetaDataObject(entityName, forceAll, removeParentComposition);
         }
 
+        /// <summary>
+        /// The screen's store rows are its own root entities, sent without a sales operation: they get (empty) association
+        /// data, so that the sales-operation screen's submit, which leaves out the children sent on their own, saves them.
+        /// </summary>
+        public override bool Submit(ChangeSet changeSet)
+        {
+            foreach (var entry in changeSet.ChangeSetEntries.Where(e => e.Entity is LjvOperacaoVendaLoja && e.Associations == null && e.OriginalAssociations == null))
+                entry.Associations = new Dictionary<string, int[]>();
+            return base.Submit(changeSet);
+        }
+
         public void InsertLjvOperacaoVendaLoja(LjvOperacaoVendaLoja entity) { base.InsertLjvOperacaoVendaLoja(entity); }
 
         public void UpdateLjvOperacaoVendaLoja(LjvOperacaoVendaLoja entity) { base.UpdateLjvOperacaoVendaLoja(entity); }
