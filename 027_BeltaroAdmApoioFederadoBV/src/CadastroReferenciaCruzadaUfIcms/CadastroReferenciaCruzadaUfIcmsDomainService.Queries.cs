@@ -235,6 +235,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
                 AliquotaIcmsInterestadualImp = entity0.ALIQUOTA_ICMS_INTERESTADUAL_IMP,
                 IdIcmsInterestadual = entity0.ID_ICMS_INTERESTADUAL,
                 IdBeltaroLocal = entity0.ID_BELTARO_LOCAL,
+                IdUfDestino = entity0.ID_UF_DESTINO,
+                IdUfOrigem = entity0.ID_UF_ORIGEM,
                 Inativo = entity0.INATIVO,
                 VigenciaAte = entity0.VIGENCIA_ATE,
                 VigenciaDe = entity0.VIGENCIA_DE
@@ -275,6 +277,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
                 AliquotaIcmsInterestadualImp = entity0.ALIQUOTA_ICMS_INTERESTADUAL_IMP,
                 IdIcmsInterestadual = entity0.ID_ICMS_INTERESTADUAL,
                 IdBeltaroLocal = entity0.ID_BELTARO_LOCAL,
+                IdUfDestino = entity0.ID_UF_DESTINO,
+                IdUfOrigem = entity0.ID_UF_ORIGEM,
                 Inativo = entity0.INATIVO,
                 VigenciaAte = entity0.VIGENCIA_ATE,
                 VigenciaDe = entity0.VIGENCIA_DE
