@@ -439,7 +439,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
 			// The group restriction is applied after the projection, so it filters on the mapped
 			// IdGpecon. With dynQuery empty of conditions and a user group id of 7, at most the
 			// single row with ID_GPECON 7 is returned.
-			return ctx.TBC_GRUPO_ECONOMICO.Where(dynQuery, parameters.ToArray()).Select(entity => new TbcGrupoEconomico
+			return ctx.TBC_GRUPO_ECONOMICO.Where(dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray()).Select(entity => new TbcGrupoEconomico
 			{
 				IdGpecon = entity.ID_GPECON,
 				DescGrupoEconomico = entity.DESC_GRUPO_ECONOMICO,

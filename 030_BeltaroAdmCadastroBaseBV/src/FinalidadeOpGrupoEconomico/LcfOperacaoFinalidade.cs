@@ -365,13 +365,13 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
   /// <summary>
   /// Replaces the default search for this view: returns only the operation purposes that have no
   /// LNF_OPERACAO_FILTRO row for the economic group taken from the first search entry. When the
-  /// list is empty or that entry has no IdGpecon value, the group stays 0, so every purpose with no
+  /// list is missing or empty, or that entry has no IdGpecon value, the group stays 0, so every purpose with no
   /// filter row for group 0 is returned.
   /// </summary>
   public static IQueryable<LcfOperacaoFinalidade> OnSearchingReplacement(BeltaroAdministrativo context, String dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
         {
             var idGrupo = 0;
-            if (entitySearchList.Count > 0)
+            if (entitySearchList != null && entitySearchList.Count > 0)
             {
                 var entitySearch = entitySearchList[0];
                 // Only the first EntitySearch is read; IdGpecon values in any later entries are
@@ -388,7 +388,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
             // purpose into memory. The exclusion below is then done in memory, not translated to
             // SQL.
             var query = beltaroOperacao
-                .Where(dynQuery, parameters.ToArray())
+                .Where(dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray())
                 .Select(c => new LcfOperacaoFinalidade
                 {
                     DescOperacaoFinalidadeNV = c.DESC_OPERACAO_FINALIDADE,

@@ -793,7 +793,7 @@ namespace Beltaro.Adm.CadastroBase.BV.SerieFilial
             var series = context.MVD_DOCUMENTO_SERIE.ToList();
             // dynQuery and its parameters filter MVD_DOCUMENTO_SERIE_FILIAL only. The store and
             // terminal fields are marked ExcludedAsFilter, so they never reach this query.
-            var filiais = context.MVD_DOCUMENTO_SERIE_FILIAL.Where(dynQuery, parameters.ToArray()).ToList();
+            var filiais = context.MVD_DOCUMENTO_SERIE_FILIAL.Where(dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray()).ToList();
             // These lists hold nulls for links without a store or terminal. A null matches no
             // operational row.
             List<int?> idsLojas = filiais.Select(f=>f.EX_ID_LOJA).ToList();
