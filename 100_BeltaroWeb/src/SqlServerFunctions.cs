@@ -21,13 +21,14 @@ namespace Beltaro.Web
 
         /// <summary>
         /// The store functions of SqlFunctions that the first commit calls, in the provider manifest's form (EDM types):
-        /// DatePart(string, DateTime?) and Checksum(string).
+        /// DatePart(string, DateTime?) and Checksum(string); and the function that stands for a whole number's cast to text
+        /// (SqlServerCasts), one overload per type.
         /// </summary>
-        private static readonly string[] Declarations =
+        private static readonly string[] Declarations = new[]
         {
             "<Function Name='DATEPART' BuiltIn='true'><ReturnType Type='Int32' /><Parameter Name='datepart' Type='String' Mode='In' /><Parameter Name='date' Type='DateTime' Mode='In' /></Function>",
             "<Function Name='CHECKSUM' BuiltIn='true'><ReturnType Type='Int32' /><Parameter Name='arg1' Type='String' Mode='In' /></Function>",
-        };
+        }.Concat(SqlServerCasts.IntegerTypes.Select(t => "<Function Name='" + SqlServerCasts.Function + "' BuiltIn='true'><ReturnType Type='String' /><Parameter Name='value' Type='" + t + "' Mode='In' /></Function>")).ToArray();
 
         /// <summary>A copy of a provider manifest, in the "SqlServer" namespace, whose functions are these declarations.</summary>
         public static XDocument Manifest(XDocument manifest)
@@ -51,6 +52,7 @@ namespace Beltaro.Web
         {
             SQLiteFunction.RegisterFunction(typeof(SqlServerChecksum));
             SQLiteFunction.RegisterFunction(typeof(CanonicalTruncateTime));
+            SQLiteFunction.RegisterFunction(typeof(SqlServerCastAsText));
         }
     }
 

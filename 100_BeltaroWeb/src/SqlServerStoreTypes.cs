@@ -40,6 +40,7 @@ namespace Beltaro.Web
                 return;
             registered = true;
             System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new SqlServerStatements());
+            System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new SqlServerCasts());
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerIsNull));
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerGetDate));
             SqlServerFunctions.Register();

@@ -94,8 +94,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                                                     QTDE_TOTAL_PARCELA = finRec.QTDE_TOTAL_PARCELA,
                                                     EMISSAO = finRec.EMISSAO,
                                                     PARCELA = String.IsNullOrEmpty(finRec.PARCELA) ? String.Empty : finRec.PARCELA,
-                                                    EMISSAO_STR = finRec.EMISSAO.ToShortDateString(),
-                                                    VENCIMENTO_STR = finRec.VENCIMENTO_REAL.ToShortDateString(),
                                                     LX_TIPO_DESC = finRec.LX_TIPO.ToString(), 
                                                     NOME_FILIAL= finRec.NOME_FILIAL,
                                                     DESCRICAO_CONTA_CAIXA_CORRENTE = finRec.DESCRICAO_CONTA_CAIXA_CORRENTE,
@@ -105,7 +103,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                                                 .ToList();
 
             foreach (var finRec in finContaPagarAnalitico)
+            {
                 finRec.LX_TIPO_DESC = LX_TIPO.GetValues()[finRec.LX_TIPO.ToString()];
+                finRec.EMISSAO_STR = finRec.EMISSAO.Value.ToShortDateString();
+                finRec.VENCIMENTO_STR = finRec.VENCIMENTO_REAL.Value.ToShortDateString();
+            }
 
 
             string result = JsonConvert.SerializeObject(finContaPagarAnalitico);
@@ -166,8 +168,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                                                                  PARCELA = String.IsNullOrEmpty(finRec.PARCELA) ? String.Empty : finRec.PARCELA,
                                                                  QTDE_TOTAL_PARCELA = finRec.QTDE_TOTAL_PARCELA,
                                                                  EMISSAO = finRec.EMISSAO,
-                                                                 EMISSAO_STR = finRec.EMISSAO.ToShortDateString(),
-                                                                 VENCIMENTO_STR = finRec.VENCIMENTO_REAL.ToShortDateString(),
+                                                                 VENCIMENTO_REAL = finRec.VENCIMENTO_REAL,
                                                                  VALOR_ORIGINAL = finRec.VALOR_ORIGINAL,
                                                                  VALOR_EM_ABERTO = finRec.VALOR_EM_ABERTO,
                                                                  LX_TIPO = finRec.LX_TIPO,
@@ -180,7 +181,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                                                              }).ToList();
 
             foreach (var finRec in finContaReceberAnalitico)
+            {
                 finRec.LX_TIPO_DESC = LX_TIPO.GetValues()[finRec.LX_TIPO.ToString()];
+                finRec.EMISSAO_STR = finRec.EMISSAO.Value.ToShortDateString();
+                finRec.VENCIMENTO_STR = finRec.VENCIMENTO_REAL.Value.ToShortDateString();
+            }
 
 
             string result = JsonConvert.SerializeObject(finContaReceberAnalitico);
@@ -217,8 +222,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                                                     QTDE_TOTAL_PARCELA = finRec.QTDE_TOTAL_PARCELA,
                                                     EMISSAO = finRec.EMISSAO,
                                                     PARCELA = String.IsNullOrEmpty(finRec.PARCELA) ? String.Empty : finRec.PARCELA,
-                                                    EMISSAO_STR = finRec.EMISSAO.ToShortDateString(),
-                                                    VENCIMENTO_STR = finRec.VENCIMENTO_REAL.ToShortDateString(),
                                                     LX_TIPO_DESC = finRec.LX_TIPO.ToString(),
                                                     NOME_FILIAL = finRec.NOME_FILIAL,
                                                     DESCRICAO_CONTA_CAIXA_CORRENTE = finRec.DESCRICAO_CONTA_CAIXA_CORRENTE,
@@ -228,7 +231,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                                                 .ToList();
 
             foreach (var finRec in finContaPagarAnalitico)
+            {
                 finRec.LX_TIPO_DESC = LX_TIPO.GetValues()[finRec.LX_TIPO.ToString()];
+                finRec.EMISSAO_STR = finRec.EMISSAO.Value.ToShortDateString();
+                finRec.VENCIMENTO_STR = finRec.VENCIMENTO_REAL.Value.ToShortDateString();
+            }
 
             string result = JsonConvert.SerializeObject(finContaPagarAnalitico);
 

@@ -113,9 +113,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                                   PARCELA = string.IsNullOrEmpty(finRec.PARCELA)
                                                      ? string.Empty
                                                      : finRec.PARCELA,
-                                  EMISSAO_STR = finRec.EMISSAO.ToShortDateString(),
-                                  VENCIMENTO_STR = finRec.VENCIMENTO_REAL.ToShortDateString(),
-                                  LX_TIPO_DESC = Domains.LX_TIPO.GetValues()[finRec.LX_TIPO.ToString()],
                                   NOME_FILIAL = finRec.NOME_FILIAL,
                                   DESCRICAO_CONTA_CAIXA_CORRENTE = finRec.DESCRICAO_CONTA_CAIXA_CORRENTE,
                                   INDICA_EM_ABERTO = finRec.INDICA_EM_ABERTO,
@@ -123,6 +120,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                                   LX_ID_TIPO_PGTO = finRec.LX_ID_TIPO_PGTO,
                                   DESC_TIPO_PGTO = finRec.DESC_TIPO_PGTO
                               }).ToList();
+
+            foreach (var finRec in finReceber)
+            {
+                finRec.EMISSAO_STR = finRec.EMISSAO.Value.ToShortDateString();
+                finRec.VENCIMENTO_STR = finRec.VENCIMENTO_REAL.Value.ToShortDateString();
+                finRec.LX_TIPO_DESC = Domains.LX_TIPO.GetValues()[finRec.LX_TIPO.ToString()];
+            }
 
             string list = JsonConvert.SerializeObject(finReceber);
 
