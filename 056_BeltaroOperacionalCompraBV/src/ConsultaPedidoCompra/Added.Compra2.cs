@@ -252,11 +252,15 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
             });
         }
 
-        /// <summary>Entity SQL clause of a view search: client filters (minus the switched-off ones) mapped to FilterDataKey, plus the JSON filter.</summary>
-        private string ViewQueryExpression(Type viewType, string serializedEntitySearch, string jEntitySearch, List<ObjectParameter> entityParameters, out List<EntitySearch> entitySearchs)
+        /// <summary>
+        /// Entity SQL clause of a view search: client filters (minus the switched-off ones) mapped to FilterDataKey, plus the JSON filter.
+        /// Fields named with the view's root table (edmEntityName, for views that do not name it) are read from the root row.
+        /// </summary>
+        private string ViewQueryExpression(Type viewType, string serializedEntitySearch, string jEntitySearch, List<ObjectParameter> entityParameters, out List<EntitySearch> entitySearchs, string edmEntityName = null)
         {
             string sEntityQuery = string.Empty;
             entitySearchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            entitySearchs.ForEach(s => s.EdmEntityName = s.EdmEntityName ?? edmEntityName);
             EntitySearch.AdjustExcludedFilters(entitySearchs, this.GetExcludedFilters());
             EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, viewType).GetEntityQueryExpression(ref sEntityQuery, entityParameters);
             if (!jEntitySearch.IsNullOrEmpty())
@@ -285,7 +289,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
             AuthorizeQuery(operationName, () => new GalralioPedidoQueryCustomAuthorizationAutoAttribute().Authorize(this));
             var entityParameters = new List<ObjectParameter>();
             List<EntitySearch> entitySearchs;
-            string sEntityQuery = ViewQueryExpression(typeof(GalralioPedido), serializedEntitySearch, jEntitySearch, entityParameters, out entitySearchs);
+            string sEntityQuery = ViewQueryExpression(typeof(GalralioPedido), serializedEntitySearch, jEntitySearch, entityParameters, out entitySearchs, "GALRALIO_PEDIDO");
             IQueryable<GalralioPedido> entity = GalralioPedido.OnSearchingReplacement(this.DbContext, sEntityQuery, entityParameters, entitySearchs).Select(entity0 => entity0);
             GalralioPedido.OnSearching(ref entity, noAssociations, entitySearchs);
             return entity;
