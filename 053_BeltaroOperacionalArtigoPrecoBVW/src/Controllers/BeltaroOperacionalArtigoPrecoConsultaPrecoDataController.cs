@@ -23,7 +23,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers {
         private const int maxObjectExcelReturned = 2300000;
         
         [Route("ConsultaPrecoData"), HttpGet(), BeltaroOperacionalArtigoPrecoConsultaPrecoDataControllerAuthorize()]
-        public static List<PrdSkuPrecoData> ConsultaPrecoData(int idLoja, int idTabPreco, System.DateTime dataPreco, int? idSku, object filtrosMercadologico) {
+        public List<PrdSkuPrecoData> ConsultaPrecoData(int idLoja, int idTabPreco, System.DateTime dataPreco, int? idSku, object filtrosMercadologico) {
             List<int> idsSkus = new List<int>();
             if (idSku.IsNullOrEmpty() == false) {
                 idsSkus.Add(idSku.Value);
@@ -32,12 +32,12 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers {
         }
         
         [Route("ConsultaPrecoDataSku"), HttpGet(), BeltaroOperacionalArtigoPrecoConsultaPrecoDataControllerAuthorize()]
-        public static decimal ConsultaPrecoDataSku(int idLoja, int idTabPreco, System.DateTime dataPreco, int idSku) {
+        public decimal ConsultaPrecoDataSku(int idLoja, int idTabPreco, System.DateTime dataPreco, int idSku) {
             return ConsultaPrecoDataDomainService.ConsultaPrecoDataSku(idLoja, idTabPreco, dataPreco, idSku);
         }
         
         [HttpGet(), Route("ConsultaPrecoDataSkus"), BeltaroOperacionalArtigoPrecoConsultaPrecoDataControllerAuthorize()]
-        public static List<PrdSkuPrecoData> ConsultaPrecoDataSkus(int idLoja, int idTabPreco, System.DateTime dataPreco, List<int> idsSkus) {
+        public List<PrdSkuPrecoData> ConsultaPrecoDataSkus(int idLoja, int idTabPreco, System.DateTime dataPreco, List<int> idsSkus) {
             return ConsultaPrecoDataDomainService.ConsultaPrecoDataSkus(idLoja, idTabPreco, dataPreco, idsSkus);
         }
         
@@ -47,17 +47,17 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers {
         }
         
         [Route("ConsultaPrecoCustoData"), HttpGet(), BeltaroOperacionalArtigoPrecoConsultaPrecoDataControllerAuthorize()]
-        public static decimal ConsultaPrecoCustoData(int idLoja, int idValorizacaoPadrao, System.DateTime dataPreco, int idSku) {
+        public decimal ConsultaPrecoCustoData(int idLoja, int idValorizacaoPadrao, System.DateTime dataPreco, int idSku) {
             return ConsultaPrecoDataDomainService.ConsultaPrecoCustoData(idLoja, idValorizacaoPadrao, dataPreco, idSku);
         }
         
         [Route("ConsultaPrecosDataPorTipoValorizacaoLista"), HttpGet(), BeltaroOperacionalArtigoPrecoConsultaPrecoDataControllerAuthorize()]
-        public static List<PrdSkuPrecoData> ConsultaPrecosDataPorTipoValorizacaoLista(int idLoja, int idValorizacaoPadrao, System.DateTime dataPreco, List<int> idsSkus, int? tabelaPreco) {
+        public List<PrdSkuPrecoData> ConsultaPrecosDataPorTipoValorizacaoLista(int idLoja, int idValorizacaoPadrao, System.DateTime dataPreco, List<int> idsSkus, int? tabelaPreco) {
             return ConsultaPrecoDataDomainService.ConsultaPrecoDataPorTipoValorizacao(idLoja, idValorizacaoPadrao, dataPreco, idsSkus, tabelaPreco);
         }
         
         [Route("ConsultaPrecoPromocionalDataSku"), HttpGet(), BeltaroOperacionalArtigoPrecoConsultaPrecoDataControllerAuthorize()]
-        public static decimal ConsultaPrecoPromocionalDataSku(int idLoja, int idTabPreco, System.DateTime dataPreco, int idSku) {
+        public decimal ConsultaPrecoPromocionalDataSku(int idLoja, int idTabPreco, System.DateTime dataPreco, int idSku) {
             return ConsultaPrecoDataDomainService.ConsultaPrecoPromocionalDataSku(idLoja, idTabPreco, dataPreco, idSku);
         }
         
