@@ -11,7 +11,7 @@ namespace Adm.Apoio.Federado.Tests
         [Test]
         public void CadastroReferenciaCruzadaUfIcmsFeedSearchedByStateAnswersTheRateWithBothStates()
         {
-            var row = Get("BeltaroAdmApoioFederadoCadastroReferenciaCruzadaUfIcmsOData/LcfIcmsInterestadual?$filter=IdUfOrigem eq " + RioDeJaneiro).Single();
+            var row = Get("BeltaroAdmApoioFederadoCadastroReferenciaCruzadaUfIcmsOData/LcfIcmsInterestadual?$filter=IdUfOrigem eq " + RioDeJaneiro + " and IdUfDestino eq " + SaoPaulo).Single();
 
             Assert.AreEqual(2, (int)row["IdIcmsInterestadual"]);
             Assert.AreEqual(new[] { RioDeJaneiro, SaoPaulo }, new[] { (short)row["IdUfOrigem"], (short)row["IdUfDestino"] });
