@@ -106,7 +106,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
             {
                 DataMov = (System.DateTime)e.DATA_MOV,
                 DescTipoPgto = e.LJV_TIPO_PGTO.DESC_TIPO_PGTO,
+                IdControle = (long?)e.LJV_CTRL.ID_CONTROLE ?? default(long),
                 IdCtrlConferencia = e.ID_CTRL_CONFERENCIA,
+                LxIdTipoPgto = (byte?)e.LJV_TIPO_PGTO.LX_ID_TIPO_PGTO,
                 LxStatusOperacao = (byte?)e.LJV_CTRL.LX_STATUS_OPERACAO ?? default(byte),
                 LxStatusRegistro = (byte?)e.LJV_CTRL.LX_STATUS_REGISTRO ?? default(byte),
             });

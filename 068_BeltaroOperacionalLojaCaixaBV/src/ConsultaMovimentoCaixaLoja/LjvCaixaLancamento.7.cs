@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
             // Each search entry overwrites a variable only when it carries a value for that field.
             // A null keeps whatever an earlier entry set, so when several entries hold the same
             // field, the last non-null one wins.
-            if (entitySearchList.Count > 0)
+            if (entitySearchList != null && entitySearchList.Count > 0)
             {
                 foreach (EntitySearch es in entitySearchList)
                 {

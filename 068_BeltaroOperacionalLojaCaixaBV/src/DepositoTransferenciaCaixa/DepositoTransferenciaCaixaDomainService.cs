@@ -21,7 +21,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
 	/// </summary>
 	[EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewDepositoTransferenciaCaixaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-	public class DepositoTransferenciaCaixaDomainService : DomainService, IDataServiceContext
+	public partial class DepositoTransferenciaCaixaDomainService : DomainService, IDataServiceContext
 	{
 		#region EntitySearch Controle dos FK"s (para evitar referencia ciclica no JSON)
 		private bool[] _trueMetaCondition = { true };
@@ -816,6 +816,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
                 this.IsSecure = true;
             }
             List<ContaMov> returnData = new List<ContaMov>();
+            returnData.AddRange(this.SearchContaMov(new List<EntitySearch>(), ""));
 
 
 
@@ -840,6 +841,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
                 this.IsSecure = true;
             }
             List<ContaMov> returnData = new List<ContaMov>();
+            returnData.AddRange(this.SearchContaMov(new List<EntitySearch>(), ""));
 
 
 
@@ -983,6 +985,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
             // A null or empty search becomes an empty list, meaning no filters.
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             List<ContaMov> returnData = new List<ContaMov>();
+            returnData.AddRange(this.SearchContaMov(entitySearchList, jEntitySearch));
 
 
 
@@ -1006,6 +1009,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
             }
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             List<ContaMov> returnData = new List<ContaMov>();
+            returnData.AddRange(this.SearchContaMov(entitySearchList, jEntitySearch));
 
 
 
@@ -1185,6 +1189,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
             }
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             List<ContaMov> returnData = new List<ContaMov>();
+            returnData.AddRange(this.SearchContaMov(entitySearchList, jEntitySearch).ToList().Skip(skip).Take(take > 0 ? take : int.MaxValue));
 
 
 

@@ -24,7 +24,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa {
     
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewQuebraSobraCaixaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class QuebraSobraCaixaDomainService : DomainService, IDataServiceContext {
+    public partial class QuebraSobraCaixaDomainService : DomainService, IDataServiceContext {
         private bool _isInitialized;
         private string connectionString;
         private static ISecurityHelper _securityHelper;
@@ -970,6 +970,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa {
                 this.IsSecure = true;
             }
             List<ContaMov> returnValue = new List<ContaMov>();
+            returnValue.AddRange(this.SearchContaMov(new List<EntitySearch>(), ""));
 
             return returnValue;
         }
@@ -987,6 +988,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa {
                 this.IsSecure = true;
             }
             List<ContaMov> returnValue = new List<ContaMov>();
+            returnValue.AddRange(this.SearchContaMov(new List<EntitySearch>(), ""));
 
             return returnValue;
         }
@@ -1089,6 +1091,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
             List<ContaMov> returnValue = new List<ContaMov>();
+            returnValue.AddRange(this.SearchContaMov(entitySearchList, jEntitySearch));
 
             return returnValue;
         }
@@ -1108,6 +1111,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa {
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
             List<ContaMov> returnValue = new List<ContaMov>();
+            returnValue.AddRange(this.SearchContaMov(entitySearchList, jEntitySearch));
 
             return returnValue;
         }
@@ -1176,6 +1180,7 @@ object Value;
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
             List<ContaMov> returnValue = new List<ContaMov>();
+            returnValue.AddRange(this.SearchContaMov(entitySearchList, jEntitySearch).ToList().Skip(skip).Take(take > 0 ? take : int.MaxValue));
 
             return returnValue;
         }

@@ -1,0 +1,79 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Fin = Beltaro.Financeiro.BM;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Operacional.Loja.Caixa.Tests
+{
+    /// <summary>
+    /// Issue 42's Loja.Caixa jobs, served by the running program as ana (tenant 1): the cash-movement query's plain read,
+    /// the day controls' checks and the cash deposit/transfer and shortage/surplus screens' movement lists (one movement
+    /// line of tenant 1 from the branch's cash account, against the bank account, inserted here).
+    /// </summary>
+    [TestFixture]
+    public class JobFaultTests
+    {
+        [OneTimeSetUp]
+        public void InsertMovement()
+        {
+            using (var fin = new Fin.BeltaroFinanceiro())
+            {
+                var documento = fin.MVD_DOCUMENTO_MOV.Add(new Fin.MVD_DOCUMENTO_MOV { ID_BELTARO = 1, DATA_MOVIMENTO = Program.Day1, DATA_DIGITACAO = Program.Day1 });
+                var resumo = fin.MVD_DOCUMENTO_MOV_RESUMO.Add(new Fin.MVD_DOCUMENTO_MOV_RESUMO { ID_BELTARO = 1, MVD_DOCUMENTO_MOV = documento, ID_DOCUMENTO_TIPO = 3, ID_OPERACAO_FINALIDADE = 7, VALOR_MOV_RESUMO_PADRAO = 12 });
+                fin.SaveChanges();
+                fin.FIN_CONTA_MOV.Add(new Fin.FIN_CONTA_MOV { ID_BELTARO = 1, ID_DOC_MOV_RESUMO = resumo.ID_DOC_MOV_RESUMO, ID_FILIAL_PFJ = 10, ID_CONTA_FINANCEIRA = fin.FIN_CONTA.Single(c => c.CONTA_FINANCEIRA == "1.01").ID_CONTA_FINANCEIRA,
+                    ID_CONTA_DESPESA_RECEITA = fin.FIN_CONTA.Single(c => c.CONTA_FINANCEIRA == "1.02").ID_CONTA_FINANCEIRA, ID_OPERACAO = 1, ID_TIPO_VALOR = 1, ID_MOEDA_INDICADOR = 1,
+                    DATA_MOV = Program.Day1, HISTORICO = "Movimento da issue 42", CAMBIO_MOV = 1, DEBITO_MOV = 12, DEBITO_MOV_PADRAO = 12 });
+                fin.SaveChanges();
+            }
+        }
+
+        private static JToken Get(string path)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                return JToken.Parse(body);
+            }
+        }
+
+        /// <summary>Passes once the SQL stand-in runs DECLARE batches (helper a1's work): the query is one.</summary>
+        [Test]
+        public void ConsultaMovimentoCaixaLojaReadsTheCallersCashEntriesWithoutASearch()
+        {
+            var rows = Get("BeltaroOperacionalLojaCaixaConsultaMovimentoCaixaLoja/GetLjvCaixaLancamento");
+
+            Assert.AreEqual(new[] { 100L, 101L, 200L }, rows.Select(r => (long)r["IdCaixaLancamento"]).OrderBy(i => i).ToArray());
+        }
+
+        [Test]
+        public void ConsultaIntegracaoLojaAnswersTheChecksControlAndPaymentType()
+        {
+            var row = Get("BeltaroOperacionalLojaCaixaConsultaIntegracaoLoja/GetLjvCtrlConferencia").Single();
+
+            Assert.AreEqual(new object[] { 1L, 1 }, new object[] { (long)row["IdControle"], (int?)row["LxIdTipoPgto"] });
+        }
+
+        [Test]
+        public void DepositoTransferenciaCaixaListsTheMovementsWithTheirAccounts()
+        {
+            var row = Get("BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixa/GetContaMov").Single(r => (string)r["Historico"] == "Movimento da issue 42");
+
+            Assert.AreEqual(new object[] { "Caixa Loja Centro", "Banco Itau", "Filial Centro", 12m, (short)3 },
+                new object[] { (string)row["DescContaOrigem"], (string)row["DescContaDestino"], (string)row["NomeFilial"], (decimal)row["DebitoMov"], (short)row["IdDocumentoTipoOrigem"] });
+        }
+
+        [Test]
+        public void QuebraSobraCaixaListsTheMovementsWithTheirAccounts()
+        {
+            var row = Get("BeltaroOperacionalLojaCaixaQuebraSobraCaixa/GetContaMov").Single(r => (string)r["Historico"] == "Movimento da issue 42");
+
+            Assert.AreEqual(new object[] { "1.01", "Caixa Loja Centro", "1.02", "Banco Itau", 7 },
+                new object[] { (string)row["ContaFinanceira"], (string)row["DescContaFinanceira"], (string)row["ContaFinanceiraRecDesp"], (string)row["DescContaFinanceiraRecDesp"], (int)row["IdOperacaoFinalidade"] });
+        }
+    }
+}
