@@ -129,13 +129,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                         .Select(sl => String.Format("[{0}] {1}{2}{3}{4}{5}",
                                                     sl.ColumnName,
                                                     sl.ColumnType,
-                                                    sl.IsPrimaryKey ? " PRIMARY KEY" : "",
+                                                    sl.IsPrimaryKey && Columns.Count(c => c.IsPrimaryKey) == 1 ? " PRIMARY KEY" : "",
                                                     sl.IsAutoIncrement ? " AUTOINCREMENT" : "",
                                                     sl.IsNotNull ? " NOT NULL" : " NULL",
                                                     !String.IsNullOrEmpty(sl.DefaultValue) ? String.Format(" DEFAULT {0}", sl.DefaultValue) : "")
                  .ToString()));
 
 
+                // A key of several columns is written as one table constraint: a table takes one PRIMARY KEY.
+                ddl += Columns.Count(c => c.IsPrimaryKey) > 1 ? String.Format(", \r\n\tPRIMARY KEY ({0})", String.Join(", ", Columns.Where(c => c.IsPrimaryKey).Select(c => "[" + c.ColumnName + "]"))) : "";
                 // The separator is added only when constraints exist, so the column list never
                 // ends in a dangling comma.
                 ddl += Constraints.Count > 0 ? ", \r\n\t" : "";

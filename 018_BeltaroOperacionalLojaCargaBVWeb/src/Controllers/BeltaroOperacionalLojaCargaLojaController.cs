@@ -36,6 +36,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
             {
                 if (_repository == null)
                 {
+                    // The services keep the rows of the request's store: the one a store load shared, else the one the request names (storeId).
+                    if (HttpContext.Current.Items["SharedDataFilter"] == null)
+                        HttpContext.Current.Items["SharedDataFilter"] = new DataFilter { IdLoja = Convert.ToInt32(HttpContext.Current.Request.QueryString["storeId"]) };
                     _repository = new DataServiceRepository<LojaDomainService>(new Type[]
                     {
                         typeof(CatLoja),

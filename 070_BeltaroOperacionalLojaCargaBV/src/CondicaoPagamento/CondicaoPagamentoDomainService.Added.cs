@@ -33,7 +33,26 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento
                 queryExpression = "true";
             return this.DbContext.LJV_CONDICAO_PAGAMENTO.Where(queryExpression, parameters.ToArray()).Select(entity0 => new LjvCondicaoPagamento
             {
-
+                CodigoCondPagto = entity0.CODIGO_COND_PAGTO,
+                DataAtivar = (System.Nullable<System.DateTime>)entity0.DATA_ATIVAR,
+                DataCriacao = (System.Nullable<System.DateTime>)entity0.DATA_CRIACAO,
+                DataDesativar = (System.Nullable<System.DateTime>)entity0.DATA_DESATIVAR,
+                DescCondicaoPgto = entity0.DESC_CONDICAO_PGTO,
+                DiasEntreParcelas = (System.Nullable<int>)entity0.DIAS_ENTRE_PARCELAS,
+                DiasVencimento = (System.Nullable<int>)entity0.DIAS_VENCIMENTO,
+                DiaVencimentoFixo = (System.Nullable<byte>)entity0.DIA_VENCIMENTO_FIXO,
+                IdAdmCartao = (System.Nullable<short>)entity0.LJV_ADM_CARTAO.ID_ADM_CARTAO,
+                IdCondicaoPagamento = (int)entity0.ID_CONDICAO_PAGAMENTO,
+                IdGpecon = (System.Nullable<int>)entity0.GPECON_FILTRO.ID_GPECON,
+                LxIdTipoPgto = (System.Nullable<byte>)entity0.LJV_TIPO_PGTO.LX_ID_TIPO_PGTO,
+                ParcelasMaximo = (System.Nullable<short>)entity0.PARCELAS_MAXIMO,
+                ParcelasMinimo = (System.Nullable<short>)entity0.PARCELAS_MINIMO,
+                ParcelasSugestao = (System.Nullable<short>)entity0.PARCELAS_SUGESTAO,
+                PorcDescontoTotal = (System.Nullable<decimal>)entity0.PORC_DESCONTO_TOTAL,
+                ToleranciaPorcentagem = (System.Nullable<decimal>)entity0.TOLERANCIA_PORCENTAGEM,
+                ToleranciaVencimento = (System.Nullable<int>)entity0.TOLERANCIA_VENCIMENTO,
+                ValorMaximo = (System.Nullable<decimal>)entity0.VALOR_MAXIMO,
+                ValorMinimo = (System.Nullable<decimal>)entity0.VALOR_MINIMO
             });
         }
 
@@ -58,7 +77,26 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento
                 queryExpression = "true";
             return this.DbContext.LJV_CONDICAO_PAGAMENTO.Where(queryExpression, parameters.ToArray()).Select(entity0 => new LjvCondicaoPagamento
             {
-
+                CodigoCondPagto = entity0.CODIGO_COND_PAGTO,
+                DataAtivar = (System.Nullable<System.DateTime>)entity0.DATA_ATIVAR,
+                DataCriacao = (System.Nullable<System.DateTime>)entity0.DATA_CRIACAO,
+                DataDesativar = (System.Nullable<System.DateTime>)entity0.DATA_DESATIVAR,
+                DescCondicaoPgto = entity0.DESC_CONDICAO_PGTO,
+                DiasEntreParcelas = (System.Nullable<int>)entity0.DIAS_ENTRE_PARCELAS,
+                DiasVencimento = (System.Nullable<int>)entity0.DIAS_VENCIMENTO,
+                DiaVencimentoFixo = (System.Nullable<byte>)entity0.DIA_VENCIMENTO_FIXO,
+                IdAdmCartao = (System.Nullable<short>)entity0.LJV_ADM_CARTAO.ID_ADM_CARTAO,
+                IdCondicaoPagamento = (int)entity0.ID_CONDICAO_PAGAMENTO,
+                IdGpecon = (System.Nullable<int>)entity0.GPECON_FILTRO.ID_GPECON,
+                LxIdTipoPgto = (System.Nullable<byte>)entity0.LJV_TIPO_PGTO.LX_ID_TIPO_PGTO,
+                ParcelasMaximo = (System.Nullable<short>)entity0.PARCELAS_MAXIMO,
+                ParcelasMinimo = (System.Nullable<short>)entity0.PARCELAS_MINIMO,
+                ParcelasSugestao = (System.Nullable<short>)entity0.PARCELAS_SUGESTAO,
+                PorcDescontoTotal = (System.Nullable<decimal>)entity0.PORC_DESCONTO_TOTAL,
+                ToleranciaPorcentagem = (System.Nullable<decimal>)entity0.TOLERANCIA_PORCENTAGEM,
+                ToleranciaVencimento = (System.Nullable<int>)entity0.TOLERANCIA_VENCIMENTO,
+                ValorMaximo = (System.Nullable<decimal>)entity0.VALOR_MAXIMO,
+                ValorMinimo = (System.Nullable<decimal>)entity0.VALOR_MINIMO
             });
         }
 
@@ -174,7 +212,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento
                 IdCondicaoPagamento = (int)entity0.LJV_CONDICAO_PAGAMENTO.ID_CONDICAO_PAGAMENTO,
                 IdGpecon = (int)entity0.TBC_GRUPO_ECONOMICO.ID_GPECON,
                 IdLjvCondicaoPagamentoLimiteLoja = (int)entity0.ID_LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA,
-                Inativo = (bool)entity0.INATIVO
+                IdLoja = (System.Nullable<int>)entity0.LJV_LOJA.ID_LOJA,
+                Inativo = (bool)entity0.INATIVO,
+                ParcelasMaximo = (System.Nullable<short>)entity0.PARCELAS_MAXIMO,
+                ParcelasMinimo = (System.Nullable<short>)entity0.PARCELAS_MINIMO,
+                ValorMaximo = (System.Nullable<decimal>)entity0.VALOR_MAXIMO,
+                ValorMinimo = (System.Nullable<decimal>)entity0.VALOR_MINIMO
             });
         }
 
@@ -202,7 +245,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento
                 IdCondicaoPagamento = (int)entity0.LJV_CONDICAO_PAGAMENTO.ID_CONDICAO_PAGAMENTO,
                 IdGpecon = (int)entity0.TBC_GRUPO_ECONOMICO.ID_GPECON,
                 IdLjvCondicaoPagamentoLimiteLoja = (int)entity0.ID_LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA,
-                Inativo = (bool)entity0.INATIVO
+                IdLoja = (System.Nullable<int>)entity0.LJV_LOJA.ID_LOJA,
+                Inativo = (bool)entity0.INATIVO,
+                ParcelasMaximo = (System.Nullable<short>)entity0.PARCELAS_MAXIMO,
+                ParcelasMinimo = (System.Nullable<short>)entity0.PARCELAS_MINIMO,
+                ValorMaximo = (System.Nullable<decimal>)entity0.VALOR_MAXIMO,
+                ValorMinimo = (System.Nullable<decimal>)entity0.VALOR_MINIMO
             });
         }
 

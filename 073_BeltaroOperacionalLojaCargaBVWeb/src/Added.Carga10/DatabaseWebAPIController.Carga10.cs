@@ -172,7 +172,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
         }
 
         /// <summary>
-        /// The store tables the part has writers for, each one step: into conn (full database: its table is created,
+        /// The store tables the part has writers for (its nine *Controllers classes), each one step: into conn (full database: its table is created,
         /// then its rows inserted) or into arquivo (changes: an insert and an update per row).
         /// </summary>
         private void WriteStoreTables(Guid requestId, SQLiteConnection conn, Arquivo arquivo)
@@ -195,6 +195,67 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
             using (var operacaoVenda = new Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.OperacaoVendaDomainService { IsSecure = true })
                 WriteStep(requestId, "LJV_OPERACAO_VENDA", NewWriter((w, c, i, u, d, o) => new LjvOperacaoVendaControllers(w, c, i, u, d, o), conn), conn, arquivo,
                     operacaoVenda.GetLjvOperacaoVendaNoAssociations().ToList());
+
+            // The article views carry the brand network and sales channel they are sold in (no table column holds them):
+            // the store's are kept.
+            using (var artigo = new Beltaro.Operacional.Loja.Carga.BV.Artigo.ArtigoDomainService { IsSecure = true })
+            {
+                WriteStep(requestId, "CAT_ARTIGO e CAT_ARTIGO_ATRIBUTO", NewWriter((w, c, i, u, d, o) => new CatArtigoControllers(w, c, i, u, d, o), conn), conn, arquivo,
+                    artigo.GetCatArtigoNoAssociations().Where(a => a.IdBandeiraRede == DataFilter.IdBandeiraRede && a.IdLjvCanalVenda == DataFilter.IdCanalVenda).Distinct().ToList());
+                WriteStep(requestId, "CAT_ARTIGO_VARIANTE_VALOR", NewWriter((w, c, i, u, d, o) => new CatArtigoVarianteValorControllers(w, c, i, u, d, o), conn), conn, arquivo,
+                    artigo.GetCatArtigoVarianteValorNoAssociations().Where(a => a.IdBandeiraRede == DataFilter.IdBandeiraRede && a.IdLjvCanalVenda == DataFilter.IdCanalVenda).Distinct().ToList());
+            }
+
+            // The tax rules of the store's branch (its CNPJ); a store whose branch has none has no rules to load.
+            using (var regrasImposto = new Beltaro.Administrativo.BM.Rules.Impostos.Loja.RegraImpostoLoja())
+                WriteStep(requestId, "CAT_REGRA_FISCAL_IMPOSTO", NewWriter((w, c, i, u, d, o) => new CatRegraFiscalImpostoControllers(w, c, i, u, d, o), conn), conn, arquivo,
+                    String.IsNullOrEmpty(DataFilter.CnpjCpf) ? new List<Beltaro.Administrativo.BM.ImpostoRegra>()
+                        : regrasImposto.GetRegrasImpostoLoja(DataFilter.CnpjCpf, DataFilter.IdBandeiraRede, DataFilter.IdCanalVenda, null, DataFilter.IdLoja).ImpostoRegra_LISTA.ToList());
+
+            using (var mobile = new MobileDatabaseDomainService { IsSecure = true })
+            {
+                var database = mobile.GetEDM().Database;
+
+                var admCartao = NewWriter((w, c, i, u, d, o) => new LjvAdmCartaoControllers(w, c, i, u, d, o), conn);
+                WriteStep(requestId, "LJV_ADM_CARTAO", admCartao, conn, arquivo, database.SqlQuery<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvAdmCartaoTarifa>(admCartao.GetSqlCommand(),
+                    new SqlParameter("@ID_BELTARO", DataFilter.IdBeltaro),
+                    new SqlParameter("@ID_GPECON", DataFilter.IdGpecon),
+                    new SqlParameter("@ID_LOJA", DataFilter.IdLoja)).ToList());
+
+                var canalVendaLoja = NewWriter((w, c, i, u, d, o) => new LjvCanalVendaLojaControllers(w, c, i, u, d, o), conn);
+                WriteStep(requestId, "LJV_CANAL_VENDA_LOJA", canalVendaLoja, conn, arquivo, database.SqlQuery<CanalVendaLojaRow>(canalVendaLoja.GetSqlCommand(),
+                    new SqlParameter("@ID_BELTARO", DataFilter.IdBeltaro),
+                    new SqlParameter("@ID_GPECON", DataFilter.IdGpecon),
+                    new SqlParameter("@ID_LOJA", DataFilter.IdLoja)).ToList()
+                    .Select(r => new Beltaro.Operacional.Loja.Carga.BV.Loja.LjvCanalVendaLoja { IdCanalVendaLoja = r.IdCanalVendaLoja, DescCanalVenda = r.DescCanalVenda, Inativo = r.Inativo }).ToList());
+
+                var intermediador = NewWriter((w, c, i, u, d, o) => new LjvIntermediadorControllers(w, c, i, u, d, o), conn);
+                WriteStep(requestId, "LJV_INTERMEDIADOR", intermediador, conn, arquivo, database.SqlQuery<IntermediadorRow>(intermediador.GetSqlCommand(),
+                    new SqlParameter("@ID_BELTARO", DataFilter.IdBeltaro),
+                    new SqlParameter("@ID_GPECON_FILTRO", DataFilter.IdGpecon),
+                    new SqlParameter("@ID_FILIAL_PFJ", DataFilter.IdFilialPfj),
+                    new SqlParameter("@ID_LOJA", DataFilter.IdLoja)).ToList()
+                    .Select(r => new Beltaro.Operacional.Loja.Carga.BV.Intermediador.TbcIntermediadorTransacao { IdIntermediadorTransacao = r.IdIntermediadorTransacao, NomeIntermediador = r.NomeIntermediador,
+                        IdCadIntermediador = r.IdCadIntermediador, CnpjIntermediador = r.CnpjIntermediador, Inativo = r.Inativo }).ToList());
+            }
+        }
+
+        // The rows of the sales channels' and the intermediaries' SQL, with the columns it selects: their views hold more
+        // properties than it selects, and Database.SqlQuery wants a column for each property of its type.
+        private class CanalVendaLojaRow
+        {
+            public int IdCanalVendaLoja { get; set; }
+            public string DescCanalVenda { get; set; }
+            public bool Inativo { get; set; }
+        }
+
+        private class IntermediadorRow
+        {
+            public int IdIntermediadorTransacao { get; set; }
+            public string NomeIntermediador { get; set; }
+            public string IdCadIntermediador { get; set; }
+            public string CnpjIntermediador { get; set; }
+            public bool Inativo { get; set; }
         }
 
         private T NewWriter<T>(Func<DatabaseWebAPIController, SQLiteConnection, DbCommand, DbCommand, DbCommand, DbCommand, T> create, SQLiteConnection conn) where T : EntityBase
