@@ -497,6 +497,54 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Pedido
             return ProjectGalralioPedido(DbContext.GALRALIO_PEDIDO.Where(e => e.ID_GALRALIO_PEDIDO == idGalralioPedido)).FirstOrDefault();
         }
 
+        // The screen's save (the controller's SaveChanges), as the module's ConsultaPedidoCompraDomainService saves its
+        // orders: each one after the check of its permission (Validacoes), applied to GALRALIO_PEDIDO through the view's map.
+
+        // Atualiza a entidade de GalralioPedido
+        [GalralioPedidoUpdateCustomAuthorizationAuto]
+        [Update]
+        public void UpdateGalralioPedido(GalralioPedido entity)
+        {
+            if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "UpdateGalralioPedido"))
+            {
+                AuthorizationResult resultAuthorization = new GalralioPedidoUpdateCustomAuthorizationAutoAttribute().Authorize(this);
+                if (resultAuthorization != AuthorizationResult.Allowed)
+                    throw new DomainException(resultAuthorization.ErrorMessage);
+                IsSecure = true;
+            }
+            entity.ApplyChanges(DbContext, null, ChangeOperation.Update, null);
+        }
+
+        // Insere a entidade de GalralioPedido
+        [GalralioPedidoInsertCustomAuthorizationAuto]
+        [Insert]
+        public void InsertGalralioPedido(GalralioPedido entity)
+        {
+            if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "InsertGalralioPedido"))
+            {
+                AuthorizationResult resultAuthorization = new GalralioPedidoInsertCustomAuthorizationAutoAttribute().Authorize(this);
+                if (resultAuthorization != AuthorizationResult.Allowed)
+                    throw new DomainException(resultAuthorization.ErrorMessage);
+                IsSecure = true;
+            }
+            entity.ApplyChanges(DbContext, null, ChangeOperation.Insert, null);
+        }
+
+        // Exclui a entidade de GalralioPedido
+        [GalralioPedidoDeleteCustomAuthorizationAuto]
+        [Delete]
+        public void DeleteGalralioPedido(GalralioPedido entity)
+        {
+            if (!IsSecure && (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "DeleteGalralioPedido"))
+            {
+                AuthorizationResult resultAuthorization = new GalralioPedidoDeleteCustomAuthorizationAutoAttribute().Authorize(this);
+                if (resultAuthorization != AuthorizationResult.Allowed)
+                    throw new DomainException(resultAuthorization.ErrorMessage);
+                IsSecure = true;
+            }
+            entity.ApplyChanges(DbContext, null, ChangeOperation.Delete, null);
+        }
+
         private IQueryable<GALRALIO_PEDIDO> SearchGalralioPedido(string serializedEntitySearch, string jEntitySearch)
         {
             List<EntitySearch> lstEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
