@@ -172,8 +172,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
         }
 
         /// <summary>
-        /// The store tables the part has writers for (its nine *Controllers classes), each one step: into conn (full database: its table is created,
-        /// then its rows inserted) or into arquivo (changes: an insert and an update per row).
+        /// The store tables the part has writers for (its nine *Controllers classes), each one step: into conn (full
+        /// database: its table is created, then its rows inserted) or into arquivo (changes: an insert and an update per row).
         /// </summary>
         private void WriteStoreTables(Guid requestId, SQLiteConnection conn, Arquivo arquivo)
         {
