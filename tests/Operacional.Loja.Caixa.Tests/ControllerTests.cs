@@ -175,13 +175,6 @@ namespace Operacional.Loja.Caixa.Tests
             }
         }
 
-        /// <summary>The service's movement list is built by nothing (its body is empty), so the feed answers an empty list.</summary>
-        [Test]
-        public void DepositoTransferenciaCaixaFeedListsNoMovements()
-        {
-            Assert.AreEqual(0, Get("BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixaOData/ContaMov").Count());
-        }
-
         [Test]
         public void QuebraSobraCaixaPostsAShortageOfTheTillAgainstItsExpenseAccount()
         {

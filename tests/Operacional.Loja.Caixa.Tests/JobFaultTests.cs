@@ -68,6 +68,14 @@ namespace Operacional.Loja.Caixa.Tests
         }
 
         [Test]
+        public void DepositoTransferenciaCaixaFeedListsTheMovements()
+        {
+            var rows = Get("BeltaroOperacionalLojaCaixaDepositoTransferenciaCaixaOData/ContaMov")["value"];
+
+            Assert.AreEqual(12m, (decimal)rows.Single(r => (string)r["Historico"] == "Movimento da issue 42")["DebitoMov"]);
+        }
+
+        [Test]
         public void QuebraSobraCaixaListsTheMovementsWithTheirAccounts()
         {
             var row = Get("BeltaroOperacionalLojaCaixaQuebraSobraCaixa/GetContaMov").Single(r => (string)r["Historico"] == "Movimento da issue 42");
