@@ -9,10 +9,35 @@ namespace Beltaro.Web
 {
     /// <summary>
     /// Creates the tables of a context's EF model that its database lacks: the SQLite provider that stands in for
-    /// SQL Server creates none itself. The schema part of a table name is dropped, as the provider does.
+    /// SQL Server creates none itself. The schema part of a table name is dropped, as the provider does. The tables and
+    /// columns that the first commit's hand-written SQL reads or writes and no EF model holds are created with the tables
+    /// of the context whose database that SQL reads, with the columns that SQL uses.
     /// </summary>
     public static class DatabaseSchema
     {
+        /// <summary>The tables that no model holds, by the context whose database holds them (SQL Server's type names, as the models').</summary>
+        private static readonly Dictionary<string, string[]> Tables = new Dictionary<string, string[]>
+        {
+            ["Beltaro.Operacional.BM.BeltaroOperacional"] = new[]
+            {
+                // 078 PedidoLoja: the external guid (VALOR_ANTIGO) of a store order and of its items, payments and deliveries,
+                // and their ids (VALOR_NOVO); the orders that the PDV sends (CriaPedidoUX), numbered as they are inserted.
+                "LJV_PEDIDO_GUID (VALOR_ANTIGO uniqueidentifier NOT NULL, VALOR_NOVO bigint NOT NULL)",
+                "LJV_PEDIDO_ITEM_GUID (VALOR_ANTIGO uniqueidentifier NOT NULL, VALOR_NOVO bigint NOT NULL)",
+                "LJV_PEDIDO_PGTO_GUID (VALOR_ANTIGO uniqueidentifier NOT NULL, VALOR_NOVO bigint NOT NULL)",
+                "LJV_PEDIDO_ENTREGA_GUID (VALOR_ANTIGO uniqueidentifier NOT NULL, VALOR_NOVO bigint NOT NULL)",
+                "LJV_INTEGRACAO_PEDIDO_PDV (ID_INTEGRACAO_PEDIDO_PDV INTEGER PRIMARY KEY, ID_BELTARO int, ID_GPECON int, DATA_RECEBIMENTO datetime, "
+                    + "DATA_PROCESSAMENTO datetime, JSON_DOCUMENTO varchar, MENSAGEM varchar, LX_STATUS_INTEGRACAO tinyint, CHAVE_HASH varchar)",
+            },
+        };
+
+        /// <summary>The columns that a model's table lacks ("TABLE.COLUMN type"), by context.</summary>
+        private static readonly Dictionary<string, string[]> Columns = new Dictionary<string, string[]>
+        {
+            // 037 GestaoLGPD (VerificarDadosForaPrazoLegal): the other parties already checked for the legal term.
+            ["Beltaro.Operacional.BM.BeltaroOperacional"] = new[] { "TBC_PFJ.INDICA_LGPD_DOCUMENTO_VERIFICADO_PRAZO_LEGAL bit" },
+        };
+
         public static void CreateMissingTables(DbContext context)
         {
             var workspace = ((IObjectContextAdapter)context).ObjectContext.MetadataWorkspace;
@@ -31,6 +56,13 @@ namespace Beltaro.Web
                 var keys = string.Join(", ", set.ElementType.KeyMembers.Select(k => $"\"{k.Name}\""));
                 context.Database.ExecuteSqlCommand($"CREATE TABLE IF NOT EXISTS \"{table}\" ({string.Join(", ", columns)}, PRIMARY KEY ({keys}))");
             }
+            if (Tables.TryGetValue(context.GetType().FullName, out var tables))
+                foreach (var table in tables)
+                    context.Database.ExecuteSqlCommand("CREATE TABLE IF NOT EXISTS " + table);
+            if (Columns.TryGetValue(context.GetType().FullName, out var added))
+                foreach (var column in added.Select(c => c.Split('.', ' ')))
+                    if (context.Database.SqlQuery<long>("SELECT COUNT(*) FROM pragma_table_info(@p0) WHERE name = @p1", column[0], column[1]).Single() == 0)
+                        context.Database.ExecuteSqlCommand($"ALTER TABLE \"{column[0]}\" ADD COLUMN \"{column[1]}\" {column[2]}");
         }
 
         private static string IdentityType(EdmProperty key) =>

@@ -11,7 +11,14 @@
 // SQL Server reads numbers and bare times (days and times from 1900-01-01).
 // SQL Server joins binary values with +, which SQLite adds as numbers: a column plus a parameter that holds bytes runs as
 // their concatenation, kept binary.
-// Batches of application-lock statements run in SqlServerAppLocks.
+// A + next to a text literal joins texts, as T-SQL's + does, and runs as SQLite's ||.
+// CAST(x AS DATE) runs as EF's TruncateTime (the date at midnight, which compares with dates as SQL Server compares a date
+// with a datetime); SCOPE_IDENTITY() as SQLite's last_insert_rowid(); NEXT VALUE FOR a sequence takes the sequence's next
+// number (SqlServerSequences) as a parameter. SQLite reads no T-SQL UPDATE ... FROM (whose FROM clause names the updated
+// table by its alias): "UPDATE alias SET col = expr, ... FROM tables [WHERE cond]" runs as an UPDATE of the aliased table
+// that takes each value from a subquery over the same tables and condition, correlated by row id, on the rows that those
+// tables and condition give.
+// Batches of application-lock statements run in SqlServerAppLocks, batches that declare variables in SqlServerBatches.
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -59,23 +66,38 @@ namespace Beltaro.Web
 
         private static bool OnSqlite(DbCommand command) => command.Connection != null && SqlServerParameters.Store(command.Connection) is SQLiteConnection;
 
-        /// <summary>Rewrites the command for SQLite; false when nothing is left to run (a batch of application-lock statements only).</summary>
+        /// <summary>Rewrites the command for SQLite; false when nothing is left to run (a batch that its runner ran whole).</summary>
         private static bool Translate(DbCommand command)
         {
             if (!OnSqlite(command))
                 return true;
-            if (SqlServerAppLocks.Run(command, out var rest))
+            if (SqlServerAppLocks.Run(command, out var rest) || SqlServerBatches.Run(command, out rest))
             {
                 if (rest == null)
                     return false;
                 command.CommandText = rest;
             }
-            command.CommandText = GroupByConstants(SelectAliases(Top(Converts(DateParts(IsNull(NoLock.Replace(Schema.Replace(command.CommandText, ""), "")))))));
+            Rewrite(command);
+            return true;
+        }
+
+        /// <summary>Rewrites one statement (or a batch of plain statements) for SQLite.</summary>
+        internal static void Rewrite(DbCommand command)
+        {
+            command.CommandText = SqlServerSequences.Next(command, Schema.Replace(command.CommandText, ""));
+            var sql = TextPlus.Replace(ScopeIdentity.Replace(NoLock.Replace(command.CommandText, ""), "last_insert_rowid()"), JoinTexts);
+            command.CommandText = UpdateFroms(GroupByConstants(SelectAliases(Top(CastDates(Converts(DateParts(IsNull(sql))))))));
             foreach (DbParameter parameter in command.Parameters)
                 if (parameter.Value is byte[])
                     command.CommandText = Regex.Replace(command.CommandText, @"([\w.\[\]]+)\s*\+\s*(@" + Regex.Escape(parameter.ParameterName.TrimStart('@')) + @")\b", "CAST($1 || $2 AS BLOB)");
-            return true;
         }
+
+        /// <summary>A text literal (with the + after it), or a + before a text literal: T-SQL joins texts with +.</summary>
+        private static readonly Regex TextPlus = new Regex(@"('(?:[^']|'')*')(\s*\+)?|\+(?=\s*')");
+
+        private static string JoinTexts(Match m) => !m.Groups[1].Success ? "||" : m.Groups[2].Success ? m.Groups[1].Value + " ||" : m.Value;
+
+        private static readonly Regex ScopeIdentity = new Regex(@"\bSCOPE_IDENTITY\s*\(\s*\)", RegexOptions.IgnoreCase);
 
         private static readonly Regex Select = new Regex(@"\bSELECT\b(\s+DISTINCT\b)?", RegexOptions.IgnoreCase);
 
@@ -193,6 +215,72 @@ namespace Beltaro.Web
             }
             return sql;
         }
+
+        private static readonly Regex CastCall = new Regex(@"\bCAST\s*\(", RegexOptions.IgnoreCase);
+
+        private static readonly Regex AsDate = new Regex(@"\s+AS\s+DATE\s*$", RegexOptions.IgnoreCase);
+
+        /// <summary>Rewrites each CAST(expression AS DATE) as TruncateTime(expression).</summary>
+        private static string CastDates(string sql)
+        {
+            foreach (var cast in CastCall.Matches(sql).Cast<Match>().Reverse())
+            {
+                var start = cast.Index + cast.Length;
+                var end = ScopeEnd(sql, start);
+                Match date;
+                if (InText(sql, cast.Index) || end >= sql.Length || sql[end] != ')' || !(date = AsDate.Match(sql.Substring(start, end - start))).Success)
+                    continue;
+                sql = sql.Substring(0, cast.Index) + "TruncateTime(" + sql.Substring(start, date.Index) + ")" + sql.Substring(end + 1);
+            }
+            return sql;
+        }
+
+        private static readonly Regex UpdateAlias = new Regex(@"\bUPDATE\s+\[?(\w+)\]?\s+SET\b", RegexOptions.IgnoreCase);
+
+        private static readonly Regex Assignment = new Regex(@"^\s*(?:\[?\w+\]?\.)?(\[?\w+\]?)\s*=\s*(.+?)\s*$", RegexOptions.Singleline);
+
+        /// <summary>
+        /// Rewrites each "UPDATE alias SET col = expr, ... FROM tables [WHERE cond]" whose alias names a table of its FROM
+        /// clause as "UPDATE table SET col = (SELECT expr FROM tables WHERE cond AND alias.rowid = table.rowid), ... WHERE
+        /// rowid IN (SELECT alias.rowid FROM tables WHERE cond)". Inside the subqueries the table's own name, which the
+        /// alias hides there, is the updated row's.
+        /// </summary>
+        private static string UpdateFroms(string sql)
+        {
+            foreach (var update in UpdateAlias.Matches(sql).Cast<Match>().Reverse())
+            {
+                var set = update.Index + update.Length;
+                var end = ScopeEnd(sql, set);
+                var from = TopLevel(sql, set, end, "FROM");
+                if (InText(sql, update.Index) || from < 0)
+                    continue;
+                var where = TopLevel(sql, from, end, "WHERE");
+                var tables = sql.Substring(from + 4, (where < 0 ? end : where) - from - 4).Trim();
+                var condition = where < 0 ? "1" : sql.Substring(where + 5, end - where - 5).Trim();
+                var alias = update.Groups[1].Value;
+                var table = Regex.Match(tables, @"(?:^|\bJOIN\s+|,\s*)\[?(\w+)\]?\s+(?:AS\s+)?\[?" + alias + @"\]?(?![\w.])", RegexOptions.IgnoreCase);
+                if (!table.Success)
+                    continue;
+                var name = table.Groups[1].Value;
+                var list = sql.Substring(set, from - set);
+                var commas = new List<int>();
+                ScopeEnd(list, 0, commas);
+                var bounds = new[] { -1 }.Concat(commas).Concat(new[] { list.Length }).ToList();
+                var values = bounds.Skip(1).Select((b, i) => Assignment.Match(list.Substring(bounds[i] + 1, b - bounds[i] - 1))).ToList();
+                if (values.Any(v => !v.Success))
+                    continue;
+                var rows = $" FROM {tables} WHERE ({condition})";
+                sql = sql.Substring(0, update.Index) + $"UPDATE {name} SET "
+                    + string.Join(", ", values.Select(v => $"{v.Groups[1].Value} = (SELECT {v.Groups[2].Value}{rows} AND {alias}.rowid = {name}.rowid)"))
+                    + $" WHERE rowid IN (SELECT {alias}.rowid{rows})" + sql.Substring(end);
+            }
+            return sql;
+        }
+
+        /// <summary>The index of the keyword at the top level (outside parentheses and quoted text) between start and end, or -1.</summary>
+        private static int TopLevel(string sql, int start, int end, string keyword) =>
+            Regex.Matches(sql.Substring(start, end - start), @"\b" + keyword + @"\b", RegexOptions.IgnoreCase).Cast<Match>()
+                .Select(m => start + m.Index).Where(i => Depth(sql, start, i) == 0 && !InText(sql, i)).DefaultIfEmpty(-1).First();
 
         private static readonly Regex SelectTop = new Regex(@"\b(SELECT(?:\s+DISTINCT)?)\s+TOP\s*(?:\(\s*(\d+|@\w+)\s*\)|(\d+|@\w+))", RegexOptions.IgnoreCase);
 
