@@ -184,7 +184,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
         [HttpPost]
         public string CriaPedidoUX(Beltaro.Operacional.PedidoLoja.BV.Rules.Models.Pedido pedido)
         {
-            bm = new BeltaroOperacional();
+            var bm = new BeltaroOperacional();
             string ret = string.Empty;
             string sql = string.Empty;
             decimal idReg = 0;
