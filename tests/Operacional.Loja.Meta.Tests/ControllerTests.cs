@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.Controllers;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -91,32 +90,49 @@ namespace Operacional.Loja.Meta.Tests
                 Assert.That(response.StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized).Or.EqualTo(HttpStatusCode.Forbidden));
         }
 
-        // The OData feed controllers have no route in the program (part 076 maps none), so their actions are called in-process.
+        /// <summary>The rows of an OData feed of the module (prefix BeltaroOperacionalLojaMeta&lt;Screen&gt;OData/).</summary>
+        private static JArray Feed(string path)
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaMeta" + path, "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                return (JArray)JObject.Parse(body)["value"];
+            }
+        }
+
+        [Test]
+        public void ConsultaMetaLojaFeedListsTheDailyComparisonOfTheCallersStores()
+        {
+            var rows = Feed("ConsultaMetaLojaOData/WLjvMetaComparaLoja");
+
+            Assert.AreEqual(new[] { "L100", "L100" }, rows.Select(r => ((string)r["CodLoja"]).Trim()).ToArray());
+        }
 
         [Test]
         public void ConsultaMetaLojaVendedorFeedListsTheSellersComparison()
         {
-            var rows = new BeltaroOperacionalLojaMetaConsultaMetaLojaVendedorFeedController().GetWLjvMetaComparaLojaVendedor().ToList();
+            var rows = Feed("ConsultaMetaLojaVendedorOData/WLjvMetaComparaLojaVendedor");
 
-            Assert.AreEqual(new[] { "V7" }, rows.Select(r => r.CodVendedor.Trim()).ToArray());
+            Assert.AreEqual(new[] { "V7" }, rows.Select(r => ((string)r["CodVendedor"]).Trim()).ToArray());
         }
 
         [Test]
         public void DistribuicaoMetaLojaFeedListsTheTargetPeriods()
         {
-            var rows = new BeltaroOperacionalLojaMetaDistribuicaoMetaLojaFeedController().GetLjvMetaPeriodo().ToList();
+            var rows = Feed("DistribuicaoMetaLojaOData/LjvMetaPeriodo");
 
-            Assert.That(rows.Select(r => r.DescMetaPeriodo), Does.Contain("Marco"));
+            Assert.That(rows.Select(r => (string)r["DescMetaPeriodo"]), Does.Contain("Marco"));
         }
 
         [Test]
         public void ConsultaTendenciaMetaFeedListsTheTrendOfTheSearchInBase64()
         {
             var search = System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("[{\"Field\":\"IdMetaCenario\",\"Value\":1}]"));
-            var rows = new BeltaroOperacionalLojaMetaConsultaTendenciaMetaFeedController().GetWLjvMetaComparaLojaVendedorByEntitySearch(search).ToList();
+            var rows = Feed("ConsultaTendenciaMetaOData/GetWLjvMetaComparaLojaVendedorByEntitySearch?jEntitySearch=" + System.Uri.EscapeDataString(search));
 
-            Assert.That(rows.Select(r => r.CodVendedor.Trim()), Is.All.EqualTo("V7"));
-            Assert.AreEqual(4000m, rows[0].ValorTotalMeta);
+            Assert.That(rows.Select(r => ((string)r["CodVendedor"]).Trim()), Is.All.EqualTo("V7"));
+            Assert.AreEqual(4000m, (decimal)rows[0]["ValorTotalMeta"]);
         }
     }
 }

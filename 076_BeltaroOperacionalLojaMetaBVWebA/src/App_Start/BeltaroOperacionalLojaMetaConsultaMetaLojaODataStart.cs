@@ -1,0 +1,33 @@
+using System.Web.Http;
+using System.Web.Http.OData.Builder;
+using System.Web.Http.OData.Extensions;
+using System.Web.Http.OData.Routing;
+using System.Web.Http.OData.Routing.Conventions;
+using Beltaro.DataService;
+using Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja;
+using Microsoft.Data.Edm;
+
+namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.App_Start
+{
+    public static class BeltaroOperacionalLojaMetaConsultaMetaLojaODataStart
+    {
+        public static void Start()
+        {
+            var conventions = ODataRoutingConventions.CreateDefault();
+            conventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroOperacionalLojaMetaConsultaMetaLojaFeed"));
+
+            GlobalConfiguration.Configuration.Routes.MapODataServiceRoute("BeltaroOperacionalLojaMetaConsultaMetaLojaODataRoute", "BeltaroOperacionalLojaMetaConsultaMetaLojaOData", GetEdmModel(), new DefaultODataPathHandler(), conventions);
+        }
+
+        private static IEdmModel GetEdmModel()
+        {
+            var builder = new ODataConventionModelBuilder();
+
+            builder.EntitySet<WLjvMetaComparaLoja>("WLjvMetaComparaLoja");
+            builder.EntitySet<WLjvMetaComparaLojaVendedor>("WLjvMetaComparaLojaVendedor");
+            builder.EntitySet<WLjvMetaComparaLojaAgrupada>("WLjvMetaComparaLojaAgrupada");
+
+            return builder.GetEdmModel();
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Web.Http;
+using System.Web.Http.OData.Builder;
+using System.Web.Http.OData.Extensions;
+using System.Web.Http.OData.Routing;
+using System.Web.Http.OData.Routing.Conventions;
+using Beltaro.DataService;
+using Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor;
+using Microsoft.Data.Edm;
+
+namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.App_Start
+{
+    public static class BeltaroOperacionalLojaMetaConsultaMetaLojaVendedorODataStart
+    {
+        public static void Start()
+        {
+            var conventions = ODataRoutingConventions.CreateDefault();
+            conventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroOperacionalLojaMetaConsultaMetaLojaVendedorFeed"));
+
+            GlobalConfiguration.Configuration.Routes.MapODataServiceRoute("BeltaroOperacionalLojaMetaConsultaMetaLojaVendedorODataRoute", "BeltaroOperacionalLojaMetaConsultaMetaLojaVendedorOData", GetEdmModel(), new DefaultODataPathHandler(), conventions);
+        }
+
+        private static IEdmModel GetEdmModel()
+        {
+            var builder = new ODataConventionModelBuilder();
+
+            builder.EntitySet<WLjvMetaComparaLojaVendedor>("WLjvMetaComparaLojaVendedor");
+            builder.EntitySet<WLjvMetaComparaLojaVendedorAgrupada>("WLjvMetaComparaLojaVendedorAgrupada");
+
+            return builder.GetEdmModel();
+        }
+    }
+}
