@@ -5,6 +5,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using Beltaro.Financeiro.BM.Contracts;
 using Beltaro.Tools;
+using Fed = Beltaro.Federado.BM;
 using Opl = Beltaro.Operacional.BM;
 
 namespace Beltaro.Financeiro.BM.Implementations
@@ -16,8 +17,9 @@ namespace Beltaro.Financeiro.BM.Implementations
     /// (FIN_CONTA.INDICA_INTEGRACAO_LOJA, of the store's branch as accounting head office). As the cash deposit screen
     /// posts, money leaving the account is a debit line (negative summary, INDICA_PARTIDA) and money coming in a credit
     /// line. A cash entry posts by its type's operation purpose and the document type of that operation
-    /// (MVD_DOC_TIPO_OPERACAO). Sales payments would need the payment type's account, which the model links to no
-    /// payment type: they are refused naming it. A reversal removes the lines of the check row and the documents left empty.
+    /// (MVD_DOC_TIPO_OPERACAO); a sale payment by the operation purpose its payment type is linked to for the sale's kind
+    /// (LCF_TIPO_PGTO_OPERACAO_FINALIDADE), a sale's payment coming in and a return's leaving. A payment type with no such
+    /// link is refused naming it. A reversal removes the lines of the check row and the documents left empty.
     /// </summary>
     public partial class ImplementacoesFinanceiro
     {
@@ -26,6 +28,12 @@ namespace Beltaro.Financeiro.BM.Implementations
 
         /// <summary>The value type of the cash screens' movements (inferred: the default IdTipoValor of their ContaMov views).</summary>
         private const int IdTipoValorPadrao = 1;
+
+        /// <summary>The link of a payment type for every kind of sale (LX_TIPO_ATENDIMENTO_INTEGRACAO "Todos").</summary>
+        private const byte TipoAtendimentoTodos = 3;
+
+        /// <summary>Sale kind (LX_TIPO_ATENDIMENTO) of a return, whose payment leaves the account.</summary>
+        private const byte TipoAtendimentoDevolucao = 2;
 
         public void IntegraFinanceiroLoja(int idLoja, byte? lxIdTipoPgto, byte lxTipoCtrl, DateTime dataCtrl, long idControle)
         {
@@ -40,14 +48,19 @@ namespace Beltaro.Financeiro.BM.Implementations
                     return;
 
                 List<long> lancamentos = new List<long>();
+                List<Linha> pagamentos = new List<Linha>();
                 if (lxTipoCtrl == TipoCtrlPagamentos)
-                    RecusaPagamentos(operacional, lxIdTipoPgto);
+                    pagamentos = Pagamentos(operacional, lxIdTipoPgto, from p in operacional.LJV_ATENDIMENTO_PGTO
+                                                                       join a in operacional.LJV_ATENDIMENTO on p.ID_ATENDIMENTO equals a.ID_ATENDIMENTO
+                                                                       join c in operacional.LJV_CAIXA_CTRL on a.ID_CAIXA_CTRL equals c.ID_CAIXA_CTRL
+                                                                       where c.ID_CONTROLE == idControle && p.LX_ID_TIPO_PGTO == lxIdTipoPgto
+                                                                       select p);
                 else
                     lancamentos = (from l in operacional.LJV_CAIXA_LANCAMENTO
                                    join c in operacional.LJV_CAIXA_CTRL on l.ID_CAIXA_CTRL equals c.ID_CAIXA_CTRL
                                    where c.ID_CONTROLE == idControle && !l.CANCELADO
                                    select l.ID_CAIXA_LANCAMENTO).ToList();
-                var documento = MontaDocumento(operacional, financeiro, idLoja, dataCtrl, lancamentos);
+                var documento = MontaDocumento(operacional, financeiro, idLoja, dataCtrl, lancamentos, pagamentos);
 
                 // The check row the screen reads as "integrated" (as its own IntegrarLoja writes it without finance), dated
                 // the control day that the screen's check after posting matches.
@@ -95,11 +108,15 @@ namespace Beltaro.Financeiro.BM.Implementations
                 // Posted once per check row.
                 if (financeiro.MVD_DOCUMENTO_MOV_RESUMO.Any(r => r.EX_ID_BELTARO == conferencia.ID_BELTARO_CONF && r.EX_ID_CTRL_TIPO_PGTO == conferencia.ID_CTRL_CONFERENCIA))
                     return;
-                // The group's sales (its payments, or its items) are received in its payment type.
+                // The group's sales (its payments, or its items) are received in its payment type; its payments post.
+                var pagamentos = new List<Linha>();
                 if ((conferencia.Atendimento_LISTA != null && conferencia.Atendimento_LISTA.Any()) || (conferencia.AtendimentoItem_LISTA != null && conferencia.AtendimentoItem_LISTA.Any()))
-                    RecusaPagamentos(operacional, conferencia.LX_ID_TIPO_PGTO);
+                {
+                    var idPagamentos = (conferencia.Atendimento_LISTA ?? new List<Atendimento>()).Select(a => a.ID_Atendimento).Distinct().ToList();
+                    pagamentos = Pagamentos(operacional, conferencia.LX_ID_TIPO_PGTO, operacional.LJV_ATENDIMENTO_PGTO.Where(p => idPagamentos.Contains(p.ID_ATENDIMENTO_PGTO)));
+                }
                 var lancamentos = (conferencia.LancamentoCaixa_LISTA ?? new List<LancamentoCaixa>()).Select(l => l.ID_LancamentoCaixa).Distinct().ToList();
-                var documento = MontaDocumento(operacional, financeiro, conferencia.ID_LOJA, conferencia.DATA_MOV ?? DateTime.Today, lancamentos);
+                var documento = MontaDocumento(operacional, financeiro, conferencia.ID_LOJA, conferencia.DATA_MOV ?? DateTime.Today, lancamentos, pagamentos);
                 GravaDocumento(financeiro, documento, conferencia.ID_BELTARO_CONF, conferencia.ID_CTRL_CONFERENCIA);
             }
         }
@@ -113,19 +130,56 @@ namespace Beltaro.Financeiro.BM.Implementations
             }
         }
 
-        /// <summary>Sales payments post against their payment type's account, which no model links to a payment type.</summary>
+        /// <summary>A line to post: a cash entry by its type, or a sale payment by its payment type's link.</summary>
+        internal class Linha
+        {
+            public decimal? VALOR { get; set; }
+            public string HISTORICO { get; set; }
+            public string DESC_LANCAMENTO { get; set; }
+            public bool INDICA_SAIDA { get; set; }
+            public int? ID_OPERACAO_FINALIDADE { get; set; }
+        }
+
+        /// <summary>
+        /// The payments (of sales not cancelled), each by the operation purpose its payment type is linked to for its sale's
+        /// kind, or else for every kind (as the payment type/operation purpose screen keeps them). Refused, naming the
+        /// payment type, when no link is set up for it or for a payment's kind.
+        /// </summary>
+        private static List<Linha> Pagamentos(Opl.BeltaroOperacional operacional, byte? lxIdTipoPgto, IQueryable<Opl.LJV_ATENDIMENTO_PGTO> pagamentos)
+        {
+            List<Fed.LCF_TIPO_PGTO_OPERACAO_FINALIDADE> ligacoes;
+            using (var federado = new Fed.BeltaroFederado())
+                ligacoes = federado.LCF_TIPO_PGTO_OPERACAO_FINALIDADE.Where(l => l.LX_ID_TIPO_PGTO == lxIdTipoPgto).ToList();
+            if (!ligacoes.Any())
+                RecusaPagamentos(operacional, lxIdTipoPgto);
+            var linhas = (from p in pagamentos
+                          join a in operacional.LJV_ATENDIMENTO on p.ID_ATENDIMENTO equals a.ID_ATENDIMENTO
+                          join t in operacional.LJV_TIPO_PGTO on p.LX_ID_TIPO_PGTO equals t.LX_ID_TIPO_PGTO
+                          where !a.ATENDIMENTO_CANCELADO
+                          select new { p.VALOR, a.LX_TIPO_ATENDIMENTO, a.NUMERO_ATENDIMENTO, t.DESC_TIPO_PGTO }).ToList();
+            return linhas.Select(p =>
+            {
+                var ligacao = ligacoes.FirstOrDefault(l => l.LX_TIPO_ATENDIMENTO_INTEGRACAO == p.LX_TIPO_ATENDIMENTO) ?? ligacoes.FirstOrDefault(l => l.LX_TIPO_ATENDIMENTO_INTEGRACAO == TipoAtendimentoTodos);
+                if (ligacao == null)
+                    RecusaPagamentos(operacional, lxIdTipoPgto);
+                return new Linha { VALOR = p.VALOR, HISTORICO = p.DESC_TIPO_PGTO + " " + p.NUMERO_ATENDIMENTO, DESC_LANCAMENTO = p.DESC_TIPO_PGTO, INDICA_SAIDA = (p.LX_TIPO_ATENDIMENTO == TipoAtendimentoDevolucao) != (p.VALOR < 0), ID_OPERACAO_FINALIDADE = ligacao.ID_OPERACAO_FINALIDADE };
+            }).ToList();
+        }
+
+        /// <summary>Payments post by the operation purpose that their payment type is linked to (per sale kind).</summary>
         private static void RecusaPagamentos(Opl.BeltaroOperacional operacional, byte? lxIdTipoPgto)
         {
             var tipo = operacional.LJV_TIPO_PGTO.FirstOrDefault(t => t.LX_ID_TIPO_PGTO == lxIdTipoPgto);
-            throw new DomainException(string.Format("O tipo de pagamento {0} não tem conta financeira: nenhuma conta do financeiro está ligada a um tipo de pagamento para receber os pagamentos da loja.",
+            throw new DomainException(string.Format("O tipo de pagamento {0} não está ligado a uma operação/finalidade para a integração dos atendimentos (tipo de pagamento x operação/finalidade).",
                 tipo != null ? lxIdTipoPgto + " - " + tipo.DESC_TIPO_PGTO : Convert.ToString(lxIdTipoPgto)));
         }
 
         /// <summary>
-        /// The document of the store's cash entries: one line per entry on the store's account, found before anything is
-        /// written so that a missing account, purpose or document type refuses the posting whole. No entries, no document.
+        /// The document of the store's cash entries and payments: one line per entry or payment on the store's account, found
+        /// before anything is written so that a missing account, purpose or document type refuses the posting whole. No
+        /// entries, no document.
         /// </summary>
-        private static MVD_DOCUMENTO_MOV MontaDocumento(Opl.BeltaroOperacional operacional, BeltaroFinanceiro financeiro, int idLoja, DateTime data, List<long> idLancamentos)
+        private static MVD_DOCUMENTO_MOV MontaDocumento(Opl.BeltaroOperacional operacional, BeltaroFinanceiro financeiro, int idLoja, DateTime data, List<long> idLancamentos, List<Linha> pagamentos)
         {
             var loja = operacional.LJV_LOJA.FirstOrDefault(l => l.ID_LOJA == idLoja);
             if (loja == null)
@@ -136,7 +190,8 @@ namespace Beltaro.Financeiro.BM.Implementations
             var lancamentos = (from l in operacional.LJV_CAIXA_LANCAMENTO
                                join t in operacional.LJV_LANCAMENTO_TIPO on l.ID_LANCAMENTO_TIPO equals t.ID_LANCAMENTO_TIPO
                                where idLancamentos.Contains(l.ID_CAIXA_LANCAMENTO) && !l.CANCELADO
-                               select new { l.ID_CAIXA_LANCAMENTO, l.VALOR, l.HISTORICO, t.DESC_LANCAMENTO, t.INDICA_SAIDA, t.ID_OPERACAO_FINALIDADE }).ToList();
+                               select new Linha { VALOR = l.VALOR, HISTORICO = l.HISTORICO, DESC_LANCAMENTO = t.DESC_LANCAMENTO, INDICA_SAIDA = t.INDICA_SAIDA, ID_OPERACAO_FINALIDADE = t.ID_OPERACAO_FINALIDADE }).ToList();
+            lancamentos.AddRange(pagamentos);
             if (!lancamentos.Any(l => (l.VALOR ?? 0) != 0))
                 return null;
 
@@ -146,7 +201,7 @@ namespace Beltaro.Financeiro.BM.Implementations
             {
                 var finalidade = lancamento.ID_OPERACAO_FINALIDADE.HasValue ? operacional.LCF_OPERACAO_FINALIDADE.FirstOrDefault(f => f.ID_OPERACAO_FINALIDADE == lancamento.ID_OPERACAO_FINALIDADE.Value) : null;
                 if (finalidade == null)
-                    throw new DomainException(string.Format("O tipo de lançamento de caixa {0} não tem operação/finalidade.", lancamento.DESC_LANCAMENTO));
+                    throw new DomainException(string.Format("O lançamento {0} não tem operação/finalidade.", lancamento.DESC_LANCAMENTO));
                 var tipoDocumento = operacional.MVD_DOC_TIPO_OPERACAO.Where(d => d.ID_OPERACAO == finalidade.ID_OPERACAO).OrderBy(d => d.ID_DOCUMENTO_TIPO).Select(d => (short?)d.ID_DOCUMENTO_TIPO).FirstOrDefault();
                 if (tipoDocumento == null)
                     throw new DomainException(string.Format("A operação {0} ({1}) não tem tipo de documento (MVD_DOC_TIPO_OPERACAO).", finalidade.ID_OPERACAO, finalidade.DESC_OPERACAO_FINALIDADE));

@@ -36,7 +36,7 @@ namespace Financeiro.BM.Tests
             var dataDirectory = Path.Combine(root, "App_Data");
             Directory.CreateDirectory(dataDirectory);
             AppDomain.CurrentDomain.SetData("DataDirectory", dataDirectory);
-            foreach (var db in new DbContext[] { new BeltaroOperacional(), new BeltaroFinanceiro() })
+            foreach (var db in new DbContext[] { new BeltaroOperacional(), new BeltaroFinanceiro(), new Beltaro.Federado.BM.BeltaroFederado() })
                 using (db)
                     Beltaro.Web.DatabaseSchema.CreateMissingTables(db);
 
@@ -110,7 +110,7 @@ namespace Financeiro.BM.Tests
                 Assert.IsFalse(db.LJV_CTRL_CONFERENCIA.Any(c => c.ID_CONTROLE == 1));
         }
 
-        /// <summary>No model links a payment type to an account: its payments are refused naming it, and nothing is written.</summary>
+        /// <summary>No operation purpose is linked to the payment type: its payments are refused naming it, and nothing is written.</summary>
         [Test]
         public void TheDaysPaymentsOfAPaymentTypeAreRefusedForWantOfItsAccount()
         {
@@ -134,7 +134,7 @@ namespace Financeiro.BM.Tests
             var linha = Linhas().Single();
             Assert.AreEqual(new object[] { 20m, 77, 1, "Caixa Lojas" }, new object[] { linha.VALOR_MOV_RESUMO_PADRAO, linha.EX_ID_CTRL_TIPO_PGTO, linha.EX_ID_BELTARO, ContaDe(linha.FIN_CONTA_MOV_LISTA.Single()) });
 
-            // A group with sales payments needs the payment type's account.
+            // A group with sales payments needs the payment type's operation purpose.
             conferencia.Atendimento_LISTA.Add(new Atendimento { ID_Atendimento = 5000, ID_CTRL_CONFERENCIA = 77 });
             conferencia.ID_CTRL_CONFERENCIA = 78;
             Assert.Throws<DomainException>(() => financeiro.IntegracaoFinanceiraLoja(conferencia));
