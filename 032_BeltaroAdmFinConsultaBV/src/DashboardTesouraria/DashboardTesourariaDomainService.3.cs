@@ -107,7 +107,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
 
             // The field conditions are captured collections, so they reach the store as query
             // parameters and one query shape serves every field selection; each member picks
-            // between its column and a default.
+            // between its column and a default. The dates and the interval are null either way, and stand as
+            // plain nulls: EF cannot type a CASE whose two results are both null constants.
             var queryResult = DbContext.TBC_FILIAL.Where(expression, expressionParameters.ToArray()).Select(entity0 => new 
             {
                 entity0 = entity0, 
@@ -118,10 +119,10 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
                 ContaCaixaCorrente = ((hasContaCaixaCorrente.Contains(true) || !hasNoContaCaixaCorrente.Contains(true)) ? null : ""),
                 ContaDespesa = ((hasContaDespesa.Contains(true) || !hasNoContaDespesa.Contains(true)) ? null : ""),
                 ContaReceita = ((hasContaReceita.Contains(true) || !hasNoContaReceita.Contains(true)) ? null : ""),
-                DataFinal = ((hasDataFinal.Contains(true) || !hasNoDataFinal.Contains(true)) ? default(DateTime?) : default(DateTime?)),
-                DataInicial = ((hasDataInicial.Contains(true) || !hasNoDataInicial.Contains(true)) ? default(DateTime?) : default(DateTime?)),
+                DataFinal = default(DateTime?),
+                DataInicial = default(DateTime?),
                 IdFilialPfj = ((hasIdFilialPfj.Contains(true) || !hasNoIdFilialPfj.Contains(true)) ? (int?)entity0Matriz_Contabil.MATRIZ_CONTABIL.ID_FILIAL_PFJ : default(int?)),
-                Intervalo = ((hasIntervalo.Contains(true) || !hasNoIntervalo.Contains(true)) ? default(byte?) : default(byte?)),
+                Intervalo = default(byte?),
                 NomeFilial = ((hasNomeFilial.Contains(true) || !hasNoNomeFilial.Contains(true)) ? entity0Matriz_Contabil.MATRIZ_CONTABIL.NOME_FILIAL : ""),
                 IdContaCaixaCorrente = ((hasIdContaCaixaCorrente.Contains(true) || !hasNoIdContaCaixaCorrente.Contains(true)) ? 0 : 0),
                 IdContaReceita = ((hasIdContaReceita.Contains(true) || !hasNoIdContaReceita.Contains(true)) ? 0 : 0),
