@@ -1338,7 +1338,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
             // This is an Entity SQL condition that uses the default "it" alias that
             // ObjectQuery.Where gives to the row. The scenario and store conditions are always
             // part of the text. Their values, P00 and P01, are bound in the loop from the
-            // IdMetaCenario and IdLoja expressions. The text carries names with "@", while the
+            // IdMetaCenario and IdLoja expressions, or after it with the defaults above when the search omits them (a
+            // plain list has no search). The text carries names with "@", while the
             // matching ObjectParameter names are given without it.
             query.Append(" it.ID_META_CENARIO = @pjvMetaComparaLojaVendedor_P00 And it.ID_LOJA = @pjvMetaComparaLojaVendedor_P01 ");
 
@@ -1417,6 +1418,9 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
                     }
                 }
             }
+
+            if (!queryParameters.Any(p => p.Name == "pjvMetaComparaLojaVendedor_P00")) queryParameters.Add(new ObjectParameter("pjvMetaComparaLojaVendedor_P00", idMetaCenario));
+            if (!queryParameters.Any(p => p.Name == "pjvMetaComparaLojaVendedor_P01")) queryParameters.Add(new ObjectParameter("pjvMetaComparaLojaVendedor_P01", idLoja));
 
             // This closes the parenthesis opened before the loop, so it has to come after every
             // condition has been appended.
