@@ -38,7 +38,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
             return GetMetaDataObject(entityName, onlyProperties ?? false, allComposition ?? false);
         }
 
-        /// <summary>The rows of table that match the search (less the excluded fields, read as data keys) and jEntitySearch.</summary>
+        /// <summary>The rows of table that match the search and jEntitySearch (both less the excluded fields, read as data keys).</summary>
         private IQueryable<T> Filter<T>(IQueryable<T> table, Type viewType, List<EntitySearch> entitySearches, string jEntitySearch) {
             string filter = String.Empty;
             List<ObjectParameter> parameters = new List<ObjectParameter>();
@@ -46,7 +46,9 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
             EntitySearch.AdjustExcludedFilters(tableSearches, this.GetExcludedFilters());
             DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(tableSearches, viewType), ref filter, parameters);
             if (!jEntitySearch.IsNullOrEmpty()) {
-                string sqlAdditional = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), jEntitySearch, parameters);
+                List<EntitySearch> jSearches = SerializationManager<List<EntitySearch>>.StringToObject(EntitySearch.ParseFromJEntitySearch(viewType, jEntitySearch));
+                EntitySearch.AdjustExcludedFilters(jSearches, this.GetExcludedFilters());
+                string sqlAdditional = EntityFilterHelper.JExpressionToEntitySql(this.GetEDM(), SerializationManager<List<EntitySearch>>.ObjectToString(jSearches), parameters);
                 if (!sqlAdditional.IsNullOrEmpty())
                     filter += (filter.IsNullOrEmpty() ? "" : " And ") + sqlAdditional;
             }
