@@ -30,14 +30,14 @@ namespace Beltaro.Business.Tools
             return (T)TypeDescriptor.GetConverter(type).ConvertFromString(null, CultureInfo.InvariantCulture, text);
         }
 
-        /// <summary>One value per requested parameter (Value null when not set).</summary>
+        /// <summary>One value per requested parameter that is set; a parameter not set is left out.</summary>
         public static List<ParameterRequestValue> GetParameterbyList(List<ParameterRequestInfo> parameters, int applicationId = 0)
         {
             return parameters.Select(p => new ParameterRequestValue
             {
                 Title = p.Title,
                 Value = Read(p.Title, p.VariationValues)
-            }).ToList();
+            }).Where(v => v.Value != null).ToList();
         }
 
         static string Read(string name, IDictionary<string, string> variations)
