@@ -71,6 +71,9 @@ namespace Beltaro.Data
 
         private void CopyToModel(EdmEntityPropertydMap item, object model)
         {
+            // A map with a TargetKeyName is the key of a 1:1 child row (STK_ROMANEIO_NF_LISTA), which shares this row's
+            // key column: it names no column of this row.
+            if (item.IsFK && !string.IsNullOrEmpty(item.TargetKeyName)) return;
             var source = GetType().GetProperty(item.Source ?? "", BindingFlags.Public | BindingFlags.Instance);
             var target = (item.IsFK ? ForeignKeyOf(model.GetType(), item.RelationPropertyName) : null)
                 ?? model.GetType().GetProperty(item.Target ?? "", BindingFlags.Public | BindingFlags.Instance);
