@@ -159,10 +159,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
             Type type = typeof(System.Transactions.TransactionManager);
 
             var fieldCachedMaxTimeout = type.GetField("_cachedMaxTimeout", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-            var fieldMaximumTimeout = type.GetField("_maximumTimeout", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var fieldMaximumTimeout = type.GetField("_maximumTimeout", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                ?? type.GetField("maxTimeout", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static); // Mono's name; Mono has no cached flag
 
-            fieldCachedMaxTimeout.SetValue(null, true);
-            fieldMaximumTimeout.SetValue(null, timeOut);
+            if (fieldCachedMaxTimeout != null) fieldCachedMaxTimeout.SetValue(null, true);
+            if (fieldMaximumTimeout != null) fieldMaximumTimeout.SetValue(null, timeOut);
         }
 
         /*

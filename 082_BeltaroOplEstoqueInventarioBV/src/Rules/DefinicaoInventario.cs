@@ -65,19 +65,21 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Rules
         /// it, the machine-wide maximum transaction timeout silently caps the 12-hour
         /// TransactionScope used below. The change is process-wide and lasts for the lifetime of
         /// the AppDomain, so every later scope in the process is affected too. It depends on those
-        /// internal field names; if they are absent, GetField returns null and SetValue throws.
+        /// internal field names: .NET Framework's _cachedMaxTimeout and _maximumTimeout, Mono's maxTimeout
+        /// (which has no cached flag); the value is written to the one the runtime has.
         /// </summary>
         private void OverrideTransactionScopeMaximumTimeout(TimeSpan timeOut)
         {
             Type tmType = typeof(TransactionManager);
 
             FieldInfo cachedMaxTimeout = tmType.GetField("_cachedMaxTimeout", BindingFlags.NonPublic | BindingFlags.Static);
-            FieldInfo maximumTimeout = tmType.GetField("_maximumTimeout", BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo maximumTimeout = tmType.GetField("_maximumTimeout", BindingFlags.NonPublic | BindingFlags.Static)
+                ?? tmType.GetField("maxTimeout", BindingFlags.NonPublic | BindingFlags.Static);
 
             // The cached flag must be set as well as the value. Otherwise TransactionManager
             // re-reads the configured maximum and overwrites the value written on the next line.
-            cachedMaxTimeout.SetValue(null, true);
-            maximumTimeout.SetValue(null, timeOut);
+            if (cachedMaxTimeout != null) cachedMaxTimeout.SetValue(null, true);
+            if (maximumTimeout != null) maximumTimeout.SetValue(null, timeOut);
         }
 
 
