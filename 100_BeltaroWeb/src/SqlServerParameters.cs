@@ -3,7 +3,9 @@
 // SQLiteParameter before any interceptor runs. The config registers this factory under the invariant name of the EF6
 // connections (System.Data.SQLite.EF6): its connections, commands and transactions are thin shells over SQLite's own,
 // whose parameter collection copies a foreign parameter (name, value, direction, type) into an SQLiteParameter, and
-// whose transactions take SQL Server's isolation levels.
+// whose transactions take SQL Server's isolation levels. Its data readers throw IndexOutOfRangeException from GetOrdinal
+// for a column that the query does not select, as SQL Server's do (SQLite's answer -1), so that EF leaves the property of
+// a row class that such a query lacks at its default.
 // The EF6 provider services stay SQLite's; SqlServerStoreTypes hands EF their commands inside these shells.
 using System;
 using System.Collections;
@@ -121,7 +123,7 @@ namespace Beltaro.Web
             public override void Cancel() => inner.Cancel();
             public override void Prepare() => inner.Prepare();
             protected override DbParameter CreateDbParameter() => inner.CreateParameter();
-            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => inner.ExecuteReader(behavior);
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => new Reader(inner.ExecuteReader(behavior));
             public override int ExecuteNonQuery() => inner.ExecuteNonQuery();
             public override object ExecuteScalar() => inner.ExecuteScalar();
             public object Clone() => new Command((SQLiteCommand)inner.Clone()) { connection = connection, transaction = transaction };
@@ -132,6 +134,54 @@ namespace Beltaro.Web
                     inner.Dispose();
                 base.Dispose(disposing);
             }
+        }
+
+        /// <summary>SQLite's data reader, whose GetOrdinal throws for a name that is no column of the rows.</summary>
+        private sealed class Reader : DbDataReader
+        {
+            private readonly SQLiteDataReader inner;
+
+            public Reader(SQLiteDataReader inner) { this.inner = inner; }
+
+            public override int GetOrdinal(string name)
+            {
+                var ordinal = inner.GetOrdinal(name);
+                return ordinal >= 0 ? ordinal : throw new IndexOutOfRangeException(name);
+            }
+
+            public override object this[int ordinal] => inner[ordinal];
+            public override object this[string name] => inner[GetOrdinal(name)];
+            public override int Depth => inner.Depth;
+            public override int FieldCount => inner.FieldCount;
+            public override int VisibleFieldCount => inner.VisibleFieldCount;
+            public override bool HasRows => inner.HasRows;
+            public override bool IsClosed => inner.IsClosed;
+            public override int RecordsAffected => inner.RecordsAffected;
+            public override bool GetBoolean(int ordinal) => inner.GetBoolean(ordinal);
+            public override byte GetByte(int ordinal) => inner.GetByte(ordinal);
+            public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length) => inner.GetBytes(ordinal, dataOffset, buffer, bufferOffset, length);
+            public override char GetChar(int ordinal) => inner.GetChar(ordinal);
+            public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length) => inner.GetChars(ordinal, dataOffset, buffer, bufferOffset, length);
+            public override string GetDataTypeName(int ordinal) => inner.GetDataTypeName(ordinal);
+            public override DateTime GetDateTime(int ordinal) => inner.GetDateTime(ordinal);
+            public override decimal GetDecimal(int ordinal) => inner.GetDecimal(ordinal);
+            public override double GetDouble(int ordinal) => inner.GetDouble(ordinal);
+            public override IEnumerator GetEnumerator() => ((IEnumerable)inner).GetEnumerator();
+            public override Type GetFieldType(int ordinal) => inner.GetFieldType(ordinal);
+            public override float GetFloat(int ordinal) => inner.GetFloat(ordinal);
+            public override Guid GetGuid(int ordinal) => inner.GetGuid(ordinal);
+            public override short GetInt16(int ordinal) => inner.GetInt16(ordinal);
+            public override int GetInt32(int ordinal) => inner.GetInt32(ordinal);
+            public override long GetInt64(int ordinal) => inner.GetInt64(ordinal);
+            public override string GetName(int ordinal) => inner.GetName(ordinal);
+            public override string GetString(int ordinal) => inner.GetString(ordinal);
+            public override object GetValue(int ordinal) => inner.GetValue(ordinal);
+            public override int GetValues(object[] values) => inner.GetValues(values);
+            public override bool IsDBNull(int ordinal) => inner.IsDBNull(ordinal);
+            public override bool NextResult() => inner.NextResult();
+            public override bool Read() => inner.Read();
+            public override DataTable GetSchemaTable() => inner.GetSchemaTable();
+            public override void Close() => inner.Close();
         }
 
         /// <summary>SQLite's parameter collection, taking parameters of other providers as copies.</summary>
