@@ -18,10 +18,15 @@ namespace Beltaro.Business.Tools
     {
         public const string KeyPrefix = "Beltaro.Parameter.";
 
-        /// <summary>The parameter's value converted to T; default(T) when it is not set.</summary>
+        /// <summary>
+        /// The parameter's value converted to T. A parameter not set is null for a reference or nullable T and an
+        /// exception for any other T, which the callers catch as "not set".
+        /// </summary>
         public static T GetParameter<T>(string name, Dictionary<string, string> tenantVariations = null, int applicationId = 0)
         {
             var text = Read(name, tenantVariations);
+            if (text == null && default(T) != null)
+                throw new KeyNotFoundException("Parâmetro " + name + " não configurado.");
             if (text == null)
                 return default(T);
             var type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
