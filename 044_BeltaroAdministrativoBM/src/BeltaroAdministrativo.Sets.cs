@@ -256,7 +256,8 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<TBC_GRUPO_ECONOMICO> TBC_GRUPO_ECONOMICO
         {
-            get { if (_tBC_GRUPO_ECONOMICO == null) _tBC_GRUPO_ECONOMICO = new ExtendedDbSet<TBC_GRUPO_ECONOMICO>(this); return _tBC_GRUPO_ECONOMICO; }
+            // The caller's tenant only, as the operational context's set of the same table (054) filters it.
+            get { if (_tBC_GRUPO_ECONOMICO == null) { _tBC_GRUPO_ECONOMICO = new ExtendedDbSet<TBC_GRUPO_ECONOMICO>(this); if (IdBeltaro > 0) _tBC_GRUPO_ECONOMICO.SetFilter(e => e.ID_BELTARO == _idBeltaro, true); } return _tBC_GRUPO_ECONOMICO; }
             set { if (_tBC_GRUPO_ECONOMICO != value) _tBC_GRUPO_ECONOMICO = value; }
         }
 
