@@ -6,9 +6,13 @@
 // whose transactions take SQL Server's isolation levels. Its data readers throw IndexOutOfRangeException from GetOrdinal
 // for a column that the query does not select, as SQL Server's do (SQLite's answer -1), so that EF leaves the property of
 // a row class that such a query lacks at its default.
+// SQL Server lets connections to one database opened one after another inside a TransactionScope share its transaction;
+// SQLite's second connection would wait for the first one's lock: a connection opened inside a scope runs on the scope's
+// connection to its database, which the first one opens (enlisted in the scope) and the scope's end closes.
 // The EF6 provider services stay SQLite's; SqlServerStoreTypes hands EF their commands inside these shells.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Data.SQLite;
@@ -35,11 +39,18 @@ namespace Beltaro.Web
 
         private sealed class Connection : DbConnection
         {
-            public readonly SQLiteConnection Inner;
+            /// <summary>The connection of each scope (transaction) to each database (connection string).</summary>
+            private static readonly Dictionary<Tuple<System.Transactions.Transaction, string>, SQLiteConnection> Scoped =
+                new Dictionary<Tuple<System.Transactions.Transaction, string>, SQLiteConnection>();
+
+            private readonly SQLiteConnection own;
+            private SQLiteConnection scoped;
+
+            public SQLiteConnection Inner => scoped ?? own;
 
             public Connection(SQLiteConnection inner)
             {
-                Inner = inner;
+                own = inner;
                 inner.StateChange += (sender, e) => OnStateChange(e);
             }
 
@@ -52,8 +63,42 @@ namespace Beltaro.Web
             protected override DbProviderFactory DbProviderFactory => Instance;
 
             public override void ChangeDatabase(string databaseName) => Inner.ChangeDatabase(databaseName);
-            public override void Open() => Inner.Open();
-            public override void Close() => Inner.Close();
+
+            public override void Open()
+            {
+                var scope = System.Transactions.Transaction.Current;
+                if (scope == null || scoped != null || !new SQLiteConnectionStringBuilder(own.ConnectionString).Enlist)
+                {
+                    Inner.Open();
+                    return;
+                }
+                var key = Tuple.Create(scope, own.ConnectionString);
+                lock (Scoped)
+                    if (!Scoped.TryGetValue(key, out scoped))
+                    {
+                        var connection = Scoped[key] = scoped = new SQLiteConnection(own.ConnectionString);
+                        scope.TransactionCompleted += (sender, e) =>
+                        {
+                            lock (Scoped)
+                                Scoped.Remove(key);
+                            connection.Dispose();
+                        };
+                        connection.Open();
+                    }
+                OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
+            }
+
+            public override void Close()
+            {
+                if (scoped == null)
+                {
+                    own.Close();
+                    return;
+                }
+                scoped = null;
+                OnStateChange(new StateChangeEventArgs(ConnectionState.Open, ConnectionState.Closed));
+            }
+
             public override void EnlistTransaction(System.Transactions.Transaction transaction) => Inner.EnlistTransaction(transaction);
             public override DataTable GetSchema(string collectionName, string[] restrictionValues) => Inner.GetSchema(collectionName, restrictionValues);
 
@@ -67,7 +112,10 @@ namespace Beltaro.Web
             protected override void Dispose(bool disposing)
             {
                 if (disposing)
-                    Inner.Dispose();
+                {
+                    Close();
+                    own.Dispose();
+                }
                 base.Dispose(disposing);
             }
         }
@@ -123,9 +171,18 @@ namespace Beltaro.Web
             public override void Cancel() => inner.Cancel();
             public override void Prepare() => inner.Prepare();
             protected override DbParameter CreateDbParameter() => inner.CreateParameter();
-            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => new Reader(inner.ExecuteReader(behavior));
-            public override int ExecuteNonQuery() => inner.ExecuteNonQuery();
-            public override object ExecuteScalar() => inner.ExecuteScalar();
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => new Reader(Bound().ExecuteReader(behavior));
+            public override int ExecuteNonQuery() => Bound().ExecuteNonQuery();
+            public override object ExecuteScalar() => Bound().ExecuteScalar();
+
+            /// <summary>SQLite's command on the connection its connection runs on now (the scope's, once it is open in one).</summary>
+            private SQLiteCommand Bound()
+            {
+                if (connection != null && inner.Connection != Store(connection))
+                    inner.Connection = (SQLiteConnection)Store(connection);
+                return inner;
+            }
+
             public object Clone() => new Command((SQLiteCommand)inner.Clone()) { connection = connection, transaction = transaction };
 
             protected override void Dispose(bool disposing)

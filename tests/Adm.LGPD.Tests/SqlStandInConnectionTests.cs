@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text;
+using Beltaro.LGPD.BM;
 using Beltaro.Operacional.BM;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
@@ -11,8 +13,8 @@ namespace Adm.LGPD.Tests
 {
     /// <summary>
     /// The batch anonymization search (AnonimizarEmLote), whose given SQL reads the customers into a row class with columns
-    /// that it does not select, run through the program as ana on a workbook of two CPFs: one of another party it inserts
-    /// and one that no customer has.
+    /// that it does not select, and the change of an anonymization rule (AlterarRegra), which writes its audit log with two
+    /// saves of one context inside a transaction scope, run through the program as ana on rows that each test inserts.
     /// </summary>
     [TestFixture]
     public class SqlStandInConnectionTests
@@ -47,6 +49,35 @@ namespace Adm.LGPD.Tests
                 var encontrado = retorno["registrosEncontrados"].Single();
                 Assert.AreEqual(new object[] { "Lote Um", (long)idPfj, "Cliente Atacado" }, new object[] { (string)encontrado["Nome"], (long)encontrado["IdCliente"], (string)encontrado["DescricaoEntidade"] });
                 Assert.AreEqual(new[] { "33344455566" }, retorno["registrosNAOEncontrados"].Select(r => (string)r["Identificador"]).ToArray());
+            }
+        }
+
+        [Test]
+        public void AlterarRegraSavesTheRuleAndWritesItsAuditLog()
+        {
+            int id;
+            using (var db = new Beltaro.Financeiro.BM.BeltaroFinanceiro(Program.Headers()))
+            {
+                db.MVD_DOCUMENTO_TIPO.Add(new Beltaro.Financeiro.BM.MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 90, SIGLA_DOCUMENTO_TIPO = "RGRLGPD", DESC_DOCUMENTO_TIPO = "Regra LGPD" });
+                db.SaveChanges();
+            }
+            using (var db = new BeltaroLGPD(Program.Headers()))
+            {
+                var regra = db.LPD_REGRAS.Add(new LPD_REGRAS { NOME_REGRA = "Prazo cupom", DESCRICAO = "Prazo dos cupons", VALOR = 5 });
+                db.SaveChanges();
+                id = regra.ID_REGRAS;
+            }
+
+            var body = "{\"ID_REGRAS\":" + id + ",\"VALOR\":10,\"INATIVO\":false}";
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroAdmLgpdManutencaoRegraLgpd/AlterarRegra", "ana", "pw1", new StringContent(body, Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroLGPD(Program.Headers()))
+                Assert.AreEqual(10, db.LPD_REGRAS.Single(r => r.ID_REGRAS == id).VALOR);
+            using (var db = new BeltaroOperacional(Program.Headers()))
+            {
+                var log = db.ADT_LOG_OCORRENCIA.Single(l => l.CLASSE == "LPD_REGRAS" && l.ID_DOCUMENTO == id);
+                Assert.AreEqual(new[] { "O campo VALOR foi alterado" }, db.ADT_LOG_OCORRENCIA_DETALHE.Where(d => d.ID_LOG_OCORRENCIA == log.ID_LOG_OCORRENCIA).Select(d => d.LOG_DESCRICAO).ToArray());
             }
         }
     }
