@@ -9,13 +9,20 @@
 // SQL Server lets connections to one database opened one after another inside a TransactionScope share its transaction;
 // SQLite's second connection would wait for the first one's lock: a connection opened inside a scope runs on the scope's
 // connection to its database, which the first one opens (enlisted in the scope) and the scope's end closes.
+// SQL of one context names the tables of another context's database, which SQL Server reaches from one connection: a
+// connection opened outside a scope attaches the other databases of the configuration (under their connection string's
+// name; a table name is looked up in its own database first). SQLite would take the write lock of every attached database
+// when an immediate transaction begins, so every transaction begins deferred (both are serializable in SQLite) and locks
+// a database when a statement first reads or writes it.
 // The EF6 provider services stay SQLite's; SqlServerStoreTypes hands EF their commands inside these shells.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using System.Data.SQLite;
+using System.IO;
 
 namespace Beltaro.Web
 {
@@ -70,6 +77,8 @@ namespace Beltaro.Web
                 if (scope == null || scoped != null || !new SQLiteConnectionStringBuilder(own.ConnectionString).Enlist)
                 {
                     Inner.Open();
+                    if (scoped == null)
+                        Attach();
                     return;
                 }
                 var key = Tuple.Create(scope, own.ConnectionString);
@@ -88,6 +97,22 @@ namespace Beltaro.Web
                 OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
             }
 
+            private void Attach()
+            {
+                var file = FileOf(own.ConnectionString);
+                foreach (ConnectionStringSettings other in ConfigurationManager.ConnectionStrings)
+                    if ((other.ProviderName ?? "").StartsWith("System.Data.SQLite") && FileOf(other.ConnectionString) is string attached && attached != file && File.Exists(attached))
+                        using (var attach = own.CreateCommand())
+                        {
+                            attach.CommandText = "ATTACH DATABASE @file AS \"" + other.Name + "\"";
+                            attach.Parameters.AddWithValue("@file", attached);
+                            attach.ExecuteNonQuery();
+                        }
+            }
+
+            private static string FileOf(string connectionString) => Path.GetFullPath(new SQLiteConnectionStringBuilder(connectionString).DataSource
+                .Replace("|DataDirectory|", AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory));
+
             public override void Close()
             {
                 if (scoped == null)
@@ -102,11 +127,9 @@ namespace Beltaro.Web
             public override void EnlistTransaction(System.Transactions.Transaction transaction) => Inner.EnlistTransaction(transaction);
             public override DataTable GetSchema(string collectionName, string[] restrictionValues) => Inner.GetSchema(collectionName, restrictionValues);
 
-            // SQLite begins only deferred (ReadCommitted) and immediate (Serializable) transactions: the other levels that
-            // SQL Server has are mapped onto these two, as SQLite's own MapIsolationLevels switch maps them.
-            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new Transaction(this, Inner.BeginTransaction(
-                isolationLevel == IsolationLevel.ReadUncommitted || isolationLevel == IsolationLevel.Chaos ? IsolationLevel.ReadCommitted
-                : isolationLevel == IsolationLevel.RepeatableRead || isolationLevel == IsolationLevel.Snapshot ? IsolationLevel.Serializable : isolationLevel));
+            // SQLite begins only deferred (ReadCommitted) and immediate (Serializable) transactions: every level that SQL
+            // Server has begins a deferred one (see above).
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new Transaction(this, Inner.BeginTransaction(IsolationLevel.ReadCommitted));
             protected override DbCommand CreateDbCommand() => new Command(Inner.CreateCommand()) { Connection = this };
 
             protected override void Dispose(bool disposing)

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -14,7 +15,8 @@ namespace Adm.LGPD.Tests
     /// <summary>
     /// The batch anonymization search (AnonimizarEmLote), whose given SQL reads the customers into a row class with columns
     /// that it does not select, and the change of an anonymization rule (AlterarRegra), which writes its audit log with two
-    /// saves of one context inside a transaction scope, run through the program as ana on rows that each test inserts.
+    /// saves of one context inside a transaction scope, and the consent history export, whose given SQL joins operational
+    /// and LGPD tables on the operational connection, run through the program as ana on rows that each test inserts.
     /// </summary>
     [TestFixture]
     public class SqlStandInConnectionTests
@@ -78,6 +80,36 @@ namespace Adm.LGPD.Tests
             {
                 var log = db.ADT_LOG_OCORRENCIA.Single(l => l.CLASSE == "LPD_REGRAS" && l.ID_DOCUMENTO == id);
                 Assert.AreEqual(new[] { "O campo VALOR foi alterado" }, db.ADT_LOG_OCORRENCIA_DETALHE.Where(d => d.ID_LOG_OCORRENCIA == log.ID_LOG_OCORRENCIA).Select(d => d.LOG_DESCRICAO).ToArray());
+            }
+        }
+
+        [Test]
+        public void ExportarHistoricoConsentimentoListsTheCustomersConsentHistory()
+        {
+            long finalidadeConsentimento;
+            using (var db = new BeltaroOperacional(Program.Headers()))
+            {
+                var cliente = db.CRM_PFJ.Add(new CRM_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "C77", RAZAO_SOCIAL_NOME_COMPLETO = "Rita Lima", CNPJ_CPF = "77788899900", DATA_CADASTRO = new DateTime(2020, 1, 2), DATA_ALTERACAO = new DateTime(2020, 1, 2) });
+                var finalidade = db.LPD_FINALIDADE.Add(new LPD_FINALIDADE { ID_BELTARO = 1, CODIGO = "MKT", DESCRICAO = "Marketing" });
+                db.SaveChanges();
+                var consentimento = db.LPD_FINALIDADE_CONSENTIMENTO.Add(new LPD_FINALIDADE_CONSENTIMENTO { ID_BELTARO = 1, ID_FINALIDADE = finalidade.ID_FINALIDADE, ID_CRM_PFJ = cliente.ID_CRM_PFJ, CONSENTIDO = true });
+                db.SaveChanges();
+                finalidadeConsentimento = consentimento.ID_FINALIDADE_CONSENTIMENTO;
+            }
+            using (var db = new BeltaroLGPD(Program.Headers()))
+            {
+                db.LPD_FINALIDADE_CONSENTIMENTO_HISTORICO.Add(new LPD_FINALIDADE_CONSENTIMENTO_HISTORICO { ID_FINALIDADE_CONSENTIMENTO = finalidadeConsentimento, CONSENTIDO = true, DATA_ATUALIZACAO = new DateTime(2021, 3, 4) });
+                db.SaveChanges();
+            }
+
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmLgpdGestaoLGPD/IncluirFinalidadeConsentimento?cpfCnpj=77788899900", "ana", "pw1"))
+            {
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+                using (var package = new ExcelPackage(new MemoryStream(response.Content.ReadAsByteArrayAsync().Result)))
+                {
+                    var sheet = package.Workbook.Worksheets[1];
+                    Assert.AreEqual(new object[] { "Rita Lima", "C77", "Consentido", "Marketing", null }, new[] { 1, 2, 3, 4 }.Select(c => sheet.Cells[2, c].Value).Concat(new[] { sheet.Cells[3, 1].Value }).ToArray());
+                }
             }
         }
     }
