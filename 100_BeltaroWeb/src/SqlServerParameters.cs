@@ -6,12 +6,23 @@
 // whose transactions take SQL Server's isolation levels. Its data readers throw IndexOutOfRangeException from GetOrdinal
 // for a column that the query does not select, as SQL Server's do (SQLite's answer -1), so that EF leaves the property of
 // a row class that such a query lacks at its default.
+// SQL Server lets connections to one database opened one after another inside a TransactionScope share its transaction;
+// SQLite's second connection would wait for the first one's lock: a connection opened inside a scope runs on the scope's
+// connection to its database, which the first one opens (enlisted in the scope) and the scope's end closes.
+// SQL of one context names the tables of another context's database, which SQL Server reaches from one connection: a
+// connection opened outside a scope attaches the other databases of the configuration (under their connection string's
+// name; a table name is looked up in its own database first). SQLite would take the write lock of every attached database
+// when an immediate transaction begins, so every transaction begins deferred (both are serializable in SQLite) and locks
+// a database when a statement first reads or writes it.
 // The EF6 provider services stay SQLite's; SqlServerStoreTypes hands EF their commands inside these shells.
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using System.Data.SQLite;
+using System.IO;
 
 namespace Beltaro.Web
 {
@@ -35,11 +46,18 @@ namespace Beltaro.Web
 
         private sealed class Connection : DbConnection
         {
-            public readonly SQLiteConnection Inner;
+            /// <summary>The connection of each scope (transaction) to each database (connection string).</summary>
+            private static readonly Dictionary<Tuple<System.Transactions.Transaction, string>, SQLiteConnection> Scoped =
+                new Dictionary<Tuple<System.Transactions.Transaction, string>, SQLiteConnection>();
+
+            private readonly SQLiteConnection own;
+            private SQLiteConnection scoped;
+
+            public SQLiteConnection Inner => scoped ?? own;
 
             public Connection(SQLiteConnection inner)
             {
-                Inner = inner;
+                own = inner;
                 inner.StateChange += (sender, e) => OnStateChange(e);
             }
 
@@ -52,22 +70,75 @@ namespace Beltaro.Web
             protected override DbProviderFactory DbProviderFactory => Instance;
 
             public override void ChangeDatabase(string databaseName) => Inner.ChangeDatabase(databaseName);
-            public override void Open() => Inner.Open();
-            public override void Close() => Inner.Close();
+
+            public override void Open()
+            {
+                var scope = System.Transactions.Transaction.Current;
+                if (scope == null || scoped != null || !new SQLiteConnectionStringBuilder(own.ConnectionString).Enlist)
+                {
+                    Inner.Open();
+                    if (scoped == null)
+                        Attach();
+                    return;
+                }
+                var key = Tuple.Create(scope, own.ConnectionString);
+                lock (Scoped)
+                    if (!Scoped.TryGetValue(key, out scoped))
+                    {
+                        var connection = Scoped[key] = scoped = new SQLiteConnection(own.ConnectionString);
+                        scope.TransactionCompleted += (sender, e) =>
+                        {
+                            lock (Scoped)
+                                Scoped.Remove(key);
+                            connection.Dispose();
+                        };
+                        connection.Open();
+                    }
+                OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
+            }
+
+            private void Attach()
+            {
+                var file = FileOf(own.ConnectionString);
+                foreach (ConnectionStringSettings other in ConfigurationManager.ConnectionStrings)
+                    if ((other.ProviderName ?? "").StartsWith("System.Data.SQLite") && FileOf(other.ConnectionString) is string attached && attached != file && File.Exists(attached))
+                        using (var attach = own.CreateCommand())
+                        {
+                            attach.CommandText = "ATTACH DATABASE @file AS \"" + other.Name + "\"";
+                            attach.Parameters.AddWithValue("@file", attached);
+                            attach.ExecuteNonQuery();
+                        }
+            }
+
+            private static string FileOf(string connectionString) => Path.GetFullPath(new SQLiteConnectionStringBuilder(connectionString).DataSource
+                .Replace("|DataDirectory|", AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory));
+
+            public override void Close()
+            {
+                if (scoped == null)
+                {
+                    own.Close();
+                    return;
+                }
+                scoped = null;
+                OnStateChange(new StateChangeEventArgs(ConnectionState.Open, ConnectionState.Closed));
+            }
+
             public override void EnlistTransaction(System.Transactions.Transaction transaction) => Inner.EnlistTransaction(transaction);
             public override DataTable GetSchema(string collectionName, string[] restrictionValues) => Inner.GetSchema(collectionName, restrictionValues);
 
-            // SQLite begins only deferred (ReadCommitted) and immediate (Serializable) transactions: the other levels that
-            // SQL Server has are mapped onto these two, as SQLite's own MapIsolationLevels switch maps them.
-            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new Transaction(this, Inner.BeginTransaction(
-                isolationLevel == IsolationLevel.ReadUncommitted || isolationLevel == IsolationLevel.Chaos ? IsolationLevel.ReadCommitted
-                : isolationLevel == IsolationLevel.RepeatableRead || isolationLevel == IsolationLevel.Snapshot ? IsolationLevel.Serializable : isolationLevel));
+            // SQLite begins only deferred (ReadCommitted) and immediate (Serializable) transactions: every level that SQL
+            // Server has begins a deferred one (see above).
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new Transaction(this, Inner.BeginTransaction(IsolationLevel.ReadCommitted));
             protected override DbCommand CreateDbCommand() => new Command(Inner.CreateCommand()) { Connection = this };
 
             protected override void Dispose(bool disposing)
             {
                 if (disposing)
-                    Inner.Dispose();
+                {
+                    Close();
+                    own.Dispose();
+                }
                 base.Dispose(disposing);
             }
         }
@@ -123,9 +194,18 @@ namespace Beltaro.Web
             public override void Cancel() => inner.Cancel();
             public override void Prepare() => inner.Prepare();
             protected override DbParameter CreateDbParameter() => inner.CreateParameter();
-            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => new Reader(inner.ExecuteReader(behavior));
-            public override int ExecuteNonQuery() => inner.ExecuteNonQuery();
-            public override object ExecuteScalar() => inner.ExecuteScalar();
+            protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => new Reader(Bound().ExecuteReader(behavior));
+            public override int ExecuteNonQuery() => Bound().ExecuteNonQuery();
+            public override object ExecuteScalar() => Bound().ExecuteScalar();
+
+            /// <summary>SQLite's command on the connection its connection runs on now (the scope's, once it is open in one).</summary>
+            private SQLiteCommand Bound()
+            {
+                if (connection != null && inner.Connection != Store(connection))
+                    inner.Connection = (SQLiteConnection)Store(connection);
+                return inner;
+            }
+
             public object Clone() => new Command((SQLiteCommand)inner.Clone()) { connection = connection, transaction = transaction };
 
             protected override void Dispose(bool disposing)

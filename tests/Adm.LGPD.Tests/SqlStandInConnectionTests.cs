@@ -1,7 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text;
+using Beltaro.LGPD.BM;
 using Beltaro.Operacional.BM;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
@@ -11,8 +14,9 @@ namespace Adm.LGPD.Tests
 {
     /// <summary>
     /// The batch anonymization search (AnonimizarEmLote), whose given SQL reads the customers into a row class with columns
-    /// that it does not select, run through the program as ana on a workbook of two CPFs: one of another party it inserts
-    /// and one that no customer has.
+    /// that it does not select, and the change of an anonymization rule (AlterarRegra), which writes its audit log with two
+    /// saves of one context inside a transaction scope, and the consent history export, whose given SQL joins operational
+    /// and LGPD tables on the operational connection, run through the program as ana on rows that each test inserts.
     /// </summary>
     [TestFixture]
     public class SqlStandInConnectionTests
@@ -47,6 +51,65 @@ namespace Adm.LGPD.Tests
                 var encontrado = retorno["registrosEncontrados"].Single();
                 Assert.AreEqual(new object[] { "Lote Um", (long)idPfj, "Cliente Atacado" }, new object[] { (string)encontrado["Nome"], (long)encontrado["IdCliente"], (string)encontrado["DescricaoEntidade"] });
                 Assert.AreEqual(new[] { "33344455566" }, retorno["registrosNAOEncontrados"].Select(r => (string)r["Identificador"]).ToArray());
+            }
+        }
+
+        [Test]
+        public void AlterarRegraSavesTheRuleAndWritesItsAuditLog()
+        {
+            int id;
+            using (var db = new Beltaro.Financeiro.BM.BeltaroFinanceiro(Program.Headers()))
+            {
+                db.MVD_DOCUMENTO_TIPO.Add(new Beltaro.Financeiro.BM.MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 90, SIGLA_DOCUMENTO_TIPO = "RGRLGPD", DESC_DOCUMENTO_TIPO = "Regra LGPD" });
+                db.SaveChanges();
+            }
+            using (var db = new BeltaroLGPD(Program.Headers()))
+            {
+                var regra = db.LPD_REGRAS.Add(new LPD_REGRAS { NOME_REGRA = "Prazo cupom", DESCRICAO = "Prazo dos cupons", VALOR = 5 });
+                db.SaveChanges();
+                id = regra.ID_REGRAS;
+            }
+
+            var body = "{\"ID_REGRAS\":" + id + ",\"VALOR\":10,\"INATIVO\":false}";
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroAdmLgpdManutencaoRegraLgpd/AlterarRegra", "ana", "pw1", new StringContent(body, Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroLGPD(Program.Headers()))
+                Assert.AreEqual(10, db.LPD_REGRAS.Single(r => r.ID_REGRAS == id).VALOR);
+            using (var db = new BeltaroOperacional(Program.Headers()))
+            {
+                var log = db.ADT_LOG_OCORRENCIA.Single(l => l.CLASSE == "LPD_REGRAS" && l.ID_DOCUMENTO == id);
+                Assert.AreEqual(new[] { "O campo VALOR foi alterado" }, db.ADT_LOG_OCORRENCIA_DETALHE.Where(d => d.ID_LOG_OCORRENCIA == log.ID_LOG_OCORRENCIA).Select(d => d.LOG_DESCRICAO).ToArray());
+            }
+        }
+
+        [Test]
+        public void ExportarHistoricoConsentimentoListsTheCustomersConsentHistory()
+        {
+            long finalidadeConsentimento;
+            using (var db = new BeltaroOperacional(Program.Headers()))
+            {
+                var cliente = db.CRM_PFJ.Add(new CRM_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "C77", RAZAO_SOCIAL_NOME_COMPLETO = "Rita Lima", CNPJ_CPF = "77788899900", DATA_CADASTRO = new DateTime(2020, 1, 2), DATA_ALTERACAO = new DateTime(2020, 1, 2) });
+                var finalidade = db.LPD_FINALIDADE.Add(new LPD_FINALIDADE { ID_BELTARO = 1, CODIGO = "MKT", DESCRICAO = "Marketing" });
+                db.SaveChanges();
+                var consentimento = db.LPD_FINALIDADE_CONSENTIMENTO.Add(new LPD_FINALIDADE_CONSENTIMENTO { ID_BELTARO = 1, ID_FINALIDADE = finalidade.ID_FINALIDADE, ID_CRM_PFJ = cliente.ID_CRM_PFJ, CONSENTIDO = true });
+                db.SaveChanges();
+                finalidadeConsentimento = consentimento.ID_FINALIDADE_CONSENTIMENTO;
+            }
+            using (var db = new BeltaroLGPD(Program.Headers()))
+            {
+                db.LPD_FINALIDADE_CONSENTIMENTO_HISTORICO.Add(new LPD_FINALIDADE_CONSENTIMENTO_HISTORICO { ID_FINALIDADE_CONSENTIMENTO = finalidadeConsentimento, CONSENTIDO = true, DATA_ATUALIZACAO = new DateTime(2021, 3, 4) });
+                db.SaveChanges();
+            }
+
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmLgpdGestaoLGPD/IncluirFinalidadeConsentimento?cpfCnpj=77788899900", "ana", "pw1"))
+            {
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+                using (var package = new ExcelPackage(new MemoryStream(response.Content.ReadAsByteArrayAsync().Result)))
+                {
+                    var sheet = package.Workbook.Worksheets[1];
+                    Assert.AreEqual(new object[] { "Rita Lima", "C77", "Consentido", "Marketing", null }, new[] { 1, 2, 3, 4 }.Select(c => sheet.Cells[2, c].Value).Concat(new[] { sheet.Cells[3, 1].Value }).ToArray());
+                }
             }
         }
     }
