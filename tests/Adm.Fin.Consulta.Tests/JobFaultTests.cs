@@ -39,7 +39,9 @@ namespace Adm.Fin.Consulta.Tests
 
         private static void AssertDates(JObject row, DateTime emissao, DateTime vencimento)
         {
-            Assert.AreEqual(new[] { emissao.ToShortDateString(), vencimento.ToShortDateString() }, new[] { (string)row["EMISSAO_STR"], (string)row["VENCIMENTO_STR"] });
+            // The site runs in pt-BR (Web.config's globalization): day/month/year.
+            var ptBr = System.Globalization.CultureInfo.GetCultureInfo("pt-BR");
+            Assert.AreEqual(new[] { emissao.ToString("d", ptBr), vencimento.ToString("d", ptBr) }, new[] { (string)row["EMISSAO_STR"], (string)row["VENCIMENTO_STR"] });
         }
 
         [Test]
