@@ -16,7 +16,9 @@ namespace Adm.LGPD.Tests
     /// The batch anonymization search (AnonimizarEmLote), whose given SQL reads the customers into a row class with columns
     /// that it does not select, and the change of an anonymization rule (AlterarRegra), which writes its audit log with two
     /// saves of one context inside a transaction scope, and the consent history export, whose given SQL joins operational
-    /// and LGPD tables on the operational connection, run through the program as ana on rows that each test inserts.
+    /// and LGPD tables on the operational connection, and the pending requests (ObterSolicitacoesPendentes), whose given SQL
+    /// numbers rows inside a UNION ALL subquery that it filters outside, run through the program as ana on rows that each
+    /// test inserts.
     /// </summary>
     [TestFixture]
     public class SqlStandInConnectionTests
@@ -110,6 +112,26 @@ namespace Adm.LGPD.Tests
                     var sheet = package.Workbook.Worksheets[1];
                     Assert.AreEqual(new object[] { "Rita Lima", "C77", "Consentido", "Marketing", null }, new[] { 1, 2, 3, 4 }.Select(c => sheet.Cells[2, c].Value).Concat(new[] { sheet.Cells[3, 1].Value }).ToArray());
                 }
+            }
+        }
+
+        [Test]
+        public void ObterSolicitacoesPendentesListsTheFirstPendingRequestOfEachKey()
+        {
+            int[] ids;
+            using (var db = new BeltaroLGPD(Program.Headers()))
+            {
+                var rows = new[] { "PEND-A", "PEND-A", "PEND-B" }.Select(v => db.LPD_SOLICITACAO.Add(new LPD_SOLICITACAO { ID_BELTARO = 1, STATUS = 1, ID_SISTEMA_SOLICITANTE = 7, VALOR_DADO_RECEBIDO = v, DATA_HORA_CRIACAO = new DateTime(2024, 2, 1) })).ToList();
+                db.SaveChanges();
+                ids = rows.Select(r => r.ID_SOLICITACAO).ToArray();
+            }
+
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmLgpdGestaoSolicitacoes/ObterSolicitacoesPendentes", "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                var pendentes = JArray.Parse(body).Where(r => ((string)r["chave"]).StartsWith("PEND-")).Select(r => (string)r["chave"] + ":" + (int)r["requestId"]).ToArray();
+                Assert.AreEqual(new[] { "PEND-A:" + ids[0], "PEND-B:" + ids[2] }, pendentes);
             }
         }
     }
