@@ -648,6 +648,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 // This case is distinct from "LX_TIPO_LOGRADOURO" above and calls a different
                 // type. The two must not be merged without updating both the callers and
                 // GetAllDomainsInfo.
+                case "LxTipoLogradouro": dominio = LxTipoLogradouro.GetValues(); break;
+                case "LX_ESTADO_CIVIL": dominio = LX_ESTADO_CIVIL.GetValues(); break;
+                case "LX_TIPO_VALIDACAO": dominio = LX_TIPO_VALIDACAO.GetValues(); break;
+                case "LX_PRIORIDADE_PROMOCAO": dominio = LX_PRIORIDADE_PROMOCAO.GetValues(); break;
+                case "LX_CODIGO_IDIOMA": dominio = LX_CODIGO_IDIOMA.GetValues(); break;
+                case "LX_TIPO_OFERTA": dominio = LX_TIPO_OFERTA.GetValues(); break;
                 case "LX_STATUS_GALRALIO_PEDIDO": dominio = LX_STATUS_GALRALIO_PEDIDO.GetValues(); break;
                 case "LX_STATUS_ATENDIMENTO": dominio = LX_STATUS_ATENDIMENTO.GetValues(); break;
                 case "LX_FATOR_STK_MOV": dominio = LX_FATOR_STK_MOV.GetValues(); break;
@@ -678,6 +684,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 case "TipoTransacao": dominio = TipoTransacao.GetValues(); break;
                 case "RegraAcesso": dominio = RegraAcesso.GetValues(); break;
                 case "RegraAcessoColuna": dominio = RegraAcessoColuna.GetValues(); break;
+                case "TipoObjeto": dominio = TipoObjeto.GetValues(); break;
+                case "TipoValidacaoParametro": dominio = TipoValidacaoParametro.GetValues(); break;
+                case "TipoValorParametro": dominio = TipoValorParametro.GetValues(); break;
+                case "TipoDocumento": dominio = TipoDocumento.GetValues(); break;
+                case "TipoExtensao": dominio = TipoExtensao.GetValues(); break;
+                case "TipoArquivo": dominio = TipoArquivo.GetValues(); break;
                 case "TipoDado": dominio = TipoDado.GetValues(); break;
                 case "TipoLog": dominio = TipoLog.GetValues(); break;
                 case "FormatoData": dominio = FormatoData.GetValues(); break;
@@ -688,7 +700,16 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 case "IdAplicativo": dominio = IdAplicativo.GetValues(); break;
                 case "UsoMultimidia": dominio = UsoMultimidia.GetValues(); break;
                 case "TipoFiltro": dominio = TipoFiltro.GetValues(); break;
+                case "FilterOperator": dominio = FilterOperator.GetValues(); break;
                 case "FilterCondition": dominio = FilterCondition.GetValues(); break;
+                case "TipoVerboHttp": dominio = TipoVerboHttp.GetValues(); break;
+                case "TipoProcedimento": dominio = TipoProcedimento.GetValues(); break;
+                case "OrigemValorParametro": dominio = OrigemValorParametro.GetValues(); break;
+                case "LX_INDICADOR_MERCADORIA": dominio = LX_INDICADOR_MERCADORIA.GetValues(); break;
+                case "LX_EMBALAGEM": dominio = LX_EMBALAGEM.GetValues(); break;
+                case "dmStatusProcessoCalculaEstoque": dominio = dmStatusProcessoCalculaEstoque.GetValues(); break;
+                case "LX_TIPO_MENSAGEM": dominio = LX_TIPO_MENSAGEM.GetValues(); break;
+                case "LX_AJUSTE_GERA_EM_PROCESSAMENTO": dominio = LX_AJUSTE_GERA_EM_PROCESSAMENTO.GetValues(); break;
                 case "LX_STATUS_AJUSTE_INTEGRACAO": dominio = LX_STATUS_AJUSTE_INTEGRACAO.GetValues(); break;
                 case "LX_ORIGEM_REGISTRO_AJUSTE_INTEGRACAO": dominio = LX_ORIGEM_REGISTRO_AJUSTE_INTEGRACAO.GetValues(); break;
                 case "LX_TIPO_CTRL_TIPO_PGTO": dominio = LX_TIPO_CTRL_TIPO_PGTO.GetValues(); break;
@@ -729,6 +750,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 case "LX_FUNCAO_VENDEDOR": dominio = LX_FUNCAO_VENDEDOR.GetValues(); break;
                 case "LX_TIPO_COMISSAO": dominio = LX_TIPO_COMISSAO.GetValues(); break;
                 case "LX_STATUS_PAF_ECF_ESTOQUE_CONTROLE": dominio = LX_STATUS_PAF_ECF_ESTOQUE_CONTROLE.GetValues(); break;
+                case "LX_TIPO_NF_RELACAO": dominio = LX_TIPO_NF_RELACAO.GetValues(); break;
                 // The fallback for any unmatched name is a new, empty dictionary on each call, so
                 // callers may modify it without affecting later calls. Count checks in the callers
                 // treat this the same as a known table with no values.

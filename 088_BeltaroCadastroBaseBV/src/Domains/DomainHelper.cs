@@ -805,16 +805,42 @@ namespace Beltaro.CadastroBase.BV.Domains
             {
                 // A new list needs a case here to be found by name. To appear in the "all lists"
                 // result it also needs a matching block in GetAllDomainsInfo.
+                case "LX_STATUS_PONTEIRO":
+                    return LX_STATUS_PONTEIRO.GetValues();
+                case "LX_TIPO_PONTEIRO":
+                    return LX_TIPO_PONTEIRO.GetValues();
                 case "LX_PFJ_FISICA_JURIDICA":
                     return LX_PFJ_FISICA_JURIDICA.GetValues();
                 case "LX_TIPO_LOGRADOURO":
                     return LX_TIPO_LOGRADOURO.GetValues();
+                case "LxTipoLogradouro":
+                    return LxTipoLogradouro.GetValues();
                 case "LX_VIA_TRANSPORTE":
                     return LX_VIA_TRANSPORTE.GetValues();
                 case "LX_TIPO_TELEFONE":
                     return LX_TIPO_TELEFONE.GetValues();
                 case "LX_TIPO_END_ELETRONICO":
                     return LX_TIPO_END_ELETRONICO.GetValues();
+                case "LX_TIPO_ENDERECO":
+                    return LX_TIPO_ENDERECO.GetValues();
+                case "LX_MODALIDADE_FRETE":
+                    return LX_MODALIDADE_FRETE.GetValues();
+                case "LX_GRUPO_RELACAO_TIPO":
+                    return LX_GRUPO_RELACAO_TIPO.GetValues();
+                case "LX_TIPO_CARTAO":
+                    return LX_TIPO_CARTAO.GetValues();
+                case "LX_STATUS_ARTIGO":
+                    return LX_STATUS_ARTIGO.GetValues();
+                case "LX_CODIGO_ITEM_FISCAL":
+                    return LX_CODIGO_ITEM_FISCAL.GetValues();
+                case "LX_STATUS_LOJA":
+                    return LX_STATUS_LOJA.GetValues();
+                case "LX_STATUS_ACAO":
+                    return LX_STATUS_ACAO.GetValues();
+                case "LX_STATUS_COLETA":
+                    return LX_STATUS_COLETA.GetValues();
+                case "LX_STATUS_COLETA_ITEM":
+                    return LX_STATUS_COLETA_ITEM.GetValues();
                 case "dmvDias":
                     return dmvDias.GetValues();
                 case "dmvLxTipoCartao":
@@ -847,9 +873,51 @@ namespace Beltaro.CadastroBase.BV.Domains
                     return LX_FILTRO_TIPO_PGTO.GetValues();
                 case "LX_TIPO_LISTA":
                     return LX_TIPO_LISTA.GetValues();
+                case "LX_ESTADO_CIVIL":
+                    return LX_ESTADO_CIVIL.GetValues();
+                case "LX_TIPO_VALIDACAO":
+                    return LX_TIPO_VALIDACAO.GetValues();
+                case "LX_PRIORIDADE_PROMOCAO":
+                    return LX_PRIORIDADE_PROMOCAO.GetValues();
+                case "LX_CODIGO_IDIOMA":
+                    return LX_CODIGO_IDIOMA.GetValues();
+                case "LX_TIPO_OFERTA":
+                    return LX_TIPO_OFERTA.GetValues();
+                case "LX_STATUS_GALRALIO_PEDIDO":
+                    return LX_STATUS_GALRALIO_PEDIDO.GetValues();
+                case "LX_STATUS_ATENDIMENTO":
+                    return LX_STATUS_ATENDIMENTO.GetValues();
+                case "LX_FATOR_STK_MOV":
+                    return LX_FATOR_STK_MOV.GetValues();
+                case "LX_TIPO_OPERACAO":
+                    return LX_TIPO_OPERACAO.GetValues();
+                case "LX_COND_PAGTO_STATUS":
+                    return LX_COND_PAGTO_STATUS.GetValues();
+                case "LX_TIPO_COND_PAGTO":
+                    return LX_TIPO_COND_PAGTO.GetValues();
+                case "LX_STATUS_NFE":
+                    return LX_STATUS_NFE.GetValues();
+                case "LX_TIPO_PARCEIRO":
+                    return LX_TIPO_PARCEIRO.GetValues();
+                case "LX_STATUS_INTEGRACAO_FISCAL":
+                    return LX_STATUS_INTEGRACAO_FISCAL.GetValues();
+                case "LX_ORIGEM_DESCONTO":
+                    return LX_ORIGEM_DESCONTO.GetValues();
+                case "LX_OPERADOR":
+                    return LX_OPERADOR.GetValues();
+                case "LX_TIPO_CODIGO_BARRA":
+                    return LX_TIPO_CODIGO_BARRA.GetValues();
+                case "LX_TIPO_FISCAL":
+                    return LX_TIPO_FISCAL.GetValues();
+                case "LX_ATENDIMENTO_ORIGEM":
+                    return LX_ATENDIMENTO_ORIGEM.GetValues();
                 case "LX_TIPO_ITEM":
                     //Passando todas as informações do domínio
                     return LX_TIPO_ITEM.GetValues();
+                case "LX_PEDIDO_ORIGEM":
+                    return LX_PEDIDO_ORIGEM.GetValues();
+                case "LX_STATUS_PEDIDO":
+                    return LX_STATUS_PEDIDO.GetValues();
                 case "LX_TIPO_ENTREGA":
                     return LX_TIPO_ENTREGA.GetValues();
                 case "LX_TIPO_PEDIDO":
@@ -860,9 +928,33 @@ namespace Beltaro.CadastroBase.BV.Domains
                     return LX_VALORIZACAO_PADRAO.GetValues();
                 case "LX_INDICADOR_INTERMEDIADOR":
                     return LX_INDICADOR_INTERMEDIADOR.GetValues();
+                case "LX_FORMA_PAGAMENTO_NFE":
+                    return LX_FORMA_PAGAMENTO_NFE.GetValues();
+                case "LX_BANDEIRA_OPERADORA_CARTAO":
+                    return LX_BANDEIRA_OPERADORA_CARTAO.GetValues();
+                case "LX_TIPO_INTEGRACAO_PAGAMENTO_CARTAO":
+                    return LX_TIPO_INTEGRACAO_PAGAMENTO_CARTAO.GetValues();
+                case "LX_STATUS_CANAL_VENDA_LOJA":
+                    return LX_STATUS_CANAL_VENDA_LOJA.GetValues();
                 //Status processa
                 case "TipoTransacao":
                     return TipoTransacao.GetValues();
+                case "RegraAcesso":
+                    return RegraAcesso.GetValues();
+                case "RegraAcessoColuna":
+                    return RegraAcessoColuna.GetValues();
+                case "TipoObjeto":
+                    return TipoObjeto.GetValues();
+                case "TipoValidacaoParametro":
+                    return TipoValidacaoParametro.GetValues();
+                case "TipoValorParametro":
+                    return TipoValorParametro.GetValues();
+                case "TipoDocumento":
+                    return TipoDocumento.GetValues();
+                case "TipoExtensao":
+                    return TipoExtensao.GetValues();
+                case "TipoArquivo":
+                    return TipoArquivo.GetValues();
                 case "TipoDado":
                     return TipoDado.GetValues();
                 case "TipoLog":
@@ -885,6 +977,26 @@ namespace Beltaro.CadastroBase.BV.Domains
                     return UsoMultimidia.GetValues();
                 case "TipoFiltro":
                     return TipoFiltro.GetValues();
+                case "FilterOperator":
+                    return FilterOperator.GetValues();
+                case "FilterCondition":
+                    return FilterCondition.GetValues();
+                case "TipoVerboHttp":
+                    return TipoVerboHttp.GetValues();
+                case "TipoProcedimento":
+                    return TipoProcedimento.GetValues();
+                case "OrigemValorParametro":
+                    return OrigemValorParametro.GetValues();
+                case "LX_INDICADOR_MERCADORIA":
+                    return LX_INDICADOR_MERCADORIA.GetValues();
+                case "LX_EMBALAGEM":
+                    return LX_EMBALAGEM.GetValues();
+                case "dmStatusProcessoCalculaEstoque":
+                    return dmStatusProcessoCalculaEstoque.GetValues();
+                case "LX_TIPO_MENSAGEM":
+                    return LX_TIPO_MENSAGEM.GetValues();
+                case "LX_AJUSTE_GERA_EM_PROCESSAMENTO":
+                    return LX_AJUSTE_GERA_EM_PROCESSAMENTO.GetValues();
                 case "LX_STATUS_AJUSTE_INTEGRACAO":
                     return LX_STATUS_AJUSTE_INTEGRACAO.GetValues();
                 case "LX_ORIGEM_REGISTRO_AJUSTE_INTEGRACAO":
@@ -959,6 +1071,8 @@ namespace Beltaro.CadastroBase.BV.Domains
                     return LX_ORIGEM_ATENDIMENTO.GetValues();
                 case "LX_STATUS_COMISSAO_PERIODO":
                     return LX_STATUS_COMISSAO_PERIODO.GetValues();
+                case "LX_COMISSAO_PROCESSO_TIPO":
+                    return LX_COMISSAO_PROCESSO_TIPO.GetValues();
                 case "LX_FUNCAO_VENDEDOR":
                     return LX_FUNCAO_VENDEDOR.GetValues();
                 case "LX_TIPO_COMISSAO":
@@ -967,7 +1081,75 @@ namespace Beltaro.CadastroBase.BV.Domains
                     return LX_STATUS_PAF_ECF_ESTOQUE_CONTROLE.GetValues();
                 case "LX_TIPO_NF_RELACAO":
                     return LX_TIPO_NF_RELACAO.GetValues();
+                case "LX_VERSAO_XML":
+                    return LX_VERSAO_XML.GetValues();
 
+                case "LxImpostoCritica":
+                    return LxImpostoCritica.GetValues();
+                case "LX_TIPO_DECLARACAO_EXPORTACAO":
+                    return LX_TIPO_DECLARACAO_EXPORTACAO.GetValues();
+                case "LX_NATUREZA_EXPORTACAO":
+                    return LX_NATUREZA_EXPORTACAO.GetValues();
+                case "LX_TIPO_CONHECIMENTO_EMBARQUE":
+                    return LX_TIPO_CONHECIMENTO_EMBARQUE.GetValues();
+                case "LX_DI_TIPO_DECLARACAO":
+                    return LX_DI_TIPO_DECLARACAO.GetValues();
+                case "LX_DI_TIPO_INTERMEDIO":
+                    return LX_DI_TIPO_INTERMEDIO.GetValues();
+                case "LX_DI_TIPO_TRANSPORTE":
+                    return LX_DI_TIPO_TRANSPORTE.GetValues();
+                case "LX_DI_LOCAL_EXECUCAO":
+                    return LX_DI_LOCAL_EXECUCAO.GetValues();
+                case "LX_STATUS_RECEBIMENTO":
+                    return LX_STATUS_RECEBIMENTO.GetValues();
+                case "LX_FINALIDADE_EMISSAO_NF":
+                    return LX_FINALIDADE_EMISSAO_NF.GetValues();
+                case "LX_FORMATO_IMPRESSAO":
+                    return LX_FORMATO_IMPRESSAO.GetValues();
+                case "LX_DOCTO_RELACIONADO":
+                    return LX_DOCTO_RELACIONADO.GetValues();
+                case "LX_TIPO_COMPLEMENTAR":
+                    return LX_TIPO_COMPLEMENTAR.GetValues();
+                case "LX_FORMA_IMPORTACAO":
+                    return LX_FORMA_IMPORTACAO.GetValues();
+                case "LX_TIPO_DECLARACAO_IMPORTACAO":
+                    return LX_TIPO_DECLARACAO_IMPORTACAO.GetValues();
+                case "LX_VIA_TRANSPORTE_INTERNACIONAL":
+                    return LX_VIA_TRANSPORTE_INTERNACIONAL.GetValues();
+                case "LX_TIPO_DADO":
+                    return LX_TIPO_DADO.GetValues();
+                case "LX_TIPO_METODO":
+                    return LX_TIPO_METODO.GetValues();
+                case "LX_TIPO_MOVIMENTACAO_SALDO":
+                    return LX_TIPO_MOVIMENTACAO_SALDO.GetValues();
+                case "LX_ORIGEM_ENTRADA":
+                    return LX_ORIGEM_ENTRADA.GetValues();
+                case "LX_INDICADOR_FORMA_PGTO":
+                    return LX_INDICADOR_FORMA_PGTO.GetValues();
+                case "LX_TIPO_RECEITA_DESPESA":
+                    return LX_TIPO_RECEITA_DESPESA.GetValues();
+                case "LX_TIPO_NF":
+                    return LX_TIPO_NF.GetValues();
+                case "LX_TIPO_CLASSIF_FISCAL":
+                    return LX_TIPO_CLASSIF_FISCAL.GetValues();
+                case "LX_TIPO_AGRUPADOR_REGRA":
+                    return LX_TIPO_AGRUPADOR_REGRA.GetValues();
+                case "LX_TIPO_NUMERACAO":
+                    return LX_TIPO_NUMERACAO.GetValues();
+                case "LX_REGIAO_CFOP":
+                    return LX_REGIAO_CFOP.GetValues();
+                case "LX_TIPO_CFOP":
+                    return LX_TIPO_CFOP.GetValues();
+                case "LX_ENTRADA_SAIDA":
+                    return LX_ENTRADA_SAIDA.GetValues();
+                case "LX_TIPO_CLASSIF_FISCAL1":
+                    return LX_TIPO_CLASSIF_FISCAL1.GetValues();
+                case "LX_CAMPO":
+                    return LX_CAMPO.GetValues();
+                case "LX_MODALIDADE_BASE":
+                    return LX_MODALIDADE_BASE.GetValues();
+                case "LX_TIPO_APURACAO":
+                    return LX_TIPO_APURACAO.GetValues();
                 case "LX_INCIDENCIA":
                     return LX_INCIDENCIA.GetValues();
                 case "LX_GRUPO_CST":

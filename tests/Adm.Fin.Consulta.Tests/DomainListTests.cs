@@ -1,0 +1,26 @@
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Adm.Fin.Consulta.Tests
+{
+    /// <summary>The screens' domain lists that the first commit names (issue 39), through the program as ana.</summary>
+    [TestFixture]
+    public class DomainListTests
+    {
+        [Test]
+        public void GetDomainsInfoListsTheInvoiceRelationAndMessageTypes()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLoja/GetDomainsInfo?domainNames=LX_TIPO_NF_RELACAO,LX_TIPO_MENSAGEM", "ana", "pw1"))
+            {
+                var text = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, text);
+                var lines = JArray.Parse(text).Select(l => (string)l).ToArray();
+
+                Assert.That(lines, Has.Member("LX_TIPO_NF_RELACAO#20#Devolução").And.Member("LX_TIPO_MENSAGEM#2#Resgate"));
+            }
+        }
+    }
+}
