@@ -16,13 +16,13 @@ namespace Beltaro.Tools
 {
     public static partial class ObjectExtension
     {
-        /// <summary>True for null, DBNull, an empty or blank string, an empty collection and a value type's default (0, an empty Guid).</summary>
+        /// <summary>True for null, DBNull, an empty or blank string, an empty collection and a value type's default (0, an empty Guid) other than false, which a search or flag gives as a value.</summary>
         public static bool IsNullOrEmpty(this object value)
         {
             if (value == null || value is DBNull) return true;
             var s = value as string;
             if (s != null) return s.Trim().Length == 0;
-            if (value.GetType().IsValueType) return value.Equals(Activator.CreateInstance(value.GetType()));
+            if (value.GetType().IsValueType && !(value is bool)) return value.Equals(Activator.CreateInstance(value.GetType()));
             var e = value as ICollection;
             if (e != null) return e.Count == 0;
             return false;

@@ -92,7 +92,7 @@ namespace Operacional.Estoque.Tests
                 StringAssert.Contains("O CNPJ da Filial não foi preenchido.", body);
             }
             using (var db = new BeltaroOperacional())
-                Assert.AreEqual(2, db.STK_ROMANEIO.Single(r => r.ID_STK_ROMANEIO == slip).LX_STATUS_DOCUMENTO, "back to awaiting its invoice");
+                Assert.IsNull(db.STK_ROMANEIO_NF.Single(r => r.ID_STK_ROMANEIO == slip).EX_ID_NOTA_FISCAL_SAIDA, "no invoice recorded");
         }
     }
 }

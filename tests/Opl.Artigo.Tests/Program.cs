@@ -83,7 +83,7 @@ namespace Opl.Artigo.Tests
                 db.SaveChanges();
                 var variante = db.PRD_CLASSE_VARIANTE.Add(new PRD_CLASSE_VARIANTE { ID_BELTARO = 1, ID_CLASSE = classe.ID_CLASSE, DESC_CLASSE_VARIANTE = "Manga longa" });
                 db.SaveChanges();
-                db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_GPECON_FILTRO = 1, COD_ARTIGO = "A100", DESC_ARTIGO = "Camisa Social", ID_STATUS = ativo.ID_STATUS, ID_CLASSE = classe.ID_CLASSE, ID_CLASSE_VARIANTE = variante.ID_CLASSE_VARIANTE, ID_PRD_MERCADOLOGICO = merc.ID_PRD_MERCADOLOGICO, LX_INDICADOR_MERCADORIA = "P", LX_CODIGO_ITEM_FISCAL = 0, CTRL_ESTOQUE = true, DATA_CADASTRO = DateTime.Today, DATA_ATUALIZACAO = DateTime.Today });
+                db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_GPECON_FILTRO = 1, COD_ARTIGO = "A100", DESC_ARTIGO = "Camisa Social", ID_STATUS = ativo.ID_STATUS, ID_CLASSE = classe.ID_CLASSE, ID_CLASSE_VARIANTE = variante.ID_CLASSE_VARIANTE, ID_PRD_MERCADOLOGICO = merc.ID_PRD_MERCADOLOGICO, LX_INDICADOR_MERCADORIA = "P", LX_CODIGO_ITEM_FISCAL = 1, CTRL_ESTOQUE = true, DATA_CADASTRO = DateTime.Today, DATA_ATUALIZACAO = DateTime.Today });
                 db.SaveChanges();
                 Artigo = db.PRD_ARTIGO.Single(a => a.COD_ARTIGO == "A100").ID_ARTIGO;
             }

@@ -1,5 +1,6 @@
 // The store load's working folder (~/Database), created at the start when it is missing: the load writes its database
 // files there and refuses to start a request without it (DatabaseWebAPIController.GenerateFullDatabase, GenerateAllChanges).
+// Outside a hosted site (the routes composed in-process) there is no ~/ to map, and no request to serve.
 using System.IO;
 using System.Web.Hosting;
 
@@ -9,7 +10,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.App_Start
     {
         public static void Start()
         {
-            Directory.CreateDirectory(HostingEnvironment.MapPath("~/Database"));
+            if (HostingEnvironment.IsHosted)
+                Directory.CreateDirectory(HostingEnvironment.MapPath("~/Database"));
         }
     }
 }
