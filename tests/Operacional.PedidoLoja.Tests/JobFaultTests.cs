@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -8,28 +9,76 @@ using NUnit.Framework;
 
 namespace Operacional.PedidoLoja.Tests
 {
-    /// <summary>Issue 42's PedidoLoja job: the purchase order screen's save, through the running program as ana (tenant 1).</summary>
+    /// <summary>
+    /// Issues 42 and 45's PedidoLoja jobs, through the running program as ana (tenant 1, group 1): the purchase order
+    /// screen's save, and the PDV order (CriaPedidoUX) of store L7 with its customer and SKUs.
+    /// </summary>
     [TestFixture]
     public class JobFaultTests
     {
-        [Test]
-        public void PedidoSaveWritesANewPurchaseOrder()
+        private static void SavePurchaseOrder(int numero, decimal valor)
         {
             var pedido = new JObject
             {
-                ["IdGalralioPedido"] = -1, ["NumeroPedido"] = 842, ["NumPedidoFornecedor"] = "F-842", ["IdFornecedor"] = 1, ["IdFilialPedido"] = 1, ["IdPedidoStatus"] = 1,
+                ["IdGalralioPedido"] = -1, ["NumeroPedido"] = numero, ["NumPedidoFornecedor"] = "F-" + numero, ["IdFornecedor"] = 1, ["IdFilialPedido"] = 1, ["IdPedidoStatus"] = 1,
                 ["DataEmissao"] = "2024-05-03T00:00:00", ["DataDigitacao"] = "2024-05-03T00:00:00", ["QtdeTotalPedido"] = 4, ["QtdeTotalEntregar"] = 4,
-                ["ValorOriginalTotal"] = 420, ["ValorEntregarTotal"] = 420, ["Obs"] = "Reposicao",
+                ["ValorOriginalTotal"] = valor, ["ValorEntregarTotal"] = valor, ["Obs"] = "Reposicao",
                 ["entityAspect"] = new JObject { ["entityTypeName"] = "GalralioPedido:#Beltaro.Operacional.PedidoLoja.BV.Pedido", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() }
             };
             var bundle = new JObject { ["entities"] = new JArray(pedido), ["saveOptions"] = new JObject() };
             using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalPedidoLojaPedido/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json")))
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+        }
+
+        [Test]
+        public void PedidoSaveWritesANewPurchaseOrder()
+        {
+            SavePurchaseOrder(842, 420);
 
             using (var db = new BeltaroOperacional())
             {
                 var row = db.GALRALIO_PEDIDO.Set.Single(p => p.NUMERO_PEDIDO == 842);
                 Assert.AreEqual(new object[] { 1, "F-842", 420m, "Reposicao" }, new object[] { row.ID_BELTARO, row.NUM_PEDIDO_FORNECEDOR, row.VALOR_ORIGINAL_TOTAL, row.OBS });
+            }
+        }
+
+        /// <summary>The new order is the caller's group's purchase order (document type 1003), so the screen's list shows it.</summary>
+        [Test]
+        public void PedidoSaveWritesThePurchaseOrderOfTheCallersGroupThatTheListShows()
+        {
+            SavePurchaseOrder(846, 90);
+
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalPedidoLojaPedidoOData/GalralioPedido", "ana", "pw1"))
+                Assert.That(JObject.Parse(response.Content.ReadAsStringAsync().Result)["value"].Select(r => (int)r["NumeroPedido"]), Does.Contain(846));
+            using (var db = new BeltaroOperacional())
+            {
+                var row = db.GALRALIO_PEDIDO.Set.Single(p => p.NUMERO_PEDIDO == 846);
+                Assert.AreEqual(new object[] { 1, (short)1003 }, new object[] { row.ID_GPECON, row.ID_DOCUMENTO_TIPO });
+            }
+        }
+
+        /// <summary>The PDV order of store L7 (2 x SKU U45 at 45, 1 x SKU U30 at 30) becomes the store's order with its items.</summary>
+        [Test]
+        public void CriaPedidoUXCreatesTheStoresOrderWithItsItems()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 1, ID_BANDEIRA_REDE = 1, COD_LOJA = "L7", DESC_LOJA = "Loja 7", ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = DateTime.Today, DATA_ATUALIZACAO = DateTime.Today });
+                db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, COD_SKU = "U45", DESC_SKU = "Camisa" });
+                db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, COD_SKU = "U30", DESC_SKU = "Meia" });
+                db.SaveChanges();
+            }
+            var pedido = "{\"codigo_loja\":\"L7\",\"numero_pedido\":\"UX-7\",\"data\":\"2024-06-04T10:00:00\",\"valor_total\":120,\"parcelas\":\"1\",\"metodo_pagamento\":\"CREDIT_CARD\"," +
+                "\"cliente\":{\"cpf\":\"70070070070\",\"rg\":\"7\",\"nome\":\"Vera\",\"endereco_biling\":{\"cep\":\"01000\",\"rua\":\"Rua B\",\"numero\":\"7\",\"compl\":\"\",\"bairro\":\"Centro\",\"cidade\":\"SP\",\"uf\":\"SP\"}}," +
+                "\"produtos\":[{\"codigo\":\"U45\",\"codigoBarra\":\"7891\",\"qtd\":2,\"valor\":45},{\"codigo\":\"U30\",\"codigoBarra\":\"7892\",\"qtd\":1,\"valor\":30}]}";
+
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalPedidoLojaPedido/CriaPedidoUX", "ana", "pw1", new StringContent(pedido, Encoding.UTF8, "application/json")))
+                Assert.AreEqual("Pedido enviado com sucesso.", JToken.Parse(response.Content.ReadAsStringAsync().Result).ToString());
+            using (var db = new BeltaroOperacional())
+            {
+                var row = db.LJV_PEDIDO.Include("LJV_PEDIDO_ITEM_LISTA").Single(p => p.COD_LOJA == "L7");
+                Assert.AreEqual(new object[] { 120m, 3m }, new object[] { row.VALOR_TOTAL_BRUTO, row.QTDE_LIQUIDA_TOTAL });
+                Assert.AreEqual(new[] { 30m, 45m }, row.LJV_PEDIDO_ITEM_LISTA.Select(i => i.VALOR_ITEM).OrderBy(v => v).ToArray());
             }
         }
     }

@@ -528,6 +528,14 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Pedido
                 IsSecure = true;
             }
             entity.ApplyChanges(DbContext, null, ChangeOperation.Insert, null);
+            // The caller's group's purchase order ("Pedido de Compra", 1003) of the purchase operation the settings name, as
+            // the Compra module's order screen and batch import write it.
+            foreach (var pedido in DbContext.GALRALIO_PEDIDO.Local.Where(p => p.ID_GPECON == 0))
+            {
+                pedido.ID_GPECON = CurrentIdGpEcon();
+                pedido.ID_DOCUMENTO_TIPO = 1003;
+                pedido.ID_OPERACAO_FINALIDADE = Beltaro.Business.Tools.BeltaroParameters.GetParameter<int>("COMPRAS_ID_OPERACAO_FINALIDADE", null, 3);
+            }
         }
 
         // Exclui a entidade de GalralioPedido
