@@ -200,6 +200,17 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Rules.Models
         [JsonProperty("canceledQuantity")] public int CanceledQuantity { get; set; }
         [JsonProperty("itemType")] public string ItemType { get; set; }
         [JsonProperty("shippingPrice")] public decimal ShippingPrice { get; set; }
+        /// <summary>The line's totals, from its unit price, unit discount and quantity.</summary>
+        [JsonProperty("totals")] public BeltaroUxItemTotals Totals { get { return new BeltaroUxItemTotals { Price = Price, TotalDiscount = Discount, PriceDiscounted = Price - Discount, TotalAmount = (Price - Discount) * Quantity }; } }
+    }
+
+    /// <summary>An item's totals: unit price, unit discount, discounted unit price and the line's net amount.</summary>
+    public class BeltaroUxItemTotals
+    {
+        [JsonProperty("price")] public decimal Price { get; set; }
+        [JsonProperty("totalDiscount")] public decimal TotalDiscount { get; set; }
+        [JsonProperty("priceDiscounted")] public decimal PriceDiscounted { get; set; }
+        [JsonProperty("totalAmount")] public decimal TotalAmount { get; set; }
     }
 
     public class BeltaroUxTotals
@@ -256,6 +267,22 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Rules.Models
         [JsonProperty("locationId")] public string LocationId { get; set; }
         [JsonProperty("reservationId")] public string ReservationId { get; set; }
         [JsonProperty("statusHistory")] public BeltaroUxStatusHistory[] StatusHistory { get; set; }
+        /// <summary>The fulfilment's exceptions (items canceled, with the reason); a new order has none.</summary>
+        [JsonProperty("exceptions")] public BeltaroUxException[] Exceptions { get; set; } = new BeltaroUxException[0];
+    }
+
+    public class BeltaroUxException
+    {
+        [JsonProperty("id")] public string Id { get; set; }
+        [JsonProperty("type")] public string Type { get; set; }
+        [JsonProperty("items")] public Dictionary<string, BeltaroUxExceptionItem> Items { get; set; }
+    }
+
+    public class BeltaroUxExceptionItem
+    {
+        [JsonProperty("sku")] public string Sku { get; set; }
+        [JsonProperty("quantity")] public int Quantity { get; set; }
+        [JsonProperty("reason")] public string Reason { get; set; }
     }
 
     public class BeltaroUxShipment
