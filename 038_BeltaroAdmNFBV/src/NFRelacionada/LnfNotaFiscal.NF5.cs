@@ -8,6 +8,8 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
+    using Beltaro.Adm.NF.BV.Models;
+    using Beltaro.Adm.NF.BV.UseCase;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
@@ -368,12 +370,69 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
         }
 
         /// <summary>
-        /// The saving hook of the header. The first commit holds no saving rule for this screen (the generation of
-        /// the related invoice that NfNumeroGerada, NfSerieGerada and Erro would report is nowhere), so a save
-        /// changes nothing in the database.
+        /// The saving hook of the header: an inserted header makes its related invoice as the consigned goods'
+        /// return makes its own (SaidaConsignadoUseCase.EmitirNotaFiscalDeConsignado), from the header's operation
+        /// purpose, the first series of the outgoing invoice's document type that the screen's series look-up lists,
+        /// and the checked items, each related to its original invoice (read by IdNotaFiscalItem, with the item's
+        /// quantity against it); the header answers the invoice's id, number and series, or the refusal in Erro.
         /// </summary>
         public void OnSavingChanges(NFRelacionadaDomainService context, ChangeOperation changeOperation)
         {
+            if (changeOperation != ChangeOperation.Insert)
+                return;
+            try
+            {
+                List<NotaFiscal> notas = this.LnfNotaFiscalItemList.Where(i => i.Check).Select(i => NotaOriginal(context, i)).ToList();
+                // 2011: the outgoing invoice's document type, which EmitirNotaFiscalDeConsignado gives the invoice.
+                int idDocSerie = context.GetAllLookUpMvdDocumentoSerie().Where(s => s.IdDocumentoTipo == 2011).OrderBy(s => s.IdDocSerie).Select(s => s.IdDocSerie).FirstOrDefault();
+                RetornoNota retorno = new SaidaConsignadoUseCase().EmitirNotaFiscalDeConsignado(notas, this.IdOperacaoFinalidade, idDocSerie);
+                this.Erro = retorno.Erro;
+                this.IdNota = retorno.IdNota;
+                this.IndicaSaida = retorno.IndicaSaida;
+                this.NfNumeroGerada = retorno.NfNumeroGerada;
+                this.NfSerieGerada = retorno.NfSerieGerada;
+            }
+            catch (Exception ex)
+            {
+                this.Erro = ex.Message;
+            }
+        }
+
+        /// <summary>The item's original outgoing invoice item with its invoice and parties, and the item's quantity against it.</summary>
+        private static NotaFiscal NotaOriginal(NFRelacionadaDomainService context, LnfNotaFiscalItem item)
+        {
+            long id = item.IdNotaFiscalItem;
+            decimal qtdeContra = item.QtdeItemContra;
+            int? exIdSku = item.ExIdSku;
+            string versao = item.VersaoNFeImportacaoNfRelacionada;
+            return context.GetEDM().LNF_NOTA_FISCAL_ITEM_SAIDA.Where(i => i.ID_NOTA_FISCAL_ITEM_SAIDA == id).Select(i => new NotaFiscal
+            {
+                IdNotaFiscalItem = i.ID_NOTA_FISCAL_ITEM_SAIDA,
+                EntradaSaida = "Sa\u00edda",
+                IndicaNotaPropria = true,
+                NfNumero = i.LNF_NOTA_FISCAL_SAIDA.NF_NUMERO,
+                NfSerie = i.LNF_NOTA_FISCAL_SAIDA.NF_SERIE,
+                NfDanfeChave = i.LNF_NOTA_FISCAL_SAIDA.NF_DANFE_CHAVE,
+                DataEmissao = i.LNF_NOTA_FISCAL_SAIDA.DATA_EMISSAO,
+                VersaoNFeImportacaoNfRelacionada = versao,
+                IdPfjDestinatario = i.LNF_NOTA_FISCAL_SAIDA.ID_PFJ_DESTINATARIO,
+                CnpjCpfEmissor = i.LNF_NOTA_FISCAL_SAIDA.EMISSOR.CNPJ_CPF,
+                IdIndicadorFiscalPfjEmissor = i.LNF_NOTA_FISCAL_SAIDA.EMISSOR.ID_INDICADOR_FISCAL_PFJ,
+                IdRegimeTributarioEmissor = i.LNF_NOTA_FISCAL_SAIDA.EMISSOR.ID_REGIME_TRIBUTARIO,
+                CnpjCpfDestinatario = i.LNF_NOTA_FISCAL_SAIDA.DESTINATARIO.CNPJ_CPF,
+                IdIndicadorFiscalPfjDestinatario = i.LNF_NOTA_FISCAL_SAIDA.DESTINATARIO.ID_INDICADOR_FISCAL_PFJ,
+                IdRegimeTributarioDestinatario = i.LNF_NOTA_FISCAL_SAIDA.DESTINATARIO.ID_REGIME_TRIBUTARIO,
+                IdFinalidade = i.ID_FINALIDADE_ITEM,
+                IdOrigemMercadoria = i.ID_ORIGEM_MERCADORIA,
+                IdUnidadeMedida = i.ID_UNIDADE_MEDIDA,
+                ExIdItemFiscal = i.EX_ID_ITEM_FISCAL,
+                ExIdSku = exIdSku,
+                CodItemFiscal = i.COD_ITEM_FISCAL,
+                DescItemFiscal = i.DESC_ITEM_FISCAL,
+                Gtin = i.GTIN,
+                QtdeItemContra = qtdeContra,
+                ValorItemOriginal = i.VALOR_ITEM_ORIGINAL
+            }).First();
         }
 
         /// <summary>The hook of the series look-up: the first commit adds no condition, so the query stays as it is.</summary>

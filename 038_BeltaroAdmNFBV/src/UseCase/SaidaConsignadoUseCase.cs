@@ -292,7 +292,7 @@ namespace Beltaro.Adm.NF.BV.UseCase
         /// <param name="idOperacaoFinalidade">ID da operação finalidade</param>
         /// <param name="idDocSerie">ID do documento serie</param>
         /// <returns>Retorno às informações da nota</returns>
-        private RetornoNota EmitirNotaFiscalDeConsignado(List<NotaFiscal> notas, int idOperacaoFinalidade, int idDocSerie)
+        internal RetornoNota EmitirNotaFiscalDeConsignado(List<NotaFiscal> notas, int idOperacaoFinalidade, int idDocSerie)
         {
             int valorTotalItem = 1;
             // All notes must share one issuer. Otherwise emission stops with an exception before

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using Beltaro.Administrativo.BM;
+using Newtonsoft.Json.Linq;
+using NUnit.Framework;
+
+namespace Adm.NF.Tests
+{
+    /// <summary>The related invoice screen's save: an inserted header makes the related invoice of its checked items.</summary>
+    [TestFixture]
+    public class NFRelacionadaSaveTests
+    {
+        private long _item;
+
+        /// <summary>A branch's invoice item to a customer, with the fiscal item, operation, model and series (of the outgoing invoice's document type, last number 4510) that a new invoice needs.</summary>
+        [OneTimeSetUp]
+        public void InsertAnInvoiceOfABranchToACustomer()
+        {
+            using (var db = new BeltaroAdministrativo())
+            {
+                var filial = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F45", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Relacionada Ltda", CNPJ_CPF = "45066000000145", INDICA_FILIAL = true, LX_PFJ_FISICA_JURIDICA = 2, ID_INDICADOR_FISCAL_PFJ = 1, ID_REGIME_TRIBUTARIO = 3 });
+                var cliente = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "C45", RAZAO_SOCIAL_NOME_COMPLETO = "Cliente Relacionado Ltda", CNPJ_CPF = "45077000000145", LX_PFJ_FISICA_JURIDICA = 2, ID_INDICADOR_FISCAL_PFJ = 1, ID_REGIME_TRIBUTARIO = 3 });
+                db.LCF_OPERACAO.Add(new LCF_OPERACAO { ID_OPERACAO = 4506, DESC_OPERACAO = "Devolucao", LX_TIPO_OPERACAO = 2, LX_FINALIDADE_EMISSAO_NF = 4 });
+                db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = 4506, ID_OPERACAO = 4506, ID_FINALIDADE = 1, DESC_OPERACAO_FINALIDADE = "Devolucao de venda", LX_TIPO_OPERACAO = 2, LX_PROPRIEDADE_STK = 1, LX_TIPO_NF_RELACAO = 1, LX_FINALIDADE_EMISSAO_NF = 4 });
+                db.LCF_MODELO_FISCAL.Add(new LCF_MODELO_FISCAL { ID_MODELO_FISCAL = 1055, ID_PAIS = 1, COD_MODELO_FISCAL = "55", DESC_MODELO_FISCAL = "NF-e" });
+                db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 2011, SIGLA_DOCUMENTO_TIPO = "NFS", DESC_DOCUMENTO_TIPO = "NF de saida", LX_TIPO_NUMERACAO = 1, TAMANHO_NUMERO = 9, INDICA_SERIE = true, ID_MODELO_FISCAL = 1055 });
+                var ncm = db.LCF_CLASSIF_FISCAL.Add(new LCF_CLASSIF_FISCAL { ID_PAIS = 1, COD_CLASSIF_FISCAL = "61059000", DESC_CLASSIF_FISCAL = "Camisas" });
+                db.SaveChanges();
+                var itemFiscal = db.PRD_ITEM_FISCAL.Add(new PRD_ITEM_FISCAL { ID_BELTARO = 1, COD_ITEM_FISCAL = "CAMISA-45", DESC_ITEM_FISCAL = "Camisa", ID_UNIDADE_MEDIDA = 1, ID_FINALIDADE = 1, LX_INDICADOR_MERCADORIA = "M", ID_ORIGEM_MERCADORIA = 1, ID_CLASSIF_FISCAL = ncm.ID_CLASSIF_FISCAL });
+                db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = filial.ID_PFJ, CODIGO_FILIAL = "F45", NOME_FILIAL = "Filial Relacionada" });
+                var serie = db.MVD_DOCUMENTO_SERIE.Add(new MVD_DOCUMENTO_SERIE { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 2011, ID_MODELO_FISCAL = 1055, COD_SERIE = "45", DESC_SERIE = "Serie 45" });
+                var nota = db.LNF_NOTA_FISCAL_SAIDA.Add(new LNF_NOTA_FISCAL_SAIDA { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 2011, ID_FILIAL_PFJ = filial.ID_PFJ, ID_OPERACAO_FINALIDADE = 4506, ID_PFJ_EMISSOR = filial.ID_PFJ, ID_PFJ_DESTINATARIO = cliente.ID_PFJ, NF_NUMERO = 4501, NF_SERIE = "45", DATA_EMISSAO = new DateTime(2024, 6, 10), LX_STATUS_NFE = 5 });
+                db.SaveChanges();
+                db.MVD_DOCUMENTO_SERIE_FILIAL.Add(new MVD_DOCUMENTO_SERIE_FILIAL { ID_BELTARO = 1, ID_DOC_SERIE = serie.ID_DOC_SERIE, ID_FILIAL_PFJ = filial.ID_PFJ, NUMERO_ATUAL = 4510 });
+                var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, ID_OPERACAO_FINALIDADE = 4506, ID_FINALIDADE_ITEM = 1, ID_ORIGEM_MERCADORIA = 1, ID_UNIDADE_MEDIDA = 1, ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, EX_ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, COD_ITEM_FISCAL = "CAMISA-45", DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 3, VALOR_ITEM_ORIGINAL = 50m, VALOR_ITEM = 150m });
+                db.SaveChanges();
+                _item = item.ID_NOTA_FISCAL_ITEM_SAIDA;
+            }
+        }
+
+        [Test]
+        public void InsertedHeaderAnswersTheRelatedInvoiceOfItsCheckedItems()
+        {
+            var header = new JObject { ["Id"] = _item, ["IdOperacaoFinalidade"] = 4506 };
+            header["entityAspect"] = new JObject { ["entityTypeName"] = "LnfNotaFiscal:#Beltaro.Adm.NF.BV.NFRelacionada", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() };
+            var item = new JObject { ["EntityUniqueKey"] = Guid.NewGuid(), ["IdNotaFiscalItem"] = _item, ["Check"] = true, ["QtdeItemContra"] = 2 };
+            item["entityAspect"] = new JObject { ["entityTypeName"] = "LnfNotaFiscalItem:#Beltaro.Adm.NF.BV.NFRelacionada", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() };
+            var bundle = new JObject { ["entities"] = new JArray(header, item), ["saveOptions"] = new JObject() };
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroAdmNfNFRelacionada/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json")))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                var saved = JObject.Parse(body)["Entities"].Single(e => e["NfNumeroGerada"] != null);
+                Assert.AreEqual(new object[] { null, 4511L, "45" }, new object[] { (string)saved["Erro"], (long?)saved["NfNumeroGerada"], (string)saved["NfSerieGerada"] }, body);
+                using (var db = new BeltaroAdministrativo())
+                {
+                    long nota = (long)saved["IdNota"];
+                    Assert.AreEqual(new object[] { 4511L, 2m }, new object[] { db.LNF_NOTA_FISCAL_SAIDA.Single(n => n.ID_NOTA_FISCAL_SAIDA == nota).NF_NUMERO, db.LNF_NOTA_FISCAL_ITEM_SAIDA.Single(i => i.ID_NOTA_FISCAL_SAIDA == nota).QTDE_ITEM });
+                }
+            }
+        }
+    }
+}
