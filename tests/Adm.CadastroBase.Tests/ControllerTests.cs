@@ -66,6 +66,22 @@ namespace Adm.CadastroBase.Tests
             }
         }
 
+        [Test]
+        public void CondicaoPagamentoAdmListsASavedTermWithItsDocumentTypes()
+        {
+            var bundle = new JObject
+            {
+                ["entities"] = new JArray(Added(new JObject { ["IdCondicaoPagamento"] = -1, ["CodigoCondPagto"] = "90D", ["DescCondicaoPgto"] = "Noventa dias", ["LxTipoCondPagto"] = 2, ["LxCondPagtoStatus"] = 1, ["IdDocumentoTipo1"] = 1, ["IdDocumentoTipo"] = 2 }, "LnfCondicaoPagamento")),
+                ["saveOptions"] = new JObject()
+            };
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroAdmCadastroBaseCondicaoPagamentoAdm/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            var term = Program.Get("BeltaroAdmCadastroBaseCondicaoPagamentoAdm/GetLnfCondicaoPagamento").Single(r => (string)r["CodigoCondPagto"] == "90D");
+            Assert.AreEqual("Nota fiscal", (string)term["DescDocumentoTipo1"]);
+            Assert.AreEqual("Duplicata", (string)term["DescDocumentoTipo"]);
+        }
+
         private static JObject Added(JObject entity, string type)
         {
             entity["entityAspect"] = new JObject { ["entityTypeName"] = type + ":#Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() };

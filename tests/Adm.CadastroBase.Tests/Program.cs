@@ -14,7 +14,7 @@ namespace Adm.CadastroBase.Tests
 {
     /// <summary>
     /// Starts the program once for all fixtures and inserts, with the program's own administrative context, an economic
-    /// group with a branch, a document type with its fiscal model, two series (one linked to the branch), two operation
+    /// group with a branch, a document type with its fiscal model and a financial one, two series (one linked to the branch), two operation
     /// purposes (one allowed to the group), a payment term with one instalment, an approved ICMS tax rule and, in the federated context,
     /// the same rule and an integration system.
     /// </summary>
@@ -58,6 +58,7 @@ namespace Adm.CadastroBase.Tests
                 db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj, CODIGO_FILIAL = "F10", NOME_FILIAL = "Filial Centro" });
                 db.LCF_MODELO_FISCAL.Add(new LCF_MODELO_FISCAL { ID_MODELO_FISCAL = 55, ID_PAIS = 1, COD_MODELO_FISCAL = "55", DESC_MODELO_FISCAL = "Nota fiscal eletronica" });
                 db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 1, SIGLA_DOCUMENTO_TIPO = "NFE", DESC_DOCUMENTO_TIPO = "Nota fiscal", LX_TIPO_NUMERACAO = 1, TAMANHO_NUMERO = 9, INDICA_SERIE = true, ID_MODELO_FISCAL = 55 });
+                db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 2, SIGLA_DOCUMENTO_TIPO = "DUP", DESC_DOCUMENTO_TIPO = "Duplicata", LX_TIPO_NUMERACAO = 1, TAMANHO_NUMERO = 9 });
                 db.LCF_OPERACAO.Add(new LCF_OPERACAO { ID_OPERACAO = 1, DESC_OPERACAO = "Venda", LX_TIPO_OPERACAO = 2, LX_FINALIDADE_EMISSAO_NF = 1 });
                 db.LCF_FINALIDADE.Add(new LCF_FINALIDADE { ID_FINALIDADE = 1, DESC_FINALIDADE = "Revenda", INDICA_PRODUTO = true });
                 db.SaveChanges();
