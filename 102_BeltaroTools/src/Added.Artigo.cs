@@ -14,7 +14,7 @@ namespace Beltaro.Tools
 {
     public static partial class ObjectExtension
     {
-        /// <summary>The opposite of IsNullOrEmpty: a value that is not null, DBNull, blank, an empty collection or an empty Guid.</summary>
+        /// <summary>The opposite of IsNullOrEmpty: a value that is not null, DBNull, blank, an empty collection or a value type's default (0, an empty Guid) other than false.</summary>
         public static bool IsNotNullOrEmpty(this object value)
         {
             return !value.IsNullOrEmpty();

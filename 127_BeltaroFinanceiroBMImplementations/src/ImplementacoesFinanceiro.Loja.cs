@@ -30,10 +30,10 @@ namespace Beltaro.Financeiro.BM.Implementations
         private const int IdTipoValorPadrao = 1;
 
         /// <summary>The link of a payment type for every kind of sale (LX_TIPO_ATENDIMENTO_INTEGRACAO "Todos").</summary>
-        private const byte TipoAtendimentoTodos = 3;
+        private static readonly byte TipoAtendimentoTodos = Convert.ToByte(Fed.Domains.LX_TIPO_ATENDIMENTO_INTEGRACAO.Todos.Value);
 
         /// <summary>Sale kind (LX_TIPO_ATENDIMENTO) of a return, whose payment leaves the account.</summary>
-        private const byte TipoAtendimentoDevolucao = 2;
+        private static readonly byte TipoAtendimentoDevolucao = Convert.ToByte(Opl.Domains.LX_TIPO_ATENDIMENTO.Devolucao.Value);
 
         public void IntegraFinanceiroLoja(int idLoja, byte? lxIdTipoPgto, byte lxTipoCtrl, DateTime dataCtrl, long idControle)
         {

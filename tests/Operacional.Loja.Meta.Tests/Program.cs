@@ -19,7 +19,8 @@ namespace Operacional.Loja.Meta.Tests
     {
         public const string Users = "{\"users\":[" +
             "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Loja.Meta.BV#*\",\"operations\":[\"*\"]}]}," +
-            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}]}";
+            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}," +
+            "{\"login\":\"eva\",\"password\":\"pw3\",\"idBeltaro\":3,\"idGpecon\":3,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Loja.Meta.BV#*\",\"operations\":[\"*\"]}]}]}";
 
         public static SiteHost Host;
 

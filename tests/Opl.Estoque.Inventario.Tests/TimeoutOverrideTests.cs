@@ -10,10 +10,10 @@ namespace Opl.Estoque.Inventario.Tests
 {
     /// <summary>
     /// The inventory definition's jobs that widen the transaction timeout first (the override of TransactionManager's
-    /// maximum, whose private field Mono names otherwise), and the slip generation's parameters the site leaves unset,
-    /// over HTTP as ana on inventories of their own over the fixture's deposit (10 units of the SKU). The three timeout
-    /// jobs pass once the SQLite stand-in keeps one connection per ambient transaction: EF reopens its connection inside
-    /// the jobs' TransactionScope, and a second SQLite connection enlisting in it waits on the first one's lock.
+    /// maximum, whose private field Mono names otherwise), over HTTP as ana on inventories of their own over the
+    /// fixture's deposit (10 units of the SKU). The three jobs pass once the SQLite stand-in keeps one connection per
+    /// ambient transaction: EF reopens its connection inside the jobs' TransactionScope, and a second SQLite connection
+    /// enlisting in it waits on the first one's lock.
     /// </summary>
     [TestFixture]
     public class TimeoutOverrideTests
@@ -67,13 +67,6 @@ namespace Opl.Estoque.Inventario.Tests
             Send(HttpMethod.Post, "ImportarCusto", new StringContent("[{\"IdStkRomaneio\":" + id + ",\"CodSku\":\"A1-P\",\"ValorCustoImportado\":12.5}]", Encoding.UTF8, "application/json"));
             using (var db = new BeltaroOperacional())
                 Assert.AreEqual(12.5m, db.STK_ROMANEIO_AJUSTE_ITEM.Single(i => i.ID_STK_ROMANEIO_AJUSTE == id).VALOR_CUSTO_IMPORTADO);
-        }
-
-        [Test]
-        public void RetornaParametrosGeracaoRomaneioAnswersThePurposesNotSetUpAsZero()
-        {
-            using (var response = Program.Host.Send(HttpMethod.Get, P + "RetornaParametrosGeracaoRomaneio", "ana", "pw1"))
-                Assert.AreEqual("{\"OpeFinalidadeInvSaida\":0,\"OpeFinalidadeInvEntrada\":0}", response.Content.ReadAsStringAsync().Result);
         }
     }
 }

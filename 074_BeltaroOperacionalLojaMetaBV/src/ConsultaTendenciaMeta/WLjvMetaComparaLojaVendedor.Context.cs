@@ -168,7 +168,11 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
             }
             // Without a scenario in the search (a plain list has no search), the filter opens with the scenario on its
             // default (0), as the conditions after it start with "And".
-            if (!listParam.Any(p => p.Name == "WLjvMetaComparaLojaVendedor_P0")) { strBuilder.Insert(2, " it.ID_META_CENARIO = @WLjvMetaComparaLojaVendedor_P0 "); listParam.Add(new ObjectParameter("WLjvMetaComparaLojaVendedor_P0", IdMetaCenario)); }
+            if (!listParam.Any(p => p.Name == "WLjvMetaComparaLojaVendedor_P0"))
+            {
+                strBuilder.Insert(strBuilder.ToString().IndexOf('(') + 1, " it.ID_META_CENARIO = @WLjvMetaComparaLojaVendedor_P0 ");
+                listParam.Add(new ObjectParameter("WLjvMetaComparaLojaVendedor_P0", IdMetaCenario));
+            }
             strBuilder.Append(") ");
 
 
