@@ -502,7 +502,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         [Query(HasSideEffects = false)]
         public IQueryable<StkRomaneio> GetStkRomaneio()
         {
-            return GetStkRomaneioByEntitySearchNoAssociations(null, "");
+            var result = GetStkRomaneioByEntitySearchNoAssociations(null, "").ToList();
+            foreach (var entity in result) entity.FillDetails(this, null, null, new[] { "StkRomaneioItem" });
+            return result.AsQueryable();
         }
 
         [StkRomaneioQueryCustomAuthorizationAuto()]
