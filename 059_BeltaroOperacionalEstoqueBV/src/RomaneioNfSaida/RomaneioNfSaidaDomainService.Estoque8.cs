@@ -490,10 +490,16 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         /// <summary>A view's rows (authorized by its query attribute unless operation is the one running) that match the search (its fields read as the view's data keys, less the excluded filters) and jEntitySearch, narrowed by its business filter.</summary>
         private IQueryable<T> Rows<TTable, T>(string operation, Func<AuthorizationResult> authorize, IQueryable<TTable> table, string serializedEntitySearch, string jEntitySearch, BusinessFilter<T> businessFilter, System.Linq.Expressions.Expression<Func<TTable, T>> projection)
         {
+            return Rows(operation, authorize, table, serializedEntitySearch, jEntitySearch, businessFilter, rows => rows.Select(projection));
+        }
+
+        /// <summary>As above, the matching table rows read as the view's rows by the view's own reader (e.g. StkRomaneioNotasRelacionadas.Rows).</summary>
+        private IQueryable<T> Rows<TTable, T>(string operation, Func<AuthorizationResult> authorize, IQueryable<TTable> table, string serializedEntitySearch, string jEntitySearch, BusinessFilter<T> businessFilter, Func<IQueryable<TTable>, IQueryable<T>> view)
+        {
             EnsureQueryAuthorized(operation, authorize);
             List<EntitySearch> searches = StkRomaneioQueries.Searches(serializedEntitySearch);
             EntitySearch.AdjustExcludedFilters(searches, GetExcludedFilters());
-            IQueryable<T> query = StkRomaneioQueries.Filter(GetEDM(), table, typeof(T), SerializationManager<List<EntitySearch>>.ObjectToString(searches), jEntitySearch).Select(projection);
+            IQueryable<T> query = view(StkRomaneioQueries.Filter(GetEDM(), table, typeof(T), SerializationManager<List<EntitySearch>>.ObjectToString(searches), jEntitySearch));
             businessFilter(ref query, searches);
             return query;
         }
@@ -724,7 +730,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         [Ignore()]
         public IQueryable<StkRomaneioNotasRelacionadas> GetStkRomaneioNotasRelacionadasByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            return Rows<StkRomaneioNotasRelacionadas, StkRomaneioNotasRelacionadas>("GetStkRomaneioNotasRelacionadasByEntitySearchNoAssociations", () => new StkRomaneioNotasRelacionadasQueryCustomAuthorizationAutoAttribute().Authorize(this), StkRomaneioNotasRelacionadas.Rows(DbContext.STK_ROMANEIO_ITEM_RELACAO), serializedEntitySearch, jEntitySearch, SetStkRomaneioNotasRelacionadasBusinessFilter, r => r);
+            return Rows<STK_ROMANEIO_ITEM_RELACAO, StkRomaneioNotasRelacionadas>("GetStkRomaneioNotasRelacionadasByEntitySearchNoAssociations", () => new StkRomaneioNotasRelacionadasQueryCustomAuthorizationAutoAttribute().Authorize(this), DbContext.STK_ROMANEIO_ITEM_RELACAO, serializedEntitySearch, jEntitySearch, SetStkRomaneioNotasRelacionadasBusinessFilter, StkRomaneioNotasRelacionadas.Rows);
         }
 
         [StkRomaneioNotasRelacionadasQueryCustomAuthorizationAuto()]
@@ -765,7 +771,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
         [Ignore()]
         public IQueryable<StkRomaneioNotasRetornoDevolucao> GetStkRomaneioNotasRetornoDevolucaoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            return Rows<StkRomaneioNotasRetornoDevolucao, StkRomaneioNotasRetornoDevolucao>("GetStkRomaneioNotasRetornoDevolucaoByEntitySearchNoAssociations", () => new StkRomaneioNotasRetornoDevolucaoQueryCustomAuthorizationAutoAttribute().Authorize(this), StkRomaneioNotasRetornoDevolucao.Rows(DbContext.STK_ROMANEIO_ITEM_RELACAO), serializedEntitySearch, jEntitySearch, SetStkRomaneioNotasRetornoDevolucaoBusinessFilter, r => r);
+            return Rows<STK_ROMANEIO_ITEM_RELACAO, StkRomaneioNotasRetornoDevolucao>("GetStkRomaneioNotasRetornoDevolucaoByEntitySearchNoAssociations", () => new StkRomaneioNotasRetornoDevolucaoQueryCustomAuthorizationAutoAttribute().Authorize(this), DbContext.STK_ROMANEIO_ITEM_RELACAO, serializedEntitySearch, jEntitySearch, SetStkRomaneioNotasRetornoDevolucaoBusinessFilter, StkRomaneioNotasRetornoDevolucao.Rows);
         }
 
         [StkRomaneioNotasRetornoDevolucaoQueryCustomAuthorizationAuto()]
