@@ -126,5 +126,17 @@ namespace Operacional.Loja.Carga.Tests
                 Assert.That(((JArray)JObject.Parse(body)["value"]).Select(r => (int)r["IdArtigo"]), Is.EqualTo(new[] { Program.IdArtigo }));
             }
         }
+
+        [Test]
+        public void ClienteControllerListsTheMaritalStatuses()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCargaCliente/GetDomainsInfo?domainNames=LX_ESTADO_CIVIL", "ana", "pw1"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                Assert.AreEqual(new[] { "LX_ESTADO_CIVIL#1#Solteiro", "LX_ESTADO_CIVIL#2#Casado", "LX_ESTADO_CIVIL#3#Separado", "LX_ESTADO_CIVIL#4#Divorciado", "LX_ESTADO_CIVIL#5#Viuvo" },
+                    JArray.Parse(body).Select(l => (string)l).ToArray());
+            }
+        }
     }
 }
