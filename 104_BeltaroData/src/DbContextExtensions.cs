@@ -17,8 +17,9 @@ namespace Beltaro.Data
     public static partial class DbContextExtensions
     {
         /// <summary>
-        /// Appends to whereClause the predicate of the searches (each search in parentheses, searches joined with
-        /// AND; its conditions joined by their own connectors) and adds one ObjectParameter per value, named "p" and
+        /// Appends to whereClause the predicate of the searches ("( it.A = @p0 Or it.B &lt;&gt; @p1 ) And ( ... )": each
+        /// search in "( " and " )", searches joined with " And ", its conditions joined by their own connectors, " And "
+        /// or " Or ", as the raw-SQL readers of the text take it) and adds one ObjectParameter per value, named "p" and
         /// its number (startIndex plus the parameters already in the list). Fields are model paths
         /// ("TABLE.COLUMN"; the leading table name of the search's model entity is dropped), written as
         /// alias.prefix.path ("it.ID_LOJA" by default). Values are converted to the type of the field when known.
@@ -45,13 +46,13 @@ namespace Beltaro.Data
                 var group = new StringBuilder();
                 foreach (var condition in conditions)
                 {
-                    if (group.Length > 0) group.Append(IsOr(condition.Connector) ? " || " : " && ");
+                    if (group.Length > 0) group.Append(IsOr(condition.Connector) ? " Or " : " And ");
                     var path = RelativePath(condition.Field, search.EdmEntityName);
                     if (!string.IsNullOrEmpty(prefix)) path = prefix.TrimEnd('.') + "." + path;
                     group.Append(BuildCondition(path, string.IsNullOrEmpty(alias) ? path : alias + "." + path, condition.Operator, condition.Value, root, parameters, startIndex));
                 }
-                if (sb.Length > 0) sb.Append(" && ");
-                sb.Append('(').Append(group).Append(')');
+                if (sb.Length > 0) sb.Append(" And ");
+                sb.Append("( ").Append(group).Append(" )");
             }
             whereClause = sb.ToString();
         }
@@ -70,13 +71,13 @@ namespace Beltaro.Data
             return field;
         }
 
-        /// <summary>One condition as dynamic-LINQ text; the value becomes a new named parameter.</summary>
+        /// <summary>One condition as text ("it.A = @p0", "&lt;&gt;" for not equal); the value becomes a new named parameter.</summary>
         internal static string BuildCondition(string typePath, string path, string op, object value, System.Type root, List<ObjectParameter> parameters, int startIndex)
         {
             var fieldType = root == null ? null : PathType(root, typePath);
             var o = (op ?? "==").Trim().ToLowerInvariant();
             if (value == null || o == "isnull" || o == "isnotnull")
-                return path + (o == "!=" || o == "<>" || o == "notequal" || o == "isnotnull" ? " != null" : " == null");
+                return path + (o == "!=" || o == "<>" || o == "notequal" || o == "isnotnull" ? " <> null" : " = null");
 
             Func<object, string> param = v =>
             {
@@ -101,18 +102,18 @@ namespace Beltaro.Data
                     if (starts && ends) return path + ".Contains(" + param(core) + ")";
                     if (starts) return path + ".StartsWith(" + param(core) + ")";
                     if (ends) return path + ".EndsWith(" + param(core) + ")";
-                    return path + " == " + param(core);
+                    return path + " = " + param(core);
                 case "contains": return path + ".Contains(" + param(Convert.ToString(value, CultureInfo.InvariantCulture)) + ")";
                 case "startswith": return path + ".StartsWith(" + param(Convert.ToString(value, CultureInfo.InvariantCulture)) + ")";
                 case "endswith": return path + ".EndsWith(" + param(Convert.ToString(value, CultureInfo.InvariantCulture)) + ")";
                 case "in":
                 case "notin":
                     var items = (value as IEnumerable) != null && !(value is string) ? ((IEnumerable)value).Cast<object>() : new[] { value };
-                    var list = items.Select(i => "" + path + " == " + param(convert(i))).ToList();
+                    var list = items.Select(i => "" + path + " = " + param(convert(i))).ToList();
                     if (list.Count == 0) return o == "in" ? "false" : "true";
-                    return (o == "notin" ? "!" : "") + "(" + string.Join(" || ", list) + ")";
-                case "=": case "==": case "equal": case "eq": return path + " == " + param(convert(value));
-                case "!=": case "<>": case "notequal": case "ne": return path + " != " + param(convert(value));
+                    return (o == "notin" ? "!" : "") + "( " + string.Join(" Or ", list) + " )";
+                case "=": case "==": case "equal": case "eq": return path + " = " + param(convert(value));
+                case "!=": case "<>": case "notequal": case "ne": return path + " <> " + param(convert(value));
                 case ">": case "greaterthan": case "gt": return path + " > " + param(convert(value));
                 case ">=": case "greaterthanorequal": case "ge": return path + " >= " + param(convert(value));
                 case "<": case "lessthan": case "lt": return path + " < " + param(convert(value));
@@ -184,7 +185,7 @@ namespace Beltaro.Data
             var sb = new StringBuilder();
             foreach (var c in conditions)
             {
-                if (sb.Length > 0) sb.Append(DbContextExtensions.IsOr(c.Connector) ? " || " : " && ");
+                if (sb.Length > 0) sb.Append(DbContextExtensions.IsOr(c.Connector) ? " Or " : " And ");
                 var path = c.Field ?? "";
                 System.Type root = null;
                 int dot = path.IndexOf('.');
@@ -195,7 +196,7 @@ namespace Beltaro.Data
                 }
                 sb.Append(DbContextExtensions.BuildCondition(path, "it." + path, c.Operator, c.Value, root, parameters, 0));
             }
-            return sb.Length == 0 ? "" : "(" + sb + ")";
+            return sb.Length == 0 ? "" : "( " + sb + " )";
         }
 
         /// <summary>
