@@ -38,6 +38,18 @@ namespace Beltaro.Web
             ["Beltaro.Operacional.BM.BeltaroOperacional"] = new[] { "TBC_PFJ.INDICA_LGPD_DOCUMENTO_VERIFICADO_PRAZO_LEGAL bit" },
         };
 
+        /// <summary>
+        /// The defaults of model columns ("TABLE.COLUMN") that the first commit's hand-written INSERTs leave out, which SQL
+        /// Server's tables fill (063's stock calculation slips): a new slip's document status is 1 (059's new StkRomaneio),
+        /// its NF not generated, and an item's added management cost 0 (as 044's new invoice item).
+        /// </summary>
+        private static readonly Dictionary<string, string> Defaults = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["STK_ROMANEIO.LX_STATUS_DOCUMENTO"] = "1",
+            ["STK_ROMANEIO.INDICA_NF_GERA"] = "0",
+            ["STK_ROMANEIO_ITEM.VALOR_ADICIONAL_CM_GERENCIAL"] = "0",
+        };
+
         public static void CreateMissingTables(DbContext context)
         {
             var workspace = ((IObjectContextAdapter)context).ObjectContext.MetadataWorkspace;
@@ -52,7 +64,7 @@ namespace Beltaro.Web
                 // A single INTEGER key is SQLite's row id, which numbers new rows as SQL Server's identity does; a
                 // store-generated uniqueidentifier key gets a random one, as SQL Server's NEWID() default gives. SQLite
                 // takes only numbers in a type's parentheses: SQL Server's varchar(max) is declared varchar.
-                var columns = set.ElementType.Properties.Select(p => $"\"{p.Name}\" {(identity && p.Name == set.ElementType.KeyMembers[0].Name ? IdentityType(p) : p.TypeUsage.EdmType.Name.Replace("(max)", ""))}{(p.Nullable ? "" : " NOT NULL")}");
+                var columns = set.ElementType.Properties.Select(p => $"\"{p.Name}\" {(identity && p.Name == set.ElementType.KeyMembers[0].Name ? IdentityType(p) : p.TypeUsage.EdmType.Name.Replace("(max)", ""))}{(p.Nullable ? "" : " NOT NULL")}{(Defaults.TryGetValue(table + "." + p.Name, out var value) ? " DEFAULT " + value : "")}");
                 var keys = string.Join(", ", set.ElementType.KeyMembers.Select(k => $"\"{k.Name}\""));
                 context.Database.ExecuteSqlCommand($"CREATE TABLE IF NOT EXISTS \"{table}\" ({string.Join(", ", columns)}, PRIMARY KEY ({keys}))");
             }

@@ -8,6 +8,8 @@
 // batch's top level and sets no variable, is left to the command, so that its rows are the command's. An error raised
 // with a severity above 10 stops the batch there (SQL Server runs the rest of the batch and reports the error with its
 // results). Statements are split where T-SQL starts one: at a ';' or at a statement's first keyword at the top level.
+// A batch of several INSERT, UPDATE and DELETE statements (which T-SQL runs with no ';' between them, SQLite not at all)
+// runs here the same way.
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -23,6 +25,7 @@ namespace Beltaro.Web
         private const RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant | RegexOptions.Singleline;
 
         private static readonly Regex Declares = new Regex(@"\bDECLARE\s+@", Options);
+        private static readonly Regex Changes = new Regex(@"\b(?:INSERT|UPDATE|DELETE)\b", Options);
         private static readonly Regex Declaration = new Regex(@"^\s*@(?<name>\w+)\s+(?:AS\s+)?(?<type>\w+)\s*(?:\(\s*\w+\s*(?:,\s*(?<scale>\d+)\s*)?\))?\s*(?:=\s*(?<value>.+?))?\s*$", Options);
         private static readonly Regex Assignment = new Regex(@"^\s*@(?<name>\w+)\s*=(?!=)\s*(?<value>.+?)\s*$", Options);
         private static readonly Regex Names = new Regex(@"@(\w+)", Options);
@@ -51,16 +54,16 @@ namespace Beltaro.Web
         }
 
         /// <summary>
-        /// Runs a batch that declares variables and leaves the command its last statement (null when none is left);
+        /// Runs a batch that declares variables (or of several changes) and leaves the command its last statement (null when none is left);
         /// false when the command is no such batch, which leaves it as it was.
         /// </summary>
         public static bool Run(DbCommand command, out string rest)
         {
             rest = command.CommandText;
-            if (command.Connection == null || !Declares.IsMatch(rest))
+            if (command.Connection == null || !Declares.IsMatch(rest) && Changes.Matches(rest).Count < 2)
                 return false;
             var statements = Statements(rest);
-            if (!statements.Any(s => Keyword(s) == "DECLARE"))
+            if (!statements.Any(s => Keyword(s) == "DECLARE") && (statements.Count < 2 || !statements.All(s => Keyword(s) == "INSERT" || Keyword(s) == "UPDATE" || Keyword(s) == "DELETE")))
                 return false;
             var batch = new SqlServerBatches(command, statements);
             var last = statements.Count - 1;

@@ -9,6 +9,10 @@
 // SQL Server lets connections to one database opened one after another inside a TransactionScope share its transaction;
 // SQLite's second connection would wait for the first one's lock: a connection opened inside a scope runs on the scope's
 // connection to its database, which the first one opens (enlisted in the scope) and the scope's end closes.
+// SQL Server lets a second connection of a request write other rows of a database while the first one holds a transaction
+// on it; SQLite's would wait for the first one's lock: a transaction begun outside a scope while the thread holds one on
+// the same database on another connection runs on that connection, as a savepoint of the open transaction (its commit
+// and rollback are its own; what it wrote is kept when the open transaction commits).
 // SQL of one context names the tables of another context's database, which SQL Server reaches from one connection: a
 // connection opened outside a scope attaches the other databases of the configuration (under their connection string's
 // name; a table name is looked up in its own database first). SQLite would take the write lock of every attached database
@@ -52,8 +56,9 @@ namespace Beltaro.Web
 
             private readonly SQLiteConnection own;
             private SQLiteConnection scoped;
+            public SQLiteConnection Joined;
 
-            public SQLiteConnection Inner => scoped ?? own;
+            public SQLiteConnection Inner => Joined ?? scoped ?? own;
 
             public Connection(SQLiteConnection inner)
             {
@@ -129,7 +134,17 @@ namespace Beltaro.Web
 
             // SQLite begins only deferred (ReadCommitted) and immediate (Serializable) transactions: every level that SQL
             // Server has begins a deferred one (see above).
-            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new Transaction(this, Inner.BeginTransaction(IsolationLevel.ReadCommitted));
+            // A transaction of a database on which the thread holds one on another connection runs on that one (see above).
+            protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
+            {
+                var file = scoped == null ? FileOf(own.ConnectionString) : null;
+                if (file != null && (Transaction.Begun = Transaction.Begun ?? new Dictionary<string, Transaction>()).TryGetValue(file, out var open) && open.Store != own)
+                    (Joined = open.Store).Flags |= SQLiteConnectionFlags.AllowNestedTransactions;
+                var transaction = new Transaction(this, Inner.BeginTransaction(IsolationLevel.ReadCommitted), Joined == null ? file : null);
+                if (transaction.File != null)
+                    Transaction.Begun[file] = transaction;
+                return transaction;
+            }
             protected override DbCommand CreateDbCommand() => new Command(Inner.CreateCommand()) { Connection = this };
 
             protected override void Dispose(bool disposing)
@@ -145,20 +160,37 @@ namespace Beltaro.Web
 
         private sealed class Transaction : DbTransaction
         {
+            /// <summary>The transaction that this thread has open outside a scope on each database (file).</summary>
+            [ThreadStatic] public static Dictionary<string, Transaction> Begun;
+
             private readonly Connection connection;
             public readonly DbTransaction Inner;
+            /// <summary>The SQLite connection it runs on, and the database it is the thread's open transaction of (or null).</summary>
+            public readonly SQLiteConnection Store;
+            public readonly string File;
 
-            public Transaction(Connection connection, DbTransaction inner) { this.connection = connection; Inner = inner; }
+            public Transaction(Connection connection, DbTransaction inner, string file) { this.connection = connection; Inner = inner; Store = connection.Inner; File = file; }
 
             protected override DbConnection DbConnection => Inner.Connection == null ? null : connection;
             public override IsolationLevel IsolationLevel => Inner.IsolationLevel;
-            public override void Commit() => Inner.Commit();
-            public override void Rollback() => Inner.Rollback();
+            public override void Commit() { Inner.Commit(); End(); }
+            public override void Rollback() { Inner.Rollback(); End(); }
+
+            private void End()
+            {
+                if (File != null && Begun != null && Begun.TryGetValue(File, out var open) && open == this)
+                    Begun.Remove(File);
+                if (connection.Joined == Store)
+                    connection.Joined = null;
+            }
 
             protected override void Dispose(bool disposing)
             {
                 if (disposing)
+                {
                     Inner.Dispose();
+                    End();
+                }
                 base.Dispose(disposing);
             }
         }

@@ -3,7 +3,9 @@
 // SQL names tables with their schema (LX_LJV.LJV_VENDEDOR), which the provider drops from the models' tables as well, and
 // gives them table hints (WITH (NOLOCK)), which SQLite has no use for: its reads are dirty already. Its select lists name
 // columns as "Alias = expression", which SQLite reads as "expression AS Alias"; ISNULL and GETDATE are SQLite functions
-// (ISNULL, a keyword of SQLite's, is called by its quoted name).
+// (ISNULL, a keyword of SQLite's, is called by its quoted name), and so is the databases' dbo.getlocaldate(), which no part
+// declares (the local date and time, as GETDATE). A text literal in SQL Server's unseparated date form ('yyyyMMdd', with a
+// time or not), which SQL Server reads as that date, is written as the provider writes dates.
 // EF groups by the constants of a key as literals, and SQLite takes an integer literal there for a column number: it groups
 // by the constant as a cast instead.
 // CONVERT(type, x) runs as CAST(x AS type); SELECT TOP n as the select's LIMIT n; DATEADD and DATEDIFF are SQLite functions
@@ -18,7 +20,8 @@
 // table by its alias): "UPDATE alias SET col = expr, ... FROM tables [WHERE cond]" runs as an UPDATE of the aliased table
 // that takes each value from a subquery over the same tables and condition, correlated by row id, on the rows that those
 // tables and condition give.
-// Batches of application-lock statements run in SqlServerAppLocks, batches that declare variables in SqlServerBatches.
+// Batches of application-lock statements run in SqlServerAppLocks, batches that declare variables (or of several INSERT,
+// UPDATE and DELETE statements) in SqlServerBatches.
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -84,13 +87,21 @@ namespace Beltaro.Web
         /// <summary>Rewrites one statement (or a batch of plain statements) for SQLite.</summary>
         internal static void Rewrite(DbCommand command)
         {
-            command.CommandText = SqlServerSequences.Next(command, Schema.Replace(command.CommandText, ""));
+            command.CommandText = SqlServerSequences.Next(command, Dates(Schema.Replace(command.CommandText, "")));
             var sql = TextPlus.Replace(ScopeIdentity.Replace(NoLock.Replace(command.CommandText, ""), "last_insert_rowid()"), JoinTexts);
             command.CommandText = UpdateFroms(GroupByConstants(SelectAliases(Top(CastDates(Converts(DateParts(IsNull(sql))))))));
             foreach (DbParameter parameter in command.Parameters)
                 if (parameter.Value is byte[])
                     command.CommandText = Regex.Replace(command.CommandText, @"([\w.\[\]]+)\s*\+\s*(@" + Regex.Escape(parameter.ParameterName.TrimStart('@')) + @")\b", "CAST($1 || $2 AS BLOB)");
         }
+
+        private static readonly Regex UnseparatedDate = new Regex(@"'(\d{8}(?: \d{2}:\d{2}(?::\d{2}(?:\.\d{3})?)?)?)'");
+
+        private static readonly string[] UnseparatedForms = { "yyyyMMdd", "yyyyMMdd HH:mm", "yyyyMMdd HH:mm:ss", "yyyyMMdd HH:mm:ss.fff" };
+
+        /// <summary>Rewrites each text literal that is a date in SQL Server's unseparated form as the provider writes dates.</summary>
+        private static string Dates(string sql) => UnseparatedDate.Replace(sql, m => !InText(sql, m.Index)
+            && DateTime.TryParseExact(m.Groups[1].Value, UnseparatedForms, CultureInfo.InvariantCulture, DateTimeStyles.None, out var date) ? "'" + SqlServerDates.Text(date) + "'" : m.Value);
 
         /// <summary>A text literal (with the + after it), or a + before a text literal: T-SQL joins texts with +.</summary>
         private static readonly Regex TextPlus = new Regex(@"('(?:[^']|'')*')(\s*\+)?|\+(?=\s*')");
@@ -442,6 +453,12 @@ namespace Beltaro.Web
 
     [SQLiteFunction(Name = "GETDATE", Arguments = 0, FuncType = FunctionType.Scalar)]
     public class SqlServerGetDate : SQLiteFunction
+    {
+        public override object Invoke(object[] args) => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
+    }
+
+    [SQLiteFunction(Name = "getlocaldate", Arguments = 0, FuncType = FunctionType.Scalar)]
+    public class SqlServerGetLocalDate : SQLiteFunction
     {
         public override object Invoke(object[] args) => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
     }
