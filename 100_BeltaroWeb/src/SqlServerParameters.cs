@@ -14,10 +14,10 @@
 // the same database on another connection runs on that connection, as a savepoint of the open transaction (its commit
 // and rollback are its own; what it wrote is kept when the open transaction commits).
 // SQL of one context names the tables of another context's database, which SQL Server reaches from one connection: a
-// connection opened outside a scope attaches the other databases of the configuration (under their connection string's
-// name; a table name is looked up in its own database first). SQLite would take the write lock of every attached database
-// when an immediate transaction begins, so every transaction begins deferred (both are serializable in SQLite) and locks
-// a database when a statement first reads or writes it.
+// connection opened outside a scope attaches the other databases of the configuration (each once, under the first of its
+// connection strings' names; a table name is looked up in its own database first). SQLite would take the write lock of
+// every attached database when an immediate transaction begins, so every transaction begins deferred (both are
+// serializable in SQLite) and locks a database when a statement first reads or writes it.
 // The EF6 provider services stay SQLite's; SqlServerStoreTypes hands EF their commands inside these shells.
 using System;
 using System.Collections;
@@ -104,9 +104,9 @@ namespace Beltaro.Web
 
             private void Attach()
             {
-                var file = FileOf(own.ConnectionString);
+                var files = new HashSet<string> { FileOf(own.ConnectionString) };
                 foreach (ConnectionStringSettings other in ConfigurationManager.ConnectionStrings)
-                    if ((other.ProviderName ?? "").StartsWith("System.Data.SQLite") && FileOf(other.ConnectionString) is string attached && attached != file && File.Exists(attached))
+                    if ((other.ProviderName ?? "").StartsWith("System.Data.SQLite") && FileOf(other.ConnectionString) is string attached && files.Add(attached) && File.Exists(attached))
                         using (var attach = own.CreateCommand())
                         {
                             attach.CommandText = "ATTACH DATABASE @file AS \"" + other.Name + "\"";
