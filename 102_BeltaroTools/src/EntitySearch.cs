@@ -551,15 +551,20 @@ namespace Beltaro.Tools
         /// <summary>
         /// Reads a client search for bvType. With mapToDataKeys the fields are replaced by their filter data keys
         /// (removeUnmapped drops fields without one); ignoreEmptyValues drops conditions whose value is null or "".
-        /// An empty input gives an empty text.
+        /// A model path of another table than bvType's EdmEntityName that is none of its data keys ("LJV_LOJA.ID_LOJA" for a
+        /// view of V_RESUMO_VENDAS) is no field of the view and is left out: the services write it from the client's search as
+        /// it stands (EntityFilterHelper.JExpressionToEntitySql). An empty input gives an empty text.
         /// </summary>
         public static string ParseFromJEntitySearch(Type bvType, string jEntitySearch, bool mapToDataKeys, bool removeUnmapped = false, bool ignoreEmptyValues = false)
         {
             if (string.IsNullOrWhiteSpace(jEntitySearch)) return "";
             var conditions = ParseConditions(jEntitySearch).Where(c => !ignoreEmptyValues || !(c.Value == null || (c.Value is string && ((string)c.Value).Length == 0))).ToList();
+            var dataKeys = bvType == null ? null : bvType.GetFunctionalPoints(false, true).Where(p => !string.IsNullOrEmpty(p.FilterDataKey)).ToList();
+            var edmEntityName = bvType.GetFunctionalPointOfType("EdmEntityName");
+            if (!string.IsNullOrEmpty(edmEntityName))
+                conditions.RemoveAll(c => (c.Field ?? "").Contains(".") && !c.Field.StartsWith(edmEntityName + ".", StringComparison.Ordinal) && !dataKeys.Any(p => p.FilterDataKey == c.Field));
             if (conditions.Count == 0) return "";
             conditions[0].Connector = null;
-            var dataKeys = bvType == null ? null : bvType.GetFunctionalPoints(false, true).Where(p => !string.IsNullOrEmpty(p.FilterDataKey)).ToList();
             foreach (var c in conditions.Where(c => bvType != null && c.Value is IConvertible))
             {
                 // JSON numbers come as long or double: the value takes the type of the property it is compared with

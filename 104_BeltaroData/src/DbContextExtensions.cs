@@ -134,6 +134,13 @@ namespace Beltaro.Data
             return type;
         }
 
+        /// <summary>Whether an entity of the context's sets has a public property named name (always, without a context).</summary>
+        internal static bool IsModelProperty(DbContext context, string name)
+        {
+            return context == null || context.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Select(p => FindEntityType(context, p.Name)).Any(t => t != null && t.GetProperty(name, BindingFlags.Public | BindingFlags.Instance) != null);
+        }
+
         /// <summary>The entity type of the context set named entitySetName (a DbSet, IDbSet or ExtendedDbSet property).</summary>
         public static System.Type FindEntityType(DbContext context, string entitySetName)
         {
@@ -176,7 +183,9 @@ namespace Beltaro.Data
     {
         /// <summary>
         /// The predicate of a client search (see global::Beltaro.Tools.EntitySearch.ParseConditions) over model paths, with its values
-        /// added to parameters; empty when the search has no condition.
+        /// added to parameters; empty when the search has no condition. A name that no entity of the model holds is a field
+        /// of the view ("IdLoja", the sales summary's "IndicaParametroUpsellAtivo") and is left out: the service's search of
+        /// the view, read from the same client search, applies it through the view's data keys.
         /// </summary>
         public static string JExpressionToEntitySql(this DbContext db, string jEntityFilterExpression, List<ObjectParameter> parameters)
         {
@@ -185,7 +194,6 @@ namespace Beltaro.Data
             var sb = new StringBuilder();
             foreach (var c in conditions)
             {
-                if (sb.Length > 0) sb.Append(DbContextExtensions.IsOr(c.Connector) ? " Or " : " And ");
                 var path = c.Field ?? "";
                 System.Type root = null;
                 int dot = path.IndexOf('.');
@@ -194,6 +202,8 @@ namespace Beltaro.Data
                     root = DbContextExtensions.FindEntityType(db, path.Substring(0, dot));
                     if (root != null) path = path.Substring(dot + 1);
                 }
+                else if (!DbContextExtensions.IsModelProperty(db, path)) continue;
+                if (sb.Length > 0) sb.Append(DbContextExtensions.IsOr(c.Connector) ? " Or " : " And ");
                 sb.Append(DbContextExtensions.BuildCondition(path, "it." + path, c.Operator, c.Value, root, parameters, 0));
             }
             return sb.Length == 0 ? "" : "( " + sb + " )";

@@ -10,8 +10,9 @@ using NUnit.Framework;
 namespace Operacional.Loja.Cons01.Tests
 {
     /// <summary>
-    /// The sales summary searched by store, served by the running program to ivo (tenant 2, with a user id, which the query
-    /// reads), over two completed sales of tenant 2 that it inserts: 30 in store L101 and 70 in store L200.
+    /// The sales summary searched by store as the issue does (LJV_LOJA.ID_LOJA), with the upsell switch off and on, served by
+    /// the running program to ivo (tenant 2, with a user id, which the query reads), over two completed sales of tenant 2
+    /// that it inserts: 30 in store L101 and 70 in store L200.
     /// </summary>
     [TestFixture]
     public class SalesSummarySearchTests
@@ -38,10 +39,11 @@ namespace Operacional.Loja.Cons01.Tests
             db.LJV_ATENDIMENTO_ITEM.Add(new LJV_ATENDIMENTO_ITEM { ID_BELTARO = 2, ID_ATENDIMENTO_ITEM = id * 10, ID_ATENDIMENTO = id, SEQ_ITEM = 1, LX_TIPO_ITEM = 1, QTDE_ITEM = 1, VOLUME = 1, PRECO_BRUTO_ITEM = valor, VALOR_ITEM = valor, VALOR_LIQUIDO_PAGO = valor });
         }
 
-        [Test]
-        public void SalesSummarySearchedByStoreAnswersThatStoresSales()
+        [TestCase("")]
+        [TestCase(",{\"Field\":\"IndicaParametroUpsellAtivo\",\"Value\":true}")]
+        public void SalesSummarySearchedByStoreAnswersThatStoresSales(string upsellSwitch)
         {
-            var search = Uri.EscapeDataString("[{\"Field\":\"ID_LOJA\",\"Value\":" + l200 + "}]");
+            var search = Uri.EscapeDataString("[{\"Field\":\"LJV_LOJA.ID_LOJA\",\"Value\":" + l200 + "}" + upsellSwitch + "]");
             using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCons01ConsResumoVendas/GetVResumoVendas_LojaByEntitySearchNoAssociations?jEntitySearch=" + search, "ivo", "pw6"))
             {
                 var body = response.Content.ReadAsStringAsync().Result;

@@ -9,8 +9,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {
     /// <summary>
     /// Members of VResumoVendas_Loja that its pieces read or set and no piece declares (backing fields of the pieces' properties and
-    /// the columns the query projects), declared with the attributes of the same members in the module's sibling views.
+    /// the columns the query projects), declared with the attributes of the same members in the module's sibling views; the class
+    /// carries the siblings' FunctionalPoint, whose EdmEntityName (V_RESUMO_VENDAS) the searches' data keys are read against.
     /// </summary>
+    [Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[Loja];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[true];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
     public partial class VResumoVendas_Loja : Beltaro.Data.Entity
     {
         private System.Nullable<System.Decimal> _CmvDevolucao;

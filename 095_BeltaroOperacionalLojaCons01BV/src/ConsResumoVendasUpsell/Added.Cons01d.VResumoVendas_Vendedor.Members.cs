@@ -15,8 +15,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 {
     /// <summary>
     /// Members of VResumoVendas_Vendedor that the upsell screen's pieces read or set and no piece of this screen declares: the same members
-    /// of the sales summary's view (Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas), which this screen repeats.
+    /// of the sales summary's view (Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas), which this screen repeats, and its class's
+    /// FunctionalPoint (the one of the piece VResumoVendas_Vendedor.3, left out of the build), whose EdmEntityName (V_RESUMO_VENDAS) the
+    /// searches' data keys are read against.
     /// </summary>
+    [global::Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[Vendedor];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#. as #Alias#];EdmEntityName[V_RESUMO_VENDAS];EntityRelations[];EdmParentEntityName[V_RESUMO_VENDAS];IsIQueryable[true]")]
     public partial class VResumoVendas_Vendedor
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="PecasPorAtendimento", EmitDefaultValue=true)]
