@@ -42,16 +42,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				.GroupBy(i => new { i.LJV_ATENDIMENTO.ID_MOTIVO_DEVOLUCAO, i.LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.COD_MOTIVO_DEVOLUCAO, i.LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO, i.PRD_SKU_PRODUTO.COD_SKU, i.PRD_SKU_PRODUTO.DESC_SKU, i.LJV_ATENDIMENTO.DATA_ATENDIMENTO })
 				.Select(g => new VResumoVendas_DevolucaoPorDia
 				{
-					IdMotivoDevolucao = g.Key.ID_MOTIVO_DEVOLUCAO,
 					CodMotivoDevolucao = g.Key.COD_MOTIVO_DEVOLUCAO,
-					DescMotivoDevolucao = g.Key.DESC_MOTIVO_DEVOLUCAO,
 					CodSku = g.Key.COD_SKU,
+					DescMotivoDevolucao = g.Key.DESC_MOTIVO_DEVOLUCAO,
 					DescSku = g.Key.DESC_SKU,
-					DataAtendimento = g.Key.DATA_ATENDIMENTO,
+					IdMotivoDevolucao = g.Key.ID_MOTIVO_DEVOLUCAO,
+					PrecoBruto = g.Sum(i => i.QTDE_ITEM) == 0 ? 0 : g.Sum(i => i.PRECO_BRUTO_ITEM * i.QTDE_ITEM) / g.Sum(i => i.QTDE_ITEM),
 					QtdeItens = g.Sum(i => (decimal?)i.QTDE_ITEM),
 					ValorBruto = g.Sum(i => i.PRECO_BRUTO_ITEM * i.QTDE_ITEM),
 					ValorLiquido = g.Sum(i => i.VALOR_LIQUIDO_PAGO),
-					PrecoBruto = g.Sum(i => i.QTDE_ITEM) == 0 ? 0 : g.Sum(i => i.PRECO_BRUTO_ITEM * i.QTDE_ITEM) / g.Sum(i => i.QTDE_ITEM),
 					Volume = g.Sum(i => (decimal?)i.VOLUME)
 				});
 		}
