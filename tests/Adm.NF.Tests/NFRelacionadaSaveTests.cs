@@ -13,9 +13,9 @@ namespace Adm.NF.Tests
     [TestFixture]
     public class NFRelacionadaSaveTests
     {
-        private long _item;
+        private long _item, _outro;
 
-        /// <summary>A branch's invoice item to a customer, with the fiscal item, operation, model and series (of the outgoing invoice's document type, last number 4510) that a new invoice needs.</summary>
+        /// <summary>A branch's invoice to a customer, a 2-unit line worth 160 and a 1-unit line worth 30 (two productive fiscal items), with the operation, model and series (of the outgoing invoice's document type, last number 4510) that a new invoice needs.</summary>
         [OneTimeSetUp]
         public void InsertAnInvoiceOfABranchToACustomer()
         {
@@ -29,15 +29,19 @@ namespace Adm.NF.Tests
                 db.MVD_DOCUMENTO_TIPO.Add(new MVD_DOCUMENTO_TIPO { ID_DOCUMENTO_TIPO = 2011, SIGLA_DOCUMENTO_TIPO = "NFS", DESC_DOCUMENTO_TIPO = "NF de saida", LX_TIPO_NUMERACAO = 1, TAMANHO_NUMERO = 9, INDICA_SERIE = true, ID_MODELO_FISCAL = 1055 });
                 var ncm = db.LCF_CLASSIF_FISCAL.Add(new LCF_CLASSIF_FISCAL { ID_PAIS = 1, COD_CLASSIF_FISCAL = "61059000", DESC_CLASSIF_FISCAL = "Camisas" });
                 db.SaveChanges();
-                var itemFiscal = db.PRD_ITEM_FISCAL.Add(new PRD_ITEM_FISCAL { ID_BELTARO = 1, COD_ITEM_FISCAL = "CAMISA-45", DESC_ITEM_FISCAL = "Camisa", ID_UNIDADE_MEDIDA = 1, ID_FINALIDADE = 1, LX_INDICADOR_MERCADORIA = "M", ID_ORIGEM_MERCADORIA = 1, ID_CLASSIF_FISCAL = ncm.ID_CLASSIF_FISCAL });
+                var itemFiscal = db.PRD_ITEM_FISCAL.Add(new PRD_ITEM_FISCAL { ID_BELTARO = 1, COD_ITEM_FISCAL = "CAMISA-45", DESC_ITEM_FISCAL = "Camisa", ID_UNIDADE_MEDIDA = 1, ID_FINALIDADE = 1, LX_INDICADOR_MERCADORIA = "M", LX_TIPO_ITEM_FISCAL = 2, ID_ORIGEM_MERCADORIA = 1, ID_CLASSIF_FISCAL = ncm.ID_CLASSIF_FISCAL });
                 db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = filial.ID_PFJ, CODIGO_FILIAL = "F45", NOME_FILIAL = "Filial Relacionada" });
                 var serie = db.MVD_DOCUMENTO_SERIE.Add(new MVD_DOCUMENTO_SERIE { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 2011, ID_MODELO_FISCAL = 1055, COD_SERIE = "45", DESC_SERIE = "Serie 45" });
                 var nota = db.LNF_NOTA_FISCAL_SAIDA.Add(new LNF_NOTA_FISCAL_SAIDA { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 2011, ID_FILIAL_PFJ = filial.ID_PFJ, ID_OPERACAO_FINALIDADE = 4506, ID_PFJ_EMISSOR = filial.ID_PFJ, ID_PFJ_DESTINATARIO = cliente.ID_PFJ, NF_NUMERO = 4501, NF_SERIE = "45", DATA_EMISSAO = new DateTime(2024, 6, 10), LX_STATUS_NFE = 5 });
                 db.SaveChanges();
                 db.MVD_DOCUMENTO_SERIE_FILIAL.Add(new MVD_DOCUMENTO_SERIE_FILIAL { ID_BELTARO = 1, ID_DOC_SERIE = serie.ID_DOC_SERIE, ID_FILIAL_PFJ = filial.ID_PFJ, NUMERO_ATUAL = 4510 });
-                var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, ID_OPERACAO_FINALIDADE = 4506, ID_FINALIDADE_ITEM = 1, ID_ORIGEM_MERCADORIA = 1, ID_UNIDADE_MEDIDA = 1, ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, EX_ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, COD_ITEM_FISCAL = "CAMISA-45", DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 3, VALOR_ITEM_ORIGINAL = 50m, VALOR_ITEM = 150m });
+                var calca = db.PRD_ITEM_FISCAL.Add(new PRD_ITEM_FISCAL { ID_BELTARO = 1, COD_ITEM_FISCAL = "CALCA-45", DESC_ITEM_FISCAL = "Calca", ID_UNIDADE_MEDIDA = 1, ID_FINALIDADE = 1, LX_INDICADOR_MERCADORIA = "M", LX_TIPO_ITEM_FISCAL = 2, ID_ORIGEM_MERCADORIA = 1, ID_CLASSIF_FISCAL = ncm.ID_CLASSIF_FISCAL });
+                db.SaveChanges();
+                var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, ID_OPERACAO_FINALIDADE = 4506, ID_FINALIDADE_ITEM = 1, ID_ORIGEM_MERCADORIA = 1, ID_UNIDADE_MEDIDA = 1, ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, EX_ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, COD_ITEM_FISCAL = "CAMISA-45", DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 2, VALOR_ITEM_ORIGINAL = 160m, VALOR_ITEM = 160m });
+                var outro = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, ID_OPERACAO_FINALIDADE = 4506, ID_FINALIDADE_ITEM = 1, ID_ORIGEM_MERCADORIA = 1, ID_UNIDADE_MEDIDA = 1, ID_ITEM_FISCAL = calca.ID_ITEM_FISCAL, EX_ID_ITEM_FISCAL = calca.ID_ITEM_FISCAL, COD_ITEM_FISCAL = "CALCA-45", DESC_ITEM_FISCAL = "Calca", QTDE_ITEM = 1, VALOR_ITEM_ORIGINAL = 30m, VALOR_ITEM = 30m });
                 db.SaveChanges();
                 _item = item.ID_NOTA_FISCAL_ITEM_SAIDA;
+                _outro = outro.ID_NOTA_FISCAL_ITEM_SAIDA;
             }
         }
 
@@ -46,9 +50,9 @@ namespace Adm.NF.Tests
         {
             var header = new JObject { ["Id"] = _item, ["IdOperacaoFinalidade"] = 4506 };
             header["entityAspect"] = new JObject { ["entityTypeName"] = "LnfNotaFiscal:#Beltaro.Adm.NF.BV.NFRelacionada", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() };
-            var item = new JObject { ["EntityUniqueKey"] = Guid.NewGuid(), ["IdNotaFiscalItem"] = _item, ["Check"] = true, ["QtdeItemContra"] = 2 };
-            item["entityAspect"] = new JObject { ["entityTypeName"] = "LnfNotaFiscalItem:#Beltaro.Adm.NF.BV.NFRelacionada", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() };
-            var bundle = new JObject { ["entities"] = new JArray(header, item), ["saveOptions"] = new JObject() };
+            var items = new[] { _item, _outro }.Select(id => new JObject { ["EntityUniqueKey"] = Guid.NewGuid(), ["IdNotaFiscalItem"] = id, ["Check"] = true, ["QtdeItemContra"] = 1,
+                ["entityAspect"] = new JObject { ["entityTypeName"] = "LnfNotaFiscalItem:#Beltaro.Adm.NF.BV.NFRelacionada", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() } });
+            var bundle = new JObject { ["entities"] = new JArray(new[] { header }.Concat(items)), ["saveOptions"] = new JObject() };
             using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroAdmNfNFRelacionada/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json")))
             {
                 var body = response.Content.ReadAsStringAsync().Result;
@@ -58,9 +62,13 @@ namespace Adm.NF.Tests
                 using (var db = new BeltaroAdministrativo())
                 {
                     long nota = (long)saved["IdNota"];
-                    Assert.AreEqual(new object[] { 4511L, 2m }, new object[] { db.LNF_NOTA_FISCAL_SAIDA.Single(n => n.ID_NOTA_FISCAL_SAIDA == nota).NF_NUMERO, db.LNF_NOTA_FISCAL_ITEM_SAIDA.Single(i => i.ID_NOTA_FISCAL_SAIDA == nota).QTDE_ITEM });
+                    Assert.AreEqual(4511L, db.LNF_NOTA_FISCAL_SAIDA.Single(n => n.ID_NOTA_FISCAL_SAIDA == nota).NF_NUMERO);
+                    // One unit of each line, at its unit value.
+                    Assert.AreEqual(new[] { "CALCA-45 1 30", "CAMISA-45 1 80" }, db.LNF_NOTA_FISCAL_ITEM_SAIDA.Where(i => i.ID_NOTA_FISCAL_SAIDA == nota).ToList().Select(i => $"{i.COD_ITEM_FISCAL} {i.QTDE_ITEM:0} {i.VALOR_ITEM:0}").OrderBy(i => i).ToArray());
                 }
             }
+            // The purposes' look-up names the operation type from the invoice operation types.
+            Assert.AreEqual("Saida de Nota Fiscal", (string)Program.Get("BeltaroAdmNfNFRelacionada/GetAllLookUpLcfOperacaoFinalidadeContra").Single(o => (int)o["IdOperacaoFinalidade"] == 4506)["LxTipoOperacaoName"]);
         }
     }
 }

@@ -176,7 +176,7 @@ namespace Beltaro.Adm.NF.BV.Domains
 {
     // Named with the module's namespace where the module's files name them so: the domains that hold them.
     public class LX_STATUS_RECEBIMENTO : Beltaro.Administrativo.BM.Domains.LX_STATUS_RECEBIMENTO { }
-    public class LX_TIPO_OPERACAO : Beltaro.Adm.Fin.Consulta.BV.Domains.LX_TIPO_OPERACAO { }
+    public class LX_TIPO_OPERACAO : Beltaro.Administrativo.BM.Domains.LX_TIPO_OPERACAO { }
     public class LX_ORIGEM_ENTRADA : Beltaro.Administrativo.BM.Domains.LX_ORIGEM_ENTRADA { }
     public class LX_STATUS_INTEGRACAO_FISCAL : Beltaro.Adm.Fin.Consulta.BV.Domains.LX_STATUS_INTEGRACAO_FISCAL { }
     public class LX_TIPO_ITEM_FISCAL : Beltaro.Administrativo.BM.Domains.LX_TIPO_ITEM_FISCAL { }

@@ -53,12 +53,12 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
         }
 
         /// <summary>
-        /// Attaches to this header the unassociated item rows of the change set that read its item (IdNotaFiscalItem
-        /// equal to its Id), when its own list is empty; true when it attached any.
+        /// Attaches to this header the unassociated item rows of the change set, when its own list is empty; true when
+        /// it attached any.
         /// </summary>
         public virtual bool AdjustHierarchyForSaving(ChangeSetEntry entity, ChangeSet changeSet)
         {
-            List<ChangeSetEntry> entries = changeSet.ChangeSetEntries.Where(e => e.Entity is LnfNotaFiscalItem && ((LnfNotaFiscalItem)e.Entity).LnfNotaFiscal == null && e.Associations == null && e.OriginalAssociations == null && ((LnfNotaFiscalItem)e.Entity).IdNotaFiscalItem == this.Id).ToList();
+            List<ChangeSetEntry> entries = changeSet.ChangeSetEntries.Where(e => e.Entity is LnfNotaFiscalItem && ((LnfNotaFiscalItem)e.Entity).LnfNotaFiscal == null && e.Associations == null && e.OriginalAssociations == null).ToList();
             if (entries.Count == 0 || this.LnfNotaFiscalItemList.Any())
                 return false;
             this.LnfNotaFiscalItemList = entries.Select(e => (LnfNotaFiscalItem)e.Entity).ToList();
@@ -328,7 +328,7 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
         [DataMember(Name = "LnfNotaFiscalItemList", EmitDefaultValue = true)]
         [Include]
         [Composition]
-        [Association("LnfNotaFiscal_LnfNotaFiscalItem", "Id", "IdNotaFiscalItem")]
+        [Association("LnfNotaFiscal_LnfNotaFiscalItem", "Id", "Id")]
         [Display(AutoGenerateField = false)]
         [XmlIgnore]
         public IEnumerable<LnfNotaFiscalItem> LnfNotaFiscalItemList
@@ -383,8 +383,7 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
             try
             {
                 List<NotaFiscal> notas = this.LnfNotaFiscalItemList.Where(i => i.Check).Select(i => NotaOriginal(context, i)).ToList();
-                // 2011: the outgoing invoice's document type, which EmitirNotaFiscalDeConsignado gives the invoice.
-                int idDocSerie = context.GetAllLookUpMvdDocumentoSerie().Where(s => s.IdDocumentoTipo == 2011).OrderBy(s => s.IdDocSerie).Select(s => s.IdDocSerie).FirstOrDefault();
+                int idDocSerie = context.GetAllLookUpMvdDocumentoSerie().Where(s => s.IdDocumentoTipo == (short)EnumGeral.TipoDocumento.NF).OrderBy(s => s.IdDocSerie).Select(s => s.IdDocSerie).FirstOrDefault();
                 RetornoNota retorno = new SaidaConsignadoUseCase().EmitirNotaFiscalDeConsignado(notas, this.IdOperacaoFinalidade, idDocSerie);
                 this.Erro = retorno.Erro;
                 this.IdNota = retorno.IdNota;
@@ -398,7 +397,7 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
             }
         }
 
-        /// <summary>The item's original outgoing invoice item with its invoice and parties, and the item's quantity against it.</summary>
+        /// <summary>The item's original outgoing invoice item with its invoice and parties and its unit value, and the item's quantity against it.</summary>
         private static NotaFiscal NotaOriginal(NFRelacionadaDomainService context, LnfNotaFiscalItem item)
         {
             long id = item.IdNotaFiscalItem;
@@ -431,7 +430,7 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
                 DescItemFiscal = i.DESC_ITEM_FISCAL,
                 Gtin = i.GTIN,
                 QtdeItemContra = qtdeContra,
-                ValorItemOriginal = i.VALOR_ITEM_ORIGINAL
+                ValorItemOriginal = i.VALOR_ITEM_ORIGINAL / i.QTDE_ITEM
             }).First();
         }
 

@@ -153,7 +153,7 @@ namespace Beltaro.Adm.NF.BV.Repository
                     IdOrigemMercadoria = i.ID_ORIGEM_MERCADORIA ?? 0,
                     IdUnidadeMedida = i.ID_UNIDADE_MEDIDA ?? 0,
                     QtdeItem = i.QTDE_ITEM,
-                    ValorItemOriginal = i.VALOR_ITEM_ORIGINAL,
+                    ValorItemOriginal = i.VALOR_ITEM_ORIGINAL / i.QTDE_ITEM,
                     QtdeDevolvida = relacoes.Where(r => r.ID_NOTA_FISCAL_ITEM_ENTRADA_RELACIONADA == i.ID_NOTA_FISCAL_ITEM_ENTRADA && r.ID_NOTA_FISCAL_ITEM_SAIDA != null)
                         .Select(r => (decimal?)r.QTDE_ITEM_RELACIONADA).Sum() ?? 0
                 }).ToList();
