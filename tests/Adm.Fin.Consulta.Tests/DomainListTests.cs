@@ -11,28 +11,17 @@ namespace Adm.Fin.Consulta.Tests
     public class DomainListTests
     {
         [Test]
-        public void GetDomainsInfoListsTheInvoiceRelationAndMessageTypes()
+        public void GetDomainsInfoListsTheInvoiceRelationAndMessageTypesAndTheMaritalStatuses()
         {
-            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLoja/GetDomainsInfo?domainNames=LX_TIPO_NF_RELACAO,LX_TIPO_MENSAGEM", "ana", "pw1"))
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLoja/GetDomainsInfo?domainNames=LX_TIPO_NF_RELACAO,LX_TIPO_MENSAGEM,LX_ESTADO_CIVIL", "ana", "pw1"))
             {
                 var text = response.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, text);
                 var lines = JArray.Parse(text).Select(l => (string)l).ToArray();
 
                 Assert.That(lines, Has.Member("LX_TIPO_NF_RELACAO#20#Devolução").And.Member("LX_TIPO_MENSAGEM#2#Resgate"));
-            }
-        }
-
-        [Test]
-        public void GetDomainsInfoListsTheMaritalStatuses()
-        {
-            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLoja/GetDomainsInfo?domainNames=LX_ESTADO_CIVIL", "ana", "pw1"))
-            {
-                var text = response.Content.ReadAsStringAsync().Result;
-                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, text);
-
                 Assert.AreEqual(new[] { "LX_ESTADO_CIVIL#1#Solteiro", "LX_ESTADO_CIVIL#2#Casado", "LX_ESTADO_CIVIL#3#Separado", "LX_ESTADO_CIVIL#4#Divorciado", "LX_ESTADO_CIVIL#5#Viuvo" },
-                    JArray.Parse(text).Select(l => (string)l).ToArray());
+                    lines.Where(l => l.StartsWith("LX_ESTADO_CIVIL#")).ToArray());
             }
         }
     }

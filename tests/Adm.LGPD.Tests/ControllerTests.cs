@@ -93,6 +93,37 @@ namespace Adm.LGPD.Tests
         }
 
         [Test]
+        public void GestaoLGPDFindsAWholesaleOnlyCustomerByItsDocument()
+        {
+            using (var db = new BeltaroOperacional(Program.Headers()))
+            {
+                var pfj = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "AT1", RAZAO_SOCIAL_NOME_COMPLETO = "Atacado Sul Ltda", CNPJ_CPF = "11222333000144", EMAIL = "sul@atacado.com" });
+                db.SaveChanges();
+                db.TBC_CLIENTE_ATACADO.Add(new TBC_CLIENTE_ATACADO { ID_BELTARO = 1, ID_CLIENTE_ATACADO = pfj.ID_PFJ, DT_VENCTO_SENHA_WEB = DateTime.Today });
+                db.SaveChanges();
+            }
+
+            var row = Ok(HttpMethod.Get, "BeltaroAdmLgpdGestaoLGPD/PesquisarCadastro?tipoCampo=1&valor=11.222.333/0001-44")["Cadastro"];
+
+            Assert.AreEqual(new[] { "Atacado Sul Ltda", "Cliente Atacado" }, new[] { (string)row["Nome"], (string)row["Cadastros"] }, row.ToString());
+        }
+
+        [Test]
+        public void GestaoSolicitacoesListsTheActivePurposesOfTheCallersTenant()
+        {
+            using (var db = new BeltaroLGPD())
+            {
+                foreach (var (tenant, codigo, inativo) in new[] { (1, "ATV1", false), (1, "INA1", true), (2, "ATV2", false) })
+                    db.LPD_FINALIDADE.Add(new LPD_FINALIDADE { ID_BELTARO = tenant, CODIGO = codigo, DESCRICAO = codigo, INATIVO = inativo, DATA_ATUALIZACAO = DateTime.Now, LX_SISTEMA_ORIGEM = Sistema.UX });
+                db.SaveChanges();
+            }
+
+            var codes = Ok(HttpMethod.Get, "BeltaroAdmLgpdGestaoSolicitacoes/ConsultarFinalidadeCadastrada").Select(r => (string)r["CODIGO"]).ToArray();
+
+            Assert.That(codes, Has.Member("ATV1").And.No.Member("INA1").And.No.Member("ATV2"));
+        }
+
+        [Test]
         public void GestaoSolicitacoesUpdatesTheTenantsClientIdAndRefusesAnUnknownTenant()
         {
             var (status, _) = Send(HttpMethod.Put, "BeltaroAdmLgpdGestaoSolicitacoes/AtualizarTenant?tenantId=" + tenant + "&clientId=novo");

@@ -24,6 +24,12 @@ namespace Operacional.Compra.Tests
         }
 
         [Test]
+        public void GetDomainValuesServesAListThatTheModuleTakesFromTheModel()
+        {
+            Assert.AreEqual("Exclusão", (string)Get("BeltaroOperacionalCompraSugestaoCompra/GetDomainValues?domainName=LX_TIPO_OCORRENCIA").Single()["3"]);
+        }
+
+        [Test]
         public void AlteracaoStatusPedidoItemListsTheOrderLinesWithOrderSkuAndStatus()
         {
             var row = Line("BeltaroOperacionalCompraAlteracaoStatusPedidoItem/GetGalralioPedidoItem", Item);

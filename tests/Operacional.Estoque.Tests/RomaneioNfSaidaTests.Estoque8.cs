@@ -10,7 +10,7 @@ namespace Operacional.Estoque.Tests
 {
     /// <summary>
     /// The outgoing invoice slip screen (RomaneioNfSaida): its controller reads the program's pending slip (3) by its
-    /// number with its branch and invoice data, and saves a new slip of the branch, which its saving rule numbers from the document type's counter; its feed lists the slip's items.
+    /// number with its branch and invoice data, and saves a new slip of the branch, which its saving rule numbers from the document type's counter; its feed lists the slip's items with their unit price.
     /// </summary>
     [TestFixture]
     public class RomaneioNfSaidaTests
@@ -66,6 +66,7 @@ namespace Operacional.Estoque.Tests
                 slip = db.STK_ROMANEIO.Single(r => r.NUMERO_ROMANEIO == 3).ID_STK_ROMANEIO;
             var items = new BeltaroOperacionalEstoqueRomaneioNfSaidaFeedController().GetStkRomaneio__StkRomaneioItem(slip, "StkRomaneioItemList").ToList();
             Assert.AreEqual(new[] { 4m, 5m, 50m }, items.Select(i => i.QtdeRomaneioItem).OrderBy(q => q).ToArray());
+            Assert.AreEqual(19m, items.Single(i => i.QtdeRomaneioItem == 5).PrecoUnitario, "(100 - 10 + 5) / 5: value less surcharge plus discount, per unit");
         }
 
         [Test]

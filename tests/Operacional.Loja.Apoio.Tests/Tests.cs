@@ -128,6 +128,13 @@ namespace Operacional.Loja.Apoio.Tests
         }
 
         [Test]
+        public void AgrupamentoLojaServesTheGroupingTypesThatTheModuleTakesFromTheModel()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaApoioAgrupamentoLoja/GetDomainValues?domainName=LX_LOJA_TIPO_AGRUPAMENTO", "ana", "pw1"))
+                Assert.AreEqual("Agrupamento Comercial", (string)JObject.Parse(response.Content.ReadAsStringAsync().Result)["2"]);
+        }
+
+        [Test]
         public void AgrupamentoLojaRefusesAGroupingWithoutDescriptionAndSavesNothing()
         {
             var agrupamento = new BV.AgrupamentoLoja.LjvLojaAgrupamento { LxLojaTipoAgrupamento = 1 };

@@ -78,12 +78,13 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
 
             //Testa Cliente Varejo
 
-            cLiente = bm.Database.SqlQuery<PesquisaCadastro>($"SELECT TOP 1 Nome = NOME_CLIENTE, "
+            var varejo = bm.Database.SqlQuery<PesquisaCadastro>($"SELECT TOP 1 Nome = NOME_CLIENTE, "
                                                              + $"Cpf = CNPJ_CPF, "
                                                              + $"Email = ENDERECO_ELETRONICO FROM LX_CRM.CRM_PFJ WHERE CNPJ_CPF = '{valor}'")
                                                             .FirstOrDefault();
-            if (cLiente != null)
+            if (varejo != null)
                 cadatros.Add("Cliente Varejo");
+            cLiente = varejo ?? cLiente;
 
             var tests = new List<Func<string, bool>>()
             {

@@ -269,9 +269,7 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
         public IHttpActionResult ConsultarFinalidadeCadastrada()
         {
             var anonimizarClient = new Beltaro.LGPD.BM.Rules.Finalidade();
-            anonimizarClient.ConsultarFinalidadeCadastrada();
-
-            return Ok();
+            return Ok(anonimizarClient.ConsultarFinalidadeCadastrada());
         }
 
         [Route("IncluirFinalidadeConsentimento")]

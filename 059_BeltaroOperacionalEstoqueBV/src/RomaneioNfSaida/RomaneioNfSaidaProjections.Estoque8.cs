@@ -7,8 +7,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
     /// <summary>
     /// The rows of the outgoing invoice slip screen's own views (missing from the first commit): each column read from
     /// its table through the data key its property's publication attribute names (the columns whose data key is an
-    /// expression or no column stay unset, as the screen fills them), and the slip's invoice columns that the save map
-    /// (StkRomaneio.47) writes back, whose properties name no data key.
+    /// expression or no column stay unset, as the screen fills them; the item's unit price is computed as the view's
+    /// search maps it), and the slip's invoice columns that the save map (StkRomaneio.47) writes back, whose properties
+    /// name no data key.
     /// </summary>
     internal static class RomaneioNfSaidaProjections
     {
@@ -143,6 +144,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                 LxFatorStkMovQtde = ((int?)e.LX_FATOR_STK_MOV_QTDE) ?? default(int),
                 LxFatorStkMovValor = ((int?)e.LX_FATOR_STK_MOV_VALOR) ?? default(int),
                 NomeUnidade = e.PRD_SKU_PRODUTO.PRD_ARTIGO.TBC_UNIDADE_MEDIDA.NOME_UNIDADE,
+                PrecoUnitario = (e.VALOR_ROMANEIO_ITEM - (e.VALOR_ACRESCIMO_ITEM ?? 0) + (e.VALOR_DESCONTO_ITEM ?? 0)) / (e.QTDE_ROMANEIO_ITEM == 0 ? 1 : e.QTDE_ROMANEIO_ITEM),
                 QtdeRomaneioItem = ((System.Decimal?)e.QTDE_ROMANEIO_ITEM) ?? default(System.Decimal),
                 ValorAcrescimoItem = (System.Nullable<decimal>)e.VALOR_ACRESCIMO_ITEM,
                 ValorDescontoItem = (System.Nullable<decimal>)e.VALOR_DESCONTO_ITEM,

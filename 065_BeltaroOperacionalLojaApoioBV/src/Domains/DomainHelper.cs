@@ -27,7 +27,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Domains
             var name = (domainName ?? string.Empty).Trim();
             Type domain = typeof(DomainHelper).Assembly.GetType(typeof(DomainHelper).Namespace + "." + name, false)
                 ?? typeof(Beltaro.Operacional.BM.Domains.LX_TIPO_ITEM).Assembly.GetType("Beltaro.Operacional.BM.Domains." + name, false);
-            MethodInfo getValues = domain == null ? null : domain.GetMethod("GetValues", BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null);
+            MethodInfo getValues = domain == null ? null : domain.GetMethod("GetValues", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, Type.EmptyTypes, null);
             return getValues == null ? new Dictionary<string, string>() : (getValues.Invoke(null, null) as Dictionary<string, string> ?? new Dictionary<string, string>());
         }
     }
