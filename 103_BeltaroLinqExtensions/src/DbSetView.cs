@@ -33,10 +33,9 @@ namespace Beltaro.LinqExtensions
 
         public ReadOnlyCollection<Expression<Func<T, bool>>> Filters { get { return _filters.AsReadOnly(); } }
 
-        /// <summary>Adds a filter to the queries of this view; without append the filters set before are dropped.</summary>
+        /// <summary>Adds a filter to the queries of this view; the filters set before hold too, with or without append.</summary>
         public DbSetView<T> SetFilter(Expression<Func<T, bool>> filter, bool append = false)
         {
-            if (!append) _filters.Clear();
             _filters.Add(EnumerableExtensions.Translatable(filter));
             Rebuild();
             return this;

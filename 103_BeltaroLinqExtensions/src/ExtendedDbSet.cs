@@ -51,10 +51,9 @@ namespace Beltaro.LinqExtensions
         /// <summary>The filters every query of this set applies, in the order they were set.</summary>
         public ReadOnlyCollection<Expression<Func<T, bool>>> Filters { get { return _filters.AsReadOnly(); } }
 
-        /// <summary>Adds a filter to the queries of this set; without append the filters set before are dropped.</summary>
+        /// <summary>Adds a filter to the queries of this set; the filters set before hold too, with or without append.</summary>
         public ExtendedDbSet<T> SetFilter(Expression<Func<T, bool>> filter, bool append = false)
         {
-            if (!append) _filters.Clear();
             _filters.Add(EnumerableExtensions.Translatable(filter));
             Rebuild();
             return this;

@@ -29,6 +29,17 @@ namespace Operacional.PedidoLoja.Tests
             Assert.AreEqual(300m, (decimal)pedido["ValorOriginalTotal"]);
         }
 
+        /// <summary>The store orders feed lists the caller's tenant's orders of its group and, when it has any, of its branches.</summary>
+        [TestCase("ana", "pw1", new[] { "P100", "P200", "P300", "P610", "P620" })]
+        [TestCase("bia", "pw3", new[] { "P610", "P620" })]
+        [TestCase("caio", "pw4", new[] { "P640" })]
+        public void ConsultaPedidoCompraFeedListsTheOrdersOfTheCallersTenantGroupAndBranches(string user, string password, string[] numeros)
+        {
+            var rows = (JArray)JObject.Parse(Send(HttpMethod.Get, "BeltaroOperacionalPedidoLojaConsultaPedidoCompraOData/LjvPedido", HttpStatusCode.OK, user, password))["value"];
+
+            CollectionAssert.AreEquivalent(numeros, rows.Where(r => (string)r["CodLoja"] == "L1").Select(r => (string)r["NumeroPedido"]));
+        }
+
         [Test]
         public void PedidoListsOnlyTheCallersShowroomingOrdersNotYetSentToTheOms()
         {

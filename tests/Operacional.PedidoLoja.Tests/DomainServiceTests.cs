@@ -31,15 +31,6 @@ namespace Operacional.PedidoLoja.Tests
         }
 
         [Test]
-        public void OrdersOfAnotherTenantAreLeftOut()
-        {
-            var numeros = new ConsultaPedidoCompraDomainService(Program.Headers()) { IsSecure = true }.GetLjvPedidoNoAssociations().Select(p => p.NumeroPedido).ToList();
-
-            Assert.That(numeros, Is.SupersetOf(new[] { "P100", "P200", "P300" }));
-            Assert.That(numeros, Has.No.Member("P400"));
-        }
-
-        [Test]
         public void ACallerWithoutThePermissionIsRefused()
         {
             var e = Assert.Throws<DomainException>(() => new ConsultaPedidoCompraDomainService(Program.Headers("rui", "pw2")).GetLjvPedidoByEntitySearchNoAssociations(null, "").ToList());

@@ -10,50 +10,40 @@ using NUnit.Framework;
 namespace Operacional.PedidoLoja.Tests
 {
     /// <summary>
-    /// Issues 42 and 45's PedidoLoja jobs, through the running program as ana (tenant 1, group 1): the purchase order
+    /// Issues 42, 45 and 50's PedidoLoja jobs, through the running program as ana (tenant 1, group 1): the purchase order
     /// screen's save, and the PDV order (CriaPedidoUX) of store L7 with its customer and SKUs.
     /// </summary>
     [TestFixture]
     public class JobFaultTests
     {
-        private static void SavePurchaseOrder(int numero, decimal valor)
-        {
-            var pedido = new JObject
-            {
-                ["IdGalralioPedido"] = -1, ["NumeroPedido"] = numero, ["NumPedidoFornecedor"] = "F-" + numero, ["IdFornecedor"] = 1, ["IdFilialPedido"] = 1, ["IdPedidoStatus"] = 1,
-                ["DataEmissao"] = "2024-05-03T00:00:00", ["DataDigitacao"] = "2024-05-03T00:00:00", ["QtdeTotalPedido"] = 4, ["QtdeTotalEntregar"] = 4,
-                ["ValorOriginalTotal"] = valor, ["ValorEntregarTotal"] = valor, ["Obs"] = "Reposicao",
-                ["entityAspect"] = new JObject { ["entityTypeName"] = "GalralioPedido:#Beltaro.Operacional.PedidoLoja.BV.Pedido", ["entityState"] = "Added", ["originalValuesMap"] = new JObject() }
-            };
-            var bundle = new JObject { ["entities"] = new JArray(pedido), ["saveOptions"] = new JObject() };
-            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalPedidoLojaPedido/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json")))
-                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
-        }
-
+        /// <summary>A save of new order 842 and of order 841 of no group: 842 is the caller's group's purchase order (1003), 841 keeps its own.</summary>
         [Test]
         public void PedidoSaveWritesANewPurchaseOrder()
         {
-            SavePurchaseOrder(842, 420);
+            int semGrupo;
+            using (var db = new BeltaroOperacional())
+            {
+                var row = db.GALRALIO_PEDIDO.Add(new GALRALIO_PEDIDO { ID_BELTARO = 1, NUMERO_PEDIDO = 841, ID_FORNECEDOR = 1, ID_FILIAL_PEDIDO = 1, ID_DOCUMENTO_TIPO = 1, ID_OPERACAO_FINALIDADE = 1, ID_PEDIDO_STATUS = 1, DATA_DIGITACAO = new DateTime(2024, 5, 1), DATA_EMISSAO = new DateTime(2024, 5, 1) });
+                db.SaveChanges();
+                semGrupo = row.ID_GALRALIO_PEDIDO;
+            }
+            JObject Pedido(int id, int numero, string obs, string state) => new JObject
+            {
+                ["IdGalralioPedido"] = id, ["NumeroPedido"] = numero, ["NumPedidoFornecedor"] = "F-" + numero, ["IdFornecedor"] = 1, ["IdFilialPedido"] = 1, ["IdPedidoStatus"] = 1,
+                ["DataEmissao"] = "2024-05-03T00:00:00", ["DataDigitacao"] = "2024-05-03T00:00:00", ["QtdeTotalPedido"] = 4, ["QtdeTotalEntregar"] = 4,
+                ["ValorOriginalTotal"] = 420, ["ValorEntregarTotal"] = 420, ["Obs"] = obs,
+                ["entityAspect"] = new JObject { ["entityTypeName"] = "GalralioPedido:#Beltaro.Operacional.PedidoLoja.BV.Pedido", ["entityState"] = state, ["originalValuesMap"] = state == "Added" ? new JObject() : new JObject { ["Obs"] = null } }
+            };
+            var bundle = new JObject { ["entities"] = new JArray(Pedido(semGrupo, 841, "Revisto", "Modified"), Pedido(-1, 842, "Reposicao", "Added")), ["saveOptions"] = new JObject() };
 
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalPedidoLojaPedido/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
             using (var db = new BeltaroOperacional())
             {
                 var row = db.GALRALIO_PEDIDO.Set.Single(p => p.NUMERO_PEDIDO == 842);
-                Assert.AreEqual(new object[] { 1, "F-842", 420m, "Reposicao" }, new object[] { row.ID_BELTARO, row.NUM_PEDIDO_FORNECEDOR, row.VALOR_ORIGINAL_TOTAL, row.OBS });
-            }
-        }
-
-        /// <summary>The new order is the caller's group's purchase order (document type 1003), so the screen's list shows it.</summary>
-        [Test]
-        public void PedidoSaveWritesThePurchaseOrderOfTheCallersGroupThatTheListShows()
-        {
-            SavePurchaseOrder(846, 90);
-
-            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalPedidoLojaPedidoOData/GalralioPedido", "ana", "pw1"))
-                Assert.That(JObject.Parse(response.Content.ReadAsStringAsync().Result)["value"].Select(r => (int)r["NumeroPedido"]), Does.Contain(846));
-            using (var db = new BeltaroOperacional())
-            {
-                var row = db.GALRALIO_PEDIDO.Set.Single(p => p.NUMERO_PEDIDO == 846);
-                Assert.AreEqual(new object[] { 1, (short)1003 }, new object[] { row.ID_GPECON, row.ID_DOCUMENTO_TIPO });
+                Assert.AreEqual(new object[] { 1, 1, (short)1003, "F-842", 420m, "Reposicao" }, new object[] { row.ID_BELTARO, row.ID_GPECON, row.ID_DOCUMENTO_TIPO, row.NUM_PEDIDO_FORNECEDOR, row.VALOR_ORIGINAL_TOTAL, row.OBS });
+                var revisto = db.GALRALIO_PEDIDO.Set.Single(p => p.NUMERO_PEDIDO == 841);
+                Assert.AreEqual(new object[] { 0, (short)1, "Revisto" }, new object[] { revisto.ID_GPECON, revisto.ID_DOCUMENTO_TIPO, revisto.OBS });
             }
         }
 

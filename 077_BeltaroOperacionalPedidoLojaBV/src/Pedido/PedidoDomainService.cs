@@ -527,10 +527,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Pedido
                     throw new DomainException(resultAuthorization.ErrorMessage);
                 IsSecure = true;
             }
+            var rastreados = DbContext.GALRALIO_PEDIDO.Local.ToList();
             entity.ApplyChanges(DbContext, null, ChangeOperation.Insert, null);
-            // The caller's group's purchase order ("Pedido de Compra", 1003) of the purchase operation the settings name, as
-            // the Compra module's order screen and batch import write it.
-            foreach (var pedido in DbContext.GALRALIO_PEDIDO.Local.Where(p => p.ID_GPECON == 0))
+            // The order this insert adds is the caller's group's purchase order ("Pedido de Compra", 1003) of the purchase
+            // operation the settings name, as the Compra module's order screen and batch import write it.
+            foreach (var pedido in DbContext.GALRALIO_PEDIDO.Local.Except(rastreados))
             {
                 pedido.ID_GPECON = CurrentIdGpEcon();
                 pedido.ID_DOCUMENTO_TIPO = 1003;

@@ -201,16 +201,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Rules.Models
         [JsonProperty("itemType")] public string ItemType { get; set; }
         [JsonProperty("shippingPrice")] public decimal ShippingPrice { get; set; }
         /// <summary>The line's totals, from its unit price, unit discount and quantity.</summary>
-        [JsonProperty("totals")] public BeltaroUxItemTotals Totals { get { return new BeltaroUxItemTotals { Price = Price, TotalDiscount = Discount, PriceDiscounted = Price - Discount, TotalAmount = (Price - Discount) * Quantity }; } }
-    }
-
-    /// <summary>An item's totals: unit price, unit discount, discounted unit price and the line's net amount.</summary>
-    public class BeltaroUxItemTotals
-    {
-        [JsonProperty("price")] public decimal Price { get; set; }
-        [JsonProperty("totalDiscount")] public decimal TotalDiscount { get; set; }
-        [JsonProperty("priceDiscounted")] public decimal PriceDiscounted { get; set; }
-        [JsonProperty("totalAmount")] public decimal TotalAmount { get; set; }
+        [JsonProperty("totals")] public BeltaroUxTotals Totals { get { return new BeltaroUxTotals { Price = Price, TotalDiscount = Discount, PriceDiscounted = Price - Discount, TotalAmount = (Price - Discount) * Quantity }; } }
     }
 
     public class BeltaroUxTotals
@@ -218,6 +209,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Rules.Models
         [JsonProperty("totalAmount")] public decimal TotalAmount { get; set; }
         [JsonProperty("price")] public decimal Price { get; set; }
         [JsonProperty("priceDiscounted")] public decimal PriceDiscounted { get; set; }
+        [JsonProperty("totalDiscount")] public decimal TotalDiscount { get; set; }
         [JsonProperty("shippingAmount")] public decimal ShippingAmount { get; set; }
         [JsonProperty("proportionalDiscount")] public decimal ProportionalDiscount { get; set; }
         [JsonProperty("giftPackagePrice")] public decimal GiftPackagePrice { get; set; }
@@ -267,22 +259,8 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Rules.Models
         [JsonProperty("locationId")] public string LocationId { get; set; }
         [JsonProperty("reservationId")] public string ReservationId { get; set; }
         [JsonProperty("statusHistory")] public BeltaroUxStatusHistory[] StatusHistory { get; set; }
-        /// <summary>The fulfilment's exceptions (items canceled, with the reason); a new order has none.</summary>
-        [JsonProperty("exceptions")] public BeltaroUxException[] Exceptions { get; set; } = new BeltaroUxException[0];
-    }
-
-    public class BeltaroUxException
-    {
-        [JsonProperty("id")] public string Id { get; set; }
-        [JsonProperty("type")] public string Type { get; set; }
-        [JsonProperty("items")] public Dictionary<string, BeltaroUxExceptionItem> Items { get; set; }
-    }
-
-    public class BeltaroUxExceptionItem
-    {
-        [JsonProperty("sku")] public string Sku { get; set; }
-        [JsonProperty("quantity")] public int Quantity { get; set; }
-        [JsonProperty("reason")] public string Reason { get; set; }
+        /// <summary>The fulfilment's exceptions (items canceled); a new order has none.</summary>
+        [JsonProperty("exceptions")] public object[] Exceptions { get; set; } = new object[0];
     }
 
     public class BeltaroUxShipment
