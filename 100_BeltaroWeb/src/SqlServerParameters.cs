@@ -8,11 +8,14 @@
 // a row class that such a query lacks at its default.
 // SQL Server lets connections to one database opened one after another inside a TransactionScope share its transaction;
 // SQLite's second connection would wait for the first one's lock: a connection opened inside a scope runs on the scope's
-// connection to its database, which the first one opens (enlisted in the scope) and the scope's end closes.
+// connection to its database, which the first one opens (enlisted in the scope, at the scope's level mapped to SQLite's
+// two: ReadUncommitted and ReadCommitted begin deferred, RepeatableRead, Serializable and Snapshot immediate) and the
+// scope's end closes.
 // SQL Server lets a second connection of a request write other rows of a database while the first one holds a transaction
 // on it; SQLite's would wait for the first one's lock: a transaction begun outside a scope while the thread holds one on
 // the same database on another connection runs on that connection, as a savepoint of the open transaction (its commit
-// and rollback are its own; what it wrote is kept when the open transaction commits).
+// and rollback are its own; what it wrote is kept when the open transaction commits). The thread holds a transaction
+// until it commits, rolls back or is disposed (whether or not that succeeds) or its connection closes.
 // SQL of one context names the tables of another context's database, which SQL Server reaches from one connection: a
 // connection opened outside a scope attaches the other databases of the configuration (each once, under the first of its
 // connection strings' names; a table name is looked up in its own database first). SQLite would take the write lock of
@@ -57,6 +60,7 @@ namespace Beltaro.Web
             private readonly SQLiteConnection own;
             private SQLiteConnection scoped;
             public SQLiteConnection Joined;
+            private Transaction begun;
 
             public SQLiteConnection Inner => Joined ?? scoped ?? own;
 
@@ -97,6 +101,7 @@ namespace Beltaro.Web
                                 Scoped.Remove(key);
                             connection.Dispose();
                         };
+                        connection.Flags |= SQLiteConnectionFlags.MapIsolationLevels;
                         connection.Open();
                     }
                 OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
@@ -120,6 +125,7 @@ namespace Beltaro.Web
 
             public override void Close()
             {
+                begun?.End();
                 if (scoped == null)
                 {
                     own.Close();
@@ -143,7 +149,7 @@ namespace Beltaro.Web
                 var transaction = new Transaction(this, Inner.BeginTransaction(IsolationLevel.ReadCommitted), Joined == null ? file : null);
                 if (transaction.File != null)
                     Transaction.Begun[file] = transaction;
-                return transaction;
+                return begun = transaction;
             }
             protected override DbCommand CreateDbCommand() => new Command(Inner.CreateCommand()) { Connection = this };
 
@@ -173,10 +179,10 @@ namespace Beltaro.Web
 
             protected override DbConnection DbConnection => Inner.Connection == null ? null : connection;
             public override IsolationLevel IsolationLevel => Inner.IsolationLevel;
-            public override void Commit() { Inner.Commit(); End(); }
-            public override void Rollback() { Inner.Rollback(); End(); }
+            public override void Commit() { try { Inner.Commit(); } finally { End(); } }
+            public override void Rollback() { try { Inner.Rollback(); } finally { End(); } }
 
-            private void End()
+            public void End()
             {
                 if (File != null && Begun != null && Begun.TryGetValue(File, out var open) && open == this)
                     Begun.Remove(File);
@@ -187,10 +193,7 @@ namespace Beltaro.Web
             protected override void Dispose(bool disposing)
             {
                 if (disposing)
-                {
-                    Inner.Dispose();
-                    End();
-                }
+                    try { Inner.Dispose(); } finally { End(); }
                 base.Dispose(disposing);
             }
         }

@@ -452,13 +452,8 @@ namespace Beltaro.Web
     }
 
     [SQLiteFunction(Name = "GETDATE", Arguments = 0, FuncType = FunctionType.Scalar)]
-    public class SqlServerGetDate : SQLiteFunction
-    {
-        public override object Invoke(object[] args) => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
-    }
-
     [SQLiteFunction(Name = "getlocaldate", Arguments = 0, FuncType = FunctionType.Scalar)]
-    public class SqlServerGetLocalDate : SQLiteFunction
+    public class SqlServerGetDate : SQLiteFunction
     {
         public override object Invoke(object[] args) => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff");
     }

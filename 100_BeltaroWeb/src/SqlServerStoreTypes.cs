@@ -43,7 +43,6 @@ namespace Beltaro.Web
             System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new SqlServerCasts());
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerIsNull));
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerGetDate));
-            System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(SqlServerGetLocalDate));
             SqlServerFunctions.Register();
             DbConfiguration.Loaded += (sender, e) => e.ReplaceService<DbProviderServices>((services, key) =>
                 services != null && !(services is Provider) && InvariantNames.Contains(key as string) ? Wrappers.GetOrAdd(services, s => new Provider(s)) : services);

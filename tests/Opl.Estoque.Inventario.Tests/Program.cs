@@ -12,6 +12,7 @@ namespace Opl.Estoque.Inventario.Tests
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, a deposit holding 10 units of one SKU and two inventories of it:
     /// "Inventario Geral" (one sector, one collection of 12 units, the SKU counted 12 over a balance of 10) and "Inventario Ajuste" (counted 7, balance not loaded yet).
+    /// The site's adjustment slips take operation purposes 2 (entry) and 3 (exit).
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -31,7 +32,7 @@ namespace Opl.Estoque.Inventario.Tests
         [OneTimeSetUp]
         public void Start()
         {
-            Host = SiteHost.Start(Users);
+            Host = SiteHost.Start(Users, new Dictionary<string, string> { { "Beltaro.Parameter.NF_INVENTARIO_ENTRADA_FINALIDADE_OPERACAO", "2" }, { "Beltaro.Parameter.NF_INVENTARIO_SAIDA_FINALIDADE_OPERACAO", "3" } });
             Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data"));
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "permissions.json"), Users);
             SqlServerStoreTypes.Register();

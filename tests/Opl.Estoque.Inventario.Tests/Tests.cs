@@ -103,6 +103,45 @@ namespace Opl.Estoque.Inventario.Tests
             }
         }
 
+        [Test]
+        public void GerarRomaneioNFAjusteWritesTheEntryAndExitSlipsOfTheDifferences()
+        {
+            long id;
+            int idSku2;
+            using (var db = new BeltaroOperacional())
+            {
+                var pfj = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F30", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Norte Ltda", CNPJ_CPF = "30111222000130", INDICA_FILIAL = true });
+                var sku2 = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, COD_SKU = "A1-M", DESC_SKU = "Camisa M", ID_ARTIGO = db.PRD_SKU_PRODUTO.Single(s => s.ID_SKU == Program.IdSku).ID_ARTIGO, INDICA_SKU_VENDA = true });
+                db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = 2, ID_OPERACAO = 1, ID_FINALIDADE = 1, DESC_OPERACAO_FINALIDADE = "Entrada de inventario", LX_FATOR_STK_MOV_QTDE = 1, LX_FATOR_STK_MOV_VALOR = 1, LX_TIPO_OPERACAO = 1, LX_PROPRIEDADE_STK = 1, LX_TIPO_NF_RELACAO = 1, LX_FINALIDADE_EMISSAO_NF = 1 });
+                db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = 3, ID_OPERACAO = 1, ID_FINALIDADE = 1, DESC_OPERACAO_FINALIDADE = "Saida de inventario", LX_FATOR_STK_MOV_QTDE = -1, LX_FATOR_STK_MOV_VALOR = -1, LX_TIPO_OPERACAO = 1, LX_PROPRIEDADE_STK = 1, LX_TIPO_NF_RELACAO = 1, LX_FINALIDADE_EMISSAO_NF = 1 });
+                db.SaveChanges();
+                idSku2 = sku2.ID_SKU;
+                db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F30", NOME_FILIAL = "Filial Norte" });
+                var deposito = db.STK_DEPOSITO.Add(new STK_DEPOSITO { ID_BELTARO = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, COD_DEPOSITO = "D30", DESC_DEPOSITO = "Deposito Norte", DESC_COORDENADA_A = "", DESC_COORDENADA_B = "", DESC_COORDENADA_C = "", DESC_COORDENADA_D = "" });
+                var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = 701, ID_FILIAL_PFJ = pfj.ID_PFJ, ID_LOJA = 30, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = Program.Day, DATA_STK_MOV = Program.Day, LX_STATUS_ROMANEIO = 2, LX_STATUS_DOCUMENTO = 1 });
+                db.SaveChanges();
+                id = romaneio.ID_STK_ROMANEIO;
+                db.STK_ROMANEIO_AJUSTE.Add(new STK_ROMANEIO_AJUSTE { ID_BELTARO = 1, ID_STK_ROMANEIO = id, LX_TIPO_AJUSTE = 1, DESC_INVENTARIO = "Inventario Norte", NOME_RESPONSAVEL = "Ana", NUMERO_CONTAGENS = 1, LX_METODO_RECONTAGEM = 1, LX_STATUS_INVENTARIO = 4, INDICA_AJUSTADO = true, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO });
+                foreach (var (sku, contagem, saldo, fator) in new[] { (Program.IdSku, 12m, 10m, 1), (idSku2, 3m, 10m, -1) })
+                {
+                    db.STK_ROMANEIO_AJUSTE_ITEM.Add(new STK_ROMANEIO_AJUSTE_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO_AJUSTE = id, ID_SKU = sku, QTDE_CONTAGEM = contagem, QTDE_SALDO = saldo });
+                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = id, ID_SKU = sku, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, LX_FATOR_STK_MOV_VALOR = fator, QTDE_ROMANEIO_ITEM = Math.Abs(contagem - saldo), VALOR_ROMANEIO_ITEM = 10 * Math.Abs(contagem - saldo) });
+                }
+                db.SaveChanges();
+            }
+
+            using (var response = Program.Host.Send(HttpMethod.Post, P + "DefinicaoInventario/GerarRomaneioNFAjuste?idStkRomaneio=" + id, "ana", "pw1"))
+                StringAssert.Contains("gerado com sucesso", response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new BeltaroOperacional())
+            {
+                var ajuste = db.STK_ROMANEIO_AJUSTE.Single(a => a.ID_STK_ROMANEIO == id);
+                var slips = new[] { ajuste.ID_STK_ROMANEIO_ENTRADA, ajuste.ID_STK_ROMANEIO_SAIDA }.Select(s => new { r = db.STK_ROMANEIO.Single(x => x.ID_STK_ROMANEIO == s), i = db.STK_ROMANEIO_ITEM.Single(x => x.ID_STK_ROMANEIO == s) })
+                    .Select(s => new object[] { s.r.ID_DOCUMENTO_TIPO, s.r.ID_OPERACAO_FINALIDADE, s.i.ID_SKU, s.i.QTDE_ROMANEIO_ITEM, s.i.LX_FATOR_STK_MOV_QTDE });
+                Assert.AreEqual(new[] { new object[] { (short)1006, 2, Program.IdSku, 2m, 1 }, new object[] { (short)2004, 3, idSku2, 7m, -1 } }, slips.ToArray(), "the entry slip of the SKU counted 12 of 10, the exit slip of the one counted 3 of 10");
+            }
+        }
+
         [TestCase("DefinicaoInventario/GetStkRomaneioAjusteNoAssociations", "rui", "pw2")]
         [TestCase("DefinicaoInventarioOData/StkRomaneioAjuste", "ana", "wrong")]
         public void ARequestWithoutTheModulesPermissionIsRefused(string path, string user, string password)

@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Text;
+using System.Xml.Linq;
 using NUnit.Framework;
 
 namespace Beltaro.Tests
@@ -38,11 +41,18 @@ namespace Beltaro.Tests
 
         public static string SourceSite => Path.GetFullPath(Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "..", "..", "100_BeltaroWeb"));
 
-        /// <summary>Starts the site with the given users-and-permissions file and waits until the application has started.</summary>
-        public static SiteHost Start(string permissionsJson = "{\"users\":[]}")
+        /// <summary>Starts the site with the given users-and-permissions file (and values of its Web.config's appSettings) and waits until the application has started.</summary>
+        public static SiteHost Start(string permissionsJson = "{\"users\":[]}", IDictionary<string, string> settings = null)
         {
             var root = Path.Combine(Path.GetTempPath(), "beltaro-site-" + Guid.NewGuid().ToString("N"));
             Copy(SourceSite, root);
+            if (settings != null)
+            {
+                var config = XDocument.Load(Path.Combine(root, "Web.config"));
+                foreach (var setting in settings)
+                    config.Root.Element("appSettings").Elements("add").Single(a => (string)a.Attribute("key") == setting.Key).SetAttributeValue("value", setting.Value);
+                config.Save(Path.Combine(root, "Web.config"));
+            }
             Directory.CreateDirectory(Path.Combine(root, "App_Data"));
             File.WriteAllText(Path.Combine(root, "App_Data", "permissions.json"), permissionsJson);
             AppDomain.CurrentDomain.SetData("DataDirectory", Path.Combine(root, "App_Data"));
