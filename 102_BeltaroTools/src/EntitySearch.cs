@@ -312,6 +312,7 @@ namespace Beltaro.Tools
             else if (type == typeof(DateTime) && _value is string) _value = DateTime.Parse((string)_value, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
             else if (type == typeof(DateTimeOffset)) _value = DateTimeOffset.Parse(_value.ToString(), CultureInfo.InvariantCulture);
             else if (_value is IConvertible && typeof(IConvertible).IsAssignableFrom(type)) _value = System.Convert.ChangeType(_value, type, CultureInfo.InvariantCulture);
+            else if (_value is JArray) _value = ((JArray)_value).ToObject(type);
             ValueType = keep;
         }
 
@@ -551,9 +552,10 @@ namespace Beltaro.Tools
         /// <summary>
         /// Reads a client search for bvType. With mapToDataKeys the fields are replaced by their filter data keys
         /// (removeUnmapped drops fields without one); ignoreEmptyValues drops conditions whose value is null or "".
-        /// A model path of another table than bvType's EdmEntityName that is none of its data keys ("LJV_LOJA.ID_LOJA" for a
-        /// view of V_RESUMO_VENDAS) is no field of the view and is left out: the services write it from the client's search as
-        /// it stands (EntityFilterHelper.JExpressionToEntitySql). An empty input gives an empty text.
+        /// A model path of another table than bvType's EdmEntityName ("V_RESUMO_VENDAS.ID_LOJA", "LJV_CAIXA_CTRL.ID_CAIXA_CTRL")
+        /// takes the data key of bvType's property named after its column (IdLoja, IdCaixaCtrl), which reaches that column from
+        /// the view's table, else names the same path on the view's table ("LJV_LOJA.ID_LOJA": "V_RESUMO_VENDAS.ID_LOJA").
+        /// An empty input gives an empty text.
         /// </summary>
         public static string ParseFromJEntitySearch(Type bvType, string jEntitySearch, bool mapToDataKeys, bool removeUnmapped = false, bool ignoreEmptyValues = false)
         {
@@ -561,8 +563,11 @@ namespace Beltaro.Tools
             var conditions = ParseConditions(jEntitySearch).Where(c => !ignoreEmptyValues || !(c.Value == null || (c.Value is string && ((string)c.Value).Length == 0))).ToList();
             var dataKeys = bvType == null ? null : bvType.GetFunctionalPoints(false, true).Where(p => !string.IsNullOrEmpty(p.FilterDataKey)).ToList();
             var edmEntityName = bvType.GetFunctionalPointOfType("EdmEntityName");
-            if (!string.IsNullOrEmpty(edmEntityName))
-                conditions.RemoveAll(c => (c.Field ?? "").Contains(".") && !c.Field.StartsWith(edmEntityName + ".", StringComparison.Ordinal) && !dataKeys.Any(p => p.FilterDataKey == c.Field));
+            foreach (var c in conditions.Where(c => !string.IsNullOrEmpty(edmEntityName) && (c.Field ?? "").Contains(".") && !c.Field.StartsWith(edmEntityName + ".", StringComparison.Ordinal) && !dataKeys.Any(p => p.FilterDataKey == c.Field)))
+            {
+                var column = c.Field.Substring(c.Field.LastIndexOf('.') + 1).Replace("_", "");
+                c.Field = dataKeys.Where(p => string.Equals(p.Name, column, StringComparison.OrdinalIgnoreCase)).Select(p => p.FilterDataKey).FirstOrDefault() ?? edmEntityName + c.Field.Substring(c.Field.IndexOf('.'));
+            }
             if (conditions.Count == 0) return "";
             conditions[0].Connector = null;
             foreach (var c in conditions.Where(c => bvType != null && c.Value is IConvertible))

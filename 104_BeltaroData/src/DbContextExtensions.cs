@@ -71,9 +71,14 @@ namespace Beltaro.Data
             return field;
         }
 
-        /// <summary>One condition as text ("it.A = @p0", "&lt;&gt;" for not equal); the value becomes a new named parameter.</summary>
+        /// <summary>
+        /// One condition as text ("it.A = @p0", "&lt;&gt;" for not equal); the value becomes a new named parameter. A path through a
+        /// list of the model ("it.LJV_ATENDIMENTO.LJV_ATENDIMENTO_VENDEDOR_LISTA.ID_VENDEDOR") holds when one of its rows does.
+        /// </summary>
         internal static string BuildCondition(string typePath, string path, string op, object value, System.Type root, List<ObjectParameter> parameters, int startIndex)
         {
+            var step = path.IndexOf("_LISTA.", StringComparison.Ordinal);
+            if (step > 0) return path.Substring(0, step + 6) + ".Any(" + BuildCondition(typePath, path.Substring(step + 7), op, value, null, parameters, startIndex) + ")";
             var fieldType = root == null ? null : PathType(root, typePath);
             var o = (op ?? "==").Trim().ToLowerInvariant();
             if (value == null || o == "isnull" || o == "isnotnull")
@@ -182,10 +187,11 @@ namespace Beltaro.Data
     public static partial class EntityFilterHelper
     {
         /// <summary>
-        /// The predicate of a client search (see global::Beltaro.Tools.EntitySearch.ParseConditions) over model paths, with its values
-        /// added to parameters; empty when the search has no condition. A name that no entity of the model holds is a field
-        /// of the view ("IdLoja", the sales summary's "IndicaParametroUpsellAtivo") and is left out: the service's search of
-        /// the view, read from the same client search, applies it through the view's data keys.
+        /// The predicate of a client search (see global::Beltaro.Tools.EntitySearch.ParseConditions) over model columns, with its
+        /// values added to parameters; empty when the search has no condition. A path of a model table ("V_RESUMO_VENDAS.ID_LOJA")
+        /// and a name that no entity of the model holds (a field of the view: "IdLoja", the sales summary's
+        /// "IndicaParametroUpsellAtivo") are left out: the service's search of the view, read from the same client search,
+        /// applies them through the view's data keys, which reach them from the table the service queries.
         /// </summary>
         public static string JExpressionToEntitySql(this DbContext db, string jEntityFilterExpression, List<ObjectParameter> parameters)
         {
@@ -200,7 +206,7 @@ namespace Beltaro.Data
                 if (dot > 0)
                 {
                     root = DbContextExtensions.FindEntityType(db, path.Substring(0, dot));
-                    if (root != null) path = path.Substring(dot + 1);
+                    if (root != null) continue;
                 }
                 else if (!DbContextExtensions.IsModelProperty(db, path)) continue;
                 if (sb.Length > 0) sb.Append(DbContextExtensions.IsOr(c.Connector) ? " Or " : " And ");

@@ -12,12 +12,14 @@ namespace Operacional.Loja.Cons01.Tests
     /// <summary>
     /// The sales summary searched by store as the issue does (LJV_LOJA.ID_LOJA), with the upsell switch off and on, served by
     /// the running program to ivo (tenant 2, with a user id, which the query reads), over two completed sales of tenant 2
-    /// that it inserts: 30 in store L101 and 70 in store L200.
+    /// that it inserts: 30 in store L101 (seller 71, paid in cash) and 70 in store L200 (seller 72). Beside them, in tenant 2:
+    /// a sale (paid in cash), a return and a cancelled sale of seller 71 in store L101 on day 1 (30, 8 and 9; the sale is the
+    /// one above) and one of each that another store (L100), day or seller takes out.
     /// </summary>
     [TestFixture]
     public class SalesSummarySearchTests
     {
-        private int l200;
+        private int l200, l101;
 
         [OneTimeSetUp]
         public void InsertSales()
@@ -27,16 +29,34 @@ namespace Operacional.Loja.Cons01.Tests
             using (var db = new BeltaroOperacional())
             {
                 l200 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L200").ID_LOJA;
-                Sale(db, 400, db.LJV_LOJA.Single(l => l.COD_LOJA == "L101").ID_LOJA, 30);
-                Sale(db, 401, l200, 70);
+                l101 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L101").ID_LOJA;
+                var l100 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L100").ID_LOJA;
+                DateTime day1 = Program.Day1, day2 = Program.Day1.AddDays(1);
+                Sale(db, 400, l101, 30, day1, 71);
+                Sale(db, 401, l200, 70, day1, 72);
+                Sale(db, 402, l100, 5, day1, 71);
+                Sale(db, 403, l101, 6, day2, 71);
+                Sale(db, 404, l101, 7, day1, 72);
+                Sale(db, 405, l101, 8, day1, 71, 2);
+                Sale(db, 406, l100, 1, day1, 71, 2);
+                Sale(db, 407, l101, 2, day2, 71, 2);
+                Sale(db, 408, l101, 3, day1, 72, 2);
+                Sale(db, 409, l101, 9, day1, 71, 1, true);
+                Sale(db, 410, l100, 1, day1, 71, 1, true);
+                Sale(db, 411, l101, 2, day2, 71, 1, true);
+                Sale(db, 412, l101, 3, day1, 72, 1, true);
                 db.SaveChanges();
             }
         }
 
-        private static void Sale(BeltaroOperacional db, long id, int idLoja, decimal valor)
+        /// <summary>An attendance of tenant 2 (type 1 sale, paid in cash, or 2 return) with one item, of one seller.</summary>
+        private static void Sale(BeltaroOperacional db, long id, int idLoja, decimal valor, DateTime day, int vendedor, byte tipo = 1, bool cancelado = false)
         {
-            db.LJV_ATENDIMENTO.Add(new LJV_ATENDIMENTO { ID_BELTARO = 2, ID_GPECON = 2, ID_ATENDIMENTO = id, ID_LOJA = idLoja, ID_CAIXA_CTRL = 10, LX_TIPO_ATENDIMENTO = 1, LX_STATUS_ATENDIMENTO = 3, NUMERO_ATENDIMENTO = id.ToString(), DATA_ATENDIMENTO = Program.Day1, DATA_HORA_INTEGRACAO = Program.Day1, QTDE_MERCADORIA_SERVICO = 1, VALOR_MERCADORIA_SERVICO = valor, VALOR_TOTAL = valor });
+            db.LJV_ATENDIMENTO.Add(new LJV_ATENDIMENTO { ID_BELTARO = 2, ID_GPECON = 2, ID_ATENDIMENTO = id, ID_LOJA = idLoja, ID_CAIXA_CTRL = 10, LX_TIPO_ATENDIMENTO = tipo, ATENDIMENTO_CANCELADO = cancelado, LX_STATUS_ATENDIMENTO = 3, NUMERO_ATENDIMENTO = id.ToString(), DATA_ATENDIMENTO = day, DATA_HORA_INTEGRACAO = day, QTDE_MERCADORIA_SERVICO = 1, VALOR_MERCADORIA_SERVICO = valor, VALOR_TOTAL = valor });
             db.LJV_ATENDIMENTO_ITEM.Add(new LJV_ATENDIMENTO_ITEM { ID_BELTARO = 2, ID_ATENDIMENTO_ITEM = id * 10, ID_ATENDIMENTO = id, SEQ_ITEM = 1, LX_TIPO_ITEM = 1, QTDE_ITEM = 1, VOLUME = 1, PRECO_BRUTO_ITEM = valor, VALOR_ITEM = valor, VALOR_LIQUIDO_PAGO = valor });
+            db.LJV_ATENDIMENTO_VENDEDOR.Add(new LJV_ATENDIMENTO_VENDEDOR { ID_BELTARO = 2, ID_ATENDIMENTO_VENDEDOR = id * 10, ID_ATENDIMENTO = id, ID_VENDEDOR = vendedor });
+            if (tipo == 1)
+                db.LJV_ATENDIMENTO_PGTO.Add(new LJV_ATENDIMENTO_PGTO { ID_BELTARO = 2, ID_ATENDIMENTO_PGTO = id * 10, ID_ATENDIMENTO = id, LX_ID_TIPO_PGTO = 1, PARCELA = 1, VALOR = valor, VENCIMENTO = day, PARCELAS_CARTAO = 1 });
         }
 
         [TestCase("")]
@@ -51,6 +71,30 @@ namespace Operacional.Loja.Cons01.Tests
                 var row = JToken.Parse(body).Single();
                 Assert.AreEqual(new object[] { "L200", 70m }, new object[] { (string)row["CodLoja"], (decimal)row["ValorLiquidoVenda"] });
             }
+        }
+
+        /// <summary>
+        /// The tabs that the model's tables aggregate, of both screens, searched as the screen's filter writes its store, days and
+        /// seller, answer the sale, return or cancellation of seller 71 in store L101 on day 1 only. (The screen without upsell's
+        /// DevolucaoPorDia and DevolucaoPorTerminal are left out here: their rows are built apart.)
+        /// </summary>
+        [Test]
+        public void PaymentReturnAndCancellationTabsNarrowToTheFiltersStoreDaysAndSeller()
+        {
+            var search = Uri.EscapeDataString("[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Value\":" + l101 + "},{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\">=\",\"Value\":\"2024-03-04T00:00:00\"}," +
+                "{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\"<=\",\"Value\":\"2024-03-04T23:59:59\"},{\"Field\":\"V_RESUMO_VENDAS.ID_VENDEDOR\",\"Value\":71}]");
+            var tabs = new[] { "TipoPagamento Valor 30", "TipoPagamentoDetalhado Valor 30", "TipoPagamentoPorTerminal Valor 30", "DevolucaoPorOperador ValorLiquido 8",
+                "DevolucaoPorDia ValorLiquido 8", "DevolucaoPorTerminal ValorLiquido 8", "Devolucao ValorLiquido 8", "Cancelamento ValorLiquido 9", "OperacaoVenda ValorLiquidoVendaMenosDevolucao 22" };
+            var expected = tabs.Select(t => "ConsResumoVendasUpsell " + t).Concat(tabs.Where(t => !t.StartsWith("DevolucaoPorDia") && !t.StartsWith("DevolucaoPorTerminal")).Select(t => "ConsResumoVendas " + t)).ToArray();
+            var answered = expected.Select(e => e.Split(' ')).Select(e =>
+            {
+                using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCons01" + e[0] + "/GetVResumoVendas_" + e[1] + "ByEntitySearchNoAssociations?jEntitySearch=" + search, "ivo", "pw6"))
+                {
+                    var body = response.Content.ReadAsStringAsync().Result;
+                    return e[0] + " " + e[1] + " " + e[2] + " " + (response.StatusCode != HttpStatusCode.OK ? body : string.Join(",", JToken.Parse(body).Select(r => (decimal)r[e[2]])));
+                }
+            }).ToArray();
+            Assert.AreEqual(expected, answered);
         }
     }
 }
