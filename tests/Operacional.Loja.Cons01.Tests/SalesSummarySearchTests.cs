@@ -75,8 +75,7 @@ namespace Operacional.Loja.Cons01.Tests
 
         /// <summary>
         /// The tabs that the model's tables aggregate, of both screens, searched as the screen's filter writes its store, days and
-        /// seller, answer the sale, return or cancellation of seller 71 in store L101 on day 1 only. (The screen without upsell's
-        /// DevolucaoPorDia and DevolucaoPorTerminal are left out here: their rows are built apart.)
+        /// seller, answer the sale, return or cancellation of seller 71 in store L101 on day 1 only.
         /// </summary>
         [Test]
         public void PaymentReturnAndCancellationTabsNarrowToTheFiltersStoreDaysAndSeller()
@@ -85,7 +84,7 @@ namespace Operacional.Loja.Cons01.Tests
                 "{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\"<=\",\"Value\":\"2024-03-04T23:59:59\"},{\"Field\":\"V_RESUMO_VENDAS.ID_VENDEDOR\",\"Value\":71}]");
             var tabs = new[] { "TipoPagamento Valor 30", "TipoPagamentoDetalhado Valor 30", "TipoPagamentoPorTerminal Valor 30", "DevolucaoPorOperador ValorLiquido 8",
                 "DevolucaoPorDia ValorLiquido 8", "DevolucaoPorTerminal ValorLiquido 8", "Devolucao ValorLiquido 8", "Cancelamento ValorLiquido 9", "OperacaoVenda ValorLiquidoVendaMenosDevolucao 22" };
-            var expected = tabs.Select(t => "ConsResumoVendasUpsell " + t).Concat(tabs.Where(t => !t.StartsWith("DevolucaoPorDia") && !t.StartsWith("DevolucaoPorTerminal")).Select(t => "ConsResumoVendas " + t)).ToArray();
+            var expected = tabs.Select(t => "ConsResumoVendasUpsell " + t).Concat(tabs.Select(t => "ConsResumoVendas " + t)).ToArray();
             var answered = expected.Select(e => e.Split(' ')).Select(e =>
             {
                 using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCons01" + e[0] + "/GetVResumoVendas_" + e[1] + "ByEntitySearchNoAssociations?jEntitySearch=" + search, "ivo", "pw6"))
