@@ -42,7 +42,8 @@ namespace Adm.NF.Tests
         {
             using (var service = new NotaFiscalEntradaDomainService(Program.Headers()))
             {
-                var nota = service.GetLnfNotaFiscalEntradaByEntitySearchNoAssociations(null, Filter("LNF_NOTA_FISCAL_ENTRADA.ID_NOTA_FISCAL_ENTRADA", _nota)).Single();
+                var filter = Filter("LNF_NOTA_FISCAL_ENTRADA.ID_NOTA_FISCAL_ENTRADA", _nota); // as the screen's controller hands it on
+                var nota = service.GetLnfNotaFiscalEntradaByEntitySearchNoAssociations(Beltaro.Tools.EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalEntrada), filter, false), filter).Single();
                 nota.FillDetails(service, null, null, new[] { "LnfNotaFiscalItemEntrada" });
                 var item = nota.LnfNotaFiscalItemEntradaList.Single();
                 Assert.AreEqual(new object[] { 2020L, "20", "Caneta", 3m, 300m }, new object[] { nota.NfNumero, nota.NfSerie, item.DescItemFiscal, item.QtdeItem, item.ValorItem });
