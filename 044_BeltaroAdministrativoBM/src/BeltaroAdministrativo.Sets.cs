@@ -4,7 +4,7 @@ namespace Beltaro.Administrativo.BM
 
     /// <summary>
     /// Table sets whose backing fields BeltaroAdministrativo.cs declares and no other piece exposes; created on first
-    /// use, like the other sets.
+    /// use, like the other sets, and for tenant entities filtered by ID_BELTARO when IdBeltaro is positive.
     /// </summary>
     public partial class BeltaroAdministrativo
     {
@@ -40,85 +40,85 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<MVD_AGENDADOR_ARQ_DIGITAL> MVD_AGENDADOR_ARQ_DIGITAL
         {
-            get { if (_mVD_AGENDADOR_ARQ_DIGITAL == null) _mVD_AGENDADOR_ARQ_DIGITAL = new ExtendedDbSet<MVD_AGENDADOR_ARQ_DIGITAL>(this); return _mVD_AGENDADOR_ARQ_DIGITAL; }
+            get { if (_mVD_AGENDADOR_ARQ_DIGITAL == null) { _mVD_AGENDADOR_ARQ_DIGITAL = new ExtendedDbSet<MVD_AGENDADOR_ARQ_DIGITAL>(this); if (IdBeltaro > 0) _mVD_AGENDADOR_ARQ_DIGITAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_AGENDADOR_ARQ_DIGITAL; }
             set { if (_mVD_AGENDADOR_ARQ_DIGITAL != value) _mVD_AGENDADOR_ARQ_DIGITAL = value; }
         }
 
         public ExtendedDbSet<MVD_INFORMACAO_COMPLEMENTAR> MVD_INFORMACAO_COMPLEMENTAR
         {
-            get { if (_mVD_INFORMACAO_COMPLEMENTAR == null) _mVD_INFORMACAO_COMPLEMENTAR = new ExtendedDbSet<MVD_INFORMACAO_COMPLEMENTAR>(this); return _mVD_INFORMACAO_COMPLEMENTAR; }
+            get { if (_mVD_INFORMACAO_COMPLEMENTAR == null) { _mVD_INFORMACAO_COMPLEMENTAR = new ExtendedDbSet<MVD_INFORMACAO_COMPLEMENTAR>(this); if (IdBeltaro > 0) _mVD_INFORMACAO_COMPLEMENTAR.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_INFORMACAO_COMPLEMENTAR; }
             set { if (_mVD_INFORMACAO_COMPLEMENTAR != value) _mVD_INFORMACAO_COMPLEMENTAR = value; }
         }
 
         public ExtendedDbSet<LNF_CONTROLE_PRAZO_NFE> LNF_CONTROLE_PRAZO_NFE
         {
-            get { if (_lNF_CONTROLE_PRAZO_NFE == null) _lNF_CONTROLE_PRAZO_NFE = new ExtendedDbSet<LNF_CONTROLE_PRAZO_NFE>(this); return _lNF_CONTROLE_PRAZO_NFE; }
+            get { if (_lNF_CONTROLE_PRAZO_NFE == null) { _lNF_CONTROLE_PRAZO_NFE = new ExtendedDbSet<LNF_CONTROLE_PRAZO_NFE>(this); if (IdBeltaro > 0) _lNF_CONTROLE_PRAZO_NFE.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_CONTROLE_PRAZO_NFE; }
             set { if (_lNF_CONTROLE_PRAZO_NFE != value) _lNF_CONTROLE_PRAZO_NFE = value; }
         }
 
         public ExtendedDbSet<LNF_DECLARACAO_EXPORTACAO> LNF_DECLARACAO_EXPORTACAO
         {
-            get { if (_lNF_DECLARACAO_EXPORTACAO == null) _lNF_DECLARACAO_EXPORTACAO = new ExtendedDbSet<LNF_DECLARACAO_EXPORTACAO>(this); return _lNF_DECLARACAO_EXPORTACAO; }
+            get { if (_lNF_DECLARACAO_EXPORTACAO == null) { _lNF_DECLARACAO_EXPORTACAO = new ExtendedDbSet<LNF_DECLARACAO_EXPORTACAO>(this); if (IdBeltaro > 0) _lNF_DECLARACAO_EXPORTACAO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_DECLARACAO_EXPORTACAO; }
             set { if (_lNF_DECLARACAO_EXPORTACAO != value) _lNF_DECLARACAO_EXPORTACAO = value; }
         }
 
         public ExtendedDbSet<LNF_REGISTRO_EXPORTACAO> LNF_REGISTRO_EXPORTACAO
         {
-            get { if (_lNF_REGISTRO_EXPORTACAO == null) _lNF_REGISTRO_EXPORTACAO = new ExtendedDbSet<LNF_REGISTRO_EXPORTACAO>(this); return _lNF_REGISTRO_EXPORTACAO; }
+            get { if (_lNF_REGISTRO_EXPORTACAO == null) { _lNF_REGISTRO_EXPORTACAO = new ExtendedDbSet<LNF_REGISTRO_EXPORTACAO>(this); if (IdBeltaro > 0) _lNF_REGISTRO_EXPORTACAO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_REGISTRO_EXPORTACAO; }
             set { if (_lNF_REGISTRO_EXPORTACAO != value) _lNF_REGISTRO_EXPORTACAO = value; }
         }
 
         public ExtendedDbSet<LNF_DI_DECLARACAO_IMPORTACAO> LNF_DI_DECLARACAO_IMPORTACAO
         {
-            get { if (_lNF_DI_DECLARACAO_IMPORTACAO == null) _lNF_DI_DECLARACAO_IMPORTACAO = new ExtendedDbSet<LNF_DI_DECLARACAO_IMPORTACAO>(this); return _lNF_DI_DECLARACAO_IMPORTACAO; }
+            get { if (_lNF_DI_DECLARACAO_IMPORTACAO == null) { _lNF_DI_DECLARACAO_IMPORTACAO = new ExtendedDbSet<LNF_DI_DECLARACAO_IMPORTACAO>(this); if (IdBeltaro > 0) _lNF_DI_DECLARACAO_IMPORTACAO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_DI_DECLARACAO_IMPORTACAO; }
             set { if (_lNF_DI_DECLARACAO_IMPORTACAO != value) _lNF_DI_DECLARACAO_IMPORTACAO = value; }
         }
 
         public ExtendedDbSet<LNF_DI_ADICAO> LNF_DI_ADICAO
         {
-            get { if (_lNF_DI_ADICAO == null) _lNF_DI_ADICAO = new ExtendedDbSet<LNF_DI_ADICAO>(this); return _lNF_DI_ADICAO; }
+            get { if (_lNF_DI_ADICAO == null) { _lNF_DI_ADICAO = new ExtendedDbSet<LNF_DI_ADICAO>(this); if (IdBeltaro > 0) _lNF_DI_ADICAO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_DI_ADICAO; }
             set { if (_lNF_DI_ADICAO != value) _lNF_DI_ADICAO = value; }
         }
 
         public ExtendedDbSet<LNF_DI_ADICAO_ITEM> LNF_DI_ADICAO_ITEM
         {
-            get { if (_lNF_DI_ADICAO_ITEM == null) _lNF_DI_ADICAO_ITEM = new ExtendedDbSet<LNF_DI_ADICAO_ITEM>(this); return _lNF_DI_ADICAO_ITEM; }
+            get { if (_lNF_DI_ADICAO_ITEM == null) { _lNF_DI_ADICAO_ITEM = new ExtendedDbSet<LNF_DI_ADICAO_ITEM>(this); if (IdBeltaro > 0) _lNF_DI_ADICAO_ITEM.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_DI_ADICAO_ITEM; }
             set { if (_lNF_DI_ADICAO_ITEM != value) _lNF_DI_ADICAO_ITEM = value; }
         }
 
         public ExtendedDbSet<LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM> LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM
         {
-            get { if (_lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM == null) _lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM = new ExtendedDbSet<LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM>(this); return _lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM; }
+            get { if (_lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM == null) { _lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM = new ExtendedDbSet<LNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM>(this); if (IdBeltaro > 0) _lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM; }
             set { if (_lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM != value) _lNF_NOTA_FISCAL_ITEM_ENTRADA_ADICAO_ITEM = value; }
         }
 
         public ExtendedDbSet<LNF_DI_ADICAO_IMPOSTO> LNF_DI_ADICAO_IMPOSTO
         {
-            get { if (_lNF_DI_ADICAO_IMPOSTO == null) _lNF_DI_ADICAO_IMPOSTO = new ExtendedDbSet<LNF_DI_ADICAO_IMPOSTO>(this); return _lNF_DI_ADICAO_IMPOSTO; }
+            get { if (_lNF_DI_ADICAO_IMPOSTO == null) { _lNF_DI_ADICAO_IMPOSTO = new ExtendedDbSet<LNF_DI_ADICAO_IMPOSTO>(this); if (IdBeltaro > 0) _lNF_DI_ADICAO_IMPOSTO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_DI_ADICAO_IMPOSTO; }
             set { if (_lNF_DI_ADICAO_IMPOSTO != value) _lNF_DI_ADICAO_IMPOSTO = value; }
         }
 
         public ExtendedDbSet<LNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO> LNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO
         {
-            get { if (_lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO == null) _lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO = new ExtendedDbSet<LNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO>(this); return _lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO; }
+            get { if (_lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO == null) { _lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO = new ExtendedDbSet<LNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO>(this); if (IdBeltaro > 0) _lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO; }
             set { if (_lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO != value) _lNF_DOCUMENTO_FISCAL_ITEM_REFERENCIADO = value; }
         }
 
         public ExtendedDbSet<LNF_DOCUMENTO_FISCAL_REFERENCIADO> LNF_DOCUMENTO_FISCAL_REFERENCIADO
         {
-            get { if (_lNF_DOCUMENTO_FISCAL_REFERENCIADO == null) _lNF_DOCUMENTO_FISCAL_REFERENCIADO = new ExtendedDbSet<LNF_DOCUMENTO_FISCAL_REFERENCIADO>(this); return _lNF_DOCUMENTO_FISCAL_REFERENCIADO; }
+            get { if (_lNF_DOCUMENTO_FISCAL_REFERENCIADO == null) { _lNF_DOCUMENTO_FISCAL_REFERENCIADO = new ExtendedDbSet<LNF_DOCUMENTO_FISCAL_REFERENCIADO>(this); if (IdBeltaro > 0) _lNF_DOCUMENTO_FISCAL_REFERENCIADO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_DOCUMENTO_FISCAL_REFERENCIADO; }
             set { if (_lNF_DOCUMENTO_FISCAL_REFERENCIADO != value) _lNF_DOCUMENTO_FISCAL_REFERENCIADO = value; }
         }
 
         public ExtendedDbSet<LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL> LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL
         {
-            get { if (_lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL == null) _lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL = new ExtendedDbSet<LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL>(this); return _lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL; }
+            get { if (_lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL == null) { _lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL = new ExtendedDbSet<LNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL>(this); if (IdBeltaro > 0) _lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL; }
             set { if (_lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL != value) _lNF_NOTA_FISCAL_SAIDA_INTEGRACAO_FISCAL = value; }
         }
 
         public ExtendedDbSet<LNF_NOTA_FISCAL_ST_MOV> LNF_NOTA_FISCAL_ST_MOV
         {
-            get { if (_lNF_NOTA_FISCAL_ST_MOV == null) _lNF_NOTA_FISCAL_ST_MOV = new ExtendedDbSet<LNF_NOTA_FISCAL_ST_MOV>(this); return _lNF_NOTA_FISCAL_ST_MOV; }
+            get { if (_lNF_NOTA_FISCAL_ST_MOV == null) { _lNF_NOTA_FISCAL_ST_MOV = new ExtendedDbSet<LNF_NOTA_FISCAL_ST_MOV>(this); if (IdBeltaro > 0) _lNF_NOTA_FISCAL_ST_MOV.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_NOTA_FISCAL_ST_MOV; }
             set { if (_lNF_NOTA_FISCAL_ST_MOV != value) _lNF_NOTA_FISCAL_ST_MOV = value; }
         }
 
@@ -130,55 +130,55 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<LNF_OPERACAO_FILTRO> LNF_OPERACAO_FILTRO
         {
-            get { if (_lNF_OPERACAO_FILTRO == null) _lNF_OPERACAO_FILTRO = new ExtendedDbSet<LNF_OPERACAO_FILTRO>(this); return _lNF_OPERACAO_FILTRO; }
+            get { if (_lNF_OPERACAO_FILTRO == null) { _lNF_OPERACAO_FILTRO = new ExtendedDbSet<LNF_OPERACAO_FILTRO>(this); if (IdBeltaro > 0) _lNF_OPERACAO_FILTRO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_OPERACAO_FILTRO; }
             set { if (_lNF_OPERACAO_FILTRO != value) _lNF_OPERACAO_FILTRO = value; }
         }
 
         public ExtendedDbSet<LCF_IMPOSTO_REGRA_AUTORIZA> LCF_IMPOSTO_REGRA_AUTORIZA
         {
-            get { if (_lCF_IMPOSTO_REGRA_AUTORIZA == null) _lCF_IMPOSTO_REGRA_AUTORIZA = new ExtendedDbSet<LCF_IMPOSTO_REGRA_AUTORIZA>(this); return _lCF_IMPOSTO_REGRA_AUTORIZA; }
+            get { if (_lCF_IMPOSTO_REGRA_AUTORIZA == null) { _lCF_IMPOSTO_REGRA_AUTORIZA = new ExtendedDbSet<LCF_IMPOSTO_REGRA_AUTORIZA>(this); if (IdBeltaro > 0) _lCF_IMPOSTO_REGRA_AUTORIZA.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lCF_IMPOSTO_REGRA_AUTORIZA; }
             set { if (_lCF_IMPOSTO_REGRA_AUTORIZA != value) _lCF_IMPOSTO_REGRA_AUTORIZA = value; }
         }
 
         public ExtendedDbSet<LCF_IMPOSTO_REGRA_LOCAL> LCF_IMPOSTO_REGRA_LOCAL
         {
-            get { if (_lCF_IMPOSTO_REGRA_LOCAL == null) _lCF_IMPOSTO_REGRA_LOCAL = new ExtendedDbSet<LCF_IMPOSTO_REGRA_LOCAL>(this); return _lCF_IMPOSTO_REGRA_LOCAL; }
+            get { if (_lCF_IMPOSTO_REGRA_LOCAL == null) { _lCF_IMPOSTO_REGRA_LOCAL = new ExtendedDbSet<LCF_IMPOSTO_REGRA_LOCAL>(this); if (IdBeltaro > 0) _lCF_IMPOSTO_REGRA_LOCAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lCF_IMPOSTO_REGRA_LOCAL; }
             set { if (_lCF_IMPOSTO_REGRA_LOCAL != value) _lCF_IMPOSTO_REGRA_LOCAL = value; }
         }
 
         public ExtendedDbSet<MVD_DOCUMENTO_SERIE_FILIAL> MVD_DOCUMENTO_SERIE_FILIAL
         {
-            get { if (_mVD_DOCUMENTO_SERIE_FILIAL == null) _mVD_DOCUMENTO_SERIE_FILIAL = new ExtendedDbSet<MVD_DOCUMENTO_SERIE_FILIAL>(this); return _mVD_DOCUMENTO_SERIE_FILIAL; }
+            get { if (_mVD_DOCUMENTO_SERIE_FILIAL == null) { _mVD_DOCUMENTO_SERIE_FILIAL = new ExtendedDbSet<MVD_DOCUMENTO_SERIE_FILIAL>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_SERIE_FILIAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_SERIE_FILIAL; }
             set { if (_mVD_DOCUMENTO_SERIE_FILIAL != value) _mVD_DOCUMENTO_SERIE_FILIAL = value; }
         }
 
         public ExtendedDbSet<MVD_DOCUMENTO_SERIE> MVD_DOCUMENTO_SERIE
         {
-            get { if (_mVD_DOCUMENTO_SERIE == null) _mVD_DOCUMENTO_SERIE = new ExtendedDbSet<MVD_DOCUMENTO_SERIE>(this); return _mVD_DOCUMENTO_SERIE; }
+            get { if (_mVD_DOCUMENTO_SERIE == null) { _mVD_DOCUMENTO_SERIE = new ExtendedDbSet<MVD_DOCUMENTO_SERIE>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_SERIE.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_SERIE; }
             set { if (_mVD_DOCUMENTO_SERIE != value) _mVD_DOCUMENTO_SERIE = value; }
         }
 
         public ExtendedDbSet<TBC_FILIAL> TBC_FILIAL
         {
-            get { if (_tBC_FILIAL == null) _tBC_FILIAL = new ExtendedDbSet<TBC_FILIAL>(this); return _tBC_FILIAL; }
+            get { if (_tBC_FILIAL == null) { _tBC_FILIAL = new ExtendedDbSet<TBC_FILIAL>(this); if (IdBeltaro > 0) _tBC_FILIAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _tBC_FILIAL; }
             set { if (_tBC_FILIAL != value) _tBC_FILIAL = value; }
         }
 
         public ExtendedDbSet<TBC_PFJ> TBC_PFJ
         {
-            get { if (_tBC_PFJ == null) _tBC_PFJ = new ExtendedDbSet<TBC_PFJ>(this); return _tBC_PFJ; }
+            get { if (_tBC_PFJ == null) { _tBC_PFJ = new ExtendedDbSet<TBC_PFJ>(this); if (IdBeltaro > 0) _tBC_PFJ.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _tBC_PFJ; }
             set { if (_tBC_PFJ != value) _tBC_PFJ = value; }
         }
 
         public ExtendedDbSet<LNF_CONDICAO_PAGAMENTO> LNF_CONDICAO_PAGAMENTO
         {
-            get { if (_lNF_CONDICAO_PAGAMENTO == null) _lNF_CONDICAO_PAGAMENTO = new ExtendedDbSet<LNF_CONDICAO_PAGAMENTO>(this); return _lNF_CONDICAO_PAGAMENTO; }
+            get { if (_lNF_CONDICAO_PAGAMENTO == null) { _lNF_CONDICAO_PAGAMENTO = new ExtendedDbSet<LNF_CONDICAO_PAGAMENTO>(this); if (IdBeltaro > 0) _lNF_CONDICAO_PAGAMENTO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_CONDICAO_PAGAMENTO; }
             set { if (_lNF_CONDICAO_PAGAMENTO != value) _lNF_CONDICAO_PAGAMENTO = value; }
         }
 
         public ExtendedDbSet<LNF_CONDICAO_PAGAMENTO_PARCELA> LNF_CONDICAO_PAGAMENTO_PARCELA
         {
-            get { if (_lNF_CONDICAO_PAGAMENTO_PARCELA == null) _lNF_CONDICAO_PAGAMENTO_PARCELA = new ExtendedDbSet<LNF_CONDICAO_PAGAMENTO_PARCELA>(this); return _lNF_CONDICAO_PAGAMENTO_PARCELA; }
+            get { if (_lNF_CONDICAO_PAGAMENTO_PARCELA == null) { _lNF_CONDICAO_PAGAMENTO_PARCELA = new ExtendedDbSet<LNF_CONDICAO_PAGAMENTO_PARCELA>(this); if (IdBeltaro > 0) _lNF_CONDICAO_PAGAMENTO_PARCELA.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _lNF_CONDICAO_PAGAMENTO_PARCELA; }
             set { if (_lNF_CONDICAO_PAGAMENTO_PARCELA != value) _lNF_CONDICAO_PAGAMENTO_PARCELA = value; }
         }
 
@@ -190,7 +190,7 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<TCS_MOEDA_INDICADOR> TCS_MOEDA_INDICADOR
         {
-            get { if (_tCS_MOEDA_INDICADOR == null) _tCS_MOEDA_INDICADOR = new ExtendedDbSet<TCS_MOEDA_INDICADOR>(this); return _tCS_MOEDA_INDICADOR; }
+            get { if (_tCS_MOEDA_INDICADOR == null) { _tCS_MOEDA_INDICADOR = new ExtendedDbSet<TCS_MOEDA_INDICADOR>(this); if (IdBeltaro > 0) _tCS_MOEDA_INDICADOR.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _tCS_MOEDA_INDICADOR; }
             set { if (_tCS_MOEDA_INDICADOR != value) _tCS_MOEDA_INDICADOR = value; }
         }
 
@@ -214,13 +214,13 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<TBC_FORNECEDOR> TBC_FORNECEDOR
         {
-            get { if (_tBC_FORNECEDOR == null) _tBC_FORNECEDOR = new ExtendedDbSet<TBC_FORNECEDOR>(this); return _tBC_FORNECEDOR; }
+            get { if (_tBC_FORNECEDOR == null) { _tBC_FORNECEDOR = new ExtendedDbSet<TBC_FORNECEDOR>(this); if (IdBeltaro > 0) _tBC_FORNECEDOR.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _tBC_FORNECEDOR; }
             set { if (_tBC_FORNECEDOR != value) _tBC_FORNECEDOR = value; }
         }
 
         public ExtendedDbSet<TBC_PFJ_ENDERECO> TBC_PFJ_ENDERECO
         {
-            get { if (_tBC_PFJ_ENDERECO == null) _tBC_PFJ_ENDERECO = new ExtendedDbSet<TBC_PFJ_ENDERECO>(this); return _tBC_PFJ_ENDERECO; }
+            get { if (_tBC_PFJ_ENDERECO == null) { _tBC_PFJ_ENDERECO = new ExtendedDbSet<TBC_PFJ_ENDERECO>(this); if (IdBeltaro > 0) _tBC_PFJ_ENDERECO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _tBC_PFJ_ENDERECO; }
             set { if (_tBC_PFJ_ENDERECO != value) _tBC_PFJ_ENDERECO = value; }
         }
 
@@ -250,7 +250,7 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL> MVD_DOCUMENTO_SEQUENCIAL
         {
-            get { if (_mVD_DOCUMENTO_SEQUENCIAL == null) _mVD_DOCUMENTO_SEQUENCIAL = new ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL>(this); return _mVD_DOCUMENTO_SEQUENCIAL; }
+            get { if (_mVD_DOCUMENTO_SEQUENCIAL == null) { _mVD_DOCUMENTO_SEQUENCIAL = new ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_SEQUENCIAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_SEQUENCIAL; }
             set { if (_mVD_DOCUMENTO_SEQUENCIAL != value) _mVD_DOCUMENTO_SEQUENCIAL = value; }
         }
 
@@ -263,25 +263,25 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL_GPECON> MVD_DOCUMENTO_SEQUENCIAL_GPECON
         {
-            get { if (_mVD_DOCUMENTO_SEQUENCIAL_GPECON == null) _mVD_DOCUMENTO_SEQUENCIAL_GPECON = new ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL_GPECON>(this); return _mVD_DOCUMENTO_SEQUENCIAL_GPECON; }
+            get { if (_mVD_DOCUMENTO_SEQUENCIAL_GPECON == null) { _mVD_DOCUMENTO_SEQUENCIAL_GPECON = new ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL_GPECON>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_SEQUENCIAL_GPECON.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_SEQUENCIAL_GPECON; }
             set { if (_mVD_DOCUMENTO_SEQUENCIAL_GPECON != value) _mVD_DOCUMENTO_SEQUENCIAL_GPECON = value; }
         }
 
         public ExtendedDbSet<MVD_DOCUMENTO_CLASSE> MVD_DOCUMENTO_CLASSE
         {
-            get { if (_mVD_DOCUMENTO_CLASSE == null) _mVD_DOCUMENTO_CLASSE = new ExtendedDbSet<MVD_DOCUMENTO_CLASSE>(this); return _mVD_DOCUMENTO_CLASSE; }
+            get { if (_mVD_DOCUMENTO_CLASSE == null) { _mVD_DOCUMENTO_CLASSE = new ExtendedDbSet<MVD_DOCUMENTO_CLASSE>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_CLASSE.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_CLASSE; }
             set { if (_mVD_DOCUMENTO_CLASSE != value) _mVD_DOCUMENTO_CLASSE = value; }
         }
 
         public ExtendedDbSet<MVD_DOCUMENTO_SUBCLASSE> MVD_DOCUMENTO_SUBCLASSE
         {
-            get { if (_mVD_DOCUMENTO_SUBCLASSE == null) _mVD_DOCUMENTO_SUBCLASSE = new ExtendedDbSet<MVD_DOCUMENTO_SUBCLASSE>(this); return _mVD_DOCUMENTO_SUBCLASSE; }
+            get { if (_mVD_DOCUMENTO_SUBCLASSE == null) { _mVD_DOCUMENTO_SUBCLASSE = new ExtendedDbSet<MVD_DOCUMENTO_SUBCLASSE>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_SUBCLASSE.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_SUBCLASSE; }
             set { if (_mVD_DOCUMENTO_SUBCLASSE != value) _mVD_DOCUMENTO_SUBCLASSE = value; }
         }
 
         public ExtendedDbSet<MVD_PONTEIRO_CONTROLE> MVD_PONTEIRO_CONTROLE
         {
-            get { if (_mVD_PONTEIRO_CONTROLE == null) _mVD_PONTEIRO_CONTROLE = new ExtendedDbSet<MVD_PONTEIRO_CONTROLE>(this); return _mVD_PONTEIRO_CONTROLE; }
+            get { if (_mVD_PONTEIRO_CONTROLE == null) { _mVD_PONTEIRO_CONTROLE = new ExtendedDbSet<MVD_PONTEIRO_CONTROLE>(this); if (IdBeltaro > 0) _mVD_PONTEIRO_CONTROLE.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_PONTEIRO_CONTROLE; }
             set { if (_mVD_PONTEIRO_CONTROLE != value) _mVD_PONTEIRO_CONTROLE = value; }
         }
 
@@ -461,43 +461,43 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<MVD_INTEGRACAO_FISCAL> MVD_INTEGRACAO_FISCAL
         {
-            get { if (_mVD_INTEGRACAO_FISCAL == null) _mVD_INTEGRACAO_FISCAL = new ExtendedDbSet<MVD_INTEGRACAO_FISCAL>(this); return _mVD_INTEGRACAO_FISCAL; }
+            get { if (_mVD_INTEGRACAO_FISCAL == null) { _mVD_INTEGRACAO_FISCAL = new ExtendedDbSet<MVD_INTEGRACAO_FISCAL>(this); if (IdBeltaro > 0) _mVD_INTEGRACAO_FISCAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_INTEGRACAO_FISCAL; }
             set { if (_mVD_INTEGRACAO_FISCAL != value) _mVD_INTEGRACAO_FISCAL = value; }
         }
 
         public ExtendedDbSet<MVD_LOG_INTEGRACAO_FISCAL> MVD_LOG_INTEGRACAO_FISCAL
         {
-            get { if (_mVD_LOG_INTEGRACAO_FISCAL == null) _mVD_LOG_INTEGRACAO_FISCAL = new ExtendedDbSet<MVD_LOG_INTEGRACAO_FISCAL>(this); return _mVD_LOG_INTEGRACAO_FISCAL; }
+            get { if (_mVD_LOG_INTEGRACAO_FISCAL == null) { _mVD_LOG_INTEGRACAO_FISCAL = new ExtendedDbSet<MVD_LOG_INTEGRACAO_FISCAL>(this); if (IdBeltaro > 0) _mVD_LOG_INTEGRACAO_FISCAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_LOG_INTEGRACAO_FISCAL; }
             set { if (_mVD_LOG_INTEGRACAO_FISCAL != value) _mVD_LOG_INTEGRACAO_FISCAL = value; }
         }
 
         public ExtendedDbSet<FIN_CONTA> FIN_CONTA
         {
-            get { if (_fIN_CONTA == null) _fIN_CONTA = new ExtendedDbSet<FIN_CONTA>(this); return _fIN_CONTA; }
+            get { if (_fIN_CONTA == null) { _fIN_CONTA = new ExtendedDbSet<FIN_CONTA>(this); if (IdBeltaro > 0) _fIN_CONTA.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _fIN_CONTA; }
             set { if (_fIN_CONTA != value) _fIN_CONTA = value; }
         }
 
         public ExtendedDbSet<TBC_TRANSPORTADORA> TBC_TRANSPORTADORA
         {
-            get { if (_tBC_TRANSPORTADORA == null) _tBC_TRANSPORTADORA = new ExtendedDbSet<TBC_TRANSPORTADORA>(this); return _tBC_TRANSPORTADORA; }
+            get { if (_tBC_TRANSPORTADORA == null) { _tBC_TRANSPORTADORA = new ExtendedDbSet<TBC_TRANSPORTADORA>(this); if (IdBeltaro > 0) _tBC_TRANSPORTADORA.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _tBC_TRANSPORTADORA; }
             set { if (_tBC_TRANSPORTADORA != value) _tBC_TRANSPORTADORA = value; }
         }
 
         public ExtendedDbSet<TBC_INTERMEDIADOR_TRANSACAO> TBC_INTERMEDIADOR_TRANSACAO
         {
-            get { if (_tBC_INTERMEDIADOR_TRANSACAO == null) _tBC_INTERMEDIADOR_TRANSACAO = new ExtendedDbSet<TBC_INTERMEDIADOR_TRANSACAO>(this); return _tBC_INTERMEDIADOR_TRANSACAO; }
+            get { if (_tBC_INTERMEDIADOR_TRANSACAO == null) { _tBC_INTERMEDIADOR_TRANSACAO = new ExtendedDbSet<TBC_INTERMEDIADOR_TRANSACAO>(this); if (IdBeltaro > 0) _tBC_INTERMEDIADOR_TRANSACAO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _tBC_INTERMEDIADOR_TRANSACAO; }
             set { if (_tBC_INTERMEDIADOR_TRANSACAO != value) _tBC_INTERMEDIADOR_TRANSACAO = value; }
         }
 
         public ExtendedDbSet<PRD_SKU_PRODUTO> PRD_SKU_PRODUTO
         {
-            get { if (_pRD_SKU_PRODUTO == null) _pRD_SKU_PRODUTO = new ExtendedDbSet<PRD_SKU_PRODUTO>(this); return _pRD_SKU_PRODUTO; }
+            get { if (_pRD_SKU_PRODUTO == null) { _pRD_SKU_PRODUTO = new ExtendedDbSet<PRD_SKU_PRODUTO>(this); if (IdBeltaro > 0) _pRD_SKU_PRODUTO.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _pRD_SKU_PRODUTO; }
             set { if (_pRD_SKU_PRODUTO != value) _pRD_SKU_PRODUTO = value; }
         }
 
         public ExtendedDbSet<TBC_UNIDADE_MEDIDA> TBC_UNIDADE_MEDIDA
         {
-            get { if (_tBC_UNIDADE_MEDIDA == null) _tBC_UNIDADE_MEDIDA = new ExtendedDbSet<TBC_UNIDADE_MEDIDA>(this); return _tBC_UNIDADE_MEDIDA; }
+            get { if (_tBC_UNIDADE_MEDIDA == null) { _tBC_UNIDADE_MEDIDA = new ExtendedDbSet<TBC_UNIDADE_MEDIDA>(this); if (IdBeltaro > 0) _tBC_UNIDADE_MEDIDA.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _tBC_UNIDADE_MEDIDA; }
             set { if (_tBC_UNIDADE_MEDIDA != value) _tBC_UNIDADE_MEDIDA = value; }
         }
 
@@ -509,7 +509,7 @@ namespace Beltaro.Administrativo.BM
 
         public ExtendedDbSet<MVD_DOCUMENTO_MOV> MVD_DOCUMENTO_MOV
         {
-            get { if (_mVD_DOCUMENTO_MOV == null) _mVD_DOCUMENTO_MOV = new ExtendedDbSet<MVD_DOCUMENTO_MOV>(this); return _mVD_DOCUMENTO_MOV; }
+            get { if (_mVD_DOCUMENTO_MOV == null) { _mVD_DOCUMENTO_MOV = new ExtendedDbSet<MVD_DOCUMENTO_MOV>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_MOV.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_MOV; }
             set { if (_mVD_DOCUMENTO_MOV != value) _mVD_DOCUMENTO_MOV = value; }
         }
             /// <summary>Read-only view built by LNF_OPERACAO_FILTRO_W.GetQuery (filters through GetQueryByParam).</summary>

@@ -21,7 +21,8 @@ namespace Adm.NF.Tests
     {
         public const string Users = "{\"users\":[" +
             "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.NF.BV#*\",\"operations\":[\"*\"]}]}," +
-            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.*\",\"operations\":[\"*\"]}]}]}";
+            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.*\",\"operations\":[\"*\"]}]}," +
+            "{\"login\":\"bia\",\"password\":\"pw3\",\"idBeltaro\":2,\"idGpecon\":2,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.NF.BV#*\",\"operations\":[\"*\"]}]}]}";
 
         public static SiteHost Host;
         public static int Pedido501;

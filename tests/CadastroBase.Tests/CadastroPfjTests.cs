@@ -9,7 +9,7 @@ using Op = Beltaro.Operacional.BM;
 
 namespace CadastroBase.Tests
 {
-    /// <summary>The person/branch screen (CadastroPfj): its service, controller and report data source, with a branch and its address in the base registers.</summary>
+    /// <summary>The person/branch screen (CadastroPfj): its service, controller and report data source, with a branch and its address in the base registers (and a branch of tenant 2).</summary>
     [TestFixture]
     public class CadastroPfjTests
     {
@@ -22,6 +22,9 @@ namespace CadastroBase.Tests
                 db.SaveChanges();
                 db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Norte" });
                 db.TBC_PFJ_ENDERECO.Add(new Cb.TBC_PFJ_ENDERECO { ID_BELTARO = 1, ID_PFJ = pfj.ID_PFJ, LX_TIPO_ENDERECO = 2, NOME_ENDERECO = "Entrega", LOGRADOURO = "Rua das Docas", NUMERO = "7" });
+                var outra = db.TBC_PFJ.Add(new Cb.TBC_PFJ { ID_BELTARO = 2, CODIGO_PFJ = "F29", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Outra Ltda", CNPJ_CPF = "11444777000404", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4) });
+                db.SaveChanges();
+                db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = outra.ID_PFJ, CODIGO_FILIAL = "F29", NOME_FILIAL = "Filial Outra" });
                 db.SaveChanges();
                 using (var op = new Op.BeltaroOperacional())
                 {
@@ -51,7 +54,10 @@ namespace CadastroBase.Tests
             using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroCadastroBaseCadastroPfj/GetTbcFilial", "ana", "pw1"))
             {
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode);
-                StringAssert.Contains("Filial Norte", response.Content.ReadAsStringAsync().Result);
+                var body = response.Content.ReadAsStringAsync().Result;
+                StringAssert.Contains("Filial Norte", body);
+                // Tenant 2's branch is not listed to a user of tenant 1.
+                StringAssert.DoesNotContain("Filial Outra", body);
             }
         }
 

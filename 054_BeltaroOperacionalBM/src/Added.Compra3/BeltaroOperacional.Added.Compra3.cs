@@ -11,16 +11,16 @@ namespace Beltaro.Operacional.BM
         private ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL> _mVD_DOCUMENTO_SEQUENCIAL;
         private ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL_GPECON> _mVD_DOCUMENTO_SEQUENCIAL_GPECON;
 
-        /// <summary>No filter is added; every row in the table is returned.</summary>
+        /// <summary>Filtered by ID_BELTARO when IdBeltaro is positive.</summary>
         public IDbSet<MVD_DOCUMENTO_SEQUENCIAL> MVD_DOCUMENTO_SEQUENCIAL
         {
-            get { return _mVD_DOCUMENTO_SEQUENCIAL ?? (_mVD_DOCUMENTO_SEQUENCIAL = new ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL>(this)); }
+            get { if (_mVD_DOCUMENTO_SEQUENCIAL == null) { _mVD_DOCUMENTO_SEQUENCIAL = new ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_SEQUENCIAL.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_SEQUENCIAL; }
         }
 
-        /// <summary>No filter is added; every row in the table is returned.</summary>
+        /// <summary>Filtered by ID_BELTARO when IdBeltaro is positive.</summary>
         public IDbSet<MVD_DOCUMENTO_SEQUENCIAL_GPECON> MVD_DOCUMENTO_SEQUENCIAL_GPECON
         {
-            get { return _mVD_DOCUMENTO_SEQUENCIAL_GPECON ?? (_mVD_DOCUMENTO_SEQUENCIAL_GPECON = new ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL_GPECON>(this)); }
+            get { if (_mVD_DOCUMENTO_SEQUENCIAL_GPECON == null) { _mVD_DOCUMENTO_SEQUENCIAL_GPECON = new ExtendedDbSet<MVD_DOCUMENTO_SEQUENCIAL_GPECON>(this); if (IdBeltaro > 0) _mVD_DOCUMENTO_SEQUENCIAL_GPECON.SetFilter(e => e.ID_BELTARO == _idBeltaro); } return _mVD_DOCUMENTO_SEQUENCIAL_GPECON; }
         }
     }
 }
