@@ -570,15 +570,18 @@ namespace Beltaro.Tools
             }
             if (conditions.Count == 0) return "";
             conditions[0].Connector = null;
-            foreach (var c in conditions.Where(c => bvType != null && c.Value is IConvertible))
+            foreach (var c in conditions.Where(c => bvType != null && (c.Value is IConvertible || c.Value is List<object>)))
             {
-                // JSON numbers come as long or double: the value takes the type of the property it is compared with
-                // (named by itself or by its filter data key).
+                // JSON numbers come as long or double: the value, or each item of a list (kept as a list of that type), takes the
+                // type of the property it is compared with (named by itself or by its filter data key).
                 var dataKey = dataKeys.FirstOrDefault(p => string.Equals(p.FilterDataKey, c.Field, StringComparison.OrdinalIgnoreCase));
                 var property = bvType.GetProperty(dataKey == null ? c.Field : dataKey.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
                 var type = property == null ? null : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                if (type != null && type != typeof(string) && !type.IsEnum && typeof(IConvertible).IsAssignableFrom(type) && !(c.Value is string && type != typeof(DateTime)))
-                    c.Value = System.Convert.ChangeType(c.Value, type, CultureInfo.InvariantCulture);
+                var items = c.Value as List<object> ?? new List<object> { c.Value };
+                if (type == null || type == typeof(string) || type.IsEnum || !typeof(IConvertible).IsAssignableFrom(type) || items.Any(i => !(i is IConvertible) || (i is string && type != typeof(DateTime)))) continue;
+                var converted = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type));
+                foreach (var i in items) converted.Add(System.Convert.ChangeType(i, type, CultureInfo.InvariantCulture));
+                c.Value = c.Value is List<object> ? converted : converted[0];
             }
             var search = new EntitySearch(bvType == null ? null : bvType.Name);
             search.SetConditions(conditions);

@@ -31,7 +31,29 @@ namespace Beltaro.Data
 
         public static void GetEntityQueryExpression(this List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix = "", string alias = "it", int startIndex = 0)
         {
-            BuildQueryExpression(entitySearches, ref whereClause, parameters, prefix, alias, startIndex, name => null);
+            BuildQueryExpression(entitySearches, ref whereClause, parameters, prefix, alias, startIndex, ModelEntityType);
+        }
+
+        /// <summary>The table of the search last written with each parameter list, which the client's condition text of the same query reads.</summary>
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<List<ObjectParameter>, string> SearchTables = new System.Runtime.CompilerServices.ConditionalWeakTable<List<ObjectParameter>, string>();
+
+        internal static string SearchTable(List<ObjectParameter> parameters)
+        {
+            string table;
+            return parameters != null && SearchTables.TryGetValue(parameters, out table) ? table : null;
+        }
+
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Type> ModelEntityTypes = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Type>();
+
+        /// <summary>The entity type of the set named entitySetName in the first context of the loaded assemblies that has one.</summary>
+        internal static System.Type ModelEntityType(string entitySetName)
+        {
+            if (string.IsNullOrEmpty(entitySetName)) return null;
+            return ModelEntityTypes.GetOrAdd(entitySetName, name => AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
+            {
+                try { return a.GetTypes(); }
+                catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
+            }).Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract).Select(t => FindEntityType(t, name)).FirstOrDefault(t => t != null));
         }
 
         private static void BuildQueryExpression(List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix, string alias, int startIndex, Func<string, System.Type> entityType)
@@ -43,6 +65,7 @@ namespace Beltaro.Data
                 var conditions = search.GetConditions();
                 if (conditions.Count == 0) continue;
                 var root = string.IsNullOrEmpty(search.EdmEntityName) ? null : entityType(search.EdmEntityName);
+                if (root != null && parameters != null) { SearchTables.Remove(parameters); SearchTables.Add(parameters, search.EdmEntityName); }
                 var group = new StringBuilder();
                 foreach (var condition in conditions)
                 {
@@ -73,12 +96,21 @@ namespace Beltaro.Data
 
         /// <summary>
         /// One condition as text ("it.A = @p0", "&lt;&gt;" for not equal); the value becomes a new named parameter. A path through a
-        /// list of the model ("it.LJV_ATENDIMENTO.LJV_ATENDIMENTO_VENDEDOR_LISTA.ID_VENDEDOR") holds when one of its rows does.
+        /// collection of root ("it.LJV_ATENDIMENTO.LJV_ATENDIMENTO_VENDEDOR_LISTA.ID_VENDEDOR") holds when one of its rows does;
+        /// path ends with typePath, the path from root.
         /// </summary>
         internal static string BuildCondition(string typePath, string path, string op, object value, System.Type root, List<ObjectParameter> parameters, int startIndex)
         {
-            var step = path.IndexOf("_LISTA.", StringComparison.Ordinal);
-            if (step > 0) return path.Substring(0, step + 6) + ".Any(" + BuildCondition(typePath, path.Substring(step + 7), op, value, null, parameters, startIndex) + ")";
+            var steps = typePath.Split('.');
+            var stepType = root;
+            for (int i = 0; stepType != null && i < steps.Length - 1; i++)
+            {
+                var prop = stepType.GetProperty(steps[i], BindingFlags.Public | BindingFlags.Instance);
+                stepType = prop == null ? null : prop.PropertyType;
+                if (stepType == null || stepType == typeof(string) || !stepType.IsGenericType || !typeof(IEnumerable).IsAssignableFrom(stepType)) continue;
+                var rest = string.Join(".", steps, i + 1, steps.Length - i - 1);
+                return path.Substring(0, path.Length - rest.Length - 1) + ".Any(" + BuildCondition(rest, rest, op, value, stepType.GetGenericArguments()[0], parameters, startIndex) + ")";
+            }
             var fieldType = root == null ? null : PathType(root, typePath);
             var o = (op ?? "==").Trim().ToLowerInvariant();
             if (value == null || o == "isnull" || o == "isnotnull")
@@ -127,11 +159,12 @@ namespace Beltaro.Data
             }
         }
 
-        /// <summary>The CLR type of a dotted property path on type, or null when a step is missing.</summary>
+        /// <summary>The CLR type of a dotted property path on type (a step after a collection is one of its rows'), or null when a step is missing.</summary>
         internal static System.Type PathType(System.Type type, string path)
         {
             foreach (var part in path.Split('.'))
             {
+                if (type != typeof(string) && type.IsGenericType && typeof(IEnumerable).IsAssignableFrom(type)) type = type.GetGenericArguments()[0];
                 var prop = type.GetProperty(part, BindingFlags.Public | BindingFlags.Instance);
                 if (prop == null) return null;
                 type = prop.PropertyType;
@@ -139,18 +172,23 @@ namespace Beltaro.Data
             return type;
         }
 
-        /// <summary>Whether an entity of the context's sets has a public property named name (always, without a context).</summary>
-        internal static bool IsModelProperty(DbContext context, string name)
+        /// <summary>The first entity of the context's sets that has a public property named name, or null.</summary>
+        internal static System.Type ModelPropertyOwner(DbContext context, string name)
         {
-            return context == null || context.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Select(p => FindEntityType(context, p.Name)).Any(t => t != null && t.GetProperty(name, BindingFlags.Public | BindingFlags.Instance) != null);
+            return context == null ? null : context.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Select(p => FindEntityType(context, p.Name)).FirstOrDefault(t => t != null && t.GetProperty(name, BindingFlags.Public | BindingFlags.Instance) != null);
         }
 
         /// <summary>The entity type of the context set named entitySetName (a DbSet, IDbSet or ExtendedDbSet property).</summary>
         public static System.Type FindEntityType(DbContext context, string entitySetName)
         {
-            if (context == null || string.IsNullOrEmpty(entitySetName)) return null;
-            var prop = context.GetType().GetProperty(entitySetName, BindingFlags.Public | BindingFlags.Instance);
+            return context == null ? null : FindEntityType(context.GetType(), entitySetName);
+        }
+
+        private static System.Type FindEntityType(System.Type contextType, string entitySetName)
+        {
+            if (string.IsNullOrEmpty(entitySetName)) return null;
+            var prop = contextType.GetProperty(entitySetName, BindingFlags.Public | BindingFlags.Instance);
             if (prop == null) return null;
             var set = prop.PropertyType.GetInterfaces().Concat(new[] { prop.PropertyType })
                 .FirstOrDefault(i => i.IsGenericType && (i.GetGenericTypeDefinition() == typeof(IQueryable<>)));
@@ -188,27 +226,27 @@ namespace Beltaro.Data
     {
         /// <summary>
         /// The predicate of a client search (see global::Beltaro.Tools.EntitySearch.ParseConditions) over model columns, with its
-        /// values added to parameters; empty when the search has no condition. A path of a model table ("V_RESUMO_VENDAS.ID_LOJA")
-        /// and a name that no entity of the model holds (a field of the view: "IdLoja", the sales summary's
-        /// "IndicaParametroUpsellAtivo") are left out: the service's search of the view, read from the same client search,
-        /// applies them through the view's data keys, which reach them from the table the service queries.
+        /// values added to parameters; empty when the search has no condition. A path of a model table ("LJV_PEDIDO.LX_STATUS_PEDIDO")
+        /// and a column name are written against the table of the query's own search (written before with the same parameters),
+        /// else against the table the path names: a condition that table does not hold ("V_RESUMO_VENDAS.ID_VENDEDOR" on the
+        /// sales summary's LJV_ATENDIMENTO_PGTO tab) is left out, as is a name that no entity of the model holds (a field of the
+        /// view: "IdLoja", the sales summary's "IndicaParametroUpsellAtivo"): the view's search, read from the same client search,
+        /// applies them through the view's data keys.
         /// </summary>
         public static string JExpressionToEntitySql(this DbContext db, string jEntityFilterExpression, List<ObjectParameter> parameters)
         {
             if (string.IsNullOrWhiteSpace(jEntityFilterExpression)) return "";
             var conditions = global::Beltaro.Tools.EntitySearch.ParseConditions(jEntityFilterExpression);
+            var table = DbContextExtensions.FindEntityType(db, DbContextExtensions.SearchTable(parameters));
             var sb = new StringBuilder();
             foreach (var c in conditions)
             {
                 var path = c.Field ?? "";
-                System.Type root = null;
                 int dot = path.IndexOf('.');
-                if (dot > 0)
-                {
-                    root = DbContextExtensions.FindEntityType(db, path.Substring(0, dot));
-                    if (root != null) continue;
-                }
-                else if (!DbContextExtensions.IsModelProperty(db, path)) continue;
+                var named = dot > 0 ? DbContextExtensions.FindEntityType(db, path.Substring(0, dot)) : null;
+                if (named != null) path = path.Substring(dot + 1);
+                var root = table ?? named ?? (dot > 0 ? null : DbContextExtensions.ModelPropertyOwner(db, path));
+                if ((named != null || dot < 0) && (root == null || DbContextExtensions.PathType(root, path) == null)) continue;
                 if (sb.Length > 0) sb.Append(DbContextExtensions.IsOr(c.Connector) ? " Or " : " And ");
                 sb.Append(DbContextExtensions.BuildCondition(path, "it." + path, c.Operator, c.Value, root, parameters, 0));
             }

@@ -13,7 +13,7 @@ namespace Adm.NF.Tests
 {
     /// <summary>
     /// The consignment screen: an inbound invoice of goods received on consignment (10 units), an authorized physical
-    /// return of 3 and a return of 2 still being authorized, through its domain service and its report data source.
+    /// return of 3 and a return of 2 still being authorized, beside another consigned invoice (1902, 4 units), through its domain service and its report data source.
     /// </summary>
     [TestFixture]
     public class NotaFiscalConsignadoTests
@@ -36,6 +36,9 @@ namespace Adm.NF.Tests
                 db.SaveChanges();
                 var item = db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Add(new LNF_NOTA_FISCAL_ITEM_ENTRADA { ID_BELTARO = 1, ID_NOTA_FISCAL_ENTRADA = entrada.ID_NOTA_FISCAL_ENTRADA, COD_ITEM_FISCAL = "IF19", DESC_ITEM_FISCAL = "Vestido", QTDE_ITEM = 10 });
                 db.SaveChanges();
+                var outra = db.LNF_NOTA_FISCAL_ENTRADA.Add(new LNF_NOTA_FISCAL_ENTRADA { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1, ID_FILIAL_PFJ = 1919, ID_PFJ_EMISSOR = consignante.ID_PFJ, NF_NUMERO = NumeroConsignada + 1, NF_SERIE = "19", NF_DANFE_CHAVE = "K1902", DATA_EMISSAO = new DateTime(2024, 6, 3), ID_OPERACAO_FINALIDADE = 1919, CNPJ_EMISSOR = "19333222000119" });
+                db.SaveChanges();
+                db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Add(new LNF_NOTA_FISCAL_ITEM_ENTRADA { ID_BELTARO = 1, ID_NOTA_FISCAL_ENTRADA = outra.ID_NOTA_FISCAL_ENTRADA, COD_ITEM_FISCAL = "IF29", DESC_ITEM_FISCAL = "Saia", QTDE_ITEM = 4 });
                 _retornoAutorizado = AddReturn(db, consignante.ID_PFJ, item.ID_NOTA_FISCAL_ITEM_ENTRADA, 1951, 8, 3);
                 AddReturn(db, consignante.ID_PFJ, item.ID_NOTA_FISCAL_ITEM_ENTRADA, 1952, 5, 2);
             }
@@ -56,16 +59,19 @@ namespace Adm.NF.Tests
         /// <summary>The search of the screen's consigned items by the number of their invoice, as the client writes it (over the model).</summary>
         private static readonly string PorNumero = new JArray(new JObject { ["Field"] = "LNF_NOTA_FISCAL_ITEM_ENTRADA.LNF_NOTA_FISCAL_ENTRADA.NF_NUMERO", ["Operator"] = "==", ["Value"] = NumeroConsignada }).ToString();
 
+        /// <summary>The search as the screen's feed hands it on: parsed for the view, and as the client wrote it.</summary>
+        private static string Parsed<T>() => EntitySearch.ParseFromJEntitySearch(typeof(T), PorNumero, false, false, false);
+
         [Test]
         public void ServiceListsTheConsignedItemWithItsBalanceTotalsAndReturns()
         {
             using (var service = new NotaFiscalConsignadoDomainService(Program.Headers()))
             {
-                var item = service.GetLnfNotaFiscalItemEntradaByEntitySearchNoAssociations(null, PorNumero).Single();
+                var item = service.GetLnfNotaFiscalItemEntradaByEntitySearchNoAssociations(Parsed<LnfNotaFiscalItemEntrada>(), PorNumero).Single();
                 Assert.AreEqual(new object[] { "F19", "C19", 10m, 3m, 2m, 5m, new DateTime(2024, 7, 3) },
                     new object[] { item.CodigoFilial, item.CodigoPfjEmissor, item.QtdeItem, item.QtdeDevolvida, item.SaldoARetornarFisicoComErro, item.SaldoARetornarFisico, item.DataLimite });
 
-                var total = service.GetLnfNotaFiscalItemEntradaTotaisByEntitySearchNoAssociations(null, PorNumero).Single();
+                var total = service.GetLnfNotaFiscalItemEntradaTotaisByEntitySearchNoAssociations(Parsed<LnfNotaFiscalItemEntradaTotais>(), PorNumero).Single();
                 Assert.AreEqual(new object[] { 10m, 3m, 5m }, new object[] { total.QtdeItemTotal, total.QtdeDevolvidaTotal, total.SaldoFisicoTotal });
 
                 var emitida = service.GetListaNotasEmitidasByEntitySearchNoAssociations(null, "").Single(n => n.IdNotaFiscal == _retornoAutorizado);

@@ -1,8 +1,10 @@
+using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Beltaro.CadastroBase.BV.CadastroPfj;
 using Beltaro.CadastroBase.BV.Reports;
+using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 using Cb = Beltaro.CadastroBase.BM;
 using Op = Beltaro.Operacional.BM;
@@ -21,6 +23,7 @@ namespace CadastroBase.Tests
                 var pfj = db.TBC_PFJ.Add(new Cb.TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F20", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Norte Ltda", NOME_FANTASIA_APELIDO = "Filial Norte", CNPJ_CPF = "11444777000161", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4) });
                 db.SaveChanges();
                 db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Norte" });
+                db.TBC_FORNECEDOR.Add(new Cb.TBC_FORNECEDOR { ID_BELTARO = 1, ID_FORNECEDOR = pfj.ID_PFJ, CODIGO_FORNECEDOR = "FN20", NOME_FORNECEDOR = "Fornecedor Norte" });
                 db.TBC_PFJ_ENDERECO.Add(new Cb.TBC_PFJ_ENDERECO { ID_BELTARO = 1, ID_PFJ = pfj.ID_PFJ, LX_TIPO_ENDERECO = 2, NOME_ENDERECO = "Entrega", LOGRADOURO = "Rua das Docas", NUMERO = "7" });
                 var outra = db.TBC_PFJ.Add(new Cb.TBC_PFJ { ID_BELTARO = 2, CODIGO_PFJ = "F29", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Outra Ltda", CNPJ_CPF = "11444777000404", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4) });
                 db.SaveChanges();
@@ -59,6 +62,23 @@ namespace CadastroBase.Tests
                 // Tenant 2's branch is not listed to a user of tenant 1.
                 StringAssert.DoesNotContain("Filial Outra", body);
             }
+        }
+
+        /// <summary>Branches and suppliers searched by their own row's columns (TBC_PFJ's single TBC_FILIAL_LISTA / TBC_FORNECEDOR_LISTA).</summary>
+        [Test]
+        public void CadastroPfjControllerSearchesBranchesAndSuppliersByTheirOwnRow()
+        {
+            Func<string, string, string[]> codes = (path, search) =>
+            {
+                using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroCadastroBaseCadastroPfj/" + path + "?jEntitySearch=" + Uri.EscapeDataString(search), "ana", "pw1"))
+                {
+                    var body = response.Content.ReadAsStringAsync().Result;
+                    Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                    return JArray.Parse(body).Select(r => ((string)(r["CodigoFilial"] ?? r["CodigoFornecedor"])).Trim()).ToArray();
+                }
+            };
+            Assert.AreEqual(new[] { "F20" }, codes("GetTbcFilialByEntitySearch", "[{\"Field\":\"CodigoFilial\",\"Operator\":\"in\",\"Value\":[\"F20\",\"F29\"]}]"));
+            Assert.AreEqual(new[] { "FN20" }, codes("GetTbcFornecedorByEntitySearch", "[{\"Field\":\"NomeFornecedor\",\"Value\":\"Fornecedor Norte\"}]"));
         }
 
         [Test]

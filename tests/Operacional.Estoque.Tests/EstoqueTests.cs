@@ -195,7 +195,8 @@ namespace Operacional.Estoque.Tests
         [Test]
         public void LokupStkRomaneioSaidaControllerReadsAnOutgoingSlipWithItsInvoiceData()
         {
-            var row = Body(Program.Get("BeltaroOperacionalEstoqueLokupStkRomaneioSaida/GetStkRomaneioByEntitySearchNoAssociations?jEntitySearch=" + Search("STK_ROMANEIO.NUMERO_ROMANEIO", 3))).Single();
+            var row = Body(Program.Get("BeltaroOperacionalEstoqueLokupStkRomaneioSaida/GetStkRomaneioByEntitySearchNoAssociations?jEntitySearch=" + Search("NfNumero", 123))).Single();
+            Assert.AreEqual(3, (int)row["NumeroRomaneio"]);
             Assert.AreEqual(123L, (long)row["NfNumero"]);
             Assert.AreEqual("Caixa", (string)row["EspecieVolumes"]);
             Assert.AreEqual("11222333000181", (string)row["Destinatario_CNPJ"], "the party's CNPJ, there being one");

@@ -28,15 +28,15 @@ namespace Operacional.Loja.Caixa.Tests
 
         private static string Period => "{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataInicial\",\"Value\":\"2024-03-01\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-31\"}";
 
-        /// <summary>Searched by the till session's table (LJV_CAIXA_CTRL) and by a list of sessions (20, and 30 of tenant 2).</summary>
+        /// <summary>Searched by the till session's table (LJV_CAIXA_CTRL), and by lists of sessions and of values (one fractional).</summary>
         [Test]
         public void LancamentoDeCaixaServesTheCashEntriesOfATillSession()
         {
             var rows = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"LJV_CAIXA_CTRL.ID_CAIXA_CTRL\",\"Value\":10}]"));
-            var listed = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"IdCaixaCtrl\",\"Operator\":\"in\",\"Value\":[20,30]}]"));
+            var listed = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"IdCaixaCtrl\",\"Operator\":\"in\",\"Value\":[10,20]},{\"Field\":\"Valor\",\"Operator\":\"in\",\"Value\":[50,20.5]}]"));
 
             Assert.AreEqual(new[] { 50m, 30m }, rows.OrderBy(r => (long)r["IdCaixaLancamento"]).Select(r => (decimal)r["Valor"]).ToArray());
-            Assert.AreEqual(new[] { 20m }, listed.Select(r => (decimal)r["Valor"]).ToArray());
+            Assert.AreEqual(new[] { 50m, 20.5m }, listed.OrderBy(r => (long)r["IdCaixaLancamento"]).Select(r => (decimal)r["Valor"]).ToArray());
         }
 
         [Test]

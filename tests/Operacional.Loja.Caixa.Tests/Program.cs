@@ -13,7 +13,7 @@ namespace Operacional.Loja.Caixa.Tests
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, a store of tenant 1 with a terminal and two
     /// day controls (Day1 checked for cash movements, Day2 not), each with a till session and its cash entries
-    /// (Day1: 50 and 30, the 30 cancelled; Day2: 20), a Day1 sale paid 80 in cash,, and a control of another tenant's store;
+    /// (Day1: 50 and 30, the 30 cancelled; Day2: 20.5), a Day1 sale paid 80 in cash,, and a control of another tenant's store;
     /// in the financial model, the branch, its cash account and a bank account (bank 341, agency 0001, account 12345-6).
     /// </summary>
     [SetUpFixture]
@@ -51,7 +51,7 @@ namespace Operacional.Loja.Caixa.Tests
                 var tipo = db.LJV_LANCAMENTO_TIPO.Add(new LJV_LANCAMENTO_TIPO { ID_BELTARO = 1, DESC_LANCAMENTO = "Sangria", DESC_NAO_FISCAL = "Sangria", INDICA_SAIDA = true, ID_OPERACAO_FINALIDADE = 5 });
                 db.SaveChanges();
                 Control(db, 1, loja.ID_LOJA, 1, gerente.ID_VENDEDOR, terminal.ID_TERMINAL, tipo.ID_LANCAMENTO_TIPO, Day1, 50, 30);
-                Control(db, 2, loja.ID_LOJA, 1, gerente.ID_VENDEDOR, terminal.ID_TERMINAL, tipo.ID_LANCAMENTO_TIPO, Day2, 20);
+                Control(db, 2, loja.ID_LOJA, 1, gerente.ID_VENDEDOR, terminal.ID_TERMINAL, tipo.ID_LANCAMENTO_TIPO, Day2, 20.5m);
                 Control(db, 3, outra.ID_LOJA, 2, gerente.ID_VENDEDOR, terminal.ID_TERMINAL, tipo.ID_LANCAMENTO_TIPO, Day1, 99);
                 db.LJV_ATENDIMENTO.Add(new LJV_ATENDIMENTO { ID_BELTARO = 1, ID_GPECON = 1, ID_ATENDIMENTO = 1000, ID_CAIXA_CTRL = 10, ID_LOJA = loja.ID_LOJA, NUMERO_ATENDIMENTO = "A1", DATA_ATENDIMENTO = Day1 });
                 db.LJV_ATENDIMENTO_PGTO.Add(new LJV_ATENDIMENTO_PGTO { ID_BELTARO = 1, ID_ATENDIMENTO_PGTO = 5000, ID_ATENDIMENTO = 1000, LX_ID_TIPO_PGTO = 1, PARCELA = 1, VENCIMENTO = Day1, VALOR = 80, NUMERO_TITULO = "T-1" });

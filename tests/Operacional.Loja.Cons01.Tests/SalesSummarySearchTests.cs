@@ -12,14 +12,14 @@ namespace Operacional.Loja.Cons01.Tests
     /// <summary>
     /// The sales summary searched by store as the issue does (LJV_LOJA.ID_LOJA), with the upsell switch off and on, served by
     /// the running program to ivo (tenant 2, with a user id, which the query reads), over two completed sales of tenant 2
-    /// that it inserts: 30 in store L101 (seller 71, paid in cash) and 70 in store L200 (seller 72). Beside them, in tenant 2:
-    /// a sale (paid in cash), a return and a cancelled sale of seller 71 in store L101 on day 1 (30, 8 and 9; the sale is the
+    /// that it inserts: 30 in store L101 (seller Carla, paid in cash) and 70 in store L200 (seller Diego). Beside them, in tenant 2:
+    /// a sale (paid in cash), a return and a cancelled sale of Carla in store L101 on day 1 (30, 8 and 9; the sale is the
     /// one above) and one of each that another store (L100), day or seller takes out.
     /// </summary>
     [TestFixture]
     public class SalesSummarySearchTests
     {
-        private int l200, l101;
+        private int l200, l101, v71;
 
         [OneTimeSetUp]
         public void InsertSales()
@@ -32,19 +32,24 @@ namespace Operacional.Loja.Cons01.Tests
                 l101 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L101").ID_LOJA;
                 var l100 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L100").ID_LOJA;
                 DateTime day1 = Program.Day1, day2 = Program.Day1.AddDays(1);
-                Sale(db, 400, l101, 30, day1, 71);
-                Sale(db, 401, l200, 70, day1, 72);
-                Sale(db, 402, l100, 5, day1, 71);
-                Sale(db, 403, l101, 6, day2, 71);
-                Sale(db, 404, l101, 7, day1, 72);
-                Sale(db, 405, l101, 8, day1, 71, 2);
-                Sale(db, 406, l100, 1, day1, 71, 2);
-                Sale(db, 407, l101, 2, day2, 71, 2);
-                Sale(db, 408, l101, 3, day1, 72, 2);
-                Sale(db, 409, l101, 9, day1, 71, 1, true);
-                Sale(db, 410, l100, 1, day1, 71, 1, true);
-                Sale(db, 411, l101, 2, day2, 71, 1, true);
-                Sale(db, 412, l101, 3, day1, 72, 1, true);
+                var carla = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 2, ID_GPECON = 2, ID_LOJA = l101, COD_VENDEDOR = "V71", NOME_VENDEDOR = "Carla", CPF = "71", VENDEDOR_APELIDO = "Carla" });
+                var diego = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 2, ID_GPECON = 2, ID_LOJA = l101, COD_VENDEDOR = "V72", NOME_VENDEDOR = "Diego", CPF = "72", VENDEDOR_APELIDO = "Diego" });
+                db.SaveChanges();
+                int v72 = diego.ID_VENDEDOR;
+                v71 = carla.ID_VENDEDOR;
+                Sale(db, 400, l101, 30, day1, v71);
+                Sale(db, 401, l200, 70, day1, v72);
+                Sale(db, 402, l100, 5, day1, v71);
+                Sale(db, 403, l101, 6, day2, v71);
+                Sale(db, 404, l101, 7, day1, v72);
+                Sale(db, 405, l101, 8, day1, v71, 2);
+                Sale(db, 406, l100, 1, day1, v71, 2);
+                Sale(db, 407, l101, 2, day2, v71, 2);
+                Sale(db, 408, l101, 3, day1, v72, 2);
+                Sale(db, 409, l101, 9, day1, v71, 1, true);
+                Sale(db, 410, l100, 1, day1, v71, 1, true);
+                Sale(db, 411, l101, 2, day2, v71, 1, true);
+                Sale(db, 412, l101, 3, day1, v72, 1, true);
                 db.SaveChanges();
             }
         }
@@ -74,16 +79,17 @@ namespace Operacional.Loja.Cons01.Tests
         }
 
         /// <summary>
-        /// The tabs that the model's tables aggregate, of both screens, searched as the screen's filter writes its store, days and
-        /// seller, answer the sale, return or cancellation of seller 71 in store L101 on day 1 only.
+        /// The tabs that the model's tables aggregate and the sales tab (whose seller the view's search leaves to the client's
+        /// search), of both screens, searched as the screen's filter writes its store, days and seller, answer the sale, return or
+        /// cancellation of Carla in store L101 on day 1 only.
         /// </summary>
         [Test]
         public void PaymentReturnAndCancellationTabsNarrowToTheFiltersStoreDaysAndSeller()
         {
             var search = Uri.EscapeDataString("[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Value\":" + l101 + "},{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\">=\",\"Value\":\"2024-03-04T00:00:00\"}," +
-                "{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\"<=\",\"Value\":\"2024-03-04T23:59:59\"},{\"Field\":\"V_RESUMO_VENDAS.ID_VENDEDOR\",\"Value\":71}]");
+                "{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\"<=\",\"Value\":\"2024-03-04T23:59:59\"},{\"Field\":\"V_RESUMO_VENDAS.ID_VENDEDOR\",\"Value\":" + v71 + "}]");
             var tabs = new[] { "TipoPagamento Valor 30", "TipoPagamentoDetalhado Valor 30", "TipoPagamentoPorTerminal Valor 30", "DevolucaoPorOperador ValorLiquido 8",
-                "DevolucaoPorDia ValorLiquido 8", "DevolucaoPorTerminal ValorLiquido 8", "Devolucao ValorLiquido 8", "Cancelamento ValorLiquido 9", "OperacaoVenda ValorLiquidoVendaMenosDevolucao 22" };
+                "DevolucaoPorDia ValorLiquido 8", "DevolucaoPorTerminal ValorLiquido 8", "Devolucao ValorLiquido 8", "Cancelamento ValorLiquido 9", "OperacaoVenda ValorLiquidoVendaMenosDevolucao 22", "Venda ValorLiquido 30" };
             var expected = tabs.Select(t => "ConsResumoVendasUpsell " + t).Concat(tabs.Select(t => "ConsResumoVendas " + t)).ToArray();
             var answered = expected.Select(e => e.Split(' ')).Select(e =>
             {

@@ -40,6 +40,16 @@ namespace Operacional.PedidoLoja.Tests
             CollectionAssert.AreEquivalent(numeros, rows.Where(r => (string)r["CodLoja"] == "L1").Select(r => (string)r["NumeroPedido"]));
         }
 
+        /// <summary>The status is kept out of the view's search ("filtros que nunca podem ser desabilitados") and applied from the client's search.</summary>
+        [Test]
+        public void ConsultaPedidoCompraFeedSearchesTheOrdersByStatus()
+        {
+            var search = System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("[{\"Field\":\"LJV_PEDIDO.LX_STATUS_PEDIDO\",\"Value\":1}]"));
+            var rows = (JArray)JObject.Parse(Send(HttpMethod.Get, "BeltaroOperacionalPedidoLojaConsultaPedidoCompraOData/GetLjvPedidoByEntitySearch?jEntitySearch=" + System.Uri.EscapeDataString(search), HttpStatusCode.OK))["value"];
+
+            Assert.AreEqual(new[] { "P620" }, rows.Select(r => (string)r["NumeroPedido"]).ToArray());
+        }
+
         [Test]
         public void PedidoListsOnlyTheCallersShowroomingOrdersNotYetSentToTheOms()
         {

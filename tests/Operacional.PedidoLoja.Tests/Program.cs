@@ -12,7 +12,7 @@ namespace Operacional.PedidoLoja.Tests
     /// <summary>
     /// Starts the program once (its database) and inserts, with the program's own context, three store orders of tenant 1
     /// (P100: showrooming, not yet in the OMS, with two log rows and a payment; P200: showrooming, already in the OMS;
-    /// P300: OMS origin), one order of group 2, the orders of branches 10 and 20 of two tenants and groups (P610-P640) and one
+    /// P300: OMS origin), one order of group 2, the orders of branches 10 and 20 of two tenants and groups (P610-P640; P620 of status 1), one of tenant 2's group 1 (P650) and one
     /// purchase order.
     /// </summary>
     [SetUpFixture]
@@ -30,10 +30,10 @@ namespace Operacional.PedidoLoja.Tests
         public static Dictionary<string, string> Headers(string user = "ana", string password = "pw1") =>
             new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)) } };
 
-        private static LJV_PEDIDO Pedido(long id, int gpecon, string numero, byte origem, bool atualizadoOms, int beltaro = 1, int? filial = null) => new LJV_PEDIDO
+        private static LJV_PEDIDO Pedido(long id, int gpecon, string numero, byte origem, bool atualizadoOms, int beltaro = 1, int? filial = null, byte status = 2) => new LJV_PEDIDO
         {
             ID_PEDIDO = id, ID_BELTARO = beltaro, ID_GPECON = gpecon, ID_FILIAL_PFJ = filial, ID_LOJA = 1, COD_LOJA = "L1", NUMERO_PEDIDO = numero, CPF_CNPJ = "1",
-            DATA_PEDIDO = new DateTime(2024, 5, 2), LX_STATUS_PEDIDO = 2, LX_PEDIDO_ORIGEM = origem, ATUALIZADO_OMS = atualizadoOms,
+            DATA_PEDIDO = new DateTime(2024, 5, 2), LX_STATUS_PEDIDO = status, LX_PEDIDO_ORIGEM = origem, ATUALIZADO_OMS = atualizadoOms,
             VALOR_TOTAL_LIQUIDO = 150, CHANNEL_ID = "loja"
         };
 
@@ -50,7 +50,7 @@ namespace Operacional.PedidoLoja.Tests
                 db.LJV_PEDIDO.Add(Pedido(P200 = 9200, 1, "P200", 5, true));
                 db.LJV_PEDIDO.Add(Pedido(P300 = 9300, 1, "P300", 4, false));
                 db.LJV_PEDIDO.Add(Pedido(9400, 2, "P400", 5, false));
-                db.LJV_PEDIDO.AddRange(new[] { Pedido(9610, 1, "P610", 4, false, 1, 10), Pedido(9620, 1, "P620", 4, false, 1, 20), Pedido(9630, 3, "P630", 4, false, 2, 10), Pedido(9640, 2, "P640", 4, false, 1, 10) });
+                db.LJV_PEDIDO.AddRange(new[] { Pedido(9610, 1, "P610", 4, false, 1, 10), Pedido(9620, 1, "P620", 4, false, 1, 20, 1), Pedido(9630, 3, "P630", 4, false, 2, 10), Pedido(9640, 2, "P640", 4, false, 1, 10), Pedido(9650, 1, "P650", 4, false, 2) });
                 db.LJV_PEDIDO_LOG.Add(new LJV_PEDIDO_LOG { ID_PEDIDO = P100, DATA_HORA = new DateTime(2024, 5, 2, 10, 0, 0), DESCRICAO = "Recebido" });
                 db.LJV_PEDIDO_LOG.Add(new LJV_PEDIDO_LOG { ID_PEDIDO = P100, DATA_HORA = new DateTime(2024, 5, 2, 11, 0, 0), DESCRICAO = "Pronto" });
                 db.LJV_PEDIDO_PGTO.Add(new LJV_PEDIDO_PGTO { ID_PEDIDO_PGTO = 9101, ID_BELTARO = 1, ID_PEDIDO = P100, LX_ID_TIPO_PGTO = 20, PARCELA = 1, PARCELAS_CARTAO = 1, VALOR = 150, VENCIMENTO = new DateTime(2024, 5, 2) });
