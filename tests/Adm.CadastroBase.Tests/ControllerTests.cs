@@ -89,10 +89,14 @@ namespace Adm.CadastroBase.Tests
         }
 
         [Test]
-        public void DomainValuesOfTheOperationTypeAreServed()
+        public void DomainListsThatTheViewsNameAreServed()
         {
-            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmCadastroBaseFiltroOperacaoFinalidade/GetDomainValues?domainName=LX_TIPO_OPERACAO", "ana", "pw1"))
-                StringAssert.Contains("Saida de Nota Fiscal", response.Content.ReadAsStringAsync().Result);
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmCadastroBaseRegraImpostoLocal/GetDomainsInfo?domainNames=LX_TIPO_OPERACAO,LX_SITUACAO_REGRA,LX_INCIDENCIA,LX_INDICADOR_PRESENCA", "ana", "pw1"))
+            {
+                var infos = JArray.Parse(response.Content.ReadAsStringAsync().Result).Select(i => (string)i).ToList();
+                Assert.That(infos, Has.Some.EndsWith("#Saida de Nota Fiscal"));
+                CollectionAssert.AreEquivalent(new[] { "LX_TIPO_OPERACAO", "LX_SITUACAO_REGRA", "LX_INCIDENCIA", "LX_INDICADOR_PRESENCA" }, infos.Select(i => i.Split('#')[0]).Distinct());
+            }
         }
 
         [Test]

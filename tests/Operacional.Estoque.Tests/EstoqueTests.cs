@@ -32,6 +32,15 @@ namespace Operacional.Estoque.Tests
             Uri.EscapeDataString(new JArray(new JObject { ["Field"] = field, ["Value"] = JToken.FromObject(value) }).ToString());
 
         [Test]
+        public void DomainListsThatTheViewsNameAreServed()
+        {
+            const string names = "LX_STATUS_ROMANEIO,LX_LOJA_TIPO_AGRUPAMENTO,LX_FATOR_STK_MOV,LX_MODALIDADE_FRETE,LX_INDICADOR_PRESENCA,LX_STATUS_DOCUMENTO_ROMANEIO,LX_STATUS_CONFERENCIA_PEDIDO,"
+                + "LX_STATUS_CONFRONTO_PEDIDO,LX_FORMA_PAGAMENTO_NFE,LX_BANDEIRA_OPERADORA_CARTAO,LX_TIPO_INTEGRACAO_PAGAMENTO_CARTAO,LX_INDICADOR_INTERMEDIADOR,dmvTipoRelacaoNF";
+            var infos = Body(Program.Get("BeltaroOperacionalEstoqueRomaneioMovEstoque/GetDomainsInfo?domainNames=" + names)).Select(i => ((string)i).Split('#')[0]);
+            CollectionAssert.AreEquivalent(names.Split(','), infos.Distinct());
+        }
+
+        [Test]
         public void CadastroLoteControllerListsTheLots()
         {
             var row = Body(Program.Get("BeltaroOperacionalEstoqueCadastroLote/GetStkLote")).Single(r => (string)r["CodStkLote"] == "LT01");

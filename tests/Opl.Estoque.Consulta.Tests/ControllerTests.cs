@@ -42,6 +42,15 @@ namespace Opl.Estoque.Consulta.Tests
             CollectionAssert.AreEquivalent(expected.Split(','), Get(path).Select(r => ((string)r[field]).Trim()));
         }
 
+        [Test]
+        public void DomainListsThatTheViewsNameAreServed()
+        {
+            const string names = "LX_FATOR_STK_MOV,LX_INDICADOR_PROPRIEDADE,LX_NOME_RELATORIO,LX_STATUS_DOCUMENTO_ROMANEIO,LX_STATUS_INVENTARIO_DOME,LX_STATUS_INVENTARIO_DOME_RETORNO,"
+                + "LX_STATUS_ROMANEIO,LX_STATUS_SALDO_ITEM_APROVACAO,LX_STATUS_SALDO_LOTE,LX_TIPO_OPERACAO,dmvTipoCusto";
+            var infos = Get("BeltaroOplEstoqueConsultaConsultaMovEstoqueValorizacao/GetDomainsInfo?domainNames=" + names).Select(i => ((string)i).Split('#')[0]);
+            CollectionAssert.AreEquivalent(names.Split(','), infos.Distinct());
+        }
+
         [TestCase("BeltaroOplEstoqueConsultaConsultaSaldoEstoque/GetStkSaldoSku", "ana", "wrong")]
         [TestCase("BeltaroOplEstoqueConsultaConsultaSaldoEstoque/GetStkSaldoSku", "rui", "pw2")]
         [TestCase("BeltaroOplEstoqueConsultaConsultaMovEstoqueValorizacao/GetStkRomaneioItem", "rui", "pw2")]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace Beltaro.Adm.CadastroBase.BV.Domains
 {
@@ -10,7 +11,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
     /// </summary>
     public class DomainHelper
     {
-        static readonly string[] DomainNames = { "LX_SINAL", "LX_COLUNA", "LX_CREDITO_DEBITO_CONTABIL", "LX_NATUREZA_CONTA_REF", "LX_CTB_INSTITUICAO_RESPONSAVEL", "LX_TIPO_ATENDIMENTO_INTEGRACAO", "LX_CLASSIFICACAO_REGRA_IMPOSTO", "LX_SITUACAO_REGRA", "LX_TIPO_OPERACAO", "LX_FATOR_STK_MOV", "LX_FINALIDADE_EMISSAO_NF" };
+        static readonly string[] DomainNames = { "LX_SINAL", "LX_COLUNA", "LX_CREDITO_DEBITO_CONTABIL", "LX_NATUREZA_CONTA_REF", "LX_CTB_INSTITUICAO_RESPONSAVEL", "LX_TIPO_ATENDIMENTO_INTEGRACAO", "LX_CLASSIFICACAO_REGRA_IMPOSTO", "LX_SITUACAO_REGRA", "LX_TIPO_OPERACAO", "LX_FATOR_STK_MOV", "LX_FINALIDADE_EMISSAO_NF", "LX_INCIDENCIA", "LX_INDICADOR_PRESENCA" };
 
         /// <summary>"domain#code#label" for every value of the named domains (quotes removed from the labels); unknown names add nothing.</summary>
         public static string[] GetDomainsInfo(string domainNames)
@@ -39,23 +40,9 @@ namespace Beltaro.Adm.CadastroBase.BV.Domains
         /// <summary>Code and label of each value of the domain; an unknown name gives an empty dictionary.</summary>
         public static Dictionary<string, string> GetDomainValues(string domainName)
         {
-            Dictionary<string, string> dominio;
-            switch (domainName)
-            {
-                case "LX_SINAL": dominio = LX_SINAL.GetValues(); break;
-                case "LX_COLUNA": dominio = LX_COLUNA.GetValues(); break;
-                case "LX_CREDITO_DEBITO_CONTABIL": dominio = LX_CREDITO_DEBITO_CONTABIL.GetValues(); break;
-                case "LX_NATUREZA_CONTA_REF": dominio = LX_NATUREZA_CONTA_REF.GetValues(); break;
-                case "LX_CTB_INSTITUICAO_RESPONSAVEL": dominio = LX_CTB_INSTITUICAO_RESPONSAVEL.GetValues(); break;
-                case "LX_TIPO_ATENDIMENTO_INTEGRACAO": dominio = LX_TIPO_ATENDIMENTO_INTEGRACAO.GetValues(); break;
-                case "LX_CLASSIFICACAO_REGRA_IMPOSTO": dominio = LX_CLASSIFICACAO_REGRA_IMPOSTO.GetValues(); break;
-                case "LX_SITUACAO_REGRA": dominio = LX_SITUACAO_REGRA.GetValues(); break;
-                case "LX_TIPO_OPERACAO": dominio = LX_TIPO_OPERACAO.GetValues(); break;
-                case "LX_FATOR_STK_MOV": dominio = LX_FATOR_STK_MOV.GetValues(); break;
-                case "LX_FINALIDADE_EMISSAO_NF": dominio = LX_FINALIDADE_EMISSAO_NF.GetValues(); break;
-                default: dominio = new Dictionary<string, string>(); break;
-            }
-            return dominio;
+            Type domain = typeof(DomainHelper).Assembly.GetType(typeof(DomainHelper).Namespace + "." + (domainName ?? string.Empty).Trim(), false);
+            MethodInfo getValues = domain == null ? null : domain.GetMethod("GetValues", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, Type.EmptyTypes, null);
+            return getValues == null ? new Dictionary<string, string>() : (getValues.Invoke(null, null) as Dictionary<string, string> ?? new Dictionary<string, string>());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace Beltaro.Operacional.Estoque.BV.Domains
 {
@@ -19,22 +20,9 @@ namespace Beltaro.Operacional.Estoque.BV.Domains
         /// <summary>The codes and labels of the named list; empty for a name the module does not hold.</summary>
         public static Dictionary<string, string> GetDomainValues(string domainName)
         {
-            switch (domainName)
-            {
-                case "LX_FUNCAO_VENDEDOR": return LX_FUNCAO_VENDEDOR.GetValues();
-                case "LX_NATUREZA_EXPORTACAO": return LX_NATUREZA_EXPORTACAO.GetValues();
-                case "LX_STATUS_PAF_ECF_ESTOQUE_CONTROLE": return LX_STATUS_PAF_ECF_ESTOQUE_CONTROLE.GetValues();
-                case "LX_TIPO_ACEITE": return LX_TIPO_ACEITE.GetValues();
-                case "LX_TIPO_COMISSAO": return LX_TIPO_COMISSAO.GetValues();
-                case "LX_TIPO_DECLARACAO_EXPORTACAO": return LX_TIPO_DECLARACAO_EXPORTACAO.GetValues();
-                case "LX_TIPO_NF_RELACAO": return LX_TIPO_NF_RELACAO.GetValues();
-                case "LX_VERSAO_XML": return LX_VERSAO_XML.GetValues();
-                case "LxImpostoCritica": return LxImpostoCritica.GetValues();
-                case "dmvTipoRelacaoNF": return dmvTipoRelacaoNF.GetValues();
-                case "dvmFiltrarSituacaoConferencia": return dvmFiltrarSituacaoConferencia.GetValues();
-                case "dvmFiltrarSituacaoConferenciaPedido": return dvmFiltrarSituacaoConferenciaPedido.GetValues();
-                default: return new Dictionary<string, string>();
-            }
+            Type domain = typeof(DomainHelper).Assembly.GetType(typeof(DomainHelper).Namespace + "." + (domainName ?? string.Empty).Trim(), false);
+            MethodInfo getValues = domain == null ? null : domain.GetMethod("GetValues", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, Type.EmptyTypes, null);
+            return getValues == null ? new Dictionary<string, string>() : (getValues.Invoke(null, null) as Dictionary<string, string> ?? new Dictionary<string, string>());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace Beltaro.Opl.Estoque.Consulta.BV.Domains
 {
@@ -16,20 +17,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Domains
             return infos.ToArray();
         }
 
-        /// <summary>The codes and labels of the named list; empty for a name the module does not hold.</summary>
+        /// <summary>The codes and labels of the named list; empty for a name that neither the module nor the operational model holds.</summary>
         public static Dictionary<string, string> GetDomainValues(string domainName)
         {
-            switch (domainName)
-            {
-                case "LX_FATOR_STK_MOV": return LX_FATOR_STK_MOV.GetValues();
-                case "LX_NOME_RELATORIO": return LX_NOME_RELATORIO.GetValues();
-                case "LX_STATUS_ROMANEIO": return LX_STATUS_ROMANEIO.GetValues();
-                case "LX_STATUS_SALDO_ITEM_APROVACAO": return LX_STATUS_SALDO_ITEM_APROVACAO.GetValues();
-                case "LX_STATUS_SALDO_LOTE": return LX_STATUS_SALDO_LOTE.GetValues();
-                case "LX_TIPO_OPERACAO": return LX_TIPO_OPERACAO.GetValues();
-                case "dmvTipoCusto": return dmvTipoCusto.GetValues();
-                default: return new Dictionary<string, string>();
-            }
+            var name = (domainName ?? string.Empty).Trim();
+            Type domain = typeof(DomainHelper).Assembly.GetType(typeof(DomainHelper).Namespace + "." + name, false)
+                ?? typeof(Beltaro.Operacional.BM.Domains.LX_TIPO_ITEM).Assembly.GetType("Beltaro.Operacional.BM.Domains." + name, false);
+            MethodInfo getValues = domain == null ? null : domain.GetMethod("GetValues", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, Type.EmptyTypes, null);
+            return getValues == null ? new Dictionary<string, string>() : (getValues.Invoke(null, null) as Dictionary<string, string> ?? new Dictionary<string, string>());
         }
     }
 }
