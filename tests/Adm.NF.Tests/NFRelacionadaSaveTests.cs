@@ -15,7 +15,7 @@ namespace Adm.NF.Tests
     {
         private long _item, _outro, _item2;
 
-        /// <summary>A branch's invoice to a customer, a 2-unit line worth 160 and a 1-unit line worth 30 (two productive fiscal items), with the operation, model and series (of the outgoing invoice's document type, last number 4510) that a new invoice needs; tenant 2's branch, invoice and its own series 46 (last number 4610), inserted after tenant 1's.</summary>
+        /// <summary>A branch's invoice to a customer, a 4-unit line worth 50 and a 1-unit line worth 30 (two productive fiscal items), with the operation, model and series (of the outgoing invoice's document type, last number 4510) that a new invoice needs; tenant 2's branch, invoice and its own series 46 (last number 4610), inserted after tenant 1's.</summary>
         [OneTimeSetUp]
         public void InsertAnInvoiceOfABranchToACustomer()
         {
@@ -37,7 +37,7 @@ namespace Adm.NF.Tests
                 db.MVD_DOCUMENTO_SERIE_FILIAL.Add(new MVD_DOCUMENTO_SERIE_FILIAL { ID_BELTARO = 1, ID_DOC_SERIE = serie.ID_DOC_SERIE, ID_FILIAL_PFJ = filial.ID_PFJ, NUMERO_ATUAL = 4510 });
                 var calca = db.PRD_ITEM_FISCAL.Add(new PRD_ITEM_FISCAL { ID_BELTARO = 1, COD_ITEM_FISCAL = "CALCA-45", DESC_ITEM_FISCAL = "Calca", ID_UNIDADE_MEDIDA = 1, ID_FINALIDADE = 1, LX_INDICADOR_MERCADORIA = "M", LX_TIPO_ITEM_FISCAL = 2, ID_ORIGEM_MERCADORIA = 1, ID_CLASSIF_FISCAL = ncm.ID_CLASSIF_FISCAL });
                 db.SaveChanges();
-                var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, ID_OPERACAO_FINALIDADE = 4506, ID_FINALIDADE_ITEM = 1, ID_ORIGEM_MERCADORIA = 1, ID_UNIDADE_MEDIDA = 1, ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, EX_ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, COD_ITEM_FISCAL = "CAMISA-45", DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 2, VALOR_ITEM_ORIGINAL = 160m, VALOR_ITEM = 160m });
+                var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, ID_OPERACAO_FINALIDADE = 4506, ID_FINALIDADE_ITEM = 1, ID_ORIGEM_MERCADORIA = 1, ID_UNIDADE_MEDIDA = 1, ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, EX_ID_ITEM_FISCAL = itemFiscal.ID_ITEM_FISCAL, COD_ITEM_FISCAL = "CAMISA-45", DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 4, VALOR_ITEM_ORIGINAL = 50m, VALOR_ITEM = 50m });
                 var outro = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = 1, ID_NOTA_FISCAL_SAIDA = nota.ID_NOTA_FISCAL_SAIDA, ID_OPERACAO_FINALIDADE = 4506, ID_FINALIDADE_ITEM = 1, ID_ORIGEM_MERCADORIA = 1, ID_UNIDADE_MEDIDA = 1, ID_ITEM_FISCAL = calca.ID_ITEM_FISCAL, EX_ID_ITEM_FISCAL = calca.ID_ITEM_FISCAL, COD_ITEM_FISCAL = "CALCA-45", DESC_ITEM_FISCAL = "Calca", QTDE_ITEM = 1, VALOR_ITEM_ORIGINAL = 30m, VALOR_ITEM = 30m });
                 db.SaveChanges();
                 _item = item.ID_NOTA_FISCAL_ITEM_SAIDA;
@@ -82,8 +82,8 @@ namespace Adm.NF.Tests
             {
                 long nota = (long)saved["IdNota"];
                 Assert.AreEqual(4511L, db.LNF_NOTA_FISCAL_SAIDA.Single(n => n.ID_NOTA_FISCAL_SAIDA == nota).NF_NUMERO);
-                // One unit of each line, at its unit value.
-                Assert.AreEqual(new[] { "CALCA-45 1 30", "CAMISA-45 1 80" }, db.LNF_NOTA_FISCAL_ITEM_SAIDA.Where(i => i.ID_NOTA_FISCAL_SAIDA == nota).ToList().Select(i => $"{i.COD_ITEM_FISCAL} {i.QTDE_ITEM:0} {i.VALOR_ITEM:0}").OrderBy(i => i).ToArray());
+                // One unit of each line, at its unit value (50 over 4 units is 12.50).
+                Assert.AreEqual(new[] { "CALCA-45 1 30.00", "CAMISA-45 1 12.50" }, db.LNF_NOTA_FISCAL_ITEM_SAIDA.Where(i => i.ID_NOTA_FISCAL_SAIDA == nota).ToList().Select(i => $"{i.COD_ITEM_FISCAL} {i.QTDE_ITEM:0} {i.VALOR_ITEM:0.00}").OrderBy(i => i).ToArray());
             }
             // Tenant 2's save takes tenant 2's own series and numbering, not tenant 1's first series.
             var saved2 = Save("bia", "pw3", _item2);

@@ -63,10 +63,15 @@ namespace Operacional.Estoque.Tests
         {
             long slip;
             using (var db = new BeltaroOperacional())
+            {
                 slip = db.STK_ROMANEIO.Single(r => r.NUMERO_ROMANEIO == 3).ID_STK_ROMANEIO;
+                db.STK_ROMANEIO_ITEM.Single(i => i.ID_STK_ROMANEIO == slip && i.QTDE_ROMANEIO_ITEM == 4).VALOR_ROMANEIO_ITEM = 50;
+                db.SaveChanges();
+            }
             var items = new BeltaroOperacionalEstoqueRomaneioNfSaidaFeedController().GetStkRomaneio__StkRomaneioItem(slip, "StkRomaneioItemList").ToList();
             Assert.AreEqual(new[] { 4m, 5m, 50m }, items.Select(i => i.QtdeRomaneioItem).OrderBy(q => q).ToArray());
             Assert.AreEqual(19m, items.Single(i => i.QtdeRomaneioItem == 5).PrecoUnitario, "(100 - 10 + 5) / 5: value less surcharge plus discount, per unit");
+            Assert.AreEqual(12.5m, items.Single(i => i.QtdeRomaneioItem == 4).PrecoUnitario, "50 over 4 units keeps its fraction");
         }
 
         [Test]

@@ -397,14 +397,14 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
             }
         }
 
-        /// <summary>The item's original outgoing invoice item with its invoice and parties and its unit value, and the item's quantity against it.</summary>
+        /// <summary>The item's original outgoing invoice item with its invoice and parties and its unit value (divided once read: SQLite divides whole-number decimals as integers), and the item's quantity against it.</summary>
         private static NotaFiscal NotaOriginal(NFRelacionadaDomainService context, LnfNotaFiscalItem item)
         {
             long id = item.IdNotaFiscalItem;
             decimal qtdeContra = item.QtdeItemContra;
             int? exIdSku = item.ExIdSku;
             string versao = item.VersaoNFeImportacaoNfRelacionada;
-            return context.GetEDM().LNF_NOTA_FISCAL_ITEM_SAIDA.Where(i => i.ID_NOTA_FISCAL_ITEM_SAIDA == id).Select(i => new NotaFiscal
+            NotaFiscal nota = context.GetEDM().LNF_NOTA_FISCAL_ITEM_SAIDA.Where(i => i.ID_NOTA_FISCAL_ITEM_SAIDA == id).Select(i => new NotaFiscal
             {
                 IdNotaFiscalItem = i.ID_NOTA_FISCAL_ITEM_SAIDA,
                 EntradaSaida = "Sa\u00edda",
@@ -430,8 +430,11 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
                 DescItemFiscal = i.DESC_ITEM_FISCAL,
                 Gtin = i.GTIN,
                 QtdeItemContra = qtdeContra,
-                ValorItemOriginal = i.VALOR_ITEM_ORIGINAL / i.QTDE_ITEM
+                QtdeItem = i.QTDE_ITEM,
+                ValorItemOriginal = i.VALOR_ITEM_ORIGINAL
             }).First();
+            nota.ValorItemOriginal /= nota.QtdeItem;
+            return nota;
         }
 
         /// <summary>The hook of the series look-up: the first commit adds no condition, so the query stays as it is.</summary>

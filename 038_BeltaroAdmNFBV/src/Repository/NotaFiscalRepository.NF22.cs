@@ -153,12 +153,13 @@ namespace Beltaro.Adm.NF.BV.Repository
                     IdOrigemMercadoria = i.ID_ORIGEM_MERCADORIA ?? 0,
                     IdUnidadeMedida = i.ID_UNIDADE_MEDIDA ?? 0,
                     QtdeItem = i.QTDE_ITEM,
-                    ValorItemOriginal = i.VALOR_ITEM_ORIGINAL / i.QTDE_ITEM,
+                    ValorItemOriginal = i.VALOR_ITEM_ORIGINAL,
                     QtdeDevolvida = relacoes.Where(r => r.ID_NOTA_FISCAL_ITEM_ENTRADA_RELACIONADA == i.ID_NOTA_FISCAL_ITEM_ENTRADA && r.ID_NOTA_FISCAL_ITEM_SAIDA != null)
                         .Select(r => (decimal?)r.QTDE_ITEM_RELACIONADA).Sum() ?? 0
                 }).ToList();
 
-                notas.ForEach(n => n.SaldoARetornarFisico = n.QtdeItem - n.QtdeDevolvida);
+                // The unit value is divided once read: SQLite divides whole-number decimals as integers.
+                notas.ForEach(n => { n.SaldoARetornarFisico = n.QtdeItem - n.QtdeDevolvida; n.ValorItemOriginal /= n.QtdeItem; });
 
                 // The searches' conditions name NotaFiscal fields ("Field" or "X.Field"); each keeps the rows whose
                 // field reads as the condition's value.
