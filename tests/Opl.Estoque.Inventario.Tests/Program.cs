@@ -22,7 +22,7 @@ namespace Opl.Estoque.Inventario.Tests
             "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}]}";
 
         public static SiteHost Host;
-        public static long IdGeral, IdAjuste;
+        public static long IdGeral;
         public static int IdSku, IdDeposito;
         public static readonly DateTime Day = new DateTime(2024, 5, 2);
 
@@ -53,7 +53,7 @@ namespace Opl.Estoque.Inventario.Tests
                 IdDeposito = deposito.ID_STK_DEPOSITO;
                 db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = IdSku, ID_STK_DEPOSITO = IdDeposito, QTDE_ESTOQUE = 10 });
                 IdGeral = Inventario(db, 501, "Inventario Geral", 12, 10);
-                IdAjuste = Inventario(db, 502, "Inventario Ajuste", 7, 0);
+                Inventario(db, 502, "Inventario Ajuste", 7, 0);
                 var setor = db.STK_INVENTARIO_SETOR.Add(new STK_INVENTARIO_SETOR { ID_BELTARO = 1, ID_STK_ROMANEIO = IdGeral, NUMERO_SETOR = 1, DESC_SETOR = "Setor A", NUMERO_CONTAGENS = 1, LX_STATUS_INVENTARIO_SETOR = 1 });
                 db.SaveChanges();
                 var coleta = db.STK_COLETA.Add(new STK_COLETA { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1, ID_STK_ROMANEIO = IdGeral, ID_INVENTARIO_SETOR = setor.ID_INVENTARIO_SETOR, NUMERO_COLETA = 1, DESC_COLETA = "Coleta 1", DATA_COLETA = Day, LX_STATUS_COLETA = 1 });

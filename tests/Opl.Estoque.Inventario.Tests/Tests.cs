@@ -89,22 +89,7 @@ namespace Opl.Estoque.Inventario.Tests
         }
 
         [Test]
-        public void RealizarAjusteLoadsTheBalanceAndMovesTheDifferenceCountedOutOfTheDeposit()
-        {
-            Get(P + "DefinicaoInventario/RealizarAjuste?idStkRomaneio=" + Program.IdAjuste, expected: HttpStatusCode.NoContent);
-
-            using (var db = new BeltaroOperacional())
-            {
-                var item = db.STK_ROMANEIO_ITEM.Single(i => i.ID_STK_ROMANEIO == Program.IdAjuste);
-                var ajuste = db.STK_ROMANEIO_AJUSTE.Single(a => a.ID_STK_ROMANEIO == Program.IdAjuste);
-                Assert.AreEqual(10m, db.STK_ROMANEIO_AJUSTE_ITEM.Single(i => i.ID_STK_ROMANEIO_AJUSTE == Program.IdAjuste).QTDE_SALDO, "the deposit's balance");
-                Assert.AreEqual(new object[] { 3m, -1, Program.IdDeposito }, new object[] { item.QTDE_ROMANEIO_ITEM, item.LX_FATOR_STK_MOV_QTDE, item.ID_STK_DEPOSITO }, "counted 7 of 10");
-                Assert.IsTrue(ajuste.INDICA_AJUSTADO);
-            }
-        }
-
-        [Test]
-        public void GerarRomaneioNFAjusteWritesTheEntryAndExitSlipsOfTheDifferences()
+        public void RealizarAjusteAndGerarRomaneioNFAjusteWriteTheEntryAndExitSlipsOfTheDifferencesAtTheirCost()
         {
             long id;
             int idSku2;
@@ -121,15 +106,16 @@ namespace Opl.Estoque.Inventario.Tests
                 var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = 701, ID_FILIAL_PFJ = pfj.ID_PFJ, ID_LOJA = 30, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = Program.Day, DATA_STK_MOV = Program.Day, LX_STATUS_ROMANEIO = 2, LX_STATUS_DOCUMENTO = 1 });
                 db.SaveChanges();
                 id = romaneio.ID_STK_ROMANEIO;
-                db.STK_ROMANEIO_AJUSTE.Add(new STK_ROMANEIO_AJUSTE { ID_BELTARO = 1, ID_STK_ROMANEIO = id, LX_TIPO_AJUSTE = 1, DESC_INVENTARIO = "Inventario Norte", NOME_RESPONSAVEL = "Ana", NUMERO_CONTAGENS = 1, LX_METODO_RECONTAGEM = 1, LX_STATUS_INVENTARIO = 4, INDICA_AJUSTADO = true, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO });
-                foreach (var (sku, contagem, saldo, fator) in new[] { (Program.IdSku, 12m, 10m, 1), (idSku2, 3m, 10m, -1) })
+                db.STK_ROMANEIO_AJUSTE.Add(new STK_ROMANEIO_AJUSTE { ID_BELTARO = 1, ID_STK_ROMANEIO = id, LX_TIPO_AJUSTE = 1, DESC_INVENTARIO = "Inventario Norte", NOME_RESPONSAVEL = "Ana", NUMERO_CONTAGENS = 1, LX_METODO_RECONTAGEM = 1, LX_STATUS_INVENTARIO = 3, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO });
+                foreach (var (sku, contagem, saldo, custo, importado) in new[] { (Program.IdSku, 14m, 10m, (decimal?)2.5m, 9m), (idSku2, 2m, 5m, null, 3m) })
                 {
-                    db.STK_ROMANEIO_AJUSTE_ITEM.Add(new STK_ROMANEIO_AJUSTE_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO_AJUSTE = id, ID_SKU = sku, QTDE_CONTAGEM = contagem, QTDE_SALDO = saldo });
-                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = id, ID_SKU = sku, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, LX_FATOR_STK_MOV_VALOR = fator, QTDE_ROMANEIO_ITEM = Math.Abs(contagem - saldo), VALOR_ROMANEIO_ITEM = 10 * Math.Abs(contagem - saldo) });
+                    db.STK_ROMANEIO_AJUSTE_ITEM.Add(new STK_ROMANEIO_AJUSTE_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO_AJUSTE = id, ID_SKU = sku, QTDE_CONTAGEM = contagem, VALOR_CUSTO = custo, VALOR_CUSTO_IMPORTADO = importado });
+                    db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = sku, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, QTDE_ESTOQUE = saldo });
                 }
                 db.SaveChanges();
             }
 
+            Get(P + "DefinicaoInventario/RealizarAjuste?idStkRomaneio=" + id, expected: HttpStatusCode.NoContent);
             using (var response = Program.Host.Send(HttpMethod.Post, P + "DefinicaoInventario/GerarRomaneioNFAjuste?idStkRomaneio=" + id, "ana", "pw1"))
                 StringAssert.Contains("gerado com sucesso", response.Content.ReadAsStringAsync().Result);
 
@@ -137,8 +123,9 @@ namespace Opl.Estoque.Inventario.Tests
             {
                 var ajuste = db.STK_ROMANEIO_AJUSTE.Single(a => a.ID_STK_ROMANEIO == id);
                 var slips = new[] { ajuste.ID_STK_ROMANEIO_ENTRADA, ajuste.ID_STK_ROMANEIO_SAIDA }.Select(s => new { r = db.STK_ROMANEIO.Single(x => x.ID_STK_ROMANEIO == s), i = db.STK_ROMANEIO_ITEM.Single(x => x.ID_STK_ROMANEIO == s) })
-                    .Select(s => new object[] { s.r.ID_DOCUMENTO_TIPO, s.r.ID_OPERACAO_FINALIDADE, s.i.ID_SKU, s.i.QTDE_ROMANEIO_ITEM, s.i.LX_FATOR_STK_MOV_QTDE });
-                Assert.AreEqual(new[] { new object[] { (short)1006, 2, Program.IdSku, 2m, 1 }, new object[] { (short)2004, 3, idSku2, 7m, -1 } }, slips.ToArray(), "the entry slip of the SKU counted 12 of 10, the exit slip of the one counted 3 of 10");
+                    .Select(s => new object[] { s.r.ID_DOCUMENTO_TIPO, s.r.ID_OPERACAO_FINALIDADE, s.i.ID_SKU, s.i.QTDE_ROMANEIO_ITEM, s.i.LX_FATOR_STK_MOV_QTDE, s.i.VALOR_ROMANEIO_ITEM });
+                Assert.AreEqual(new[] { new object[] { (short)1006, 2, Program.IdSku, 4m, 1, 10m }, new object[] { (short)2004, 3, idSku2, 3m, -1, 9m } }, slips.ToArray(), "the entry slip of the SKU counted 14 of 10 at cost 2.50, the exit slip of the one counted 2 of 5 at imported cost 3.00");
+                Assert.IsTrue(ajuste.INDICA_AJUSTADO);
             }
         }
 

@@ -63,7 +63,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Rules
         /// <summary>
         /// Realiza o ajuste do inventario (o inverso de DesfazerAjuste): o saldo dos itens e carregado, cada SKU contado que ainda
         /// nao tem movimento no romaneio recebe um item com a diferenca entre contagem e saldo (saida com fator -1 quando a contagem
-        /// e menor), o inventario fica finalizado e ajustado e o romaneio com estoque finalizado. Sem o romaneio, nada muda.
+        /// e menor) valorizada pelo custo do item (ou o importado), o inventario fica finalizado e ajustado e o romaneio com estoque finalizado. Sem o romaneio, nada muda.
         /// </summary>
         public void RealizarAjuste(int idStkRomaneio)
         {
@@ -91,6 +91,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Rules
                         LX_FATOR_STK_MOV_QTDE = diferenca < 0 ? -1 : fatorQtde,
                         LX_FATOR_STK_MOV_VALOR = diferenca < 0 ? -1 : fatorValor,
                         QTDE_ROMANEIO_ITEM = Math.Abs(diferenca),
+                        VALOR_ROMANEIO_ITEM = Math.Abs(diferenca) * (item.VALOR_CUSTO != null && item.VALOR_CUSTO != 0 ? item.VALOR_CUSTO : item.VALOR_CUSTO_IMPORTADO) ?? 0,
                         DATA_STK_MOV = stkRomaneio.DATA_STK_MOV
                     });
                 }
