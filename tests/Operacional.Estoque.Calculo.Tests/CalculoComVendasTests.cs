@@ -12,13 +12,14 @@ using NUnit.Framework;
 namespace Operacional.Estoque.Calculo.Tests
 {
     /// <summary>
-    /// The stock calculation feed on a day with sales, as a tenant-1 user of a running program of its own: store 201 sold
-    /// SKU 101 twice and SKU 102 once; the run writes the day's outgoing slip, numbered by the slip type's counter.
+    /// The stock calculation feed on a day with sales, as a tenant-1 user limited to branch 21 of a running program of its own:
+    /// store 201 sold SKU 101 twice and SKU 102 once; the run, sent without its branch, writes the day's outgoing slip, numbered
+    /// by the slip type's counter, and is recorded once and answered.
     /// </summary>
     [TestFixture]
     public class CalculoComVendasTests
     {
-        private const string Users = "{\"users\":[{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Estoque.Calculo.BV#*\",\"operations\":[\"*\"]}]}]}";
+        private const string Users = "{\"users\":[{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"filiais\":[21],\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Estoque.Calculo.BV#*\",\"operations\":[\"*\"]}]}]}";
         private static readonly DateTime Dia = new DateTime(2026, 3, 3);
 
         private SiteHost host;
@@ -64,6 +65,8 @@ namespace Operacional.Estoque.Calculo.Tests
             {
                 var text = response.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, text);
+                using (var db = new BeltaroOperacional())
+                    Assert.AreEqual(1, db.LJ_ETL_PROCESSO_CALCULA_ESTOQUE.Count(e => e.ID_LOJA == idLoja), "the run is recorded once");
                 var row = JObject.Parse(text)["value"].Single();
                 Assert.AreEqual(2, (int)row["StatusProcesso"], (string)row["ResultadoProcesso"]);
             }

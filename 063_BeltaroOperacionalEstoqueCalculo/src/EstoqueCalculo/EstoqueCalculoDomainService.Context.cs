@@ -150,14 +150,16 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.EstoqueCalculo
         /// Applies a view to the context without saving (SaveCustomChanges saves). An insert is applied through the
         /// form of ApplyChanges that remembers the created model entities, so RefreshKeys can read the generated keys
         /// after saving. An insert of a stock calculation run whose key is already stored updates that run: the
-        /// calculation records its run as in progress first and saves the final state under the same key.
+        /// calculation records its run as in progress first and saves the final state under the same key. The stored run
+        /// is looked up by its key past the set's filters, as the save stored it (a run of no branch is hidden from a user
+        /// limited to branches).
         /// </summary>
         [Ignore]
         public void AddCustomChanges(Entity changedEntity, Entity originalEntity, ChangeOperation operation)
         {
             var processo = changedEntity as LjEtlProcessoCalculaEstoque;
             if (operation == ChangeOperation.Insert && processo != null && processo.IdEtlProcessoCalculaEstoque > 0
-                && this.DbContext.LJ_ETL_PROCESSO_CALCULA_ESTOQUE.Any(e => e.ID_ETL_PROCESSO_CALCULA_ESTOQUE == processo.IdEtlProcessoCalculaEstoque))
+                && this.DbContext.LJ_ETL_PROCESSO_CALCULA_ESTOQUE.Set.Any(e => e.ID_ETL_PROCESSO_CALCULA_ESTOQUE == processo.IdEtlProcessoCalculaEstoque))
                 operation = ChangeOperation.Update;
             if (operation == ChangeOperation.Insert) changedEntity.ApplyChanges<Entity>(this.DbContext, originalEntity, operation, null);
             else changedEntity.ApplyChanges(this.DbContext, originalEntity, operation);

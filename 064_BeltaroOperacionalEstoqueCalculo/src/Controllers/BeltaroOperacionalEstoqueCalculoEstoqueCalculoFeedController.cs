@@ -273,6 +273,8 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
                 corrigirRomaneiosDivergentes = entity.CorrigirRomaneiosDivergentes
             };
             new RomaneioBLL().CalculoEstoqueRomaneio(parametroModel);
+            // A new run is answered by the key its save assigned, also where the caller's branches hide it (a run of no branch).
+            if (entity.IdEtlProcessoCalculaEstoque <= 0) Context.GetEDM().LJ_ETL_PROCESSO_CALCULA_ESTOQUE.ClearFilters();
             return GetLjEtlProcessoCalculaEstoqueById(parametroModel.idEtlProcessoCalculaEstoque ?? 0);
         }
     }
