@@ -113,6 +113,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO_PGTO.LJV_ATENDIMENTO.ID_LOJA")]
 		public int IdLoja { get; set; }
 
+		// The filter's seller (V_RESUMO_VENDAS.ID_VENDEDOR) through the attendance's sellers: a search key only, no row carries it.
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO_PGTO.LJV_ATENDIMENTO.LJV_ATENDIMENTO_VENDEDOR_LISTA.ID_VENDEDOR")]
+		public int? IdVendedor { get; set; }
+
 		[System.Runtime.Serialization.DataMemberAttribute(Name="LxIdTipoPgto", EmitDefaultValue=true)]
 		[System.Xml.Serialization.XmlAttribute()]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]

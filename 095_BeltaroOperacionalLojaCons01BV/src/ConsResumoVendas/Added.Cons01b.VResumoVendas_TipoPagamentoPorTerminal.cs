@@ -8,6 +8,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 {
     public partial class VResumoVendas_TipoPagamentoPorTerminal : Beltaro.Data.Entity
     {
+        [Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO_PGTO.LJV_ATENDIMENTO.LJV_ATENDIMENTO_VENDEDOR_LISTA.ID_VENDEDOR")]
+        public int? IdVendedor { get; set; }
+
         /// <summary>
         /// The payments of the attendances that were not cancelled, summed per terminal, cash operator and payment type over
         /// LJV_ATENDIMENTO_PGTO (the view's EdmEntityName and the paths of its FilterDataKeys).

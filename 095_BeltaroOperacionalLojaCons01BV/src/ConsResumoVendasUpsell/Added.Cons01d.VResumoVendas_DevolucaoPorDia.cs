@@ -120,6 +120,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO_ITEM.LJV_ATENDIMENTO.ID_LOJA")]
 		public int IdLoja { get; set; }
 
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO_ITEM.LJV_ATENDIMENTO.LJV_ATENDIMENTO_VENDEDOR_LISTA.ID_VENDEDOR")]
+		public int? IdVendedor { get; set; }
+
 		[System.Runtime.Serialization.DataMemberAttribute(Name="IdMotivoDevolucao", EmitDefaultValue=true)]
 		[System.Xml.Serialization.XmlAttribute()]
 		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]

@@ -354,6 +354,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 				}
 			}
 		}
+
+		[Beltaro.Tools.BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO_PGTO.LJV_ATENDIMENTO.LJV_ATENDIMENTO_VENDEDOR_LISTA.ID_VENDEDOR")]
+		public int? IdVendedor { get; set; }
 		private int _IdOperador;
 
 		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Name="IdOperador", EmitDefaultValue=true)]
