@@ -30,6 +30,17 @@ namespace Beltaro.Operacional.Estoque.BV
         }
     }
 
+    /// <summary>
+    /// A slip item's value and quantity as a query reads them, for the unit price that the views divide once the row is read:
+    /// SQLite keeps a whole-number decimal as an integer and divides two of them as integers (100 over 3 units would read 33).
+    /// </summary>
+    public class ValorPorQuantidade
+    {
+        public decimal? Valor { get; set; }
+        public decimal? Quantidade { get; set; }
+        internal decimal? PrecoUnitario { get { return Valor / (Quantidade.GetValueOrDefault() == 0 ? 1 : Quantidade); } }
+    }
+
     /// <summary>An item of the slip (STK_ROMANEIO_ITEM): the columns its save rule, clear method and key query read.</summary>
     [Serializable]
     [DataContract(IsReference = false)]
@@ -202,7 +213,11 @@ namespace Beltaro.Operacional.Estoque.BV
             IndicaConsumoFinal = entity0.INDICA_CONSUMO_FINAL,
             PrecoUnitario = entity0.VALOR_ROMANEIO_ITEM / (entity0.QTDE_ROMANEIO_ITEM == 0 ? 1 : entity0.QTDE_ROMANEIO_ITEM),
             QtdeRomaneioItemRetornado = entity0.QTDE_ROMANEIO_ITEM_RETORNADO,
+            PrecoUnitarioLido = new ValorPorQuantidade { Valor = entity0.VALOR_ROMANEIO_ITEM, Quantidade = entity0.QTDE_ROMANEIO_ITEM },
         };
+        /// <summary>Set by Projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
+        internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
+
     }
 
     /// <summary>An item of the slip that no relation links yet (STK_ROMANEIO_ITEM without STK_ROMANEIO_ITEM_RELACAO rows): the columns the save rule fills.</summary>
@@ -291,7 +306,11 @@ namespace Beltaro.Operacional.Estoque.BV
             ValorRomaneioItem = f.VALOR_ROMANEIO_ITEM,
             CodSku = f.PRD_SKU_PRODUTO.COD_SKU,
             DescSku = f.PRD_SKU_PRODUTO.DESC_SKU,
+            PrecoUnitarioLido = new ValorPorQuantidade { Valor = f.VALOR_ROMANEIO_ITEM, Quantidade = f.QTDE_ROMANEIO_ITEM },
         };
+        /// <summary>Set by Projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
+        internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
+
     }
 
     /// <summary>A link of a slip item to the outgoing slip item (or related invoice) it returns (STK_ROMANEIO_ITEM_RELACAO), with the linked invoice's number, series, key and date that the save rule and business filter read.</summary>
@@ -415,7 +434,11 @@ namespace Beltaro.Operacional.Estoque.BV
             SerieNf = r.ID_STK_ROMANEIO_ITEM_RELACIONADO != null ? r.NTS_ROMANEIO_ITEM_RELACIONADO.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.NF_SERIE : r.STK_ROMANEIO_NF_RELACIONADA.SERIE_NF,
             ChaveAcessoNf = r.ID_STK_ROMANEIO_ITEM_RELACIONADO != null ? r.NTS_ROMANEIO_ITEM_RELACIONADO.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.NF_DANFE_CHAVE : r.STK_ROMANEIO_NF_RELACIONADA.CHAVE_ACESSO_NF,
             DataEmissaoNf = r.ID_STK_ROMANEIO_ITEM_RELACIONADO != null ? r.NTS_ROMANEIO_ITEM_RELACIONADO.STK_ROMANEIO.DATA_STK_MOV : r.STK_ROMANEIO_NF_RELACIONADA.DATA_EMISSAO_NF,
+            PrecoUnitarioLido = new ValorPorQuantidade { Valor = r.NTS_ROMANEIO_ITEM_RELACIONADO.VALOR_ROMANEIO_ITEM, Quantidade = r.NTS_ROMANEIO_ITEM_RELACIONADO.QTDE_ROMANEIO_ITEM },
         };
+        /// <summary>Set by Projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
+        internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
+
     }
 
     /// <summary>A link of the slip's items to a related invoice entered by hand (STK_ROMANEIO_ITEM_RELACAO over STK_ROMANEIO_NF_RELACIONADA), with the invoice's number, series, key and date.</summary>

@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
                 ValorAcrescimoItem = (System.Nullable<decimal>)e.VALOR_ACRESCIMO_ITEM,
                 ValorDescontoItem = (System.Nullable<decimal>)e.VALOR_DESCONTO_ITEM,
                 ValorRomaneioItem = (System.Nullable<decimal>)e.VALOR_ROMANEIO_ITEM,
-                PrecoUnitarioDivisor = e.QTDE_ROMANEIO_ITEM == 0 ? 1 : e.QTDE_ROMANEIO_ITEM,
+                PrecoUnitarioLido = new ValorPorQuantidade { Valor = e.VALOR_ROMANEIO_ITEM - (e.VALOR_ACRESCIMO_ITEM ?? 0) + (e.VALOR_DESCONTO_ITEM ?? 0), Quantidade = e.QTDE_ROMANEIO_ITEM },
             };
 
         internal static readonly Expression<Func<STK_ROMANEIO_NF_PAGAMENTO, StkRomaneioNfPagamento>> Pagamento = e => new StkRomaneioNfPagamento
@@ -495,14 +495,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
     public partial class StkRomaneioItem
     {
-        /// <summary>
-        /// Set last by the item view's reader (RomaneioNfSaidaProjections.Item), after the operands: the unit price that the
-        /// query computes (for its searches) is divided again once the row is read, as SQLite divides whole-number decimals
-        /// as integers (100 over 3 units would read 33).
-        /// </summary>
-        internal decimal PrecoUnitarioDivisor
-        {
-            set { PrecoUnitario = (ValorRomaneioItem - (ValorAcrescimoItem ?? 0) + (ValorDescontoItem ?? 0)) / value; }
-        }
+        /// <summary>Set by the item view's reader (RomaneioNfSaidaProjections.Item): the unit price divided once the row is read (see ValorPorQuantidade).</summary>
+        internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
     }
 }
