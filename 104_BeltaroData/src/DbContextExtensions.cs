@@ -48,12 +48,14 @@ namespace Beltaro.Data
         /// <summary>The entity type of the set named entitySetName in the first context of the loaded assemblies that has one.</summary>
         internal static System.Type ModelEntityType(string entitySetName)
         {
-            if (string.IsNullOrEmpty(entitySetName)) return null;
-            return ModelEntityTypes.GetOrAdd(entitySetName, name => AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
+            System.Type found = null;
+            if (string.IsNullOrEmpty(entitySetName) || ModelEntityTypes.TryGetValue(entitySetName, out found)) return found;
+            found = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && a.GetReferencedAssemblies().Any(r => r.Name == "EntityFramework")).SelectMany(a =>
             {
                 try { return a.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
-            }).Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract).Select(t => FindEntityType(t, name)).FirstOrDefault(t => t != null));
+            }).Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract).Select(t => FindEntityType(t, entitySetName)).FirstOrDefault(t => t != null);
+            return found == null ? null : ModelEntityTypes.GetOrAdd(entitySetName, found);
         }
 
         private static void BuildQueryExpression(List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix, string alias, int startIndex, Func<string, System.Type> entityType)
