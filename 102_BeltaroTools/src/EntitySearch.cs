@@ -287,6 +287,9 @@ namespace Beltaro.Tools
         /// <summary>An excluded token takes its whole condition out of the search.</summary>
         public bool Excluded { get; set; }
 
+        /// <summary>The field as the client's search named it, where it is read under another name (see ParseFromJEntitySearch).</summary>
+        public string SearchedField { get; set; }
+
         public object Value
         {
             get { return _value; }
@@ -326,6 +329,8 @@ namespace Beltaro.Tools
         public string Field { get; set; }
         public string Operator { get; set; }
         public object Value { get; set; }
+        public string SearchedField { get; set; }
+        public bool Excluded { get; set; }
     }
 
     public partial class EntitySearch
@@ -386,7 +391,7 @@ namespace Beltaro.Tools
                 if (step == 0)
                 {
                     excluded = false;
-                    current = new EntitySearchCondition { Connector = result.Count == 0 ? null : (pendingConnector ?? "&&"), Field = System.Convert.ToString(token.Value, CultureInfo.InvariantCulture) };
+                    current = new EntitySearchCondition { Connector = result.Count == 0 ? null : (pendingConnector ?? "&&"), Field = System.Convert.ToString(token.Value, CultureInfo.InvariantCulture), SearchedField = token.SearchedField };
                     pendingConnector = null;
                     step = 1;
                 }
@@ -398,6 +403,7 @@ namespace Beltaro.Tools
                 else
                 {
                     current.Value = token.Value;
+                    current.Excluded = excluded || token.Excluded;
                     if (includeExcluded || !(excluded || token.Excluded)) result.Add(current);
                     step = 0;
                 }
@@ -414,7 +420,7 @@ namespace Beltaro.Tools
             foreach (var c in conditions)
             {
                 if (tokens.Count > 0) tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, c.Connector ?? "&&"));
-                tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, c.Field));
+                tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, c.Field) { SearchedField = c.SearchedField, Excluded = c.Excluded });
                 tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, c.Operator));
                 tokens.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, c.Value));
             }
@@ -429,22 +435,24 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
-        /// Marks the field tokens whose "EntityName|Field" is in excludedFilters as Excluded: the query built from the
-        /// conditions (GetConditions) leaves them out, while the business filters, which read the tokens, still apply them.
+        /// Marks the field tokens whose "EntityName|Field" is in excludedFilters as Excluded, the field as the client's search
+        /// named it as well: the query built from the conditions (GetConditions) leaves them out, while the business filters,
+        /// which read the tokens, still apply them.
         /// </summary>
         public static void AdjustExcludedFilters(List<EntitySearch> filters, List<string> excludedFilters)
         {
             if (filters == null || excludedFilters == null || excludedFilters.Count == 0) return;
             foreach (var search in filters)
                 foreach (var token in search.Expressions ?? new List<EntitySearchExpression>())
-                    if (token.Name == EntitySearchExpressionName.Field && excludedFilters.Contains(search.EntityName + "|" + System.Convert.ToString(token.Value, CultureInfo.InvariantCulture)))
+                    if (token.Name == EntitySearchExpressionName.Field && (excludedFilters.Contains(search.EntityName + "|" + System.Convert.ToString(token.Value, CultureInfo.InvariantCulture)) || (token.SearchedField != null && excludedFilters.Contains(search.EntityName + "|" + token.SearchedField))))
                         token.Excluded = true;
         }
 
         /// <summary>
         /// Replaces each field (a property of bvType) by its filter data key: the FunctionalPoint FilterDataKey or the
         /// BeltaroPublicationField EdmKey ("TABLE.COLUMN"), and records the model entity of bvType. With
-        /// removeUnmapped, conditions on properties that have no key are dropped; otherwise they keep their name.
+        /// removeUnmapped, conditions on properties that have no key are dropped; otherwise they keep their name. Excluded
+        /// conditions stay excluded.
         /// </summary>
         public static List<EntitySearch> ReplaceFieldToFilterDataKey(List<EntitySearch> entitySearches, Type bvType, bool removeUnmapped = false)
         {
@@ -464,7 +472,7 @@ namespace Beltaro.Tools
                     BaseEntityNames = search.BaseEntityNames ?? baseEntityNames
                 };
                 var conditions = new List<EntitySearchCondition>();
-                foreach (var c in search.GetConditions())
+                foreach (var c in search.GetConditions(true))
                 {
                     string key;
                     if (keys.TryGetValue(c.Field ?? "", out key)) c.Field = key;
@@ -554,7 +562,8 @@ namespace Beltaro.Tools
         /// (removeUnmapped drops fields without one); ignoreEmptyValues drops conditions whose value is null or "".
         /// A model path of another table than bvType's EdmEntityName ("V_RESUMO_VENDAS.ID_LOJA", "LJV_CAIXA_CTRL.ID_CAIXA_CTRL")
         /// takes the data key of bvType's property named after its column (IdLoja, IdCaixaCtrl), which reaches that column from
-        /// the view's table, else names the same path on the view's table ("LJV_LOJA.ID_LOJA": "V_RESUMO_VENDAS.ID_LOJA").
+        /// the view's table, else names the same path on the view's table ("LJV_LOJA.ID_LOJA": "V_RESUMO_VENDAS.ID_LOJA"), which
+        /// keeps the client's field for the view's excluded filters (AdjustExcludedFilters).
         /// An empty input gives an empty text.
         /// </summary>
         public static string ParseFromJEntitySearch(Type bvType, string jEntitySearch, bool mapToDataKeys, bool removeUnmapped = false, bool ignoreEmptyValues = false)
@@ -566,7 +575,9 @@ namespace Beltaro.Tools
             foreach (var c in conditions.Where(c => !string.IsNullOrEmpty(edmEntityName) && (c.Field ?? "").Contains(".") && !c.Field.StartsWith(edmEntityName + ".", StringComparison.Ordinal) && !dataKeys.Any(p => p.FilterDataKey == c.Field)))
             {
                 var column = c.Field.Substring(c.Field.LastIndexOf('.') + 1).Replace("_", "");
-                c.Field = dataKeys.Where(p => string.Equals(p.Name, column, StringComparison.OrdinalIgnoreCase)).Select(p => p.FilterDataKey).FirstOrDefault() ?? edmEntityName + c.Field.Substring(c.Field.IndexOf('.'));
+                var dataKey = dataKeys.Where(p => string.Equals(p.Name, column, StringComparison.OrdinalIgnoreCase)).Select(p => p.FilterDataKey).FirstOrDefault();
+                if (dataKey == null) c.SearchedField = c.Field;
+                c.Field = dataKey ?? edmEntityName + c.Field.Substring(c.Field.IndexOf('.'));
             }
             if (conditions.Count == 0) return "";
             conditions[0].Connector = null;

@@ -43,19 +43,37 @@ namespace Beltaro.Data
             return parameters != null && SearchTables.TryGetValue(parameters, out table) ? table : null;
         }
 
-        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Type> ModelEntityTypes = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Type>();
+        /// <summary>The client's fields that the searches written with each parameter list read under their own table's name and the view excludes.</summary>
+        internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<List<ObjectParameter>, List<string>> ExcludedSearchedFields = new System.Runtime.CompilerServices.ConditionalWeakTable<List<ObjectParameter>, List<string>>();
 
-        /// <summary>The entity type of the set named entitySetName in the first context of the loaded assemblies that has one.</summary>
+        /// <summary>The entity type found for each set name, null for a name that no context holds; a model assembly loaded later clears the misses.</summary>
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Type> ModelEntityTypes = WatchModelAssemblies(new System.Collections.Concurrent.ConcurrentDictionary<string, System.Type>());
+
+        private static System.Collections.Concurrent.ConcurrentDictionary<string, System.Type> WatchModelAssemblies(System.Collections.Concurrent.ConcurrentDictionary<string, System.Type> types)
+        {
+            System.Type missed;
+            AppDomain.CurrentDomain.AssemblyLoad += (sender, e) =>
+            {
+                if (e.LoadedAssembly.IsDynamic || !IsModelAssembly(e.LoadedAssembly)) return;
+                foreach (var name in types.Where(t => t.Value == null).Select(t => t.Key).ToList()) types.TryRemove(name, out missed);
+            };
+            return types;
+        }
+
+        private static bool IsModelAssembly(Assembly assembly)
+        {
+            return assembly.GetReferencedAssemblies().Any(r => r.Name == "EntityFramework");
+        }
+
+        /// <summary>The entity type of the set named entitySetName in the first context of the loaded assemblies that has one, looked up once per name.</summary>
         internal static System.Type ModelEntityType(string entitySetName)
         {
-            System.Type found = null;
-            if (string.IsNullOrEmpty(entitySetName) || ModelEntityTypes.TryGetValue(entitySetName, out found)) return found;
-            found = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && a.GetReferencedAssemblies().Any(r => r.Name == "EntityFramework")).SelectMany(a =>
+            if (string.IsNullOrEmpty(entitySetName)) return null;
+            return ModelEntityTypes.GetOrAdd(entitySetName, name => AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && IsModelAssembly(a)).SelectMany(a =>
             {
                 try { return a.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
-            }).Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract).Select(t => FindEntityType(t, entitySetName)).FirstOrDefault(t => t != null);
-            return found == null ? null : ModelEntityTypes.GetOrAdd(entitySetName, found);
+            }).Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract).Select(t => FindEntityType(t, name)).FirstOrDefault(t => t != null));
         }
 
         private static void BuildQueryExpression(List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix, string alias, int startIndex, Func<string, System.Type> entityType)
@@ -64,6 +82,7 @@ namespace Beltaro.Data
             var sb = new StringBuilder(whereClause ?? "");
             foreach (var search in entitySearches)
             {
+                if (parameters != null) ExcludedSearchedFields.GetOrCreateValue(parameters).AddRange(search.GetConditions(true).Where(c => c.Excluded && c.SearchedField != null).Select(c => c.SearchedField));
                 var conditions = search.GetConditions();
                 if (conditions.Count == 0) continue;
                 var root = string.IsNullOrEmpty(search.EdmEntityName) ? null : entityType(search.EdmEntityName);
@@ -115,7 +134,15 @@ namespace Beltaro.Data
             }
             var fieldType = root == null ? null : PathType(root, typePath);
             var o = (op ?? "==").Trim().ToLowerInvariant();
-            if (value == null || o == "isnull" || o == "isnotnull")
+            Func<object, object> convert = v =>
+            {
+                if (fieldType == null || v == null) return v;
+                try { return ObjectExtension.ChangeType(v, fieldType); }
+                catch (FormatException) { return v; }
+                catch (InvalidCastException) { return v; }
+            };
+            // An empty value of a field that is no text compares as no value.
+            if (value == null || o == "isnull" || o == "isnotnull" || ("".Equals(value) && convert(value) == null))
                 return path + (o == "!=" || o == "<>" || o == "notequal" || o == "isnotnull" ? " <> null" : " = null");
 
             Func<object, string> param = v =>
@@ -123,13 +150,6 @@ namespace Beltaro.Data
                 var name = "p" + (startIndex + parameters.Count).ToString(CultureInfo.InvariantCulture);
                 parameters.Add(new ObjectParameter(name, v ?? DBNull.Value));
                 return "@" + name;
-            };
-            Func<object, object> convert = v =>
-            {
-                if (fieldType == null || v == null) return v;
-                try { return ObjectExtension.ChangeType(v, fieldType); }
-                catch (FormatException) { return v; }
-                catch (InvalidCastException) { return v; }
             };
 
             switch (o)
@@ -233,15 +253,17 @@ namespace Beltaro.Data
         /// else against the table the path names: a condition that table does not hold ("V_RESUMO_VENDAS.ID_VENDEDOR" on the
         /// sales summary's LJV_ATENDIMENTO_PGTO tab) is left out, as is a name that no entity of the model holds (a field of the
         /// view: "IdLoja", the sales summary's "IndicaParametroUpsellAtivo"): the view's search, read from the same client search,
-        /// applies them through the view's data keys.
+        /// applies them through the view's data keys. A path that the view's search read on its own table and excludes is left out too.
         /// </summary>
         public static string JExpressionToEntitySql(this DbContext db, string jEntityFilterExpression, List<ObjectParameter> parameters)
         {
             if (string.IsNullOrWhiteSpace(jEntityFilterExpression)) return "";
             var conditions = global::Beltaro.Tools.EntitySearch.ParseConditions(jEntityFilterExpression);
             var table = DbContextExtensions.FindEntityType(db, DbContextExtensions.SearchTable(parameters));
+            List<string> excluded;
+            if (parameters == null || !DbContextExtensions.ExcludedSearchedFields.TryGetValue(parameters, out excluded)) excluded = new List<string>();
             var sb = new StringBuilder();
-            foreach (var c in conditions)
+            foreach (var c in conditions.Where(c => !excluded.Contains(c.Field)))
             {
                 var path = c.Field ?? "";
                 int dot = path.IndexOf('.');

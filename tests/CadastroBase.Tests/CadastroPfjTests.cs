@@ -25,6 +25,11 @@ namespace CadastroBase.Tests
                 db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Norte" });
                 db.TBC_FORNECEDOR.Add(new Cb.TBC_FORNECEDOR { ID_BELTARO = 1, ID_FORNECEDOR = pfj.ID_PFJ, CODIGO_FORNECEDOR = "FN20", NOME_FORNECEDOR = "Fornecedor Norte" });
                 db.TBC_PFJ_ENDERECO.Add(new Cb.TBC_PFJ_ENDERECO { ID_BELTARO = 1, ID_PFJ = pfj.ID_PFJ, LX_TIPO_ENDERECO = 2, NOME_ENDERECO = "Entrega", LOGRADOURO = "Rua das Docas", NUMERO = "7" });
+                // A second branch and supplier of tenant 1, which the searches by the first one's code and name leave out.
+                var sul = db.TBC_PFJ.Add(new Cb.TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F21", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Sul Ltda", CNPJ_CPF = "11444777000242", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4) });
+                db.SaveChanges();
+                db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = sul.ID_PFJ, CODIGO_FILIAL = "F21", NOME_FILIAL = "Filial Sul" });
+                db.TBC_FORNECEDOR.Add(new Cb.TBC_FORNECEDOR { ID_BELTARO = 1, ID_FORNECEDOR = sul.ID_PFJ, CODIGO_FORNECEDOR = "FN21", NOME_FORNECEDOR = "Fornecedor Sul" });
                 var outra = db.TBC_PFJ.Add(new Cb.TBC_PFJ { ID_BELTARO = 2, CODIGO_PFJ = "F29", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Outra Ltda", CNPJ_CPF = "11444777000404", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4) });
                 db.SaveChanges();
                 db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = outra.ID_PFJ, CODIGO_FILIAL = "F29", NOME_FILIAL = "Filial Outra" });

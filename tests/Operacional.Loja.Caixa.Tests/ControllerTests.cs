@@ -1,4 +1,5 @@
 using System;
+using System.Data.Entity;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -28,15 +29,33 @@ namespace Operacional.Loja.Caixa.Tests
 
         private static string Period => "{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataInicial\",\"Value\":\"2024-03-01\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-31\"}";
 
-        /// <summary>Searched by the till session's table (LJV_CAIXA_CTRL), and by lists of sessions and of values (one fractional).</summary>
+        /// <summary>Searched by the till session's table (LJV_CAIXA_CTRL), by lists of sessions and of values (one fractional), and by an empty value (no value).</summary>
         [Test]
         public void LancamentoDeCaixaServesTheCashEntriesOfATillSession()
         {
+            // A cash entry of 50 in another till session of the same day control (40), which the searches by session leave out.
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                var sessao = db.LJV_CAIXA_CTRL.AsNoTracking().Single(c => c.ID_CAIXA_CTRL == 10);
+                sessao.ID_CAIXA_CTRL = 40;
+                db.LJV_CAIXA_CTRL.Add(sessao);
+                var lancamento = db.LJV_CAIXA_LANCAMENTO.AsNoTracking().Single(l => l.ID_CAIXA_LANCAMENTO == 100);
+                lancamento.ID_CAIXA_LANCAMENTO = 400;
+                lancamento.ID_CAIXA_CTRL = 40;
+                db.LJV_CAIXA_LANCAMENTO.Add(lancamento);
+                db.SaveChanges();
+            }
             var rows = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"LJV_CAIXA_CTRL.ID_CAIXA_CTRL\",\"Value\":10}]"));
             var listed = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"IdCaixaCtrl\",\"Operator\":\"in\",\"Value\":[10,20]},{\"Field\":\"Valor\",\"Operator\":\"in\",\"Value\":[50,20.5]}]"));
+            var empty = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"Valor\",\"Value\":\"\"}]"));
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                db.Database.ExecuteSqlCommand("DELETE FROM LJV_CAIXA_LANCAMENTO WHERE ID_CAIXA_LANCAMENTO = 400; DELETE FROM LJV_CAIXA_CTRL WHERE ID_CAIXA_CTRL = 40");
+            }
 
             Assert.AreEqual(new[] { 50m, 30m }, rows.OrderBy(r => (long)r["IdCaixaLancamento"]).Select(r => (decimal)r["Valor"]).ToArray());
             Assert.AreEqual(new[] { 50m, 20.5m }, listed.OrderBy(r => (long)r["IdCaixaLancamento"]).Select(r => (decimal)r["Valor"]).ToArray());
+            Assert.IsEmpty(empty);
         }
 
         [Test]

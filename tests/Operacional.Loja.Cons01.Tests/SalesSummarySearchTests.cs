@@ -81,15 +81,19 @@ namespace Operacional.Loja.Cons01.Tests
         /// <summary>
         /// The tabs that the model's tables aggregate and the sales tab (whose seller the view's search leaves to the client's
         /// search), of both screens, searched as the screen's filter writes its store, days and seller, answer the sale, return or
-        /// cancellation of Carla in store L101 on day 1 only.
+        /// cancellation of Carla in store L101 on day 1 only. The filter's operator and SKU (another operator than the till's),
+        /// which the first commit keeps out of these tabs, change nothing, but the operator narrows the tab whose view holds it
+        /// (TipoPagamentoPorTerminal). The sales tab reads them through the first commit's own SQL and is left out then.
         /// </summary>
-        [Test]
-        public void PaymentReturnAndCancellationTabsNarrowToTheFiltersStoreDaysAndSeller()
+        [TestCase(false)]
+        [TestCase(true)]
+        public void PaymentReturnAndCancellationTabsNarrowToTheFiltersStoreDaysAndSeller(bool operadorESku)
         {
             var search = Uri.EscapeDataString("[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Value\":" + l101 + "},{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\">=\",\"Value\":\"2024-03-04T00:00:00\"}," +
-                "{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\"<=\",\"Value\":\"2024-03-04T23:59:59\"},{\"Field\":\"V_RESUMO_VENDAS.ID_VENDEDOR\",\"Value\":" + v71 + "}]");
-            var tabs = new[] { "TipoPagamento Valor 30", "TipoPagamentoDetalhado Valor 30", "TipoPagamentoPorTerminal Valor 30", "DevolucaoPorOperador ValorLiquido 8",
-                "DevolucaoPorDia ValorLiquido 8", "DevolucaoPorTerminal ValorLiquido 8", "Devolucao ValorLiquido 8", "Cancelamento ValorLiquido 9", "OperacaoVenda ValorLiquidoVendaMenosDevolucao 22", "Venda ValorLiquido 30" };
+                "{\"Field\":\"V_RESUMO_VENDAS.DATA_ATENDIMENTO\",\"Operator\":\"<=\",\"Value\":\"2024-03-04T23:59:59\"},{\"Field\":\"V_RESUMO_VENDAS.ID_VENDEDOR\",\"Value\":" + v71 + "}" +
+                (operadorESku ? ",{\"Field\":\"V_RESUMO_VENDAS.ID_OPERADOR\",\"Value\":" + v71 + "},{\"Field\":\"V_RESUMO_VENDAS.ID_SKU\",\"Value\":902}]" : "]"));
+            var tabs = new[] { "TipoPagamento Valor 30", "TipoPagamentoDetalhado Valor 30", "TipoPagamentoPorTerminal Valor " + (operadorESku ? "" : "30"), "DevolucaoPorOperador ValorLiquido 8",
+                "DevolucaoPorDia ValorLiquido 8", "DevolucaoPorTerminal ValorLiquido 8", "Devolucao ValorLiquido 8", "Cancelamento ValorLiquido 9", "OperacaoVenda ValorLiquidoVendaMenosDevolucao 22" }.Concat(operadorESku ? new string[0] : new[] { "Venda ValorLiquido 30" }).ToArray();
             var expected = tabs.Select(t => "ConsResumoVendasUpsell " + t).Concat(tabs.Select(t => "ConsResumoVendas " + t)).ToArray();
             var answered = expected.Select(e => e.Split(' ')).Select(e =>
             {
