@@ -211,9 +211,9 @@ namespace Beltaro.Operacional.Estoque.BV
             QtdeRomaneioItem = entity0.QTDE_ROMANEIO_ITEM,
             ValorRomaneioItem = entity0.VALOR_ROMANEIO_ITEM,
             IndicaConsumoFinal = entity0.INDICA_CONSUMO_FINAL,
-            PrecoUnitario = entity0.VALOR_ROMANEIO_ITEM / (entity0.QTDE_ROMANEIO_ITEM == 0 ? 1 : entity0.QTDE_ROMANEIO_ITEM),
+            PrecoUnitario = (entity0.VALOR_ROMANEIO_ITEM - (entity0.VALOR_ACRESCIMO_ITEM ?? 0) + (entity0.VALOR_DESCONTO_ITEM ?? 0)) / (entity0.QTDE_ROMANEIO_ITEM == 0 ? 1 : entity0.QTDE_ROMANEIO_ITEM),
             QtdeRomaneioItemRetornado = entity0.QTDE_ROMANEIO_ITEM_RETORNADO,
-            PrecoUnitarioLido = new ValorPorQuantidade { Valor = entity0.VALOR_ROMANEIO_ITEM, Quantidade = entity0.QTDE_ROMANEIO_ITEM },
+            PrecoUnitarioLido = new ValorPorQuantidade { Valor = entity0.VALOR_ROMANEIO_ITEM - (entity0.VALOR_ACRESCIMO_ITEM ?? 0) + (entity0.VALOR_DESCONTO_ITEM ?? 0), Quantidade = entity0.QTDE_ROMANEIO_ITEM },
         };
         /// <summary>Set by Projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
         internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
@@ -301,12 +301,12 @@ namespace Beltaro.Operacional.Estoque.BV
         {
             IdStkRomaneio = f.ID_STK_ROMANEIO,
             IdStkRomaneioItem = f.ID_STK_ROMANEIO_ITEM,
-            PrecoUnitario = (decimal?)f.VALOR_ROMANEIO_ITEM / (f.QTDE_ROMANEIO_ITEM == 0 ? 1 : f.QTDE_ROMANEIO_ITEM),
+            PrecoUnitario = (f.VALOR_ROMANEIO_ITEM - (f.VALOR_ACRESCIMO_ITEM ?? 0) + (f.VALOR_DESCONTO_ITEM ?? 0)) / (f.QTDE_ROMANEIO_ITEM == 0 ? 1 : f.QTDE_ROMANEIO_ITEM),
             QtdeRomaneioItem = f.QTDE_ROMANEIO_ITEM,
             ValorRomaneioItem = f.VALOR_ROMANEIO_ITEM,
             CodSku = f.PRD_SKU_PRODUTO.COD_SKU,
             DescSku = f.PRD_SKU_PRODUTO.DESC_SKU,
-            PrecoUnitarioLido = new ValorPorQuantidade { Valor = f.VALOR_ROMANEIO_ITEM, Quantidade = f.QTDE_ROMANEIO_ITEM },
+            PrecoUnitarioLido = new ValorPorQuantidade { Valor = f.VALOR_ROMANEIO_ITEM - (f.VALOR_ACRESCIMO_ITEM ?? 0) + (f.VALOR_DESCONTO_ITEM ?? 0), Quantidade = f.QTDE_ROMANEIO_ITEM },
         };
         /// <summary>Set by Projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
         internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
@@ -428,13 +428,13 @@ namespace Beltaro.Operacional.Estoque.BV
             IdStkRomaneioItem_RomaneioRelacionado = r.ID_STK_ROMANEIO_ITEM_RELACIONADO,
             IdRomaneioNfRelacionada = r.ID_ROMANEIO_NF_RELACIONADA,
             QtdeRomaneioItem = r.QTDE_ROMANEIO_ITEM,
-            PrecoUnitario = r.NTS_ROMANEIO_ITEM_RELACIONADO.VALOR_ROMANEIO_ITEM / (r.NTS_ROMANEIO_ITEM_RELACIONADO.QTDE_ROMANEIO_ITEM == 0 ? 1 : r.NTS_ROMANEIO_ITEM_RELACIONADO.QTDE_ROMANEIO_ITEM),
+            PrecoUnitario = r.STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM / (r.STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM == 0 ? 1 : r.STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM),
             TipoRelacaoNf = r.ID_ROMANEIO_NF_RELACIONADA == null ? (short)1 : (short)2,
             NumeroNf = r.ID_STK_ROMANEIO_ITEM_RELACIONADO != null ? r.NTS_ROMANEIO_ITEM_RELACIONADO.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.NF_NUMERO : (long?)r.STK_ROMANEIO_NF_RELACIONADA.NUMERO_NF,
             SerieNf = r.ID_STK_ROMANEIO_ITEM_RELACIONADO != null ? r.NTS_ROMANEIO_ITEM_RELACIONADO.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.NF_SERIE : r.STK_ROMANEIO_NF_RELACIONADA.SERIE_NF,
             ChaveAcessoNf = r.ID_STK_ROMANEIO_ITEM_RELACIONADO != null ? r.NTS_ROMANEIO_ITEM_RELACIONADO.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.NF_DANFE_CHAVE : r.STK_ROMANEIO_NF_RELACIONADA.CHAVE_ACESSO_NF,
             DataEmissaoNf = r.ID_STK_ROMANEIO_ITEM_RELACIONADO != null ? r.NTS_ROMANEIO_ITEM_RELACIONADO.STK_ROMANEIO.DATA_STK_MOV : r.STK_ROMANEIO_NF_RELACIONADA.DATA_EMISSAO_NF,
-            PrecoUnitarioLido = new ValorPorQuantidade { Valor = r.NTS_ROMANEIO_ITEM_RELACIONADO.VALOR_ROMANEIO_ITEM, Quantidade = r.NTS_ROMANEIO_ITEM_RELACIONADO.QTDE_ROMANEIO_ITEM },
+            PrecoUnitarioLido = new ValorPorQuantidade { Valor = r.STK_ROMANEIO_ITEM.VALOR_ROMANEIO_ITEM, Quantidade = r.STK_ROMANEIO_ITEM.QTDE_ROMANEIO_ITEM },
         };
         /// <summary>Set by Projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
         internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }

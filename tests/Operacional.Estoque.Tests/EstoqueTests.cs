@@ -204,6 +204,7 @@ namespace Operacional.Estoque.Tests
         [Test]
         public void LokupStkRomaneioSaidaControllerReadsAnOutgoingSlipWithItsInvoiceData()
         {
+            // The first slip's invoice (122) is the search's to leave out.
             var row = Body(Program.Get("BeltaroOperacionalEstoqueLokupStkRomaneioSaida/GetStkRomaneioByEntitySearchNoAssociations?jEntitySearch=" + Search("NfNumero", 123))).Single();
             Assert.AreEqual(3, (int)row["NumeroRomaneio"]);
             Assert.AreEqual(123L, (long)row["NfNumero"]);

@@ -14,8 +14,8 @@ namespace Operacional.Estoque.Tests
 {
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, a business group, a lot, a store with a warehouse, a SKU whose
-    /// balance row says 99 while its finalized slips add 10 and take 3 (a pending slip adds another 50), and a second SKU
-    /// sent out on the pending slip twice (4 all returned; 5 with 2 returned), and a store assortment holding the first SKU; the pending slip carries invoice data (number 123) for the branch's party.
+    /// balance row says 99 while its finalized slips add 10 and take 3 worth 100 (a pending slip adds another 50), and a second SKU
+    /// sent out on the pending slip twice (4 all returned; 5 with 2 returned), and a store assortment holding the first SKU; the pending slip carries invoice data (number 123) for the branch's party, the first slip invoice 122.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -68,17 +68,18 @@ namespace Operacional.Estoque.Tests
                 db.SaveChanges();
                 db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, QTDE_ESTOQUE = 99 });
                 db.STK_SALDO_SKU.Add(new STK_SALDO_SKU { ID_BELTARO = 1, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, QTDE_ESTOQUE = 7 });
-                foreach (var (numero, status, fator, qtde) in new[] { (1, 3, 1, 10m), (2, 3, -1, 3m), (3, 2, 1, 50m) })
+                foreach (var (numero, status, fator, qtde, valor) in new[] { (1, 3, 1, 10m, (decimal?)null), (2, 3, -1, 3m, 100m), (3, 2, 1, 50m, null) })
                 {
                     var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = filial, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = day, DATA_STK_MOV = day, LX_STATUS_ROMANEIO = status });
                     db.SaveChanges();
-                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, QTDE_ROMANEIO_ITEM = qtde, DATA_STK_MOV = day });
+                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, QTDE_ROMANEIO_ITEM = qtde, VALOR_ROMANEIO_ITEM = valor, DATA_STK_MOV = day });
                 }
                 db.SaveChanges();
                 // Items sent out on the pending slip: one came all back, the other has 3 of 5 still to come back.
                 var enviado = db.STK_ROMANEIO.Single(r => r.NUMERO_ROMANEIO == 3);
                 db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = enviado.ID_STK_ROMANEIO, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 4, QTDE_ROMANEIO_ITEM_RETORNADO = 4, DATA_STK_MOV = day });
-                // The pending outgoing slip's invoice data, addressed to the branch's party (the outgoing slip lookup reads it).
+                // The pending outgoing slip's invoice data, addressed to the branch's party (the outgoing slip lookup reads it), and the first slip's.
+                db.STK_ROMANEIO_NF.Add(new STK_ROMANEIO_NF { ID_BELTARO = 1, ID_STK_ROMANEIO = db.STK_ROMANEIO.Single(r => r.NUMERO_ROMANEIO == 1).ID_STK_ROMANEIO, NF_NUMERO = 122, NF_SERIE = "1" });
                 db.STK_ROMANEIO_NF.Add(new STK_ROMANEIO_NF { ID_BELTARO = 1, ID_STK_ROMANEIO = enviado.ID_STK_ROMANEIO, ID_PFJ = filial, NF_NUMERO = 123, NF_SERIE = "1", ESPECIE_VOLUMES = "Caixa" });
                 var pendente = db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = enviado.ID_STK_ROMANEIO, ID_SKU = sku2.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = 5, QTDE_ROMANEIO_ITEM_RETORNADO = 2, VALOR_ROMANEIO_ITEM = 100, VALOR_ACRESCIMO_ITEM = 10, VALOR_DESCONTO_ITEM = 5, DATA_STK_MOV = day });
                 db.SaveChanges();

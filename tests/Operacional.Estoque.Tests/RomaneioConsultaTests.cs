@@ -59,6 +59,7 @@ namespace Operacional.Estoque.Tests
             var item = items.Single();
             Assert.AreEqual("S1", (string)item["CodSku"]);
             Assert.AreEqual(-1, (int)item["LxFatorStkMovQtde"]);
+            Assert.AreEqual(100.0 / 3, (double)item["PrecoUnitario"], 1e-9, "100 over 3 units keeps its fraction");
             var sample = Body(Program.Get(Prefix + "/GetSampleStkRomaneio?details=StkRomaneioItem"));
             var slip = sample.Single(r => (int)r["NumeroRomaneio"] == 2);
             Assert.AreEqual(3m, (decimal)slip["StkRomaneioItemList"].Single()["QtdeRomaneioItem"]);

@@ -46,6 +46,7 @@ namespace Operacional.Estoque.Tests
             slip.FillDetails(service, null, null, new[] { "StkRomaneioItem", "StkRomaneioItemCriticas" });
             Assert.AreEqual(new[] { 4m, 5m, 50m }, slip.StkRomaneioItemList.Select(i => i.QtdeRomaneioItem).OrderBy(q => q).ToArray());
             Assert.AreEqual(3, slip.StkRomaneioItemCriticasList.Count(), "none of the slip's items is linked to an invoice");
+            Assert.AreEqual(new decimal?[] { 19m, 19m }, new[] { slip.StkRomaneioItemList.Single(i => i.QtdeRomaneioItem == 5).PrecoUnitario, slip.StkRomaneioItemCriticasList.Single(i => i.QtdeRomaneioItem == 5).PrecoUnitario }, "(100 - 10 + 5) / 5");
         }
 
         [Test]

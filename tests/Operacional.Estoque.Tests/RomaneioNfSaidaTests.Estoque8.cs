@@ -72,6 +72,7 @@ namespace Operacional.Estoque.Tests
             Assert.AreEqual(new[] { 4m, 5m, 50m }, items.Select(i => i.QtdeRomaneioItem).OrderBy(q => q).ToArray());
             Assert.AreEqual(19m, items.Single(i => i.QtdeRomaneioItem == 5).PrecoUnitario, "(100 - 10 + 5) / 5: value less surcharge plus discount, per unit");
             Assert.AreEqual(12.5m, items.Single(i => i.QtdeRomaneioItem == 4).PrecoUnitario, "50 over 4 units keeps its fraction");
+            Assert.AreEqual(19m, new BeltaroOperacionalEstoqueRomaneioNfSaidaFeedController().GetStkRomaneio__StkRomaneioItemCriticas(slip, "StkRomaneioItemCriticasList").Single(i => i.QtdeRomaneioItem == 5).PrecoUnitario, "the Criticas row's too");
         }
 
         [Test]

@@ -60,6 +60,7 @@ namespace Operacional.Estoque.Tests
             Assert.AreEqual("S1", (string)item["CodSku"]);
             Assert.AreEqual(-1, (int)item["LxFatorStkMovQtde"]);
             Assert.AreEqual(3m, (decimal)item["QtdeRomaneioItem"]);
+            Assert.AreEqual(100.0 / 3, (double)item["PrecoUnitario"], 1e-9, "100 over 3 units keeps its fraction");
         }
 
         [Test]

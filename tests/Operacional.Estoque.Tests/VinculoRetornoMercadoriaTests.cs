@@ -40,7 +40,7 @@ namespace Operacional.Estoque.Tests
                 var slip = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = 7, ID_FILIAL_PFJ = filial, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = day, DATA_STK_MOV = day, LX_STATUS_ROMANEIO = 2 });
                 db.SaveChanges();
                 var linked = db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = slip.ID_STK_ROMANEIO, ID_SKU = Program.IdSku, ID_STK_DEPOSITO = Program.IdDeposito, LX_FATOR_STK_MOV_QTDE = 1, QTDE_ROMANEIO_ITEM = 1, VALOR_ROMANEIO_ITEM = 20, DATA_STK_MOV = day });
-                var free = db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = slip.ID_STK_ROMANEIO, ID_SKU = Program.IdSku, ID_STK_DEPOSITO = Program.IdDeposito, LX_FATOR_STK_MOV_QTDE = 1, QTDE_ROMANEIO_ITEM = 2, VALOR_ROMANEIO_ITEM = 45, DATA_STK_MOV = day });
+                var free = db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = slip.ID_STK_ROMANEIO, ID_SKU = Program.IdSku, ID_STK_DEPOSITO = Program.IdDeposito, LX_FATOR_STK_MOV_QTDE = 1, QTDE_ROMANEIO_ITEM = 2, VALOR_ROMANEIO_ITEM = 46, VALOR_ACRESCIMO_ITEM = 2, VALOR_DESCONTO_ITEM = 1, DATA_STK_MOV = day });
                 db.SaveChanges();
                 db.STK_ROMANEIO_ITEM_RELACAO.Add(new STK_ROMANEIO_ITEM_RELACAO { ID_BELTARO = 1, ID_STK_ROMANEIO_ITEM = linked.ID_STK_ROMANEIO_ITEM, ID_STK_ROMANEIO_ITEM_RELACIONADO = sentItem.ID_STK_ROMANEIO_ITEM, QTDE_ROMANEIO_ITEM = 1 });
                 db.SaveChanges();
@@ -67,11 +67,11 @@ namespace Operacional.Estoque.Tests
             Assert.AreEqual(456L, nota.NfNumero);
             Assert.AreEqual("2", nota.NfSerie);
             Assert.IsEmpty(slip.StkRomaneioNotasRelacionadasList);
-            Assert.AreEqual(new object[] { idFreeItem, 22.5m }, new object[] { slip.StkRomaneioItemCriticasList.Single().IdStkRomaneioItem, slip.StkRomaneioItemCriticasList.Single().PrecoUnitario }, "45 over 2 units keeps its fraction");
+            Assert.AreEqual(new object[] { idFreeItem, 22.5m }, new object[] { slip.StkRomaneioItemCriticasList.Single().IdStkRomaneioItem, slip.StkRomaneioItemCriticasList.Single().PrecoUnitario }, "(46 - 2 surcharge + 1 discount) over 2 units keeps its fraction");
             Assert.AreEqual(22.5m, slip.StkRomaneioItemList.Single(i => i.IdStkRomaneioItem == idFreeItem).PrecoUnitario);
             var linked = slip.StkRomaneioItemList.Single(i => i.IdStkRomaneioItem == idLinkedItem);
             linked.FillDetails(service);
-            Assert.AreEqual(125m / 6, linked.StkRomaneioItemRelacaoList.Single().PrecoUnitario, "the sent item's 125 over 6 units");
+            Assert.AreEqual(20m, linked.StkRomaneioItemRelacaoList.Single().PrecoUnitario, "its own item's 20 over 1 unit, not the sent item's 125 over 6");
         }
 
         [Test]

@@ -152,6 +152,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
                     DescLocalizacao = entity0.STK_ROMANEIO_DETALHE_LISTA.STK_LOCALIZACAO.DESC_LOCALIZACAO,
                     NumeroSerie = entity0.STK_ROMANEIO_DETALHE_LISTA.NUMERO_SERIE,
                     PrecoUnitario = entity0.VALOR_ROMANEIO_ITEM / (entity0.QTDE_ROMANEIO_ITEM == 0 ? 1 : entity0.QTDE_ROMANEIO_ITEM),
+                    PrecoUnitarioLido = new ValorPorQuantidade { Valor = entity0.VALOR_ROMANEIO_ITEM, Quantidade = entity0.QTDE_ROMANEIO_ITEM },
                 };
 
         [StkRomaneioQueryCustomAuthorizationAuto()]

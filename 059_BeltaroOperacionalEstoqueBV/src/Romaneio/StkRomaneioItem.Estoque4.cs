@@ -772,6 +772,9 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         [Association("FK_StkRomaneio_StkRomaneioItem", "IdStkRomaneio", "IdStkRomaneio", IsForeignKey = true)]
         public StkRomaneio StkRomaneio { get; set; }
 
+        /// <summary>Set by the service's item projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
+        internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
+
         #endregion
     }
 }

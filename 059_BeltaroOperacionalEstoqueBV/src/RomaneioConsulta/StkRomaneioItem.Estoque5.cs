@@ -78,7 +78,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
                     DescAtributo01 = "", DescAtributo02 = "", DescAtributo03 = "", DescAtributo04 = "", DescAtributo05 = "", DescAtributo06 = "",
                     IdPrdGrupoMercadologico = 0,
                     DescAtributoDefinicao01 = "", DescAtributoDefinicao02 = "", DescAtributoDefinicao03 = "", DescAtributoDefinicao04 = "", DescAtributoDefinicao05 = "", DescAtributoDefinicao06 = "",
+                    PrecoUnitarioLido = new ValorPorQuantidade { Valor = entity0.VALOR_ROMANEIO_ITEM, Quantidade = entity0.QTDE_ROMANEIO_ITEM },
                 };
+        /// <summary>Set by Projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
+        internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
 
         #region Properties
 
