@@ -38,7 +38,7 @@ namespace Adm.NF.Tests
         {
             var nota = db.LNF_NOTA_FISCAL_ENTRADA.Add(new LNF_NOTA_FISCAL_ENTRADA { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1, ID_FILIAL_PFJ = filial, ID_PFJ_EMISSOR = emissor, NF_NUMERO = numero, NF_SERIE = "1", NF_DANFE_CHAVE = "K" + numero, DATA_EMISSAO = emissao, LX_STATUS_RECEBIMENTO = 1, VALOR_TOTAL_NF = 300m, INDICA_NF_PROPRIA = propria });
             db.SaveChanges();
-            db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Add(new LNF_NOTA_FISCAL_ITEM_ENTRADA { ID_BELTARO = 1, ID_NOTA_FISCAL_ENTRADA = nota.ID_NOTA_FISCAL_ENTRADA, COD_ITEM_FISCAL = "IT" + numero, DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 3m, VALOR_ITEM_ORIGINAL = 300m });
+            db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Add(new LNF_NOTA_FISCAL_ITEM_ENTRADA { ID_BELTARO = 1, ID_NOTA_FISCAL_ENTRADA = nota.ID_NOTA_FISCAL_ENTRADA, COD_ITEM_FISCAL = "IT" + numero, DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 3m, VALOR_ITEM_ORIGINAL = 100m });
             db.SaveChanges();
         }
 
@@ -56,7 +56,7 @@ namespace Adm.NF.Tests
         {
             var rows = Search(new JArray(new JObject { ["Field"] = "CodigoFilial", ["Operator"] = "==", ["Value"] = "F77" }));
             Assert.AreEqual(new long[] { 7701, 7704 }, rows.Select(r => r.NfNumero).ToArray());
-            Assert.AreEqual(new object[] { "Pendente de Análise", "Fornecedor Porto Ltda", 100m, "IT7701" }, new object[] { rows[0].LxStatusRecebimentoName, rows[0].RazaoSocialNomeCompleto, rows[0].ValorItem, rows[0].CodSku });
+            Assert.AreEqual(new object[] { "Pendente de Análise", "Fornecedor Porto Ltda", 100m / 3m, "IT7701" }, new object[] { rows[0].LxStatusRecebimentoName, rows[0].RazaoSocialNomeCompleto, rows[0].ValorItem, rows[0].CodSku });
             Assert.AreEqual(new object[] { (byte)9, "Em Transito", 5m, 10m, "Filial Porto" }, new object[] { rows[1].LxStatusRecebimento, rows[1].LxStatusRecebimentoName, rows[1].QtdeItem, rows[1].ValorItem, rows[1].NomeFilial });
         }
 

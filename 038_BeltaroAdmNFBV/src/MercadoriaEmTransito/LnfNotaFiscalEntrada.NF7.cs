@@ -467,5 +467,21 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
                 }
             }
         }
+
+        private decimal _ValorLido;
+        private decimal _QuantidadeLida;
+
+        /// <summary>
+        /// Set by the service's query after ValorItem: the item's value and quantity as read, whose quotient is the unit value
+        /// divided once the row is read (SQLite keeps a whole-number decimal as an integer and divides two of them as integers:
+        /// 100 over 3 units would read 33). Either may come first; a zero quantity gives 0.
+        /// </summary>
+        internal decimal ValorLido { set { _ValorLido = value; DividirValorLido(); } }
+        internal decimal QuantidadeLida { set { _QuantidadeLida = value; DividirValorLido(); } }
+
+        private void DividirValorLido()
+        {
+            ValorItem = _QuantidadeLida == 0 ? 0 : _ValorLido / _QuantidadeLida;
+        }
     }
 }

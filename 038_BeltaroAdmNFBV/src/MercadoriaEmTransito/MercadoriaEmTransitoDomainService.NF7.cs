@@ -342,10 +342,12 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
                                DescSku = i.DESC_ITEM_FISCAL,
                                QtdeItem = i.QTDE_ITEM,
                                // Inferred: the model of the item holds no unit value (the repository reads VALOR_UNITARIO);
-                               // it is the item's value over its quantity.
+                               // it is the item's value over its quantity, for the searches (ValorLido over QuantidadeLida divides it again once read).
                                ValorItem = i.QTDE_ITEM == 0 ? 0 : i.VALOR_ITEM_ORIGINAL / i.QTDE_ITEM,
                                ValorItemOriginal = i.VALOR_ITEM_ORIGINAL,
-                               ValorTotalNf = e.VALOR_TOTAL_NF ?? 0
+                               ValorTotalNf = e.VALOR_TOTAL_NF ?? 0,
+                               ValorLido = i.VALOR_ITEM_ORIGINAL,
+                               QuantidadeLida = i.QTDE_ITEM
                            };
             var emTransito = from t in db.LNF_NOTA_FISCAL_TRANSITO_ITEM
                              let n = t.LNF_NOTA_FISCAL_TRANSITO
@@ -373,7 +375,9 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
                                  QtdeItem = t.QTDE_ITEM_TRANSITO ?? 0,
                                  ValorItem = t.VALOR_UNITARIO ?? 0,
                                  ValorItemOriginal = t.VALOR_TOTAL ?? 0,
-                                 ValorTotalNf = 0
+                                 ValorTotalNf = 0,
+                                 ValorLido = t.VALOR_UNITARIO ?? 0,
+                                 QuantidadeLida = 1
                              };
             IQueryable<LnfNotaFiscalEntrada> rows = entradas.Concat(emTransito);
 
