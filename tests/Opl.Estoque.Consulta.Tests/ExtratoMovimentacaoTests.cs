@@ -10,7 +10,7 @@ using Extrato = Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao;
 namespace Opl.Estoque.Consulta.Tests
 {
     /// <summary>
-    /// The stock statement screen (ExtratoMovimentacao) over the fixture's slips of S1: finalized +10 and -3 on Day, +5 the next
+    /// The stock statement screen (ExtratoMovimentacao) over the fixture's slips of S1: finalized +10 and -3 (value 100) on Day, +5 the next
     /// day (the slip with status "Não Considera" moves nothing).
     /// </summary>
     [TestFixture]
@@ -36,6 +36,7 @@ namespace Opl.Estoque.Consulta.Tests
 
             Assert.AreEqual((99m, 15m, -3m, 0m), (saldo.QtdeEstoque, saldo.SaldoQtdeEntradaFinalizado, saldo.SaldoQtdeSaidaFinalizado, saldo.SaldoQtdeEntradaPendente));
             Assert.AreEqual(new[] { (1, 10m, 10m), (2, -3m, 7m), (4, 5m, 12m) }, linhas.Select(l => (l.NumeroRomaneio, l.QtdeRomaneioItem, l.SaldoQtde)).ToArray());
+            Assert.AreEqual(100m / 3, linhas[1].PrecoUnitario, "slip 2: value 100 over 3 units");
         }
 
         [TestCase(true, 2)]

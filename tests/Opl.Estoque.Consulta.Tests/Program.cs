@@ -62,7 +62,7 @@ namespace Opl.Estoque.Consulta.Tests
                 {
                     var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 1, ID_GPECON = 1, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = IdFilial, ID_LOJA = loja.ID_LOJA, ID_OPERACAO_FINALIDADE = finalidade.ID_OPERACAO_FINALIDADE, DATA_ROMANEIO = dia, DATA_STK_MOV = dia, LX_STATUS_ROMANEIO = status });
                     db.SaveChanges();
-                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, QTDE_ROMANEIO_ITEM = qtde, DATA_STK_MOV = dia, LX_STATUS_ROMANEIO = status });
+                    db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 1, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = sku.ID_SKU, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, LX_FATOR_STK_MOV_QTDE = fator, QTDE_ROMANEIO_ITEM = qtde, VALOR_ROMANEIO_ITEM = numero == 2 ? 100m : (decimal?)null, DATA_STK_MOV = dia, LX_STATUS_ROMANEIO = status });
                 }
                 db.STK_SALDO_LOTE_EXTERNO.Add(new STK_SALDO_LOTE_EXTERNO { ID_BELTARO = 1, ID_STK_DEPOSITO = deposito.ID_STK_DEPOSITO, ID_LOJA = loja.ID_LOJA, NUMERO_LOTE = 777, DATA_HORA_CRIACAO = Day, LX_STATUS_SALDO_LOTE = 1, OBS_LOTE = "Lote da loja" });
                 db.SaveChanges();

@@ -483,9 +483,24 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
                     QtdeRomaneioItem = e.QTDE_ROMANEIO_ITEM * e.LX_FATOR_STK_MOV_QTDE,
                     ValorRomaneioItem = e.VALOR_ROMANEIO_ITEM,
                     SaldoQtde = movimentos.Where(o => o.ID_SKU == e.ID_SKU && o.ID_STK_DEPOSITO == e.ID_STK_DEPOSITO && (o.STK_ROMANEIO.DATA_STK_MOV < e.STK_ROMANEIO.DATA_STK_MOV || (o.STK_ROMANEIO.DATA_STK_MOV == e.STK_ROMANEIO.DATA_STK_MOV && o.ID_STK_ROMANEIO_ITEM <= e.ID_STK_ROMANEIO_ITEM))).Sum(o => (decimal?)(o.QTDE_ROMANEIO_ITEM * o.LX_FATOR_STK_MOV_QTDE)) ?? 0m,
-                    SaldoValor = movimentos.Where(o => o.ID_SKU == e.ID_SKU && o.ID_STK_DEPOSITO == e.ID_STK_DEPOSITO && (o.STK_ROMANEIO.DATA_STK_MOV < e.STK_ROMANEIO.DATA_STK_MOV || (o.STK_ROMANEIO.DATA_STK_MOV == e.STK_ROMANEIO.DATA_STK_MOV && o.ID_STK_ROMANEIO_ITEM <= e.ID_STK_ROMANEIO_ITEM))).Sum(o => (decimal?)((o.VALOR_ROMANEIO_ITEM ?? 0m) * o.LX_FATOR_STK_MOV_VALOR)) ?? 0m
+                    SaldoValor = movimentos.Where(o => o.ID_SKU == e.ID_SKU && o.ID_STK_DEPOSITO == e.ID_STK_DEPOSITO && (o.STK_ROMANEIO.DATA_STK_MOV < e.STK_ROMANEIO.DATA_STK_MOV || (o.STK_ROMANEIO.DATA_STK_MOV == e.STK_ROMANEIO.DATA_STK_MOV && o.ID_STK_ROMANEIO_ITEM <= e.ID_STK_ROMANEIO_ITEM))).Sum(o => (decimal?)((o.VALOR_ROMANEIO_ITEM ?? 0m) * o.LX_FATOR_STK_MOV_VALOR)) ?? 0m,
+                    PrecoUnitarioLido = new ValorPorQuantidade { Valor = e.VALOR_ROMANEIO_ITEM, Quantidade = e.QTDE_ROMANEIO_ITEM }
                 });
         }
+
+        /// <summary>Set by OnSearchingReplacement's projection, last: the unit price divided once the row is read (see ValorPorQuantidade).</summary>
+        internal ValorPorQuantidade PrecoUnitarioLido { set { PrecoUnitario = value.PrecoUnitario; } }
+    }
+
+    /// <summary>
+    /// A statement line's value and quantity as the query reads them, for the unit price divided once the row is read:
+    /// SQLite keeps a whole-number decimal as an integer and divides two of them as integers (100 over 3 units would read 33).
+    /// </summary>
+    public class ValorPorQuantidade
+    {
+        public decimal? Valor { get; set; }
+        public decimal Quantidade { get; set; }
+        internal decimal? PrecoUnitario { get { return Quantidade == 0 ? 0m : Valor / Quantidade; } }
     }
 
     /// <summary>
