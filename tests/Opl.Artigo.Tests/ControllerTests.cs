@@ -58,6 +58,13 @@ namespace Opl.Artigo.Tests
                 Assert.AreEqual("Camisa Social Slim", db.PRD_ARTIGO.Single(a => a.ID_ARTIGO == Program.Artigo).DESC_ARTIGO.Trim());
         }
 
+        [Test]
+        public void ArtigoServesTheBarcodeTypeListOfItsBarcodeView()
+        {
+            CollectionAssert.AreEquivalent(new[] { "2#GTIN-12", "3#GTIN-13", "4#GTIN-14", "1#GTIN-8", "9#Próprio" },
+                Program.Get("BeltaroOplArtigoArtigo/GetDomainsInfo?domainNames=LX_TIPO_CODIGO_BARRA").Select(i => ((string)i).Substring("LX_TIPO_CODIGO_BARRA#".Length)));
+        }
+
         [TestCase("7891234567895", true)]
         [TestCase("7891234567890", false, Description = "wrong check digit")]
         [TestCase("78912345678", false, Description = "no GTIN length")]

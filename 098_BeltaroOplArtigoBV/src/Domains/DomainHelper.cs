@@ -7,7 +7,7 @@ namespace Beltaro.Opl.Artigo.BV.Domains
     /// <summary>
     /// The domain tables (LX_.../Dmv...) the screens ask for by name: this module's domain classes
     /// (Beltaro.Opl.Artigo.BV.Domains), else the operational model's (Beltaro.Operacional.BM.Domains),
-    /// read through their GetValues().
+    /// else Adm.Fin.Consulta's (Beltaro.Adm.Fin.Consulta.BV.Domains, e.g. LX_TIPO_CODIGO_BARRA), read through their GetValues().
     /// </summary>
     public class DomainHelper
     {
@@ -26,7 +26,8 @@ namespace Beltaro.Opl.Artigo.BV.Domains
         {
             string name = (domainName ?? string.Empty).Trim();
             Type domain = typeof(DomainHelper).Assembly.GetType("Beltaro.Opl.Artigo.BV.Domains." + name, false)
-                ?? typeof(Beltaro.Operacional.BM.Domains.LX_TABELA_ATRIBUTO).Assembly.GetType("Beltaro.Operacional.BM.Domains." + name, false);
+                ?? typeof(Beltaro.Operacional.BM.Domains.LX_TABELA_ATRIBUTO).Assembly.GetType("Beltaro.Operacional.BM.Domains." + name, false)
+                ?? typeof(Beltaro.Adm.Fin.Consulta.BV.Domains.LX_TIPO_CODIGO_BARRA).Assembly.GetType("Beltaro.Adm.Fin.Consulta.BV.Domains." + name, false);
             MethodInfo getValues = domain == null ? null : domain.GetMethod("GetValues", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, Type.EmptyTypes, null);
             return getValues == null ? new Dictionary<string, string>() : (getValues.Invoke(null, null) as Dictionary<string, string> ?? new Dictionary<string, string>());
         }
