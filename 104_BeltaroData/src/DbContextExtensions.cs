@@ -252,7 +252,8 @@ namespace Beltaro.Data
         /// and a column name are written against the table of the query's own search (written before with the same parameters),
         /// else against the table the path names: a condition that table does not hold ("V_RESUMO_VENDAS.ID_VENDEDOR" on the
         /// sales summary's LJV_ATENDIMENTO_PGTO tab) is left out, as is a name that no entity of the model holds (a field of the
-        /// view: "IdLoja", the sales summary's "IndicaParametroUpsellAtivo"): the view's search, read from the same client search,
+        /// view: "IdLoja", the sales summary's "IndicaParametroUpsellAtivo") or a path of a table that no set of the model holds
+        /// (a view's data key: "LNF_NOTA_FISCAL_RELACIONADA_ITENS.ID_NOTA_FISCAL_RELACIONADA"): the view's search, read from the same client search,
         /// applies them through the view's data keys. A path that the view's search read on its own table and excludes is left out too.
         /// </summary>
         public static string JExpressionToEntitySql(this DbContext db, string jEntityFilterExpression, List<ObjectParameter> parameters)
@@ -270,7 +271,7 @@ namespace Beltaro.Data
                 var named = dot > 0 ? DbContextExtensions.FindEntityType(db, path.Substring(0, dot)) : null;
                 if (named != null) path = path.Substring(dot + 1);
                 var root = table ?? named ?? (dot > 0 ? null : DbContextExtensions.ModelPropertyOwner(db, path));
-                if ((named != null || dot < 0) && (root == null || DbContextExtensions.PathType(root, path) == null)) continue;
+                if (root == null || DbContextExtensions.PathType(root, path) == null) continue;
                 if (sb.Length > 0) sb.Append(DbContextExtensions.IsOr(c.Connector) ? " Or " : " And ");
                 sb.Append(DbContextExtensions.BuildCondition(path, "it." + path, c.Operator, c.Value, root, parameters, 0));
             }

@@ -28,6 +28,21 @@ namespace Adm.NF.Tests
             Assert.AreEqual(new object[] { 2424L, "24" }, new object[] { (long)rows.Single()["NfNumero"], (string)rows.Single()["NfSerie"] });
         }
 
+        /// <summary>The related invoices' items searched by the view's data key, whose table (a view's) no set of the model holds.</summary>
+        [Test]
+        public void ControllerSearchesTheRelatedItemsByTheirDataKey()
+        {
+            using (var db = new BeltaroAdministrativo())
+            {
+                db.LNF_NOTA_FISCAL_ITEM_RELACIONADA.Add(new LNF_NOTA_FISCAL_ITEM_RELACIONADA { ID_BELTARO = 1, LX_DOCTO_RELACIONADO = 1, QTDE_ITEM_RELACIONADA = 1, ID_NOTA_FISCAL_RELACIONADA = 9701 });
+                db.LNF_NOTA_FISCAL_ITEM_RELACIONADA.Add(new LNF_NOTA_FISCAL_ITEM_RELACIONADA { ID_BELTARO = 1, LX_DOCTO_RELACIONADO = 1, QTDE_ITEM_RELACIONADA = 1, ID_NOTA_FISCAL_RELACIONADA = 9702 });
+                db.SaveChanges();
+            }
+            var filter = "[{\"Field\":\"LNF_NOTA_FISCAL_RELACIONADA_ITENS.ID_NOTA_FISCAL_RELACIONADA\",\"Value\":9701}]";
+            var rows = Program.Get("BeltaroAdmNfNotaFiscalEntrada/GetLnfNotaFiscalRelacionadaItensByEntitySearchNoAssociations?jEntitySearch=" + Uri.EscapeDataString(filter));
+            Assert.AreEqual(new[] { 9701L }, rows.Select(r => (long)r["IdNotaFiscalRelacionada"]).ToArray());
+        }
+
         [Test]
         public void TaxGenerationRefusesARequestWithoutInvoiceAndOperations()
         {
