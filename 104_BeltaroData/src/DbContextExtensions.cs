@@ -26,7 +26,7 @@ namespace Beltaro.Data
         /// </summary>
         public static void GetEntityQueryExpression(this DbContext context, List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix = "", string alias = "it", int startIndex = 0)
         {
-            BuildQueryExpression(entitySearches, ref whereClause, parameters, prefix, alias, startIndex, name => FindEntityType(context, name));
+            BuildQueryExpression(entitySearches, ref whereClause, parameters, prefix, alias, startIndex, (name, path) => FindEntityType(context, name));
         }
 
         public static void GetEntityQueryExpression(this List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix = "", string alias = "it", int startIndex = 0)
@@ -46,16 +46,14 @@ namespace Beltaro.Data
         /// <summary>The client's fields that the searches written with each parameter list read under their own table's name and the view excludes.</summary>
         internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<List<ObjectParameter>, List<string>> ExcludedSearchedFields = new System.Runtime.CompilerServices.ConditionalWeakTable<List<ObjectParameter>, List<string>>();
 
-        /// <summary>The entity type found for each set name, null for a name that no context holds; a model assembly loaded later clears the misses.</summary>
-        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Type> ModelEntityTypes = WatchModelAssemblies(new System.Collections.Concurrent.ConcurrentDictionary<string, System.Type>());
+        /// <summary>The entity types found for each set name in the contexts of the loaded assemblies; a model assembly loaded later clears them.</summary>
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Type[]> ModelEntityTypes = WatchModelAssemblies(new System.Collections.Concurrent.ConcurrentDictionary<string, System.Type[]>());
 
-        private static System.Collections.Concurrent.ConcurrentDictionary<string, System.Type> WatchModelAssemblies(System.Collections.Concurrent.ConcurrentDictionary<string, System.Type> types)
+        private static System.Collections.Concurrent.ConcurrentDictionary<string, System.Type[]> WatchModelAssemblies(System.Collections.Concurrent.ConcurrentDictionary<string, System.Type[]> types)
         {
-            System.Type missed;
             AppDomain.CurrentDomain.AssemblyLoad += (sender, e) =>
             {
-                if (e.LoadedAssembly.IsDynamic || !IsModelAssembly(e.LoadedAssembly)) return;
-                foreach (var name in types.Where(t => t.Value == null).Select(t => t.Key).ToList()) types.TryRemove(name, out missed);
+                if (!e.LoadedAssembly.IsDynamic && IsModelAssembly(e.LoadedAssembly)) types.Clear();
             };
             return types;
         }
@@ -65,18 +63,22 @@ namespace Beltaro.Data
             return assembly.GetReferencedAssemblies().Any(r => r.Name == "EntityFramework");
         }
 
-        /// <summary>The entity type of the set named entitySetName in the first context of the loaded assemblies that has one, looked up once per name.</summary>
-        internal static System.Type ModelEntityType(string entitySetName)
+        /// <summary>
+        /// The entity type of the set named entitySetName in the first context of the loaded assemblies whose entity holds path
+        /// (several models hold a set of one name, each with its own columns), else in the first that has the set.
+        /// </summary>
+        internal static System.Type ModelEntityType(string entitySetName, string path)
         {
             if (string.IsNullOrEmpty(entitySetName)) return null;
-            return ModelEntityTypes.GetOrAdd(entitySetName, name => AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && IsModelAssembly(a)).SelectMany(a =>
+            var types = ModelEntityTypes.GetOrAdd(entitySetName, name => AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && IsModelAssembly(a)).SelectMany(a =>
             {
                 try { return a.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
-            }).Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract).Select(t => FindEntityType(t, name)).FirstOrDefault(t => t != null));
+            }).Where(t => typeof(DbContext).IsAssignableFrom(t) && !t.IsAbstract).Select(t => FindEntityType(t, name)).Where(t => t != null).Distinct().ToArray());
+            return types.FirstOrDefault(t => path != null && PathType(t, path) != null) ?? types.FirstOrDefault();
         }
 
-        private static void BuildQueryExpression(List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix, string alias, int startIndex, Func<string, System.Type> entityType)
+        private static void BuildQueryExpression(List<global::Beltaro.Tools.EntitySearch> entitySearches, ref string whereClause, List<ObjectParameter> parameters, string prefix, string alias, int startIndex, Func<string, string, System.Type> entityType)
         {
             if (entitySearches == null) return;
             var sb = new StringBuilder(whereClause ?? "");
@@ -85,7 +87,7 @@ namespace Beltaro.Data
                 if (parameters != null) ExcludedSearchedFields.GetOrCreateValue(parameters).AddRange(search.GetConditions(true).Where(c => c.Excluded && c.SearchedField != null).Select(c => c.SearchedField));
                 var conditions = search.GetConditions();
                 if (conditions.Count == 0) continue;
-                var root = string.IsNullOrEmpty(search.EdmEntityName) ? null : entityType(search.EdmEntityName);
+                var root = string.IsNullOrEmpty(search.EdmEntityName) ? null : entityType(search.EdmEntityName, null);
                 if (root != null && parameters != null) { SearchTables.Remove(parameters); SearchTables.Add(parameters, search.EdmEntityName); }
                 var group = new StringBuilder();
                 foreach (var condition in conditions)
@@ -93,7 +95,7 @@ namespace Beltaro.Data
                     if (group.Length > 0) group.Append(IsOr(condition.Connector) ? " Or " : " And ");
                     var path = RelativePath(condition.Field, search.EdmEntityName);
                     if (!string.IsNullOrEmpty(prefix)) path = prefix.TrimEnd('.') + "." + path;
-                    group.Append(BuildCondition(path, string.IsNullOrEmpty(alias) ? path : alias + "." + path, condition.Operator, condition.Value, root, parameters, startIndex));
+                    group.Append(BuildCondition(path, string.IsNullOrEmpty(alias) ? path : alias + "." + path, condition.Operator, condition.Value, root == null ? null : entityType(search.EdmEntityName, path), parameters, startIndex));
                 }
                 if (sb.Length > 0) sb.Append(" And ");
                 sb.Append("( ").Append(group).Append(" )");
@@ -141,9 +143,10 @@ namespace Beltaro.Data
                 catch (FormatException) { return v; }
                 catch (InvalidCastException) { return v; }
             };
-            // An empty value of a field that is no text compares as no value.
-            if (value == null || o == "isnull" || o == "isnotnull" || ("".Equals(value) && convert(value) == null))
-                return path + (o == "!=" || o == "<>" || o == "notequal" || o == "isnotnull" ? " <> null" : " = null");
+            // An empty value of a field that is no text compares as no value, as does such a member of an "in" list.
+            Func<object, bool> none = v => v == null || ("".Equals(v) && convert(v) == null);
+            if (none(value) || o == "isnull" || o == "isnotnull")
+                return path + (o == "!=" || o == "<>" || o == "notequal" || o == "ne" || o == "notin" || o == "isnotnull" ? " <> null" : " = null");
 
             Func<object, string> param = v =>
             {
@@ -168,7 +171,7 @@ namespace Beltaro.Data
                 case "in":
                 case "notin":
                     var items = (value as IEnumerable) != null && !(value is string) ? ((IEnumerable)value).Cast<object>() : new[] { value };
-                    var list = items.Select(i => "" + path + " = " + param(convert(i))).ToList();
+                    var list = items.Select(i => "" + path + " = " + (none(i) ? "null" : param(convert(i)))).ToList();
                     if (list.Count == 0) return o == "in" ? "false" : "true";
                     return (o == "notin" ? "!" : "") + "( " + string.Join(" Or ", list) + " )";
                 case "=": case "==": case "equal": case "eq": return path + " = " + param(convert(value));

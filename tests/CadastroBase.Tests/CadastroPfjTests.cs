@@ -69,7 +69,10 @@ namespace CadastroBase.Tests
             }
         }
 
-        /// <summary>Branches and suppliers searched by their own row's columns (TBC_PFJ's single TBC_FILIAL_LISTA / TBC_FORNECEDOR_LISTA).</summary>
+        /// <summary>
+        /// Branches and suppliers searched by their own row's columns (TBC_PFJ's single TBC_FILIAL_LISTA / TBC_FORNECEDOR_LISTA), an empty
+        /// value of a number column there compares as no value (TBC_PFJ is a set of several models, not all of which hold those rows).
+        /// </summary>
         [Test]
         public void CadastroPfjControllerSearchesBranchesAndSuppliersByTheirOwnRow()
         {
@@ -84,6 +87,8 @@ namespace CadastroBase.Tests
             };
             Assert.AreEqual(new[] { "F20" }, codes("GetTbcFilialByEntitySearch", "[{\"Field\":\"CodigoFilial\",\"Operator\":\"in\",\"Value\":[\"F20\",\"F29\"]}]"));
             Assert.AreEqual(new[] { "FN20" }, codes("GetTbcFornecedorByEntitySearch", "[{\"Field\":\"NomeFornecedor\",\"Value\":\"Fornecedor Norte\"}]"));
+            Assert.AreEqual(new[] { "F20", "F21" }, codes("GetTbcFilialByEntitySearch", "[{\"Field\":\"IdMatrizContabil\",\"Value\":\"\"},{\"Field\":\"CodigoFilial\",\"Operator\":\"in\",\"Value\":[\"F20\",\"F21\"]}]").OrderBy(c => c).ToArray());
+            Assert.IsEmpty(codes("GetTbcFornecedorByEntitySearchNoAssociations", "[{\"Field\":\"TBC_PFJ.TBC_FORNECEDOR_LISTA.LX_TIPO_FRETE\",\"Value\":\"\"}]"));
         }
 
         [Test]

@@ -29,11 +29,14 @@ namespace Operacional.Loja.Caixa.Tests
 
         private static string Period => "{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataInicial\",\"Value\":\"2024-03-01\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-31\"}";
 
-        /// <summary>Searched by the till session's table (LJV_CAIXA_CTRL), by lists of sessions and of values (one fractional), and by an empty value (no value).</summary>
+        /// <summary>
+        /// Searched by the till session's table (LJV_CAIXA_CTRL), by lists of sessions and of values (one fractional), and by an empty
+        /// value (no value) alone, in a list and in a not-equal.
+        /// </summary>
         [Test]
         public void LancamentoDeCaixaServesTheCashEntriesOfATillSession()
         {
-            // A cash entry of 50 in another till session of the same day control (40), which the searches by session leave out.
+            // A cash entry without a value in another till session of the same day control (40), which the searches by session leave out.
             using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
             {
                 var sessao = db.LJV_CAIXA_CTRL.AsNoTracking().Single(c => c.ID_CAIXA_CTRL == 10);
@@ -42,12 +45,15 @@ namespace Operacional.Loja.Caixa.Tests
                 var lancamento = db.LJV_CAIXA_LANCAMENTO.AsNoTracking().Single(l => l.ID_CAIXA_LANCAMENTO == 100);
                 lancamento.ID_CAIXA_LANCAMENTO = 400;
                 lancamento.ID_CAIXA_CTRL = 40;
+                lancamento.VALOR = null;
                 db.LJV_CAIXA_LANCAMENTO.Add(lancamento);
                 db.SaveChanges();
             }
             var rows = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"LJV_CAIXA_CTRL.ID_CAIXA_CTRL\",\"Value\":10}]"));
             var listed = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"IdCaixaCtrl\",\"Operator\":\"in\",\"Value\":[10,20]},{\"Field\":\"Valor\",\"Operator\":\"in\",\"Value\":[50,20.5]}]"));
             var empty = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"Valor\",\"Value\":\"\"}]"));
+            var valued = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"IdCaixaCtrl\",\"Operator\":\"in\",\"Value\":[10,40]},{\"Field\":\"Valor\",\"Operator\":\"ne\",\"Value\":\"\"},{\"Field\":\"Valor\",\"Operator\":\"notin\",\"Value\":null}]"));
+            var emptyOr30 = Get("BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Search("[{\"Field\":\"IdCaixaCtrl\",\"Operator\":\"in\",\"Value\":[10,40]},{\"Field\":\"Valor\",\"Operator\":\"in\",\"Value\":[\"\",30]}]"));
             using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
             {
                 db.Database.ExecuteSqlCommand("DELETE FROM LJV_CAIXA_LANCAMENTO WHERE ID_CAIXA_LANCAMENTO = 400; DELETE FROM LJV_CAIXA_CTRL WHERE ID_CAIXA_CTRL = 40");
@@ -55,7 +61,9 @@ namespace Operacional.Loja.Caixa.Tests
 
             Assert.AreEqual(new[] { 50m, 30m }, rows.OrderBy(r => (long)r["IdCaixaLancamento"]).Select(r => (decimal)r["Valor"]).ToArray());
             Assert.AreEqual(new[] { 50m, 20.5m }, listed.OrderBy(r => (long)r["IdCaixaLancamento"]).Select(r => (decimal)r["Valor"]).ToArray());
-            Assert.IsEmpty(empty);
+            Assert.AreEqual(new long[] { 400 }, empty.Select(r => (long)r["IdCaixaLancamento"]).ToArray());
+            Assert.AreEqual(new[] { 50m, 30m }, valued.OrderBy(r => (long)r["IdCaixaLancamento"]).Select(r => (decimal)r["Valor"]).ToArray());
+            Assert.AreEqual(new decimal?[] { 30m, null }, emptyOr30.OrderBy(r => (long)r["IdCaixaLancamento"]).Select(r => (decimal?)r["Valor"]).ToArray());
         }
 
         [Test]
