@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace Opl.Artigo.Tests
 {
-    /// <summary>The module's Web API and OData controllers, served by the running program as ana (tenant 1).</summary>
+    /// <summary>The module's Web API and OData controllers, served by the running program as ana (tenant 1), or caio (tenant 2) where tenants are compared.</summary>
     [TestFixture]
     public class ControllerTests
     {
@@ -63,6 +63,42 @@ namespace Opl.Artigo.Tests
         {
             CollectionAssert.AreEquivalent(new[] { "2#GTIN-12", "3#GTIN-13", "4#GTIN-14", "1#GTIN-8", "9#Próprio" },
                 Program.Get("BeltaroOplArtigoArtigo/GetDomainsInfo?domainNames=LX_TIPO_CODIGO_BARRA").Select(i => ((string)i).Substring("LX_TIPO_CODIGO_BARRA#".Length)));
+        }
+
+        [Test]
+        public void ArtigoServesEachTenantTheBarcodeGenerationModesOfItsOwnSequences()
+        {
+            int tipoId;
+            int[] ids;
+            using (var db = new BeltaroOperacional())
+            {
+                var tipo = db.TBC_TIPO_SEQUENCIAL_CODIGO_BARRA.Add(new TBC_TIPO_SEQUENCIAL_CODIGO_BARRA { ID_BELTARO = 2, DESC_TIPO_SEQUENCIAL_CODIGO_BARRA = "EAN13", TAMANHO_TOTAL = 13, TAMANHO_FIXO = 3, FLAG_DIGITO_VERIFICADOR = true });
+                db.SaveChanges();
+                var ana = db.TBC_SEQUENCIAL_CODIGO_BARRA.Add(new TBC_SEQUENCIAL_CODIGO_BARRA { ID_BELTARO = 1, ID_TIPO_SEQUENCIAL_CODIGO_BARRA = db.TBC_TIPO_SEQUENCIAL_CODIGO_BARRA.First(t => t.ID_BELTARO == 1).ID_TIPO_SEQUENCIAL_CODIGO_BARRA, DESC_SEQUENCIAL_CODIGO_BARRA = "Seq Ana Loja", VALOR_INICIO = 100, VALOR_FIM = 999 });
+                var caio = db.TBC_SEQUENCIAL_CODIGO_BARRA.Add(new TBC_SEQUENCIAL_CODIGO_BARRA { ID_BELTARO = 2, ID_TIPO_SEQUENCIAL_CODIGO_BARRA = tipo.ID_TIPO_SEQUENCIAL_CODIGO_BARRA, DESC_SEQUENCIAL_CODIGO_BARRA = "Seq Caio Loja", VALOR_INICIO = 100, VALOR_FIM = 999 });
+                db.SaveChanges();
+                tipoId = tipo.ID_TIPO_SEQUENCIAL_CODIGO_BARRA;
+                ids = new[] { ana.ID_SEQUENCIAL_CODIGO_BARRA, caio.ID_SEQUENCIAL_CODIGO_BARRA };
+            }
+            System.Func<string, string, string[]> modos = (user, password) =>
+            {
+                using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOplArtigoArtigo/GetDomainValues?domainName=ModoGeracaoCodigoBarra", user, password))
+                    return JObject.Parse(response.Content.ReadAsStringAsync().Result).Properties().Select(p => (string)p.Value).ToArray();
+            };
+            try
+            {
+                Assert.That(modos("caio", "pw3"), Has.Member("Seq Caio Loja").And.No.Member("Seq Ana Loja"));
+                Assert.That(modos("ana", "pw1"), Has.Member("Seq Ana Loja").And.No.Member("Seq Caio Loja"), "tenant 1 is not served the list tenant 2 asked for first");
+            }
+            finally
+            {
+                using (var db = new BeltaroOperacional())
+                {
+                    db.TBC_SEQUENCIAL_CODIGO_BARRA.RemoveRange(db.TBC_SEQUENCIAL_CODIGO_BARRA.Where(s => ids.Contains(s.ID_SEQUENCIAL_CODIGO_BARRA)));
+                    db.TBC_TIPO_SEQUENCIAL_CODIGO_BARRA.RemoveRange(db.TBC_TIPO_SEQUENCIAL_CODIGO_BARRA.Where(t => t.ID_TIPO_SEQUENCIAL_CODIGO_BARRA == tipoId));
+                    db.SaveChanges();
+                }
+            }
         }
 
         [TestCase("7891234567895", true)]

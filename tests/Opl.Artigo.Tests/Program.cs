@@ -22,6 +22,7 @@ namespace Opl.Artigo.Tests
     {
         public const string Users = "{\"users\":[" +
             "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Opl.Artigo.BV#*\",\"operations\":[\"*\"]}]}," +
+            "{\"login\":\"caio\",\"password\":\"pw3\",\"idBeltaro\":2,\"idGpecon\":2,\"permissions\":[{\"functionalPoint\":\"Beltaro.Opl.Artigo.BV#*\",\"operations\":[\"*\"]}]}," +
             "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}]}";
 
         public static SiteHost Host;
