@@ -95,6 +95,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			return filterExpression;
 		}
         
+		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento> GetLnfNotaFiscalEvento(object reportItem) { return GetLocalLnfNotaFiscalEvento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		private IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento> GetLocalLnfNotaFiscalEvento(Telerik.Reporting.Processing.Report report)
 		{
         	IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento> dataSource = null;
@@ -143,6 +144,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         
         
         
+		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalItemEvento> GetLnfNotaFiscalItemEvento(object reportItem) { return GetLocalLnfNotaFiscalItemEvento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Loads event items with no detail filling, even when DetailsForLoading is set.
 		/// </summary>
@@ -175,6 +177,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			return dataSource;
 		}
         
+		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return GetLocalLnfNotaFiscalItemSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Loads outgoing invoice items through the event service, without detail filling.
 		/// </summary>

@@ -116,6 +116,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
         private string url = "BeltaroAdmNfDeclaracaoImportacao/";
 
+        public IEnumerable<LnfDiDeclaracaoImportacao> GetLnfDiDeclaracaoImportacao(object reportItem) { return GetLocalLnfDiDeclaracaoImportacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfDiDeclaracaoImportacao> GetLocalLnfDiDeclaracaoImportacao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiDeclaracaoImportacao> returnValue = null;
@@ -158,6 +159,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
+        public IEnumerable<LnfDiAdicao> GetLnfDiAdicao(object reportItem) { return GetLocalLnfDiAdicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfDiAdicao> GetLocalLnfDiAdicao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicao> returnValue = null;
@@ -191,6 +193,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
+        public IEnumerable<LnfDiAdicaoParentComposition> GetLnfDiAdicaoParentComposition(object reportItem) { return GetLocalLnfDiAdicaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfDiAdicaoParentComposition> GetLocalLnfDiAdicaoParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicaoParentComposition> returnValue = null;
@@ -218,6 +221,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
+        public IEnumerable<LnfDiAdicaoItem> GetLnfDiAdicaoItem(object reportItem) { return GetLocalLnfDiAdicaoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfDiAdicaoItem> GetLocalLnfDiAdicaoItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicaoItem> returnValue = null;
@@ -251,6 +255,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
+        public IEnumerable<LnfNotaFiscalItemEntradaAdicaoItem> GetLnfNotaFiscalItemEntradaAdicaoItem(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaAdicaoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalItemEntradaAdicaoItem> GetLocalLnfNotaFiscalItemEntradaAdicaoItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItemEntradaAdicaoItem> returnValue = null;
@@ -276,6 +281,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
+        public IEnumerable<LnfDiAdicaoImposto> GetLnfDiAdicaoImposto(object reportItem) { return GetLocalLnfDiAdicaoImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfDiAdicaoImposto> GetLocalLnfDiAdicaoImposto(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicaoImposto> returnValue = null;
@@ -301,6 +307,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
+        public IEnumerable<LnfDiAdicaoImpostoParentComposition> GetLnfDiAdicaoImpostoParentComposition(object reportItem) { return GetLocalLnfDiAdicaoImpostoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfDiAdicaoImpostoParentComposition> GetLocalLnfDiAdicaoImpostoParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicaoImpostoParentComposition> returnValue = null;

@@ -88,6 +88,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return expression;
         }
         
+        public IEnumerable<FiltroNotaSimbolica> GetFiltroNotaSimbolica(object reportItem) { return GetLocalFiltroNotaSimbolica(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the FiltroNotaSimbolica records that match the report's filters, and fills the
         /// requested details for each one.
@@ -128,6 +129,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return localFiltroNotaSimbolica;
         }
         
+        public IEnumerable<NotaFiscalDevolucaoPedido> GetNotaFiscalDevolucaoPedido(object reportItem) { return GetLocalNotaFiscalDevolucaoPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the return order invoices that match the report's filters, without filling any
         /// details.
@@ -155,6 +157,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return localNotaFiscalDevolucaoPedido;
         }
         
+        public IEnumerable<NotasFiscais> GetNotasFiscais(object reportItem) { return GetLocalNotasFiscais(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the invoices that match the report's filters, without filling any details.
         /// </summary>
@@ -248,6 +251,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return expression;
         }
         
+        public IEnumerable<LnfNotaFiscalXmlImpDireta> GetLnfNotaFiscalXmlImpDireta(object reportItem) { return GetLocalLnfNotaFiscalXmlImpDireta(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the directly imported XML invoices that match the report's filters, and fills the
         /// requested details for each one.
@@ -287,6 +291,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return localLnfNotaFiscalXmlImpDireta;
         }
         
+        public IEnumerable<LnfNotaFiscalXmlImpDiretaLog> GetLnfNotaFiscalXmlImpDiretaLog(object reportItem) { return GetLocalLnfNotaFiscalXmlImpDiretaLog(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the import log records that match the report's filters, without filling any
         /// details.

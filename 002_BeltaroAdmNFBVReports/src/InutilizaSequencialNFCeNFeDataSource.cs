@@ -93,6 +93,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return queryExpression;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao> GetLnfInutilizacao(object reportItem) { return GetLocalLnfInutilizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao> GetLocalLnfInutilizacao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao> queryResult = null;
@@ -135,6 +136,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return queryResult;
         }
+        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNf> GetLnfInutilizacaoNf(object reportItem) { return GetLocalLnfInutilizacaoNf(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNf> GetLocalLnfInutilizacaoNf(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNf> queryResult = null;
@@ -162,6 +164,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return queryResult;
         }
+        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNfParentComposition> GetLnfInutilizacaoNfParentComposition(object reportItem) { return GetLocalLnfInutilizacaoNfParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNfParentComposition> GetLocalLnfInutilizacaoNfParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNfParentComposition> queryResult = null;

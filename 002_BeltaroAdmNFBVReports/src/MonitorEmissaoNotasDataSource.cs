@@ -100,6 +100,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return jEntitySearch;
         }
+        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml> GetLnfNotaFiscalXml(object reportItem) { return GetLocalLnfNotaFiscalXml(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml> GetLocalLnfNotaFiscalXml(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml> result = null;
@@ -138,6 +139,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return result;
         }
+        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalLog> GetLnfNotaFiscalLog(object reportItem) { return GetLocalLnfNotaFiscalLog(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalLog> GetLocalLnfNotaFiscalLog(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalLog> result = null;
@@ -163,6 +165,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return result;
         }
+        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado> GetxmlAssinado(object reportItem) { return GetLocalxmlAssinado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado> GetLocalxmlAssinado(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado> result = null;

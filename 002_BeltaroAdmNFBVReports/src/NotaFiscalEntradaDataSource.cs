@@ -110,6 +110,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
         #region methods
+        public IEnumerable<LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return GetLocalLnfNotaFiscalEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns the incoming invoice headers that match the report's filters. When
         /// DetailsForLoading is set, each result also has those details filled. No parent names are
@@ -156,6 +157,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalEntradaResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return GetLocalLnfNotaFiscalItemEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns invoice items matching the report's filters. When DetailsForLoading is set, each
         /// item is filled with those details after the list is materialised.
@@ -192,6 +194,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaParentComposition> GetLnfNotaFiscalItemEntradaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for invoice items. Filters written against LnfNotaFiscalEntrada are
         /// renamed to this type before parsing, so a header filter applies here. DetailsForLoading
@@ -221,6 +224,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemRelacionada> GetLnfNotaFiscalItemRelacionada(object reportItem) { return GetLocalLnfNotaFiscalItemRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns related-item rows matching the report's filters. No renaming is done and no
         /// details are filled.
@@ -249,6 +253,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemRelacionadaResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemRelacionadaParentComposition> GetLnfNotaFiscalItemRelacionadaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRelacionadaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for related items. "LnfNotaFiscalEntrada{" filters are renamed to this
         /// type. No details are filled.
@@ -277,6 +282,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemRelacionadaParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalRelacionada> GetLnfNotaFiscalRelacionada(object reportItem) { return GetLocalLnfNotaFiscalRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns related invoices. When DetailsForLoading is set, each row is filled with those
         /// details through the shared service.
@@ -315,6 +321,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalRelacionadaResult;
         }
     
+        public IEnumerable<LnfNotaFiscalRelacionadaItens> GetLnfNotaFiscalRelacionadaItens(object reportItem) { return GetLocalLnfNotaFiscalRelacionadaItens(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns items of related invoices. No renaming is done and no details are filled.
         /// </summary>
@@ -342,6 +349,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalRelacionadaItensResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaImposto> GetLnfNotaFiscalItemEntradaImposto(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns per-item tax rows. Filters must be written against this type, because no parent
         /// names are renamed.
@@ -370,6 +378,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoParentComposition> GetLnfNotaFiscalItemEntradaImpostoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for item taxes. Header filters ("LnfNotaFiscalEntrada{") are renamed to
         /// this type.
@@ -398,6 +407,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoOrig> GetLnfNotaFiscalItemEntradaImpostoOrig(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoOrig(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns the item tax rows held in LnfNotaFiscalItemEntradaImpostoOrig, filtered only by
         /// expressions written for that type.
@@ -426,6 +436,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoOrigResult;
         }
     
+        public IEnumerable<LnfNotaFiscalCupomReferenciado> GetLnfNotaFiscalCupomReferenciado(object reportItem) { return GetLocalLnfNotaFiscalCupomReferenciado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns receipts referenced by the invoices. No renaming is done and no details are
         /// filled.
@@ -454,6 +465,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalCupomReferenciadoResult;
         }
     
+        public IEnumerable<LnfNotaFiscalCupomReferenciadoParentComposition> GetLnfNotaFiscalCupomReferenciadoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalCupomReferenciadoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for referenced receipts. Header filters are renamed to this type.
         /// </summary>
@@ -481,6 +493,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalCupomReferenciadoParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoPorItem> GetLnfNotaFiscalItemEntradaImpostoPorItem(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoPorItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns item tax rows of type LnfNotaFiscalItemEntradaImpostoPorItem. Only filters
         /// written for this type apply.
@@ -509,6 +522,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoPorItemResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoPorItemParentComposition> GetLnfNotaFiscalItemEntradaImpostoPorItemParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoPorItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for taxes per item. Both item filters and header filters are renamed.
         /// The item name is listed first, but neither "LnfNotaFiscalItemEntrada{" nor
@@ -538,6 +552,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoPorItemParentCompositionResult;
         }
     
+        public IEnumerable<OperacaoFinalidade> GetOperacaoFinalidade(object reportItem) { return GetLocalOperacaoFinalidade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns OperacaoFinalidade records through the invoice service, filtered with
         /// expressions for that type.
@@ -566,6 +581,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return operacaoFinalidadeResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoAgrupado> GetLnfNotaFiscalItemEntradaImpostoAgrupado(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoAgrupado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns grouped tax rows. Only filters written for
         /// LnfNotaFiscalItemEntradaImpostoAgrupado apply.
@@ -594,6 +610,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoAgrupadoResult;
         }
     
+        public IEnumerable<LnfNotaFiscalEntradaParcela> GetLnfNotaFiscalEntradaParcela(object reportItem) { return GetLocalLnfNotaFiscalEntradaParcela(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns invoice instalments. No renaming is done and no details are filled.
         /// </summary>
@@ -621,6 +638,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalEntradaParcelaResult;
         }
     
+        public IEnumerable<LnfNotaFiscalEntradaParcelaParentComposition> GetLnfNotaFiscalEntradaParcelaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalEntradaParcelaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for instalments. Header filters are renamed to this type.
         /// </summary>
@@ -648,6 +666,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalEntradaParcelaParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaRomaneio> GetLnfNotaFiscalItemEntradaRomaneio(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns packing-list rows for invoice items. Filters written for this type apply as they
         /// are.
@@ -676,6 +695,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaRomaneioResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaVeiculo> GetLnfNotaFiscalItemEntradaVeiculo(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaVeiculo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns vehicle rows for invoice items. No renaming is done and no details are filled.
         /// </summary>
@@ -703,6 +723,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaVeiculoResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemEntradaVeiculoParentComposition> GetLnfNotaFiscalItemEntradaVeiculoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaVeiculoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for item vehicles. Both item and header filters are renamed to this
         /// type.
@@ -731,6 +752,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaVeiculoParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return GetLocalLnfNotaFiscalRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns invoice-level cost split rows. Filters written for this type apply as they are.
         /// </summary>
@@ -758,6 +780,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalRateioResult;
         }
     
+        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for invoice cost splits. Header filters are renamed to this type.
         /// </summary>
@@ -785,6 +808,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalRateioParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return GetLocalLnfNotaFiscalItemRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns item-level cost split rows. No renaming is done and no details are filled.
         /// </summary>
@@ -812,6 +836,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemRateioResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for item cost splits. Both item and header filters are renamed to this
         /// type.
@@ -840,6 +865,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemRateioParentCompositionResult;
         }
     
+        public IEnumerable<CondicaoPgto> GetCondicaoPgto(object reportItem) { return GetLocalCondicaoPgto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns payment-condition records through the invoice service, filtered with expressions
         /// for CondicaoPgto.
@@ -868,6 +894,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return condicaoPgtoResult;
         }
     
+        public IEnumerable<CodigoFiscalOperacao> GetCodigoFiscalOperacao(object reportItem) { return GetLocalCodigoFiscalOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns fiscal operation codes through the invoice service. Only filters written for
         /// CodigoFiscalOperacao apply.
@@ -896,6 +923,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return codigoFiscalOperacaoResult;
         }
     
+        public IEnumerable<LnfNotaFiscalPagamento> GetLnfNotaFiscalPagamento(object reportItem) { return GetLocalLnfNotaFiscalPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns invoice payment rows. No renaming is done and no details are filled.
         /// </summary>
@@ -923,6 +951,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalPagamentoResult;
         }
     
+        public IEnumerable<LnfNotaFiscalPagamentoParentComposition> GetLnfNotaFiscalPagamentoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalPagamentoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for payments. Header filters are renamed to this type.
         /// </summary>
@@ -950,6 +979,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalPagamentoParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemObsFiscoCont> GetLnfNotaFiscalItemObsFiscoCont(object reportItem) { return GetLocalLnfNotaFiscalItemObsFiscoCont(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns item-level fiscal note rows. Filters written for this type apply as they are.
         /// </summary>
@@ -977,6 +1007,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemObsFiscoContResult;
         }
     
+        public IEnumerable<LnfNotaFiscalItemObsFiscoContParentComposition> GetLnfNotaFiscalItemObsFiscoContParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemObsFiscoContParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for item fiscal notes. Both item and header filters are renamed to this
         /// type.
@@ -1005,6 +1036,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemObsFiscoContParentCompositionResult;
         }
     
+        public IEnumerable<LnfNotaFiscalObsFiscoCont> GetLnfNotaFiscalObsFiscoCont(object reportItem) { return GetLocalLnfNotaFiscalObsFiscoCont(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns invoice-level fiscal note rows. No renaming is done and no details are filled.
         /// </summary>
@@ -1032,6 +1064,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalObsFiscoContResult;
         }
     
+        public IEnumerable<LnfNotaFiscalObsFiscoContParentComposition> GetLnfNotaFiscalObsFiscoContParentComposition(object reportItem) { return GetLocalLnfNotaFiscalObsFiscoContParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Composition rows for invoice fiscal notes. Header filters are renamed to this type.
         /// </summary>

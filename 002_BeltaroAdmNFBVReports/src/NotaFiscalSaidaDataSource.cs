@@ -139,6 +139,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return resExp;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida> GetLnfNotaFiscalSaida(object reportItem) { return GetLocalLnfNotaFiscalSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the outgoing invoices that match the report filters, then optionally fills the
         /// details named in DetailsForLoading on each invoice.
@@ -188,6 +189,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return GetLocalLnfNotaFiscalItemSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the invoice items matching the report filters and, when DetailsForLoading is set,
         /// fills those details on each item.
@@ -231,6 +233,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaParentComposition> GetLnfNotaFiscalItemSaidaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads items as a composition under their parent invoice. No detail pass is done here,
         /// even when DetailsForLoading is set.
@@ -262,6 +265,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRelacionada> GetLnfNotaFiscalItemRelacionada(object reportItem) { return GetLocalLnfNotaFiscalItemRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads related items. No replacements and no detail pass.
         /// </summary>
@@ -290,6 +294,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRelacionadaParentComposition> GetLnfNotaFiscalItemRelacionadaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRelacionadaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads related items as a composition under the invoice. No detail pass.
         /// </summary>
@@ -320,6 +325,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRelacionada> GetLnfNotaFiscalRelacionada(object reportItem) { return GetLocalLnfNotaFiscalRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads related invoices and, when DetailsForLoading is set, fills those details on each
         /// one.
@@ -359,6 +365,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRelacionadaItens> GetLnfNotaFiscalRelacionadaItens(object reportItem) { return GetLocalLnfNotaFiscalRelacionadaItens(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the items of related invoices. No replacements and no detail pass.
         /// </summary>
@@ -387,6 +394,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImposto> GetLnfNotaFiscalItemSaidaImposto(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item taxes. No replacements and no detail pass.
         /// </summary>
@@ -415,6 +423,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoParentComposition> GetLnfNotaFiscalItemSaidaImpostoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImpostoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item taxes as a composition under the invoice. No detail pass.
         /// </summary>
@@ -445,6 +454,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoPorItem> GetLnfNotaFiscalItemSaidaImpostoPorItem(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImpostoPorItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads per-item taxes. No replacements and no detail pass.
         /// </summary>
@@ -473,6 +483,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoPorItemParentComposition> GetLnfNotaFiscalItemSaidaImpostoPorItemParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImpostoPorItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads per-item taxes as a composition under both the item and the invoice.
         /// </summary>
@@ -503,6 +514,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoAgrupado> GetLnfNotaFiscalItemSaidaImpostoAgrupado(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImpostoAgrupado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads grouped item taxes. No replacements and no detail pass.
         /// </summary>
@@ -531,6 +543,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalCupomReferenciado> GetLnfNotaFiscalCupomReferenciado(object reportItem) { return GetLocalLnfNotaFiscalCupomReferenciado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads referenced coupons. No replacements and no detail pass.
         /// </summary>
@@ -559,6 +572,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalCupomReferenciadoParentComposition> GetLnfNotaFiscalCupomReferenciadoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalCupomReferenciadoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads referenced coupons as a composition under the invoice.
         /// </summary>
@@ -588,6 +602,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaidaParcela> GetLnfNotaFiscalSaidaParcela(object reportItem) { return GetLocalLnfNotaFiscalSaidaParcela(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads invoice instalments. No replacements and no detail pass.
         /// </summary>
@@ -616,6 +631,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaidaParcelaParentComposition> GetLnfNotaFiscalSaidaParcelaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalSaidaParcelaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads instalments as a composition under the invoice.
         /// </summary>
@@ -645,6 +661,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaRomaneio> GetLnfNotaFiscalItemSaidaRomaneio(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item Romaneio rows. No replacements and no detail pass.
         /// </summary>
@@ -673,6 +690,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaVeiculo> GetLnfNotaFiscalItemSaidaVeiculo(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaVeiculo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item vehicles. No replacements and no detail pass.
         /// </summary>
@@ -701,6 +719,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaVeiculoParentComposition> GetLnfNotaFiscalItemSaidaVeiculoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaVeiculoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item vehicles as a composition under both the item and the invoice.
         /// </summary>
@@ -730,6 +749,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return GetLocalLnfNotaFiscalRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads invoice apportionments. No replacements and no detail pass.
         /// </summary>
@@ -758,6 +778,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads apportionments as a composition under the invoice.
         /// </summary>
@@ -787,6 +808,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return GetLocalLnfNotaFiscalItemRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item apportionments. No replacements and no detail pass.
         /// </summary>
@@ -815,6 +837,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item apportionments as a composition under both the item and the invoice.
         /// </summary>
@@ -844,6 +867,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalPagamento> GetLnfNotaFiscalPagamento(object reportItem) { return GetLocalLnfNotaFiscalPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads invoice payments. No replacements and no detail pass.
         /// </summary>
@@ -872,6 +896,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalPagamentoParentComposition> GetLnfNotaFiscalPagamentoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalPagamentoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads payments as a composition under the invoice.
         /// </summary>
@@ -901,6 +926,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemObsFiscoCont> GetLnfNotaFiscalItemObsFiscoCont(object reportItem) { return GetLocalLnfNotaFiscalItemObsFiscoCont(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item ObsFiscoCont rows. No replacements and no detail pass.
         /// </summary>
@@ -929,6 +955,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemObsFiscoContParentComposition> GetLnfNotaFiscalItemObsFiscoContParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemObsFiscoContParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads item ObsFiscoCont rows as a composition under both the item and the invoice.
         /// </summary>
@@ -958,6 +985,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalObsFiscoCont> GetLnfNotaFiscalObsFiscoCont(object reportItem) { return GetLocalLnfNotaFiscalObsFiscoCont(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads invoice ObsFiscoCont rows. No replacements and no detail pass.
         /// </summary>
@@ -986,6 +1014,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalObsFiscoContParentComposition> GetLnfNotaFiscalObsFiscoContParentComposition(object reportItem) { return GetLocalLnfNotaFiscalObsFiscoContParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads invoice ObsFiscoCont rows as a composition under the invoice.
         /// </summary>
@@ -1015,6 +1044,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfRefPagamentoAntecipado> GetLnfRefPagamentoAntecipado(object reportItem) { return GetLocalLnfRefPagamentoAntecipado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads LnfRefPagamentoAntecipado rows. No replacements and no detail pass.
         /// </summary>
@@ -1043,6 +1073,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfRefPagamentoAntecipadoParentComposition> GetLnfRefPagamentoAntecipadoParentComposition(object reportItem) { return GetLocalLnfRefPagamentoAntecipadoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads LnfRefPagamentoAntecipado rows as a composition under the invoice.
         /// </summary>

@@ -81,6 +81,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return exp_LINQ;
         }
 
+        public IEnumerable<LnfNotaFiscalXml> GetLnfNotaFiscalXml(object reportItem) { return GetLocalLnfNotaFiscalXml(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalXml> GetLocalLnfNotaFiscalXml(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalXml> LnfNotaFiscalXml = null;
@@ -110,6 +111,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return LnfNotaFiscalXml;
         }
+        public IEnumerable<LnfNotaFiscalItem> GetLnfNotaFiscalItem(object reportItem) { return GetLocalLnfNotaFiscalItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalItem> GetLocalLnfNotaFiscalItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItem> LnfNotaFiscalItem = null;
@@ -136,6 +138,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return LnfNotaFiscalItem;
         }
+        public IEnumerable<LnfNotaFiscalItemSku> GetLnfNotaFiscalItemSku(object reportItem) { return GetLocalLnfNotaFiscalItemSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Neither SKUs nor taxes get their details filled.
         /// </summary>
@@ -158,6 +161,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return LnfNotaFiscalItemSku;
         }
+        public IEnumerable<LnfNotaFiscalItemImposto> GetLnfNotaFiscalItemImposto(object reportItem) { return GetLocalLnfNotaFiscalItemImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalItemImposto> GetLocalLnfNotaFiscalItemImposto(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItemImposto> LnfNotaFiscalItemImposto = null;

@@ -102,6 +102,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         }
 
 
+        public IEnumerable<LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return GetLocalLnfNotaFiscalEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalEntrada> GetLocalLnfNotaFiscalEntrada(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalEntrada> localDataSource = null;
@@ -154,6 +155,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         private string url = "BeltaroAdmNfRateioNotaFiscalEntrada/";
 
 
+        public IEnumerable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return GetLocalLnfNotaFiscalItemEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalItemEntrada> GetLocalLnfNotaFiscalItemEntrada(Telerik.Reporting.Processing.Report report)
 
         {
@@ -200,6 +202,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return localDataSource;
         }
 
+        public IEnumerable<LnfNotaFiscalItemEntradaParentComposition> GetLnfNotaFiscalItemEntradaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalItemEntradaParentComposition> GetLocalLnfNotaFiscalItemEntradaParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItemEntradaParentComposition> localDataSource = null;
@@ -238,6 +241,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return localDataSource;
         }
+        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return GetLocalLnfNotaFiscalRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalRateio> GetLocalLnfNotaFiscalRateio(Telerik.Reporting.Processing.Report report)
 
 
@@ -278,6 +282,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
 
         }
+        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalRateioParentComposition> GetLocalLnfNotaFiscalRateioParentComposition(Telerik.Reporting.Processing.Report report)
 
         {
@@ -315,6 +320,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return localDataSource;
         }
+        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return GetLocalLnfNotaFiscalItemRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalItemRateio> GetLocalLnfNotaFiscalItemRateio(Telerik.Reporting.Processing.Report report)
 
 
@@ -354,6 +360,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return localDataSource;
         }
+        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLocalLnfNotaFiscalItemRateioParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItemRateioParentComposition> localDataSource = null;

@@ -99,6 +99,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return jquery;
         }
 
+        public IEnumerable<LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return GetLocalLcfImpostoRegra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LcfImpostoRegra> GetLocalLcfImpostoRegra(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LcfImpostoRegra> data = null;
@@ -140,6 +141,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return data;
         }
 
+        public IEnumerable<LcfImpostoRegraResult> GetLcfImpostoRegraResult(object reportItem) { return GetLocalLcfImpostoRegraResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LcfImpostoRegraResult> GetLocalLcfImpostoRegraResult(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LcfImpostoRegraResult> data = null;
@@ -167,6 +169,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return data;
         }
 
+        public IEnumerable<LcfImpostoRegraAutoriza> GetLcfImpostoRegraAutoriza(object reportItem) { return GetLocalLcfImpostoRegraAutoriza(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LcfImpostoRegraAutoriza> GetLocalLcfImpostoRegraAutoriza(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LcfImpostoRegraAutoriza> data = null;

@@ -102,6 +102,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return filterExpression;
         }
 
+        public IEnumerable<StkRomaneioAjuste> GetStkRomaneioAjuste(object reportItem) { return GetLocalStkRomaneioAjuste(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets the entity StkRomaneioAjuste from the service.
         /// </summary>
@@ -141,6 +142,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
         }
 
 
+        public IEnumerable<StkInventarioSetor> GetStkInventarioSetor(object reportItem) { return GetLocalStkInventarioSetor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets the entity StkInventarioSetor from the service.
         /// </summary>
@@ -178,6 +180,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
         }
 
 
+        public IEnumerable<StkInventarioSetorParentComposition> GetStkInventarioSetorParentComposition(object reportItem) { return GetLocalStkInventarioSetorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets the entity StkInventarioSetorParentComposition from the service.
         /// </summary>
@@ -206,6 +209,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
+        public IEnumerable<StkRomaneioAjusteItem> GetStkRomaneioAjusteItem(object reportItem) { return GetLocalStkRomaneioAjusteItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets the entity StkRomaneioAjusteItem from the service.
         /// </summary>
@@ -232,6 +236,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
+        public IEnumerable<StkRomaneioAjusteItemParentComposition> GetStkRomaneioAjusteItemParentComposition(object reportItem) { return GetLocalStkRomaneioAjusteItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets the entity StkRomaneioAjusteItemParentComposition from the service.
         /// </summary>
@@ -260,6 +265,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
+        public IEnumerable<StkColeta> GetStkColeta(object reportItem) { return GetLocalStkColeta(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets the entity StkColeta from the service.
         /// </summary>
@@ -286,6 +292,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
+        public IEnumerable<StkColetaParentComposition> GetStkColetaParentComposition(object reportItem) { return GetLocalStkColetaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets the entity StkColetaParentComposition from the service.
         /// </summary>
@@ -314,6 +321,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
+        public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets the entity StkRomaneioItem from the service.
         /// </summary>

@@ -112,6 +112,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
             return searchString;
         }
 
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImposto> GetLcfImposto(object reportItem) { return GetLocalLcfImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImposto a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>
@@ -160,6 +161,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return result;
         }
 
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCst> GetLcfImpostoCst(object reportItem) { return GetLocalLcfImpostoCst(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImpostoCst a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>
@@ -194,6 +196,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return result;
         }
 
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCstParentComposition> GetLcfImpostoCstParentComposition(object reportItem) { return GetLocalLcfImpostoCstParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImpostoCstParentComposition a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>
@@ -228,6 +231,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return result;
         }
 
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoModalidadeBase> GetLcfImpostoModalidadeBase(object reportItem) { return GetLocalLcfImpostoModalidadeBase(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImpostoModalidadeBase a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>
@@ -262,6 +266,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return result;
         }
 
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoModalidadeBaseParentComposition> GetLcfImpostoModalidadeBaseParentComposition(object reportItem) { return GetLocalLcfImpostoModalidadeBaseParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImpostoModalidadeBaseParentComposition a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>

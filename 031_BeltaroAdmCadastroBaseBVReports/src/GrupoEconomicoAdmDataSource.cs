@@ -84,6 +84,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
         #region Listas para Datasource
 
+        public IEnumerable<GrupoEconomicoAdm.TbcGrupoEconomico> GetTbcGrupoEconomico(object reportItem) { return GetLocalTbcGrupoEconomico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<GrupoEconomicoAdm.TbcGrupoEconomico> GetLocalTbcGrupoEconomico(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<GrupoEconomicoAdm.TbcGrupoEconomico> toReturn = null;

@@ -107,6 +107,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 			return filter;
 		}
     
+		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.WFinMetas> GetWFinMetas(object reportItem) { return GetLocalWFinMetas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Selects data based on the filter set in the report parameters
 		/// </summary>

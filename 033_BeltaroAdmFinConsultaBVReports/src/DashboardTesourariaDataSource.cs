@@ -90,6 +90,7 @@ public class DashboardTesourariaDataSource
 
         return jqueryExpression;
     }
+    public IEnumerable<TbcFilial> GetTbcFilial(object reportItem) { return GetLocalTbcFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
     private IEnumerable<TbcFilial> GetLocalTbcFilial(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<TbcFilial> qry = null;
@@ -112,6 +113,7 @@ public class DashboardTesourariaDataSource
         return qry;
     }
     private string url = "BeltaroAdmFinConsultaDashboardTesouraria/";
+    public IEnumerable<TesourariaTotais> GetTesourariaTotais(object reportItem) { return GetLocalTesourariaTotais(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
     private IEnumerable<TesourariaTotais> GetLocalTesourariaTotais(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<TesourariaTotais> qry = null;
@@ -131,6 +133,7 @@ public class DashboardTesourariaDataSource
         
         return qry;
     }
+    public IEnumerable<TesourariaContaCorrenteCaixa> GetTesourariaContaCorrenteCaixa(object reportItem) { return GetLocalTesourariaContaCorrenteCaixa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
     private IEnumerable<TesourariaContaCorrenteCaixa> GetLocalTesourariaContaCorrenteCaixa(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<TesourariaContaCorrenteCaixa> qry = null;
@@ -150,6 +153,7 @@ public class DashboardTesourariaDataSource
         
         return qry;
     }
+    public IEnumerable<TesourariaReceitaDespesa> GetTesourariaReceitaDespesa(object reportItem) { return GetLocalTesourariaReceitaDespesa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
     private IEnumerable<TesourariaReceitaDespesa> GetLocalTesourariaReceitaDespesa(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<TesourariaReceitaDespesa> qry = null;

@@ -118,6 +118,7 @@ namespace Beltaro.Adm.LGPD.BV.Reports
             return jEntitySearchExpression;
 		}
 
+        public IEnumerable<LGPD.BV.GestaoFinalidades.EmptyFilter> GetEmptyFilter(object reportItem) { return GetLocalEmptyFilter(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LGPD.BV.GestaoFinalidades.EmptyFilter> GetLocalEmptyFilter(Telerik.Reporting.Processing.Report report)
         {
             /**

@@ -117,6 +117,7 @@ namespace Beltaro.Adm.LGPD.BV.Reports
             return jEntitySearchExpression;
 		}
 
+        public IEnumerable<LGPD.BV.ManutencaoRegraLgpd.EmptyFilterManutencaoLgpd> GetEmptyFilterManutencaoLgpd(object reportItem) { return GetLocalEmptyFilterManutencaoLgpd(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LGPD.BV.ManutencaoRegraLgpd.EmptyFilterManutencaoLgpd> GetLocalEmptyFilterManutencaoLgpd(Telerik.Reporting.Processing.Report report)
         {
             /**

@@ -104,6 +104,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return filterExpression;
         }
    
+        public IEnumerable<LjvFidelidadePrograma> GetLjvFidelidadePrograma(object reportItem) { return GetLocalLjvFidelidadePrograma(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Ljv Fidelidades source.
 		/// </summary>
@@ -145,6 +146,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return ljvFidelidadeProgramas;
         }
 
+        public IEnumerable<LjvFidelidadeProgramaMensagemParentComposition> GetLjvFidelidadeProgramaMensagemParentComposition(object reportItem) { return GetLocalLjvFidelidadeProgramaMensagemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// LjvFidelidadeProgramaMensagemParentComposition source.
         /// </summary>
@@ -177,6 +179,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return ljvFidelidadeProgramaMensagemParentCompositions;
         }
 
+        public IEnumerable<LjvFidelidadeProgramaMensagem> GetLjvFidelidadeProgramaMensagem(object reportItem) { return GetLocalLjvFidelidadeProgramaMensagem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Ljv Fidelidade Programa Mensagems source.
         /// </summary>

@@ -102,6 +102,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return filterExpression;
         }
    
+        public IEnumerable<LjvLancamentoTipo> GetLjvLancamentoTipo(object reportItem) { return GetLocalLjvLancamentoTipo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Ljv Lancamento Tipos source.
 		/// </summary>
@@ -141,6 +142,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return ljvLancamentoTipos;
         }
 
+        public IEnumerable<LjvLancamentoTipoLoja> GetLjvLancamentoTipoLoja(object reportItem) { return GetLocalLjvLancamentoTipoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Ljv Lancamento Tipo Lojas source.
         /// </summary>

@@ -91,6 +91,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return filterExpression;
 		}
 		#region GetMethods 
+		        public IEnumerable<PrdGrade> GetPrdGrade(object reportItem) { return GetLocalPrdGrade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		        /// <summary>
 		        /// An empty search string leads to the unfiltered call (null, ""), which fetches
 		        /// every PrdGrade row. ToList runs the query here instead of later, during
@@ -120,6 +121,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return returnObject;
         }
 
+        public IEnumerable<PrdGradePosicao> GetPrdGradePosicao(object reportItem) { return GetLocalPrdGradePosicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<PrdGradePosicao> GetLocalPrdGradePosicao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<PrdGradePosicao> returnObject = null;
@@ -142,6 +144,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return returnObject;
         }
 
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LjvLoteBancoLoja> returnObject = null;

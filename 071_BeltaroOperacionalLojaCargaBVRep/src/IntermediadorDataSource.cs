@@ -82,6 +82,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return filterExpression;
 		}
 		#region GetMethods 
+		        public IEnumerable<TbcIntermediadorTransacao> GetTbcIntermediadorTransacao(object reportItem) { return GetLocalTbcIntermediadorTransacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		        /// <summary>
 		        /// With no filters and no parameters this fetches all transactions. ToList
 		        /// materializes the result immediately.
@@ -110,6 +111,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return returnObject;
         }
 
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LjvLoteBancoLoja> returnObject = null;

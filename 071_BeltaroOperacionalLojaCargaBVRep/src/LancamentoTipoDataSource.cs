@@ -83,6 +83,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return filterExpression;
 		}
 		#region GetMethods 
+		        public IEnumerable<LjvLancamentoTipo> GetLjvLancamentoTipo(object reportItem) { return GetLocalLjvLancamentoTipo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		        /// <summary>
 		        /// Unfiltered reports fall through to (null, ""), which returns every entry type.
 		        /// ToList forces the fetch now.
@@ -110,6 +111,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return returnObject;
         }
 
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LjvLoteBancoLoja> returnObject = null;

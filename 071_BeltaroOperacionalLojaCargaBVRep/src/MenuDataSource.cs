@@ -93,6 +93,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return filterExpression;
         }
         
+        public IEnumerable<TcsModuloAutorizacao> GetTcsModuloAutorizacao(object reportItem) { return GetLocalTcsModuloAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads TcsModuloAutorizacao records matching the report's filters, or all of them when
         /// none apply; the result is materialised with ToList before returning.
@@ -128,6 +129,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<TcsModuloMenuAutorizacao> GetTcsModuloMenuAutorizacao(object reportItem) { return GetLocalTcsModuloMenuAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalTcsModuloAutorizacao, for TcsModuloMenuAutorizacao.
         /// </summary>
@@ -156,6 +158,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<TcsTransacaoAutorizacao> GetTcsTransacaoAutorizacao(object reportItem) { return GetLocalTcsTransacaoAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalTcsModuloAutorizacao, for TcsTransacaoAutorizacao.
         /// </summary>
@@ -184,6 +187,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<TcsTransacaoMenuAutorizacao> GetTcsTransacaoMenuAutorizacao(object reportItem) { return GetLocalTcsTransacaoMenuAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalTcsModuloAutorizacao, for TcsTransacaoMenuAutorizacao.
         /// </summary>

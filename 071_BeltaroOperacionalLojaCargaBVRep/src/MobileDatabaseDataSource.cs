@@ -100,6 +100,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return expression;
         }
 
+        public IEnumerable<DatabaseResult> GetDatabaseResult(object reportItem) { return GetLocalDatabaseResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches DatabaseResult rows for the report. The other GetLocal methods differ only in
         /// the entity type and the service method they call.
@@ -139,6 +140,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfig(object reportItem) { return GetLocalLjvLoteBancoLojaConfig(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Batch store configuration rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -164,6 +166,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvLoteBancoLojaArquivo> GetLjvLoteBancoLojaArquivo(object reportItem) { return GetLocalLjvLoteBancoLojaArquivo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Batch store file rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -189,6 +192,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<StatusResult> GetStatusResult(object reportItem) { return GetLocalStatusResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Status rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -214,6 +218,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<DownloadFileResult> GetDownloadFileResult(object reportItem) { return GetLocalDownloadFileResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Download file results. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -239,6 +244,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Batch store rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -264,6 +270,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvLoteBancoLojaArquivoStep> GetLjvLoteBancoLojaArquivoStep(object reportItem) { return GetLocalLjvLoteBancoLojaArquivoStep(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Batch store file step rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -289,6 +296,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<UploadFileResult> GetUploadFileResult(object reportItem) { return GetLocalUploadFileResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Upload file results. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -314,6 +322,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<UploadFile> GetUploadFile(object reportItem) { return GetLocalUploadFile(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Upload files. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -339,6 +348,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvLoteBancoLojaUpload> GetLjvLoteBancoLojaUpload(object reportItem) { return GetLocalLjvLoteBancoLojaUpload(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Batch store upload rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -364,6 +374,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<ParametersGetFiles> GetParametersGetFiles(object reportItem) { return GetLocalParametersGetFiles(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// ParametersGetFiles rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -389,6 +400,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<DatabaseParameters> GetDatabaseParameters(object reportItem) { return GetLocalDatabaseParameters(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Database parameter rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -414,6 +426,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
+        public IEnumerable<ApplicationVersion> GetApplicationVersion(object reportItem) { return GetLocalApplicationVersion(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Application version rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>

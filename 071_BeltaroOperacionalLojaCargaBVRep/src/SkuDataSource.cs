@@ -110,6 +110,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return Query;
         }
 
+        public IEnumerable<PrdSkuProduto> GetPrdSkuProduto(object reportItem) { return GetLocalPrdSkuProduto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Every GetLocal method follows the same pattern: build the query, derive a where clause
         /// from it, call the matching service method, and materialise the result. Keep them in step
@@ -145,6 +146,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<LjvLoja> GetLjvLoja(object reportItem) { return GetLocalLjvLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for stores.
         /// </summary>
@@ -170,6 +172,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<StkSaldo> GetStkSaldo(object reportItem) { return GetLocalStkSaldo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for stock balances.
         /// </summary>
@@ -195,6 +198,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<PrdSkuCodigoBarra> GetPrdSkuCodigoBarra(object reportItem) { return GetLocalPrdSkuCodigoBarra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for barcodes.
         /// </summary>
@@ -220,6 +224,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<PrdSkuEmbalagem> GetPrdSkuEmbalagem(object reportItem) { return GetLocalPrdSkuEmbalagem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for packaging.
         /// </summary>
@@ -245,6 +250,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<PrdSkuLookComposicao> GetPrdSkuLookComposicao(object reportItem) { return GetLocalPrdSkuLookComposicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for PrdSkuLookComposicao rows.
         /// </summary>
@@ -270,6 +276,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<CatSkuCodigoBarra> GetCatSkuCodigoBarra(object reportItem) { return GetLocalCatSkuCodigoBarra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSkuCodigoBarra rows.
         /// </summary>
@@ -295,6 +302,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<CatSku> GetCatSku(object reportItem) { return GetLocalCatSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSku rows.
         /// </summary>
@@ -320,6 +328,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<CatRegraFiscal> GetCatRegraFiscal(object reportItem) { return GetLocalCatRegraFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for tax rules.
         /// </summary>
@@ -345,6 +354,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<CatRegraFiscalImposto> GetCatRegraFiscalImposto(object reportItem) { return GetLocalCatRegraFiscalImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatRegraFiscalImposto rows.
         /// </summary>
@@ -370,6 +380,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for LjvLoteBancoLoja rows.
         /// </summary>
@@ -395,6 +406,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<PrdSkuPreco> GetPrdSkuPreco(object reportItem) { return GetLocalPrdSkuPreco(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for prices.
         /// </summary>
@@ -420,6 +432,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<CatSkuEmbalagem> GetCatSkuEmbalagem(object reportItem) { return GetLocalCatSkuEmbalagem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSkuEmbalagem rows.
         /// </summary>
@@ -445,6 +458,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<CatSkuLookComposicao> GetCatSkuLookComposicao(object reportItem) { return GetLocalCatSkuLookComposicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSkuLookComposicao rows.
         /// </summary>
@@ -470,6 +484,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<CatStkSaldo> GetCatStkSaldo(object reportItem) { return GetLocalCatStkSaldo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatStkSaldo rows.
         /// </summary>
@@ -495,6 +510,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<LjvOperacaoVenda> GetLjvOperacaoVenda(object reportItem) { return GetLocalLjvOperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for sales operations.
         /// </summary>
@@ -520,6 +536,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
+        public IEnumerable<CatSkuPreco> GetCatSkuPreco(object reportItem) { return GetLocalCatSkuPreco(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSkuPreco rows.
         /// </summary>

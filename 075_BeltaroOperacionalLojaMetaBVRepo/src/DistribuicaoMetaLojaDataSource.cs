@@ -107,6 +107,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
         }
 
 
+        public IEnumerable<LjvMetaPeriodo> GetLjvMetaPeriodo(object reportItem) { return GetLocalLjvMetaPeriodo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns the goal periods matching the report's filters, already materialized. When
         /// DetailsForLoading is set, each item has those details filled.
@@ -145,6 +146,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return data;
         }
 
+        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return GetLocalLjvMetaValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns goal amounts without detail loading, even when DetailsForLoading is set.
         /// </summary>
@@ -171,6 +173,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return data;
         }
 
+        public IEnumerable<LjvMetaValorParentComposition> GetLjvMetaValorParentComposition(object reportItem) { return GetLocalLjvMetaValorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Expressions written against LjvMetaPeriodo are renamed to this composition type before
         /// parsing.

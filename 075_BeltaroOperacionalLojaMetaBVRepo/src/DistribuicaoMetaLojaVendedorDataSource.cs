@@ -105,6 +105,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
         }
 
 
+        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return GetLocalLjvMetaValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns goal amounts for the report's filters, filling DetailsForLoading on each row
         /// when set. The rows come back as a list, so repeated enumeration does not query again.
@@ -142,6 +143,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return data;
         }
 
+        public IEnumerable<LjvMetaVendedor> GetLjvMetaVendedor(object reportItem) { return GetLocalLjvMetaVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns salesperson goals, never loading details.
         /// </summary>
@@ -168,6 +170,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return data;
         }
 
+        public IEnumerable<LjvMetaVendedorParentComposition> GetLjvMetaVendedorParentComposition(object reportItem) { return GetLocalLjvMetaVendedorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Expressions written against LjvMetaValor are renamed to this composition type before
         /// parsing.

@@ -102,6 +102,7 @@ namespace Beltaro.CadastroBase.BV.Reports
             }
             return strExpression;
 		}
+		public IEnumerable<TcsMoedaIndicador> GetTcsMoedaIndicador(object reportItem) { return GetLocalTcsMoedaIndicador(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Loads currency indicators; when DetailsForLoading is set, each record also gets those
 		/// details filled through the same domain service.
@@ -144,6 +145,7 @@ namespace Beltaro.CadastroBase.BV.Reports
 		}
 		
 		
+		public IEnumerable<TcsMoedaIndicadorCotacao> GetTcsMoedaIndicadorCotacao(object reportItem) { return GetLocalTcsMoedaIndicadorCotacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Same flow as the indicator loader but never fills details, even when DetailsForLoading
 		/// is set.
@@ -174,6 +176,7 @@ namespace Beltaro.CadastroBase.BV.Reports
 		}
 		
 		
+		public IEnumerable<TcsMoedaIndicadorCotacaoParentComposition> GetTcsMoedaIndicadorCotacaoParentComposition(object reportItem) { return GetLocalTcsMoedaIndicadorCotacaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		private IEnumerable<TcsMoedaIndicadorCotacaoParentComposition> GetLocalTcsMoedaIndicadorCotacaoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<TcsMoedaIndicadorCotacaoParentComposition> resultado = null;

@@ -92,6 +92,7 @@ namespace Beltaro.CadastroBase.BV.Reports
             }
             return strExpression;
 		}
+		public IEnumerable<LjvCanalVendaLoja> GetLjvCanalVendaLoja(object reportItem) { return GetLocalLjvCanalVendaLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Loads store sales channels and, if DetailsForLoading is non-empty, fills those details
 		/// for every record after the list is materialised.
@@ -132,6 +133,7 @@ namespace Beltaro.CadastroBase.BV.Reports
 		}
 		
 		
+		public IEnumerable<LjvCanalVendaLojaAutorizacao> GetLjvCanalVendaLojaAutorizacao(object reportItem) { return GetLocalLjvCanalVendaLojaAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Authorisations are returned without filling details regardless of DetailsForLoading.
 		/// </summary>

@@ -95,6 +95,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return fullExpression;
         }
         
+        public IEnumerable<TbcPfj> GetTbcPfj(object reportItem) { return GetLocalTbcPfj(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcPfj records matching the report's filter. It then loads DetailsForLoading on
         /// each record through the same context.
@@ -133,6 +134,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcPfjTelefone> GetTbcPfjTelefone(object reportItem) { return GetLocalTbcPfjTelefone(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcPfjTelefone records matching the report's filter, without detail loading.
         /// </summary>
@@ -156,6 +158,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcPfjEndEletronico> GetTbcPfjEndEletronico(object reportItem) { return GetLocalTbcPfjEndEletronico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcPfjEndEletronico records matching the report's filter, without detail
         /// loading.
@@ -180,6 +183,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcTransportadora> GetTbcTransportadora(object reportItem) { return GetLocalTbcTransportadora(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcTransportadora records matching the report's filter. It then loads
         /// DetailsForLoading on each.
@@ -211,6 +215,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcFornecedor> GetTbcFornecedor(object reportItem) { return GetLocalTbcFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcFornecedor records matching the report's filter. It then loads
         /// DetailsForLoading on each.
@@ -242,6 +247,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcFilial> GetTbcFilial(object reportItem) { return GetLocalTbcFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcFilial records matching the report's filter. It then loads DetailsForLoading
         /// on each.
@@ -273,6 +279,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<CaixaClienteInfo> GetCaixaClienteInfo(object reportItem) { return GetLocalCaixaClienteInfo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches CaixaClienteInfo records matching the report's filter, without detail loading.
         /// </summary>
@@ -296,6 +303,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcPfjEndEletronicoTransportadora> GetTbcPfjEndEletronicoTransportadora(object reportItem) { return GetLocalTbcPfjEndEletronicoTransportadora(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcPfjEndEletronicoTransportadora records matching the report's filter, without
         /// detail loading.
@@ -320,6 +328,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcPfjTelefoneTransportadora> GetTbcPfjTelefoneTransportadora(object reportItem) { return GetLocalTbcPfjTelefoneTransportadora(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcPfjTelefoneTransportadora records matching the report's filter, without
         /// detail loading.
@@ -344,6 +353,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcPfjEndEletronicoFornecedor> GetTbcPfjEndEletronicoFornecedor(object reportItem) { return GetLocalTbcPfjEndEletronicoFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcPfjEndEletronicoFornecedor records matching the report's filter, without
         /// detail loading.
@@ -368,6 +378,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcPfjTelefoneFornecedor> GetTbcPfjTelefoneFornecedor(object reportItem) { return GetLocalTbcPfjTelefoneFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcPfjTelefoneFornecedor records matching the report's filter, without detail
         /// loading.
@@ -392,6 +403,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<CadastraFilialAdministrativoRetorno> GetCadastraFilialAdministrativoRetorno(object reportItem) { return GetLocalCadastraFilialAdministrativoRetorno(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches CadastraFilialAdministrativoRetorno records matching the report's filter,
         /// without detail loading.
@@ -416,6 +428,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<LjvLoja> GetLjvLoja(object reportItem) { return GetLocalLjvLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches LjvLoja records matching the report's filter, without detail loading.
         /// </summary>
@@ -439,6 +452,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<StkDeposito> GetStkDeposito(object reportItem) { return GetLocalStkDeposito(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches StkDeposito records matching the report's filter, without detail loading.
         /// </summary>
@@ -462,6 +476,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcFilialIestUf> GetTbcFilialIestUf(object reportItem) { return GetLocalTbcFilialIestUf(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcFilialIestUf records matching the report's filter, without detail loading.
         /// </summary>
@@ -485,6 +500,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
+        public IEnumerable<TbcPfjEndereco> GetTbcPfjEndereco(object reportItem) { return GetLocalTbcPfjEndereco(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Fetches TbcPfjEndereco records matching the report's filter, without detail loading.
         /// </summary>

@@ -106,6 +106,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 
         }
 
+        public IEnumerable<LjvAtendimentoDash> GetLjvAtendimentoDash(object reportItem) { return GetLocalLjvAtendimentoDash(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Loads the dashboard view rows. No replacements are passed because expressions already
         /// name this type. This is the only loader that fills details, and it does so only when
@@ -149,6 +150,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 
             return lret;
         }
+        public IEnumerable<LojaData> GetLojaData(object reportItem) { return GetLocalLojaData(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// This loader and the ones below share one pattern. They build the filter expression,
         /// retarget "LjvAtendimentoDash{" to their own type, derive the security expression and
@@ -177,6 +179,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetLojaDataByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<Loja> GetLoja(object reportItem) { return GetLocalLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Loja> GetLocalLoja(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Loja> lret = null;
@@ -199,6 +202,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetLojaByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<TipoPagamento> GetTipoPagamento(object reportItem) { return GetLocalTipoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<TipoPagamento> GetLocalTipoPagamento(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<TipoPagamento> lret = null;
@@ -221,6 +225,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetTipoPagamentoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<TipoPagamentoDetalhado> GetTipoPagamentoDetalhado(object reportItem) { return GetLocalTipoPagamentoDetalhado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<TipoPagamentoDetalhado> GetLocalTipoPagamentoDetalhado(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<TipoPagamentoDetalhado> lret = null;
@@ -243,6 +248,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetTipoPagamentoDetalhadoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<TipoPagamentoTerminal> GetTipoPagamentoTerminal(object reportItem) { return GetLocalTipoPagamentoTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<TipoPagamentoTerminal> GetLocalTipoPagamentoTerminal(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<TipoPagamentoTerminal> lret = null;
@@ -265,6 +271,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetTipoPagamentoTerminalByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<OperacaoVenda> GetOperacaoVenda(object reportItem) { return GetLocalOperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<OperacaoVenda> GetLocalOperacaoVenda(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<OperacaoVenda> lret = null;
@@ -287,6 +294,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetOperacaoVendaByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<Item> GetItem(object reportItem) { return GetLocalItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Item> GetLocalItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Item> lret = null;
@@ -309,6 +317,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetItemByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<ItemMercadologico> GetItemMercadologico(object reportItem) { return GetLocalItemMercadologico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<ItemMercadologico> GetLocalItemMercadologico(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<ItemMercadologico> lret = null;
@@ -331,6 +340,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetItemMercadologicoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<OperadorCaixa> GetOperadorCaixa(object reportItem) { return GetLocalOperadorCaixa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<OperadorCaixa> GetLocalOperadorCaixa(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<OperadorCaixa> lret = null;
@@ -353,6 +363,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetOperadorCaixaByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<Cancelamento> GetCancelamento(object reportItem) { return GetLocalCancelamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Cancelamento> GetLocalCancelamento(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Cancelamento> lret = null;
@@ -375,6 +386,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetCancelamentoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<Devolucao> GetDevolucao(object reportItem) { return GetLocalDevolucao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Devolucao> GetLocalDevolucao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Devolucao> lret = null;
@@ -397,6 +409,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetDevolucaoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<AtendimentoVendedor> GetAtendimentoVendedor(object reportItem) { return GetLocalAtendimentoVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<AtendimentoVendedor> GetLocalAtendimentoVendedor(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<AtendimentoVendedor> lret = null;
@@ -422,6 +435,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetAtendimentoVendedorByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<LjvMovimentoTrocaW> GetLjvMovimentoTrocaW(object reportItem) { return GetLocalLjvMovimentoTrocaW(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvMovimentoTrocaW> GetLocalLjvMovimentoTrocaW(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LjvMovimentoTrocaW> lret = null;
@@ -444,6 +458,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetLjvMovimentoTrocaWByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<Atendimento> GetAtendimento(object reportItem) { return GetLocalAtendimento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<Atendimento> GetLocalAtendimento(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Atendimento> lret = null;
@@ -466,6 +481,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetAtendimentoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
+        public IEnumerable<FaixaHora> GetFaixaHora(object reportItem) { return GetLocalFaixaHora(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<FaixaHora> GetLocalFaixaHora(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<FaixaHora> lret = null;

@@ -609,6 +609,10 @@ namespace Beltaro.Tools
         public static List<EntitySearchCondition> ParseConditions(string jEntitySearch)
         {
             var result = new List<EntitySearchCondition>();
+            // A clause of the form "Name{Field#Operator#<type letter><value>}" that the exports append to the search
+            // ("LinqValidProperties{LinqValidProperties#==#SCodLoja,Qtd}") names the columns they load, not a condition.
+            jEntitySearch = System.Text.RegularExpressions.Regex.Replace(jEntitySearch ?? "", @"\b[A-Za-z_]\w*\{[^{}""#]*#[^{}""#]*#[^{}""]*\}", "");
+            if (string.IsNullOrWhiteSpace(jEntitySearch)) return result;
             var token = JToken.Parse(jEntitySearch);
             var items = token is JArray ? ((JArray)token).Children() : new[] { token }.AsEnumerable();
             foreach (var item in items.OfType<JObject>())

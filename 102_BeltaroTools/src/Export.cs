@@ -192,8 +192,9 @@ namespace Beltaro.Tools
 
         /// <summary>
         /// A report definition (.trdx XML): an object data source calling DataSourceObject of DataSourceFullName with the
-        /// query (JQueryExpression, ServiceBusUrl, HasMedia), a header with the report name and filter text, and one
-        /// column per visible property.
+        /// report item being processed ("= ReportItem"), the search as the report parameters that the data sources read
+        /// (JqueryExpression, TranslatedJqueryExpression), a header with the report name and filter text, and one column
+        /// per visible property.
         /// </summary>
         public static string CreateXmlReport(EntitiesToExport export)
         {
@@ -203,11 +204,7 @@ namespace Beltaro.Tools
                 new XAttribute("Name", "dataSource"),
                 new XAttribute("DataSource", export.DataSourceFullName + ", " + export.DataSourceAssembly),
                 new XAttribute("DataMember", export.DataSourceObject),
-                new XElement(ns + "Parameters",
-                    Parameter(ns, "jQueryExpression", export.JQueryExpression),
-                    Parameter(ns, "serviceBusUrl", export.ServiceBusUrl),
-                    Parameter(ns, "hasMedia", export.HasMedia ? "true" : "false"),
-                    Parameter(ns, "login", export.Login)));
+                new XElement(ns + "Parameters", Parameter(ns, "Parameter", "reportItem", "= ReportItem")));
             var header = new XElement(ns + "PageHeaderSection", new XAttribute("Name", "pageHeader"),
                 new XElement(ns + "Items",
                     TextBox(ns, "title", export.ReportName),
@@ -219,13 +216,16 @@ namespace Beltaro.Tools
                 new XAttribute("Name", export.ReportName ?? "Report"),
                 new XAttribute("DataSourceName", "dataSource"),
                 new XElement(ns + "DataSources", dataSource),
-                new XElement(ns + "Items", header, detail));
+                new XElement(ns + "Items", header, detail),
+                new XElement(ns + "ReportParameters",
+                    Parameter(ns, "ReportParameter", "JqueryExpression", export.JQueryExpression),
+                    Parameter(ns, "ReportParameter", "TranslatedJqueryExpression", export.JExpressionTranslated)));
             return new XDocument(new XDeclaration("1.0", "utf-8", null), report).ToString();
         }
 
-        private static XElement Parameter(XNamespace ns, string name, string value)
+        private static XElement Parameter(XNamespace ns, string element, string name, string value)
         {
-            return new XElement(ns + "Parameter", new XAttribute("Name", name), new XElement(ns + "Value", new XElement(ns + "String", value ?? "")));
+            return new XElement(ns + element, new XAttribute("Name", name), new XElement(ns + "Value", new XElement(ns + "String", value ?? "")));
         }
 
         private static XElement TextBox(XNamespace ns, string name, string value, string format = null)

@@ -16,13 +16,13 @@ namespace Beltaro.LinqExtensions.Dynamic
 
         public static IQueryable<T> Where<T>(this IQueryable<T> source, string predicate, params object[] values)
         {
-            var positional = ToPositional(predicate, values, out predicate);
+            var positional = ToPositional(FromEntitySqlSets(predicate), values, out predicate);
             return Core.DynamicQueryableExtensions.Where(source, Config, predicate, positional);
         }
 
         public static IQueryable Where(this IQueryable source, string predicate, params object[] values)
         {
-            var positional = ToPositional(predicate, values, out predicate);
+            var positional = ToPositional(FromEntitySqlSets(predicate), values, out predicate);
             return Core.DynamicQueryableExtensions.Where(source, Config, predicate, positional);
         }
 
@@ -54,6 +54,18 @@ namespace Beltaro.LinqExtensions.Dynamic
                 values.Add(parameter.Value);
             }
             return predicate;
+        }
+
+        /// <summary>
+        /// The Entity SQL forms of a search's text that the parser lacks, written as it reads them: "it.X in {@p0, @p1}" as
+        /// "( it.X = @p0 Or it.X = @p1 )", "not in" as its negation, "it.X is null" as "it.X = null", "is not null" as "&lt;&gt; null".
+        /// </summary>
+        private static string FromEntitySqlSets(string predicate)
+        {
+            if (string.IsNullOrEmpty(predicate)) return predicate;
+            predicate = Regex.Replace(predicate, @"([\w.]+)\s+(not\s+)?in\s*\{([^{}]*)\}", m =>
+                (m.Groups[2].Success ? "!" : "") + "( " + string.Join(" Or ", m.Groups[3].Value.Split(',').Select(v => m.Groups[1].Value + " = " + v.Trim())) + " )", RegexOptions.IgnoreCase);
+            return Regex.Replace(predicate, @"\s+is\s+(not\s+)?null\b", m => m.Groups[1].Success ? " <> null" : " = null", RegexOptions.IgnoreCase);
         }
 
         /// <summary>Positional values for the parser: ObjectParameters are resolved by name, other values are kept in place.</summary>

@@ -146,7 +146,7 @@ namespace Beltaro.Data
             // An empty value of a field that is no text compares as no value, as does such a member of an "in" list.
             Func<object, bool> none = v => v == null || ("".Equals(v) && convert(v) == null);
             if (none(value) || o == "isnull" || o == "isnotnull")
-                return path + (o == "!=" || o == "<>" || o == "notequal" || o == "ne" || o == "notin" || o == "isnotnull" ? " <> null" : " = null");
+                return path + (o == "!=" || o == "<>" || o == "notequal" || o == "ne" || o == "notin" || o == "isnotnull" ? " is not null" : " is null");
 
             Func<object, string> param = v =>
             {
@@ -170,10 +170,12 @@ namespace Beltaro.Data
                 case "endswith": return path + ".EndsWith(" + param(Convert.ToString(value, CultureInfo.InvariantCulture)) + ")";
                 case "in":
                 case "notin":
-                    var items = (value as IEnumerable) != null && !(value is string) ? ((IEnumerable)value).Cast<object>() : new[] { value };
-                    var list = items.Select(i => "" + path + " = " + (none(i) ? "null" : param(convert(i)))).ToList();
-                    if (list.Count == 0) return o == "in" ? "false" : "true";
-                    return (o == "notin" ? "!" : "") + "( " + string.Join(" Or ", list) + " )";
+                    var items = ((value as IEnumerable) != null && !(value is string) ? ((IEnumerable)value).Cast<object>() : new[] { value }).ToList();
+                    if (items.Count == 0) return o == "in" ? "false" : "true";
+                    // Entity SQL's set ("it.X in {@p0, @p1}", "not in") and, for an empty member, "is null" ("is not null").
+                    var set = items.Any(i => !none(i)) ? path + (o == "notin" ? " not in {" : " in {") + string.Join(", ", items.Where(i => !none(i)).Select(i => param(convert(i)))) + "}" : null;
+                    var noValue = items.Any(none) ? path + (o == "notin" ? " is not null" : " is null") : null;
+                    return set == null || noValue == null ? set ?? noValue : "( " + set + (o == "notin" ? " And " : " Or ") + noValue + " )";
                 case "=": case "==": case "equal": case "eq": return path + " = " + param(convert(value));
                 case "!=": case "<>": case "notequal": case "ne": return path + " <> " + param(convert(value));
                 case ">": case "greaterthan": case "gt": return path + " > " + param(convert(value));

@@ -28,6 +28,32 @@ namespace Beltaro.Business.Tools
             return headers;
         }
 
+        /// <summary>
+        /// The search of a report data source, as the module's data sources build it: the report's filters (a value
+        /// "= Parameters.X" read from parameter X) as a client search, after PreDefinedQueryExpression and JqueryExpression;
+        /// a PreDefinedTranslatedJqueryExpression is joined to TranslatedJqueryExpression; each "Name{" of replacements
+        /// becomes the entity type's name.
+        /// </summary>
+        public static string GetFilterExpression(Telerik.Reporting.Processing.Report report, Type entityType, string[] replacements)
+        {
+            var filters = GetReportFilters(report);
+            foreach (var filter in filters.Where(f => (f.Value ?? "").Split('.')[0] == "= Parameters"))
+                filter.Value = report.Parameters[filter.Value.Split('.')[1]].Value.ToString();
+            Func<string, string> parameter = name => report.Parameters.ContainsKey(name) && report.Parameters[name].Value != null ? report.Parameters[name].Value.ToString() : "";
+            var predefinedFilter = parameter("PreDefinedTranslatedJqueryExpression");
+            if (!string.IsNullOrEmpty(predefinedFilter))
+            {
+                Telerik.Reporting.Processing.Parameter translated;
+                if (!report.Parameters.TryGetValue("TranslatedJqueryExpression", out translated))
+                    report.Parameters["TranslatedJqueryExpression"] = translated = new Telerik.Reporting.Processing.Parameter();
+                translated.Value = (parameter("TranslatedJqueryExpression") + predefinedFilter).Replace(")(", " e ");
+            }
+            var expression = parameter("JqueryExpression") + parameter("PreDefinedQueryExpression") + ConvertFilterToJExpression(filters, entityType);
+            foreach (var replacement in string.IsNullOrEmpty(expression) ? new string[0] : replacements)
+                expression = expression.Replace(replacement + "{", entityType.Name + "{");
+            return expression;
+        }
+
         /// <summary>Copies of the filters of the report definition (callers rewrite their values).</summary>
         public static List<Filter> GetReportFilters(Telerik.Reporting.Processing.Report report)
         {

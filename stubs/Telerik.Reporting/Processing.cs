@@ -11,8 +11,14 @@ namespace Telerik.Reporting.Processing
         public string Label { get; set; }
     }
 
+    /// <summary>An item being processed ("= ReportItem" in an expression): the processed report that it belongs to.</summary>
+    public abstract class ReportItemBase
+    {
+        public Report Report => this as Report;
+    }
+
     /// <summary>A report being processed: the definition it comes from and the current values of its parameters.</summary>
-    public class Report
+    public class Report : ReportItemBase
     {
         /// <summary>
         /// Takes each definition parameter's value, overridden by the one given in values, and raises the definition's

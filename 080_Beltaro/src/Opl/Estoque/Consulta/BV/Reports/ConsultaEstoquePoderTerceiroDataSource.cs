@@ -89,6 +89,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 			
 			return filterExpression;
 		}
+		public IEnumerable<StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Loads the StkRomaneio rows matching the report filters. This is the only loader in this
 		/// class that honours DetailsForLoading.
@@ -129,6 +130,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
 			return qryStkRomaneio;
 		}
+		public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Same flow as GetLocalStkRomaneio, but details are never filled.
 		/// </summary>
@@ -155,6 +157,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
 			return qryStkRomaneioItem;
 		}
+		public IEnumerable<StkRomaneioReferenciado> GetStkRomaneioReferenciado(object reportItem) { return GetLocalStkRomaneioReferenciado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		/// <summary>
 		/// Same flow as GetLocalStkRomaneio, but no details are loaded. The rows are returned
 		/// exactly as the service's NoAssociations search gives them.

@@ -100,6 +100,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             return expr;
         }
+        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Returns a materialized list so that FillDetails changes the same objects that are
         /// returned.
@@ -137,6 +138,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return result;
         }
 
+        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItemConsolProd> GetStkRomaneioItemConsolProd(object reportItem) { return GetLocalStkRomaneioItemConsolProd(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Works like GetLocalStkRomaneioItem, but for product consolidated rows and without
         /// loading details.
@@ -163,6 +165,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return result;
         }
 
+        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItemConsolLoja> GetStkRomaneioItemConsolLoja(object reportItem) { return GetLocalStkRomaneioItemConsolLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Works like GetLocalStkRomaneioItem, but for store consolidated rows and without loading
         /// details.

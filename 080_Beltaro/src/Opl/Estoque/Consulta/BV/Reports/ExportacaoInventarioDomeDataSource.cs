@@ -92,6 +92,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return returnFilterExpression;
         }
         
+		public IEnumerable<StkInventarioDome> GetStkInventarioDome(object reportItem) { return GetLocalStkInventarioDome(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		private IEnumerable<StkInventarioDome> GetLocalStkInventarioDome(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<StkInventarioDome> returnResult=null;
@@ -123,6 +124,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return returnResult;
 		}
+ 		public IEnumerable<StkInventarioDomeItem> GetStkInventarioDomeItem(object reportItem) { return GetLocalStkInventarioDomeItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
  		/// <summary>
  		/// This works the same way as GetLocalStkInventarioDome, but for items. It never fills in
  		/// details, so DetailsForLoading does not apply here.
