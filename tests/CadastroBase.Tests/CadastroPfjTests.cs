@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Http;
 using Beltaro.CadastroBase.BV.CadastroPfj;
 using Beltaro.CadastroBase.BV.Reports;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 using Cb = Beltaro.CadastroBase.BM;
@@ -20,9 +21,11 @@ namespace CadastroBase.Tests
         {
             using (var db = new Cb.BeltaroCadastroBase())
             {
-                var pfj = db.TBC_PFJ.Add(new Cb.TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F20", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Norte Ltda", NOME_FANTASIA_APELIDO = "Filial Norte", CNPJ_CPF = "11444777000161", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4) });
+                var pfj = db.TBC_PFJ.Add(new Cb.TBC_PFJ { ID_BELTARO = 1, CODIGO_PFJ = "F20", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Norte Ltda", NOME_FANTASIA_APELIDO = "Filial Norte", CNPJ_CPF = "11444777000161", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4), ID_GPECON_FILTRO = 1 });
+                var centro = db.CTB_CENTRO_RESULTADO.Add(new Cb.CTB_CENTRO_RESULTADO { ID_BELTARO = 1, COD_CENTRO_RESULTADO = "CR5", DESC_CENTRO_RESULTADO = "Centro Vendas" });
+                db.TBC_GRUPO_ECONOMICO.Add(new Cb.TBC_GRUPO_ECONOMICO { ID_BELTARO = 1, ID_GPECON = 1, DESC_GRUPO_ECONOMICO = "Grupo Um" });
                 db.SaveChanges();
-                db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Norte" });
+                db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Norte", ID_CENTRO_RESULTADO = centro.ID_CENTRO_RESULTADO });
                 db.TBC_FORNECEDOR.Add(new Cb.TBC_FORNECEDOR { ID_BELTARO = 1, ID_FORNECEDOR = pfj.ID_PFJ, CODIGO_FORNECEDOR = "FN20", NOME_FORNECEDOR = "Fornecedor Norte" });
                 db.TBC_PFJ_ENDERECO.Add(new Cb.TBC_PFJ_ENDERECO { ID_BELTARO = 1, ID_PFJ = pfj.ID_PFJ, LX_TIPO_ENDERECO = 2, NOME_ENDERECO = "Entrega", LOGRADOURO = "Rua das Docas", NUMERO = "7" });
                 // A second branch and supplier of tenant 1, which the searches by the first one's code and name leave out.
@@ -33,6 +36,7 @@ namespace CadastroBase.Tests
                 var outra = db.TBC_PFJ.Add(new Cb.TBC_PFJ { ID_BELTARO = 2, CODIGO_PFJ = "F29", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Outra Ltda", CNPJ_CPF = "11444777000404", INDICA_FILIAL = true, DATA_CADASTRO = new System.DateTime(2024, 3, 4), DATA_ALTERACAO = new System.DateTime(2024, 3, 4) });
                 db.SaveChanges();
                 db.TBC_FILIAL.Add(new Cb.TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = outra.ID_PFJ, CODIGO_FILIAL = "F29", NOME_FILIAL = "Filial Outra" });
+                db.TBC_FORNECEDOR.Add(new Cb.TBC_FORNECEDOR { ID_BELTARO = 2, ID_FORNECEDOR = outra.ID_PFJ, CODIGO_FORNECEDOR = "FN29", NOME_FORNECEDOR = "Fornecedor Norte" });
                 db.SaveChanges();
                 using (var op = new Op.BeltaroOperacional())
                 {
@@ -89,6 +93,15 @@ namespace CadastroBase.Tests
             Assert.AreEqual(new[] { "FN20" }, codes("GetTbcFornecedorByEntitySearch", "[{\"Field\":\"NomeFornecedor\",\"Value\":\"Fornecedor Norte\"}]"));
             Assert.AreEqual(new[] { "F20", "F21" }, codes("GetTbcFilialByEntitySearch", "[{\"Field\":\"IdMatrizContabil\",\"Value\":\"\"},{\"Field\":\"CodigoFilial\",\"Operator\":\"in\",\"Value\":[\"F20\",\"F21\"]}]").OrderBy(c => c).ToArray());
             Assert.IsEmpty(codes("GetTbcFornecedorByEntitySearchNoAssociations", "[{\"Field\":\"TBC_PFJ.TBC_FORNECEDOR_LISTA.LX_TIPO_FRETE\",\"Value\":\"\"}]"));
+        }
+
+        /// <summary>The branch and supplier Excel exports count and read the branch's result centre and the supplier's filter group (issue 62 item 3).</summary>
+        [Test]
+        public void CadastroPfjExcelExportsGiveTheBranchesCentreAndTheSuppliersGroup()
+        {
+            Func<string, string, string, string[]> rows = (view, search, columns) => Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroCadastroBaseCadastroPfj/Get" + view + "ToExcel", "ana", "pw1", search, "", columns)).Skip(1).Select(r => string.Join("|", r)).ToArray();
+            Assert.AreEqual(new[] { "F20|Centro Vendas" }, rows("TbcFilial", "[{\"Field\":\"CodigoFilial\",\"Operator\":\"in\",\"Value\":[\"F20\",\"F29\"]}]", "[CodigoFilial:Filial],[DescCentroResultado:Centro]"));
+            Assert.AreEqual(new[] { "FN20|Grupo Um" }, rows("TbcFornecedor", "[{\"Field\":\"NomeFornecedor\",\"Value\":\"Fornecedor Norte\"}]", "[CodigoFornecedor:Fornecedor],[DescGrupoEconomicoFiltro:Grupo]"));
         }
 
         [Test]

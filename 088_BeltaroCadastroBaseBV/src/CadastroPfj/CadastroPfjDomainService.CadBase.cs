@@ -206,9 +206,12 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             AuthorizeQueryCadBase(() => new TbcFilialQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var centros = DbContext.CTB_CENTRO_RESULTADO;
-            var query = DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcFilial), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
+            // The result centre is read through a left join: a first-row sub-query in the projection needs an APPLY join, which SQLite's provider does not write.
+            var query = from e in DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcFilial), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
                 .Where(e => e.TBC_FILIAL_LISTA != null)
-                .Select(e => new TbcFilial
+                join c in centros on e.TBC_FILIAL_LISTA.ID_CENTRO_RESULTADO equals (int?)c.ID_CENTRO_RESULTADO into centrosFilial
+                from centro in centrosFilial.DefaultIfEmpty()
+                select new TbcFilial
             {
                 IdPfj = e.ID_PFJ, CodigoPfj = e.CODIGO_PFJ, RazaoSocialNomeCompleto = e.RAZAO_SOCIAL_NOME_COMPLETO, NomeFantasiaApelido = e.NOME_FANTASIA_APELIDO,
                 LxPfjFisicaJuridica = e.LX_PFJ_FISICA_JURIDICA, CnpjCpf = e.CNPJ_CPF, InscrEstadual = e.INSCR_ESTADUAL, InscrMunicipal = e.INSCR_MUNICIPAL, InscricaoSuframa = e.INSCRICAO_SUFRAMA,
@@ -227,9 +230,9 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 IdAgrupadorRegraFilial = e.TBC_FILIAL_LISTA.ID_AGRUPADOR_REGRA_FILIAL, CodAgrupadorRegraFilial = e.TBC_FILIAL_LISTA.LCF_AGRUPADOR_REGRA_FILIAL.COD_AGRUPADOR_REGRA,
                 DescAgrupadorRegraFilial = e.TBC_FILIAL_LISTA.LCF_AGRUPADOR_REGRA_FILIAL.DESC_AGRUPADOR_REGRA,
                 IdCentroResultado = e.TBC_FILIAL_LISTA.ID_CENTRO_RESULTADO,
-                CodCentroResultado = centros.Where(c => c.ID_CENTRO_RESULTADO == e.TBC_FILIAL_LISTA.ID_CENTRO_RESULTADO).Select(c => c.COD_CENTRO_RESULTADO).FirstOrDefault(),
-                DescCentroResultado = centros.Where(c => c.ID_CENTRO_RESULTADO == e.TBC_FILIAL_LISTA.ID_CENTRO_RESULTADO).Select(c => c.DESC_CENTRO_RESULTADO).FirstOrDefault()
-            });
+                CodCentroResultado = centro.COD_CENTRO_RESULTADO,
+                DescCentroResultado = centro.DESC_CENTRO_RESULTADO
+            };
             TbcFilial.OnSearching(ref query, noAssociations, entitySearchList);
             return query;
         }
@@ -239,9 +242,12 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             AuthorizeQueryCadBase(() => new TbcFornecedorQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var grupos = DbContext.TBC_GRUPO_ECONOMICO;
-            var query = DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcFornecedor), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
+            // The filter group is read through a left join: a first-row sub-query in the projection needs an APPLY join, which SQLite's provider does not write.
+            var query = from e in DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcFornecedor), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
                 .Where(e => e.TBC_FORNECEDOR_LISTA != null)
-                .Select(e => new TbcFornecedor
+                join g in grupos on e.ID_GPECON_FILTRO equals (int?)g.ID_GPECON into gruposFiltro
+                from grupo in gruposFiltro.DefaultIfEmpty()
+                select new TbcFornecedor
             {
                 IdPfj = e.ID_PFJ, CodigoPfj = e.CODIGO_PFJ, RazaoSocialNomeCompleto = e.RAZAO_SOCIAL_NOME_COMPLETO, NomeFantasiaApelido = e.NOME_FANTASIA_APELIDO,
                 LxPfjFisicaJuridica = e.LX_PFJ_FISICA_JURIDICA, CnpjCpf = e.CNPJ_CPF, InscrEstadual = e.INSCR_ESTADUAL, InscrMunicipal = e.INSCR_MUNICIPAL, InscricaoSuframa = e.INSCRICAO_SUFRAMA,
@@ -260,8 +266,8 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 IdDocumentoClasse = e.TBC_FORNECEDOR_LISTA.ID_DOCUMENTO_CLASSE, CodDocumentoClasse = e.TBC_FORNECEDOR_LISTA.MVD_DOCUMENTO_CLASSE.COD_DOCUMENTO_CLASSE,
                 DescDocumentoClasse = e.TBC_FORNECEDOR_LISTA.MVD_DOCUMENTO_CLASSE.DESC_DOCUMENTO_CLASSE,
                 IdGpeconFiltro = e.ID_GPECON_FILTRO,
-                DescGrupoEconomicoFiltro = grupos.Where(g => g.ID_GPECON == e.ID_GPECON_FILTRO).Select(g => g.DESC_GRUPO_ECONOMICO).FirstOrDefault()
-            });
+                DescGrupoEconomicoFiltro = grupo.DESC_GRUPO_ECONOMICO
+            };
             TbcFornecedor.OnSearching(ref query, noAssociations, entitySearchList);
             return query;
         }
@@ -271,9 +277,12 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             AuthorizeQueryCadBase(() => new TbcTransportadoraQueryCustomAuthorizationAutoAttribute().Authorize(this), operation);
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var grupos = DbContext.TBC_GRUPO_ECONOMICO;
-            var query = DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcTransportadora), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
+            // The filter group is read through a left join: a first-row sub-query in the projection needs an APPLY join, which SQLite's provider does not write.
+            var query = from e in DbContext.TBC_PFJ.Where(WhereCadBase(typeof(TbcTransportadora), serializedEntitySearch, jEntitySearch, out var parameters), parameters)
                 .Where(e => e.TBC_TRANSPORTADORA_LISTA != null)
-                .Select(e => new TbcTransportadora
+                join g in grupos on e.ID_GPECON_FILTRO equals (int?)g.ID_GPECON into gruposFiltro
+                from grupo in gruposFiltro.DefaultIfEmpty()
+                select new TbcTransportadora
             {
                 IdPfj = e.ID_PFJ, CodigoPfj = e.CODIGO_PFJ, RazaoSocialNomeCompleto = e.RAZAO_SOCIAL_NOME_COMPLETO, NomeFantasiaApelido = e.NOME_FANTASIA_APELIDO,
                 LxPfjFisicaJuridica = e.LX_PFJ_FISICA_JURIDICA, CnpjCpf = e.CNPJ_CPF, InscrEstadual = e.INSCR_ESTADUAL, InscrMunicipal = e.INSCR_MUNICIPAL, InscricaoSuframa = e.INSCRICAO_SUFRAMA,
@@ -287,8 +296,8 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 NomeTransportadora = e.TBC_TRANSPORTADORA_LISTA.NOME_TRANSPORTADORA, Inativo = e.TBC_TRANSPORTADORA_LISTA.INATIVO,
                 LxViaTransporte = e.TBC_TRANSPORTADORA_LISTA.LX_VIA_TRANSPORTE, RntcTransportadora = e.TBC_TRANSPORTADORA_LISTA.RNTC_TRANSPORTADORA,
                 IdGpeconFiltro = e.ID_GPECON_FILTRO,
-                DescGrupoEconomicoFiltro = grupos.Where(g => g.ID_GPECON == e.ID_GPECON_FILTRO).Select(g => g.DESC_GRUPO_ECONOMICO).FirstOrDefault()
-            });
+                DescGrupoEconomicoFiltro = grupo.DESC_GRUPO_ECONOMICO
+            };
             TbcTransportadora.OnSearching(ref query, noAssociations, entitySearchList);
             return query;
         }
