@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using Beltaro.Operacional.BM;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -90,7 +91,17 @@ namespace Operacional.CadastroBase.Tests
         [Test]
         public void GrupoEconomicoServesTheEconomicGroups()
         {
-            Assert.AreEqual(new[] { "Grupo Um" }, Values(Get("BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomico"), "DescGrupoEconomico"));
+            Assert.AreEqual(new[] { "Grupo Um", "Grupo Tres" }, Values(Get("BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomico"), "DescGrupoEconomico"));
+        }
+
+        private const string GruposSearch = "[{\"Field\":\"DescGrupoEconomico\",\"Operator\":\"in\",\"Value\":[\"Grupo Tres\",\"Grupo Outro\"]}]";
+
+        /// <summary>The Excel export sorts on the group's IdGpeconCadastro (issue 62 item 2).</summary>
+        [Test]
+        public void GrupoEconomicoExcelExportGivesTheCallersGroupsOfTheSearch()
+        {
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomicoToExcel", "ana", "pw1", GruposSearch, "", "{\"IdGpeconCadastro\":\"Codigo\",\"DescGrupoEconomico\":\"Grupo\"}"));
+            Assert.AreEqual(new[] { "Codigo|Grupo", "3|Grupo Tres" }, rows.Select(r => string.Join("|", r)).ToArray());
         }
 
         [Test]

@@ -10,9 +10,9 @@ using NUnit.Framework;
 namespace Operacional.CadastroBase.Tests
 {
     /// <summary>
-    /// Starts the program once and inserts, with the program's own context, one tenant's register: an economic group, a
+    /// Starts the program once and inserts, with the program's own context, one tenant's register: two economic groups, a
     /// branch, a sales channel, a brand, a commercial region, a store with a terminal, a deposit with a location and a
-    /// seller; plus a store and a brand of another tenant.
+    /// seller; plus a store, a brand and an economic group of another tenant.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -38,6 +38,8 @@ namespace Operacional.CadastroBase.Tests
             using (var db = new BeltaroOperacional())
             {
                 db.TBC_GRUPO_ECONOMICO.Add(new TBC_GRUPO_ECONOMICO { ID_BELTARO = 1, ID_GPECON = 1, DESC_GRUPO_ECONOMICO = "Grupo Um", FATOR_CAMBIO = 1, INDICA_GPECON_MASTER = "S" });
+                db.TBC_GRUPO_ECONOMICO.Add(new TBC_GRUPO_ECONOMICO { ID_BELTARO = 1, ID_GPECON = 3, DESC_GRUPO_ECONOMICO = "Grupo Tres", FATOR_CAMBIO = 1 });
+                db.TBC_GRUPO_ECONOMICO.Add(new TBC_GRUPO_ECONOMICO { ID_BELTARO = 2, ID_GPECON = 2, DESC_GRUPO_ECONOMICO = "Grupo Outro", FATOR_CAMBIO = 1 });
                 db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, CODIGO_FILIAL = "F10", NOME_FILIAL = "Filial Centro", INDICA_LOJA = true });
                 db.LJV_CANAL_VENDA.Add(new LJV_CANAL_VENDA { ID_BELTARO = 1, ID_LJV_CANAL_VENDA = 1, COD_CANAL_VENDA = "LOJA", DESC_CANAL_VENDA = "Loja Fisica" });
                 db.TBC_BANDEIRA_REDE.Add(new TBC_BANDEIRA_REDE { ID_BELTARO = 1, COD_BANDEIRA_REDE = "B1", DESC_BANDEIRA_REDE = "Bandeira Um", DATA_CADASTRO = Day1, DATA_ATUALIZACAO = Day1 });

@@ -726,6 +726,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
                         {
 			IdBeltaro = (int)entity.ID_BELTARO,
 			IdGpecon = (int)entity.ID_GPECON,
+			IdGpeconCadastro = (int)entity.ID_GPECON,
 			IdGpeconSuperior = (int?)entity.ID_GPECON_SUPERIOR,
 			IdMoedaIndicador = (short?)entity.ID_MOEDA_INDICADOR,
 			IdPfj = (int?)entity.ID_PFJ,
@@ -747,6 +748,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
                         {
 			IdBeltaro = (int)entity.ID_BELTARO,
 			IdGpecon = (int)entity.ID_GPECON,
+			IdGpeconCadastro = (int)entity.ID_GPECON,
 			IdGpeconSuperior = (int?)entity.ID_GPECON_SUPERIOR,
 			IdMoedaIndicador = (short?)entity.ID_MOEDA_INDICADOR,
 			IdPfj = (int?)entity.ID_PFJ,
@@ -942,6 +944,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
             result = edmQueryExpression.Select(entity => new TbcGrupoEconomico() {
 			IdBeltaro = (int)entity.ID_BELTARO,
 			IdGpecon = (int)entity.ID_GPECON,
+			IdGpeconCadastro = (int)entity.ID_GPECON,
 			IdGpeconSuperior = (int?)entity.ID_GPECON_SUPERIOR,
 			IdMoedaIndicador = (short?)entity.ID_MOEDA_INDICADOR,
 			IdPfj = (int?)entity.ID_PFJ,
@@ -985,6 +988,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
             result = edmQueryExpression.Select(entity => new TbcGrupoEconomico() {
 			IdBeltaro = (int)entity.ID_BELTARO,
 			IdGpecon = (int)entity.ID_GPECON,
+			IdGpeconCadastro = (int)entity.ID_GPECON,
 			IdGpeconSuperior = (int?)entity.ID_GPECON_SUPERIOR,
 			IdMoedaIndicador = (short?)entity.ID_MOEDA_INDICADOR,
 			IdPfj = (int?)entity.ID_PFJ,
@@ -1036,6 +1040,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
             var result = edmQueryExpression.Select(entity0 => new TbcGrupoEconomico{
 			IdBeltaro = (int)entity0.ID_BELTARO,
 			IdGpecon = (int)entity0.ID_GPECON,
+			IdGpeconCadastro = (int)entity0.ID_GPECON,
 			IdGpeconSuperior = (int?)entity0.ID_GPECON_SUPERIOR,
 			IdMoedaIndicador = (short?)entity0.ID_MOEDA_INDICADOR,
 			IdPfj = (int?)entity0.ID_PFJ,

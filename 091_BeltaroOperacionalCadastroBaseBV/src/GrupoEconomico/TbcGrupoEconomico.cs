@@ -69,6 +69,25 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
         }
         private int _IdGpecon;
 
+        // The key again under the name the screen's export sorts on (GetTbcGrupoEconomicoToExcel), filled by the queries; saves read IdGpecon.
+        [FunctionalPoint("Precision[0:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[TBC_GRUPO_ECONOMICO.ID_GPECON];IsMeasure[false]")]
+        [DataMember(Name = "IdGpeconCadastro", EmitDefaultValue = true)]
+        [System.Xml.Serialization.XmlAttribute()]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "TBC_GRUPO_ECONOMICO.ID_GPECON")]
+        [Editable(false)]
+        [Display(Name = "IdGpeconCadastro", Description = "", Order = 2, AutoGenerateField = true, GroupName = "", ResourceType = null)]
+        public int IdGpeconCadastro {
+            get { return this._IdGpeconCadastro; }
+            set {
+                if (this._IdGpeconCadastro != value) {
+                    this.RaiseDataMemberChanging("IdGpeconCadastro");
+                    this._IdGpeconCadastro = value;
+                    this.RaiseDataMemberChanged("IdGpeconCadastro");
+                }
+            }
+        }
+        private int _IdGpeconCadastro;
+
         [FunctionalPoint("Precision[0:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[TBC_GRUPO_ECONOMICO.ID_GPECON_SUPERIOR];IsMeasure[false]")]
         [DataMember(Name = "IdGpeconSuperior", EmitDefaultValue = true)]
         [System.Xml.Serialization.XmlAttribute()]
