@@ -156,6 +156,14 @@ namespace Operacional.CadastroBase.Tests
             Assert.AreEqual("Loja Centro", (string)row["DescLoja"]);
         }
 
+        /// <summary>The result export finds its metadata (issue 62 item 4); the first commit's result query lists no rows.</summary>
+        [Test]
+        public void VendedorResultExcelExportAnswersAnEmptySheet()
+        {
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalCadastroBaseVendedor/GetLjvVendedorResultToExcel", "ana", "pw1", "[]", "", ""));
+            Assert.IsEmpty(rows.Skip(1));
+        }
+
         [Test]
         public void VendedorFeedFiltersTheSellers()
         {

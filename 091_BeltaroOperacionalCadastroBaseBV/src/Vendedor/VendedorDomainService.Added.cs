@@ -668,6 +668,22 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
 		                Properties = typeof(LjvComissaoRegraBaseGerente).GetFunctionalPoints( forceAll: forceAll)
 		            });
 		    }
+            if (entityName.InList("Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorResult"))
+		    {
+		        metaInfoObject.Add(new BeltaroEntityReferenceInfo
+		            {
+		                ClassName = "LjvVendedorResult",
+		                NameSpace = "Beltaro.Operacional.CadastroBase.BV.Vendedor",
+		                HasQuickSearch = false,
+		                ParentClassName = null,
+		                DisplayName = "LjvVendedorResult",
+		                ClearMethodName = null,
+		                QueryMethodName = "GetPagedLjvVendedorResult",
+		                CountingMethodName = "GetLjvVendedorResultCounting",
+		                EdmEntityName = typeof(LjvVendedorResult).GetFunctionalPointOfType("EdmEntityName"),
+		                Properties = typeof(LjvVendedorResult).GetFunctionalPoints( forceAll: forceAll)
+		            });
+		    }
 		    return metaInfoObject;
 		}
         /// <summary>
