@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using Beltaro.Operacional.BM;
+using Beltaro.Operacional.CadastroBase.BV.GrupoEconomico;
 using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
@@ -102,6 +103,14 @@ namespace Operacional.CadastroBase.Tests
         {
             var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomicoToExcel", "ana", "pw1", GruposSearch, "", "{\"IdGpeconCadastro\":\"Codigo\",\"DescGrupoEconomico\":\"Grupo\"}"));
             Assert.AreEqual(new[] { "Codigo|Grupo", "3|Grupo Tres" }, rows.Select(r => string.Join("|", r)).ToArray());
+        }
+
+        /// <summary>The module's reports assembly holds the group report's data source (issue 63 items 1, 2).</summary>
+        [Test]
+        public void GrupoEconomicoReportGivesTheCallersGroupsOfTheSearch()
+        {
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomicoToReportXml", "ana", "pw1", "Grupos", GruposSearch, "", "{}", "", "false");
+            Assert.AreEqual(new[] { "Grupo Tres" }, rows.Cast<TbcGrupoEconomico>().Select(g => g.DescGrupoEconomico).ToArray());
         }
 
         [Test]

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -36,6 +37,8 @@ namespace Operacional.Estoque.Calculo.Tests
         public void StartProgram()
         {
             host = SiteHost.Start(Users);
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data")); // the users file, for the report's data source run in-process
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "permissions.json"), Users);
             SqlServerStoreTypes.Register();
             using (var context = new BeltaroOperacional())
             {
@@ -103,6 +106,16 @@ namespace Operacional.Estoque.Calculo.Tests
             var rows = Get(View + "GetLjEtlProcessoCalculaEstoqueByEntitySearchNoAssociations?jEntitySearch=" + search);
 
             Assert.AreEqual(new[] { failedRun }, rows.Select(r => (long)r["IdEtlProcessoCalculaEstoque"]).ToArray());
+        }
+
+        /// <summary>The module's reports assembly holds the runs report's data source (issue 63 items 1, 2).</summary>
+        [Test]
+        public void ViewControllerReportGivesTheTenantsRunsOfTheSearch()
+        {
+            var search = "[{\"Field\":\"LJ_ETL_PROCESSO_CALCULA_ESTOQUE.RESULTADO_PROCESSO\",\"Operator\":\"in\",\"Value\":[\"falhou\",\"outro cliente\"]}]";
+            var rows = Exports.ReportRows(host, View + "GetLjEtlProcessoCalculaEstoqueToReportXml", "ana", "pw1", "Processos", search, "", "", "", "false");
+
+            Assert.AreEqual(new[] { failedRun }, rows.Cast<LjEtlProcessoCalculaEstoque>().Select(r => r.IdEtlProcessoCalculaEstoque).ToArray());
         }
 
         [Test]
