@@ -5,13 +5,14 @@ using System.Reflection;
 using Beltaro.Adm.NF.BV.MercadoriaEmTransito;
 using Beltaro.Adm.NF.BV.Reports;
 using Beltaro.Administrativo.BM;
+using Beltaro.Tests;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>The goods in transit: inbound invoice items and items in transit of a branch, through the domain service and the report data source.</summary>
+    /// <summary>The goods in transit: inbound invoice items and items in transit of a branch, through the domain service, the report data source and the exports.</summary>
     [TestFixture]
     public class MercadoriaEmTransitoTests
     {
@@ -30,15 +31,18 @@ namespace Adm.NF.Tests
                 var transito = db.LNF_NOTA_FISCAL_TRANSITO.Add(new LNF_NOTA_FISCAL_TRANSITO { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ_DESTINO = filialPfj.ID_PFJ, ID_PFJ_REMETENTE = emissor.ID_PFJ, NF_NUMERO = 7704, NF_SERIE = "2", NF_DANFE_CHAVE = "K7704", DATA_EMISSAO = DateTime.Today.AddDays(-1), REGISTRO_INTEGRADO = false });
                 db.SaveChanges();
                 db.LNF_NOTA_FISCAL_TRANSITO_ITEM.Add(new LNF_NOTA_FISCAL_TRANSITO_ITEM { ID_BELTARO = 1, ID_GPECON = 1, ID_NOTA_FISCAL_TRANSITO = transito.ID_NOTA_FISCAL_TRANSITO, ID_SKU = 1, QTDE_ITEM_TRANSITO = 5m, VALOR_UNITARIO = 10m, VALOR_TOTAL = 50m });
+                var filial2 = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 2, CODIGO_PFJ = "F77", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Porto Dois Ltda", CNPJ_CPF = "77888999000277", INDICA_FILIAL = true });
                 db.SaveChanges();
+                db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = filial2.ID_PFJ, CODIGO_FILIAL = "F77", NOME_FILIAL = "Filial Porto Dois" });
+                AddInvoice(db, filial2.ID_PFJ, filial2.ID_PFJ, 7711, DateTime.Today.AddDays(-2), false, 2);
             }
         }
 
-        private static void AddInvoice(BeltaroAdministrativo db, int filial, int emissor, long numero, DateTime emissao, bool propria)
+        private static void AddInvoice(BeltaroAdministrativo db, int filial, int emissor, long numero, DateTime emissao, bool propria, int beltaro = 1)
         {
-            var nota = db.LNF_NOTA_FISCAL_ENTRADA.Add(new LNF_NOTA_FISCAL_ENTRADA { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1, ID_FILIAL_PFJ = filial, ID_PFJ_EMISSOR = emissor, NF_NUMERO = numero, NF_SERIE = "1", NF_DANFE_CHAVE = "K" + numero, DATA_EMISSAO = emissao, LX_STATUS_RECEBIMENTO = 1, VALOR_TOTAL_NF = 300m, INDICA_NF_PROPRIA = propria });
+            var nota = db.LNF_NOTA_FISCAL_ENTRADA.Add(new LNF_NOTA_FISCAL_ENTRADA { ID_BELTARO = beltaro, ID_DOCUMENTO_TIPO = 1, ID_FILIAL_PFJ = filial, ID_PFJ_EMISSOR = emissor, NF_NUMERO = numero, NF_SERIE = "1", NF_DANFE_CHAVE = "K" + numero, DATA_EMISSAO = emissao, LX_STATUS_RECEBIMENTO = 1, VALOR_TOTAL_NF = 300m, INDICA_NF_PROPRIA = propria });
             db.SaveChanges();
-            db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Add(new LNF_NOTA_FISCAL_ITEM_ENTRADA { ID_BELTARO = 1, ID_NOTA_FISCAL_ENTRADA = nota.ID_NOTA_FISCAL_ENTRADA, COD_ITEM_FISCAL = "IT" + numero, DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 3m, VALOR_ITEM_ORIGINAL = 100m });
+            db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Add(new LNF_NOTA_FISCAL_ITEM_ENTRADA { ID_BELTARO = beltaro, ID_NOTA_FISCAL_ENTRADA = nota.ID_NOTA_FISCAL_ENTRADA, COD_ITEM_FISCAL = "IT" + numero, DESC_ITEM_FISCAL = "Camisa", QTDE_ITEM = 3m, VALOR_ITEM_ORIGINAL = 100m });
             db.SaveChanges();
         }
 
@@ -97,6 +101,18 @@ namespace Adm.NF.Tests
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>Issue 62 item 1: the Excel and report exports, which append the exported columns' LinqValidProperties clause to the search, answer the caller's rows of the filter.</summary>
+        [Test]
+        public void ExportsListTheCallersRowsOfTheFilter()
+        {
+            var search = new JArray(new JObject { ["Field"] = "CodigoFilial", ["Operator"] = "==", ["Value"] = "F77" },
+                new JObject { ["Field"] = "NfSerie", ["Operator"] = "==", ["Value"] = "1", ["Condition"] = "&&" }).ToString();
+            var excel = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroAdmNfMercadoriaEmTransito/GetLnfNotaFiscalEntradaToExcel", "ana", "pw1", search, "Filial F77", "{\"NfNumero\":\"Numero\"}"));
+            Assert.AreEqual(new[] { "Filial F77", "Numero", "7701" }, excel.SelectMany(r => r).ToArray());
+            var report = Exports.ReportRows(Program.Host, "BeltaroAdmNfMercadoriaEmTransito/GetLnfNotaFiscalEntradaToReportXml", "ana", "pw1", "Transito", search, "Filial F77", "{\"NfNumero\":\"Numero\"}", "", "false");
+            Assert.AreEqual(new long[] { 7701 }, report.Cast<LnfNotaFiscalEntrada>().Select(r => r.NfNumero).ToArray());
         }
     }
 }
