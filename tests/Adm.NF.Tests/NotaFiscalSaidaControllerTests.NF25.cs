@@ -1,14 +1,60 @@
 using System;
 using System.Linq;
 using Beltaro.Administrativo.BM;
+using Beltaro.Tests;
+using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
 namespace Adm.NF.Tests
 {
-    /// <summary>The outbound invoice screen's main controller, through the site.</summary>
+    /// <summary>The outbound invoice screen's main controller, through the site; the exports of the invoices' installments and related invoices (and their items) of two tenants.</summary>
     [TestFixture]
     public class NotaFiscalSaidaControllerTests
     {
+        private long _item, _saida, _entrada;
+        private int[] _links;
+
+        /// <summary>For each tenant an outbound invoice with installment 6A (tenant 1: and 6B), item IS6A (and IS6B) and related invoice R6A (and R6B) linked to that item and to an incoming one (quantity 26, R6B's 27).</summary>
+        [OneTimeSetUp]
+        public void InsertInvoicesWithInstallmentsAndRelatedInvoicesOfTwoTenants()
+        {
+            using (var db = new BeltaroAdministrativo())
+            {
+                db.LCF_OPERACAO.Add(new LCF_OPERACAO { ID_OPERACAO = 2626, DESC_OPERACAO = "Venda 26", LX_TIPO_OPERACAO = 2, LX_FINALIDADE_EMISSAO_NF = 1 });
+                db.LCF_FINALIDADE.Add(new LCF_FINALIDADE { ID_FINALIDADE = 2626, DESC_FINALIDADE = "Revenda 26" });
+                foreach (var id in new[] { 2626, 2627 })
+                    db.LCF_OPERACAO_FINALIDADE.Add(new LCF_OPERACAO_FINALIDADE { ID_OPERACAO_FINALIDADE = id, ID_OPERACAO = 2626, ID_FINALIDADE = 2626, DESC_OPERACAO_FINALIDADE = "Venda " + id, LX_TIPO_OPERACAO = 2, LX_FINALIDADE_EMISSAO_NF = 1 });
+                for (var beltaro = 2; beltaro >= 1; beltaro--)
+                {
+                    var saida = db.LNF_NOTA_FISCAL_SAIDA.Add(new LNF_NOTA_FISCAL_SAIDA { ID_BELTARO = beltaro, ID_FILIAL_PFJ = 2601, ID_OPERACAO_FINALIDADE = 2626, ID_PFJ_EMISSOR = 2601, ID_PFJ_DESTINATARIO = 2602, NF_NUMERO = 2600 + beltaro, NF_SERIE = "26", DATA_EMISSAO = new DateTime(2024, 12, 6) });
+                    var entrada = db.LNF_NOTA_FISCAL_ENTRADA.Add(new LNF_NOTA_FISCAL_ENTRADA { ID_BELTARO = beltaro, ID_DOCUMENTO_TIPO = 1, ID_FILIAL_PFJ = 2601, NF_NUMERO = 2600 + beltaro, NF_SERIE = "26", LX_STATUS_RECEBIMENTO = 1 });
+                    db.SaveChanges();
+                    var fatura = db.LNF_NOTA_FISCAL_SAIDA_FATURA.Add(new LNF_NOTA_FISCAL_SAIDA_FATURA { ID_BELTARO = beltaro, ID_NOTA_FISCAL_SAIDA = saida.ID_NOTA_FISCAL_SAIDA, ID_DOCUMENTO_TIPO = 1, NUMERO_FATURA = "26" });
+                    var itemEntrada = db.LNF_NOTA_FISCAL_ITEM_ENTRADA.Add(new LNF_NOTA_FISCAL_ITEM_ENTRADA { ID_BELTARO = beltaro, ID_NOTA_FISCAL_ENTRADA = entrada.ID_NOTA_FISCAL_ENTRADA, COD_ITEM_FISCAL = "IE26", DESC_ITEM_FISCAL = "Caneta", QTDE_ITEM = 1m, VALOR_ITEM_ORIGINAL = 10m });
+                    foreach (var codigo in beltaro == 1 ? new[] { "6B", "6A" } : new[] { "6A" })
+                    {
+                        db.LNF_NOTA_FISCAL_SAIDA_PARCELA.Add(new LNF_NOTA_FISCAL_SAIDA_PARCELA { ID_BELTARO = beltaro, LNF_NOTA_FISCAL_SAIDA_FATURA = fatura, COD_PARCELA = codigo, DATA_VENCIMENTO = new DateTime(2025, 1, 6), VALOR_PARCELA = 100m });
+                        var item = db.LNF_NOTA_FISCAL_ITEM_SAIDA.Add(new LNF_NOTA_FISCAL_ITEM_SAIDA { ID_BELTARO = beltaro, ID_NOTA_FISCAL_SAIDA = saida.ID_NOTA_FISCAL_SAIDA, ID_OPERACAO_FINALIDADE = 2626, COD_ITEM_FISCAL = "IS" + codigo, DESC_ITEM_FISCAL = "Lapis", QTDE_ITEM = 1m, VALOR_ITEM = 10m });
+                        var relacionada = db.LNF_NOTA_FISCAL_RELACIONADA.Add(new LNF_NOTA_FISCAL_RELACIONADA { ID_BELTARO = beltaro, NUMERO_NF = "R" + codigo, SERIE_NF = "26" });
+                        var links = new[] { new LNF_NOTA_FISCAL_ITEM_RELACIONADA { LNF_NOTA_FISCAL_ITEM_SAIDA = item }, new LNF_NOTA_FISCAL_ITEM_RELACIONADA { LNF_NOTA_FISCAL_ITEM_ENTRADA = itemEntrada } };
+                        foreach (var link in links)
+                        {
+                            link.ID_BELTARO = beltaro; link.LX_DOCTO_RELACIONADO = 1; link.QTDE_ITEM_RELACIONADA = codigo == "6A" ? 26m : 27m; link.LNF_NOTA_FISCAL_RELACIONADA = relacionada;
+                            db.LNF_NOTA_FISCAL_ITEM_RELACIONADA.Add(link);
+                        }
+                        db.SaveChanges();
+                        _item = item.ID_NOTA_FISCAL_ITEM_SAIDA; _links = links.Select(l => l.ID_NOTA_FISCAL_ITEM_RELACIONADA).ToArray();
+                    }
+                    _saida = saida.ID_NOTA_FISCAL_SAIDA; _entrada = entrada.ID_NOTA_FISCAL_ENTRADA;
+                }
+            }
+        }
+
+        /// <summary>The rows of an Excel export as ana (tenant 1) of the search "field == value", each row's cells joined by "|".</summary>
+        private static string[] Excel(string path, string field, object value, string columns) =>
+            Exports.ExcelRows(Exports.Post(Program.Host, path, "ana", "pw1", new JArray(new JObject { ["Field"] = field, ["Operator"] = "==", ["Value"] = JToken.FromObject(value) }).ToString(), "F", columns))
+                .Skip(2).Select(r => string.Join("|", r)).ToArray();
+
         [Test]
         public void ControllerListsTheInvoicesWithoutAssociations()
         {
@@ -22,6 +68,18 @@ namespace Adm.NF.Tests
             }
             var row = Program.Get("BeltaroAdmNfNotaFiscalSaida/GetLnfNotaFiscalSaidaNoAssociations").Single(r => (long)r["IdNotaFiscalSaida"] == id);
             Assert.AreEqual(new object[] { 2525L, "25", 250m }, new object[] { (long)row["NfNumero"], (string)row["NfSerie"], (decimal)row["ValorTotalNf"] });
+        }
+
+        /// <summary>Issue 62 item 2: the exports sorted on IdParcela, IdNotaFiscalItemRelacionada and Check list tenant 1's rows of the filter.</summary>
+        [Test]
+        public void ExportsSortedOnTheViewsKeysListTheCallersRowsOfTheFilter()
+        {
+            // One row, installment 6A of tenant 1: the export's columns are the invoice's (the parent composition's), which the installment view does not hold.
+            Assert.AreEqual(1, Excel("BeltaroAdmNfNotaFiscalSaida/GetLnfNotaFiscalSaidaParcelaToExcel", "LNF_NOTA_FISCAL_SAIDA_PARCELA.COD_PARCELA", "6A", "[ValorTotalNf:Total]").Length);
+            var links = _links.Select(l => l.ToString()).ToArray();
+            Assert.AreEqual(links, Excel("BeltaroAdmNfNotaFiscalSaida/GetLnfNotaFiscalRelacionadaItensToExcel", "LNF_NOTA_FISCAL_ITEM_RELACIONADA.QTDE_ITEM_RELACIONADA", 26, "{\"IdNotaFiscalItemRelacionada\":\"Item\"}"));
+            Assert.AreEqual(links, Excel("BeltaroAdmNfNotaFiscalEntrada/GetLnfNotaFiscalRelacionadaItensToExcel", "LNF_NOTA_FISCAL_ITEM_RELACIONADA.QTDE_ITEM_RELACIONADA", 26, "[IdNotaFiscalItemRelacionada:Item]"));
+            Assert.AreEqual(new[] { _item.ToString() }, Excel("BeltaroAdmNfNFRelacionada/GetLnfNotaFiscalItemToExcel", "LNF_NOTA_FISCAL_ITEM_SAIDA.COD_ITEM_FISCAL", "IS6A", "{\"IdNotaFiscalItem\":\"Item\"}"));
         }
     }
 }

@@ -941,7 +941,8 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
                     QtdeItemContra = e.QTDE_ITEM,
                     ValorItemOriginal = e.VALOR_ITEM_ORIGINAL,
                     ValorItemUnitario = e.VALOR_ITEM,
-                    ValorDescontoItem = e.VALOR_DESCONTO_ITEM
+                    ValorDescontoItem = e.VALOR_DESCONTO_ITEM,
+                    Check = false // the view's column is the constant false (the service's excluded filters pair Check with "false")
                 });
         }
     }

@@ -43,6 +43,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             return rows.Select(e => new LnfNotaFiscalRelacionadaItens
             {
                 IdNotaFiscalRelacionadaItens = e.ID_NOTA_FISCAL_ITEM_RELACIONADA,
+                IdNotaFiscalItemRelacionada = e.ID_NOTA_FISCAL_ITEM_RELACIONADA,
                 IdNotaFiscalRelacionada = e.ID_NOTA_FISCAL_RELACIONADA ?? 0,
                 IdNotaFiscalEntrada = (long?)e.LNF_NOTA_FISCAL_ITEM_ENTRADA.ID_NOTA_FISCAL_ENTRADA ?? 0
             });

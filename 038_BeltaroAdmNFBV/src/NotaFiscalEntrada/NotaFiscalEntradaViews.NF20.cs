@@ -207,7 +207,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         }
     }
 
-    // The incoming invoice screen's view of the items of a related invoice (its composition hierarchy names it under LnfNotaFiscalRelacionada, joined on IdNotaFiscalRelacionada and IdNotaFiscalEntrada).
+    // The incoming invoice screen's view of the items of a related invoice (its composition hierarchy names it under LnfNotaFiscalRelacionada, joined on IdNotaFiscalRelacionada and IdNotaFiscalEntrada),
+    // with the key of the item link it reads (IdNotaFiscalItemRelacionada), which the screen's export sorts on.
     [Serializable()]
     [BeltaroPublicationViewAttribute(PrimaryKeys="LNF_NOTA_FISCAL_RELACIONADA_ITENS.ID_NOTA_FISCAL_RELACIONADA_ITENS", IsUpdatable=true, EdmName="Beltaro.Administrativo.BM.BeltaroAdministrativo")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LNF_NOTA_FISCAL_RELACIONADA_ITENS];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
@@ -217,6 +218,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         private long _IdNotaFiscalRelacionadaItens;
         private int _IdNotaFiscalRelacionada;
         private long _IdNotaFiscalEntrada;
+        private int _IdNotaFiscalItemRelacionada;
         private LnfNotaFiscalRelacionada _LnfNotaFiscalRelacionada;
 
         [DataMember(Name="IdNotaFiscalRelacionadaItens", EmitDefaultValue=true)]
@@ -267,6 +269,24 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
                     this.RaiseDataMemberChanging("IdNotaFiscalEntrada");
                     this._IdNotaFiscalEntrada = value;
                     this.RaiseDataMemberChanged("IdNotaFiscalEntrada");
+                }
+            }
+        }
+
+        [DataMember(Name="IdNotaFiscalItemRelacionada", EmitDefaultValue=true)]
+        [XmlAttribute()]
+        [FunctionalPoint("IsEditable[true];FilterDataKey[LNF_NOTA_FISCAL_ITEM_RELACIONADA.ID_NOTA_FISCAL_ITEM_RELACIONADA]")]
+        public int IdNotaFiscalItemRelacionada
+        {
+            get { return this._IdNotaFiscalItemRelacionada; }
+            set
+            {
+                if (this._IdNotaFiscalItemRelacionada != value)
+                {
+                    this.ValidateProperty("IdNotaFiscalItemRelacionada", value);
+                    this.RaiseDataMemberChanging("IdNotaFiscalItemRelacionada");
+                    this._IdNotaFiscalItemRelacionada = value;
+                    this.RaiseDataMemberChanged("IdNotaFiscalItemRelacionada");
                 }
             }
         }

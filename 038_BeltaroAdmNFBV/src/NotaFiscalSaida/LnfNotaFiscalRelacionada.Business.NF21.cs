@@ -83,6 +83,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             return rows.Select(e => new LnfNotaFiscalRelacionadaItens
             {
                 IdNotaFiscalRelacionadaItens = e.ID_NOTA_FISCAL_ITEM_RELACIONADA,
+                IdNotaFiscalItemRelacionada = e.ID_NOTA_FISCAL_ITEM_RELACIONADA,
                 IdNotaFiscalRelacionada = (long)e.ID_NOTA_FISCAL_RELACIONADA
             });
         }

@@ -12,7 +12,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 
     // NF21: the outbound invoice screen's view of LNF_NOTA_FISCAL_RELACIONADA_ITENS (its composition hierarchy names it under LnfNotaFiscalRelacionada), in the
     // generated shape of the screen's other child views (LnfNotaFiscalItemSaidaRomaneio): its own columns as the
-    // screen's parent composition of the same table declares them, the key and the parent key.
+    // screen's parent composition of the same table declares them, the key and the parent key, and the key of the item
+    // link it reads (LNF_NOTA_FISCAL_ITEM_RELACIONADA.ID_NOTA_FISCAL_ITEM_RELACIONADA), which the screen's export sorts on.
     [Serializable()]
     [BeltaroPublicationViewAttribute(PrimaryKeys="LNF_NOTA_FISCAL_RELACIONADA_ITENS.ID_NOTA_FISCAL_RELACIONADA_ITENS", IsUpdatable=true, EdmName="Beltaro.Administrativo.BM.BeltaroAdministrativo")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LNF_NOTA_FISCAL_RELACIONADA_ITENS];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
@@ -21,6 +22,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     {
         private long _IdNotaFiscalRelacionadaItens;
         private long _IdNotaFiscalRelacionada;
+        private int _IdNotaFiscalItemRelacionada;
         private LnfNotaFiscalRelacionada _LnfNotaFiscalRelacionada;
 
         [DataMember(Name="IdNotaFiscalRelacionadaItens", EmitDefaultValue=true)]
@@ -56,6 +58,24 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
                     this.RaiseDataMemberChanging("IdNotaFiscalRelacionada");
                     this._IdNotaFiscalRelacionada = value;
                     this.RaiseDataMemberChanged("IdNotaFiscalRelacionada");
+                }
+            }
+        }
+
+        [DataMember(Name="IdNotaFiscalItemRelacionada", EmitDefaultValue=true)]
+        [XmlAttribute()]
+        [FunctionalPoint("IsEditable[true];FilterDataKey[LNF_NOTA_FISCAL_ITEM_RELACIONADA.ID_NOTA_FISCAL_ITEM_RELACIONADA]")]
+        public int IdNotaFiscalItemRelacionada
+        {
+            get { return this._IdNotaFiscalItemRelacionada; }
+            set
+            {
+                if (this._IdNotaFiscalItemRelacionada != value)
+                {
+                    this.ValidateProperty("IdNotaFiscalItemRelacionada", value);
+                    this.RaiseDataMemberChanging("IdNotaFiscalItemRelacionada");
+                    this._IdNotaFiscalItemRelacionada = value;
+                    this.RaiseDataMemberChanged("IdNotaFiscalItemRelacionada");
                 }
             }
         }

@@ -12,7 +12,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 
     // NF21: the outbound invoice screen's view of LNF_NOTA_FISCAL_SAIDA_PARCELA (its composition hierarchy names it under LnfNotaFiscalSaida), in the
     // generated shape of the screen's other child views (LnfNotaFiscalItemSaidaRomaneio): its own columns as the
-    // screen's parent composition of the same table declares them, the key and the parent key.
+    // screen's parent composition of the same table declares them, the key and the parent key, and the table's key
+    // ID_PARCELA (IdParcela), which the screen's installment export sorts on.
     [Serializable()]
     [BeltaroPublicationViewAttribute(PrimaryKeys="LNF_NOTA_FISCAL_SAIDA_PARCELA.ID_NOTA_FISCAL_SAIDA_PARCELA", IsUpdatable=true, EdmName="Beltaro.Administrativo.BM.BeltaroAdministrativo")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LNF_NOTA_FISCAL_SAIDA_PARCELA];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
@@ -21,6 +22,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
     {
         private long _IdNotaFiscalSaidaParcela;
         private long _IdNotaFiscalSaida;
+        private long _IdParcela;
         private LnfNotaFiscalSaida _LnfNotaFiscalSaida;
 
         [DataMember(Name="IdNotaFiscalSaidaParcela", EmitDefaultValue=true)]
@@ -56,6 +58,24 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
                     this.RaiseDataMemberChanging("IdNotaFiscalSaida");
                     this._IdNotaFiscalSaida = value;
                     this.RaiseDataMemberChanged("IdNotaFiscalSaida");
+                }
+            }
+        }
+
+        [DataMember(Name="IdParcela", EmitDefaultValue=true)]
+        [XmlAttribute()]
+        [FunctionalPoint("IsEditable[true];FilterDataKey[LNF_NOTA_FISCAL_SAIDA_PARCELA.ID_PARCELA]")]
+        public long IdParcela
+        {
+            get { return this._IdParcela; }
+            set
+            {
+                if (this._IdParcela != value)
+                {
+                    this.ValidateProperty("IdParcela", value);
+                    this.RaiseDataMemberChanging("IdParcela");
+                    this._IdParcela = value;
+                    this.RaiseDataMemberChanged("IdParcela");
                 }
             }
         }

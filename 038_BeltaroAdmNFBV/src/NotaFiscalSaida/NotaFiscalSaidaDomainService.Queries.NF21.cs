@@ -311,21 +311,21 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
         [Query(HasSideEffects = false)]
         public IQueryable<LnfNotaFiscalSaidaParcela> GetLnfNotaFiscalSaidaParcela()
         {
-            return this.QueryViewNF21("GetLnfNotaFiscalSaidaParcela", () => new LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAutoAttribute().Authorize(this), this.DbContext.LNF_NOTA_FISCAL_SAIDA_PARCELA, null, "", e => new LnfNotaFiscalSaidaParcela {  });
+            return this.QueryViewNF21("GetLnfNotaFiscalSaidaParcela", () => new LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAutoAttribute().Authorize(this), this.DbContext.LNF_NOTA_FISCAL_SAIDA_PARCELA, null, "", e => new LnfNotaFiscalSaidaParcela { IdParcela = e.ID_PARCELA });
         }
 
         [LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<LnfNotaFiscalSaidaParcela> GetLnfNotaFiscalSaidaParcelaByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
-            return this.QueryViewNF21("GetLnfNotaFiscalSaidaParcelaByEntitySearch", () => new LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAutoAttribute().Authorize(this), this.DbContext.LNF_NOTA_FISCAL_SAIDA_PARCELA, serializedEntitySearch, jEntitySearch, e => new LnfNotaFiscalSaidaParcela {  });
+            return this.QueryViewNF21("GetLnfNotaFiscalSaidaParcelaByEntitySearch", () => new LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAutoAttribute().Authorize(this), this.DbContext.LNF_NOTA_FISCAL_SAIDA_PARCELA, serializedEntitySearch, jEntitySearch, e => new LnfNotaFiscalSaidaParcela { IdParcela = e.ID_PARCELA });
         }
 
         [LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<LnfNotaFiscalSaidaParcela> GetLnfNotaFiscalSaidaParcelaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
-            return this.QueryViewNF21("GetLnfNotaFiscalSaidaParcelaByEntitySearchNoAssociations", () => new LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAutoAttribute().Authorize(this), this.DbContext.LNF_NOTA_FISCAL_SAIDA_PARCELA, serializedEntitySearch, jEntitySearch, e => new LnfNotaFiscalSaidaParcela {  });
+            return this.QueryViewNF21("GetLnfNotaFiscalSaidaParcelaByEntitySearchNoAssociations", () => new LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAutoAttribute().Authorize(this), this.DbContext.LNF_NOTA_FISCAL_SAIDA_PARCELA, serializedEntitySearch, jEntitySearch, e => new LnfNotaFiscalSaidaParcela { IdParcela = e.ID_PARCELA });
         }
 
         [LnfNotaFiscalSaidaParcelaQueryCustomAuthorizationAuto]
