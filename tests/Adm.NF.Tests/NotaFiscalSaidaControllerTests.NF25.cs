@@ -81,5 +81,13 @@ namespace Adm.NF.Tests
             Assert.AreEqual(links, Excel("BeltaroAdmNfNotaFiscalEntrada/GetLnfNotaFiscalRelacionadaItensToExcel", "LNF_NOTA_FISCAL_ITEM_RELACIONADA.QTDE_ITEM_RELACIONADA", 26, "[IdNotaFiscalItemRelacionada:Item]"));
             Assert.AreEqual(new[] { _item.ToString() }, Excel("BeltaroAdmNfNFRelacionada/GetLnfNotaFiscalItemToExcel", "LNF_NOTA_FISCAL_ITEM_SAIDA.COD_ITEM_FISCAL", "IS6A", "{\"IdNotaFiscalItem\":\"Item\"}"));
         }
+
+        /// <summary>Issue 62 item 3: the related invoices' exports list tenant 1's related invoice of the filter with the outgoing or incoming invoice of its items.</summary>
+        [Test]
+        public void RelatedInvoiceExportsListTheInvoiceOfTheirItems()
+        {
+            Assert.AreEqual(new[] { "R6A|" + _saida }, Excel("BeltaroAdmNfNotaFiscalSaida/GetLnfNotaFiscalRelacionadaToExcel", "LNF_NOTA_FISCAL_RELACIONADA.NUMERO_NF", "R6A", "{\"NumeroNf\":\"Numero\",\"IdNotaFiscalSaida\":\"Nota\"}"));
+            Assert.AreEqual(new[] { "R6A|" + _entrada }, Excel("BeltaroAdmNfNotaFiscalEntrada/GetLnfNotaFiscalRelacionadaToExcel", "LNF_NOTA_FISCAL_RELACIONADA.NUMERO_NF", "R6A", "[NumeroNf:Numero],[IdNotaFiscalEntrada:Nota]"));
+        }
     }
 }

@@ -18,17 +18,25 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
             IQueryable<LNF_NOTA_FISCAL_RELACIONADA> rows = context.LNF_NOTA_FISCAL_RELACIONADA;
             if (!dynQuery.IsNullOrEmpty())
                 rows = rows.Where(dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-            return rows.Select(e => new LnfNotaFiscalRelacionada
-            {
-                IdNotaFiscalRelacionada = e.ID_NOTA_FISCAL_RELACIONADA,
-                ChaveAcessoNf = e.CHAVE_ACESSO_NF,
-                CnpjEmitenteNf = e.CNPJ_EMITENTE_NF,
-                DataEmissaoNf = e.DATA_EMISSAO_NF,
-                NumeroNf = e.NUMERO_NF,
-                SerieNf = e.SERIE_NF,
-                IdModeloFiscal = e.ID_MODELO_FISCAL,
-                IdNotaFiscalEntrada = e.LNF_NOTA_FISCAL_ITEM_RELACIONADA_LISTA.Where(i => i.ID_NOTA_FISCAL_ITEM_ENTRADA != null).Select(i => (long?)i.LNF_NOTA_FISCAL_ITEM_ENTRADA.ID_NOTA_FISCAL_ENTRADA).FirstOrDefault() ?? 0
-            });
+            // The incoming invoice of each related invoice, joined (the SQLite stand-in writes no APPLY join, which a first row read inside the projection makes).
+            var entradas = from i in context.LNF_NOTA_FISCAL_ITEM_RELACIONADA
+                           where i.ID_NOTA_FISCAL_ITEM_ENTRADA != null
+                           group i.LNF_NOTA_FISCAL_ITEM_ENTRADA.ID_NOTA_FISCAL_ENTRADA by i.ID_NOTA_FISCAL_RELACIONADA into g
+                           select new { IdNotaFiscalRelacionada = g.Key, IdNotaFiscalEntrada = g.Min() };
+            return from e in rows
+                   join n in entradas on (int?)e.ID_NOTA_FISCAL_RELACIONADA equals n.IdNotaFiscalRelacionada into jn
+                   from n in jn.DefaultIfEmpty()
+                   select new LnfNotaFiscalRelacionada
+                   {
+                       IdNotaFiscalRelacionada = e.ID_NOTA_FISCAL_RELACIONADA,
+                       ChaveAcessoNf = e.CHAVE_ACESSO_NF,
+                       CnpjEmitenteNf = e.CNPJ_EMITENTE_NF,
+                       DataEmissaoNf = e.DATA_EMISSAO_NF,
+                       NumeroNf = e.NUMERO_NF,
+                       SerieNf = e.SERIE_NF,
+                       IdModeloFiscal = e.ID_MODELO_FISCAL,
+                       IdNotaFiscalEntrada = (long?)n.IdNotaFiscalEntrada ?? 0
+                   };
         }
     }
 

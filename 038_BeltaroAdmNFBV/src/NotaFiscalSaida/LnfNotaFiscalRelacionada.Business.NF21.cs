@@ -20,16 +20,24 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
             IQueryable<LNF_NOTA_FISCAL_RELACIONADA> rows = context.LNF_NOTA_FISCAL_RELACIONADA;
             if (!dynQuery.IsNullOrEmpty())
                 rows = rows.Where(dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-            return rows.Select(e => new LnfNotaFiscalRelacionada
-            {
-                IdNotaFiscalRelacionada = e.ID_NOTA_FISCAL_RELACIONADA,
-                ChaveAcessoNf = e.CHAVE_ACESSO_NF,
-                CnpjEmitenteNf = e.CNPJ_EMITENTE_NF,
-                DataEmissaoNf = e.DATA_EMISSAO_NF,
-                NumeroNf = e.NUMERO_NF,
-                SerieNf = e.SERIE_NF,
-                IdNotaFiscalSaida = e.LNF_NOTA_FISCAL_ITEM_RELACIONADA_LISTA.Where(i => i.ID_NOTA_FISCAL_ITEM_SAIDA != null).Select(i => (long?)i.LNF_NOTA_FISCAL_ITEM_SAIDA.ID_NOTA_FISCAL_SAIDA).FirstOrDefault() ?? 0
-            });
+            // The invoice of each related invoice, joined (the SQLite stand-in writes no APPLY join, which a first row read inside the projection makes).
+            var saidas = from i in context.LNF_NOTA_FISCAL_ITEM_RELACIONADA
+                         where i.ID_NOTA_FISCAL_ITEM_SAIDA != null
+                         group i.LNF_NOTA_FISCAL_ITEM_SAIDA.ID_NOTA_FISCAL_SAIDA by i.ID_NOTA_FISCAL_RELACIONADA into g
+                         select new { IdNotaFiscalRelacionada = g.Key, IdNotaFiscalSaida = g.Min() };
+            return from e in rows
+                   join s in saidas on (int?)e.ID_NOTA_FISCAL_RELACIONADA equals s.IdNotaFiscalRelacionada into js
+                   from s in js.DefaultIfEmpty()
+                   select new LnfNotaFiscalRelacionada
+                   {
+                       IdNotaFiscalRelacionada = e.ID_NOTA_FISCAL_RELACIONADA,
+                       ChaveAcessoNf = e.CHAVE_ACESSO_NF,
+                       CnpjEmitenteNf = e.CNPJ_EMITENTE_NF,
+                       DataEmissaoNf = e.DATA_EMISSAO_NF,
+                       NumeroNf = e.NUMERO_NF,
+                       SerieNf = e.SERIE_NF,
+                       IdNotaFiscalSaida = (long?)s.IdNotaFiscalSaida ?? 0
+                   };
         }
 
         /// <summary>Loads the item links of this related invoice once (a filled list is kept; ResetDetails clears it).</summary>
