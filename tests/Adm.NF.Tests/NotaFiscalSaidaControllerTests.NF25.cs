@@ -89,5 +89,15 @@ namespace Adm.NF.Tests
             Assert.AreEqual(new[] { "R6A|" + _saida }, Excel("BeltaroAdmNfNotaFiscalSaida/GetLnfNotaFiscalRelacionadaToExcel", "LNF_NOTA_FISCAL_RELACIONADA.NUMERO_NF", "R6A", "{\"NumeroNf\":\"Numero\",\"IdNotaFiscalSaida\":\"Nota\"}"));
             Assert.AreEqual(new[] { "R6A|" + _entrada }, Excel("BeltaroAdmNfNotaFiscalEntrada/GetLnfNotaFiscalRelacionadaToExcel", "LNF_NOTA_FISCAL_RELACIONADA.NUMERO_NF", "R6A", "[NumeroNf:Numero],[IdNotaFiscalEntrada:Nota]"));
         }
+
+        /// <summary>Issue 62 item 5: the items' operation/purpose look-up lists the purposes, and those of its search.</summary>
+        [Test]
+        public void ItemPurposeLookUpListsThePurposesOfItsSearch()
+        {
+            Assert.AreEqual("Venda 2627", (string)Program.Get("BeltaroAdmNfNotaFiscalSaida/GetAllLookUpLcfOperacaoFinalidadeItem").Single(r => (int)r["IdOperacaoFinalidade"] == 2627)["DescOperacaoFinalidade"]);
+            var search = new JObject { ["Field"] = "DescOperacaoFinalidade", ["Operator"] = "==", ["Value"] = "Venda 2626" };
+            var rows = Program.Get("BeltaroAdmNfNotaFiscalSaida/GetLookUpLcfOperacaoFinalidadeItemByEntitySearch?propertyName=&jEntitySearch=" + Uri.EscapeDataString(new JArray(search).ToString()));
+            Assert.AreEqual(new[] { 2626 }, rows.Select(r => (int)r["IdOperacaoFinalidade"]).ToArray());
+        }
     }
 }
