@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Beltaro.Administrativo.BM;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -21,6 +22,16 @@ namespace Adm.NF.Tests
             var filter = new JArray(new JObject { ["Field"] = "LNF_NOTA_FISCAL_XML.NF_NUMERO", ["Operator"] = "==", ["Value"] = 2526 }).ToString();
             var rows = Program.Get("BeltaroAdmNfMonitorEmissaoNotas/GetLnfNotaFiscalXmlByEntitySearchNoAssociations?jEntitySearch=" + Uri.EscapeDataString(filter));
             Assert.AreEqual(new object[] { "K2526", "P2526" }, new object[] { (string)rows.Single()["NfDanfeChave"], (string)rows.Single()["ProtocoloAutorizacao"] });
+        }
+
+        /// <summary>Issue 62 item 4: the signed XML's metadata describes its column, and its Excel export (it is no table: no rows) answers that column's caption.</summary>
+        [Test]
+        public void SignedXmlHasItsMetadataAndItsExport()
+        {
+            var metadata = Program.Get("BeltaroAdmNfMonitorEmissaoNotas/GetMetaData?entityName=xmlAssinado");
+            Assert.AreEqual(new[] { "xml" }, metadata.Single()["Properties"].Select(p => (string)p["Name"]).ToArray());
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroAdmNfMonitorEmissaoNotas/GetxmlAssinadoToExcel", "ana", "pw1", "", "F", "[xml:Xml assinado]"));
+            Assert.AreEqual(new[] { "F", "Xml assinado" }, rows.SelectMany(r => r).ToArray());
         }
     }
 }

@@ -196,6 +196,22 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
                     Properties = typeof(LnfNotaFiscalLog).GetFunctionalPoints(forceAll: forceAll)
                 });
             }
+            // The signed XML (the controller's xmlAssinado exports and GetMetaData ask for it): its class carries no
+            // functional points, so its one column is always described.
+            if (entityName.InList("Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado"))
+            {
+                metaInfoObject.Add(new BeltaroEntityReferenceInfo
+                {
+                    ClassName = "xmlAssinado",
+                    NameSpace = "Beltaro.Adm.NF.BV.MonitorEmissaoNotas",
+                    HasQuickSearch = false,
+                    ParentClassName = null,
+                    DisplayName = "xmlAssinado",
+                    QueryMethodName = "GetxmlAssinadoByEntitySearchNoAssociations",
+                    EdmEntityName = typeof(xmlAssinado).GetFunctionalPointOfType("EdmEntityName"),
+                    Properties = typeof(xmlAssinado).GetFunctionalPoints(false, true)
+                });
+            }
             return metaInfoObject;
         }
 
