@@ -30,9 +30,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
 
         /// <summary>
         /// The incoming invoices that satisfy the search (conditions on IdNotaFiscalEntrada; the other two fields are no
-        /// filters), read from the administrative database.
+        /// filters), read from the administrative database as the user of the service's headers (of the request without them).
         /// </summary>
-        public static IEnumerable<CondicaoNotaFiscalEntrada> OnSearchingReplacement(List<EntitySearch> entitySearchList)
+        public static IEnumerable<CondicaoNotaFiscalEntrada> OnSearchingReplacement(List<EntitySearch> entitySearchList, Dictionary<string, string> headers = null)
         {
             string where = string.Empty;
             var parameters = new List<ObjectParameter>();
@@ -49,7 +49,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
             if (string.IsNullOrEmpty(where))
                 where = "true";
 
-            using (var context = new BeltaroAdministrativo())
+            using (var context = new BeltaroAdministrativo(headers))
             {
                 return context.LNF_NOTA_FISCAL_ENTRADA.Where(where, parameters.ToArray())
                     .Select(e => new { e.ID_NOTA_FISCAL_ENTRADA, e.ID_DOCUMENTO_TIPO, e.ID_CONDICAO_PAGAMENTO })

@@ -605,7 +605,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
 
             // Results come only from OnSearchingReplacement. Passing null means no search
             // criteria.
-            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(null).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
+            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(null, this.Headers).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
             			
             return result;
         }
@@ -624,7 +624,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
                 this.IsSecure = true;
             }
 
-            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(null).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
+            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(null, this.Headers).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
             			
             return result;
         }
@@ -703,7 +703,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
 
             // A null or empty search string means an empty criteria list, not a failure.
             var query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(query).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
+            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(query, this.Headers).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
             
             return result;        
         }
@@ -724,7 +724,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
             }
 
             var query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(query).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
+            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(query, this.Headers).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
             
             return result;
         }
@@ -747,7 +747,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
             // skip and take are not applied here. The full result of the replacement search is
             // returned.
             var query = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(query).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
+            var result = CondicaoNotaFiscalEntrada.OnSearchingReplacement(query, this.Headers).Select(entity0 => (CondicaoNotaFiscalEntrada)entity0);
             
             return result;
         }
