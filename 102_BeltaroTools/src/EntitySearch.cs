@@ -476,7 +476,7 @@ namespace Beltaro.Tools
                 {
                     string key;
                     if (keys.TryGetValue(c.Field ?? "", out key)) c.Field = key;
-                    else if (removeUnmapped && !(c.Field ?? "").Contains(".")) continue;
+                    else if (removeUnmapped && !(c.Field ?? "").Contains(".") && !(c.Excluded && c.Field == "LinqValidProperties")) continue;
                     if (conditions.Count == 0) c.Connector = null;
                     conditions.Add(c);
                 }
@@ -510,10 +510,16 @@ namespace Beltaro.Tools
             return result;
         }
 
-        /// <summary>The distinct view properties the searches name (a model data key "TABLE.COLUMN" names none).</summary>
+        /// <summary>
+        /// The distinct view properties the searches name (a model data key "TABLE.COLUMN" names none): the fields of their
+        /// conditions and the columns that an export's LinqValidProperties clause lists.
+        /// </summary>
         public static string[] GetValidProperties(List<EntitySearch> entitySearches)
         {
-            return (entitySearches ?? new List<EntitySearch>()).SelectMany(s => s.GetConditions()).Select(c => c.Field).Where(f => !string.IsNullOrEmpty(f) && !f.Contains(".")).Distinct().ToArray();
+            var conditions = (entitySearches ?? new List<EntitySearch>()).SelectMany(s => s.GetConditions(true)).ToList();
+            return conditions.Where(c => !c.Excluded).Select(c => c.Field)
+                .Concat(conditions.Where(c => c.Excluded && c.Field == "LinqValidProperties").SelectMany(c => System.Convert.ToString(c.Value, CultureInfo.InvariantCulture).Split(',')))
+                .Where(f => !string.IsNullOrEmpty(f) && !f.Contains(".")).Distinct().ToArray();
         }
 
         /// <summary>
@@ -609,17 +615,29 @@ namespace Beltaro.Tools
         public static List<EntitySearchCondition> ParseConditions(string jEntitySearch)
         {
             var result = new List<EntitySearchCondition>();
-            // A clause of the form "Name{Field#Operator#<type letter><value>}" that the exports append to the search
-            // ("LinqValidProperties{LinqValidProperties#==#SCodLoja,Qtd}") names the columns they load, not a condition.
-            jEntitySearch = System.Text.RegularExpressions.Regex.Replace(jEntitySearch ?? "", @"\b[A-Za-z_]\w*\{[^{}""#]*#[^{}""#]*#[^{}""]*\}", "");
-            if (string.IsNullOrWhiteSpace(jEntitySearch)) return result;
+            // The clause "LinqValidProperties{LinqValidProperties#==#S<columns>}" that the exports append to the search
+            // names the columns they load (GetValidProperties), not a condition: it is read as an excluded one.
+            var validProperties = new List<EntitySearchCondition>();
+            jEntitySearch = System.Text.RegularExpressions.Regex.Replace(jEntitySearch ?? "", @"\b(LinqValidProperties)\{\1#([^#{}]*)#S([^{}]*)\}", m =>
+            {
+                validProperties.Add(new EntitySearchCondition { Connector = "&&", Field = m.Groups[1].Value, Operator = m.Groups[2].Value, Value = m.Groups[3].Value, Excluded = true });
+                return "";
+            });
+            if (!string.IsNullOrWhiteSpace(jEntitySearch)) ReadConditions(jEntitySearch, result);
+            result.AddRange(validProperties);
+            if (result.Count > 0) result[0].Connector = null;
+            return result;
+        }
+
+        private static void ReadConditions(string jEntitySearch, List<EntitySearchCondition> result)
+        {
             var token = JToken.Parse(jEntitySearch);
             var items = token is JArray ? ((JArray)token).Children() : new[] { token }.AsEnumerable();
             foreach (var item in items.OfType<JObject>())
             {
                 if (item["Expressions"] != null)
                 {
-                    foreach (var c in item.ToObject<EntitySearch>().GetConditions())
+                    foreach (var c in item.ToObject<EntitySearch>().GetConditions(true))
                     {
                         if (c.Connector == null && result.Count > 0) c.Connector = "&&";
                         result.Add(c);
@@ -640,7 +658,6 @@ namespace Beltaro.Tools
                     Value = value == null || value.Type == JTokenType.Null ? null : value is JArray ? (object)value.ToObject<List<object>>() : ((JValue)value).Value
                 });
             }
-            return result;
         }
     }
 

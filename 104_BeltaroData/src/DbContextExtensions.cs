@@ -269,7 +269,7 @@ namespace Beltaro.Data
             List<string> excluded;
             if (parameters == null || !DbContextExtensions.ExcludedSearchedFields.TryGetValue(parameters, out excluded)) excluded = new List<string>();
             var sb = new StringBuilder();
-            foreach (var c in conditions.Where(c => !excluded.Contains(c.Field)))
+            foreach (var c in conditions.Where(c => !c.Excluded && !excluded.Contains(c.Field)))
             {
                 var path = c.Field ?? "";
                 int dot = path.IndexOf('.');

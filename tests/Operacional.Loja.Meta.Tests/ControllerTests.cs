@@ -2,6 +2,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
+using Beltaro.Tests;
 using NUnit.Framework;
 
 namespace Operacional.Loja.Meta.Tests
@@ -28,6 +29,18 @@ namespace Operacional.Loja.Meta.Tests
             Assert.AreEqual(new[] { "L100", "L100" }, rows.Select(r => ((string)r["CodLoja"]).Trim()).ToArray());
             Assert.AreEqual(new[] { 10000m, 0m }, rows.Select(r => (decimal)r["ValorTotalMeta"]).ToArray());
             Assert.AreEqual(8500m, (decimal)rows[0]["ValorTotalRealizado"]);
+        }
+
+        [Test]
+        public void ConsultaMetaLojaExportsTheSearchedDayOfTheCallersStoresToExcelAndToTheReport()
+        {
+            // The exports append the exported columns to the search ("LinqValidProperties{...}"), which is no condition.
+            const string search = "[{\"Field\":\"ValorTotalMeta\",\"Operator\":\">\",\"Value\":0}]", columns = "[CodLoja:Loja],[ValorTotalMeta:Meta]";
+            var sheet = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalLojaMetaConsultaMetaLoja/GetWLjvMetaComparaLojaToExcel", "ana", "pw1", search, "Meta > 0", columns));
+            var report = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaMetaConsultaMetaLoja/GetWLjvMetaComparaLojaToReportXml", "ana", "pw1", "Metas", search, "Meta > 0", columns, "", "false");
+
+            Assert.AreEqual(new[] { "Meta > 0", "Loja|Meta", "L100|10.000,00" }, sheet.Select(r => string.Join("|", r.Select(c => c.Trim()))).ToArray());
+            Assert.AreEqual(new[] { "L100 10000" }, report.Select(r => ((dynamic)r).CodLoja.Trim() + " " + ((dynamic)r).ValorTotalMeta.ToString("0")).ToArray());
         }
 
         [Test]
