@@ -41,5 +41,14 @@ namespace Adm.LGPD.Tests
 
             Assert.AreEqual(new[] { expected }, rows.Select(r => (int)r[field ?? "Id"]).ToArray(), field == null ? "no search: one blank filter" : "the search's value");
         }
+
+        [Test]
+        public void ManutencaoRegraLgpdReportExportFeedsItsReportWithTheSearchedFilter()
+        {
+            var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, "BeltaroAdmLgpdManutencaoRegraLgpd/GetEmptyFilterManutencaoLgpdToReportXml", "ana", "pw1",
+                "Regras", "[{\"Field\":\"ID\",\"Operator\":\"==\",\"Value\":4}]", "ID = 4", "[ID:Id]", "", "false");
+
+            Assert.AreEqual(new[] { 4 }, rows.Select(r => (int)((dynamic)r).ID).ToArray());
+        }
     }
 }

@@ -48,5 +48,14 @@ namespace Adm.Regra.Federado.Tests
                 throw e.InnerException;
             }
         }
+
+        [Test]
+        public void OperacaoReportExportFeedsItsReportWithTheSearchedOperation()
+        {
+            var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, "BeltaroAdmRegraFederadoOperacao/GetLcfOperacaoToReportXml", "ana", "pw1",
+                "Operacoes", "[{\"Field\":\"DescOperacao\",\"Operator\":\"==\",\"Value\":\"Compra\"}]", "Operação = Compra", "[DescOperacao:Operação]", "", "false");
+
+            Assert.AreEqual(new[] { "Compra" }, rows.Select(r => (string)((dynamic)r).DescOperacao).ToArray());
+        }
     }
 }
