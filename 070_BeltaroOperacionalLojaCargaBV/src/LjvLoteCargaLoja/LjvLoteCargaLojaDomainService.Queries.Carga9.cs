@@ -78,6 +78,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
             {
                 DataHoraFim = x.DATA_HORA_FIM,
                 DataHoraInicio = x.DATA_HORA_INICIO,
+                DataHoraInicioArquivo = x.LJV_LOTE_BANCO_LOJA_ARQUIVO.DATA_HORA_INICIO,
                 Descricao = x.DESCRICAO,
                 Error = x.ERROR,
                 IdLjvLoteBancoLojaArquivo = x.ID_LJV_LOTE_BANCO_LOJA_ARQUIVO,

@@ -12,7 +12,7 @@ using System.ServiceModel.DomainServices.Server;
 
 #endregion
 
-// The filter view of the Multimidia screen (no part held it): its fields and their data keys are the ones the service's GetExcludedFilters names for it ("null"/"0" where it names no column); the types are inferred from the model's columns; its key is a per-row Guid, as the feed's by-id queries take.
+// The filter view of the Multimidia screen (no part held it): its fields and their data keys are the ones the service's GetExcludedFilters names for it ("null"/"0" where it names no column); with the description of each media document linked to the row, on which the screen's export sorts; the types are inferred from the model's columns; its key is a per-row Guid, as the feed's by-id queries take.
 namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
 {
 	/// <summary>
@@ -303,6 +303,35 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
 					RaiseDataMemberChanging("IdPrdVarianteValor04");
 					_IdPrdVarianteValor04 = value;
 					RaiseDataMemberChanged("IdPrdVarianteValor04");
+				}
+			}
+		}
+
+		private string _DescDocumento;
+
+		/// <summary>
+		/// The description of a media document linked to the article (one row per linked document; none: null).
+		/// </summary>
+		[DataMember(IsRequired = false, Name = "DescDocumento", EmitDefaultValue = true)]
+		[XmlAttribute()]
+		[Editable(false)]
+		[Display(Name = "DescDocumento", Description = "", Order = 10, AutoGenerateField = true, GroupName = "", ResourceType = null)]
+		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "DOC_MULTIMIDIA.DESC_DOCUMENTO")]
+		[FunctionalPoint("Precision[60:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[DOC_MULTIMIDIA.DESC_DOCUMENTO];IsMeasure[false]")]
+		public string DescDocumento
+		{
+			get
+			{
+				return _DescDocumento;
+			}
+			set
+			{
+				if (_DescDocumento != value)
+				{
+					ValidateProperty("DescDocumento", value);
+					RaiseDataMemberChanging("DescDocumento");
+					_DescDocumento = value;
+					RaiseDataMemberChanged("DescDocumento");
 				}
 			}
 		}

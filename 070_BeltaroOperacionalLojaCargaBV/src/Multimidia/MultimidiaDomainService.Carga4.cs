@@ -10,7 +10,7 @@ using Beltaro.Tools;
 // The query methods of the Multimidia screen that no part held (its by-example, by-key and by-search-id
 // methods call them), written in the shape of the service's existing ones (MultimidiaDomainService.6/.7):
 // the media-link views read DOC_MULTIMIDIA_TABELA with the table keys the service's paged queries use,
-// the filter views read the article, SKU and variant-value tables.
+// the filter views read the article, SKU and variant-value tables, each row with the media documents linked to it.
 namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
 {
     public partial class MultimidiaDomainService
@@ -38,6 +38,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
                 }
             }
             return entitySearchText.IsNullOrEmpty() ? "true" : entitySearchText;
+        }
+
+        /// <summary>
+        /// The media links of one table (its table key), which the filter views join to their rows by the link's key.
+        /// </summary>
+        private IQueryable<DOC_MULTIMIDIA_TABELA> LinkedDocuments(string tableKey) {
+            var uidTabela = new Guid(tableKey);
+            return this.DbContext.DOC_MULTIMIDIA_TABELA.Where(link => link.UID_TABELA == uidTabela);
         }
 
         /// <summary>
@@ -148,8 +156,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
 
             return from entity0 in this.DbContext.PRD_ARTIGO.Where(entitySearchText, parameters.ToArray())
                    where !entity0.INATIVO
+                   join doc in LinkedDocuments("0881ADE9-44AB-46AD-A132-D2DBAB54B0BD") on (long)entity0.ID_ARTIGO equals doc.ID_CHAVE into docs
+                   from doc in docs.DefaultIfEmpty()
                    select new MultimidiaArtigo {
-                       IdArtigo = entity0.ID_ARTIGO
+                       IdArtigo = entity0.ID_ARTIGO,
+                       DescDocumento = doc.DOC_MULTIMIDIA.DESC_DOCUMENTO
                    };
         }
 
@@ -180,7 +191,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
             return from entity0 in this.DbContext.PRD_SKU_PRODUTO.Where(entitySearchText, parameters.ToArray())
                    let al1 = entity0.PRD_ARTIGO
                    where !entity0.INATIVO && !al1.INATIVO
+                   join doc in LinkedDocuments("016F991E-3295-4E61-8C9C-9335E5068AD4") on (long)entity0.ID_SKU equals doc.ID_CHAVE into docs
+                   from doc in docs.DefaultIfEmpty()
                    select new MultimidiaSku {
+                       DescDocumento = doc.DOC_MULTIMIDIA.DESC_DOCUMENTO,
                        IdSku = entity0.ID_SKU,
                        IdArtigo = al1.ID_ARTIGO,
                        IdPrdVarianteValor01 = (int?)entity0.ID_PRD_VARIANTE_VALOR_01,
@@ -218,7 +232,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
             return from entity0 in this.DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(entitySearchText, parameters.ToArray())
                    let al1 = entity0.PRD_ARTIGO
                    where !al1.INATIVO
+                   join doc in LinkedDocuments("20676F3D-DF51-4161-A1E2-FAFDB31B3607") on (long)entity0.ID_PRD_VARIANTE_VALOR equals doc.ID_CHAVE into docs
+                   from doc in docs.DefaultIfEmpty()
                    select new MultimidiaVarianteValor {
+                       DescDocumento = doc.DOC_MULTIMIDIA.DESC_DOCUMENTO,
                        IdPrdVarianteValorHorizontal = entity0.ID_PRD_VARIANTE_VALOR,
                        IdArtigo = al1.ID_ARTIGO
                    };
