@@ -4,14 +4,15 @@ using System.Web.Http;
 namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 {
     /// <summary>
-    /// Authorization filter of the CertificadoDigital controller, like its siblings: the request's user is checked by
-    /// ODataBasicAuthenticationFilter, so this attribute lets every request through.
+    /// Authorization filter of the CertificadoDigital controller, like its siblings (the Menu controller's): the request's user
+    /// must hold the screen's functional point for the action.
     /// </summary>
     public class BeltaroOperacionalLojaCargaCertificadoDigitalControllerAuthorizeAttribute : AuthorizeAttribute
     {
         protected override bool IsAuthorized(HttpActionContext actionContext)
         {
-            return true;
+            var securedController = string.Format("{0}#{1}#{1}/{2}", "Beltaro.Operacional.Loja.Carga.BV", "BeltaroOperacionalLojaCargaCertificadoDigital", actionContext.ActionDescriptor.ActionName);
+            return Beltaro.Business.Tools.BeltaroAutorization.CheckAuthorization(actionContext, securedController);
         }
     }
 }

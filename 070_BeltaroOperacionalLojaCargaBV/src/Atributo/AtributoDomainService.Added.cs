@@ -17,14 +17,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
     public partial class AtributoDomainService
     {
         /// <summary>
-        /// Read lazily from the current HTTP request's items under "SharedDataFilter" and cached in this instance.
+        /// Read lazily from the current HTTP request's items under "SharedDataFilter" and cached in this instance; where
+        /// none is shared (the screen's own requests, the report engine) an empty one: no store, no merchandise group.
         /// </summary>
         public DataFilter DataFilter
         {
             get
             {
                 if (_DataFilter == null)
-                    _DataFilter = HttpContext.Current.Items["SharedDataFilter"] as DataFilter;
+                    _DataFilter = (HttpContext.Current == null ? null : HttpContext.Current.Items["SharedDataFilter"] as DataFilter) ?? new DataFilter();
                 return _DataFilter;
             }
         }
@@ -99,7 +100,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
 
         /// <summary>
         /// The rows of source that satisfy the serialized search (its excluded filters dropped, its fields turned into
-        /// the view's data keys) and the client's expression, as the service's other EntitySearch queries filter.
+        /// the view's data keys, read from source's table where the view names none) and the client's expression, as the
+        /// service's other EntitySearch queries filter.
         /// </summary>
         private IQueryable<T> WhereEntitySearch<T>(IQueryable<T> source, Type viewType, string serializedEntitySearch, string jEntitySearch)
         {
@@ -108,6 +110,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
             List<ObjectParameter> parameters = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(entitySearchList, GetExcludedFilters());
             List<EntitySearch> listEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, viewType, true);
+            foreach (var search in listEntitySearch.Where(search => search.EdmEntityName.IsNullOrEmpty()))
+                search.EdmEntityName = typeof(T).Name;
             DbContextExtensions.GetEntityQueryExpression(listEntitySearch, ref whereClause, parameters);
             if (!jEntitySearch.IsNullOrEmpty())
             {
