@@ -1,6 +1,9 @@
+using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using Beltaro.Operacional.BM;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -124,6 +127,97 @@ namespace Operacional.Loja.Carga.Tests
                 var body = response.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
                 Assert.That(((JArray)JObject.Parse(body)["value"]).Select(r => (int)r["IdArtigo"]), Is.EqualTo(new[] { Program.IdArtigo }));
+            }
+        }
+
+        /// <summary>The export's sheet (ana's), one text per row with its cells joined by "|".</summary>
+        public static string[] Sheet(string path, params string[] parameters) =>
+            Exports.ExcelRows(Exports.Post(Program.Host, path, "ana", "pw1", parameters)).Select(r => string.Join("|", r.Select(c => c.Trim()))).ToArray();
+
+        [Test]
+        public void ArtigoExportsTheSearchedLoadBatchesOfTheCallersTenantToExcelAndToTheReport()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                foreach (var lote in new[] { Tuple.Create(1, 81, "PRD_ARTIGO_BANDEIRA"), Tuple.Create(1, 82, "PRD_ARTIGO_ATRIBUTO"), Tuple.Create(2, 83, "PRD_ARTIGO_BANDEIRA") })
+                    db.LJV_LOTE_BANCO_LOJA.Add(new LJV_LOTE_BANCO_LOJA { ID_BELTARO = lote.Item1, NUMERO_LOTE = lote.Item2, TABELA = lote.Item3, LX_TIPO_OPERACAO = 1, DATA_HORA_REGISTRO = new DateTime(2026, 3, 1) });
+                db.SaveChanges();
+            }
+            // The exports append the exported columns to the search ("LinqValidProperties{...}"), which is no condition.
+            const string search = "[{\"Field\":\"LJV_LOTE_BANCO_LOJA.TABELA\",\"Value\":\"PRD_ARTIGO_BANDEIRA\"}]", columns = "{\"NumeroLote\":\"Lote\",\"Tabela\":\"Tabela\"}";
+            var sheet = Sheet("BeltaroOperacionalLojaCargaArtigo/GetLjvLoteBancoLojaToExcel", search, "Bandeiras", columns);
+            var report = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaCargaArtigo/GetLjvLoteBancoLojaToReportXml", "ana", "pw1", "Lotes", search, "Bandeiras", columns, "", "false");
+
+            Assert.AreEqual(new[] { "Bandeiras", "Lote|Tabela", "81|PRD_ARTIGO_BANDEIRA" }, sheet);
+            Assert.AreEqual(new[] { 81 }, report.Select(r => (int)JObject.FromObject(r)["NumeroLote"]).ToArray());
+        }
+
+        [Test]
+        public void ExportsSortTheStepsByTheirFilesStartAndTheArticlesByTheirDocuments()
+        {
+            int idArtigo;
+            using (var db = new BeltaroOperacional())
+            {
+                var arquivos = new[] { 3, 1, 2 }.Select(dia => db.LJV_LOTE_BANCO_LOJA_ARQUIVO.Add(new LJV_LOTE_BANCO_LOJA_ARQUIVO { ID_BELTARO = dia == 2 ? 2 : 1, ID_LOJA = Program.IdLoja, DATA_HORA_INICIO = new DateTime(2026, 4, dia), STATUS_PROCESSO = 1 })).ToList();
+                var artigo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_STATUS = 1, COD_ARTIGO = "ART9", DESC_ARTIGO = "Bermuda", LX_INDICADOR_MERCADORIA = "0", ID_CLASSE = 1, ID_CLASSE_VARIANTE = 1, ID_PRD_MERCADOLOGICO = 1, DATA_ATUALIZACAO = new DateTime(2026, 1, 2) });
+                db.SaveChanges();
+                foreach (var arquivo in arquivos)
+                    db.LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP.Add(new LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP { ID_BELTARO = arquivo.ID_BELTARO, ID_LJV_LOTE_BANCO_LOJA_ARQUIVO = arquivo.ID_LJV_LOTE_BANCO_LOJA_ARQUIVO, DESCRICAO = "Conferir lote", ERROR = "dia " + arquivo.DATA_HORA_INICIO.Day, DATA_HORA_INICIO = new DateTime(2026, 4, 9, 10 - arquivo.DATA_HORA_INICIO.Day, 0, 0), STATUS_PROCESSO = 1 });
+                idArtigo = artigo.ID_ARTIGO;
+                foreach (var documento in new[] { Tuple.Create(1, "Verso"), Tuple.Create(1, "Frente"), Tuple.Create(2, "Outro tenant") })
+                {
+                    var multimidia = db.DOC_MULTIMIDIA.Add(new DOC_MULTIMIDIA { UID_DOCUMENTO = Guid.NewGuid(), ID_BELTARO = documento.Item1, ID_DOC_CLASSIFICADOR_FK = 1, DESC_DOCUMENTO = documento.Item2, LX_TIPO_DOCUMENTO = 1, DATA_CRIACAO = new DateTime(2026, 4, 1) });
+                    db.DOC_MULTIMIDIA_TABELA.Add(new DOC_MULTIMIDIA_TABELA { UID_DOCUMENTO = multimidia.UID_DOCUMENTO, ID_BELTARO = documento.Item1, ID_CHAVE = idArtigo, UID_CHAVE = Guid.NewGuid(), UID_TABELA = new Guid("0881ADE9-44AB-46AD-A132-D2DBAB54B0BD") });
+                }
+                db.SaveChanges();
+            }
+
+            Assert.AreEqual(new[] { "Passos", "Erro", "dia 1", "dia 3" }, Sheet("BeltaroOperacionalLojaCargaLjvLoteCargaLoja/GetLjvLoteBancoLojaArquivoStepToExcel",
+                "[{\"Field\":\"LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP.DESCRICAO\",\"Value\":\"Conferir lote\"}]", "Passos", "[Error:Erro]"));
+            Assert.AreEqual(new[] { "Documentos", "Documento", "Frente", "Verso" }, Sheet("BeltaroOperacionalLojaCargaMultimidia/GetMultimidiaArtigoToExcel",
+                "[{\"Field\":\"PRD_ARTIGO.COD_ARTIGO\",\"Value\":\"ART9\"}]", "Documentos", "{\"DescDocumento\":\"Documento\"}"));
+        }
+
+        [Test]
+        public void UnidadeMedidaExportsTheSearchedUnitsOfTheCallersTenantWithTheirColumns()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                foreach (var unidade in new[] { Tuple.Create(1, "g", "Gramas"), Tuple.Create(1, "l", "Litros"), Tuple.Create(2, "gr", "Gramas") })
+                    db.TBC_UNIDADE_MEDIDA.Add(new TBC_UNIDADE_MEDIDA { ID_BELTARO = unidade.Item1, NOME_UNIDADE = "Unidade", NOME_UNIDADE_PLURAL = unidade.Item3, SIMBOLO_UNIDADE = unidade.Item2, LX_GRANDEZA_UNIDADE = 1 });
+                db.SaveChanges();
+            }
+
+            Assert.AreEqual(new[] { "Gramas", "Simbolo|Plural", "g|Gramas" }, Sheet("BeltaroOperacionalLojaCargaUnidadeMedida/GetLjvUnidadeMedidaToExcel",
+                "[{\"Field\":\"TBC_UNIDADE_MEDIDA.NOME_UNIDADE_PLURAL\",\"Value\":\"Gramas\"}]", "Gramas", "[SimboloUnidade:Simbolo],[NomeUnidadePlural:Plural]"));
+        }
+
+        [Test]
+        public void AtributoExportsTheSearchedDefinitionsOfTheCallersTenant()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                foreach (var definicao in new[] { Tuple.Create(1, "Tecido"), Tuple.Create(1, "Gola"), Tuple.Create(2, "Tecido") })
+                    db.TCS_ATRIBUTO_DEFINICAO.Add(new TCS_ATRIBUTO_DEFINICAO { ID_BELTARO = definicao.Item1, DESC_ATRIBUTO_DEFINICAO = definicao.Item2, DESC_RESUMIDA_ATRIBUTO = definicao.Item2.Substring(0, 3), LX_TABELA_ATRIBUTO = 1 });
+                db.SaveChanges();
+            }
+
+            Assert.AreEqual(new[] { "Tecidos", "Definicao|Resumo", "Tecido|Tec" }, Sheet("BeltaroOperacionalLojaCargaAtributo/GetCatAtributoDefinicaoToExcel",
+                "[{\"Field\":\"TCS_ATRIBUTO_DEFINICAO.DESC_ATRIBUTO_DEFINICAO\",\"Value\":\"Tecido\"}]", "Tecidos", "{\"DescAtributoDefinicao\":\"Definicao\",\"DescResumidaAtributo\":\"Resumo\"}"));
+        }
+
+        [TestCase("BeltaroOperacionalLojaCargaCredenciamentoSistema/GetLcfCredenciamentoSistemaUf")]
+        [TestCase("BeltaroOperacionalLojaCargaPafEcfEstoqueControle/GetStkPafEcfEstoqueControle")]
+        [TestCase("BeltaroOperacionalLojaCargaCertificadoDigital/GetLjvBlocoxCertificadoDigital")]
+        [TestCase("BeltaroOperacionalLojaCargaMotivoDevolucao/GetLjvMotivoDevolucao")]
+        public void ControllerServesItsRowsOnlyToAUserWithTheScreensRight(string path)
+        {
+            using (var refused = Program.Host.Send(HttpMethod.Get, path, "rui", "pw2"))
+            using (var allowed = Program.Host.Send(HttpMethod.Get, path, "ana", "pw1"))
+            {
+                Assert.AreEqual(HttpStatusCode.Unauthorized, refused.StatusCode);
+                Assert.AreEqual(HttpStatusCode.OK, allowed.StatusCode);
+                Assert.IsNotEmpty(JArray.Parse(allowed.Content.ReadAsStringAsync().Result));
             }
         }
 

@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Reflection;
+using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Carga.BV.Reports;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -35,6 +37,22 @@ namespace Operacional.Loja.Carga.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
 
             Assert.That(rows.Select(r => ((string)JObject.FromObject(r)[field]).Trim()), Does.Contain(expected));
+        }
+
+        [Test]
+        public void ReportExportNamesADataSourceThatFeedsTheSearchedRowsOfTheCallersTenant()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                foreach (var motivo in new[] { Tuple.Create(1, "MR1", "Avaria"), Tuple.Create(1, "MR2", "Arrependimento"), Tuple.Create(2, "MR3", "Avaria") })
+                    db.LJV_MOTIVO_DEVOLUCAO.Add(new LJV_MOTIVO_DEVOLUCAO { ID_BELTARO = motivo.Item1, COD_MOTIVO_DEVOLUCAO = motivo.Item2, DESC_MOTIVO_DEVOLUCAO = motivo.Item3 });
+                db.SaveChanges();
+            }
+
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaCargaMotivoDevolucao/GetLjvMotivoDevolucaoToReportXml", "ana", "pw1", "Motivos",
+                "[{\"Field\":\"LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO\",\"Value\":\"Avaria\"}]", "Avaria", "[CodMotivoDevolucao:Codigo]", "", "false");
+
+            Assert.AreEqual(new[] { "MR1" }, rows.Select(r => ((string)JObject.FromObject(r)["CodMotivoDevolucao"]).Trim()).ToArray());
         }
     }
 }
