@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using Beltaro.Operacional.BM;
+using Beltaro.Tests;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
@@ -41,9 +43,29 @@ namespace Opl.Estoque.Consulta.Tests
         [Test]
         public void TheReportDataSourceFeedsTheSummedRowOfTheStore()
         {
-            var rows = ReportDataSourceTests.Fetch(typeof(Beltaro.Alratix.Estoque.Consulta.BV.Reports.ConsultaSaldoRetornarDataSource), "GetLocalStkRomaneioItem", new Telerik.Reporting.Filter("=Fields.CodLoja", Telerik.Reporting.FilterOperator.Equal, "L100"));
+            var rows = ReportDataSourceTests.Fetch(typeof(Beltaro.Opl.Estoque.Consulta.BV.Reports.ConsultaSaldoRetornarDataSource), "GetLocalStkRomaneioItem", new Telerik.Reporting.Filter("=Fields.CodLoja", Telerik.Reporting.FilterOperator.Equal, "L100"));
 
             Assert.AreEqual(68m, rows.Select(r => (decimal)r["SaldoRetornar"]).Single());
+        }
+
+        [Test]
+        public void TheReportExportsDataSourceGivesTheCallersSearchedItemsSummed()
+        {
+            // The data source that 081's exports name, joined to 080's class by its namespace (issue 63 item 2); a finalized item of the
+            // second tenant's store of the same code stands beside them.
+            var outra = Program.OtherTenantStore();
+            using (var db = new BeltaroOperacional())
+            {
+                var romaneio = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 2, ID_GPECON = 2, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = 30, ID_FILIAL_PFJ = outra.Filial, ID_LOJA = outra.Loja, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = Program.Day, DATA_STK_MOV = Program.Day, LX_STATUS_ROMANEIO = 3 });
+                db.SaveChanges();
+                db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 2, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = Program.IdSku, ID_STK_DEPOSITO = outra.Deposito, LX_FATOR_STK_MOV_QTDE = 1, QTDE_ROMANEIO_ITEM = 7, DATA_STK_MOV = Program.Day, LX_STATUS_ROMANEIO = 3 });
+                db.SaveChanges();
+            }
+            var search = new JArray(new JObject { ["Field"] = "LxStatusRomaneio", ["Value"] = 3 }).ToString();
+
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOplEstoqueConsultaConsultaSaldoRetornar/GetStkRomaneioItemToReportXml", "ana", "pw1", "Saldo a retornar", search, "", "{\"CodLoja\":\"\",\"QtdeRomaneioItem\":\"\"}", "", "false");
+
+            Assert.AreEqual(18m, rows.Cast<SaldoRetornar.StkRomaneioItem>().Select(r => r.QtdeRomaneioItem).Single());
         }
 
         [Test]

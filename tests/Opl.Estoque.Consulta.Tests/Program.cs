@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using Beltaro.Operacional.BM;
@@ -30,6 +31,27 @@ namespace Opl.Estoque.Consulta.Tests
             new Dictionary<string, string> { { "Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)) } };
 
         public static HttpResponseMessage Get(string path, string user = "ana", string password = "pw1") => Host.Send(HttpMethod.Get, path, user, password);
+
+        /// <summary>The second tenant's branch, store and warehouse (made on the first call): its branch's party, store and warehouse ids.</summary>
+        public static (int Filial, int Loja, int Deposito) OtherTenantStore()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                if (!db.LJV_LOJA.Any(l => l.ID_BELTARO == 2))
+                {
+                    db.TBC_GRUPO_ECONOMICO.Add(new TBC_GRUPO_ECONOMICO { ID_BELTARO = 2, ID_GPECON = 2, DESC_GRUPO_ECONOMICO = "Grupo Dois" });
+                    var pfj = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 2, CODIGO_PFJ = "F20", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Sul", NOME_FANTASIA_APELIDO = "Sul", CNPJ_CPF = "2", UF = "SP", DATA_CADASTRO = Day, DATA_ALTERACAO = Day, INDICA_FILIAL = true });
+                    db.SaveChanges();
+                    db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Sul" });
+                    var loja = db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = pfj.ID_PFJ, COD_LOJA = "L100", DESC_LOJA = "Loja Sul", ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = Day, DATA_ATUALIZACAO = Day });
+                    db.SaveChanges();
+                    db.STK_DEPOSITO.Add(new STK_DEPOSITO { ID_BELTARO = 2, ID_FILIAL_PFJ = pfj.ID_PFJ, ID_LOJA = loja.ID_LOJA, COD_DEPOSITO = "D1", DESC_DEPOSITO = "Deposito Sul", DESC_COORDENADA_A = "", DESC_COORDENADA_B = "", DESC_COORDENADA_C = "", DESC_COORDENADA_D = "" });
+                    db.SaveChanges();
+                }
+                var store = db.LJV_LOJA.Single(l => l.ID_BELTARO == 2);
+                return (store.ID_FILIAL_PFJ, store.ID_LOJA, db.STK_DEPOSITO.Single(d => d.ID_BELTARO == 2).ID_STK_DEPOSITO);
+            }
+        }
 
         [OneTimeSetUp]
         public void Start()

@@ -16,7 +16,7 @@ using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 
 #endregion
-namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
+namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 {
 	/// <summary>
 	/// Report source for balances still to be returned; both loaders share one domain service.

@@ -97,6 +97,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return jExpression;
         }
 
+        public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<StkRomaneioItem> GetLocalStkRomaneioItem(Report report)
         {
             IEnumerable<StkRomaneioItem> result = null;
@@ -131,6 +132,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return result;
         }
+        public IEnumerable<StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return GetLocalStkRomaneioItemRelacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Unlike the item fetch, this method never fills DetailsForLoading.
         /// </summary>
@@ -155,6 +157,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             return result;
         }
+        public IEnumerable<StkRomaneioReferenciado> GetStkRomaneioReferenciado(object reportItem) { return GetLocalStkRomaneioReferenciado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same flow as the other fetches, with no detail loading.
         /// </summary>

@@ -96,6 +96,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return jExpression;
         }
 
+        public IEnumerable<StkRomaneioItemDetalhe> GetStkRomaneioItemDetalhe(object reportItem) { return GetLocalStkRomaneioItemDetalhe(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<StkRomaneioItemDetalhe> GetLocalStkRomaneioItemDetalhe(Report report)
         {
             IEnumerable<StkRomaneioItemDetalhe> result = null;
@@ -129,6 +130,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return result;
         }
+        public IEnumerable<StkRomaneioItemPendente> GetStkRomaneioItemPendente(object reportItem) { return GetLocalStkRomaneioItemPendente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Pending items are returned without detail loading, even when DetailsForLoading is set.
         /// </summary>
@@ -153,6 +155,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             return result;
         }
+        public IEnumerable<StkRomaneioItemData> GetStkRomaneioItemData(object reportItem) { return GetLocalStkRomaneioItemData(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<StkRomaneioItemData> GetLocalStkRomaneioItemData(Report report)
         {
             IEnumerable<StkRomaneioItemData> result = null;
@@ -184,6 +187,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return result;
         }
+        public IEnumerable<StkRomaneioItemOperacao> GetStkRomaneioItemOperacao(object reportItem) { return GetLocalStkRomaneioItemOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Operation items are returned without detail loading, even when DetailsForLoading is set.
         /// </summary>

@@ -135,6 +135,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 			// Callers treat that as "no filter".
 			return jsonExpression;
 		}
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
@@ -173,6 +174,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             // The result is already a List, so enumerating it again does not call the service.
             return items;
         }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku> GetStkSaldoSku(object reportItem) { return GetLocalStkSaldoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
@@ -218,6 +220,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             // listed items.
             return items;
         }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItem2> GetStkRomaneioItem2(object reportItem) { return GetLocalStkRomaneioItem2(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
@@ -248,6 +251,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 items = _extratoMovimentacaoContext.GetStkRomaneioItem2ByEntitySearchNoAssociations(null, "").ToList();
             return items;
         }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioExtratoConsolidado> GetStkRomaneioExtratoConsolidado(object reportItem) { return GetLocalStkRomaneioExtratoConsolidado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
@@ -278,6 +282,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 items = _extratoMovimentacaoContext.GetStkRomaneioExtratoConsolidadoByEntitySearchNoAssociations(null, "").ToList();
             return items;
         }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItemPendente> GetStkRomaneioItemPendente(object reportItem) { return GetLocalStkRomaneioItemPendente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
