@@ -40,6 +40,35 @@ namespace Operacional.Estoque.Tests
             return Host.Send(HttpMethod.Post, prefix + "/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), Encoding.UTF8, "application/json"));
         }
 
+        /// <summary>
+        /// A pending slip of the second tenant (whose group and branch are made with its first slip) with an item of 5 units of
+        /// the first SKU and that item's count line, a log line and a return link; its id (the exports read the first tenant's rows only).
+        /// </summary>
+        public static long OtherTenantSlip(int numero)
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                var day = new DateTime(2024, 5, 6);
+                if (!db.TBC_FILIAL.Any(f => f.ID_BELTARO == 2))
+                {
+                    db.TBC_GRUPO_ECONOMICO.Add(new TBC_GRUPO_ECONOMICO { ID_BELTARO = 2, ID_GPECON = 2, DESC_GRUPO_ECONOMICO = "Grupo Sul", FATOR_CAMBIO = 1 });
+                    var pfj = db.TBC_PFJ.Add(new TBC_PFJ { ID_BELTARO = 2, CODIGO_PFJ = "F20", RAZAO_SOCIAL_NOME_COMPLETO = "Filial Sul Ltda", CNPJ_CPF = "22333444000181", INDICA_FILIAL = true });
+                    db.SaveChanges();
+                    db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = pfj.ID_PFJ, CODIGO_FILIAL = "F20", NOME_FILIAL = "Filial Sul" });
+                    db.SaveChanges();
+                }
+                var slip = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 2, ID_GPECON = 2, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = numero, ID_FILIAL_PFJ = db.TBC_FILIAL.Single(f => f.ID_BELTARO == 2).ID_FILIAL_PFJ, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = day, DATA_STK_MOV = day, LX_STATUS_ROMANEIO = 2 });
+                db.SaveChanges();
+                var item = db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = 2, ID_STK_ROMANEIO = slip.ID_STK_ROMANEIO, ID_SKU = IdSku, ID_STK_DEPOSITO = IdDeposito, LX_FATOR_STK_MOV_QTDE = 1, QTDE_ROMANEIO_ITEM = 5, DATA_STK_MOV = day });
+                db.SaveChanges();
+                db.STK_ROMANEIO_CONFERENCIA.Add(new STK_ROMANEIO_CONFERENCIA { ID_BELTARO = 2, ID_STK_ROMANEIO = slip.ID_STK_ROMANEIO, ID_SKU = IdSku, ID_STK_ROMANEIO_ITEM = item.ID_STK_ROMANEIO_ITEM, QTDE_CONFERENCIA = 1, LX_STATUS_CONFERENCIA = 2, LX_STATUS_CONFRONTO = 1, DATA_CONFERENCIA = day });
+                db.STK_ROMANEIO_LOG.Add(new STK_ROMANEIO_LOG { ID_BELTARO = 2, ID_USUARIO = 8, ID_STK_ROMANEIO = slip.ID_STK_ROMANEIO, DATA_HORA = day, DESCRICAO = "Romaneio incluído" });
+                db.STK_ROMANEIO_ITEM_RELACAO.Add(new STK_ROMANEIO_ITEM_RELACAO { ID_BELTARO = 2, ID_STK_ROMANEIO_ITEM = item.ID_STK_ROMANEIO_ITEM, ID_STK_ROMANEIO_ITEM_RELACIONADO = item.ID_STK_ROMANEIO_ITEM, QTDE_ROMANEIO_ITEM = 1 });
+                db.SaveChanges();
+                return slip.ID_STK_ROMANEIO;
+            }
+        }
+
         [OneTimeSetUp]
         public void Start()
         {

@@ -9,6 +9,7 @@ using System.Text;
 using Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio;
 using Beltaro.Opl.Estoque.Consulta.BV.Reports;
 using Beltaro.Tools;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -34,6 +35,14 @@ namespace Opl.Estoque.Consulta.Tests
 
             Assert.AreEqual(1, service.GetFiltrosByEntitySearchNoAssociations(Search("IndicaSemPreco", "==", false)).Count());
             Assert.AreEqual(0, service.GetFiltrosByEntitySearchNoAssociations(Search("IndicaSemPreco", "!=", false)).Count());
+        }
+
+        [Test]
+        public void TheFormExportSortedOnTheArticleAnswersTheFormTheSearchKeeps()
+        {
+            // The export sorts the form on its article code (issue 62 item 2).
+            Func<string, int> rows = op => Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOplEstoqueConsultaExportacaoRelatorio/GetFiltrosToExcel", "ana", "pw1", new JArray(new JObject { ["Field"] = "NomeRelatorio", ["Operator"] = op, ["Value"] = 1 }).ToString(), "", "{\"NomeRelatorio\":\"Relatorio\"}")).Count - 1;
+            Assert.AreEqual((1, 0), (rows("!="), rows("==")));
         }
 
         [Test]

@@ -300,6 +300,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         internal static readonly Expression<Func<STK_ROMANEIO_LOG, StkRomaneioLogParentComposition>> LogComposition = e => new StkRomaneioLogParentComposition
             {
+                IdStkRomaneioLog = e.ID_STK_ROMANEIO_LOG,
                 IdLjvCanalVenda = (Int32?)e.STK_ROMANEIO.LJV_LOJA.LJV_CANAL_VENDA.ID_LJV_CANAL_VENDA,
                 IdLoja = (Int32?)e.STK_ROMANEIO.LJV_LOJA.ID_LOJA,
                 IdLojaDestino = (Int32?)e.STK_ROMANEIO.LJV_LOJA1.ID_LOJA,
@@ -392,6 +393,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         internal static readonly Expression<Func<STK_ROMANEIO_ITEM_RELACAO, StkRomaneioNotasRelacionadasParentComposition>> NotasRelacionadasComposition = e => new StkRomaneioNotasRelacionadasParentComposition
             {
+                IdRomaneioItemRelacao = e.ID_ROMANEIO_ITEM_RELACAO,
                 Bairro = e.STK_ROMANEIO_ITEM.STK_ROMANEIO.LJV_LOJA.TBC_FILIAL.TBC_PFJ.BAIRRO,
                 Cep = e.STK_ROMANEIO_ITEM.STK_ROMANEIO.LJV_LOJA.TBC_FILIAL.TBC_PFJ.CEP,
                 Cidade = e.STK_ROMANEIO_ITEM.STK_ROMANEIO.LJV_LOJA.TBC_FILIAL.TBC_PFJ.MUNICIPIO,
@@ -433,6 +435,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         internal static readonly Expression<Func<STK_ROMANEIO_ITEM_RELACAO, StkRomaneioNotasRetornoDevolucaoParentComposition>> NotasRetornoDevolucaoComposition = e => new StkRomaneioNotasRetornoDevolucaoParentComposition
             {
+                IdRomaneioItemRelacao = e.ID_ROMANEIO_ITEM_RELACAO,
                 Bairro = e.STK_ROMANEIO_ITEM.STK_ROMANEIO.LJV_LOJA.TBC_FILIAL.TBC_PFJ.BAIRRO,
                 Cep = e.STK_ROMANEIO_ITEM.STK_ROMANEIO.LJV_LOJA.TBC_FILIAL.TBC_PFJ.CEP,
                 Cidade = e.STK_ROMANEIO_ITEM.STK_ROMANEIO.LJV_LOJA.TBC_FILIAL.TBC_PFJ.MUNICIPIO,

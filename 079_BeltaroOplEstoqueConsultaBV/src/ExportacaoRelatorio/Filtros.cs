@@ -22,6 +22,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
         private byte? _NomeRelatorio;
         private bool _IndicaSemPreco;
         private DateTime? _DataAtendimento;
+        private string _CodArtigo;
 
         [DataMember]
         [System.ComponentModel.DataAnnotations.Key]
@@ -70,6 +71,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
         {
             get { return _DataAtendimento; }
             set { if (_DataAtendimento != value) { _DataAtendimento = value; RaisePropertyChanged("DataAtendimento"); } }
+        }
+
+        /// <summary>The article code of the form's article filter (the exports sort the form on it); the blank form has none.</summary>
+        [DataMember]
+        [FunctionalPoint("IsEditable[true];ObjectClass[TextBox]")]
+        public string CodArtigo
+        {
+            get { return _CodArtigo; }
+            set { if (_CodArtigo != value) { _CodArtigo = value; RaisePropertyChanged("CodArtigo"); } }
         }
 
         /// <summary>Loads the named details: the preview grid, which the service's paged query fills.</summary>
