@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using Beltaro.Operacional.BM;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -133,6 +134,38 @@ namespace Operacional.Estoque.Tests
             var line = CountLine(NewSlip(74));
             using (var response = Post("FinalizarItens", new JArray(line)))
                 Assert.IsFalse(response.IsSuccessStatusCode);
+        }
+
+        private static string Condition(string field, string op, object value) =>
+            new JArray(new JObject { ["Field"] = field, ["Operator"] = op, ["Value"] = JToken.FromObject(value) }).ToString();
+
+        [Test]
+        public void SlipExportAnswersTheSearchedSlipOfTheCallersTenant()
+        {
+            // The export appends its column clause (LinqValidProperties) to the search (issue 62 item 1).
+            NewSlip(76); NewSlip(77); Program.OtherTenantSlip(76);
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, Prefix + "/GetStkRomaneioToExcel", "ana", "pw1", Condition("STK_ROMANEIO.NUMERO_ROMANEIO", "==", 76), "", "[NumeroRomaneio:Numero],[NomeFilial:]"));
+            Assert.AreEqual(new[] { "Numero", "Filial" }, rows[0]);
+            Assert.AreEqual(new[] { "76", "Filial Centro" }, rows.Skip(1).Single());
+        }
+
+        [Test]
+        public void CountLineExportAnswersTheSearchedSlipsLinesWithTheSlipQuantity()
+        {
+            // The line's slip quantity is joined, not read as a first row in the projection (issue 62 item 3).
+            long idRomaneio = NewSlip(78);
+            CountLine(idRomaneio); CountLine(NewSlip(79));
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, Prefix + "/GetStkRomaneioConferenciaToExcel", "ana", "pw1", Condition("STK_ROMANEIO_CONFERENCIA.ID_STK_ROMANEIO", "in", new[] { idRomaneio, Program.OtherTenantSlip(78) }), "", "[CodSku:],[QuantidadeRomaneio:],[Diferenca:]"));
+            Assert.AreEqual(new[] { "S1", "5", "-5" }, rows.Skip(1).Single());
+        }
+
+        [Test]
+        public void SlipReportDataSourceGivesTheSearchedSlipOfTheCallersTenant()
+        {
+            // The report's data source, which no part held (issue 63 item 2), called as the .trdx calls it.
+            NewSlip(82); NewSlip(83); Program.OtherTenantSlip(82);
+            var rows = Exports.ReportRows(Program.Host, Prefix + "/GetStkRomaneioToReportXml", "ana", "pw1", "Romaneios", Condition("STK_ROMANEIO.NUMERO_ROMANEIO", "==", 82), "", "[NumeroRomaneio:],[NomeFilial:]", "", "false");
+            Assert.AreEqual((82, "Filial Centro"), rows.Cast<Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio>().Select(r => (r.NumeroRomaneio, r.NomeFilial)).Single());
         }
 
         [Test]

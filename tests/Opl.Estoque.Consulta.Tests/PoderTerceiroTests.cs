@@ -6,6 +6,7 @@ using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 using System.Collections.Generic;
 using Beltaro.Tools;
+using Beltaro.Tests;
 using PoderTerceiro = Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto;
 using PorRomaneio = Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiro;
 
@@ -161,6 +162,58 @@ namespace Opl.Estoque.Consulta.Tests
             var rows = ReportDataSourceTests.Fetch(typeof(ConsultaEstoquePoderTerceiroDataSource), "GetLocalStkRomaneio", new Telerik.Reporting.Filter("=Fields.DescOperacaoFinalidade", Telerik.Reporting.FilterOperator.Equal, "Remessa p/ Conserto"));
 
             Assert.AreEqual(20, rows.Select(r => (int)r["NumeroRomaneio"]).Single());
+        }
+
+        /// <summary>
+        /// The export's Excel rows, while a second "to return" slip of the branch (22, 8 of S1 sent) and one of the second tenant's
+        /// branch numbered 20 (9 sent) stand beside the fixture's slip 20; the search is the slip number 20.
+        /// </summary>
+        private List<List<string>> ExportBesideOtherSlips(string path, string columns)
+        {
+            var added = new List<long>();
+            try
+            {
+                var outra = Program.OtherTenantStore();
+                using (var db = new BeltaroOperacional())
+                {
+                    foreach (var (tenant, numero, qtde) in new[] { (1, 22, 8m), (2, 20, 9m) })
+                    {
+                        var romaneio = AddSlip(db, numero, 2);
+                        if (tenant == 2) { romaneio.ID_BELTARO = romaneio.ID_GPECON = 2; romaneio.ID_FILIAL_PFJ = outra.Filial; romaneio.ID_LOJA = outra.Loja; }
+                        db.STK_ROMANEIO_ITEM.Add(new STK_ROMANEIO_ITEM { ID_BELTARO = tenant, ID_STK_ROMANEIO = romaneio.ID_STK_ROMANEIO, ID_SKU = Program.IdSku, ID_STK_DEPOSITO = tenant == 1 ? Program.IdDeposito : outra.Deposito, LX_FATOR_STK_MOV_QTDE = -1, QTDE_ROMANEIO_ITEM = qtde, DATA_STK_MOV = Program.Day, LX_STATUS_ROMANEIO = 3 });
+                        db.SaveChanges();
+                        added.Add(romaneio.ID_STK_ROMANEIO);
+                    }
+                }
+                var search = new JArray(new JObject { ["Field"] = "STK_ROMANEIO.NUMERO_ROMANEIO", ["Value"] = 20 }).ToString();
+                return Exports.ExcelRows(Exports.Post(Program.Host, path, "ana", "pw1", search, "", columns));
+            }
+            finally
+            {
+                using (var db = new BeltaroOperacional())
+                {
+                    db.STK_ROMANEIO_ITEM.RemoveRange(db.STK_ROMANEIO_ITEM.Where(i => added.Contains(i.ID_STK_ROMANEIO)));
+                    db.STK_ROMANEIO_NF.RemoveRange(db.STK_ROMANEIO_NF.Where(n => added.Contains(n.ID_STK_ROMANEIO)));
+                    db.STK_ROMANEIO.RemoveRange(db.STK_ROMANEIO.Where(r => added.Contains(r.ID_STK_ROMANEIO)));
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        [Test]
+        public void TheSlipExportAnswersTheSearchedSlipOfTheCallersTenant()
+        {
+            // The export appends its column clause (LinqValidProperties) to the search (issue 62 item 1).
+            var rows = ExportBesideOtherSlips("BeltaroOplEstoqueConsultaConsultaEstoquePoderTerceiro/GetStkRomaneioToExcel", "[NumeroRomaneio:],[SaldoProdutos:]");
+            Assert.AreEqual(new[] { "20", "6" }, rows.Skip(1).Single());
+        }
+
+        [Test]
+        public void TheItemExportAnswersTheSearchedItemWithItsReturnTerm()
+        {
+            // The return term is joined, not read as a first row in the projection (issue 62 item 3).
+            var rows = ExportBesideOtherSlips("BeltaroOplEstoqueConsultaConsultaEstoquePoderTerceiroProduto/GetStkRomaneioItemToExcel", "[NumeroRomaneio:],[PrazoRetorno:],[SaldoProduto:]");
+            Assert.AreEqual(new[] { "20", "30", "6" }, rows.Skip(1).Single());
         }
 
         [TestCase("BeltaroOplEstoqueConsultaConsultaEstoquePoderTerceiro/GetStkRomaneio")]

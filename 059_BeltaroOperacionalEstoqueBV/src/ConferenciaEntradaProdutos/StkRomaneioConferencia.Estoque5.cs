@@ -116,8 +116,11 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
                 lines = lines.Where(c => c.LX_STATUS_CONFERENCIA != finalizada);
             else if (situacao == 1)
                 lines = lines.Where(c => c.LX_STATUS_CONFERENCIA == finalizada);
+            // The slip item is joined (not read as a first row inside the projection, which SQLite's provider can't write).
             return from c in lines
-                   let quantidade = context.STK_ROMANEIO_ITEM.Where(i => i.ID_STK_ROMANEIO_ITEM == c.ID_STK_ROMANEIO_ITEM).Select(i => (decimal?)i.QTDE_ROMANEIO_ITEM).FirstOrDefault()
+                   join i in context.STK_ROMANEIO_ITEM on c.ID_STK_ROMANEIO_ITEM equals (long?)i.ID_STK_ROMANEIO_ITEM into itens
+                   from i in itens.DefaultIfEmpty()
+                   let quantidade = (decimal?)i.QTDE_ROMANEIO_ITEM
                    select new StkRomaneioConferencia
                    {
                        IdStkRomaneioConferencia = c.ID_STK_ROMANEIO_CONFERENCIA,

@@ -51,9 +51,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
             if (!dynQuery.IsNullOrEmpty() && dynQuery != "true")
                 source = source.Where(dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
             IQueryable<LCF_OPERACAO_PRAZO_RETORNO> prazos = context.Set<LCF_OPERACAO_PRAZO_RETORNO>();
-            return source
-                .Where(s => s.STK_ROMANEIO.LCF_OPERACAO_FINALIDADE.LX_TIPO_NF_RELACAO == TipoNfRelacaoRetornar && s.STK_ROMANEIO.LX_STATUS_ROMANEIO == StatusRomaneioFinalizado)
-                .Select(s => new StkRomaneioItem
+            // The return term is joined (not read as a first row inside the projection, which SQLite's provider can't write).
+            return from x in source.Where(s => s.STK_ROMANEIO.LCF_OPERACAO_FINALIDADE.LX_TIPO_NF_RELACAO == TipoNfRelacaoRetornar && s.STK_ROMANEIO.LX_STATUS_ROMANEIO == StatusRomaneioFinalizado)
+                    .Select(s => new { Item = s, Operacao = s.STK_ROMANEIO.ID_OPERACAO_FINALIDADE, Uf = s.LX_FATOR_STK_MOV_QTDE < 0 ? s.STK_ROMANEIO.TBC_FILIAL.TBC_PFJ.ID_UF : s.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.TBC_PFJ.ID_UF })
+                join f in prazos on new { x.Operacao, x.Uf } equals new { Operacao = f.ID_OPERACAO_FINALIDADE, Uf = f.ID_UF_ORIGEM } into prazosDoItem
+                from f in prazosDoItem.DefaultIfEmpty()
+                let s = x.Item
+                select new StkRomaneioItem
                 {
                     IdStkRomaneioItem = s.ID_STK_ROMANEIO_ITEM,
                     IdStkRomaneio = s.ID_STK_ROMANEIO,
@@ -83,12 +87,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
                     PrazoExpiracao = 0,
                     // The return term of the slip's operation for the state the goods left: the branch's when the item went out, the
                     // third party's otherwise; 0 without a term.
-                    PrazoRetorno = prazos.Where(f => f.ID_OPERACAO_FINALIDADE == s.STK_ROMANEIO.ID_OPERACAO_FINALIDADE && f.ID_UF_ORIGEM == (s.LX_FATOR_STK_MOV_QTDE < 0 ? s.STK_ROMANEIO.TBC_FILIAL.TBC_PFJ.ID_UF : s.STK_ROMANEIO.STK_ROMANEIO_NF_LISTA.TBC_PFJ.ID_UF)).Select(f => f.PRAZO_RETORNO).FirstOrDefault() ?? 0,
+                    PrazoRetorno = f.PRAZO_RETORNO ?? 0,
                     QtdeRomaneioItem = s.QTDE_ROMANEIO_ITEM,
                     SaldoProduto = s.QTDE_ROMANEIO_ITEM - (s.QTDE_ROMANEIO_ITEM_RETORNADO ?? 0),
                     CustoMedio = 0,
                     ValorRomaneioItem = s.VALOR_ROMANEIO_ITEM
-                });
+                };
         }
 
         public static void OnSearching(ref IQueryable<StkRomaneioItem> searchDefinition, bool noAssociations)
