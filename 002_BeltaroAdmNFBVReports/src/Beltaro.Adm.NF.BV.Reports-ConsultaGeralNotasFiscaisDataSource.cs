@@ -80,6 +80,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		    return queryExpression;
 	    }
 
+        public IEnumerable<WGeralNotasEInutilizacoes> GetWGeralNotasEInutilizacoes(object reportItem) { return GetLocalWGeralNotasEInutilizacoes(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<WGeralNotasEInutilizacoes> GetLocalWGeralNotasEInutilizacoes(Report report)
 		{
 	        IEnumerable<WGeralNotasEInutilizacoes> result = null;
@@ -116,6 +117,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 	        return result;
 		}
 		
+        public IEnumerable<WCartaCorrecao> GetWCartaCorrecao(object reportItem) { return GetLocalWCartaCorrecao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Correction letters are loaded with the same filter pipeline but never get details
         /// filled.

@@ -94,6 +94,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
         }
 
 
+        public IEnumerable<LnfNotaFiscalSaida> GetLnfNotaFiscalSaida(object reportItem) { return GetLocalLnfNotaFiscalSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
          /// <summary>
         /// Gets a LnfNotaFiscalSaida
         /// </summary>
@@ -142,6 +143,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
         
+        public IEnumerable<LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return GetLocalLnfNotaFiscalItemSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
          /// <summary>
         /// Gets a LnfNotaFiscalItemSaida
         /// </summary>
@@ -182,6 +184,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
 
+        public IEnumerable<LnfNotaFiscalItemSaidaParentComposition> GetLnfNotaFiscalItemSaidaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets a LnfNotaFiscalItemSaidaParentComposition
         /// </summary>
@@ -215,6 +218,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
 
+        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return GetLocalLnfNotaFiscalRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
          /// <summary>
         /// Gets a LnfNotaFiscalRateio
         /// </summary>
@@ -247,6 +251,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
         
+        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets a LnfNotaFiscalRateioParentComposition
         /// </summary>
@@ -278,6 +283,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
 
+        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return GetLocalLnfNotaFiscalItemRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
          /// <summary>
         /// Gets a LnfNotaFiscalItemRateio
         /// </summary>
@@ -310,6 +316,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
         
+        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Gets a LnfNotaFiscalItemRateioParentComposition
         /// </summary>

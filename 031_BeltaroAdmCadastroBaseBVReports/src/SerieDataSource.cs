@@ -83,6 +83,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
             return jEntitySearch;
         }
 
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie> GetMvdDocumentoSerie(object reportItem) { return GetLocalMvdDocumentoSerie(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie> GetLocalMvdDocumentoSerie(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie> mvdDocumentoSerie = null;
@@ -116,6 +117,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return mvdDocumentoSerie;
 		}
 
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerieFilial> GetMvdDocumentoSerieFilial(object reportItem) { return GetLocalMvdDocumentoSerieFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerieFilial> GetLocalMvdDocumentoSerieFilial(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerieFilial> mvdDocumentoSerieFilial = null;

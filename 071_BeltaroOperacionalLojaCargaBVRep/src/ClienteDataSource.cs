@@ -125,6 +125,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<CrmSegmentoCliente> GetCrmSegmentoCliente(object reportItem) { return GetLocalCrmSegmentoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Each GetLocal method follows the same steps for its own entity type: build the
         /// expression, parse it, fetch without associations and materialise the list with ToList so
@@ -161,6 +162,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<CrmClassificacaoCliente> GetCrmClassificacaoCliente(object reportItem) { return GetLocalCrmClassificacaoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same steps as the segment method, for CrmClassificacaoCliente.
         /// </summary>
@@ -188,6 +190,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<CrmFaixaRenda> GetCrmFaixaRenda(object reportItem) { return GetLocalCrmFaixaRenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same steps as the segment method, for CrmFaixaRenda.
         /// </summary>
@@ -215,6 +218,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<CrmTipoCliente> GetCrmTipoCliente(object reportItem) { return GetLocalCrmTipoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same steps as the segment method, for CrmTipoCliente.
         /// </summary>
@@ -242,6 +246,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<CrmSubtipoCliente> GetCrmSubtipoCliente(object reportItem) { return GetLocalCrmSubtipoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same steps as the segment method, for CrmSubtipoCliente.
         /// </summary>
@@ -269,6 +274,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<CrmProfissao> GetCrmProfissao(object reportItem) { return GetLocalCrmProfissao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same steps as the segment method, for CrmProfissao.
         /// </summary>
@@ -296,6 +302,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<CrmEscolaridade> GetCrmEscolaridade(object reportItem) { return GetLocalCrmEscolaridade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same steps as the segment method, for CrmEscolaridade.
         /// </summary>
@@ -323,6 +330,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<GeoPais> GetGeoPais(object reportItem) { return GetLocalGeoPais(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same steps as the segment method, for GeoPais.
         /// </summary>
@@ -350,6 +358,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         /// <summary>
         /// Same steps as the segment method, for LjvLoteBancoLoja.
         /// </summary>

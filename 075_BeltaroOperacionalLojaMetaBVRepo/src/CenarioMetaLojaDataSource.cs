@@ -94,6 +94,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return strJqueryFilter;
         }
 
+        public IEnumerable<LjvMetaCenario> GetLjvMetaCenario(object reportItem) { return GetLocalLjvMetaCenario(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvMetaCenario> GetLocalLjvMetaCenario(Report report)
         {
             IEnumerable<LjvMetaCenario> result = null;
@@ -132,6 +133,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvMetaPeriodo> GetLjvMetaPeriodo(object reportItem) { return GetLocalLjvMetaPeriodo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvMetaPeriodo> GetLocalLjvMetaPeriodo(Report report)
         {
             IEnumerable<LjvMetaPeriodo> result = null;
@@ -162,6 +164,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvMetaPeriodoParentComposition> GetLjvMetaPeriodoParentComposition(object reportItem) { return GetLocalLjvMetaPeriodoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvMetaPeriodoParentComposition> GetLocalLjvMetaPeriodoParentComposition(Report report)
         {
             IEnumerable<LjvMetaPeriodoParentComposition> result = null;
@@ -187,6 +190,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return GetLocalLjvMetaValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvMetaValor> GetLocalLjvMetaValor(Report report)
         {
             IEnumerable<LjvMetaValor> result = null;
@@ -217,6 +221,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvMetaValorParentComposition> GetLjvMetaValorParentComposition(object reportItem) { return GetLocalLjvMetaValorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvMetaValorParentComposition> GetLocalLjvMetaValorParentComposition(Report report)
         {
             IEnumerable<LjvMetaValorParentComposition> result = null;
@@ -241,6 +246,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvMetaVendedor> GetLjvMetaVendedor(object reportItem) { return GetLocalLjvMetaVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvMetaVendedor> GetLocalLjvMetaVendedor(Report report)
         {
             IEnumerable<LjvMetaVendedor> result = null;
@@ -263,6 +269,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
+        public IEnumerable<LjvMetaVendedorParentComposition> GetLjvMetaVendedorParentComposition(object reportItem) { return GetLocalLjvMetaVendedorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
         private IEnumerable<LjvMetaVendedorParentComposition> GetLocalLjvMetaVendedorParentComposition(Report report)
         {
             IEnumerable<LjvMetaVendedorParentComposition> result = null;
