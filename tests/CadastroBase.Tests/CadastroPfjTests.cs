@@ -105,6 +105,15 @@ namespace CadastroBase.Tests
         }
 
         [Test]
+        public void CadastroPfjReportExportFeedsItsReportWithTheCallersBranchesOfTheSearch()
+        {
+            var rows = Exports.ReportRows(Program.Host, "BeltaroCadastroBaseCadastroPfj/GetTbcFilialToReportXml", "ana", "pw1", "Filiais",
+                "[{\"Field\":\"CodigoFilial\",\"Operator\":\"in\",\"Value\":[\"F20\",\"F29\"]}]", "Filial F20, F29", "[{\"Name\":\"CodigoFilial\",\"Caption\":\"Filial\"}]", "", "false");
+
+            Assert.AreEqual(new[] { "F20|Centro Vendas" }, rows.Select(r => ((dynamic)r).CodigoFilial.Trim() + "|" + ((dynamic)r).DescCentroResultado).ToArray());
+        }
+
+        [Test]
         public void CadastroPfjDataSourceFeedsTheReportWithTheBranchAddresses()
         {
             var rows = ReportDataSourceTests.Fetch(new CadastroPfjDataSource(), "GetLocalTbcPfjEndereco", "[{\"Field\":\"LOGRADOURO\",\"Value\":\"Rua das Docas\"}]");
