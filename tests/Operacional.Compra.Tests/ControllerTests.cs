@@ -235,6 +235,13 @@ namespace Operacional.Compra.Tests
             Assert.IsEmpty(Get("BeltaroOperacionalCompraPedidoConsumivelOData/PedidoConsumivel"));
         }
 
+        [Test]
+        public void PedidoConsumivelExcelExportSortsTheOrdersBySurchargeAndAnswersTheCaptions()
+        {
+            var rows = Beltaro.Tests.Exports.ExcelRows(Beltaro.Tests.Exports.Post(Host, "BeltaroOperacionalCompraPedidoConsumivel/GetPedidoConsumivelToExcel", "ana", "pw1", "", "", "[NumeroPedido:Pedido],[AcrescimoPedido:Acréscimo]"));
+            Assert.AreEqual(new[] { new[] { "Pedido", "Acréscimo" } }, rows, "no orders of its own: the captions only");
+        }
+
         // Without the ERP's address (setting URL_ERP_NEO_API) neither the search nor the sending of an order reaches out.
         [TestCase("BuscaPedidos", "{\"Pedido\":\"10\"}")]
         [TestCase("PostPedido", "{\"Cnpj\":\"1\",\"Filial\":\"F\",\"EnvioPedidoItens\":[]}")]

@@ -20,6 +20,7 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
     public partial class PedidoConsumivel : Entity
     {
         private string _NumeroPedido;
+        private decimal? _AcrescimoPedido;
         private Guid _entityUniqueKey;
         private IEnumerable<PedidoConsumivelItens> _PedidoConsumivelItensList;
 
@@ -106,6 +107,28 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
                     RaiseDataMemberChanging("NumeroPedido");
                     _NumeroPedido = value;
                     RaiseDataMemberChanged("NumeroPedido");
+                }
+            }
+        }
+
+        // The order's surcharge, by which the screen's export sorts the orders; the service's lists carry it as they carry the order.
+        [XmlAttribute]
+        [DataMember(IsRequired = false, Name = @"AcrescimoPedido", EmitDefaultValue = true)]
+        [Editable(true)]
+        [Display(Name = "Acréscimo do Pedido", Description = "", Order = 1, AutoGenerateField = true, GroupName = "", ResourceType = null)]
+        [FunctionalPoint("Precision[15:2];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
+        public decimal? AcrescimoPedido
+        {
+            get { return _AcrescimoPedido; }
+            set
+            {
+                if (_AcrescimoPedido != value)
+                {
+                    ValidateProperty("AcrescimoPedido", value);
+                    RaiseDataMemberChanging("AcrescimoPedido");
+                    _AcrescimoPedido = value;
+                    RaiseDataMemberChanged("AcrescimoPedido");
                 }
             }
         }
