@@ -11,7 +11,8 @@ namespace Opl.Estoque.Inventario.Tests
 {
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, a deposit holding 10 units of one SKU and two inventories of it:
-    /// "Inventario Geral" (one sector, one collection of 12 units, the SKU counted 12 over a balance of 10) and "Inventario Ajuste" (counted 7, balance not loaded yet).
+    /// "Inventario Geral" (one sector, one collection of 12 units, the SKU counted 12 over a balance of 10) and "Inventario Ajuste" (counted 7, balance not loaded yet);
+    /// a second collection "Coleta Dupla" of two SKUs in "Inventario Geral", and one of tenant 2 of the same name.
     /// The site's adjustment slips take operation purposes 2 (entry) and 3 (exit).
     /// </summary>
     [SetUpFixture]
@@ -60,6 +61,18 @@ namespace Opl.Estoque.Inventario.Tests
                 db.SaveChanges();
                 db.STK_COLETA_ITEM.Add(new STK_COLETA_ITEM { ID_BELTARO = 1, ID_COLETA = coleta.ID_COLETA, ID_SKU = IdSku, QTDE_COLETADA = 12, LX_STATUS_COLETA_ITEM = 1 });
                 db.SaveChanges();
+                // "Coleta Dupla" of tenant 2 (A1-P 9), then tenant 1's (A1-P 6, A1-G 4) in "Inventario Geral".
+                var romaneio2 = db.STK_ROMANEIO.Add(new STK_ROMANEIO { ID_BELTARO = 2, ID_GPECON = 2, ID_DOCUMENTO_TIPO = 1, NUMERO_ROMANEIO = 503, ID_FILIAL_PFJ = 20, ID_OPERACAO_FINALIDADE = 1, DATA_ROMANEIO = Day, DATA_STK_MOV = Day, LX_STATUS_ROMANEIO = 2, LX_STATUS_DOCUMENTO = 1 });
+                var skuG = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, COD_SKU = "A1-G", DESC_SKU = "Camisa G", ID_ARTIGO = artigo.ID_ARTIGO, INDICA_SKU_VENDA = true });
+                db.SaveChanges();
+                foreach (var (tenant, romaneio, itens) in new[] { (2, romaneio2.ID_STK_ROMANEIO, new[] { (IdSku, 9m) }), (1, IdGeral, new[] { (IdSku, 6m), (skuG.ID_SKU, 4m) }) })
+                {
+                    var dupla = db.STK_COLETA.Add(new STK_COLETA { ID_BELTARO = tenant, ID_DOCUMENTO_TIPO = 1, ID_STK_ROMANEIO = romaneio, NUMERO_COLETA = 2, DESC_COLETA = "Coleta Dupla", DATA_COLETA = Day, LX_STATUS_COLETA = 1 });
+                    db.SaveChanges();
+                    foreach (var (idSku, qtde) in itens)
+                        db.STK_COLETA_ITEM.Add(new STK_COLETA_ITEM { ID_BELTARO = tenant, ID_COLETA = dupla.ID_COLETA, ID_SKU = idSku, QTDE_COLETADA = qtde, LX_STATUS_COLETA_ITEM = 1 });
+                    db.SaveChanges();
+                }
             }
         }
 

@@ -129,6 +129,15 @@ namespace Opl.Estoque.Inventario.Tests
             }
         }
 
+        private const string ColetaDupla = "[{\"Field\":\"DescColeta\",\"Value\":\"Coleta Dupla\"}]";
+
+        [Test]
+        public void InventarioAjusteItensExcelExportListsTheItemsOfTheCallersCollection()
+        {
+            var rows = Beltaro.Tests.Exports.ExcelRows(Beltaro.Tests.Exports.Post(Program.Host, P + "InventarioAjusteItens/GetStkColetaItemToExcel", "ana", "pw1", ColetaDupla, "", "[CodSku:SKU],[QtdeColetada:Qtde]"));
+            Assert.AreEqual(new[] { new[] { "SKU", "Qtde" }, new[] { "A1-G", "4" }, new[] { "A1-P", "6" } }, rows, "tenant 1's two items, not tenant 2's nor Coleta 1's");
+        }
+
         [TestCase("DefinicaoInventario/GetStkRomaneioAjusteNoAssociations", "rui", "pw2")]
         [TestCase("DefinicaoInventarioOData/StkRomaneioAjuste", "ana", "wrong")]
         public void ARequestWithoutTheModulesPermissionIsRefused(string path, string user, string password)

@@ -14,7 +14,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
             return OnSearchingReplacement(context, "true", new List<ObjectParameter>(), new List<EntitySearch>());
         }
 
-        /// <summary>The collections of the adjustments, with the quantity counted in each and the adjustment type of its inventory.</summary>
+        /// <summary>The collections of the adjustments, with the quantity counted in each, the adjustment type of its inventory and its items (the SKUs counted; the view gives no balance, difference or barcode).</summary>
         public static IQueryable<StkColeta> OnSearchingReplacement(BeltaroOperacional context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)
         {
             return from entity0 in context.STK_COLETA.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, parameters.ToArray())
@@ -27,7 +27,15 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
                        LxStatusColeta = entity0.LX_STATUS_COLETA,
                        NumeroColeta = entity0.NUMERO_COLETA,
                        QtdeContada = entity0.STK_COLETA_ITEM_LISTA.Sum(i => (decimal?)i.QTDE_COLETADA) ?? 0,
-                       LxTipoAjuste = ajuste == null ? 0 : ajuste.LX_TIPO_AJUSTE
+                       LxTipoAjuste = ajuste == null ? 0 : ajuste.LX_TIPO_AJUSTE,
+                       StkColetaItemList = entity0.STK_COLETA_ITEM_LISTA.Select(i => new StkColetaItem
+                       {
+                           IdColeta = i.ID_COLETA,
+                           IdSku = i.ID_SKU,
+                           CodSku = i.PRD_SKU_PRODUTO.COD_SKU,
+                           DescSku = i.PRD_SKU_PRODUTO.DESC_SKU,
+                           QtdeColetada = i.QTDE_COLETADA
+                       })
                    };
         }
     }
