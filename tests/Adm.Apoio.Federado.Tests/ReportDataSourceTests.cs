@@ -77,5 +77,13 @@ namespace Adm.Apoio.Federado.Tests
             var rows = Fetch(new ModeloFiscalDataSource(), "GetLocalLcfModeloFiscal", "LCF_MODELO_FISCAL.COD_MODELO_FISCAL", "65");
             Assert.AreEqual(new[] { "Nota fiscal de consumidor" }, rows.Select(r => (string)r["DescModeloFiscal"]).ToArray());
         }
+
+        [Test]
+        public void RegimeTributarioReportExportFeedsItsDataSourceWithTheRegimesOfTheFilter()
+        {
+            var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, "BeltaroAdmApoioFederadoRegimeTributario/GetLcfRegimeTributarioToReportXml", "ana", "pw1",
+                "Regimes", "[{\"Field\":\"LCF_REGIME_TRIBUTARIO.COD_REG_TRIB_NFE\",\"Value\":\"1\"}]", "", "", "", "false");
+            Assert.AreEqual(new[] { "Simples Nacional" }, rows.Select(r => (string)JObject.FromObject(r)["DescRegimeTributacao"]).ToArray(), "not Lucro Real (the federated registers are shared by the tenants)");
+        }
     }
 }

@@ -42,5 +42,19 @@ namespace Adm.CadastroBase.Tests
 
             Assert.AreEqual(new[] { expected }, rows.Select(r => ((string)r[field]).Trim()).ToArray());
         }
+
+        [Test]
+        public void CondicaoPagamentoAdmReportExportFeedsItsDataSourceWithTheCallersTermsOfTheFilter()
+        {
+            using (var db = new Beltaro.Administrativo.BM.BeltaroAdministrativo())
+            {
+                db.LNF_CONDICAO_PAGAMENTO.Add(new Beltaro.Administrativo.BM.LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 2, CODIGO_COND_PAGTO = "30D", DESC_CONDICAO_PGTO = "Trinta dias do tenant 2", ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, LX_TIPO_COND_PAGTO = 2, LX_COND_PAGTO_STATUS = 1 });
+                db.LNF_CONDICAO_PAGAMENTO.Add(new Beltaro.Administrativo.BM.LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 1, CODIGO_COND_PAGTO = "45D", DESC_CONDICAO_PGTO = "Quarenta e cinco dias", ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, LX_TIPO_COND_PAGTO = 2, LX_COND_PAGTO_STATUS = 1 });
+                db.SaveChanges();
+            }
+            var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, "BeltaroAdmCadastroBaseCondicaoPagamentoAdm/GetLnfCondicaoPagamentoToReportXml", "ana", "pw1",
+                "Condicoes", "[{\"Field\":\"LNF_CONDICAO_PAGAMENTO.CODIGO_COND_PAGTO\",\"Value\":\"30D\"}]", "", "", "", "false");
+            Assert.AreEqual(new[] { "Trinta dias" }, rows.Select(r => (string)JObject.FromObject(r)["DescCondicaoPgto"]).ToArray(), "not 45D nor tenant 2's 30D");
+        }
     }
 }

@@ -366,6 +366,14 @@ namespace Adm.Fin.Consulta.Tests
         }
 
         [Test]
+        public void ExtratoMovimentacaoFinanceiraLojaReportExportFeedsItsDataSourceWithTheCallersRowsOfTheFilter()
+        {
+            var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLoja/GetFinMovimentoLojaToReportXml", "ana", "pw1",
+                "Extrato", "[{\"Field\":\"FIN_MOVIMENTO_LOJA.VALOR_VENDA\",\"Operator\":\">\",\"Value\":60}]", "", "", "", "false");
+            Assert.AreEqual(new[] { "A1" }, rows.Cast<FinMovimentoLoja>().Select(r => r.NumeroAtendimento).ToArray(), "not A2 (50) nor tenant 2's A3 (70)");
+        }
+
+        [Test]
         public void ExtratoMovimentacaoFinanceiraLojaFeedListsTheCallersStatement()
         {
             var body = JObject.Parse(Send(HttpMethod.Get, "BeltaroAdmFinConsultaExtratoMovimentacaoFinanceiraLojaOData/FinMovimentoLoja"));

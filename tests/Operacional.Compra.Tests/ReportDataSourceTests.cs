@@ -29,6 +29,19 @@ namespace Operacional.Compra.Tests
             Assert.IsEmpty(Fetch(typeof(PedidoConsumivelDataSource), "GetLocalPedidoConsumivel"));
         }
 
+        [Test]
+        public void ModalMonitorPedidoCompraLoteReportExportFeedsItsDataSourceWithTheCallersBatchesOfTheFilter()
+        {
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                db.GALRALIO_PEDIDO_LOTE.Add(new Beltaro.Operacional.BM.GALRALIO_PEDIDO_LOTE { ID_BELTARO = 2, ID_GPECON = 2, COD_LOJA = "L200", DATA_IMPORTACAO = new DateTime(2024, 5, 6), INDICA_ERRO = true, LOG = "Loja inexistente" });
+                db.SaveChanges();
+            }
+            var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, "BeltaroOperacionalCompraModalMonitorPedidoCompraLote/GetGalralioPedidoLoteToReportXml", "ana", "pw1",
+                "Lotes", "[{\"Field\":\"GALRALIO_PEDIDO_LOTE.INDICA_ERRO\",\"Value\":true}]", "", "", "", "false");
+            Assert.AreEqual(new[] { "SKU inexistente" }, rows.Select(r => (string)JObject.FromObject(r)["Log"]).ToArray(), "tenant 1's failed batch, not its other two nor tenant 2's");
+        }
+
         private static object[] Fetch(Type dataSource, string member)
         {
             var definition = new Telerik.Reporting.Report();

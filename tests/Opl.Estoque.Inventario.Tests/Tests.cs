@@ -138,6 +138,13 @@ namespace Opl.Estoque.Inventario.Tests
             Assert.AreEqual(new[] { new[] { "SKU", "Qtde" }, new[] { "A1-G", "4" }, new[] { "A1-P", "6" } }, rows, "tenant 1's two items, not tenant 2's nor Coleta 1's");
         }
 
+        [Test]
+        public void InventarioAjusteItensReportExportFeedsItsDataSourceWithTheCallersCollections()
+        {
+            var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, P + "InventarioAjusteItens/GetStkColetaToReportXml", "ana", "pw1", "Coletas", ColetaDupla, "", "", "", "false");
+            Assert.AreEqual(new[] { 10m }, rows.Cast<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta>().Select(c => c.QtdeContada).ToArray(), "tenant 1's Coleta Dupla, not tenant 2's nor Coleta 1");
+        }
+
         [TestCase("DefinicaoInventario/GetStkRomaneioAjusteNoAssociations", "rui", "pw2")]
         [TestCase("DefinicaoInventarioOData/StkRomaneioAjuste", "ana", "wrong")]
         public void ARequestWithoutTheModulesPermissionIsRefused(string path, string user, string password)
