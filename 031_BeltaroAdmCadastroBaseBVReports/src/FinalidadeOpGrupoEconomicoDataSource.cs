@@ -42,7 +42,8 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 				_finalidadeOpGrupoEconomicoContext = new Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.FinalidadeOpGrupoEconomicoDomainService(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters)) { IsSecure = true };
 			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico), new string[] { });
 			string jexpression = jqueryfilter.IsNullOrEmpty() ? null : EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico), jqueryfilter, false, false, false);
-			return _finalidadeOpGrupoEconomicoContext.GetTbcGrupoEconomicoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
+			// The first commit's search takes the caller's group from the signed-in user, not from the service's headers.
+			return Beltaro.Business.Tools.BeltaroReportHelper.AsCaller(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters), () => _finalidadeOpGrupoEconomicoContext.GetTbcGrupoEconomicoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList());
 		}
 	}
 }

@@ -54,6 +54,23 @@ namespace Beltaro.Business.Tools
             return expression;
         }
 
+        /// <summary>
+        /// Runs read with the caller of the headers' Basic credentials (accepted by the permission service) as the thread's
+        /// principal, as a report viewer runs signed in, so that a read that takes the current user without the headers sees
+        /// the caller; the principal before it is restored.
+        /// </summary>
+        public static T AsCaller<T>(Dictionary<string, string> headers, Func<T> read)
+        {
+            string authorization;
+            var credentials = headers != null && headers.TryGetValue("Authorization", out authorization) ? CurrentUser.ParseBasic(authorization) : null;
+            var user = credentials == null ? null : Beltaro.Autorization.Service.PermissionService.Authenticate(credentials.Item1, credentials.Item2);
+            if (user == null) return read();
+            var previous = System.Threading.Thread.CurrentPrincipal;
+            System.Threading.Thread.CurrentPrincipal = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(user.Login, "Basic"), new string[0]);
+            try { return read(); }
+            finally { System.Threading.Thread.CurrentPrincipal = previous; }
+        }
+
         /// <summary>Copies of the filters of the report definition (callers rewrite their values).</summary>
         public static List<Filter> GetReportFilters(Telerik.Reporting.Processing.Report report)
         {

@@ -26,5 +26,15 @@ namespace Adm.CadastroBase.Tests
 
             Assert.That(groups, Does.Contain(42).And.Not.Contain(41));
         }
+
+        [Test]
+        public void FinalidadeOpGrupoEconomicoReportExportFeedsItsReportWithTheCallersGroup()
+        {
+            // The first commit's search reads the caller's group from the signed-in user, which the report reads outside the request.
+            var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, "BeltaroAdmCadastroBaseFinalidadeOpGrupoEconomico/GetTbcGrupoEconomicoToReportXml", "ana", "pw1",
+                "Grupos", "[{\"Field\":\"IdGpecon\",\"Operator\":\"in\",\"Value\":[1,41,42]}]", "Grupo 1, 41, 42", "[IdGpecon:Grupo]", "", "false");
+
+            Assert.AreEqual(new[] { 1 }, rows.Select(r => (int)((dynamic)r).IdGpecon).ToArray());
+        }
     }
 }
