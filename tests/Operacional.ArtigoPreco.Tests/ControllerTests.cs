@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -98,7 +99,7 @@ namespace Operacional.ArtigoPreco.Tests
         [Test]
         public void ConsultaHistoricoPrecoDataFeedServesThePriceHistoryWithItsSkuAndBranch()
         {
-            var row = Feed(Api + "ConsultaHistoricoPrecoDataOData/PrdSkuPrecoHistorico").Single();
+            var row = Feed(Api + "ConsultaHistoricoPrecoDataOData/PrdSkuPrecoHistorico").Single(r => (string)r["CodigoFilial"] == "F10");
             Assert.AreEqual("A1-P", (string)row["CodSku"]);
             Assert.AreEqual("F10", (string)row["CodigoFilial"]);
         }
@@ -122,13 +123,22 @@ namespace Operacional.ArtigoPreco.Tests
         [Test]
         public void ConsultaHistoricoPrecoDataServesThePriceHistory()
         {
-            Assert.AreEqual(89.9m, (decimal)((JArray)Get(Api + "ConsultaHistoricoPrecoData/GetPrdSkuPrecoHistoricoNoAssociations")).Single()["Preco"]);
+            Assert.AreEqual(89.9m, (decimal)((JArray)Get(Api + "ConsultaHistoricoPrecoData/GetPrdSkuPrecoHistoricoNoAssociations")).Single(r => (string)r["CodigoFilial"] == "F10")["Preco"]);
         }
 
         [Test]
         public void ConsultaPrecoDataBuscaPrecoGivesTheListPriceOfTheProcessedPriceChangeInForce()
         {
             Assert.AreEqual(69.9m, (decimal)Get(Api + "ConsultaPrecoData/BuscaPreco?idLoja=5&idTabPreco=" + Program.IdTabela + "&dataPreco=2024-02-01&idSku=" + Program.IdSku));
+        }
+
+        [Test]
+        public void ConsultaHistoricoPrecoDataExcelExportGivesOneRowPerGroupOfTheCallersHistoryThatTheSearchSelects()
+        {
+            var search = "[{\"Field\":\"PRD_SKU_PRECO_HISTORICO.TBC_FILIAL.CODIGO_FILIAL\",\"Operator\":\"==\",\"Value\":\"F10\"}]";
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, Api + "ConsultaHistoricoPrecoData/GetPrdSkuPrecoHistoricoAgrupadoToExcel", "ana", "pw1", search, "Filial = F10", "[CodSku:SKU],[CodigoFilial:Filial]"));
+
+            Assert.AreEqual(new[] { "SKU Filial", "A1-P F10" }, rows.Skip(1).Select(r => string.Join(" ", r)).ToArray(), "branch F11 and tenant 2's history are left out");
         }
 
         [TestCase("unknown", "Remarcação não encontrada.")]

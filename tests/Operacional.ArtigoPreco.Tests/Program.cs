@@ -13,8 +13,8 @@ namespace Operacional.ArtigoPreco.Tests
     /// Starts the program once for all fixtures and inserts, with the program's own context, for tenant 1: an economic
     /// group with a price-table group and a price table "VV", a SKU with a 15% discount limit, a pending price change
     /// "Verao" (89.90) and a processed one "Liquidacao" for Brazil (59.90, list price 69.90), two staged price changes
-    /// (one being processed, one in error whose only item has no error) and one price-history row; and a price-table
-    /// group of tenant 2.
+    /// (one being processed, one in error whose only item has no error) and price-history rows at two branches; and a
+    /// price-table group and a price-history row of tenant 2.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -69,6 +69,10 @@ namespace Operacional.ArtigoPreco.Tests
                 db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 10, CODIGO_FILIAL = "F10", NOME_FILIAL = "Filial Centro" });
                 db.SaveChanges();
                 db.PRD_SKU_PRECO_HISTORICO.Add(new PRD_SKU_PRECO_HISTORICO { ID_BELTARO = 1, ID_TAB_PRECO = IdTabela, ID_FILIAL_PFJ = 10, ID_ARTIGO = artigo.ID_ARTIGO, ID_SKU = IdSku, ID_SKU_MENOR = IdSku, PRECO = 89.9m, PRECO_ORIGINAL = 99.9m, LIMITE_DESCONTO = 10, DATA_SKU_PRECO = new DateTime(2024, 1, 10), ID_PRD_SKU_REMARCACAO = item.ID_PRD_SKU_REMARCACAO });
+                // The same SKU's history at branch F11 and, for tenant 2, at F10.
+                db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 1, ID_GPECON = 1, ID_FILIAL_PFJ = 11, CODIGO_FILIAL = "F11", NOME_FILIAL = "Filial Norte" });
+                db.PRD_SKU_PRECO_HISTORICO.Add(new PRD_SKU_PRECO_HISTORICO { ID_BELTARO = 1, ID_TAB_PRECO = IdTabela, ID_FILIAL_PFJ = 11, ID_ARTIGO = artigo.ID_ARTIGO, ID_SKU = IdSku, ID_SKU_MENOR = IdSku, PRECO = 79.9m, PRECO_ORIGINAL = 99.9m, LIMITE_DESCONTO = 10, DATA_SKU_PRECO = new DateTime(2024, 1, 10), ID_PRD_SKU_REMARCACAO = item.ID_PRD_SKU_REMARCACAO });
+                db.PRD_SKU_PRECO_HISTORICO.Add(new PRD_SKU_PRECO_HISTORICO { ID_BELTARO = 2, ID_TAB_PRECO = IdTabela, ID_FILIAL_PFJ = 10, ID_ARTIGO = artigo.ID_ARTIGO, ID_SKU = IdSku, ID_SKU_MENOR = IdSku, PRECO = 69.9m, PRECO_ORIGINAL = 99.9m, LIMITE_DESCONTO = 10, DATA_SKU_PRECO = new DateTime(2024, 1, 10), ID_PRD_SKU_REMARCACAO = item.ID_PRD_SKU_REMARCACAO });
                 db.SaveChanges();
                 // A store buying from the table above and selling from a sales table, with 5 units of the SKU in its deposit:
                 // the purchase table holds an older (35) and a newer (40) price in force, the sales table 59.90 for the store.

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Beltaro.Operacional.BM;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -108,6 +109,17 @@ namespace Opl.Artigo.Tests
         {
             using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOplArtigoArtigo/ValidaGTIN?codigoBarra=" + codigo, "ana", "pw1"))
                 Assert.AreEqual(valido.ToString().ToLowerInvariant(), response.Content.ReadAsStringAsync().Result);
+        }
+
+        [TestCase("GetPrdGradeParentCompositionToExcel", "PRD_GRADE.DESC_GRADE", "Grade Adulto", "[DescGrade:Grade]")]
+        [TestCase("GetPrdArtigoVarianteValorGradeParentCompositionToExcel", "PRD_ARTIGO_VARIANTE_VALOR.LABEL", "P", "[Label:Valor]")]
+        [TestCase("GetPrdArtigoVarianteValorGradeToExcel", "PRD_ARTIGO_VARIANTE_VALOR.LABEL", "P", "[Label:Valor]")]
+        public void ArtigoGridExcelExportsGiveTheCallersRowsThatTheSearchSelects(string action, string field, string value, string columns)
+        {
+            var search = new JArray(new JObject { ["Field"] = field, ["Operator"] = "==", ["Value"] = value }).ToString();
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOplArtigoArtigo/" + action, "ana", "pw1", search, "Filtro", columns));
+
+            Assert.AreEqual(new[] { value }, rows.Skip(2).Select(r => r.Single().Trim()).ToArray(), "the other grid or value of tenant 1 and tenant 2's are left out");
         }
 
         [TestCase("rui", "pw2", Description = "no permission on the module")]

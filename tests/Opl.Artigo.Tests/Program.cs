@@ -15,7 +15,8 @@ namespace Opl.Artigo.Tests
 {
     /// <summary>
     /// Starts the program once and inserts, with the program's own context, a barcode sequence type and its sequence, a
-    /// local rule grouper of an economic group and banner, a store, a supplier, a size grid and two product statuses of tenant 1.
+    /// local rule grouper of an economic group and banner, a store, a supplier, two size grids, two product statuses and an
+    /// article with two grid values of tenant 1; a size grid and a grid value of tenant 2.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -87,6 +88,16 @@ namespace Opl.Artigo.Tests
                 db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 1, ID_GPECON_FILTRO = 1, COD_ARTIGO = "A100", DESC_ARTIGO = "Camisa Social", ID_STATUS = ativo.ID_STATUS, ID_CLASSE = classe.ID_CLASSE, ID_CLASSE_VARIANTE = variante.ID_CLASSE_VARIANTE, ID_PRD_MERCADOLOGICO = merc.ID_PRD_MERCADOLOGICO, LX_INDICADOR_MERCADORIA = "P", LX_CODIGO_ITEM_FISCAL = 1, CTRL_ESTOQUE = true, DATA_CADASTRO = DateTime.Today, DATA_ATUALIZACAO = DateTime.Today });
                 db.SaveChanges();
                 Artigo = db.PRD_ARTIGO.Single(a => a.COD_ARTIGO == "A100").ID_ARTIGO;
+                // A second grid of tenant 1 and a grid of tenant 2 named as the first; the article's grid values P and M, and a value P of tenant 2.
+                db.PRD_GRADE.Add(new PRD_GRADE { ID_BELTARO = 1, DESC_GRADE = "Grade Infantil", ID_ATRIBUTO_DEFINICAO = 1 });
+                db.PRD_GRADE.Add(new PRD_GRADE { ID_BELTARO = 2, DESC_GRADE = "Grade Adulto", ID_ATRIBUTO_DEFINICAO = 1 });
+                var definicao = db.TCS_ATRIBUTO_DEFINICAO.Add(new TCS_ATRIBUTO_DEFINICAO { ID_BELTARO = 1, DESC_ATRIBUTO_DEFINICAO = "Tamanho", DESC_RESUMIDA_ATRIBUTO = "TAM" });
+                db.SaveChanges();
+                var atributo = db.TCS_ATRIBUTO.Add(new TCS_ATRIBUTO { ID_BELTARO = 1, ID_ATRIBUTO_DEFINICAO = definicao.ID_ATRIBUTO_DEFINICAO, COD_ATRIBUTO = "P", DESC_ATRIBUTO = "Pequeno", DESC_ATRIBUTO_RESUMIDO = "P" });
+                db.SaveChanges();
+                foreach (var valor in new[] { "1P", "1M", "2P" })
+                    db.PRD_ARTIGO_VARIANTE_VALOR.Add(new PRD_ARTIGO_VARIANTE_VALOR { ID_BELTARO = valor[0] - '0', ID_ARTIGO = Artigo, ID_ATRIBUTO_DEFINICAO = definicao.ID_ATRIBUTO_DEFINICAO, ID_ATRIBUTO = atributo.ID_ATRIBUTO, LABEL = valor.Substring(1) });
+                db.SaveChanges();
             }
         }
 

@@ -396,7 +396,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             List<ObjectParameter> parameters;
             List<EntitySearch> entitySearch;
             var expression = GetArtigoSearchExpression(typeof(PrdArtigoVarianteValorGrade), serializedEntitySearch, jEntitySearch, out parameters, out entitySearch);
-            var query = DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO_VARIANTE_VALOR, PrdArtigoVarianteValorGrade>();
+            var query = WithPublishedValues(DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO_VARIANTE_VALOR, PrdArtigoVarianteValorGrade>());
             SetPrdArtigoVarianteValorGradeBusinessFilter(ref query, entitySearch);
             return query;
         }
@@ -409,7 +409,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             List<ObjectParameter> parameters;
             List<EntitySearch> entitySearch;
             var expression = GetArtigoSearchExpression(typeof(PrdArtigoVarianteValorGrade), serializedEntitySearch, jEntitySearch, out parameters, out entitySearch);
-            var query = DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO_VARIANTE_VALOR, PrdArtigoVarianteValorGrade>();
+            var query = WithPublishedValues(DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO_VARIANTE_VALOR, PrdArtigoVarianteValorGrade>());
             SetPrdArtigoVarianteValorGradeBusinessFilter(ref query, entitySearch);
             return query;
         }

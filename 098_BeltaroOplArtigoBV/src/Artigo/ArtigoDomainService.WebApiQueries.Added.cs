@@ -7,6 +7,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
     using System.Collections.Generic;
     using System.Data.Entity.Core.Objects;
     using System.Linq;
+    using System.Linq.Expressions;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
@@ -67,7 +68,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             List<ObjectParameter> parameters;
             List<EntitySearch> entitySearch;
             var expression = GetArtigoSearchExpression(typeof(PrdGradeParentComposition), serializedEntitySearch, jEntitySearch, out parameters, out entitySearch);
-            return DbContext.PRD_GRADE.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_GRADE, PrdGradeParentComposition>();
+            return WithPublishedValues(DbContext.PRD_GRADE.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_GRADE, PrdGradeParentComposition>());
         }
 
         [Ignore]
@@ -78,7 +79,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             List<ObjectParameter> parameters;
             List<EntitySearch> entitySearch;
             var expression = GetArtigoSearchExpression(typeof(PrdArtigoVarianteValorGradeParentComposition), serializedEntitySearch, jEntitySearch, out parameters, out entitySearch);
-            return DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO_VARIANTE_VALOR, PrdArtigoVarianteValorGradeParentComposition>();
+            return WithPublishedValues(DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO_VARIANTE_VALOR, PrdArtigoVarianteValorGradeParentComposition>());
         }
 
         [Ignore]
@@ -472,6 +473,31 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 DbContextExtensions.GetEntityQueryExpression(mapped, ref where, parameters, "", "it", 0);
             }
             return where.IsNullOrEmpty() ? "true" : where;
+        }
+
+        /// <summary>
+        /// The projection of query (a SelectByEdmKey) with the members whose published EdmKey is a value ("\"\"", "0",
+        /// "false") set to that value, as the first commit's queries of these views fill them (PrdGrade's CodAtributo1 = "",
+        /// the grid values' Posicao = 0), so the exports' sorts and the business filters on them run in the database.
+        /// </summary>
+        private static IQueryable<TView> WithPublishedValues<TView>(IQueryable<TView> query)
+        {
+            var select = (MethodCallExpression)query.Expression;
+            var lambda = (LambdaExpression)((UnaryExpression)select.Arguments[1]).Operand;
+            var init = (MemberInitExpression)lambda.Body;
+            var bindings = init.Bindings.ToList();
+            foreach (var property in typeof(TView).GetProperties().Where(p => p.CanWrite && bindings.All(b => b.Member.Name != p.Name)))
+            {
+                var published = property.GetCustomAttributes(typeof(BeltaroPublicationFieldAttribute), true).OfType<BeltaroPublicationFieldAttribute>().FirstOrDefault();
+                var key = published == null ? "" : published.EdmKey ?? "";
+                var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (key == "\"\"" && type == typeof(string))
+                    bindings.Add(Expression.Bind(property, Expression.Constant("")));
+                else if (key.Length > 0 && !key.Contains(".") && !key.Contains("\"") && (type.IsPrimitive || type == typeof(decimal)))
+                    bindings.Add(Expression.Bind(property, Expression.Constant(Convert.ChangeType(key, type, System.Globalization.CultureInfo.InvariantCulture), property.PropertyType)));
+            }
+            var body = Expression.MemberInit(init.NewExpression, bindings);
+            return query.Provider.CreateQuery<TView>(Expression.Call(select.Method, select.Arguments[0], Expression.Quote(Expression.Lambda(body, lambda.Parameters))));
         }
     }
 }
