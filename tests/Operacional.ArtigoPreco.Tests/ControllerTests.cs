@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco;
 using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
@@ -130,6 +131,16 @@ namespace Operacional.ArtigoPreco.Tests
         public void ConsultaPrecoDataBuscaPrecoGivesTheListPriceOfTheProcessedPriceChangeInForce()
         {
             Assert.AreEqual(69.9m, (decimal)Get(Api + "ConsultaPrecoData/BuscaPreco?idLoja=5&idTabPreco=" + Program.IdTabela + "&dataPreco=2024-02-01&idSku=" + Program.IdSku));
+        }
+
+        private const string StagedInError = "[{\"Field\":\"PRD_REMARCACAO_STG.STATUS_PROCESSAMENTO\",\"Operator\":\"==\",\"Value\":5}]";
+
+        [Test]
+        public void ReprocessamentoRemarcacaoPrecoReportDataSourceGivesTheCallersStagedChangesThatTheSearchSelects()
+        {
+            var rows = Exports.ReportRows(Program.Host, Api + "ReprocessamentoRemarcacaoPreco/GetPrdRemarcacaoStgToReportXml", "ana", "pw1", "Remarcacoes", StagedInError, "Status = 5", "[DescRemarcacao:Remarcação]", "", "false");
+
+            Assert.AreEqual(new[] { "Lote Outono" }, rows.Cast<PrdRemarcacaoStg>().Select(r => r.DescRemarcacao).ToArray());
         }
 
         [Test]

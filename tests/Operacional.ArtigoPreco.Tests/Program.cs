@@ -14,7 +14,7 @@ namespace Operacional.ArtigoPreco.Tests
     /// group with a price-table group and a price table "VV", a SKU with a 15% discount limit, a pending price change
     /// "Verao" (89.90) and a processed one "Liquidacao" for Brazil (59.90, list price 69.90), two staged price changes
     /// (one being processed, one in error whose only item has no error) and price-history rows at two branches; and a
-    /// price-table group and a price-history row of tenant 2.
+    /// price-table group, a staged price change in error and a price-history row of tenant 2.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -59,6 +59,7 @@ namespace Operacional.ArtigoPreco.Tests
                 var item = db.PRD_SKU_REMARCACAO.Add(new PRD_SKU_REMARCACAO { ID_BELTARO = 1, ID_REMARCACAO = IdRemarcacao, ID_ARTIGO = artigo.ID_ARTIGO, ID_SKU = IdSku, PRECO = 89.9m, PRECO_ORIGINAL = 99.9m, MARKUP = 2, PRECO_ANTERIOR = 79.9m, PRECO_ORIGINAL_ANTERIOR = 79.9m, LIMITE_DESCONTO = 10 });
                 var emProcessamento = db.PRD_REMARCACAO_STG.Add(new PRD_REMARCACAO_STG { ID_BELTARO = 1, ID_GPECON = 1, ID_LOTE = Guid.NewGuid(), ID_TAB_PRECO = IdTabela, ID_BANDEIRA_REDE = 1, DESC_REMARCACAO = "Lote Inverno", DATA_CRIACAO = new DateTime(2024, 1, 3), USUARIO = "ana", LX_TIPO_PRECO = 1, STATUS_PROCESSAMENTO = 2 });
                 var erroSemItens = db.PRD_REMARCACAO_STG.Add(new PRD_REMARCACAO_STG { ID_BELTARO = 1, ID_GPECON = 1, ID_LOTE = Guid.NewGuid(), ID_TAB_PRECO = IdTabela, ID_BANDEIRA_REDE = 1, DESC_REMARCACAO = "Lote Outono", DATA_CRIACAO = new DateTime(2024, 1, 4), USUARIO = "ana", LX_TIPO_PRECO = 1, STATUS_PROCESSAMENTO = 5, LOG_ERRO = "falhou" });
+                db.PRD_REMARCACAO_STG.Add(new PRD_REMARCACAO_STG { ID_BELTARO = 2, ID_GPECON = 2, ID_LOTE = Guid.NewGuid(), ID_TAB_PRECO = IdTabela, ID_BANDEIRA_REDE = 1, DESC_REMARCACAO = "Lote Dois", DATA_CRIACAO = new DateTime(2024, 1, 4), USUARIO = "bia", LX_TIPO_PRECO = 1, STATUS_PROCESSAMENTO = 5 });
                 // A price change already processed (status 2) for Brazil, in force since 2024-01-10, pricing the SKU at 59.90.
                 var processada = db.PRD_REMARCACAO.Add(new PRD_REMARCACAO { ID_BELTARO = 1, ID_TAB_PRECO = IdTabela, DESC_REMARCACAO = "Liquidacao", DATA_CRIACAO = new DateTime(2024, 1, 9), DATA_INI_VIGENCIA = new DateTime(2024, 1, 10), USUARIO = "ana", LX_TIPO_REMARCACAO = 1, LX_STATUS_PROCESSO = 2, ID_PAIS = 1 });
                 db.SaveChanges();

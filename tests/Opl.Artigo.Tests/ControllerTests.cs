@@ -122,6 +122,15 @@ namespace Opl.Artigo.Tests
             Assert.AreEqual(new[] { value }, rows.Skip(2).Select(r => r.Single().Trim()).ToArray(), "the other grid or value of tenant 1 and tenant 2's are left out");
         }
 
+        [Test]
+        public void ArtigoReportDataSourceGivesTheCallersGridsThatTheSearchSelects()
+        {
+            var search = new JArray(new JObject { ["Field"] = "PRD_GRADE.DESC_GRADE", ["Operator"] = "==", ["Value"] = "Grade Adulto" }).ToString();
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOplArtigoArtigo/GetPrdGradeToReportXml", "ana", "pw1", "Grades", search, "Filtro", "{\"DescGrade\":\"Grade\"}", "", "false");
+
+            Assert.AreEqual(new[] { "Grade Adulto" }, rows.Cast<Beltaro.Opl.Artigo.BV.Artigo.PrdGrade>().Select(r => r.DescGrade).ToArray());
+        }
+
         [TestCase("rui", "pw2", Description = "no permission on the module")]
         [TestCase("ana", "wrong", Description = "wrong password")]
         public void ACallerWithoutValidCredentialsOrPermissionIsRefused(string user, string password)

@@ -11,9 +11,9 @@ namespace Opl.Integracao.Zenratix.Tests
 {
     /// <summary>
     /// Starts the program once and inserts, with its own context: an economic group, a parent tenant "Matriz Sul" and a
-    /// child "Filial Porto", a tenant (main) with its connection, authentication, configuration and type, two sync
-    /// logs (tenant 1 and tenant 2), and three stores of tenant 1: one active with a sale, one active without, one
-    /// inactive with a sale.
+    /// child "Filial Porto", a tenant (main) with its connection, authentication, configuration and type, three sync
+    /// logs (a sale and a product load of tenant 1, a sale of tenant 2), and three stores of tenant 1: one active with
+    /// a sale, one active without, one inactive with a sale.
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -49,6 +49,7 @@ namespace Opl.Integracao.Zenratix.Tests
                 db.LJV_ZENRATIX_TENANT_MAIN.Add(new LJV_ZENRATIX_TENANT_MAIN { ID_BELTARO = 1, DESC_TENANT = "Main Sul", LX_TENANT_TYPE = type.ID, ID_TENANT_CONEXAO = conexao.ID_TENANT_CONEXAO, ID_TENANT_AUTENTICACAO = autenticacao.ID_TENANT_AUTENTICACAO, ID_TENANT_CONFIG = config.ID_TENANT_CONFIG });
                 db.LJV_CARGA_ZENRATIX_SYNC_LOG.Add(new LJV_CARGA_ZENRATIX_SYNC_LOG { ID_BELTARO = 1, ID_GPECON = 1, CARGA_ID = "carga-1", CARGA_TYPE = "Sale", CARGA_STATUS = 2, DESC_TENANT = "Matriz Sul" });
                 db.LJV_CARGA_ZENRATIX_SYNC_LOG.Add(new LJV_CARGA_ZENRATIX_SYNC_LOG { ID_BELTARO = 2, ID_GPECON = 2, CARGA_ID = "carga-2", CARGA_TYPE = "Sale", CARGA_STATUS = 2, DESC_TENANT = "Outro" });
+                db.LJV_CARGA_ZENRATIX_SYNC_LOG.Add(new LJV_CARGA_ZENRATIX_SYNC_LOG { ID_BELTARO = 1, ID_GPECON = 1, CARGA_ID = "carga-3", CARGA_TYPE = "Product", CARGA_STATUS = 2, DESC_TENANT = "Matriz Sul" });
                 var vende = db.LJV_LOJA.Add(Loja("L1", "Loja Venda", false));
                 db.LJV_LOJA.Add(Loja("L2", "Loja Sem Venda", false));
                 var inativa = db.LJV_LOJA.Add(Loja("L3", "Loja Inativa", true));

@@ -8,6 +8,7 @@ using Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix;
 using ConfiguracaoTenantDomainService = Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.ConfiguracaoTenantDomainService;
 using Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix;
 using Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix;
+using Beltaro.Tests;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
@@ -117,7 +118,17 @@ namespace Opl.Integracao.Zenratix.Tests
         {
             var rows = new IntegracaoZenratixDomainService(Program.Headers()).GetLjvCargaZenratixSyncLogNoAssociations().ToList();
 
-            Assert.AreEqual(new[] { "carga-1" }, rows.Select(r => r.CargaId).ToArray());
+            Assert.AreEqual(new[] { "carga-1", "carga-3" }, rows.Select(r => r.CargaId).ToArray());
+        }
+
+        const string Sales = "[{\"Field\":\"LJV_CARGA_ZENRATIX_SYNC_LOG.CARGA_TYPE\",\"Operator\":\"==\",\"Value\":\"Sale\"}]";
+
+        [Test]
+        public void IntegracaoZenratixReportDataSourceGivesTheCallersSyncLogsThatTheSearchSelects()
+        {
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOplIntegracaoZenratixIntegracaoZenratix/GetLjvCargaZenratixSyncLogToReportXml", "ana", "pw1", "Cargas", Sales, "Tipo = Sale", "", "{\"CargaId\":\"Carga\"}", "false");
+
+            Assert.AreEqual(new[] { "carga-1" }, rows.Cast<LjvCargaZenratixSyncLog>().Select(r => r.CargaId).ToArray());
         }
 
         [Test]
