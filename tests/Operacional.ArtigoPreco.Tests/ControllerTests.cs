@@ -136,6 +136,14 @@ namespace Operacional.ArtigoPreco.Tests
         private const string StagedInError = "[{\"Field\":\"PRD_REMARCACAO_STG.STATUS_PROCESSAMENTO\",\"Operator\":\"==\",\"Value\":5}]";
 
         [Test]
+        public void ReprocessamentoRemarcacaoPrecoExcelExportGivesTheCallersStagedChangesThatTheSearchSelects()
+        {
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, Api + "ReprocessamentoRemarcacaoPreco/GetPrdRemarcacaoStgToExcel", "ana", "pw1", StagedInError, "Status = 5", "[DescRemarcacao:Remarcação]"));
+
+            Assert.AreEqual(new[] { "Remarcação", "Lote Outono" }, rows.Skip(1).Select(r => r.Single()).ToArray(), "the change being processed and tenant 2's change are left out");
+        }
+
+        [Test]
         public void ReprocessamentoRemarcacaoPrecoReportDataSourceGivesTheCallersStagedChangesThatTheSearchSelects()
         {
             var rows = Exports.ReportRows(Program.Host, Api + "ReprocessamentoRemarcacaoPreco/GetPrdRemarcacaoStgToReportXml", "ana", "pw1", "Remarcacoes", StagedInError, "Status = 5", "[DescRemarcacao:Remarcação]", "", "false");

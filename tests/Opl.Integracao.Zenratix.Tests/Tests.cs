@@ -124,6 +124,14 @@ namespace Opl.Integracao.Zenratix.Tests
         const string Sales = "[{\"Field\":\"LJV_CARGA_ZENRATIX_SYNC_LOG.CARGA_TYPE\",\"Operator\":\"==\",\"Value\":\"Sale\"}]";
 
         [Test]
+        public void IntegracaoZenratixExcelExportGivesTheCallersSyncLogsThatTheSearchSelects()
+        {
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOplIntegracaoZenratixIntegracaoZenratix/GetLjvCargaZenratixSyncLogToExcel", "ana", "pw1", Sales, "Tipo = Sale", "{\"CargaId\":\"Carga\"}"));
+
+            Assert.AreEqual(new[] { "Carga", "carga-1" }, rows.Skip(1).Select(r => r.Single()).ToArray(), "the product load and tenant 2's sale are left out");
+        }
+
+        [Test]
         public void IntegracaoZenratixReportDataSourceGivesTheCallersSyncLogsThatTheSearchSelects()
         {
             var rows = Exports.ReportRows(Program.Host, "BeltaroOplIntegracaoZenratixIntegracaoZenratix/GetLjvCargaZenratixSyncLogToReportXml", "ana", "pw1", "Cargas", Sales, "Tipo = Sale", "", "{\"CargaId\":\"Carga\"}", "false");
