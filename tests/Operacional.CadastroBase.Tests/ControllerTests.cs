@@ -3,6 +3,8 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using Beltaro.Operacional.BM;
+using Beltaro.Operacional.CadastroBase.BV.GrupoEconomico;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -90,7 +92,25 @@ namespace Operacional.CadastroBase.Tests
         [Test]
         public void GrupoEconomicoServesTheEconomicGroups()
         {
-            Assert.AreEqual(new[] { "Grupo Um" }, Values(Get("BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomico"), "DescGrupoEconomico"));
+            Assert.AreEqual(new[] { "Grupo Um", "Grupo Tres" }, Values(Get("BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomico"), "DescGrupoEconomico"));
+        }
+
+        private const string GruposSearch = "[{\"Field\":\"DescGrupoEconomico\",\"Operator\":\"in\",\"Value\":[\"Grupo Tres\",\"Grupo Outro\"]}]";
+
+        /// <summary>The Excel export sorts on the group's IdGpeconCadastro (issue 62 item 2).</summary>
+        [Test]
+        public void GrupoEconomicoExcelExportGivesTheCallersGroupsOfTheSearch()
+        {
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomicoToExcel", "ana", "pw1", GruposSearch, "", "{\"IdGpeconCadastro\":\"Codigo\",\"DescGrupoEconomico\":\"Grupo\"}"));
+            Assert.AreEqual(new[] { "Codigo|Grupo", "3|Grupo Tres" }, rows.Select(r => string.Join("|", r)).ToArray());
+        }
+
+        /// <summary>The module's reports assembly holds the group report's data source (issue 63 items 1, 2).</summary>
+        [Test]
+        public void GrupoEconomicoReportGivesTheCallersGroupsOfTheSearch()
+        {
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalCadastroBaseGrupoEconomico/GetTbcGrupoEconomicoToReportXml", "ana", "pw1", "Grupos", GruposSearch, "", "{}", "", "false");
+            Assert.AreEqual(new[] { "Grupo Tres" }, rows.Cast<TbcGrupoEconomico>().Select(g => g.DescGrupoEconomico).ToArray());
         }
 
         [Test]
@@ -143,6 +163,14 @@ namespace Operacional.CadastroBase.Tests
             var search = System.Uri.EscapeDataString("[{\"Field\":\"LJV_VENDEDOR.COD_VENDEDOR\",\"Value\":\"V7\"}]");
             var row = Get("BeltaroOperacionalCadastroBaseVendedor/GetLjvVendedorByEntitySearch?jEntitySearch=" + search).Single();
             Assert.AreEqual("Loja Centro", (string)row["DescLoja"]);
+        }
+
+        /// <summary>The result export finds its metadata (issue 62 item 4); the first commit's result query lists no rows.</summary>
+        [Test]
+        public void VendedorResultExcelExportAnswersAnEmptySheet()
+        {
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalCadastroBaseVendedor/GetLjvVendedorResultToExcel", "ana", "pw1", "[]", "", ""));
+            Assert.IsEmpty(rows.Skip(1));
         }
 
         [Test]
