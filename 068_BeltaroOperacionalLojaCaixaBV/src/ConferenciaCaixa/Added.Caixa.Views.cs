@@ -1,6 +1,6 @@
 // Views of the ConferenciaCaixa screen missing from the first commit: the service, its authorizations, business
 // filters and the parent views (Filtros, ConferenciaFiliais, ConferenciaCaixas) name them. Their fields are the ones
-// the service's excluded filters and the parents' key searches name; the service fills no rows of the detail views
+// the service's excluded filters, the parents' key searches and the exports' sorts name; the service fills no rows of the detail views
 // (their queries return empty lists), the model views LjvCtrl and LjvAtendimentoPgto read LJV_CTRL and
 // LJV_ATENDIMENTO_PGTO.
 using System;
@@ -77,6 +77,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
         public string NumeroTitulo { get; set; }
         [DataMember]
         public short ParcelasCartao { get; set; }
+        /// <summary>The sale's day (LJV_ATENDIMENTO.DATA_ATENDIMENTO), which the screen's export sorts by.</summary>
+        [DataMember]
+        public DateTime DataAtendimento { get; set; }
 
         [Include, Association("FK_ConferenciaFiliais_ConferenciaFiliaisAtendimento", "ChaveData,IdLoja,LxIdTipoPgto", "ChaveData,IdLoja,LxIdTipoPgto", IsForeignKey = true)]
         public ConferenciaFiliais ConferenciaFiliais { get; set; }
@@ -96,6 +99,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
         public int IdLoja { get; set; }
         [Key, DataMember]
         public string ChaveData { get; set; }
+        /// <summary>The cash entry's time (LJV_CAIXA_LANCAMENTO.DATA_HORA_LANCAMENTO), which the screen's export sorts by.</summary>
+        [DataMember]
+        public DateTime DataLancamento { get; set; }
 
         [Include, Association("FK_ConferenciaCaixas_ConferenciaCaixaLancamento", "ChaveData,IdLoja", "ChaveData,IdLoja", IsForeignKey = true)]
         public ConferenciaCaixas ConferenciaCaixas { get; set; }

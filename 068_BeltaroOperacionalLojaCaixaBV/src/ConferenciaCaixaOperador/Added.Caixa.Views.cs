@@ -1,7 +1,7 @@
 // Views of the ConferenciaCaixaOperador screen missing from the first commit: the service, its authorizations and the
 // parent views (Filtro, Conferencias) name them. Pesquisa has the columns Filtro.OnSearchingReplacement fills; the
 // service fills no rows of the other three (their queries hand out the parent's lists, which nothing fills), so they
-// carry only the keys the parents match them by (IdLoja, IdPagto).
+// carry only the keys the parents match them by (IdLoja, IdPagto) and the description the statements' exports sort by.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -90,6 +90,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 
         [DataMember]
         public int? IdLoja { get; set; }
+        /// <summary>The statement line's description, which the export sorts by.</summary>
+        [DataMember]
+        public string Descricao { get; set; }
 
         /// <summary>The parent row's key (the foreign key side of FK_Filtro_ExtratoCheques).</summary>
         [DataMember]
@@ -123,6 +126,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 
         [DataMember]
         public int? IdLoja { get; set; }
+        /// <summary>The statement line's description, which the export sorts by.</summary>
+        [DataMember]
+        public string Descricao { get; set; }
 
         /// <summary>The parent row's key (the foreign key side of FK_Filtro_ExtratoCaixas).</summary>
         [DataMember]
