@@ -115,10 +115,18 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE
             return DbContext.LJV_OPERACAO_VENDA.Where(condition, parameters.ToArray()).Select(entity => new LookUpLjvOperacaoVenda { CodOperacao = entity.COD_OPERACAO, DescOperacao = entity.DESC_OPERACAO, IdOperacaoVenda = entity.ID_OPERACAO_VENDA, IdGpecon = entity.ID_GPECON_FILTRO, IdBandeiraRede = entity.ID_BANDEIRA_REDE });
         }
 
-        /// <summary>The metadata of the screen's entity, as the sales-operation service gives it (its media fields among them: HasMedia changes nothing).</summary>
+        /// <summary>
+        /// The metadata of the screen's entity (its store rows, a root of this screen): the sales-operation service's entry
+        /// of its store rows without the parent composition, under this screen's namespace; other names as that service gives
+        /// them (its media fields among them: HasMedia changes nothing).
+        /// </summary>
         public List<BeltaroEntityReferenceInfo> GetMetaDataObject(string entityName, bool forceAll = false, bool removeParentComposition = false, bool HasMedia = false)
         {
-            return base.GetMetaDataObject(entityName, forceAll, removeParentComposition);
+            if (entityName != typeof(LjvOperacaoVendaLoja).FullName)
+                return base.GetMetaDataObject(entityName, forceAll, removeParentComposition);
+            var result = base.GetMetaDataObject(typeof(Venda.LjvOperacaoVendaLoja).FullName, forceAll, true);
+            result.ForEach(e => { e.NameSpace = typeof(LjvOperacaoVendaLoja).Namespace; e.ParentClassName = null; });
+            return result;
         }
 
         /// <summary>
