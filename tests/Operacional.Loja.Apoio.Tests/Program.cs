@@ -12,7 +12,7 @@ namespace Operacional.Loja.Apoio.Tests
     /// <summary>
     /// Starts the program once and inserts, with its own context, one row (with the parents its screen joins) for each
     /// screen of the store support module, for tenant 1: the store L100 of the economic group 1 and its branch, a card
-    /// administrator and its fee, a store grouping, purchase and store payment conditions, an ECF, cancellation and
+    /// administrator and its fee, a store grouping, purchase and store payment conditions, two ECFs (and one of tenant 2), cancellation and
     /// return reasons, a sales operation for the store, a PAF-ECF identification, a loyalty program with one message
     /// and a cash entry type.
     /// </summary>
@@ -57,6 +57,8 @@ namespace Operacional.Loja.Apoio.Tests
                 var compra = db.LNF_CONDICAO_PAGAMENTO.Add(new LNF_CONDICAO_PAGAMENTO { ID_BELTARO = 1, ID_DOCUMENTO_TIPO = 1, ID_DOCUMENTO_TIPO_PARCELA = 1, CODIGO_COND_PAGTO = "C30", DESC_CONDICAO_PGTO = "Compra 30 dias", LX_TIPO_COND_PAGTO = 1, UTILIZA_EM_COMPRAS = true, LX_COND_PAGTO_STATUS = 4, DATA_CRIACAO = day });
                 var condicao = db.LJV_CONDICAO_PAGAMENTO.Add(new LJV_CONDICAO_PAGAMENTO { ID_BELTARO = 1, ID_BANDEIRA_REDE = bandeira.ID_BANDEIRA_REDE, CODIGO_COND_PAGTO = "V10", DESC_CONDICAO_PGTO = "Venda 10x", DATA_CRIACAO = day });
                 db.LJV_ECF.Add(new LJV_ECF { ID_BELTARO = 1, ID_ECF = 1, ID_FILIAL_PFJ = 10, ID_LOJA = loja.ID_LOJA, NUMERO_SERIE = "ECF001", MODELO = "MP4000" });
+                db.LJV_ECF.Add(new LJV_ECF { ID_BELTARO = 2, ID_ECF = 2, ID_FILIAL_PFJ = 10, ID_LOJA = loja.ID_LOJA, NUMERO_SERIE = "ECF002", MODELO = "MP4000" });
+                db.LJV_ECF.Add(new LJV_ECF { ID_BELTARO = 1, ID_ECF = 3, ID_FILIAL_PFJ = 10, ID_LOJA = loja.ID_LOJA, NUMERO_SERIE = "ECF003", MODELO = "MP4000" });
                 db.LJV_MOTIVO_CANCELAMENTO.Add(new LJV_MOTIVO_CANCELAMENTO { ID_BELTARO = 1, DESC_MOTIVO_CANCELAMENTO = "Desistencia" });
                 db.LJV_MOTIVO_DEVOLUCAO.Add(new LJV_MOTIVO_DEVOLUCAO { ID_BELTARO = 1, COD_MOTIVO_DEVOLUCAO = "D1", DESC_MOTIVO_DEVOLUCAO = "Defeito" });
                 var operacao = db.LJV_OPERACAO_VENDA.Add(new LJV_OPERACAO_VENDA { ID_BELTARO = 1, ID_BANDEIRA_REDE = bandeira.ID_BANDEIRA_REDE, ID_TAB_PRECO = tabela.ID_TAB_PRECO, COD_OPERACAO = "OV1", DESC_OPERACAO = "Venda Normal" });

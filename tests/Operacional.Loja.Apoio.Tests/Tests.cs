@@ -8,6 +8,7 @@ using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.BM;
 using Beltaro.Operacional.Loja.Apoio.BV.Reports;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 using BV = Beltaro.Operacional.Loja.Apoio.BV;
@@ -110,6 +111,43 @@ namespace Operacional.Loja.Apoio.Tests
             var rows = new BV.OperacaoVendaGE.OperacaoVendaGEDomainService(Program.Headers()).GetLjvOperacaoVendaLojaNoAssociations().ToList();
 
             Assert.AreEqual(new decimal?[] { 15 }, rows.Select(r => r.LimiteDesconto).ToArray());
+        }
+
+        /// <summary>
+        /// The economic-group sales operation screen's metadata names its store rows (issue 62 item 4), and their Excel export
+        /// lists the searched rows of the caller's tenant (a row of the same tenant under the limit and one of tenant 2 left out).
+        /// </summary>
+        [Test]
+        public void OperacaoVendaGEExportsTheSearchedStoresWithTheScreensMetadata()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                foreach (var tenant in new[] { 1, 2 })
+                    db.LJV_OPERACAO_VENDA_LOJA.Add(new LJV_OPERACAO_VENDA_LOJA { ID_BELTARO = tenant, ID_GPECON = 1, ID_OPERACAO_VENDA = db.LJV_OPERACAO_VENDA.First().ID_OPERACAO_VENDA, ID_LOJA = Program.LojaId, LIMITE_DESCONTO = tenant == 1 ? 5 : 35 });
+                db.SaveChanges();
+            }
+            try
+            {
+                var metadata = Get("OperacaoVendaGE/GetMetaData?entityName=LjvOperacaoVendaLoja").Single();
+                var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalLojaApoioOperacaoVendaGE/GetLjvOperacaoVendaLojaToExcel", "ana", "pw1", "[{\"Field\":\"LimiteDesconto\",\"Operator\":\">=\",\"Value\":10}]", "Limite >= 10", "{\"CodLoja\":\"Loja\",\"LimiteDesconto\":\"\"}"));
+
+                Assert.That(metadata["Properties"].Select(p => (string)p["Name"]), Does.Contain("LimiteDesconto"));
+                Assert.AreEqual(new[] { "Limite >= 10", "Loja|% Limite de Desconto", "L100|15,00" }, rows.Select(r => string.Join("|", r)).ToArray());
+            }
+            finally
+            {
+                using (var db = new BeltaroOperacional())
+                    db.Database.ExecuteSqlCommand("DELETE FROM LJV_OPERACAO_VENDA_LOJA WHERE LIMITE_DESCONTO IN (5, 35)");
+            }
+        }
+
+        /// <summary>The ECFs' report (issue 63): the module's reports assembly feeds it the searched ECFs of the caller's tenant (ECF003 of the same tenant and tenant 2's ECF002 left out).</summary>
+        [Test]
+        public void EcfReportListsTheSearchedEcfs()
+        {
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaApoioEcf/GetLjvEcfToReportXml", "ana", "pw1", "Ecfs", "[{\"Field\":\"NumeroSerie\",\"Operator\":\"in\",\"Value\":[\"ECF001\",\"ECF002\"]}]", "", "{\"NumeroSerie\":\"\"}", "", "false");
+
+            Assert.AreEqual(new[] { "ECF001" }, rows.Cast<BV.Ecf.LjvEcf>().Select(r => r.NumeroSerie).ToArray());
         }
 
         [TestCase(0, "A data de vigência inicial deve ser maior que a data de hoje")]

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -382,6 +383,40 @@ namespace Operacional.Loja.Caixa.Tests
                     db.SaveChanges();
                 }
             }
+        }
+
+        /// <summary>
+        /// ConferenciaCaixaLoja's Filtro exports, whose search carries the exported columns' LinqValidProperties clause (issue 62
+        /// item 1), read the screen's filter: the Excel row and the report's Filtro hold the searched store and day.
+        /// </summary>
+        [Test]
+        public void ConferenciaCaixaLojaFiltroExportsReadTheSearchedStoreAndDay()
+        {
+            var search = "[{\"Field\":\"DataInicial\",\"Value\":\"2024-03-04\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-04\"},{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"CodLoja\",\"Value\":\"L100\"}]";
+            var excel = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalLojaCaixaConferenciaCaixaLoja/GetFiltroToExcel", "ana", "pw1", search, "", "[DataInicial],[DataFinal],[CodLoja]"));
+            var filtro = (Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro)Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaCaixaConferenciaCaixaLoja/GetFiltroToReportXml", "ana", "pw1", "Filtro", search, "", "[DataInicial],[DataFinal],[CodLoja]", "", "false").Single();
+
+            Assert.AreEqual(new[] { "04/03/2024", "04/03/2024", "L100" }, excel.Last());
+            Assert.AreEqual(new object[] { Program.Day1, Program.IdLoja }, new object[] { filtro.DataFinal, filtro.IdLoja });
+        }
+
+        /// <summary>The exports that sort on a member of the views written since (issue 62 item 2) answer: the conference's cash entries and sale payments by their date, the operator statements by their description (the views' queries list no rows: the filter line and the captions, none).</summary>
+        [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixa/GetConferenciaCaixaLancamentoToExcel")]
+        [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixa/GetConferenciaFiliaisAtendimentoToExcel")]
+        [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixaOperador/GetExtratoChequesToExcel")]
+        [TestCase("BeltaroOperacionalLojaCaixaConferenciaCaixaOperador/GetExtratoCaixasToExcel")]
+        public void ExportsSortedByTheViewsDateOrDescriptionAnswer(string path)
+        {
+            Assert.AreEqual(new[] { "Periodo", "" }, Exports.ExcelRows(Exports.Post(Program.Host, path, "ana", "pw1", "[" + Period + "]", "Periodo", "[IdLoja]")).Select(r => string.Concat(r)).ToArray());
+        }
+
+        /// <summary>The cash entries' report (issue 63): the module's reports assembly feeds it the searched entries of the caller's tenant (the same tenant's 20.5 and the other tenant's 99 left out).</summary>
+        [Test]
+        public void LancamentoDeCaixaReportListsTheSearchedCashEntries()
+        {
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaCaixaLancamentoDeCaixa/GetLjvCaixaLancamentoToReportXml", "ana", "pw1", "Lancamentos", "[{\"Field\":\"Valor\",\"Operator\":\"in\",\"Value\":[50,99]}]", "", "{\"Valor\":\"\"}", "", "false");
+
+            Assert.AreEqual(new decimal?[] { 50 }, rows.Cast<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaLancamento>().Select(r => r.Valor).ToArray());
         }
     }
 }

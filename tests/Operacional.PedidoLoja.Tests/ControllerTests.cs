@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -27,6 +28,15 @@ namespace Operacional.PedidoLoja.Tests
 
             var pedido = rows.Single(r => (int)r["NumeroPedido"] == 777);
             Assert.AreEqual(300m, (decimal)pedido["ValorOriginalTotal"]);
+        }
+
+        /// <summary>The purchase orders' report (issue 63): the module's reports assembly feeds it the searched orders of the caller's tenant (778 of the same tenant and tenant 2's 779 left out).</summary>
+        [Test]
+        public void PedidoReportListsTheSearchedPurchaseOrders()
+        {
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalPedidoLojaPedido/GetGalralioPedidoToReportXml", "ana", "pw1", "Pedidos", "[{\"Field\":\"NumeroPedido\",\"Operator\":\"in\",\"Value\":[777,779]}]", "", "[NumeroPedido]", "", "false");
+
+            Assert.AreEqual(new[] { 777 }, rows.Cast<Beltaro.Operacional.PedidoLoja.BV.Pedido.GalralioPedido>().Select(r => r.NumeroPedido).ToArray());
         }
 
         /// <summary>The store orders feed lists the caller's tenant's orders of its group and, when it has any, of its branches.</summary>

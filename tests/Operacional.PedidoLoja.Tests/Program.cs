@@ -12,8 +12,8 @@ namespace Operacional.PedidoLoja.Tests
     /// <summary>
     /// Starts the program once (its database) and inserts, with the program's own context, three store orders of tenant 1
     /// (P100: showrooming, not yet in the OMS, with two log rows and a payment; P200: showrooming, already in the OMS;
-    /// P300: OMS origin), one order of group 2, the orders of branches 10 and 20 of two tenants and groups (P610-P640; P620 of status 1), one of tenant 2's group 1 (P650) and one
-    /// purchase order.
+    /// P300: OMS origin), one order of group 2, the orders of branches 10 and 20 of two tenants and groups (P610-P640; P620 of status 1), one of tenant 2's group 1 (P650) and three
+    /// purchase orders (777 and 778 of tenant 1, 779 of tenant 2).
     /// </summary>
     [SetUpFixture]
     public class Program
@@ -55,6 +55,8 @@ namespace Operacional.PedidoLoja.Tests
                 db.LJV_PEDIDO_LOG.Add(new LJV_PEDIDO_LOG { ID_PEDIDO = P100, DATA_HORA = new DateTime(2024, 5, 2, 11, 0, 0), DESCRICAO = "Pronto" });
                 db.LJV_PEDIDO_PGTO.Add(new LJV_PEDIDO_PGTO { ID_PEDIDO_PGTO = 9101, ID_BELTARO = 1, ID_PEDIDO = P100, LX_ID_TIPO_PGTO = 20, PARCELA = 1, PARCELAS_CARTAO = 1, VALOR = 150, VENCIMENTO = new DateTime(2024, 5, 2) });
                 var compra = db.GALRALIO_PEDIDO.Add(new GALRALIO_PEDIDO { ID_BELTARO = 1, ID_GPECON = 1, NUMERO_PEDIDO = 777, ID_FORNECEDOR = 1, ID_FILIAL_PEDIDO = 1, ID_DOCUMENTO_TIPO = 1, ID_OPERACAO_FINALIDADE = 1, ID_PEDIDO_STATUS = 1, DATA_DIGITACAO = new DateTime(2024, 5, 1), DATA_EMISSAO = new DateTime(2024, 5, 1), VALOR_ORIGINAL_TOTAL = 300, VALOR_ENTREGAR_TOTAL = 300, QTDE_TOTAL_PEDIDO = 3, QTDE_TOTAL_ENTREGAR = 3 });
+                foreach (var numero in new[] { 778, 779 })
+                    db.GALRALIO_PEDIDO.Add(new GALRALIO_PEDIDO { ID_BELTARO = numero == 779 ? 2 : 1, ID_GPECON = 1, NUMERO_PEDIDO = numero, ID_FORNECEDOR = 1, ID_FILIAL_PEDIDO = 1, ID_DOCUMENTO_TIPO = 1, ID_OPERACAO_FINALIDADE = 1, ID_PEDIDO_STATUS = 1, DATA_DIGITACAO = new DateTime(2024, 5, 1), DATA_EMISSAO = new DateTime(2024, 5, 1) });
                 db.SaveChanges();
                 IdGalralio = compra.ID_GALRALIO_PEDIDO;
             }
