@@ -5,7 +5,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 {
-	// Report data source of the ConferenciaCaixaOperador screen, missing from the first commit: the report's filter as a search, read through the screen's domain service as its exports read the rows.
+	// Report data source of the ConferenciaCaixaOperador screen, missing from the first commit: the report's filter as a search, read through the screen's domain service as its exports read the rows, as the caller signed in (the first commit's searches take the caller's group from the signed-in user).
 	public class ConferenciaCaixaOperadorDataSource
 	{
 		public Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService _conferenciaCaixaOperadorContext;
@@ -22,7 +22,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 				_conferenciaCaixaOperadorContext = new Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters)) { IsSecure = true };
 			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Conferencias), new string[] { });
 			string jexpression = jqueryfilter.IsNullOrEmpty() ? null : EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Conferencias), jqueryfilter, false, false, false);
-			return _conferenciaCaixaOperadorContext.GetConferenciasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
+			return Beltaro.Business.Tools.BeltaroReportHelper.AsCaller(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters), () => _conferenciaCaixaOperadorContext.GetConferenciasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList());
 		}
 
 		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Detalhes> GetDetalhes(object reportItem) { return GetLocalDetalhes(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
@@ -32,7 +32,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 				_conferenciaCaixaOperadorContext = new Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters)) { IsSecure = true };
 			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Detalhes), new string[] { });
 			string jexpression = jqueryfilter.IsNullOrEmpty() ? null : EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Detalhes), jqueryfilter, false, false, false);
-			return _conferenciaCaixaOperadorContext.GetDetalhesByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
+			return Beltaro.Business.Tools.BeltaroReportHelper.AsCaller(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters), () => _conferenciaCaixaOperadorContext.GetDetalhesByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList());
 		}
 
 		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ExtratoCaixas> GetExtratoCaixas(object reportItem) { return GetLocalExtratoCaixas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
@@ -42,7 +42,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 				_conferenciaCaixaOperadorContext = new Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters)) { IsSecure = true };
 			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ExtratoCaixas), new string[] { });
 			string jexpression = jqueryfilter.IsNullOrEmpty() ? null : EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ExtratoCaixas), jqueryfilter, false, false, false);
-			return _conferenciaCaixaOperadorContext.GetExtratoCaixasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
+			return Beltaro.Business.Tools.BeltaroReportHelper.AsCaller(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters), () => _conferenciaCaixaOperadorContext.GetExtratoCaixasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList());
 		}
 
 		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ExtratoCheques> GetExtratoCheques(object reportItem) { return GetLocalExtratoCheques(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
@@ -52,7 +52,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 				_conferenciaCaixaOperadorContext = new Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters)) { IsSecure = true };
 			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ExtratoCheques), new string[] { });
 			string jexpression = jqueryfilter.IsNullOrEmpty() ? null : EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ExtratoCheques), jqueryfilter, false, false, false);
-			return _conferenciaCaixaOperadorContext.GetExtratoChequesByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
+			return Beltaro.Business.Tools.BeltaroReportHelper.AsCaller(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters), () => _conferenciaCaixaOperadorContext.GetExtratoChequesByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList());
 		}
 
 		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Pagamentos_Detalhes> GetPagamentos_Detalhes(object reportItem) { return GetLocalPagamentos_Detalhes(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
@@ -62,7 +62,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 				_conferenciaCaixaOperadorContext = new Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters)) { IsSecure = true };
 			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Pagamentos_Detalhes), new string[] { });
 			string jexpression = jqueryfilter.IsNullOrEmpty() ? null : EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Pagamentos_Detalhes), jqueryfilter, false, false, false);
-			return _conferenciaCaixaOperadorContext.GetPagamentos_DetalhesByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
+			return Beltaro.Business.Tools.BeltaroReportHelper.AsCaller(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters), () => _conferenciaCaixaOperadorContext.GetPagamentos_DetalhesByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList());
 		}
 
 		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Pesquisa> GetPesquisa(object reportItem) { return GetLocalPesquisa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
@@ -72,7 +72,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 				_conferenciaCaixaOperadorContext = new Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters)) { IsSecure = true };
 			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Pesquisa), new string[] { });
 			string jexpression = jqueryfilter.IsNullOrEmpty() ? null : EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Pesquisa), jqueryfilter, false, false, false);
-			return _conferenciaCaixaOperadorContext.GetPesquisaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
+			return Beltaro.Business.Tools.BeltaroReportHelper.AsCaller(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters), () => _conferenciaCaixaOperadorContext.GetPesquisaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList());
 		}
 	}
 }

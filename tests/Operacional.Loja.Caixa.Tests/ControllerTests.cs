@@ -235,6 +235,15 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new object[] { 1L, Program.Day1, "Loja Centro" }, new object[] { (long)pesquisa["IdControle"], (DateTime)pesquisa["Data"], (string)pesquisa["DescLoja"] });
         }
 
+        /// <summary>The report reads outside the request, as the caller signed in from the report's token.</summary>
+        [Test]
+        public void ConferenciaCaixaOperadorReportListsTheStoresConferencesOfThePeriod()
+        {
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaCaixaConferenciaCaixaOperador/GetPesquisaToReportXml", "ana", "pw1", "Conferencias", "[" + Period + "]", "", "", "", "false");
+
+            Assert.AreEqual(new[] { "1 Loja Centro" }, rows.Select(r => ((dynamic)r).IdControle + " " + ((dynamic)r).DescLoja).ToArray());
+        }
+
         /// <summary>No PERMITE_ALTERAR_FORMA_PGTO setting is configured for the caller's company group: changing payment types is not allowed.</summary>
         [Test]
         public void ConferenciaCaixaOperadorForbidsEditingPaymentTypesWithoutTheSetting()
