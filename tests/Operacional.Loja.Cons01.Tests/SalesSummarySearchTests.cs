@@ -12,7 +12,8 @@ namespace Operacional.Loja.Cons01.Tests
     /// <summary>
     /// The sales summary searched by store as the issue does (LJV_LOJA.ID_LOJA), with the upsell switch off and on, served by
     /// the running program to ivo (tenant 2, with a user id, which the query reads), over two completed sales of tenant 2
-    /// that it inserts: 30 in store L101 (seller Carla, paid in cash) and 70 in store L200 (seller Diego). Beside them, in tenant 2:
+    /// that it inserts: 30 in store L101 (seller Carla, paid in cash) and 70 in store L200 (seller Diego, the only store with a
+    /// flag, ID_BANDEIRA_REDE). Beside them, in tenant 2:
     /// a sale (paid in cash), a return and a cancelled sale of Carla in store L101 on day 1 (30, 8 and 9; the sale is the
     /// one above) and one of each that another store (L100), day or seller takes out.
     /// </summary>
@@ -31,6 +32,7 @@ namespace Operacional.Loja.Cons01.Tests
                 l200 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L200").ID_LOJA;
                 l101 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L101").ID_LOJA;
                 var l100 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L100").ID_LOJA;
+                db.LJV_LOJA.Single(l => l.COD_LOJA == "L200").ID_BANDEIRA_REDE = 1;
                 DateTime day1 = Program.Day1, day2 = Program.Day1.AddDays(1);
                 var carla = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 2, ID_GPECON = 2, ID_LOJA = l101, COD_VENDEDOR = "V71", NOME_VENDEDOR = "Carla", CPF = "71", VENDEDOR_APELIDO = "Carla" });
                 var diego = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 2, ID_GPECON = 2, ID_LOJA = l101, COD_VENDEDOR = "V72", NOME_VENDEDOR = "Diego", CPF = "72", VENDEDOR_APELIDO = "Diego" });
@@ -104,6 +106,27 @@ namespace Operacional.Loja.Cons01.Tests
                 }
             }).ToArray();
             Assert.AreEqual(expected, answered);
+        }
+
+        /// <summary>
+        /// The tabs that the first commit's SQL reads (Loja, Venda), searched with a list of stores or a "has a value" condition
+        /// (the upsell filter's data keys), answer ivo's sales of L101 and L200, or of L200, the only store with a flag: ivo's sale in
+        /// L100 is left out, and so are tenant 1's sales.
+        /// </summary>
+        [TestCase("V_RESUMO_VENDAS.ID_LOJA\",\"Operator\":\"in\",\"Value\":[{0},{1}]", "L101,L200")]
+        [TestCase("V_RESUMO_VENDAS.ID_BANDEIRA_REDE\",\"Operator\":\"ne\",\"Value\":\"\"", "L200")]
+        public void SqlTabsReadAListOfStoresAndAConditionOnAValue(string condition, string stores)
+        {
+            var search = Uri.EscapeDataString("[{\"Field\":\"" + string.Format(condition, l101, l200) + "}]");
+            var answered = new[] { "Loja", "Venda" }.Select(tab =>
+            {
+                using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCons01ConsResumoVendasUpsell/GetVResumoVendas_" + tab + "ByEntitySearchNoAssociations?jEntitySearch=" + search, "ivo", "pw6"))
+                {
+                    var body = response.Content.ReadAsStringAsync().Result;
+                    return tab + " " + (response.StatusCode != HttpStatusCode.OK ? body : string.Join(",", JToken.Parse(body).Select(r => (string)r["CodLoja"]).Distinct().OrderBy(c => c)));
+                }
+            });
+            Assert.AreEqual(new[] { "Loja " + stores, "Venda " + stores }, answered.ToArray());
         }
     }
 }
