@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Beltaro.Operacional.BM;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -20,7 +21,7 @@ namespace Operacional.Loja.Cons01.Tests
     [TestFixture]
     public class SalesSummarySearchTests
     {
-        private int l200, l101, v71;
+        private int l200, l101, l100, v71;
 
         [OneTimeSetUp]
         public void InsertSales()
@@ -31,7 +32,7 @@ namespace Operacional.Loja.Cons01.Tests
             {
                 l200 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L200").ID_LOJA;
                 l101 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L101").ID_LOJA;
-                var l100 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L100").ID_LOJA;
+                l100 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L100").ID_LOJA;
                 db.LJV_LOJA.Single(l => l.COD_LOJA == "L200").ID_BANDEIRA_REDE = 1;
                 DateTime day1 = Program.Day1, day2 = Program.Day1.AddDays(1);
                 var carla = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 2, ID_GPECON = 2, ID_LOJA = l101, COD_VENDEDOR = "V71", NOME_VENDEDOR = "Carla", CPF = "71", VENDEDOR_APELIDO = "Carla" });
@@ -127,6 +128,20 @@ namespace Operacional.Loja.Cons01.Tests
                 }
             });
             Assert.AreEqual(new[] { "Loja " + stores, "Venda " + stores }, answered.ToArray());
+        }
+
+        /// <summary>
+        /// The payment tab's Excel export (its search ends in the exported columns' LinqValidProperties clause and it sorts on
+        /// the sales channel), searched by store L100, answers ivo's cash payment there (5) under the captions sent: tenant 1's
+        /// payments in L100 (50 cash, 30 card) and ivo's payments in other stores are left out.
+        /// </summary>
+        [Test]
+        public void PaymentTabExportAnswersTheStoresPaymentsOfTheCallersTenant()
+        {
+            var search = "[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Value\":" + l100 + "}]";
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalLojaCons01ConsResumoVendas/GetVResumoVendas_TipoPagamentoToExcel", "ivo", "pw6", search, "Loja = L100", "[DescTipoPgto:Tipo],[Valor:Total]"));
+
+            Assert.AreEqual(new[] { new[] { "Tipo", "Total" }, new[] { "Dinheiro", "5" } }, rows.Skip(1).ToArray());
         }
     }
 }

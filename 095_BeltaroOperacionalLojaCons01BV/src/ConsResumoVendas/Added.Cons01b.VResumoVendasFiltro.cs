@@ -93,6 +93,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         [Beltaro.Tools.BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="V_RESUMO_VENDAS.ID_LJV_CANAL_VENDA")]
         public int? IdLjvCanalVenda { get; set; }
 
+        [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Cód. Canal de Venda", Description="", AutoGenerateField=true, GroupName="", ResourceType=null, Order=2)]
+        [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true, Name="CodCanalVenda")]
+        [System.Xml.Serialization.XmlAttribute()]
+        [Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[V_RESUMO_VENDAS.COD_CANAL_VENDA];IsMeasure[false]")]
+        [Beltaro.Tools.BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="V_RESUMO_VENDAS.COD_CANAL_VENDA")]
+        public string CodCanalVenda { get; set; }
+
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Id Loja", Description="", AutoGenerateField=true, GroupName="", ResourceType=null, Order=2)]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true, Name="IdLoja")]

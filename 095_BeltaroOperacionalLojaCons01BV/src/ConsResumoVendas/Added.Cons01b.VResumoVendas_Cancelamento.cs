@@ -37,11 +37,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 		public static IQueryable<VResumoVendas_Cancelamento> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			var source = context.LJV_ATENDIMENTO.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-			// One row per cancellation reason of the cancelled attendances.
+			// One row per sales channel and cancellation reason of the cancelled attendances.
 			return source.Where(a => a.ATENDIMENTO_CANCELADO)
-				.GroupBy(a => new { a.ID_MOTIVO_CANCELAMENTO, a.LJV_MOTIVO_CANCELAMENTO.DESC_MOTIVO_CANCELAMENTO })
+				.GroupBy(a => new { a.ID_MOTIVO_CANCELAMENTO, a.LJV_MOTIVO_CANCELAMENTO.DESC_MOTIVO_CANCELAMENTO, a.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA })
 				.Select(g => new VResumoVendas_Cancelamento
 				{
+					CodCanalVenda = g.Key.COD_CANAL_VENDA,
 					IdMotivoCancelamento = g.Key.ID_MOTIVO_CANCELAMENTO,
 					DescMotivoCancelamento = g.Key.DESC_MOTIVO_CANCELAMENTO,
 					QtdeCupons = (long)g.Count(),

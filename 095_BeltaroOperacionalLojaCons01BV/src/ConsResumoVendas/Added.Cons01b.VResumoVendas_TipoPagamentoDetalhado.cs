@@ -37,12 +37,13 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 		public static IQueryable<VResumoVendas_TipoPagamentoDetalhado> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			var source = context.LJV_ATENDIMENTO_PGTO.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-			// One row per payment type and payment condition (the detail is the condition: inferred) of the attendances that
+			// One row per sales channel, payment type and payment condition (the detail is the condition: inferred) of the attendances that
 			// were not cancelled.
 			return source.Where(p => !p.LJV_ATENDIMENTO.ATENDIMENTO_CANCELADO)
-				.GroupBy(p => new { p.LX_ID_TIPO_PGTO, p.LJV_TIPO_PGTO.DESC_TIPO_PGTO, p.ID_CONDICAO_PAGAMENTO, p.LJV_CONDICAO_PAGAMENTO.DESC_CONDICAO_PGTO })
+				.GroupBy(p => new { p.LX_ID_TIPO_PGTO, p.LJV_TIPO_PGTO.DESC_TIPO_PGTO, p.ID_CONDICAO_PAGAMENTO, p.LJV_CONDICAO_PAGAMENTO.DESC_CONDICAO_PGTO, p.LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA })
 				.Select(g => new VResumoVendas_TipoPagamentoDetalhado
 				{
+					CodCanalVenda = g.Key.COD_CANAL_VENDA,
 					LxIdTipoPgto = g.Key.LX_ID_TIPO_PGTO,
 					DescTipoPgto = g.Key.DESC_TIPO_PGTO,
 					IdCondicaoPagamento = g.Key.ID_CONDICAO_PAGAMENTO,

@@ -27,10 +27,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                     p.LJV_ATENDIMENTO.LJV_CAIXA_CTRL.ID_OPERADOR_CAIXA,
                     p.LJV_ATENDIMENTO.LJV_CAIXA_CTRL.LJV_VENDEDOR.COD_VENDEDOR,
                     p.LJV_ATENDIMENTO.LJV_CAIXA_CTRL.LJV_VENDEDOR.NOME_VENDEDOR,
-                    p.LJV_TIPO_PGTO.DESC_TIPO_PGTO
+                    p.LJV_TIPO_PGTO.DESC_TIPO_PGTO,
+                    p.LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA
                 })
                 .Select(g => new VResumoVendas_TipoPagamentoPorTerminal
                 {
+                    CodCanalVenda = g.Key.COD_CANAL_VENDA,
                     IdTerminal = g.Key.ID_TERMINAL,
                     CodTerminal = g.Key.COD_TERMINAL,
                     DescTerminal = g.Key.DESC_TERMINAL,

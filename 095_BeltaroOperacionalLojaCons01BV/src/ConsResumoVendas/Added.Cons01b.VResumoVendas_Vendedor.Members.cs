@@ -84,6 +84,18 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         [BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="V_RESUMO_VENDAS.NOME_VENDEDOR")]
         public string NomeVendedor { get; set; }
 
+        [DataMember(Name="CodLoja", EmitDefaultValue=true)]
+        [Display(Name="Cód. Loja", Description="", Order=4, AutoGenerateField=true, GroupName="", ResourceType=null)]
+        [FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[V_RESUMO_VENDAS.COD_LOJA];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="V_RESUMO_VENDAS.COD_LOJA")]
+        public string CodLoja { get; set; }
+
+        [DataMember(Name="DescLoja", EmitDefaultValue=true)]
+        [Display(Name="Loja", Description="", Order=5, AutoGenerateField=true, GroupName="", ResourceType=null)]
+        [FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[V_RESUMO_VENDAS.DESC_LOJA];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="V_RESUMO_VENDAS.DESC_LOJA")]
+        public string DescLoja { get; set; }
+
         public virtual List<object> GetFlatEntities()
         {
             return new List<object>() { this };
@@ -95,14 +107,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
         /// <summary>
         /// The per-seller summary over the sellers' raw query (tab Vendedor), summed like the per-day view VResumoVendas_Data:
-        /// one row per seller, the ratios tested for a zero divisor first (tickets are sales coupons plus upsells minus
+        /// one row per seller and store (the export's sort), the ratios tested for a zero divisor first (tickets are sales coupons plus upsells minus
         /// return coupons).
         /// </summary>
         public static IQueryable<VResumoVendas_Vendedor> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
         {
             var query = VResumoVendas_Loja.CriaVResumoVendasByRawQuery(context, ref dynQuery, ref parameters, entitySearchList, Abas.Vendedor);
-            return query.GroupBy(e => new { e.ID_VENDEDOR, e.COD_VENDEDOR, e.NOME_VENDEDOR }).Select(grupo => new VResumoVendas_Vendedor
+            return query.GroupBy(e => new { e.ID_VENDEDOR, e.COD_VENDEDOR, e.NOME_VENDEDOR, e.COD_LOJA, e.DESC_LOJA }).Select(grupo => new VResumoVendas_Vendedor
             {
+                CodLoja = grupo.Key.COD_LOJA,
+                DescLoja = grupo.Key.DESC_LOJA,
                 IdVendedor = grupo.Key.ID_VENDEDOR,
                 CodVendedor = grupo.Key.COD_VENDEDOR,
                 NomeVendedor = grupo.Key.NOME_VENDEDOR,

@@ -84,6 +84,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
             // unexecuted, so the database is hit only when the caller enumerates it, and any
             // further composition is added to the same query.
             var query = VResumoVendas_DevolucaoPorDia.OnSearchingReplacement(this.DbContext, projection, parameters, entSearch).Select((entity0) => new VResumoVendas_DevolucaoPorDia {
+                CodCanalVenda = entity0.CodCanalVenda,
+
                 CodMotivoDevolucao = entity0.CodMotivoDevolucao,
 
                 CodSku = entity0.CodSku,
@@ -160,6 +162,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
             // Same as the per-day projection, with the terminal code and description added. The
             // query stays deferred until it is enumerated.
             var query = VResumoVendas_DevolucaoPorTerminal.OnSearchingReplacement(this.DbContext, projection, parameters, entSearch).Select((entity0) => new VResumoVendas_DevolucaoPorTerminal {
+                CodCanalVenda = entity0.CodCanalVenda,
+
                 CodMotivoDevolucao = entity0.CodMotivoDevolucao,
 
                 CodSku = entity0.CodSku,

@@ -37,11 +37,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		public static IQueryable<VResumoVendas_Devolucao> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			var source = context.LJV_ATENDIMENTO.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-			// One row per return reason; LX_TIPO_ATENDIMENTO 2 is a return (inferred, as the attendance dashboard reads it).
+			// One row per sales channel and return reason; LX_TIPO_ATENDIMENTO 2 is a return (inferred, as the attendance dashboard reads it).
 			return source.Where(a => a.LX_TIPO_ATENDIMENTO == 2 && !a.ATENDIMENTO_CANCELADO)
-				.GroupBy(a => new { a.ID_MOTIVO_DEVOLUCAO, a.LJV_MOTIVO_DEVOLUCAO.COD_MOTIVO_DEVOLUCAO, a.LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO })
+				.GroupBy(a => new { a.ID_MOTIVO_DEVOLUCAO, a.LJV_MOTIVO_DEVOLUCAO.COD_MOTIVO_DEVOLUCAO, a.LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO, a.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA })
 				.Select(g => new VResumoVendas_Devolucao
 				{
+					CodCanalVenda = g.Key.COD_CANAL_VENDA,
 					IdMotivoDevolucao = g.Key.ID_MOTIVO_DEVOLUCAO,
 					CodMotivoDevolucao = g.Key.COD_MOTIVO_DEVOLUCAO,
 					DescMotivoDevolucao = g.Key.DESC_MOTIVO_DEVOLUCAO,

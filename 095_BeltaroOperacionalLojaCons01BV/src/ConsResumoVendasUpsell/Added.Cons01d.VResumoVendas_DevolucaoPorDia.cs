@@ -37,11 +37,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		public static IQueryable<VResumoVendas_DevolucaoPorDia> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			var source = context.LJV_ATENDIMENTO_ITEM.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-			// The returned items (LX_TIPO_ATENDIMENTO 2, inferred) that were not cancelled, one row per reason and product, per day.
+			// The returned items (LX_TIPO_ATENDIMENTO 2, inferred) that were not cancelled, one row per sales channel, reason and product, per day.
 			return source.Where(i => !i.ITEM_CANCELADO && i.LJV_ATENDIMENTO.LX_TIPO_ATENDIMENTO == 2 && !i.LJV_ATENDIMENTO.ATENDIMENTO_CANCELADO)
-				.GroupBy(i => new { i.LJV_ATENDIMENTO.ID_MOTIVO_DEVOLUCAO, i.LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.COD_MOTIVO_DEVOLUCAO, i.LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO, i.PRD_SKU_PRODUTO.COD_SKU, i.PRD_SKU_PRODUTO.DESC_SKU, i.LJV_ATENDIMENTO.DATA_ATENDIMENTO })
+				.GroupBy(i => new { i.LJV_ATENDIMENTO.ID_MOTIVO_DEVOLUCAO, i.LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.COD_MOTIVO_DEVOLUCAO, i.LJV_ATENDIMENTO.LJV_MOTIVO_DEVOLUCAO.DESC_MOTIVO_DEVOLUCAO, i.PRD_SKU_PRODUTO.COD_SKU, i.PRD_SKU_PRODUTO.DESC_SKU, i.LJV_ATENDIMENTO.DATA_ATENDIMENTO, i.LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA })
 				.Select(g => new VResumoVendas_DevolucaoPorDia
 				{
+					CodCanalVenda = g.Key.COD_CANAL_VENDA,
 					IdMotivoDevolucao = g.Key.ID_MOTIVO_DEVOLUCAO,
 					CodMotivoDevolucao = g.Key.COD_MOTIVO_DEVOLUCAO,
 					DescMotivoDevolucao = g.Key.DESC_MOTIVO_DEVOLUCAO,

@@ -37,12 +37,13 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		public static IQueryable<VResumoVendas_OperacaoVenda> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			var source = context.LJV_ATENDIMENTO.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-			// One row per sales operation of the attendances that were not cancelled; returns (LX_TIPO_ATENDIMENTO 2, inferred)
+			// One row per sales channel and sales operation of the attendances that were not cancelled; returns (LX_TIPO_ATENDIMENTO 2, inferred)
 			// subtract their items and value.
 			return source.Where(a => !a.ATENDIMENTO_CANCELADO)
-				.GroupBy(a => new { a.ID_OPERACAO_VENDA, a.LJV_OPERACAO_VENDA.COD_OPERACAO, a.LJV_OPERACAO_VENDA.DESC_OPERACAO })
+				.GroupBy(a => new { a.ID_OPERACAO_VENDA, a.LJV_OPERACAO_VENDA.COD_OPERACAO, a.LJV_OPERACAO_VENDA.DESC_OPERACAO, a.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA })
 				.Select(g => new VResumoVendas_OperacaoVenda
 				{
+					CodCanalVenda = g.Key.COD_CANAL_VENDA,
 					IdOperacaoVenda = g.Key.ID_OPERACAO_VENDA,
 					CodOperacao = g.Key.COD_OPERACAO,
 					DescOperacao = g.Key.DESC_OPERACAO,

@@ -18,6 +18,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
     public partial class VResumoVendas_Operador
     {
         private System.Nullable<int> _IdCatalogo;
+        private string _CodLoja;
 
         public virtual List<Object> GetFlatEntities()
         {
@@ -46,6 +47,29 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     this.RaiseDataMemberChanging("IdCatalogo");
                     _IdCatalogo = value;
                     this.RaiseDataMemberChanged("IdCatalogo");
+                }
+            }
+        }
+
+        // The store code that the export sorts on; the operator's rows, summed over its stores, leave it empty, as the sales summary's do.
+        [DataMemberAttribute(IsRequired=true, Name="CodLoja", EmitDefaultValue=true)]
+        [System.Xml.Serialization.XmlAttribute()]
+  		[System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+  		[System.ComponentModel.DataAnnotations.DisplayAttribute(Name = @"Cód. Loja", Description = @"", Order = 1, AutoGenerateField = false, GroupName = @"", ResourceType = null)]
+  		[Beltaro.Tools.BeltaroStringLength(20)]
+        [FunctionalPoint("Precision[20:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[LookUpTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[V_RESUMO_VENDAS.COD_LOJA];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "V_RESUMO_VENDAS.COD_LOJA")]
+        public string CodLoja
+        {
+            get { return _CodLoja; }
+            set
+            {
+                if (_CodLoja != value)
+                {
+                    this.ValidateProperty("CodLoja", value);
+                    this.RaiseDataMemberChanging("CodLoja");
+                    _CodLoja = value;
+                    this.RaiseDataMemberChanged("CodLoja");
                 }
             }
         }

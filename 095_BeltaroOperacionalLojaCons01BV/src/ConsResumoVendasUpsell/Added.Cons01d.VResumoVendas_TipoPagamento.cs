@@ -37,11 +37,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		public static IQueryable<VResumoVendas_TipoPagamento> OnSearchingReplacement(BeltaroOperacional context, string dynQuery = null, List<ObjectParameter> parameters = null, List<EntitySearch> entitySearchList = null)
 		{
 			var source = context.LJV_ATENDIMENTO_PGTO.Where(dynQuery.IsNullOrEmpty() ? "true" : dynQuery, (parameters ?? new List<ObjectParameter>()).ToArray());
-			// One row per payment type of the attendances that were not cancelled.
+			// One row per sales channel and payment type of the attendances that were not cancelled.
 			return source.Where(p => !p.LJV_ATENDIMENTO.ATENDIMENTO_CANCELADO)
-				.GroupBy(p => new { p.LX_ID_TIPO_PGTO, p.LJV_TIPO_PGTO.DESC_TIPO_PGTO })
+				.GroupBy(p => new { p.LX_ID_TIPO_PGTO, p.LJV_TIPO_PGTO.DESC_TIPO_PGTO, p.LJV_ATENDIMENTO.LJV_LOJA.LJV_CANAL_VENDA.COD_CANAL_VENDA })
 				.Select(g => new VResumoVendas_TipoPagamento
 				{
+					CodCanalVenda = g.Key.COD_CANAL_VENDA,
 					LxIdTipoPgto = g.Key.LX_ID_TIPO_PGTO,
 					DescTipoPgto = g.Key.DESC_TIPO_PGTO,
 					ParcelasCartao = g.Average(p => (double)p.PARCELAS_CARTAO),
