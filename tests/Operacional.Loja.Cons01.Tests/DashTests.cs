@@ -8,6 +8,7 @@ using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash;
 using Beltaro.Operacional.Loja.Cons01.BV.Reports;
+using Beltaro.Tests;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
@@ -114,6 +115,15 @@ namespace Operacional.Loja.Cons01.Tests
             var rows = Get(Route + "OData/Devolucao");
 
             Assert.AreEqual(new[] { 25m }, rows.Select(r => (decimal)r["ValorTotal"]).ToArray());
+        }
+
+        /// <summary>The filter record's Excel export, which sorts on the city, echoes the searched city under the caption sent.</summary>
+        [Test]
+        public void FilterExportSortsOnTheSearchedCity()
+        {
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, Route + "/GetLjvAtendimentoDashToExcel", "ana", "pw1", "[{\"Field\":\"Cidade\",\"Value\":\"Curitiba\"}]", "Cidade = Curitiba", "[Cidade:Cidade da loja]"));
+
+            Assert.AreEqual(new[] { new[] { "Cidade da loja" }, new[] { "Curitiba" } }, rows.Skip(1).ToArray());
         }
 
         [Test]

@@ -10,7 +10,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 {
     /// <summary>
     /// Filter record of the attendance dashboard, written like the OLAP screen's LjvAtendimentoFiltros: it echoes the
-    /// store and day criteria of the search and is the parent (EntityUniqueKey) of the dashboard's rows
+    /// store, city and day criteria of the search and is the parent (EntityUniqueKey) of the dashboard's rows
     /// (AtendimentoVendedor, LjvMovimentoTrocaW), whose queries take those criteria as theirs.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="LjvAtendimentoDash")]
@@ -43,7 +43,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         [Beltaro.Tools.BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_LOJA.COD_LOJA")]
         public string CodLoja { get; set; }
 
-        [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Data Atendimento", Description="", AutoGenerateField=true, GroupName="", ResourceType=null, Order=3)]
+        [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Cidade", Description="", AutoGenerateField=true, GroupName="", ResourceType=null, Order=3)]
+        [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true, Name="Cidade")]
+        [System.Xml.Serialization.XmlAttribute()]
+        [Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_ATENDIMENTO.LJV_LOJA.CIDADE];IsMeasure[false]")]
+        [Beltaro.Tools.BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="LJV_ATENDIMENTO.LJV_LOJA.CIDADE")]
+        public string Cidade { get; set; }
+
+        [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="Data Atendimento", Description="", AutoGenerateField=true, GroupName="", ResourceType=null, Order=4)]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true, Name="DataAtendimento")]
         [System.Xml.Serialization.XmlAttribute()]
