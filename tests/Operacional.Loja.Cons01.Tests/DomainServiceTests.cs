@@ -4,7 +4,6 @@ using Beltaro.Tools;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor;
 using Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash;
-using Beltaro.Operacional.Loja.Cons01.BV.Reports;
 using NUnit.Framework;
 
 namespace Operacional.Loja.Cons01.Tests
@@ -84,18 +83,6 @@ namespace Operacional.Loja.Cons01.Tests
             Assert.AreEqual(new[] { "Dinheiro", "Cartao" }, rows.Select(r => r.DescTipoPgto).ToArray());
             Assert.AreEqual(new decimal?[] { 50, 30 }, rows.Select(r => r.Valor).ToArray());
             Assert.AreEqual(3d, rows[1].ParcelasCartao);
-        }
-
-        [Test]
-        public void SalesSummaryReportSumsTheReturnedItemsOfEachOperator()
-        {
-            var source = new ConsResumoVendasDataSource { _consResumoVendasContext = new ConsResumoVendasDomainService(Program.Headers()) };
-            var row = source.GetVResumoVendas_DevolucaoPorOperador().Single();
-
-            Assert.AreEqual("Olga", row.NomeOperador);
-            Assert.AreEqual("Defeito", row.DescMotivoDevolucao);
-            Assert.AreEqual(1m, row.QtdeItens);
-            Assert.AreEqual(25m, row.ValorLiquido);
         }
 
         [Test]

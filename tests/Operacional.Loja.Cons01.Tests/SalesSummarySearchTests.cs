@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Beltaro.Operacional.BM;
+using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas;
 using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
@@ -26,8 +27,10 @@ namespace Operacional.Loja.Cons01.Tests
         [OneTimeSetUp]
         public void InsertSales()
         {
-            File.WriteAllText(Path.Combine(Program.Host.Root, "App_Data", "permissions.json"), Program.Users.Replace("{\"users\":[", "{\"users\":[" +
-                "{\"login\":\"ivo\",\"password\":\"pw6\",\"userId\":6,\"idBeltaro\":2,\"idGpecon\":2,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Loja.Cons01.BV#*\",\"operations\":[\"*\"]}]},"));
+            // The program's users and the test process's (the report data sources run here), with ivo.
+            foreach (var root in new[] { Program.Host.Root, AppDomain.CurrentDomain.BaseDirectory })
+                File.WriteAllText(Path.Combine(root, "App_Data", "permissions.json"), Program.Users.Replace("{\"users\":[", "{\"users\":[" +
+                    "{\"login\":\"ivo\",\"password\":\"pw6\",\"userId\":6,\"idBeltaro\":2,\"idGpecon\":2,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Loja.Cons01.BV#*\",\"operations\":[\"*\"]}]},"));
             using (var db = new BeltaroOperacional())
             {
                 l200 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L200").ID_LOJA;
@@ -142,6 +145,20 @@ namespace Operacional.Loja.Cons01.Tests
             var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalLojaCons01ConsResumoVendas/GetVResumoVendas_TipoPagamentoToExcel", "ivo", "pw6", search, "Loja = L100", "[DescTipoPgto:Tipo],[Valor:Total]"));
 
             Assert.AreEqual(new[] { new[] { "Tipo", "Total" }, new[] { "Dinheiro", "5" } }, rows.Skip(1).ToArray());
+        }
+
+        /// <summary>
+        /// The returns-per-operator report (the member that 096's report designer names, called with the report item), exported
+        /// with a search by store L100, gives ivo's return there (1): tenant 1's return in L100 (25) and ivo's returns in L101 are
+        /// left out.
+        /// </summary>
+        [Test]
+        public void ReturnsPerOperatorReportReadsTheExportsSearch()
+        {
+            var search = "[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Value\":" + l100 + "}]";
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaCons01ConsResumoVendas/GetVResumoVendas_DevolucaoPorOperadorToReportXml", "ivo", "pw6", "Devolucoes", search, "Loja = L100", "", "", "false");
+
+            Assert.AreEqual(new[] { 1m }, rows.Cast<VResumoVendas_DevolucaoPorOperador>().Select(r => r.ValorLiquido).ToArray());
         }
     }
 }
