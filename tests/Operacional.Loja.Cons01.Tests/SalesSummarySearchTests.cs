@@ -4,6 +4,8 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Beltaro.Operacional.BM;
+using Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas;
+using Beltaro.Tests;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -12,25 +14,29 @@ namespace Operacional.Loja.Cons01.Tests
     /// <summary>
     /// The sales summary searched by store as the issue does (LJV_LOJA.ID_LOJA), with the upsell switch off and on, served by
     /// the running program to ivo (tenant 2, with a user id, which the query reads), over two completed sales of tenant 2
-    /// that it inserts: 30 in store L101 (seller Carla, paid in cash) and 70 in store L200 (seller Diego). Beside them, in tenant 2:
+    /// that it inserts: 30 in store L101 (seller Carla, paid in cash) and 70 in store L200 (seller Diego, the only store with a
+    /// flag, ID_BANDEIRA_REDE). Beside them, in tenant 2:
     /// a sale (paid in cash), a return and a cancelled sale of Carla in store L101 on day 1 (30, 8 and 9; the sale is the
     /// one above) and one of each that another store (L100), day or seller takes out.
     /// </summary>
     [TestFixture]
     public class SalesSummarySearchTests
     {
-        private int l200, l101, v71;
+        private int l200, l101, l100, v71;
 
         [OneTimeSetUp]
         public void InsertSales()
         {
-            File.WriteAllText(Path.Combine(Program.Host.Root, "App_Data", "permissions.json"), Program.Users.Replace("{\"users\":[", "{\"users\":[" +
-                "{\"login\":\"ivo\",\"password\":\"pw6\",\"userId\":6,\"idBeltaro\":2,\"idGpecon\":2,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Loja.Cons01.BV#*\",\"operations\":[\"*\"]}]},"));
+            // The program's users and the test process's (the report data sources run here), with ivo.
+            foreach (var root in new[] { Program.Host.Root, AppDomain.CurrentDomain.BaseDirectory })
+                File.WriteAllText(Path.Combine(root, "App_Data", "permissions.json"), Program.Users.Replace("{\"users\":[", "{\"users\":[" +
+                    "{\"login\":\"ivo\",\"password\":\"pw6\",\"userId\":6,\"idBeltaro\":2,\"idGpecon\":2,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.Loja.Cons01.BV#*\",\"operations\":[\"*\"]}]},"));
             using (var db = new BeltaroOperacional())
             {
                 l200 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L200").ID_LOJA;
                 l101 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L101").ID_LOJA;
-                var l100 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L100").ID_LOJA;
+                l100 = db.LJV_LOJA.Single(l => l.COD_LOJA == "L100").ID_LOJA;
+                db.LJV_LOJA.Single(l => l.COD_LOJA == "L200").ID_BANDEIRA_REDE = 1;
                 DateTime day1 = Program.Day1, day2 = Program.Day1.AddDays(1);
                 var carla = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 2, ID_GPECON = 2, ID_LOJA = l101, COD_VENDEDOR = "V71", NOME_VENDEDOR = "Carla", CPF = "71", VENDEDOR_APELIDO = "Carla" });
                 var diego = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 2, ID_GPECON = 2, ID_LOJA = l101, COD_VENDEDOR = "V72", NOME_VENDEDOR = "Diego", CPF = "72", VENDEDOR_APELIDO = "Diego" });
@@ -104,6 +110,55 @@ namespace Operacional.Loja.Cons01.Tests
                 }
             }).ToArray();
             Assert.AreEqual(expected, answered);
+        }
+
+        /// <summary>
+        /// The tabs that the first commit's SQL reads (Loja, Venda), searched with a list of stores or a "has a value" condition
+        /// (the upsell filter's data keys), answer ivo's sales of L101 and L200, or of L200, the only store with a flag: ivo's sale in
+        /// L100 is left out, and so are tenant 1's sales.
+        /// </summary>
+        [TestCase("V_RESUMO_VENDAS.ID_LOJA\",\"Operator\":\"in\",\"Value\":[{0},{1}]", "L101,L200")]
+        [TestCase("V_RESUMO_VENDAS.ID_BANDEIRA_REDE\",\"Operator\":\"ne\",\"Value\":\"\"", "L200")]
+        public void SqlTabsReadAListOfStoresAndAConditionOnAValue(string condition, string stores)
+        {
+            var search = Uri.EscapeDataString("[{\"Field\":\"" + string.Format(condition, l101, l200) + "}]");
+            var answered = new[] { "Loja", "Venda" }.Select(tab =>
+            {
+                using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCons01ConsResumoVendasUpsell/GetVResumoVendas_" + tab + "ByEntitySearchNoAssociations?jEntitySearch=" + search, "ivo", "pw6"))
+                {
+                    var body = response.Content.ReadAsStringAsync().Result;
+                    return tab + " " + (response.StatusCode != HttpStatusCode.OK ? body : string.Join(",", JToken.Parse(body).Select(r => (string)r["CodLoja"]).Distinct().OrderBy(c => c)));
+                }
+            });
+            Assert.AreEqual(new[] { "Loja " + stores, "Venda " + stores }, answered.ToArray());
+        }
+
+        /// <summary>
+        /// The payment tab's Excel export (its search ends in the exported columns' LinqValidProperties clause and it sorts on
+        /// the sales channel), searched by store L100, answers ivo's cash payment there (5) under the captions sent: tenant 1's
+        /// payments in L100 (50 cash, 30 card) and ivo's payments in other stores are left out.
+        /// </summary>
+        [Test]
+        public void PaymentTabExportAnswersTheStoresPaymentsOfTheCallersTenant()
+        {
+            var search = "[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Value\":" + l100 + "}]";
+            var rows = Exports.ExcelRows(Exports.Post(Program.Host, "BeltaroOperacionalLojaCons01ConsResumoVendas/GetVResumoVendas_TipoPagamentoToExcel", "ivo", "pw6", search, "Loja = L100", "[DescTipoPgto:Tipo],[Valor:Total]"));
+
+            Assert.AreEqual(new[] { new[] { "Tipo", "Total" }, new[] { "Dinheiro", "5" } }, rows.Skip(1).ToArray());
+        }
+
+        /// <summary>
+        /// The returns-per-operator report (the member that 096's report designer names, called with the report item), exported
+        /// with a search by store L100, gives ivo's return there (1): tenant 1's return in L100 (25) and ivo's returns in L101 are
+        /// left out.
+        /// </summary>
+        [Test]
+        public void ReturnsPerOperatorReportReadsTheExportsSearch()
+        {
+            var search = "[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Value\":" + l100 + "}]";
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaCons01ConsResumoVendas/GetVResumoVendas_DevolucaoPorOperadorToReportXml", "ivo", "pw6", "Devolucoes", search, "Loja = L100", "", "", "false");
+
+            Assert.AreEqual(new[] { 1m }, rows.Cast<VResumoVendas_DevolucaoPorOperador>().Select(r => r.ValorLiquido).ToArray());
         }
     }
 }
