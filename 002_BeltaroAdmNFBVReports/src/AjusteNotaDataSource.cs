@@ -95,7 +95,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			return filterExpression;
 		}
         
-		public IEnumerable<Beltaro.Adm.NF.BV.AjusteNota.LnfNotaFiscalSaida> GetLnfNotaFiscalSaida(object reportItem) { return GetLocalLnfNotaFiscalSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.AjusteNota.LnfNotaFiscalSaida> GetLnfNotaFiscalSaida(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalSaida); }
 		private IEnumerable<Beltaro.Adm.NF.BV.AjusteNota.LnfNotaFiscalSaida> GetLocalLnfNotaFiscalSaida(Telerik.Reporting.Processing.Report report)
 		{
         	IEnumerable<Beltaro.Adm.NF.BV.AjusteNota.LnfNotaFiscalSaida> dataSource = null;

@@ -87,7 +87,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		    return queryExpression;
 	    }
 
-        public IEnumerable<WLnfNotaFiscalImposto> GetWLnfNotaFiscalImposto(object reportItem) { return GetLocalWLnfNotaFiscalImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<WLnfNotaFiscalImposto> GetWLnfNotaFiscalImposto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWLnfNotaFiscalImposto); }
         private IEnumerable<WLnfNotaFiscalImposto> GetLocalWLnfNotaFiscalImposto(Report report)
 		{
 	        IEnumerable<WLnfNotaFiscalImposto> result = null;

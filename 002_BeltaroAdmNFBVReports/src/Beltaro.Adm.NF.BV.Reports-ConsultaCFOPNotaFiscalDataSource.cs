@@ -85,7 +85,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		    return queryExpression;
 	    }
 
-        public IEnumerable<LnfNotaFiscal> GetLnfNotaFiscal(object reportItem) { return GetLocalLnfNotaFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscal> GetLnfNotaFiscal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscal); }
         private IEnumerable<LnfNotaFiscal> GetLocalLnfNotaFiscal(Report report)
 		{
 	        IEnumerable<LnfNotaFiscal> result = null;
@@ -122,7 +122,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 	        return result;
 		}
 		
-        public IEnumerable<LnfNotaFiscalItem> GetLnfNotaFiscalItem(object reportItem) { return GetLocalLnfNotaFiscalItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItem> GetLnfNotaFiscalItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItem); }
         /// <summary>
         /// Loads invoice items with the same filter rules as the invoices, without loading details.
         /// </summary>
@@ -149,7 +149,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 	        return result;
 		}
 		
-        public IEnumerable<LnfNotaFiscalItemConsolidado> GetLnfNotaFiscalItemConsolidado(object reportItem) { return GetLocalLnfNotaFiscalItemConsolidado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemConsolidado> GetLnfNotaFiscalItemConsolidado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemConsolidado); }
         /// <summary>
         /// Loads consolidated invoice items; details are never filled here, even when
         /// DetailsForLoading is set.

@@ -80,7 +80,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		    return queryExpression;
 	    }
 
-        public IEnumerable<WGeralNotasEInutilizacoes> GetWGeralNotasEInutilizacoes(object reportItem) { return GetLocalWGeralNotasEInutilizacoes(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<WGeralNotasEInutilizacoes> GetWGeralNotasEInutilizacoes(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWGeralNotasEInutilizacoes); }
         private IEnumerable<WGeralNotasEInutilizacoes> GetLocalWGeralNotasEInutilizacoes(Report report)
 		{
 	        IEnumerable<WGeralNotasEInutilizacoes> result = null;
@@ -117,7 +117,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 	        return result;
 		}
 		
-        public IEnumerable<WCartaCorrecao> GetWCartaCorrecao(object reportItem) { return GetLocalWCartaCorrecao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<WCartaCorrecao> GetWCartaCorrecao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWCartaCorrecao); }
         /// <summary>
         /// Correction letters are loaded with the same filter pipeline but never get details
         /// filled.

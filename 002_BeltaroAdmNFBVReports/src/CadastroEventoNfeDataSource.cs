@@ -95,7 +95,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			return filterExpression;
 		}
         
-		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento> GetLnfNotaFiscalEvento(object reportItem) { return GetLocalLnfNotaFiscalEvento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento> GetLnfNotaFiscalEvento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEvento); }
 		private IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento> GetLocalLnfNotaFiscalEvento(Telerik.Reporting.Processing.Report report)
 		{
         	IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento> dataSource = null;
@@ -144,7 +144,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         
         
         
-		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalItemEvento> GetLnfNotaFiscalItemEvento(object reportItem) { return GetLocalLnfNotaFiscalItemEvento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalItemEvento> GetLnfNotaFiscalItemEvento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEvento); }
 		/// <summary>
 		/// Loads event items with no detail filling, even when DetailsForLoading is set.
 		/// </summary>
@@ -177,7 +177,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			return dataSource;
 		}
         
-		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return GetLocalLnfNotaFiscalItemSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaida); }
 		/// <summary>
 		/// Loads outgoing invoice items through the event service, without detail filling.
 		/// </summary>

@@ -95,7 +95,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			return filterExpression;
 		}
         
-		public IEnumerable<Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc> GetLnfNotaFiscalCc(object reportItem) { return GetLocalLnfNotaFiscalCc(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc> GetLnfNotaFiscalCc(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalCc); }
 		private IEnumerable<Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc> GetLocalLnfNotaFiscalCc(Telerik.Reporting.Processing.Report report)
 		{
         	IEnumerable<Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc> dataSource = null;

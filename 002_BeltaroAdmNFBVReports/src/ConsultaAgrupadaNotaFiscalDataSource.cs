@@ -95,7 +95,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			return filterExpression;
 		}
         
-		public IEnumerable<Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal> GetWLnfNotaFiscal(object reportItem) { return GetLocalWLnfNotaFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal> GetWLnfNotaFiscal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWLnfNotaFiscal); }
 		private IEnumerable<Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal> GetLocalWLnfNotaFiscal(Telerik.Reporting.Processing.Report report)
 		{
         	IEnumerable<Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal> dataSource = null;

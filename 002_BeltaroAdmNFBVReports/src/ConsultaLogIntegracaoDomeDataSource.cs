@@ -87,7 +87,7 @@ namespace Beltaro.Adm.NF.BV.Reports
          return jExpression;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.ConsultaLogIntegracaoDome.LnfStatusNotaFiscalDome> GetLnfStatusNotaFiscalDome(object reportItem) { return GetLocalLnfStatusNotaFiscalDome(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.ConsultaLogIntegracaoDome.LnfStatusNotaFiscalDome> GetLnfStatusNotaFiscalDome(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfStatusNotaFiscalDome); }
         private IEnumerable<Beltaro.Adm.NF.BV.ConsultaLogIntegracaoDome.LnfStatusNotaFiscalDome> GetLocalLnfStatusNotaFiscalDome(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.ConsultaLogIntegracaoDome.LnfStatusNotaFiscalDome> lnfStatusNotaFiscalDomeOut = null;

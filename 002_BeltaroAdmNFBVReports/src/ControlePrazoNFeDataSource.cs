@@ -81,7 +81,7 @@ namespace Beltaro.Adm.NF.BV.Reports
          return jExpression;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.ControlePrazoNFe.LnfControlePrazoNfe> GetLnfControlePrazoNfe(object reportItem) { return GetLocalLnfControlePrazoNfe(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.ControlePrazoNFe.LnfControlePrazoNfe> GetLnfControlePrazoNfe(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfControlePrazoNfe); }
         private IEnumerable<Beltaro.Adm.NF.BV.ControlePrazoNFe.LnfControlePrazoNfe> GetLocalLnfControlePrazoNfe(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.ControlePrazoNFe.LnfControlePrazoNfe> lnfControlePrazoNfeOut = null;

@@ -116,7 +116,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
         private string url = "BeltaroAdmNfDeclaracaoImportacao/";
 
-        public IEnumerable<LnfDiDeclaracaoImportacao> GetLnfDiDeclaracaoImportacao(object reportItem) { return GetLocalLnfDiDeclaracaoImportacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfDiDeclaracaoImportacao> GetLnfDiDeclaracaoImportacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfDiDeclaracaoImportacao); }
         private IEnumerable<LnfDiDeclaracaoImportacao> GetLocalLnfDiDeclaracaoImportacao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiDeclaracaoImportacao> returnValue = null;
@@ -159,7 +159,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
-        public IEnumerable<LnfDiAdicao> GetLnfDiAdicao(object reportItem) { return GetLocalLnfDiAdicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfDiAdicao> GetLnfDiAdicao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfDiAdicao); }
         private IEnumerable<LnfDiAdicao> GetLocalLnfDiAdicao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicao> returnValue = null;
@@ -193,7 +193,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
-        public IEnumerable<LnfDiAdicaoParentComposition> GetLnfDiAdicaoParentComposition(object reportItem) { return GetLocalLnfDiAdicaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfDiAdicaoParentComposition> GetLnfDiAdicaoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfDiAdicaoParentComposition); }
         private IEnumerable<LnfDiAdicaoParentComposition> GetLocalLnfDiAdicaoParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicaoParentComposition> returnValue = null;
@@ -221,7 +221,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
-        public IEnumerable<LnfDiAdicaoItem> GetLnfDiAdicaoItem(object reportItem) { return GetLocalLnfDiAdicaoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfDiAdicaoItem> GetLnfDiAdicaoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfDiAdicaoItem); }
         private IEnumerable<LnfDiAdicaoItem> GetLocalLnfDiAdicaoItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicaoItem> returnValue = null;
@@ -255,7 +255,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
-        public IEnumerable<LnfNotaFiscalItemEntradaAdicaoItem> GetLnfNotaFiscalItemEntradaAdicaoItem(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaAdicaoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaAdicaoItem> GetLnfNotaFiscalItemEntradaAdicaoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaAdicaoItem); }
         private IEnumerable<LnfNotaFiscalItemEntradaAdicaoItem> GetLocalLnfNotaFiscalItemEntradaAdicaoItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItemEntradaAdicaoItem> returnValue = null;
@@ -281,7 +281,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
-        public IEnumerable<LnfDiAdicaoImposto> GetLnfDiAdicaoImposto(object reportItem) { return GetLocalLnfDiAdicaoImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfDiAdicaoImposto> GetLnfDiAdicaoImposto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfDiAdicaoImposto); }
         private IEnumerable<LnfDiAdicaoImposto> GetLocalLnfDiAdicaoImposto(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicaoImposto> returnValue = null;
@@ -307,7 +307,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return returnValue;
         }
-        public IEnumerable<LnfDiAdicaoImpostoParentComposition> GetLnfDiAdicaoImpostoParentComposition(object reportItem) { return GetLocalLnfDiAdicaoImpostoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfDiAdicaoImpostoParentComposition> GetLnfDiAdicaoImpostoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfDiAdicaoImpostoParentComposition); }
         private IEnumerable<LnfDiAdicaoImpostoParentComposition> GetLocalLnfDiAdicaoImpostoParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfDiAdicaoImpostoParentComposition> returnValue = null;

@@ -88,7 +88,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return expression;
         }
         
-        public IEnumerable<FiltroNotaSimbolica> GetFiltroNotaSimbolica(object reportItem) { return GetLocalFiltroNotaSimbolica(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<FiltroNotaSimbolica> GetFiltroNotaSimbolica(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFiltroNotaSimbolica); }
         /// <summary>
         /// Loads the FiltroNotaSimbolica records that match the report's filters, and fills the
         /// requested details for each one.
@@ -129,7 +129,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return localFiltroNotaSimbolica;
         }
         
-        public IEnumerable<NotaFiscalDevolucaoPedido> GetNotaFiscalDevolucaoPedido(object reportItem) { return GetLocalNotaFiscalDevolucaoPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<NotaFiscalDevolucaoPedido> GetNotaFiscalDevolucaoPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalNotaFiscalDevolucaoPedido); }
         /// <summary>
         /// Loads the return order invoices that match the report's filters, without filling any
         /// details.
@@ -157,7 +157,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return localNotaFiscalDevolucaoPedido;
         }
         
-        public IEnumerable<NotasFiscais> GetNotasFiscais(object reportItem) { return GetLocalNotasFiscais(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<NotasFiscais> GetNotasFiscais(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalNotasFiscais); }
         /// <summary>
         /// Loads the invoices that match the report's filters, without filling any details.
         /// </summary>
@@ -251,7 +251,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return expression;
         }
         
-        public IEnumerable<LnfNotaFiscalXmlImpDireta> GetLnfNotaFiscalXmlImpDireta(object reportItem) { return GetLocalLnfNotaFiscalXmlImpDireta(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalXmlImpDireta> GetLnfNotaFiscalXmlImpDireta(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalXmlImpDireta); }
         /// <summary>
         /// Loads the directly imported XML invoices that match the report's filters, and fills the
         /// requested details for each one.
@@ -291,7 +291,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return localLnfNotaFiscalXmlImpDireta;
         }
         
-        public IEnumerable<LnfNotaFiscalXmlImpDiretaLog> GetLnfNotaFiscalXmlImpDiretaLog(object reportItem) { return GetLocalLnfNotaFiscalXmlImpDiretaLog(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalXmlImpDiretaLog> GetLnfNotaFiscalXmlImpDiretaLog(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalXmlImpDiretaLog); }
         /// <summary>
         /// Loads the import log records that match the report's filters, without filling any
         /// details.

@@ -93,7 +93,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return queryExpression;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao> GetLnfInutilizacao(object reportItem) { return GetLocalLnfInutilizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao> GetLnfInutilizacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfInutilizacao); }
         private IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao> GetLocalLnfInutilizacao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao> queryResult = null;
@@ -136,7 +136,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return queryResult;
         }
-        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNf> GetLnfInutilizacaoNf(object reportItem) { return GetLocalLnfInutilizacaoNf(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNf> GetLnfInutilizacaoNf(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfInutilizacaoNf); }
         private IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNf> GetLocalLnfInutilizacaoNf(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNf> queryResult = null;
@@ -164,7 +164,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return queryResult;
         }
-        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNfParentComposition> GetLnfInutilizacaoNfParentComposition(object reportItem) { return GetLocalLnfInutilizacaoNfParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNfParentComposition> GetLnfInutilizacaoNfParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfInutilizacaoNfParentComposition); }
         private IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNfParentComposition> GetLocalLnfInutilizacaoNfParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacaoNfParentComposition> queryResult = null;

@@ -85,7 +85,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return queryExpression;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza> GetLcfImpostoRegraAutoriza(object reportItem) { return GetLocalLcfImpostoRegraAutoriza(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza> GetLcfImpostoRegraAutoriza(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraAutoriza); }
         private IEnumerable<Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza> GetLocalLcfImpostoRegraAutoriza(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza> queryResult = null;

@@ -85,7 +85,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return queryExpression;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return GetLocalLnfNotaFiscalEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEntrada); }
         private IEnumerable<Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada> GetLocalLnfNotaFiscalEntrada(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada> queryResult = null;

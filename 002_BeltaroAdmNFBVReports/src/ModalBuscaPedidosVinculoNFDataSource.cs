@@ -85,7 +85,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return queryExpression;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido> GetGalralioPedido(object reportItem) { return GetLocalGalralioPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido> GetGalralioPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedido); }
         private IEnumerable<Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido> GetLocalGalralioPedido(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido> queryResult = null;

@@ -100,7 +100,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return jEntitySearch;
         }
-        public IEnumerable<Beltaro.Adm.NF.BV.ModalOperacaoFinalidade.LcfOperacaoFinalidade> GetLcfOperacaoFinalidade(object reportItem) { return GetLocalLcfOperacaoFinalidade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.ModalOperacaoFinalidade.LcfOperacaoFinalidade> GetLcfOperacaoFinalidade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfOperacaoFinalidade); }
         private IEnumerable<Beltaro.Adm.NF.BV.ModalOperacaoFinalidade.LcfOperacaoFinalidade> GetLocalLcfOperacaoFinalidade(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.ModalOperacaoFinalidade.LcfOperacaoFinalidade> result = null;

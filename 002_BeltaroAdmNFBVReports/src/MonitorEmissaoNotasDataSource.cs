@@ -100,7 +100,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return jEntitySearch;
         }
-        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml> GetLnfNotaFiscalXml(object reportItem) { return GetLocalLnfNotaFiscalXml(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml> GetLnfNotaFiscalXml(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalXml); }
         private IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml> GetLocalLnfNotaFiscalXml(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml> result = null;
@@ -139,7 +139,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return result;
         }
-        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalLog> GetLnfNotaFiscalLog(object reportItem) { return GetLocalLnfNotaFiscalLog(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalLog> GetLnfNotaFiscalLog(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalLog); }
         private IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalLog> GetLocalLnfNotaFiscalLog(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalLog> result = null;
@@ -165,7 +165,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return result;
         }
-        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado> GetxmlAssinado(object reportItem) { return GetLocalxmlAssinado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado> GetxmlAssinado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalxmlAssinado); }
         private IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado> GetLocalxmlAssinado(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado> result = null;

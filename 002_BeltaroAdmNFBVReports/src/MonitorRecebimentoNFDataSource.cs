@@ -114,7 +114,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         private string url = "BeltaroAdmNfMonitorRecebimentoNF/";
 
         #region Nota Fiscal de Entrada
-        public IEnumerable<LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return GetLocalLnfNotaFiscalEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEntrada); }
         /// <summary>
         /// Loads received invoices that match the report's filter, with details added when
         /// DetailsForLoading asks for them.
@@ -165,7 +165,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
         #region Itens da Nota Fiscal de Entrada
-        public IEnumerable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return GetLocalLnfNotaFiscalItemEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntrada); }
         /// <summary>
         /// Loads invoice items that match the report's filter, with details added when
         /// DetailsForLoading asks for them.
@@ -206,7 +206,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
         #region Log do Monitor de Recebimento de NF
-        public IEnumerable<LnfNotaFiscalLog> GetLnfNotaFiscalLog(object reportItem) { return GetLocalLnfNotaFiscalLog(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalLog> GetLnfNotaFiscalLog(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalLog); }
         /// <summary>
         /// Loads monitor log entries. DetailsForLoading is ignored here.
         /// </summary>
@@ -237,7 +237,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
         #region Fornecedor
-        public IEnumerable<TbcFornecedor> GetTbcFornecedor(object reportItem) { return GetLocalTbcFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcFornecedor> GetTbcFornecedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFornecedor); }
         /// <summary>
         /// Loads suppliers that match the report's filter, with details added when
         /// DetailsForLoading asks for them.
@@ -277,7 +277,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
     #region Itens da NFe - Romaneios
-    public IEnumerable<LnfNotaFiscalItemEntradaRomaneio> GetLnfNotaFiscalItemEntradaRomaneio(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<LnfNotaFiscalItemEntradaRomaneio> GetLnfNotaFiscalItemEntradaRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaRomaneio); }
     /// <summary>
     /// Loads packing-list items of invoice items. No details are loaded.
     /// </summary>
@@ -308,7 +308,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
             #region Itens NFe Sem Item Fiscal
-            public IEnumerable<LnfNotaFiscalItemEntradaSemItemFiscal> GetLnfNotaFiscalItemEntradaSemItemFiscal(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaSemItemFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+            public IEnumerable<LnfNotaFiscalItemEntradaSemItemFiscal> GetLnfNotaFiscalItemEntradaSemItemFiscal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaSemItemFiscal); }
             /// <summary>
             /// Loads invoice items that have no fiscal item. No details are loaded.
             /// </summary>
@@ -339,7 +339,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
         #region Totalização por Fornecedor
-        public IEnumerable<LnfNotaFiscalEntradaPorFornecedor> GetLnfNotaFiscalEntradaPorFornecedor(object reportItem) { return GetLocalLnfNotaFiscalEntradaPorFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalEntradaPorFornecedor> GetLnfNotaFiscalEntradaPorFornecedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEntradaPorFornecedor); }
         /// <summary>
         /// Loads invoice totals grouped by supplier. No details are loaded.
         /// </summary>
@@ -370,7 +370,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
         #region CFOP Não Relacionados
-        public IEnumerable<CfopNaoRelacionado> GetCfopNaoRelacionado(object reportItem) { return GetLocalCfopNaoRelacionado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CfopNaoRelacionado> GetCfopNaoRelacionado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCfopNaoRelacionado); }
         /// <summary>
         /// Loads the CFOPs that are not related. No details are loaded.
         /// </summary>
@@ -401,7 +401,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
         #region Finalidades Repetidas entre Pedido e Nota Fiscal
-        public IEnumerable<LnfNotaFiscalItemEntradaFinalidadeRepetida> GetLnfNotaFiscalItemEntradaFinalidadeRepetida(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaFinalidadeRepetida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaFinalidadeRepetida> GetLnfNotaFiscalItemEntradaFinalidadeRepetida(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaFinalidadeRepetida); }
         /// <summary>
         /// Loads the items whose purpose is repeated between the order and the invoice. No details
         /// are loaded.

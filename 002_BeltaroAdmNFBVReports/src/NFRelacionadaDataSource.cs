@@ -85,7 +85,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
 			return resultadoConsulta;
 		}
-		public IEnumerable<Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscal> GetLnfNotaFiscal(object reportItem) { return GetLocalLnfNotaFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscal> GetLnfNotaFiscal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscal); }
 		private IEnumerable<Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscal> GetLocalLnfNotaFiscal(Telerik.Reporting.Processing.Report report) 
 		{
 			IEnumerable<Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscal> returnValue = null;
@@ -118,7 +118,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			}
 			return returnValue;
 		}
-		public IEnumerable<Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscalItem> GetLnfNotaFiscalItem(object reportItem) { return GetLocalLnfNotaFiscalItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscalItem> GetLnfNotaFiscalItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItem); }
 		private IEnumerable<Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscalItem> GetLocalLnfNotaFiscalItem(Telerik.Reporting.Processing.Report report) 
 		{
 			IEnumerable<Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscalItem> returnValue = null;

@@ -85,7 +85,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
 			return resultadoConsulta;
 		}
-		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro> GetLnfNotaFiscalItemEntradaFiltro(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro> GetLnfNotaFiscalItemEntradaFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaFiltro); }
 		private IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro> GetLocalLnfNotaFiscalItemEntradaFiltro(Telerik.Reporting.Processing.Report report) 
 		{
 			IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro> returnValue = null;
@@ -117,7 +117,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			}
 			return returnValue;
 		}
-		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return GetLocalLnfNotaFiscalItemEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntrada); }
 		private IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntrada> GetLocalLnfNotaFiscalItemEntrada(Telerik.Reporting.Processing.Report report) 
 		{
 			IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntrada> returnValue = null;
@@ -141,7 +141,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 				returnValue = _notaFiscalConsignadoContext.GetLnfNotaFiscalItemEntradaByEntitySearchNoAssociations(null, "").ToList();
 			return returnValue;
 		}
-		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas> GetListaNotasEmitidas(object reportItem) { return GetLocalListaNotasEmitidas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas> GetListaNotasEmitidas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalListaNotasEmitidas); }
 		private IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas> GetLocalListaNotasEmitidas(Telerik.Reporting.Processing.Report report) 
 		{
 			IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas> returnValue = null;
@@ -170,7 +170,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 			}
 			return returnValue;
 		}
-		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais> GetLnfNotaFiscalItemEntradaTotais(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaTotais(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais> GetLnfNotaFiscalItemEntradaTotais(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaTotais); }
 		private IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais> GetLocalLnfNotaFiscalItemEntradaTotais(Telerik.Reporting.Processing.Report report) 
 		{
 			IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais> returnValue = null;
@@ -191,7 +191,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 				returnValue = _notaFiscalConsignadoContext.GetLnfNotaFiscalItemEntradaTotaisByEntitySearchNoAssociations(null, "").ToList();
 			return returnValue;
 		}
-		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasOrigem> GetListaNotasOrigem(object reportItem) { return GetLocalListaNotasOrigem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasOrigem> GetListaNotasOrigem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalListaNotasOrigem); }
 		private IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasOrigem> GetLocalListaNotasOrigem(Telerik.Reporting.Processing.Report report) 
 		{
 			IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasOrigem> returnValue = null;

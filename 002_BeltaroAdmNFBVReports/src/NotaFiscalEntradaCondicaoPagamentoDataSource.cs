@@ -84,7 +84,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
 			return resultadoConsulta;
 		}
-		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada> GetCondicaoNotaFiscalEntrada(object reportItem) { return GetLocalCondicaoNotaFiscalEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada> GetCondicaoNotaFiscalEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCondicaoNotaFiscalEntrada); }
 		private IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada> GetLocalCondicaoNotaFiscalEntrada(Telerik.Reporting.Processing.Report report) 
 		{
 			IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada> returnValue = null;

@@ -110,7 +110,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #endregion
 
         #region methods
-        public IEnumerable<LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return GetLocalLnfNotaFiscalEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEntrada); }
         /// <summary>
         /// Returns the incoming invoice headers that match the report's filters. When
         /// DetailsForLoading is set, each result also has those details filled. No parent names are
@@ -157,7 +157,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalEntradaResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return GetLocalLnfNotaFiscalItemEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntrada); }
         /// <summary>
         /// Returns invoice items matching the report's filters. When DetailsForLoading is set, each
         /// item is filled with those details after the list is materialised.
@@ -194,7 +194,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaParentComposition> GetLnfNotaFiscalItemEntradaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaParentComposition> GetLnfNotaFiscalItemEntradaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaParentComposition); }
         /// <summary>
         /// Composition rows for invoice items. Filters written against LnfNotaFiscalEntrada are
         /// renamed to this type before parsing, so a header filter applies here. DetailsForLoading
@@ -224,7 +224,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemRelacionada> GetLnfNotaFiscalItemRelacionada(object reportItem) { return GetLocalLnfNotaFiscalItemRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemRelacionada> GetLnfNotaFiscalItemRelacionada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRelacionada); }
         /// <summary>
         /// Returns related-item rows matching the report's filters. No renaming is done and no
         /// details are filled.
@@ -253,7 +253,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemRelacionadaResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemRelacionadaParentComposition> GetLnfNotaFiscalItemRelacionadaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRelacionadaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemRelacionadaParentComposition> GetLnfNotaFiscalItemRelacionadaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRelacionadaParentComposition); }
         /// <summary>
         /// Composition rows for related items. "LnfNotaFiscalEntrada{" filters are renamed to this
         /// type. No details are filled.
@@ -282,7 +282,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemRelacionadaParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalRelacionada> GetLnfNotaFiscalRelacionada(object reportItem) { return GetLocalLnfNotaFiscalRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalRelacionada> GetLnfNotaFiscalRelacionada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRelacionada); }
         /// <summary>
         /// Returns related invoices. When DetailsForLoading is set, each row is filled with those
         /// details through the shared service.
@@ -321,7 +321,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalRelacionadaResult;
         }
     
-        public IEnumerable<LnfNotaFiscalRelacionadaItens> GetLnfNotaFiscalRelacionadaItens(object reportItem) { return GetLocalLnfNotaFiscalRelacionadaItens(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalRelacionadaItens> GetLnfNotaFiscalRelacionadaItens(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRelacionadaItens); }
         /// <summary>
         /// Returns items of related invoices. No renaming is done and no details are filled.
         /// </summary>
@@ -349,7 +349,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalRelacionadaItensResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaImposto> GetLnfNotaFiscalItemEntradaImposto(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaImposto> GetLnfNotaFiscalItemEntradaImposto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaImposto); }
         /// <summary>
         /// Returns per-item tax rows. Filters must be written against this type, because no parent
         /// names are renamed.
@@ -378,7 +378,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaImpostoParentComposition> GetLnfNotaFiscalItemEntradaImpostoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoParentComposition> GetLnfNotaFiscalItemEntradaImpostoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaImpostoParentComposition); }
         /// <summary>
         /// Composition rows for item taxes. Header filters ("LnfNotaFiscalEntrada{") are renamed to
         /// this type.
@@ -407,7 +407,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaImpostoOrig> GetLnfNotaFiscalItemEntradaImpostoOrig(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoOrig(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoOrig> GetLnfNotaFiscalItemEntradaImpostoOrig(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaImpostoOrig); }
         /// <summary>
         /// Returns the item tax rows held in LnfNotaFiscalItemEntradaImpostoOrig, filtered only by
         /// expressions written for that type.
@@ -436,7 +436,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoOrigResult;
         }
     
-        public IEnumerable<LnfNotaFiscalCupomReferenciado> GetLnfNotaFiscalCupomReferenciado(object reportItem) { return GetLocalLnfNotaFiscalCupomReferenciado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalCupomReferenciado> GetLnfNotaFiscalCupomReferenciado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalCupomReferenciado); }
         /// <summary>
         /// Returns receipts referenced by the invoices. No renaming is done and no details are
         /// filled.
@@ -465,7 +465,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalCupomReferenciadoResult;
         }
     
-        public IEnumerable<LnfNotaFiscalCupomReferenciadoParentComposition> GetLnfNotaFiscalCupomReferenciadoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalCupomReferenciadoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalCupomReferenciadoParentComposition> GetLnfNotaFiscalCupomReferenciadoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalCupomReferenciadoParentComposition); }
         /// <summary>
         /// Composition rows for referenced receipts. Header filters are renamed to this type.
         /// </summary>
@@ -493,7 +493,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalCupomReferenciadoParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaImpostoPorItem> GetLnfNotaFiscalItemEntradaImpostoPorItem(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoPorItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoPorItem> GetLnfNotaFiscalItemEntradaImpostoPorItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaImpostoPorItem); }
         /// <summary>
         /// Returns item tax rows of type LnfNotaFiscalItemEntradaImpostoPorItem. Only filters
         /// written for this type apply.
@@ -522,7 +522,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoPorItemResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaImpostoPorItemParentComposition> GetLnfNotaFiscalItemEntradaImpostoPorItemParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoPorItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoPorItemParentComposition> GetLnfNotaFiscalItemEntradaImpostoPorItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaImpostoPorItemParentComposition); }
         /// <summary>
         /// Composition rows for taxes per item. Both item filters and header filters are renamed.
         /// The item name is listed first, but neither "LnfNotaFiscalItemEntrada{" nor
@@ -552,7 +552,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoPorItemParentCompositionResult;
         }
     
-        public IEnumerable<OperacaoFinalidade> GetOperacaoFinalidade(object reportItem) { return GetLocalOperacaoFinalidade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<OperacaoFinalidade> GetOperacaoFinalidade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalOperacaoFinalidade); }
         /// <summary>
         /// Returns OperacaoFinalidade records through the invoice service, filtered with
         /// expressions for that type.
@@ -581,7 +581,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return operacaoFinalidadeResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaImpostoAgrupado> GetLnfNotaFiscalItemEntradaImpostoAgrupado(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaImpostoAgrupado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaImpostoAgrupado> GetLnfNotaFiscalItemEntradaImpostoAgrupado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaImpostoAgrupado); }
         /// <summary>
         /// Returns grouped tax rows. Only filters written for
         /// LnfNotaFiscalItemEntradaImpostoAgrupado apply.
@@ -610,7 +610,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaImpostoAgrupadoResult;
         }
     
-        public IEnumerable<LnfNotaFiscalEntradaParcela> GetLnfNotaFiscalEntradaParcela(object reportItem) { return GetLocalLnfNotaFiscalEntradaParcela(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalEntradaParcela> GetLnfNotaFiscalEntradaParcela(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEntradaParcela); }
         /// <summary>
         /// Returns invoice instalments. No renaming is done and no details are filled.
         /// </summary>
@@ -638,7 +638,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalEntradaParcelaResult;
         }
     
-        public IEnumerable<LnfNotaFiscalEntradaParcelaParentComposition> GetLnfNotaFiscalEntradaParcelaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalEntradaParcelaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalEntradaParcelaParentComposition> GetLnfNotaFiscalEntradaParcelaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEntradaParcelaParentComposition); }
         /// <summary>
         /// Composition rows for instalments. Header filters are renamed to this type.
         /// </summary>
@@ -666,7 +666,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalEntradaParcelaParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaRomaneio> GetLnfNotaFiscalItemEntradaRomaneio(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaRomaneio> GetLnfNotaFiscalItemEntradaRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaRomaneio); }
         /// <summary>
         /// Returns packing-list rows for invoice items. Filters written for this type apply as they
         /// are.
@@ -695,7 +695,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaRomaneioResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaVeiculo> GetLnfNotaFiscalItemEntradaVeiculo(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaVeiculo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaVeiculo> GetLnfNotaFiscalItemEntradaVeiculo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaVeiculo); }
         /// <summary>
         /// Returns vehicle rows for invoice items. No renaming is done and no details are filled.
         /// </summary>
@@ -723,7 +723,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaVeiculoResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemEntradaVeiculoParentComposition> GetLnfNotaFiscalItemEntradaVeiculoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaVeiculoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaVeiculoParentComposition> GetLnfNotaFiscalItemEntradaVeiculoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaVeiculoParentComposition); }
         /// <summary>
         /// Composition rows for item vehicles. Both item and header filters are renamed to this
         /// type.
@@ -752,7 +752,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemEntradaVeiculoParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return GetLocalLnfNotaFiscalRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRateio); }
         /// <summary>
         /// Returns invoice-level cost split rows. Filters written for this type apply as they are.
         /// </summary>
@@ -780,7 +780,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalRateioResult;
         }
     
-        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRateioParentComposition); }
         /// <summary>
         /// Composition rows for invoice cost splits. Header filters are renamed to this type.
         /// </summary>
@@ -808,7 +808,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalRateioParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return GetLocalLnfNotaFiscalItemRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRateio); }
         /// <summary>
         /// Returns item-level cost split rows. No renaming is done and no details are filled.
         /// </summary>
@@ -836,7 +836,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemRateioResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRateioParentComposition); }
         /// <summary>
         /// Composition rows for item cost splits. Both item and header filters are renamed to this
         /// type.
@@ -865,7 +865,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemRateioParentCompositionResult;
         }
     
-        public IEnumerable<CondicaoPgto> GetCondicaoPgto(object reportItem) { return GetLocalCondicaoPgto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CondicaoPgto> GetCondicaoPgto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCondicaoPgto); }
         /// <summary>
         /// Returns payment-condition records through the invoice service, filtered with expressions
         /// for CondicaoPgto.
@@ -894,7 +894,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return condicaoPgtoResult;
         }
     
-        public IEnumerable<CodigoFiscalOperacao> GetCodigoFiscalOperacao(object reportItem) { return GetLocalCodigoFiscalOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CodigoFiscalOperacao> GetCodigoFiscalOperacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCodigoFiscalOperacao); }
         /// <summary>
         /// Returns fiscal operation codes through the invoice service. Only filters written for
         /// CodigoFiscalOperacao apply.
@@ -923,7 +923,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return codigoFiscalOperacaoResult;
         }
     
-        public IEnumerable<LnfNotaFiscalPagamento> GetLnfNotaFiscalPagamento(object reportItem) { return GetLocalLnfNotaFiscalPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalPagamento> GetLnfNotaFiscalPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalPagamento); }
         /// <summary>
         /// Returns invoice payment rows. No renaming is done and no details are filled.
         /// </summary>
@@ -951,7 +951,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalPagamentoResult;
         }
     
-        public IEnumerable<LnfNotaFiscalPagamentoParentComposition> GetLnfNotaFiscalPagamentoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalPagamentoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalPagamentoParentComposition> GetLnfNotaFiscalPagamentoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalPagamentoParentComposition); }
         /// <summary>
         /// Composition rows for payments. Header filters are renamed to this type.
         /// </summary>
@@ -979,7 +979,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalPagamentoParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemObsFiscoCont> GetLnfNotaFiscalItemObsFiscoCont(object reportItem) { return GetLocalLnfNotaFiscalItemObsFiscoCont(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemObsFiscoCont> GetLnfNotaFiscalItemObsFiscoCont(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemObsFiscoCont); }
         /// <summary>
         /// Returns item-level fiscal note rows. Filters written for this type apply as they are.
         /// </summary>
@@ -1007,7 +1007,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemObsFiscoContResult;
         }
     
-        public IEnumerable<LnfNotaFiscalItemObsFiscoContParentComposition> GetLnfNotaFiscalItemObsFiscoContParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemObsFiscoContParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemObsFiscoContParentComposition> GetLnfNotaFiscalItemObsFiscoContParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemObsFiscoContParentComposition); }
         /// <summary>
         /// Composition rows for item fiscal notes. Both item and header filters are renamed to this
         /// type.
@@ -1036,7 +1036,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalItemObsFiscoContParentCompositionResult;
         }
     
-        public IEnumerable<LnfNotaFiscalObsFiscoCont> GetLnfNotaFiscalObsFiscoCont(object reportItem) { return GetLocalLnfNotaFiscalObsFiscoCont(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalObsFiscoCont> GetLnfNotaFiscalObsFiscoCont(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalObsFiscoCont); }
         /// <summary>
         /// Returns invoice-level fiscal note rows. No renaming is done and no details are filled.
         /// </summary>
@@ -1064,7 +1064,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return lnfNotaFiscalObsFiscoContResult;
         }
     
-        public IEnumerable<LnfNotaFiscalObsFiscoContParentComposition> GetLnfNotaFiscalObsFiscoContParentComposition(object reportItem) { return GetLocalLnfNotaFiscalObsFiscoContParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalObsFiscoContParentComposition> GetLnfNotaFiscalObsFiscoContParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalObsFiscoContParentComposition); }
         /// <summary>
         /// Composition rows for invoice fiscal notes. Header filters are renamed to this type.
         /// </summary>

@@ -139,7 +139,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return resExp;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida> GetLnfNotaFiscalSaida(object reportItem) { return GetLocalLnfNotaFiscalSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida> GetLnfNotaFiscalSaida(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalSaida); }
         /// <summary>
         /// Loads the outgoing invoices that match the report filters, then optionally fills the
         /// details named in DetailsForLoading on each invoice.
@@ -189,7 +189,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return GetLocalLnfNotaFiscalItemSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaida); }
         /// <summary>
         /// Loads the invoice items matching the report filters and, when DetailsForLoading is set,
         /// fills those details on each item.
@@ -233,7 +233,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaParentComposition> GetLnfNotaFiscalItemSaidaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaParentComposition> GetLnfNotaFiscalItemSaidaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaParentComposition); }
         /// <summary>
         /// Loads items as a composition under their parent invoice. No detail pass is done here,
         /// even when DetailsForLoading is set.
@@ -265,7 +265,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRelacionada> GetLnfNotaFiscalItemRelacionada(object reportItem) { return GetLocalLnfNotaFiscalItemRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRelacionada> GetLnfNotaFiscalItemRelacionada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRelacionada); }
         /// <summary>
         /// Loads related items. No replacements and no detail pass.
         /// </summary>
@@ -294,7 +294,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRelacionadaParentComposition> GetLnfNotaFiscalItemRelacionadaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRelacionadaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRelacionadaParentComposition> GetLnfNotaFiscalItemRelacionadaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRelacionadaParentComposition); }
         /// <summary>
         /// Loads related items as a composition under the invoice. No detail pass.
         /// </summary>
@@ -325,7 +325,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRelacionada> GetLnfNotaFiscalRelacionada(object reportItem) { return GetLocalLnfNotaFiscalRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRelacionada> GetLnfNotaFiscalRelacionada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRelacionada); }
         /// <summary>
         /// Loads related invoices and, when DetailsForLoading is set, fills those details on each
         /// one.
@@ -365,7 +365,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRelacionadaItens> GetLnfNotaFiscalRelacionadaItens(object reportItem) { return GetLocalLnfNotaFiscalRelacionadaItens(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRelacionadaItens> GetLnfNotaFiscalRelacionadaItens(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRelacionadaItens); }
         /// <summary>
         /// Loads the items of related invoices. No replacements and no detail pass.
         /// </summary>
@@ -394,7 +394,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImposto> GetLnfNotaFiscalItemSaidaImposto(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImposto> GetLnfNotaFiscalItemSaidaImposto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaImposto); }
         /// <summary>
         /// Loads item taxes. No replacements and no detail pass.
         /// </summary>
@@ -423,7 +423,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoParentComposition> GetLnfNotaFiscalItemSaidaImpostoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImpostoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoParentComposition> GetLnfNotaFiscalItemSaidaImpostoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaImpostoParentComposition); }
         /// <summary>
         /// Loads item taxes as a composition under the invoice. No detail pass.
         /// </summary>
@@ -454,7 +454,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoPorItem> GetLnfNotaFiscalItemSaidaImpostoPorItem(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImpostoPorItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoPorItem> GetLnfNotaFiscalItemSaidaImpostoPorItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaImpostoPorItem); }
         /// <summary>
         /// Loads per-item taxes. No replacements and no detail pass.
         /// </summary>
@@ -483,7 +483,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoPorItemParentComposition> GetLnfNotaFiscalItemSaidaImpostoPorItemParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImpostoPorItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoPorItemParentComposition> GetLnfNotaFiscalItemSaidaImpostoPorItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaImpostoPorItemParentComposition); }
         /// <summary>
         /// Loads per-item taxes as a composition under both the item and the invoice.
         /// </summary>
@@ -514,7 +514,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoAgrupado> GetLnfNotaFiscalItemSaidaImpostoAgrupado(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaImpostoAgrupado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaImpostoAgrupado> GetLnfNotaFiscalItemSaidaImpostoAgrupado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaImpostoAgrupado); }
         /// <summary>
         /// Loads grouped item taxes. No replacements and no detail pass.
         /// </summary>
@@ -543,7 +543,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalCupomReferenciado> GetLnfNotaFiscalCupomReferenciado(object reportItem) { return GetLocalLnfNotaFiscalCupomReferenciado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalCupomReferenciado> GetLnfNotaFiscalCupomReferenciado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalCupomReferenciado); }
         /// <summary>
         /// Loads referenced coupons. No replacements and no detail pass.
         /// </summary>
@@ -572,7 +572,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalCupomReferenciadoParentComposition> GetLnfNotaFiscalCupomReferenciadoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalCupomReferenciadoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalCupomReferenciadoParentComposition> GetLnfNotaFiscalCupomReferenciadoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalCupomReferenciadoParentComposition); }
         /// <summary>
         /// Loads referenced coupons as a composition under the invoice.
         /// </summary>
@@ -602,7 +602,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaidaParcela> GetLnfNotaFiscalSaidaParcela(object reportItem) { return GetLocalLnfNotaFiscalSaidaParcela(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaidaParcela> GetLnfNotaFiscalSaidaParcela(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalSaidaParcela); }
         /// <summary>
         /// Loads invoice instalments. No replacements and no detail pass.
         /// </summary>
@@ -631,7 +631,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaidaParcelaParentComposition> GetLnfNotaFiscalSaidaParcelaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalSaidaParcelaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaidaParcelaParentComposition> GetLnfNotaFiscalSaidaParcelaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalSaidaParcelaParentComposition); }
         /// <summary>
         /// Loads instalments as a composition under the invoice.
         /// </summary>
@@ -661,7 +661,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaRomaneio> GetLnfNotaFiscalItemSaidaRomaneio(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaRomaneio> GetLnfNotaFiscalItemSaidaRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaRomaneio); }
         /// <summary>
         /// Loads item Romaneio rows. No replacements and no detail pass.
         /// </summary>
@@ -690,7 +690,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaVeiculo> GetLnfNotaFiscalItemSaidaVeiculo(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaVeiculo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaVeiculo> GetLnfNotaFiscalItemSaidaVeiculo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaVeiculo); }
         /// <summary>
         /// Loads item vehicles. No replacements and no detail pass.
         /// </summary>
@@ -719,7 +719,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaVeiculoParentComposition> GetLnfNotaFiscalItemSaidaVeiculoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaVeiculoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemSaidaVeiculoParentComposition> GetLnfNotaFiscalItemSaidaVeiculoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaVeiculoParentComposition); }
         /// <summary>
         /// Loads item vehicles as a composition under both the item and the invoice.
         /// </summary>
@@ -749,7 +749,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return GetLocalLnfNotaFiscalRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRateio); }
         /// <summary>
         /// Loads invoice apportionments. No replacements and no detail pass.
         /// </summary>
@@ -778,7 +778,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRateioParentComposition); }
         /// <summary>
         /// Loads apportionments as a composition under the invoice.
         /// </summary>
@@ -808,7 +808,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return GetLocalLnfNotaFiscalItemRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRateio); }
         /// <summary>
         /// Loads item apportionments. No replacements and no detail pass.
         /// </summary>
@@ -837,7 +837,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRateioParentComposition); }
         /// <summary>
         /// Loads item apportionments as a composition under both the item and the invoice.
         /// </summary>
@@ -867,7 +867,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalPagamento> GetLnfNotaFiscalPagamento(object reportItem) { return GetLocalLnfNotaFiscalPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalPagamento> GetLnfNotaFiscalPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalPagamento); }
         /// <summary>
         /// Loads invoice payments. No replacements and no detail pass.
         /// </summary>
@@ -896,7 +896,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalPagamentoParentComposition> GetLnfNotaFiscalPagamentoParentComposition(object reportItem) { return GetLocalLnfNotaFiscalPagamentoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalPagamentoParentComposition> GetLnfNotaFiscalPagamentoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalPagamentoParentComposition); }
         /// <summary>
         /// Loads payments as a composition under the invoice.
         /// </summary>
@@ -926,7 +926,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemObsFiscoCont> GetLnfNotaFiscalItemObsFiscoCont(object reportItem) { return GetLocalLnfNotaFiscalItemObsFiscoCont(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemObsFiscoCont> GetLnfNotaFiscalItemObsFiscoCont(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemObsFiscoCont); }
         /// <summary>
         /// Loads item ObsFiscoCont rows. No replacements and no detail pass.
         /// </summary>
@@ -955,7 +955,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemObsFiscoContParentComposition> GetLnfNotaFiscalItemObsFiscoContParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemObsFiscoContParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalItemObsFiscoContParentComposition> GetLnfNotaFiscalItemObsFiscoContParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemObsFiscoContParentComposition); }
         /// <summary>
         /// Loads item ObsFiscoCont rows as a composition under both the item and the invoice.
         /// </summary>
@@ -985,7 +985,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalObsFiscoCont> GetLnfNotaFiscalObsFiscoCont(object reportItem) { return GetLocalLnfNotaFiscalObsFiscoCont(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalObsFiscoCont> GetLnfNotaFiscalObsFiscoCont(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalObsFiscoCont); }
         /// <summary>
         /// Loads invoice ObsFiscoCont rows. No replacements and no detail pass.
         /// </summary>
@@ -1014,7 +1014,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalObsFiscoContParentComposition> GetLnfNotaFiscalObsFiscoContParentComposition(object reportItem) { return GetLocalLnfNotaFiscalObsFiscoContParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalObsFiscoContParentComposition> GetLnfNotaFiscalObsFiscoContParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalObsFiscoContParentComposition); }
         /// <summary>
         /// Loads invoice ObsFiscoCont rows as a composition under the invoice.
         /// </summary>
@@ -1044,7 +1044,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfRefPagamentoAntecipado> GetLnfRefPagamentoAntecipado(object reportItem) { return GetLocalLnfRefPagamentoAntecipado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfRefPagamentoAntecipado> GetLnfRefPagamentoAntecipado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfRefPagamentoAntecipado); }
         /// <summary>
         /// Loads LnfRefPagamentoAntecipado rows. No replacements and no detail pass.
         /// </summary>
@@ -1073,7 +1073,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return res;
         }
 
-        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfRefPagamentoAntecipadoParentComposition> GetLnfRefPagamentoAntecipadoParentComposition(object reportItem) { return GetLocalLnfRefPagamentoAntecipadoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfRefPagamentoAntecipadoParentComposition> GetLnfRefPagamentoAntecipadoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfRefPagamentoAntecipadoParentComposition); }
         /// <summary>
         /// Loads LnfRefPagamentoAntecipado rows as a composition under the invoice.
         /// </summary>

@@ -84,7 +84,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return exp_LINQ;
         }
 
-        public IEnumerable<LnfNotaFiscalStSaldo> GetLnfNotaFiscalStSaldo(object reportItem) { return GetLocalLnfNotaFiscalStSaldo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalStSaldo> GetLnfNotaFiscalStSaldo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalStSaldo); }
         private IEnumerable<LnfNotaFiscalStSaldo> GetLocalLnfNotaFiscalStSaldo(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalStSaldo> LnfNotaFiscalStSaldo = null;
@@ -115,7 +115,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return LnfNotaFiscalStSaldo;
         }
-        public IEnumerable<LnfNotaFiscalStSaldoEntrada> GetLnfNotaFiscalStSaldoEntrada(object reportItem) { return GetLocalLnfNotaFiscalStSaldoEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalStSaldoEntrada> GetLnfNotaFiscalStSaldoEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalStSaldoEntrada); }
         /// <summary>
         /// Same flow as the balance loader, but entries never get their details filled, whatever
         /// DetailsForLoading holds.
@@ -139,7 +139,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return LnfNotaFiscalStSaldoEntrada;
         }
-        public IEnumerable<LnfNotaFiscalStSaldoEntradaParentComposition> GetLnfNotaFiscalStSaldoEntradaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalStSaldoEntradaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalStSaldoEntradaParentComposition> GetLnfNotaFiscalStSaldoEntradaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalStSaldoEntradaParentComposition); }
         private IEnumerable<LnfNotaFiscalStSaldoEntradaParentComposition> GetLocalLnfNotaFiscalStSaldoEntradaParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalStSaldoEntradaParentComposition> LnfNotaFiscalStSaldoEntradaParentComposition = null;

@@ -81,7 +81,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return exp_LINQ;
         }
 
-        public IEnumerable<LnfNotaFiscalXml> GetLnfNotaFiscalXml(object reportItem) { return GetLocalLnfNotaFiscalXml(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalXml> GetLnfNotaFiscalXml(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalXml); }
         private IEnumerable<LnfNotaFiscalXml> GetLocalLnfNotaFiscalXml(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalXml> LnfNotaFiscalXml = null;
@@ -111,7 +111,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return LnfNotaFiscalXml;
         }
-        public IEnumerable<LnfNotaFiscalItem> GetLnfNotaFiscalItem(object reportItem) { return GetLocalLnfNotaFiscalItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItem> GetLnfNotaFiscalItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItem); }
         private IEnumerable<LnfNotaFiscalItem> GetLocalLnfNotaFiscalItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItem> LnfNotaFiscalItem = null;
@@ -138,7 +138,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return LnfNotaFiscalItem;
         }
-        public IEnumerable<LnfNotaFiscalItemSku> GetLnfNotaFiscalItemSku(object reportItem) { return GetLocalLnfNotaFiscalItemSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemSku> GetLnfNotaFiscalItemSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSku); }
         /// <summary>
         /// Neither SKUs nor taxes get their details filled.
         /// </summary>
@@ -161,7 +161,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             return LnfNotaFiscalItemSku;
         }
-        public IEnumerable<LnfNotaFiscalItemImposto> GetLnfNotaFiscalItemImposto(object reportItem) { return GetLocalLnfNotaFiscalItemImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemImposto> GetLnfNotaFiscalItemImposto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemImposto); }
         private IEnumerable<LnfNotaFiscalItemImposto> GetLocalLnfNotaFiscalItemImposto(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItemImposto> LnfNotaFiscalItemImposto = null;

@@ -102,7 +102,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         }
 
 
-        public IEnumerable<LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return GetLocalLnfNotaFiscalEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEntrada); }
         private IEnumerable<LnfNotaFiscalEntrada> GetLocalLnfNotaFiscalEntrada(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalEntrada> localDataSource = null;
@@ -155,7 +155,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         private string url = "BeltaroAdmNfRateioNotaFiscalEntrada/";
 
 
-        public IEnumerable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return GetLocalLnfNotaFiscalItemEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntrada> GetLnfNotaFiscalItemEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntrada); }
         private IEnumerable<LnfNotaFiscalItemEntrada> GetLocalLnfNotaFiscalItemEntrada(Telerik.Reporting.Processing.Report report)
 
         {
@@ -202,7 +202,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return localDataSource;
         }
 
-        public IEnumerable<LnfNotaFiscalItemEntradaParentComposition> GetLnfNotaFiscalItemEntradaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemEntradaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemEntradaParentComposition> GetLnfNotaFiscalItemEntradaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemEntradaParentComposition); }
         private IEnumerable<LnfNotaFiscalItemEntradaParentComposition> GetLocalLnfNotaFiscalItemEntradaParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItemEntradaParentComposition> localDataSource = null;
@@ -241,7 +241,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return localDataSource;
         }
-        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return GetLocalLnfNotaFiscalRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRateio); }
         private IEnumerable<LnfNotaFiscalRateio> GetLocalLnfNotaFiscalRateio(Telerik.Reporting.Processing.Report report)
 
 
@@ -282,7 +282,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
 
         }
-        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRateioParentComposition); }
         private IEnumerable<LnfNotaFiscalRateioParentComposition> GetLocalLnfNotaFiscalRateioParentComposition(Telerik.Reporting.Processing.Report report)
 
         {
@@ -320,7 +320,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return localDataSource;
         }
-        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return GetLocalLnfNotaFiscalItemRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRateio); }
         private IEnumerable<LnfNotaFiscalItemRateio> GetLocalLnfNotaFiscalItemRateio(Telerik.Reporting.Processing.Report report)
 
 
@@ -360,7 +360,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             return localDataSource;
         }
-        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRateioParentComposition); }
         private IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLocalLnfNotaFiscalItemRateioParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfNotaFiscalItemRateioParentComposition> localDataSource = null;

@@ -94,7 +94,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
         }
 
 
-        public IEnumerable<LnfNotaFiscalSaida> GetLnfNotaFiscalSaida(object reportItem) { return GetLocalLnfNotaFiscalSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalSaida> GetLnfNotaFiscalSaida(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalSaida); }
          /// <summary>
         /// Gets a LnfNotaFiscalSaida
         /// </summary>
@@ -143,7 +143,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
         
-        public IEnumerable<LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return GetLocalLnfNotaFiscalItemSaida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemSaida> GetLnfNotaFiscalItemSaida(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaida); }
          /// <summary>
         /// Gets a LnfNotaFiscalItemSaida
         /// </summary>
@@ -184,7 +184,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
 
-        public IEnumerable<LnfNotaFiscalItemSaidaParentComposition> GetLnfNotaFiscalItemSaidaParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemSaidaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemSaidaParentComposition> GetLnfNotaFiscalItemSaidaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemSaidaParentComposition); }
         /// <summary>
         /// Gets a LnfNotaFiscalItemSaidaParentComposition
         /// </summary>
@@ -218,7 +218,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
 
-        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return GetLocalLnfNotaFiscalRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalRateio> GetLnfNotaFiscalRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRateio); }
          /// <summary>
         /// Gets a LnfNotaFiscalRateio
         /// </summary>
@@ -251,7 +251,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
         
-        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalRateioParentComposition> GetLnfNotaFiscalRateioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalRateioParentComposition); }
         /// <summary>
         /// Gets a LnfNotaFiscalRateioParentComposition
         /// </summary>
@@ -283,7 +283,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
 
-        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return GetLocalLnfNotaFiscalItemRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemRateio> GetLnfNotaFiscalItemRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRateio); }
          /// <summary>
         /// Gets a LnfNotaFiscalItemRateio
         /// </summary>
@@ -316,7 +316,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
             return retorno;
         }
         
-        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return GetLocalLnfNotaFiscalItemRateioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfNotaFiscalItemRateioParentComposition> GetLnfNotaFiscalItemRateioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalItemRateioParentComposition); }
         /// <summary>
         /// Gets a LnfNotaFiscalItemRateioParentComposition
         /// </summary>

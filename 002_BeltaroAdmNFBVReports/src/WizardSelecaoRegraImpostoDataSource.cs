@@ -99,7 +99,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return jquery;
         }
 
-        public IEnumerable<LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return GetLocalLcfImpostoRegra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegra); }
         private IEnumerable<LcfImpostoRegra> GetLocalLcfImpostoRegra(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LcfImpostoRegra> data = null;
@@ -141,7 +141,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return data;
         }
 
-        public IEnumerable<LcfImpostoRegraResult> GetLcfImpostoRegraResult(object reportItem) { return GetLocalLcfImpostoRegraResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LcfImpostoRegraResult> GetLcfImpostoRegraResult(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraResult); }
         private IEnumerable<LcfImpostoRegraResult> GetLocalLcfImpostoRegraResult(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LcfImpostoRegraResult> data = null;
@@ -169,7 +169,7 @@ namespace Beltaro.Adm.NF.BV.Reports
             return data;
         }
 
-        public IEnumerable<LcfImpostoRegraAutoriza> GetLcfImpostoRegraAutoriza(object reportItem) { return GetLocalLcfImpostoRegraAutoriza(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LcfImpostoRegraAutoriza> GetLcfImpostoRegraAutoriza(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraAutoriza); }
         private IEnumerable<LcfImpostoRegraAutoriza> GetLocalLcfImpostoRegraAutoriza(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LcfImpostoRegraAutoriza> data = null;

@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> GetAdtLogOcorrencia(object reportItem) { return GetLocalAdtLogOcorrencia(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> GetAdtLogOcorrencia(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalAdtLogOcorrencia); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrencia> GetLocalAdtLogOcorrencia(Telerik.Reporting.Processing.Report report)
 		{
 			if (_coletaInventarioContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _coletaInventarioContext.GetAdtLogOcorrenciaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe> GetAdtLogOcorrenciaDetalhe(object reportItem) { return GetLocalAdtLogOcorrenciaDetalhe(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe> GetAdtLogOcorrenciaDetalhe(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalAdtLogOcorrenciaDetalhe); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.AdtLogOcorrenciaDetalhe> GetLocalAdtLogOcorrenciaDetalhe(Telerik.Reporting.Processing.Report report)
 		{
 			if (_coletaInventarioContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _coletaInventarioContext.GetAdtLogOcorrenciaDetalheByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta> GetStkColeta(object reportItem) { return GetLocalStkColeta(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta> GetStkColeta(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColeta); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta> GetLocalStkColeta(Telerik.Reporting.Processing.Report report)
 		{
 			if (_coletaInventarioContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _coletaInventarioContext.GetStkColetaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem> GetStkColetaItem(object reportItem) { return GetLocalStkColetaItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem> GetStkColetaItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaItem); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItem> GetLocalStkColetaItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_coletaInventarioContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _coletaInventarioContext.GetStkColetaItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItemParentComposition> GetStkColetaItemParentComposition(object reportItem) { return GetLocalStkColetaItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItemParentComposition> GetStkColetaItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaItemParentComposition); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColetaItemParentComposition> GetLocalStkColetaItemParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_coletaInventarioContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem.StkColetaItens> GetStkColetaItens(object reportItem) { return GetLocalStkColetaItens(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem.StkColetaItens> GetStkColetaItens(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaItens); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem.StkColetaItens> GetLocalStkColetaItens(Telerik.Reporting.Processing.Report report)
 		{
 			if (_coletaInventarioItemContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste> GetStkRomaneioAjuste(object reportItem) { return GetLocalStkRomaneioAjuste(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste> GetStkRomaneioAjuste(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioAjuste); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste> GetLocalStkRomaneioAjuste(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaInventarioContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _consultaInventarioContext.GetStkRomaneioAjusteByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem> GetStkRomaneioAjusteItem(object reportItem) { return GetLocalStkRomaneioAjusteItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem> GetStkRomaneioAjusteItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioAjusteItem); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem> GetLocalStkRomaneioAjusteItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaInventarioContext == null)

@@ -102,7 +102,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return filterExpression;
         }
 
-        public IEnumerable<StkRomaneioAjusteItem> GetStkRomaneioAjusteItem(object reportItem) { return GetLocalStkRomaneioAjusteItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioAjusteItem> GetStkRomaneioAjusteItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioAjusteItem); }
         /// <summary>
         /// Gets the entity StkRomaneioAjusteItem from the service.
         /// </summary>

@@ -102,7 +102,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return filterExpression;
         }
 
-        public IEnumerable<StkRomaneioAjuste> GetStkRomaneioAjuste(object reportItem) { return GetLocalStkRomaneioAjuste(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioAjuste> GetStkRomaneioAjuste(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioAjuste); }
         /// <summary>
         /// Gets the entity StkRomaneioAjuste from the service.
         /// </summary>
@@ -142,7 +142,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
         }
 
 
-        public IEnumerable<StkInventarioSetor> GetStkInventarioSetor(object reportItem) { return GetLocalStkInventarioSetor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkInventarioSetor> GetStkInventarioSetor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkInventarioSetor); }
         /// <summary>
         /// Gets the entity StkInventarioSetor from the service.
         /// </summary>
@@ -180,7 +180,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
         }
 
 
-        public IEnumerable<StkInventarioSetorParentComposition> GetStkInventarioSetorParentComposition(object reportItem) { return GetLocalStkInventarioSetorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkInventarioSetorParentComposition> GetStkInventarioSetorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkInventarioSetorParentComposition); }
         /// <summary>
         /// Gets the entity StkInventarioSetorParentComposition from the service.
         /// </summary>
@@ -209,7 +209,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
-        public IEnumerable<StkRomaneioAjusteItem> GetStkRomaneioAjusteItem(object reportItem) { return GetLocalStkRomaneioAjusteItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioAjusteItem> GetStkRomaneioAjusteItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioAjusteItem); }
         /// <summary>
         /// Gets the entity StkRomaneioAjusteItem from the service.
         /// </summary>
@@ -236,7 +236,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
-        public IEnumerable<StkRomaneioAjusteItemParentComposition> GetStkRomaneioAjusteItemParentComposition(object reportItem) { return GetLocalStkRomaneioAjusteItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioAjusteItemParentComposition> GetStkRomaneioAjusteItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioAjusteItemParentComposition); }
         /// <summary>
         /// Gets the entity StkRomaneioAjusteItemParentComposition from the service.
         /// </summary>
@@ -265,7 +265,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
-        public IEnumerable<StkColeta> GetStkColeta(object reportItem) { return GetLocalStkColeta(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkColeta> GetStkColeta(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColeta); }
         /// <summary>
         /// Gets the entity StkColeta from the service.
         /// </summary>
@@ -292,7 +292,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
-        public IEnumerable<StkColetaParentComposition> GetStkColetaParentComposition(object reportItem) { return GetLocalStkColetaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkColetaParentComposition> GetStkColetaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaParentComposition); }
         /// <summary>
         /// Gets the entity StkColetaParentComposition from the service.
         /// </summary>
@@ -321,7 +321,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             return result;
         }
 
-        public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
         /// <summary>
         /// Gets the entity StkRomaneioItem from the service.
         /// </summary>

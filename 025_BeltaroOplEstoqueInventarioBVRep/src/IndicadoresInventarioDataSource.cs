@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.IndicadoresInventario.StkRomaneioAjuste> GetStkRomaneioAjuste(object reportItem) { return GetLocalStkRomaneioAjuste(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.IndicadoresInventario.StkRomaneioAjuste> GetStkRomaneioAjuste(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioAjuste); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.IndicadoresInventario.StkRomaneioAjuste> GetLocalStkRomaneioAjuste(Telerik.Reporting.Processing.Report report)
 		{
 			if (_indicadoresInventarioContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste.StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste.StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste.StkRomaneio> GetLocalStkRomaneio(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioAjusteContext == null)

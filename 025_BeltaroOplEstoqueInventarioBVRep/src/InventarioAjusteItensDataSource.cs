@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta> GetStkColeta(object reportItem) { return GetLocalStkColeta(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta> GetStkColeta(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColeta); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta> GetLocalStkColeta(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioAjusteItensContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioAjusteItensContext.GetStkColetaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColetaItem> GetStkColetaItem(object reportItem) { return GetLocalStkColetaItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColetaItem> GetStkColetaItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaItem); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColetaItem> GetLocalStkColetaItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioAjusteItensContext == null)
@@ -36,7 +36,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return (_inventarioAjusteItensContext.GetStkColetaItemByEntitySearchNoAssociations(jexpression, jqueryfilter) ?? Enumerable.Empty<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColetaItem>().AsQueryable()).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux> GetStkRomaneioAjusteItemAux(object reportItem) { return GetLocalStkRomaneioAjusteItemAux(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux> GetStkRomaneioAjusteItemAux(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioAjusteItemAux); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux> GetLocalStkRomaneioAjusteItemAux(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioAjusteItensContext == null)
@@ -46,7 +46,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioAjusteItensContext.GetStkRomaneioAjusteItemAuxByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem> GetLocalStkRomaneioItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioAjusteItensContext == null)
@@ -56,7 +56,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioAjusteItensContext.GetStkRomaneioItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo> GetStkRomaneioItemNovo(object reportItem) { return GetLocalStkRomaneioItemNovo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo> GetStkRomaneioItemNovo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemNovo); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo> GetLocalStkRomaneioItemNovo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioAjusteItensContext == null)
@@ -66,7 +66,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioAjusteItensContext.GetStkRomaneioItemNovoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste> GetTotaisAjuste(object reportItem) { return GetLocalTotaisAjuste(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste> GetTotaisAjuste(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTotaisAjuste); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste> GetLocalTotaisAjuste(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioAjusteItensContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkColetaItem> GetStkColetaItem(object reportItem) { return GetLocalStkColetaItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkColetaItem> GetStkColetaItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaItem); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkColetaItem> GetLocalStkColetaItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioConsultaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioConsultaContext.GetStkColetaItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkInventarioSetor> GetStkInventarioSetor(object reportItem) { return GetLocalStkInventarioSetor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkInventarioSetor> GetStkInventarioSetor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkInventarioSetor); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkInventarioSetor> GetLocalStkInventarioSetor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioConsultaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioConsultaContext.GetStkInventarioSetorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkInventarioSetorParentComposition> GetStkInventarioSetorParentComposition(object reportItem) { return GetLocalStkInventarioSetorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkInventarioSetorParentComposition> GetStkInventarioSetorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkInventarioSetorParentComposition); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkInventarioSetorParentComposition> GetLocalStkInventarioSetorParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioConsultaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioConsultaContext.GetStkInventarioSetorParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio> GetLocalStkRomaneio(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioConsultaContext == null)

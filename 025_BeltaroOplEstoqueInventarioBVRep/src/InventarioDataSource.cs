@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial> GetTbcFilial(object reportItem) { return GetLocalTbcFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial> GetTbcFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFilial); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial> GetLocalTbcFilial(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioContext == null)

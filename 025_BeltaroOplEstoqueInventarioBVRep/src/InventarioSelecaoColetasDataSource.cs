@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaDetalhe> GetStkColetaDetalhe(object reportItem) { return GetLocalStkColetaDetalhe(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaDetalhe> GetStkColetaDetalhe(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaDetalhe); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaDetalhe> GetLocalStkColetaDetalhe(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioSelecaoColetasContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioSelecaoColetasContext.GetStkColetaDetalheByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaSetor> GetStkColetaSetor(object reportItem) { return GetLocalStkColetaSetor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaSetor> GetStkColetaSetor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaSetor); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaSetor> GetLocalStkColetaSetor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioSelecaoColetasContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioSelecaoColetasContext.GetStkColetaSetorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaSku> GetStkColetaSku(object reportItem) { return GetLocalStkColetaSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaSku> GetStkColetaSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkColetaSku); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkColetaSku> GetLocalStkColetaSku(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioSelecaoColetasContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioSelecaoColetasContext.GetStkColetaSkuByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkInventarioSetor> GetStkInventarioSetor(object reportItem) { return GetLocalStkInventarioSetor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkInventarioSetor> GetStkInventarioSetor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkInventarioSetor); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkInventarioSetor> GetLocalStkInventarioSetor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioSelecaoColetasContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioSelecaoColetasContext.GetStkInventarioSetorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkInventarioSetorParentComposition> GetStkInventarioSetorParentComposition(object reportItem) { return GetLocalStkInventarioSetorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkInventarioSetorParentComposition> GetStkInventarioSetorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkInventarioSetorParentComposition); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkInventarioSetorParentComposition> GetLocalStkInventarioSetorParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioSelecaoColetasContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
 			return _inventarioSelecaoColetasContext.GetStkInventarioSetorParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		private IEnumerable<Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio> GetLocalStkRomaneio(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inventarioSelecaoColetasContext == null)

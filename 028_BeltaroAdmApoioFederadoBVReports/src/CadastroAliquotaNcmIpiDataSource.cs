@@ -98,7 +98,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return expression;
 		}
 		#region LcfNcmIpi
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi> GetLcfNcmIpi(object reportItem) { return GetLocalLcfNcmIpi(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi> GetLcfNcmIpi(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfNcmIpi); }
 		/// <summary>
 		/// Pega a listagem de LcfNcmIpi para o relatório
 		/// </summary>

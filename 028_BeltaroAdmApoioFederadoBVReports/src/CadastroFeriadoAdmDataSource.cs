@@ -97,7 +97,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return expression;
 		}
 		#region FinFeriado
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado> GetFinFeriado(object reportItem) { return GetLocalFinFeriado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado> GetFinFeriado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinFeriado); }
 		/// <summary>
 		/// Pega a listagem de FinFeriado para o relatório
 		/// </summary>

@@ -98,7 +98,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return expression;
 		}
 		#region GeoUnidadeFederacao
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao> GetGeoUnidadeFederacao(object reportItem) { return GetLocalGeoUnidadeFederacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao> GetGeoUnidadeFederacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGeoUnidadeFederacao); }
 		/// <summary>
 		/// Pega a listagem de GeoUnidadeFederacao para o relatório
 		/// </summary>
@@ -143,7 +143,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 		}
 		#endregion
 		#region LcfIcmsInterestadual
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.LcfIcmsInterestadual> GetLcfIcmsInterestadual(object reportItem) { return GetLocalLcfIcmsInterestadual(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.LcfIcmsInterestadual> GetLcfIcmsInterestadual(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfIcmsInterestadual); }
 		/// <summary>
 		/// Pega a listagem de LcfIcmsInterestadual para o relatório
 		/// </summary>
@@ -176,7 +176,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 		}
 		#endregion
 		#region LcfIcmsInterestadualParentComposition
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.LcfIcmsInterestadualParentComposition> GetLcfIcmsInterestadualParentComposition(object reportItem) { return GetLocalLcfIcmsInterestadualParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.LcfIcmsInterestadualParentComposition> GetLcfIcmsInterestadualParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfIcmsInterestadualParentComposition); }
 		/// <summary>
 		/// Pega a listagem de LcfIcmsInterestadualParentComposition para o relatório
 		/// </summary>

@@ -96,7 +96,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return expression;
 		}
 		#region LcfCodigoFiscalOperacao
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao> GetLcfCodigoFiscalOperacao(object reportItem) { return GetLocalLcfCodigoFiscalOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao> GetLcfCodigoFiscalOperacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfCodigoFiscalOperacao); }
 		/// <summary>
 		/// Pega a listagem de LcfCodigoFiscalOperacao para o relatório
 		/// </summary>

@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoFiscal.LcfClassifFiscal> GetLcfClassifFiscal(object reportItem) { return GetLocalLcfClassifFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoFiscal.LcfClassifFiscal> GetLcfClassifFiscal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfClassifFiscal); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoFiscal.LcfClassifFiscal> GetLocalLcfClassifFiscal(Telerik.Reporting.Processing.Report report)
 		{
 			if (_classificacaoFiscalContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico> GetLcfClassifFiscalServico(object reportItem) { return GetLocalLcfClassifFiscalServico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico> GetLcfClassifFiscalServico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfClassifFiscalServico); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico> GetLocalLcfClassifFiscalServico(Telerik.Reporting.Processing.Report report)
 		{
 			if (_classificacaoServicoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return _classificacaoServicoContext.GetLcfClassifFiscalServicoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassificacaoServico> GetLcfClassificacaoServico(object reportItem) { return GetLocalLcfClassificacaoServico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassificacaoServico> GetLcfClassificacaoServico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfClassificacaoServico); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassificacaoServico> GetLocalLcfClassificacaoServico(Telerik.Reporting.Processing.Report report)
 		{
 			if (_classificacaoServicoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return _classificacaoServicoContext.GetLcfClassificacaoServicoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassificacaoServicoParentComposition> GetLcfClassificacaoServicoParentComposition(object reportItem) { return GetLocalLcfClassificacaoServicoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassificacaoServicoParentComposition> GetLcfClassificacaoServicoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfClassificacaoServicoParentComposition); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassificacaoServicoParentComposition> GetLocalLcfClassificacaoServicoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_classificacaoServicoContext == null)

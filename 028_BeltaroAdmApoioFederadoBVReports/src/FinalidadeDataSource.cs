@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Finalidade.LcfFinalidade> GetLcfFinalidade(object reportItem) { return GetLocalLcfFinalidade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Finalidade.LcfFinalidade> GetLcfFinalidade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfFinalidade); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Finalidade.LcfFinalidade> GetLocalLcfFinalidade(Telerik.Reporting.Processing.Report report)
 		{
 			if (_finalidadeContext == null)

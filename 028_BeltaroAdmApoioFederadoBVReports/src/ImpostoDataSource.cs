@@ -112,7 +112,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
             return searchString;
         }
 
-        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImposto> GetLcfImposto(object reportItem) { return GetLocalLcfImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImposto> GetLcfImposto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImposto); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImposto a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>
@@ -161,7 +161,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return result;
         }
 
-        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCst> GetLcfImpostoCst(object reportItem) { return GetLocalLcfImpostoCst(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCst> GetLcfImpostoCst(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoCst); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImpostoCst a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>
@@ -196,7 +196,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return result;
         }
 
-        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCstParentComposition> GetLcfImpostoCstParentComposition(object reportItem) { return GetLocalLcfImpostoCstParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCstParentComposition> GetLcfImpostoCstParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoCstParentComposition); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImpostoCstParentComposition a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>
@@ -231,7 +231,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return result;
         }
 
-        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoModalidadeBase> GetLcfImpostoModalidadeBase(object reportItem) { return GetLocalLcfImpostoModalidadeBase(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoModalidadeBase> GetLcfImpostoModalidadeBase(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoModalidadeBase); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImpostoModalidadeBase a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>
@@ -266,7 +266,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return result;
         }
 
-        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoModalidadeBaseParentComposition> GetLcfImpostoModalidadeBaseParentComposition(object reportItem) { return GetLocalLcfImpostoModalidadeBaseParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoModalidadeBaseParentComposition> GetLcfImpostoModalidadeBaseParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoModalidadeBaseParentComposition); }
         /// <summary>
         /// Obtem os dados de Imposto.LcfImpostoModalidadeBaseParentComposition a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>

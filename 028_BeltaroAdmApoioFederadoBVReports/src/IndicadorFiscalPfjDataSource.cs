@@ -99,7 +99,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
             return searchString;
         }
 
-        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj> GetLcfIndicadorFiscalPfj(object reportItem) { return GetLocalLcfIndicadorFiscalPfj(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj> GetLcfIndicadorFiscalPfj(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfIndicadorFiscalPfj); }
         /// <summary>
         /// Obtem os dados de IndicadorFiscalPfj.LcfIndicadorFiscalPfj a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>

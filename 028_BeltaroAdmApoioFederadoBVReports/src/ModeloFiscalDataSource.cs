@@ -99,7 +99,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
             return searchString;
         }
 
-        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal> GetLcfModeloFiscal(object reportItem) { return GetLocalLcfModeloFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal> GetLcfModeloFiscal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfModeloFiscal); }
         /// <summary>
         /// Obtem os dados de ModeloFiscal.LcfModeloFiscal a partir do context BeltaroAdmApoioFederado. (não editar o método).
         /// </summary>

@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx> GetLcfClassificacaoUnidadeEx(object reportItem) { return GetLocalLcfClassificacaoUnidadeEx(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx> GetLcfClassificacaoUnidadeEx(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfClassificacaoUnidadeEx); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx> GetLocalLcfClassificacaoUnidadeEx(Telerik.Reporting.Processing.Report report)
 		{
 			if (_nCMUnidMedidaExportacaoContext == null)

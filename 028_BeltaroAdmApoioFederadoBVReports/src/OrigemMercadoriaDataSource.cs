@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria> GetLcfOrigemMercadoria(object reportItem) { return GetLocalLcfOrigemMercadoria(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria> GetLcfOrigemMercadoria(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfOrigemMercadoria); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria> GetLocalLcfOrigemMercadoria(Telerik.Reporting.Processing.Report report)
 		{
 			if (_origemMercadoriaContext == null)

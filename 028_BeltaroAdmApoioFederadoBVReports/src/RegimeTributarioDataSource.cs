@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.RegimeTributario.LcfRegimeTributario> GetLcfRegimeTributario(object reportItem) { return GetLocalLcfRegimeTributario(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.RegimeTributario.LcfRegimeTributario> GetLcfRegimeTributario(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfRegimeTributario); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.RegimeTributario.LcfRegimeTributario> GetLocalLcfRegimeTributario(Telerik.Reporting.Processing.Report report)
 		{
 			if (_regimeTributarioContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.TextoLegal.LcfImpostoTextoLegal> GetLcfImpostoTextoLegal(object reportItem) { return GetLocalLcfImpostoTextoLegal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.TextoLegal.LcfImpostoTextoLegal> GetLcfImpostoTextoLegal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoTextoLegal); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.TextoLegal.LcfImpostoTextoLegal> GetLocalLcfImpostoTextoLegal(Telerik.Reporting.Processing.Report report)
 		{
 			if (_textoLegalContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade> GetLcfTipoPgtoOperacaoFinalidade(object reportItem) { return GetLocalLcfTipoPgtoOperacaoFinalidade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade> GetLcfTipoPgtoOperacaoFinalidade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfTipoPgtoOperacaoFinalidade); }
 		private IEnumerable<Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade> GetLocalLcfTipoPgtoOperacaoFinalidade(Telerik.Reporting.Processing.Report report)
 		{
 			if (_tipoPgtoOperacaoFinalidadeContext == null)

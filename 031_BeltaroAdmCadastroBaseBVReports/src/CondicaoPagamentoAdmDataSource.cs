@@ -15,7 +15,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamento> GetLnfCondicaoPagamento(object reportItem) { return GetLocalLnfCondicaoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamento> GetLnfCondicaoPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamento); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamento> GetLocalLnfCondicaoPagamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_condicaoPagamentoAdmContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return _condicaoPagamentoAdmContext.GetLnfCondicaoPagamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamentoParcela> GetLnfCondicaoPagamentoParcela(object reportItem) { return GetLocalLnfCondicaoPagamentoParcela(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamentoParcela> GetLnfCondicaoPagamentoParcela(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamentoParcela); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamentoParcela> GetLocalLnfCondicaoPagamentoParcela(Telerik.Reporting.Processing.Report report)
 		{
 			if (_condicaoPagamentoAdmContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return _condicaoPagamentoAdmContext.GetLnfCondicaoPagamentoParcelaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamentoParcelaParentComposition> GetLnfCondicaoPagamentoParcelaParentComposition(object reportItem) { return GetLocalLnfCondicaoPagamentoParcelaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamentoParcelaParentComposition> GetLnfCondicaoPagamentoParcelaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamentoParcelaParentComposition); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm.LnfCondicaoPagamentoParcelaParentComposition> GetLocalLnfCondicaoPagamentoParcelaParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_condicaoPagamentoAdmContext == null)

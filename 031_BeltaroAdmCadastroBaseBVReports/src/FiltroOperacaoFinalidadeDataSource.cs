@@ -15,7 +15,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW> GetLnfOperacaoFiltroW(object reportItem) { return GetLocalLnfOperacaoFiltroW(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW> GetLnfOperacaoFiltroW(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfOperacaoFiltroW); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW> GetLocalLnfOperacaoFiltroW(Telerik.Reporting.Processing.Report report)
 		{
 			if (_filtroOperacaoFinalidadeContext == null)

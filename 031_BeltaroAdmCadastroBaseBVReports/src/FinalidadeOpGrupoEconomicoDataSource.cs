@@ -15,7 +15,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.LcfOperacaoFinalidade> GetLcfOperacaoFinalidade(object reportItem) { return GetLocalLcfOperacaoFinalidade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.LcfOperacaoFinalidade> GetLcfOperacaoFinalidade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfOperacaoFinalidade); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.LcfOperacaoFinalidade> GetLocalLcfOperacaoFinalidade(Telerik.Reporting.Processing.Report report)
 		{
 			if (_finalidadeOpGrupoEconomicoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return _finalidadeOpGrupoEconomicoContext.GetLcfOperacaoFinalidadeByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.LnfOperacaoFiltro> GetLnfOperacaoFiltro(object reportItem) { return GetLocalLnfOperacaoFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.LnfOperacaoFiltro> GetLnfOperacaoFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfOperacaoFiltro); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.LnfOperacaoFiltro> GetLocalLnfOperacaoFiltro(Telerik.Reporting.Processing.Report report)
 		{
 			if (_finalidadeOpGrupoEconomicoContext == null)
@@ -35,15 +35,14 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return _finalidadeOpGrupoEconomicoContext.GetLnfOperacaoFiltroByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico> GetTbcGrupoEconomico(object reportItem) { return GetLocalTbcGrupoEconomico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico> GetTbcGrupoEconomico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcGrupoEconomico); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico> GetLocalTbcGrupoEconomico(Telerik.Reporting.Processing.Report report)
 		{
 			if (_finalidadeOpGrupoEconomicoContext == null)
 				_finalidadeOpGrupoEconomicoContext = new Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.FinalidadeOpGrupoEconomicoDomainService(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters)) { IsSecure = true };
 			string jqueryfilter = GetFilterExpression(report, typeof(Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico), new string[] { });
 			string jexpression = jqueryfilter.IsNullOrEmpty() ? null : EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico), jqueryfilter, false, false, false);
-			// The first commit's search takes the caller's group from the signed-in user, not from the service's headers.
-			return Beltaro.Business.Tools.BeltaroReportHelper.AsCaller(Beltaro.Business.Tools.BeltaroReportHelper.GetReportHeaders(report.Parameters), () => _finalidadeOpGrupoEconomicoContext.GetTbcGrupoEconomicoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList());
+			return _finalidadeOpGrupoEconomicoContext.GetTbcGrupoEconomicoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 	}
 }

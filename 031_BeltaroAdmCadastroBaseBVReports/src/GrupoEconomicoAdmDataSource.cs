@@ -84,7 +84,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
         #region Listas para Datasource
 
-        public IEnumerable<GrupoEconomicoAdm.TbcGrupoEconomico> GetTbcGrupoEconomico(object reportItem) { return GetLocalTbcGrupoEconomico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<GrupoEconomicoAdm.TbcGrupoEconomico> GetTbcGrupoEconomico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcGrupoEconomico); }
         private IEnumerable<GrupoEconomicoAdm.TbcGrupoEconomico> GetLocalTbcGrupoEconomico(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<GrupoEconomicoAdm.TbcGrupoEconomico> toReturn = null;

@@ -80,7 +80,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
         #region Listas para Datasource
 
-        public IEnumerable<LookUpTcsSistemaIntegracao.TcsSistemaIntegracao> GetTcsSistemaIntegracao(object reportItem) { return GetLocalTcsSistemaIntegracao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LookUpTcsSistemaIntegracao.TcsSistemaIntegracao> GetTcsSistemaIntegracao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsSistemaIntegracao); }
         private IEnumerable<LookUpTcsSistemaIntegracao.TcsSistemaIntegracao> GetLocalTcsSistemaIntegracao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LookUpTcsSistemaIntegracao.TcsSistemaIntegracao> toReturn = null;

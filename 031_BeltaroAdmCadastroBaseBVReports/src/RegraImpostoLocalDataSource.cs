@@ -83,7 +83,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
         #region Listas para Datasource
 
-        public IEnumerable<RegraImpostoLocal.LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return GetLocalLcfImpostoRegra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<RegraImpostoLocal.LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegra); }
         /// <summary>
         /// Loads tax rules matching the report filters. When DetailsForLoading is set, it also
         /// fills the requested details on each rule.
@@ -129,7 +129,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
             return toReturn;
         }
-        public IEnumerable<RegraImpostoLocal.LcfImpostoRegraLocal> GetLcfImpostoRegraLocal(object reportItem) { return GetLocalLcfImpostoRegraLocal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<RegraImpostoLocal.LcfImpostoRegraLocal> GetLcfImpostoRegraLocal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraLocal); }
         /// <summary>
         /// Loads local rule branch records. Unlike GetLocalLcfImpostoRegra, it never loads details,
         /// even when DetailsForLoading is set.
@@ -160,7 +160,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
             return toReturn;
         }
-        public IEnumerable<RegraImpostoLocal.LcfImpostoRegraAutoriza> GetLcfImpostoRegraAutoriza(object reportItem) { return GetLocalLcfImpostoRegraAutoriza(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<RegraImpostoLocal.LcfImpostoRegraAutoriza> GetLcfImpostoRegraAutoriza(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraAutoriza); }
         /// <summary>
         /// Loads rule authorization records through the shared service. No details are loaded.
         /// </summary>
@@ -190,7 +190,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
             return toReturn;
         }
-        public IEnumerable<RegraImpostoLocal.TbcGrupoEconomico> GetTbcGrupoEconomico(object reportItem) { return GetLocalTbcGrupoEconomico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<RegraImpostoLocal.TbcGrupoEconomico> GetTbcGrupoEconomico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcGrupoEconomico); }
         /// <summary>
         /// Loads economic groups of the RegraImpostoLocal model, which is a separate type from
         /// GrupoEconomicoAdm.TbcGrupoEconomico.
@@ -221,7 +221,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
             return toReturn;
         }
-        public IEnumerable<RegraImpostoLocal.LcfImpostoRegraNcm> GetLcfImpostoRegraNcm(object reportItem) { return GetLocalLcfImpostoRegraNcm(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<RegraImpostoLocal.LcfImpostoRegraNcm> GetLcfImpostoRegraNcm(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraNcm); }
         /// <summary>
         /// Loads rule product code records. Filter parameters are resolved against this entity
         /// type.
@@ -252,7 +252,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
             return toReturn;
         }
-        public IEnumerable<RegraImpostoLocal.LcfImpostoRegraOperacao> GetLcfImpostoRegraOperacao(object reportItem) { return GetLocalLcfImpostoRegraOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<RegraImpostoLocal.LcfImpostoRegraOperacao> GetLcfImpostoRegraOperacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraOperacao); }
         /// <summary>
         /// Loads rule operation records. The same report parameters feed every method, so a shared
         /// JqueryExpression applies to each entity type.

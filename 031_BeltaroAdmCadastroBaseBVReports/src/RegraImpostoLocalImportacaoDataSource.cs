@@ -91,7 +91,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
             return jEntitySearch;
         }
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return GetLocalLcfImpostoRegra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegra); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.LcfImpostoRegra> GetLocalLcfImpostoRegra(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.LcfImpostoRegra> lcfImpostoRegra = null;
@@ -118,7 +118,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return lcfImpostoRegra;
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.DadosImport> GetDadosImport(object reportItem) { return GetLocalDadosImport(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.DadosImport> GetDadosImport(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDadosImport); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.DadosImport> GetLocalDadosImport(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.DadosImport> dadosImport = null;
@@ -142,7 +142,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return dadosImport;
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA> GetRegra_LISTA(object reportItem) { return GetLocalRegra_LISTA(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA> GetRegra_LISTA(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalRegra_LISTA); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA> GetLocalRegra_LISTA(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA> regra_LISTA = null;

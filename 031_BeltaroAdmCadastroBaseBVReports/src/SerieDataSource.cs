@@ -83,7 +83,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
             return jEntitySearch;
         }
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie> GetMvdDocumentoSerie(object reportItem) { return GetLocalMvdDocumentoSerie(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie> GetMvdDocumentoSerie(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMvdDocumentoSerie); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie> GetLocalMvdDocumentoSerie(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie> mvdDocumentoSerie = null;
@@ -117,7 +117,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return mvdDocumentoSerie;
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerieFilial> GetMvdDocumentoSerieFilial(object reportItem) { return GetLocalMvdDocumentoSerieFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerieFilial> GetMvdDocumentoSerieFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMvdDocumentoSerieFilial); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerieFilial> GetLocalMvdDocumentoSerieFilial(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerieFilial> mvdDocumentoSerieFilial = null;

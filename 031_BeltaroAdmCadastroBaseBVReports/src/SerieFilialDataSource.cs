@@ -84,7 +84,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
             return jEntitySearch;
         }
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.SerieFilial.TbcFilial> GetTbcFilial(object reportItem) { return GetLocalTbcFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.SerieFilial.TbcFilial> GetTbcFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFilial); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.SerieFilial.TbcFilial> GetLocalTbcFilial(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.SerieFilial.TbcFilial> tbcFilial = null;
@@ -118,7 +118,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 			return tbcFilial;
 		}
 
-		public IEnumerable<Beltaro.Adm.CadastroBase.BV.SerieFilial.MvdDocumentoSerieFilial> GetMvdDocumentoSerieFilial(object reportItem) { return GetLocalMvdDocumentoSerieFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.CadastroBase.BV.SerieFilial.MvdDocumentoSerieFilial> GetMvdDocumentoSerieFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMvdDocumentoSerieFilial); }
 		private IEnumerable<Beltaro.Adm.CadastroBase.BV.SerieFilial.MvdDocumentoSerieFilial> GetLocalMvdDocumentoSerieFilial(Report report)
 		{
 			IEnumerable<Beltaro.Adm.CadastroBase.BV.SerieFilial.MvdDocumentoSerieFilial> mvdDocumentoSerieFilial = null;

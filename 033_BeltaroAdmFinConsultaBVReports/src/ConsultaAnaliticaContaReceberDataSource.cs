@@ -76,7 +76,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
             return jEntitySearch;
         }
 
-        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.FinReceberAnalitico> GetFinReceberAnalitico(object reportItem) { return GetLocalFinReceberAnalitico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.FinReceberAnalitico> GetFinReceberAnalitico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinReceberAnalitico); }
         private IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.FinReceberAnalitico> GetLocalFinReceberAnalitico(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.FinReceberAnalitico> result = null;

@@ -75,7 +75,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
             return jEntitySearch;
         }
 
-        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar.FinPagarAnalitico> GetFinPagarAnalitico(object reportItem) { return GetLocalFinPagarAnalitico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar.FinPagarAnalitico> GetFinPagarAnalitico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinPagarAnalitico); }
         private IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar.FinPagarAnalitico> GetLocalFinPagarAnalitico(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar.FinPagarAnalitico> result = null;

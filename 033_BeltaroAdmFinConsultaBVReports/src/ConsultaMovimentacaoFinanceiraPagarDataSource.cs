@@ -77,7 +77,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
             return jEntitySearch;
         }
 
-        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar.FinMovimentacaoFinanceiraPagar> GetFinMovimentacaoFinanceiraPagar(object reportItem) { return GetLocalFinMovimentacaoFinanceiraPagar(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar.FinMovimentacaoFinanceiraPagar> GetFinMovimentacaoFinanceiraPagar(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinMovimentacaoFinanceiraPagar); }
         private IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar.FinMovimentacaoFinanceiraPagar> GetLocalFinMovimentacaoFinanceiraPagar(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraPagar.FinMovimentacaoFinanceiraPagar> result = null;

@@ -75,7 +75,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
             return jEntitySearch;
         }
 
-        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber.FinMovimentacaoFinanceiraReceber> GetFinMovimentacaoFinanceiraReceber(object reportItem) { return GetLocalFinMovimentacaoFinanceiraReceber(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber.FinMovimentacaoFinanceiraReceber> GetFinMovimentacaoFinanceiraReceber(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinMovimentacaoFinanceiraReceber); }
         private IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber.FinMovimentacaoFinanceiraReceber> GetLocalFinMovimentacaoFinanceiraReceber(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber.FinMovimentacaoFinanceiraReceber> result = null;

@@ -75,7 +75,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
             return jEntitySearch;
         }
 
-        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa.TbcFilial> GetTbcFilial(object reportItem) { return GetLocalTbcFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa.TbcFilial> GetTbcFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFilial); }
         private IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa.TbcFilial> GetLocalTbcFilial(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardConferenciaDeCaixa.TbcFilial> result = null;

@@ -110,7 +110,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 			return filter;
 		}
     
-		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico> GetFinPagarAnalitico(object reportItem) { return GetLocalFinPagarAnalitico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico> GetFinPagarAnalitico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinPagarAnalitico); }
 		/// <summary>
 		/// Selects data based on the filter set in the report parameters
 		/// </summary>

@@ -108,7 +108,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 			return filter;
 		}
     
-		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.Dashboard.FinReceberAnalitico> GetFinReceberAnalitico(object reportItem) { return GetLocalFinReceberAnalitico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.Dashboard.FinReceberAnalitico> GetFinReceberAnalitico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinReceberAnalitico); }
 		/// <summary>
 		/// Selects data based on the filter set in the report parameters
 		/// </summary>

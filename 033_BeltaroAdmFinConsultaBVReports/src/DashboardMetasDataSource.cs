@@ -107,7 +107,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 			return filter;
 		}
     
-		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.WFinMetas> GetWFinMetas(object reportItem) { return GetLocalWFinMetas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.WFinMetas> GetWFinMetas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWFinMetas); }
 		/// <summary>
 		/// Selects data based on the filter set in the report parameters
 		/// </summary>

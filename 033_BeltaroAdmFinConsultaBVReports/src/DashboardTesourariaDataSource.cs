@@ -90,7 +90,7 @@ public class DashboardTesourariaDataSource
 
         return jqueryExpression;
     }
-    public IEnumerable<TbcFilial> GetTbcFilial(object reportItem) { return GetLocalTbcFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<TbcFilial> GetTbcFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFilial); }
     private IEnumerable<TbcFilial> GetLocalTbcFilial(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<TbcFilial> qry = null;
@@ -113,7 +113,7 @@ public class DashboardTesourariaDataSource
         return qry;
     }
     private string url = "BeltaroAdmFinConsultaDashboardTesouraria/";
-    public IEnumerable<TesourariaTotais> GetTesourariaTotais(object reportItem) { return GetLocalTesourariaTotais(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<TesourariaTotais> GetTesourariaTotais(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTesourariaTotais); }
     private IEnumerable<TesourariaTotais> GetLocalTesourariaTotais(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<TesourariaTotais> qry = null;
@@ -133,7 +133,7 @@ public class DashboardTesourariaDataSource
         
         return qry;
     }
-    public IEnumerable<TesourariaContaCorrenteCaixa> GetTesourariaContaCorrenteCaixa(object reportItem) { return GetLocalTesourariaContaCorrenteCaixa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<TesourariaContaCorrenteCaixa> GetTesourariaContaCorrenteCaixa(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTesourariaContaCorrenteCaixa); }
     private IEnumerable<TesourariaContaCorrenteCaixa> GetLocalTesourariaContaCorrenteCaixa(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<TesourariaContaCorrenteCaixa> qry = null;
@@ -153,7 +153,7 @@ public class DashboardTesourariaDataSource
         
         return qry;
     }
-    public IEnumerable<TesourariaReceitaDespesa> GetTesourariaReceitaDespesa(object reportItem) { return GetLocalTesourariaReceitaDespesa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<TesourariaReceitaDespesa> GetTesourariaReceitaDespesa(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTesourariaReceitaDespesa); }
     private IEnumerable<TesourariaReceitaDespesa> GetLocalTesourariaReceitaDespesa(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<TesourariaReceitaDespesa> qry = null;

@@ -90,7 +90,7 @@ public class DocumentoDetalheDataSource
 
         return jqueryExpression;
     }
-    public IEnumerable<DocumentoDetalhe.DocumentoDetalhe> GetDocumentoDetalhe(object reportItem) { return GetLocalDocumentoDetalhe(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<DocumentoDetalhe.DocumentoDetalhe> GetDocumentoDetalhe(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocumentoDetalhe); }
     private IEnumerable<DocumentoDetalhe.DocumentoDetalhe> GetLocalDocumentoDetalhe(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<DocumentoDetalhe.DocumentoDetalhe> qry = null;
@@ -123,7 +123,7 @@ public class DocumentoDetalheDataSource
         return qry;
     }
     private string url = "BeltaroAdmFinConsultaDocumentoDetalhe/";
-    public IEnumerable<DocumentoDetalhe.DocumentoDetalheParcela> GetDocumentoDetalheParcela(object reportItem) { return GetLocalDocumentoDetalheParcela(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<DocumentoDetalhe.DocumentoDetalheParcela> GetDocumentoDetalheParcela(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocumentoDetalheParcela); }
     private IEnumerable<DocumentoDetalhe.DocumentoDetalheParcela> GetLocalDocumentoDetalheParcela(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<DocumentoDetalhe.DocumentoDetalheParcela> qry = null;
@@ -143,7 +143,7 @@ public class DocumentoDetalheDataSource
         
         return qry;
     }
-    public IEnumerable<DocumentoDetalhe.DocumentoRateio> GetDocumentoRateio(object reportItem) { return GetLocalDocumentoRateio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<DocumentoDetalhe.DocumentoRateio> GetDocumentoRateio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocumentoRateio); }
     private IEnumerable<DocumentoDetalhe.DocumentoRateio> GetLocalDocumentoRateio(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<DocumentoDetalhe.DocumentoRateio> qry = null;
@@ -163,7 +163,7 @@ public class DocumentoDetalheDataSource
         
         return qry;
     }
-    public IEnumerable<DocumentoDetalhe.DocumentoHistorico> GetDocumentoHistorico(object reportItem) { return GetLocalDocumentoHistorico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<DocumentoDetalhe.DocumentoHistorico> GetDocumentoHistorico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocumentoHistorico); }
     private IEnumerable<DocumentoDetalhe.DocumentoHistorico> GetLocalDocumentoHistorico(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<DocumentoDetalhe.DocumentoHistorico> qry = null;
@@ -183,7 +183,7 @@ public class DocumentoDetalheDataSource
         
         return qry;
     }
-    public IEnumerable<DocumentoDetalhe.DocumentoMov> GetDocumentoMov(object reportItem) { return GetLocalDocumentoMov(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+    public IEnumerable<DocumentoDetalhe.DocumentoMov> GetDocumentoMov(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocumentoMov); }
     private IEnumerable<DocumentoDetalhe.DocumentoMov> GetLocalDocumentoMov(Telerik.Reporting.Processing.Report report)
     {
         IEnumerable<DocumentoDetalhe.DocumentoMov> qry = null;

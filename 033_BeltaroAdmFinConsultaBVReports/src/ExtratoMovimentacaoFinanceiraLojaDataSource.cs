@@ -15,7 +15,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja> GetFinMovimentoLoja(object reportItem) { return GetLocalFinMovimentoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja> GetFinMovimentoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinMovimentoLoja); }
 		private IEnumerable<Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja> GetLocalFinMovimentoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_extratoMovimentacaoFinanceiraLojaContext == null)

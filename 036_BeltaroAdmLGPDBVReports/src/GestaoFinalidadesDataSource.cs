@@ -118,7 +118,7 @@ namespace Beltaro.Adm.LGPD.BV.Reports
             return jEntitySearchExpression;
 		}
 
-        public IEnumerable<LGPD.BV.GestaoFinalidades.EmptyFilter> GetEmptyFilter(object reportItem) { return GetLocalEmptyFilter(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LGPD.BV.GestaoFinalidades.EmptyFilter> GetEmptyFilter(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalEmptyFilter); }
         private IEnumerable<LGPD.BV.GestaoFinalidades.EmptyFilter> GetLocalEmptyFilter(Telerik.Reporting.Processing.Report report)
         {
             /**

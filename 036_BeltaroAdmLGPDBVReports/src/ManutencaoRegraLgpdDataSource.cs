@@ -117,7 +117,7 @@ namespace Beltaro.Adm.LGPD.BV.Reports
             return jEntitySearchExpression;
 		}
 
-        public IEnumerable<LGPD.BV.ManutencaoRegraLgpd.EmptyFilterManutencaoLgpd> GetEmptyFilterManutencaoLgpd(object reportItem) { return GetLocalEmptyFilterManutencaoLgpd(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LGPD.BV.ManutencaoRegraLgpd.EmptyFilterManutencaoLgpd> GetEmptyFilterManutencaoLgpd(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalEmptyFilterManutencaoLgpd); }
         private IEnumerable<LGPD.BV.ManutencaoRegraLgpd.EmptyFilterManutencaoLgpd> GetLocalEmptyFilterManutencaoLgpd(Telerik.Reporting.Processing.Report report)
         {
             /**

@@ -98,7 +98,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #endregion GetFilterExpression
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial> GetLcfAgrupadorRegraFilial(object reportItem) { return GetLocalLcfAgrupadorRegraFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial> GetLcfAgrupadorRegraFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfAgrupadorRegraFilial); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial> GetLocalLcfAgrupadorRegraFilial(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial> results = null;

@@ -105,7 +105,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #endregion GetFilterExpression
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ.LcfAgrupadorRegraPfj> GetLcfAgrupadorRegraPfj(object reportItem) { return GetLocalLcfAgrupadorRegraPfj(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ.LcfAgrupadorRegraPfj> GetLcfAgrupadorRegraPfj(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfAgrupadorRegraPfj); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ.LcfAgrupadorRegraPfj> GetLocalLcfAgrupadorRegraPfj(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ.LcfAgrupadorRegraPfj> results = null;

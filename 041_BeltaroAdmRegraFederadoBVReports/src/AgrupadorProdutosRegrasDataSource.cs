@@ -100,7 +100,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #endregion GetFilterExpression
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto> GetLcfAgrupadorRegraProduto(object reportItem) { return GetLocalLcfAgrupadorRegraProduto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto> GetLcfAgrupadorRegraProduto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfAgrupadorRegraProduto); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto> GetLocalLcfAgrupadorRegraProduto(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto> results = null;

@@ -98,7 +98,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #endregion GetFilterExpression
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal> GetLcfCodigoBeneficioFiscal(object reportItem) { return GetLocalLcfCodigoBeneficioFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal> GetLcfCodigoBeneficioFiscal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfCodigoBeneficioFiscal); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal> GetLocalLcfCodigoBeneficioFiscal(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal> results = null;

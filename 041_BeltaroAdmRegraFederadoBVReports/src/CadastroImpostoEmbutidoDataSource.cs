@@ -95,7 +95,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #endregion GetFilterExpression
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido.LcfImpostoEmbutido> GetLcfImpostoEmbutido(object reportItem) { return GetLocalLcfImpostoEmbutido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido.LcfImpostoEmbutido> GetLcfImpostoEmbutido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoEmbutido); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido.LcfImpostoEmbutido> GetLocalLcfImpostoEmbutido(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.CadastroImpostoEmbutido.LcfImpostoEmbutido> results = null;

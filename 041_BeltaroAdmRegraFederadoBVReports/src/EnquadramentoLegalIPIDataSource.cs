@@ -83,7 +83,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return filterExpression;
         }
         
-        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal> GetLcfEnquadramentoLegal(object reportItem) { return GetLocalLcfEnquadramentoLegal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal> GetLcfEnquadramentoLegal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfEnquadramentoLegal); }
         /// <summary>
         /// Obtém o(s) objeto(s) Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal do contexto interno
         /// </summary>

@@ -79,7 +79,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return filterExpression;
         }
         
-        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.FormulaImposto.LcfFormulaItem> GetLcfFormulaItem(object reportItem) { return GetLocalLcfFormulaItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.FormulaImposto.LcfFormulaItem> GetLcfFormulaItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfFormulaItem); }
         /// <summary>
         /// Obtém o(s) objeto(s) Beltaro.Adm.Regra.Federado.BV.FormulaImposto.LcfFormulaItem do contexto interno
         /// </summary>
@@ -107,7 +107,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 			return returnEnum;
 		}
         
-        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.FormulaImposto.LcfFormula> GetLcfFormula(object reportItem) { return GetLocalLcfFormula(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.FormulaImposto.LcfFormula> GetLcfFormula(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfFormula); }
         /// <summary>
         /// Obtém o(s) objeto(s) Beltaro.Adm.Regra.Federado.BV.FormulaImposto.LcfFormula do contexto interno
         /// </summary>

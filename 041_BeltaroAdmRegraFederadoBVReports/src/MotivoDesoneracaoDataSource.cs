@@ -77,7 +77,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return filterExpression;
         }
         
-        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao.LcfMotivoDesoneracao> GetLcfMotivoDesoneracao(object reportItem) { return GetLocalLcfMotivoDesoneracao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao.LcfMotivoDesoneracao> GetLcfMotivoDesoneracao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfMotivoDesoneracao); }
         /// <summary>
         /// Obtém o(s) objeto(s) Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao.LcfMotivoDesoneracao do contexto interno
         /// </summary>

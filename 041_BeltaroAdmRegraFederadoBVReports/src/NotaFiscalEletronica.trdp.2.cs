@@ -81,7 +81,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #region Entity MvdDocumentoTipo
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo> GetMvdDocumentoTipo(object reportItem) { return GetLocalMvdDocumentoTipo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo> GetMvdDocumentoTipo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMvdDocumentoTipo); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo> GetLocalMvdDocumentoTipo(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo> data = null;

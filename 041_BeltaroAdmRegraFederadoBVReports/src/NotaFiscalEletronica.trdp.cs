@@ -81,7 +81,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #region Entity LcfImpostoRegra
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return GetLocalLcfImpostoRegra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra> GetLcfImpostoRegra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegra); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra> GetLocalLcfImpostoRegra(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra> data = null;
@@ -117,7 +117,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #region Entity LcfImpostoRegraNcm
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcm> GetLcfImpostoRegraNcm(object reportItem) { return GetLocalLcfImpostoRegraNcm(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcm> GetLcfImpostoRegraNcm(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraNcm); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcm> GetLocalLcfImpostoRegraNcm(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcm> data = null;
@@ -146,7 +146,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #region Entity LcfImpostoRegraNcmParentComposition
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcmParentComposition> GetLcfImpostoRegraNcmParentComposition(object reportItem) { return GetLocalLcfImpostoRegraNcmParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcmParentComposition> GetLcfImpostoRegraNcmParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraNcmParentComposition); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcmParentComposition> GetLocalLcfImpostoRegraNcmParentComposition(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraNcmParentComposition> data = null;
@@ -175,7 +175,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #region Entity LcfImpostoRegraOperacao
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraOperacao> GetLcfImpostoRegraOperacao(object reportItem) { return GetLocalLcfImpostoRegraOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraOperacao> GetLcfImpostoRegraOperacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraOperacao); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraOperacao> GetLocalLcfImpostoRegraOperacao(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraOperacao> data = null;
@@ -204,7 +204,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #region Entity LcfImpostoRegraOperacaoParentComposition
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraOperacaoParentComposition> GetLcfImpostoRegraOperacaoParentComposition(object reportItem) { return GetLocalLcfImpostoRegraOperacaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraOperacaoParentComposition> GetLcfImpostoRegraOperacaoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfImpostoRegraOperacaoParentComposition); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraOperacaoParentComposition> GetLocalLcfImpostoRegraOperacaoParentComposition(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegraOperacaoParentComposition> data = null;

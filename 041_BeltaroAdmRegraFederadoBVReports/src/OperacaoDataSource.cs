@@ -75,7 +75,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return filterExpression;
         }
         
-        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao> GetLcfOperacao(object reportItem) { return GetLocalLcfOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao> GetLcfOperacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfOperacao); }
         /// <summary>
         /// Obtém o(s) objeto(s) Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao do contexto interno
         /// </summary>

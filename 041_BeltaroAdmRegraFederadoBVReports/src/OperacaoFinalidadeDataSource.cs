@@ -76,7 +76,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             }
             return filterExpression;
         }
-        public IEnumerable<LcfOperacaoFinalidade> GetLcfOperacaoFinalidade(object reportItem) { return GetLocalLcfOperacaoFinalidade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LcfOperacaoFinalidade> GetLcfOperacaoFinalidade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfOperacaoFinalidade); }
         /// <summary>
         /// Fetches purposes matching the report filter, then loads the details named in
         /// DetailsForLoading for every row.
@@ -112,7 +112,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return localResult;
         }
 
-        public IEnumerable<LcfOperacaoRelacionada> GetLcfOperacaoRelacionada(object reportItem) { return GetLocalLcfOperacaoRelacionada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LcfOperacaoRelacionada> GetLcfOperacaoRelacionada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfOperacaoRelacionada); }
         /// <summary>
         /// Fetches related operations with the same filtering; DetailsForLoading is not applied
         /// here.
@@ -136,7 +136,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return localResult;
         }
 
-        public IEnumerable<LcfOperacaoRelacionadaParentComposition> GetLcfOperacaoRelacionadaParentComposition(object reportItem) { return GetLocalLcfOperacaoRelacionadaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LcfOperacaoRelacionadaParentComposition> GetLcfOperacaoRelacionadaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfOperacaoRelacionadaParentComposition); }
         /// <summary>
         /// Fetches parent links; filters written against the purpose entity are renamed to this
         /// entity before parsing.

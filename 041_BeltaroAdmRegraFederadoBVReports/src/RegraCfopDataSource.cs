@@ -71,7 +71,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             }
             return filterExpression;
         }
-        public IEnumerable<LcfRegraCfop> GetLcfRegraCfop(object reportItem) { return GetLocalLcfRegraCfop(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LcfRegraCfop> GetLcfRegraCfop(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfRegraCfop); }
         private IEnumerable<LcfRegraCfop> GetLocalLcfRegraCfop(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LcfRegraCfop> localResult = null;

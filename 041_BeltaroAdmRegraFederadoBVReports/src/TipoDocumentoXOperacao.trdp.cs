@@ -81,7 +81,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
         #region Entity MvdDocTipoOperacao
 
-        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao.MvdDocTipoOperacao> GetMvdDocTipoOperacao(object reportItem) { return GetLocalMvdDocTipoOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao.MvdDocTipoOperacao> GetMvdDocTipoOperacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMvdDocTipoOperacao); }
         private System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao.MvdDocTipoOperacao> GetLocalMvdDocTipoOperacao(Telerik.Reporting.Processing.Report report)
         {
             System.Collections.Generic.IEnumerable<Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao.MvdDocTipoOperacao> data = null;

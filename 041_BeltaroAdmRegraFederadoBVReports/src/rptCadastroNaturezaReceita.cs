@@ -87,7 +87,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return jExpression;
         }
 		
-		public IEnumerable<LcfNaturezaReceita> GetLcfNaturezaReceita(object reportItem) { return GetLocalLcfNaturezaReceita(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<LcfNaturezaReceita> GetLcfNaturezaReceita(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfNaturezaReceita); }
 		/// <summary>
 		/// Loads the rows for the report. The domain service is created on first use with the
 		/// headers taken from the report parameters, and it is reused on later calls.

@@ -86,7 +86,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return jExpression;
         }
 		
-		public IEnumerable<LcfOperacaoPrazoRetorno> GetLcfOperacaoPrazoRetorno(object reportItem) { return GetLocalLcfOperacaoPrazoRetorno(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<LcfOperacaoPrazoRetorno> GetLcfOperacaoPrazoRetorno(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfOperacaoPrazoRetorno); }
 		/// <summary>
 		/// Loads the rows for the report. The domain service is built lazily from the report
 		/// headers and is kept for later calls on this instance.

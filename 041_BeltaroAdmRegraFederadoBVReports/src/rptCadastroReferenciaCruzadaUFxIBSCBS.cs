@@ -85,7 +85,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return jExpression;
         }
 		
-		public IEnumerable<LcfRtAliqUf> GetLcfRtAliqUf(object reportItem) { return GetLocalLcfRtAliqUf(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<LcfRtAliqUf> GetLcfRtAliqUf(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfRtAliqUf); }
 		/// <summary>
 		/// Loads the rows for the report. The domain service is created once from the report
 		/// headers and reused afterwards.

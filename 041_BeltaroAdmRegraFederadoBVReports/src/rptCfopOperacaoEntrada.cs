@@ -85,7 +85,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return jExpression;
         }
 		
-		public IEnumerable<LcfCfopOperacaoEntrada> GetLcfCfopOperacaoEntrada(object reportItem) { return GetLocalLcfCfopOperacaoEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<LcfCfopOperacaoEntrada> GetLcfCfopOperacaoEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfCfopOperacaoEntrada); }
 		/// <summary>
 		/// Loads the rows for the report. The domain service is built lazily with the report
 		/// headers and kept for reuse.

@@ -83,7 +83,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             return jExpression;
         }
 		
-		public IEnumerable<LcfCodEspecificadorSt> GetLcfCodEspecificadorSt(object reportItem) { return GetLocalLcfCodEspecificadorSt(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<LcfCodEspecificadorSt> GetLcfCodEspecificadorSt(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfCodEspecificadorSt); }
 		/// <summary>
 		/// Loads the rows for the report. The domain service is created from the report headers on
 		/// first use and reused after that.

@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
 
         #region GetNoAssociation
         
-        public IEnumerable<LnfCondicaoPagamento> GetLnfCondicaoPagamento(object reportItem) { return GetLocalLnfCondicaoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfCondicaoPagamento> GetLnfCondicaoPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamento); }
         private IEnumerable<LnfCondicaoPagamento> GetLocalLnfCondicaoPagamento(Telerik.Reporting.Processing.Report report)
         {
             // Each loader follows the same steps: get the service, build the expression, parse it
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
             }
             return _LnfCondicaoPagamentoList;
         }
-        public IEnumerable<LnfCondicaoPagamentoParcela> GetLnfCondicaoPagamentoParcela(object reportItem) { return GetLocalLnfCondicaoPagamentoParcela(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfCondicaoPagamentoParcela> GetLnfCondicaoPagamentoParcela(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamentoParcela); }
         private IEnumerable<LnfCondicaoPagamentoParcela> GetLocalLnfCondicaoPagamentoParcela(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfCondicaoPagamentoParcela> _LnfCondicaoPagamentoParcelaList = null;
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
 
             return _LnfCondicaoPagamentoParcelaList;
         }
-        public IEnumerable<LnfCondicaoPagamentoParcelaParentComposition> GetLnfCondicaoPagamentoParcelaParentComposition(object reportItem) { return GetLocalLnfCondicaoPagamentoParcelaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfCondicaoPagamentoParcelaParentComposition> GetLnfCondicaoPagamentoParcelaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamentoParcelaParentComposition); }
         private IEnumerable<LnfCondicaoPagamentoParcelaParentComposition> GetLocalLnfCondicaoPagamentoParcelaParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfCondicaoPagamentoParcelaParentComposition> _LnfCondicaoPagamentoParcelaParentCompositionList = null;
@@ -186,7 +186,7 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
 
             return _LnfCondicaoPagamentoParcelaParentCompositionList;
         }
-        public IEnumerable<LnfCondicaoPagamentoFiltro> GetLnfCondicaoPagamentoFiltro(object reportItem) { return GetLocalLnfCondicaoPagamentoFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfCondicaoPagamentoFiltro> GetLnfCondicaoPagamentoFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamentoFiltro); }
         private IEnumerable<LnfCondicaoPagamentoFiltro> GetLocalLnfCondicaoPagamentoFiltro(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfCondicaoPagamentoFiltro> _LnfCondicaoPagamentoFiltroList = null;
@@ -209,7 +209,7 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
 
             return _LnfCondicaoPagamentoFiltroList;
         }
-        public IEnumerable<LnfCondicaoPagamentoFiltroParentComposition> GetLnfCondicaoPagamentoFiltroParentComposition(object reportItem) { return GetLocalLnfCondicaoPagamentoFiltroParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfCondicaoPagamentoFiltroParentComposition> GetLnfCondicaoPagamentoFiltroParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamentoFiltroParentComposition); }
         private IEnumerable<LnfCondicaoPagamentoFiltroParentComposition> GetLocalLnfCondicaoPagamentoFiltroParentComposition(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfCondicaoPagamentoFiltroParentComposition> _LnfCondicaoPagamentoFiltroParentCompositionList = null;

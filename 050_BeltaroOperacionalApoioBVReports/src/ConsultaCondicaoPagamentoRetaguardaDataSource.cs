@@ -92,7 +92,7 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
         }
         
         #region GetNoAssociation
-        public IEnumerable<LnfCondicaoPagamentoFiltro> GetLnfCondicaoPagamentoFiltro(object reportItem) { return GetLocalLnfCondicaoPagamentoFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LnfCondicaoPagamentoFiltro> GetLnfCondicaoPagamentoFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamentoFiltro); }
         private IEnumerable<LnfCondicaoPagamentoFiltro> GetLocalLnfCondicaoPagamentoFiltro(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LnfCondicaoPagamentoFiltro> _LnfCondicaoPagamentoFiltroList = null;

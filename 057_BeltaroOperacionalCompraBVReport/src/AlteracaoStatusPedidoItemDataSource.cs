@@ -81,7 +81,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
         }
 
         #region GalralioPedidoItem
-        public IEnumerable<GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return GetLocalGalralioPedidoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoItem); }
         /// <summary>
         /// The domain service is made on the first call with this report's headers and then reused.
         /// Later calls keep the headers from that first report.

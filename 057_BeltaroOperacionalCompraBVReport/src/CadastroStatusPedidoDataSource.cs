@@ -76,7 +76,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
         }
 
         #region GalralioPedidoStatus
-        public IEnumerable<GalralioPedidoStatus> GetGalralioPedidoStatus(object reportItem) { return GetLocalGalralioPedidoStatus(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<GalralioPedidoStatus> GetGalralioPedidoStatus(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoStatus); }
         /// <summary>
         /// The service is created lazily with the headers of the first report and kept for later
         /// calls.

@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
         }
 
         #region GalralioPedidoItem
-        public IEnumerable<GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return GetLocalGalralioPedidoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoItem); }
         /// <summary>
         /// The first call creates the service from this report's headers, and later calls reuse it
         /// without regard to their own headers.

@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
         }
 
         #region GalralioPedido
-        public IEnumerable<GalralioPedido> GetGalralioPedido(object reportItem) { return GetLocalGalralioPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<GalralioPedido> GetGalralioPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedido); }
         /// <summary>
         /// All four loaders share one service, created by whichever runs first with that report's
         /// headers.
@@ -116,7 +116,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 
         #endregion
         #region GalralioPedidoItem
-        public IEnumerable<GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return GetLocalGalralioPedidoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoItem); }
         private IEnumerable<GalralioPedidoItem> GetLocalGalralioPedidoItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<GalralioPedidoItem> listLocalGalralioPedidoItem = null;
@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 
         #endregion
         #region GalralioPedidoItemParentComposition
-        public IEnumerable<GalralioPedidoItemParentComposition> GetGalralioPedidoItemParentComposition(object reportItem) { return GetLocalGalralioPedidoItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<GalralioPedidoItemParentComposition> GetGalralioPedidoItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoItemParentComposition); }
         /// <summary>
         /// The filter is built with "GalralioPedido" remapped, so an expression written against orders
         /// can be parsed for compositions.

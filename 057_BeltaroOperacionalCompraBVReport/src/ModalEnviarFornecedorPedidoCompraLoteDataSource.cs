@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.ModalEnviarFornecedorPedidoCompraLote.GalralioPedido> GetGalralioPedido(object reportItem) { return GetLocalGalralioPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.ModalEnviarFornecedorPedidoCompraLote.GalralioPedido> GetGalralioPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedido); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.ModalEnviarFornecedorPedidoCompraLote.GalralioPedido> GetLocalGalralioPedido(Telerik.Reporting.Processing.Report report)
 		{
 			if (_modalEnviarFornecedorPedidoCompraLoteContext == null)

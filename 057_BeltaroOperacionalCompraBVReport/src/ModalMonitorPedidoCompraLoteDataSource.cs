@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote.GalralioPedidoLote> GetGalralioPedidoLote(object reportItem) { return GetLocalGalralioPedidoLote(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote.GalralioPedidoLote> GetGalralioPedidoLote(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoLote); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote.GalralioPedidoLote> GetLocalGalralioPedidoLote(Telerik.Reporting.Processing.Report report)
 		{
 			if (_modalMonitorPedidoCompraLoteContext == null)

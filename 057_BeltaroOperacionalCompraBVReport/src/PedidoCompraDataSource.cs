@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.CriticasSKU> GetCriticasSKU(object reportItem) { return GetLocalCriticasSKU(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.CriticasSKU> GetCriticasSKU(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCriticasSKU); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.CriticasSKU> GetLocalCriticasSKU(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetCriticasSKUByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.DigitacaoRapidaSKU> GetDigitacaoRapidaSKU(object reportItem) { return GetLocalDigitacaoRapidaSKU(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.DigitacaoRapidaSKU> GetDigitacaoRapidaSKU(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDigitacaoRapidaSKU); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.DigitacaoRapidaSKU> GetLocalDigitacaoRapidaSKU(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetDigitacaoRapidaSKUByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedido> GetGalralioPedido(object reportItem) { return GetLocalGalralioPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedido> GetGalralioPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedido); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedido> GetLocalGalralioPedido(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetGalralioPedidoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return GetLocalGalralioPedidoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoItem); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItem> GetLocalGalralioPedidoItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetGalralioPedidoItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItemParentComposition> GetGalralioPedidoItemParentComposition(object reportItem) { return GetLocalGalralioPedidoItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItemParentComposition> GetGalralioPedidoItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoItemParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.GalralioPedidoItemParentComposition> GetLocalGalralioPedidoItemParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetGalralioPedidoItemParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido> GetLogPedido(object reportItem) { return GetLocalLogPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido> GetLogPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLogPedido); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedido> GetLocalLogPedido(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetLogPedidoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem> GetLogPedidoItem(object reportItem) { return GetLocalLogPedidoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem> GetLogPedidoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLogPedidoItem); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItem> GetLocalLogPedidoItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetLogPedidoItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacao(object reportItem) { return GetLocalLogPedidoItemMovimentacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLogPedidoItemMovimentacao); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoItemMovimentacao> GetLocalLogPedidoItemMovimentacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetLogPedidoItemMovimentacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoMovimentacao> GetLogPedidoMovimentacao(object reportItem) { return GetLocalLogPedidoMovimentacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoMovimentacao> GetLogPedidoMovimentacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLogPedidoMovimentacao); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.LogPedidoMovimentacao> GetLocalLogPedidoMovimentacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetLogPedidoMovimentacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra> GetMapaPedidoCompra(object reportItem) { return GetLocalMapaPedidoCompra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra> GetMapaPedidoCompra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMapaPedidoCompra); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.MapaPedidoCompra> GetLocalMapaPedidoCompra(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetMapaPedidoCompraByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamento(object reportItem) { return GetLocalSimulacaoCondicaoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalSimulacaoCondicaoPagamento); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPagamento> GetLocalSimulacaoCondicaoPagamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraContext.GetSimulacaoCondicaoPagamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelas(object reportItem) { return GetLocalSimulacaoCondicaoPamentoParcelas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalSimulacaoCondicaoPamentoParcelas); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompra.SimulacaoCondicaoPamentoParcelas> GetLocalSimulacaoCondicaoPamentoParcelas(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.CriticasSKU> GetCriticasSKU(object reportItem) { return GetLocalCriticasSKU(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.CriticasSKU> GetCriticasSKU(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCriticasSKU); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.CriticasSKU> GetLocalCriticasSKU(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetCriticasSKUByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.DigitacaoRapidaSKU> GetDigitacaoRapidaSKU(object reportItem) { return GetLocalDigitacaoRapidaSKU(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.DigitacaoRapidaSKU> GetDigitacaoRapidaSKU(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDigitacaoRapidaSKU); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.DigitacaoRapidaSKU> GetLocalDigitacaoRapidaSKU(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetDigitacaoRapidaSKUByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido> GetGalralioPedido(object reportItem) { return GetLocalGalralioPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido> GetGalralioPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedido); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido> GetLocalGalralioPedido(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetGalralioPedidoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return GetLocalGalralioPedidoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedidoItem> GetGalralioPedidoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoItem); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedidoItem> GetLocalGalralioPedidoItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetGalralioPedidoItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedidoItemParentComposition> GetGalralioPedidoItemParentComposition(object reportItem) { return GetLocalGalralioPedidoItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedidoItemParentComposition> GetGalralioPedidoItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoItemParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedidoItemParentComposition> GetLocalGalralioPedidoItemParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetGalralioPedidoItemParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedido> GetLogPedido(object reportItem) { return GetLocalLogPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedido> GetLogPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLogPedido); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedido> GetLocalLogPedido(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetLogPedidoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoItem> GetLogPedidoItem(object reportItem) { return GetLocalLogPedidoItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoItem> GetLogPedidoItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLogPedidoItem); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoItem> GetLocalLogPedidoItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetLogPedidoItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacao(object reportItem) { return GetLocalLogPedidoItemMovimentacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoItemMovimentacao> GetLogPedidoItemMovimentacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLogPedidoItemMovimentacao); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoItemMovimentacao> GetLocalLogPedidoItemMovimentacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetLogPedidoItemMovimentacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoMovimentacao> GetLogPedidoMovimentacao(object reportItem) { return GetLocalLogPedidoMovimentacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoMovimentacao> GetLogPedidoMovimentacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLogPedidoMovimentacao); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.LogPedidoMovimentacao> GetLocalLogPedidoMovimentacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetLogPedidoMovimentacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.MapaPedidoCompraProduto> GetMapaPedidoCompraProduto(object reportItem) { return GetLocalMapaPedidoCompraProduto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.MapaPedidoCompraProduto> GetMapaPedidoCompraProduto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMapaPedidoCompraProduto); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.MapaPedidoCompraProduto> GetLocalMapaPedidoCompraProduto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetMapaPedidoCompraProdutoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamento(object reportItem) { return GetLocalSimulacaoCondicaoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.SimulacaoCondicaoPagamento> GetSimulacaoCondicaoPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalSimulacaoCondicaoPagamento); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.SimulacaoCondicaoPagamento> GetLocalSimulacaoCondicaoPagamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
 			return _pedidoCompraProdutoContext.GetSimulacaoCondicaoPagamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelas(object reportItem) { return GetLocalSimulacaoCondicaoPamentoParcelas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.SimulacaoCondicaoPamentoParcelas> GetSimulacaoCondicaoPamentoParcelas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalSimulacaoCondicaoPamentoParcelas); }
 		private IEnumerable<Beltaro.Operacional.Compra.BV.PedidoCompraProduto.SimulacaoCondicaoPamentoParcelas> GetLocalSimulacaoCondicaoPamentoParcelas(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoCompraProdutoContext == null)

@@ -92,7 +92,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             return result;
         }
 
-        public IEnumerable<PedidoConsumivel.PedidoConsumivel> GetPedidoConsumivel(object reportItem) { return GetLocalPedidoConsumivel(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<PedidoConsumivel.PedidoConsumivel> GetPedidoConsumivel(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPedidoConsumivel); }
         private IEnumerable<PedidoConsumivel.PedidoConsumivel> GetLocalPedidoConsumivel(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<PedidoConsumivel.PedidoConsumivel> listResult = null;
@@ -124,7 +124,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             }
             return listResult;
         }
-        public IEnumerable<PedidoConsumivelItens> GetPedidoConsumivelItens(object reportItem) { return GetLocalPedidoConsumivelItens(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<PedidoConsumivelItens> GetPedidoConsumivelItens(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPedidoConsumivelItens); }
         /// <summary>
         /// Items are never given details, even when DetailsForLoading is set.
         /// </summary>

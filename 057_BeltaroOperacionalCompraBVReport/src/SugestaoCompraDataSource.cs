@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             return result;
         }
 
-        public IEnumerable<StkLojaSortimento> GetStkLojaSortimento(object reportItem) { return GetLocalStkLojaSortimento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkLojaSortimento> GetStkLojaSortimento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLojaSortimento); }
         private IEnumerable<StkLojaSortimento> GetLocalStkLojaSortimento(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<StkLojaSortimento> listResult = null;
@@ -120,7 +120,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             }
             return listResult;
         }
-        public IEnumerable<StkLojaSortimentoSku> GetStkLojaSortimentoSku(object reportItem) { return GetLocalStkLojaSortimentoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkLojaSortimentoSku> GetStkLojaSortimentoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLojaSortimentoSku); }
         private IEnumerable<StkLojaSortimentoSku> GetLocalStkLojaSortimentoSku(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<StkLojaSortimentoSku> listResult = null;
@@ -140,7 +140,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
                 listResult = _sugestaoCompraContext.GetStkLojaSortimentoSkuByEntitySearchNoAssociations(null, "").ToList();
             return listResult;
         }
-        public IEnumerable<StkLojaSortimentoSkuParentComposition> GetStkLojaSortimentoSkuParentComposition(object reportItem) { return GetLocalStkLojaSortimentoSkuParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkLojaSortimentoSkuParentComposition> GetStkLojaSortimentoSkuParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLojaSortimentoSkuParentComposition); }
         /// <summary>
         /// The filter is written in terms of StkLojaSortimento, and the replacement list retargets
         /// it to this composition type before parsing.

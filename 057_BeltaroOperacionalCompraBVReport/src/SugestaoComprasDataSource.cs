@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             return result;
         }
 
-        public IEnumerable<StkLojaSortimentoSku> GetStkLojaSortimentoSku(object reportItem) { return GetLocalStkLojaSortimentoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkLojaSortimentoSku> GetStkLojaSortimentoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLojaSortimentoSku); }
         private IEnumerable<StkLojaSortimentoSku> GetLocalStkLojaSortimentoSku(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<StkLojaSortimentoSku> listResult = null;
@@ -116,7 +116,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             }
             return listResult;
         }
-        public IEnumerable<SkuFiltro> GetSkuFiltro(object reportItem) { return GetLocalSkuFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<SkuFiltro> GetSkuFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalSkuFiltro); }
         private IEnumerable<SkuFiltro> GetLocalSkuFiltro(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<SkuFiltro> listResult = null;

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku> GetStkSaldoSku(object reportItem) { return GetLocalStkSaldoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku> GetStkSaldoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldoSku); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku> GetLocalStkSaldoSku(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atualizacaoSaldoEstoqueContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote> GetStkLote(object reportItem) { return GetLocalStkLote(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote> GetStkLote(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLote); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote> GetLocalStkLote(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroLoteContext == null)

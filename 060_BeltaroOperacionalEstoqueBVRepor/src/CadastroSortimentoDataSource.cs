@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento> GetStkLojaSortimento(object reportItem) { return GetLocalStkLojaSortimento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento> GetStkLojaSortimento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLojaSortimento); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento> GetLocalStkLojaSortimento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroSortimentoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _cadastroSortimentoContext.GetStkLojaSortimentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimentoSku> GetStkLojaSortimentoSku(object reportItem) { return GetLocalStkLojaSortimentoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimentoSku> GetStkLojaSortimentoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLojaSortimentoSku); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimentoSku> GetLocalStkLojaSortimentoSku(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroSortimentoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _cadastroSortimentoContext.GetStkLojaSortimentoSkuByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimentoSkuParentComposition> GetStkLojaSortimentoSkuParentComposition(object reportItem) { return GetLocalStkLojaSortimentoSkuParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimentoSkuParentComposition> GetStkLojaSortimentoSkuParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLojaSortimentoSkuParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimentoSkuParentComposition> GetLocalStkLojaSortimentoSkuParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroSortimentoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio> GetLocalStkRomaneio(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaEntradaProdutosContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _conferenciaEntradaProdutosContext.GetStkRomaneioByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneioConferencia> GetStkRomaneioConferencia(object reportItem) { return GetLocalStkRomaneioConferencia(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneioConferencia> GetStkRomaneioConferencia(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioConferencia); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneioConferencia> GetLocalStkRomaneioConferencia(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaEntradaProdutosContext == null)

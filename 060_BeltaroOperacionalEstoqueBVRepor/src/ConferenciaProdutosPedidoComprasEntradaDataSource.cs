@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedido> GetGalralioPedido(object reportItem) { return GetLocalGalralioPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedido> GetGalralioPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedido); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedido> GetLocalGalralioPedido(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaProdutosPedidoComprasEntradaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _conferenciaProdutosPedidoComprasEntradaContext.GetGalralioPedidoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia> GetGalralioPedidoConferencia(object reportItem) { return GetLocalGalralioPedidoConferencia(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia> GetGalralioPedidoConferencia(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedidoConferencia); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia> GetLocalGalralioPedidoConferencia(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaProdutosPedidoComprasEntradaContext == null)

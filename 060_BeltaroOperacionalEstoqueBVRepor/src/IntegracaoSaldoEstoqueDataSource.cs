@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque.RomaneioStkSaldoViewView> GetRomaneioStkSaldoViewView(object reportItem) { return GetLocalRomaneioStkSaldoViewView(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque.RomaneioStkSaldoViewView> GetRomaneioStkSaldoViewView(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalRomaneioStkSaldoViewView); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.IntegracaoSaldoEstoque.RomaneioStkSaldoViewView> GetLocalRomaneioStkSaldoViewView(Telerik.Reporting.Processing.Report report)
 		{
 			if (_integracaoSaldoEstoqueContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.LiberacaoMercadoriaTransito.LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return GetLocalLnfNotaFiscalEntrada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.LiberacaoMercadoriaTransito.LnfNotaFiscalEntrada> GetLnfNotaFiscalEntrada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfNotaFiscalEntrada); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.LiberacaoMercadoriaTransito.LnfNotaFiscalEntrada> GetLocalLnfNotaFiscalEntrada(Telerik.Reporting.Processing.Report report)
 		{
 			if (_liberacaoMercadoriaTransitoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida.StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida.StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida.StkRomaneio> GetLocalStkRomaneio(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lokupStkRomaneioSaidaContext == null)

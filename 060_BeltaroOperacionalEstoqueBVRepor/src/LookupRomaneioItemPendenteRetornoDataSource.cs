@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno.LookupRomaneioItemPendenteRetorno> GetLookupRomaneioItemPendenteRetorno(object reportItem) { return GetLocalLookupRomaneioItemPendenteRetorno(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno.LookupRomaneioItemPendenteRetorno> GetLookupRomaneioItemPendenteRetorno(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLookupRomaneioItemPendenteRetorno); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.LookupRomaneioItemPendenteRetorno.LookupRomaneioItemPendenteRetorno> GetLocalLookupRomaneioItemPendenteRetorno(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lookupRomaneioItemPendenteRetornoContext == null)

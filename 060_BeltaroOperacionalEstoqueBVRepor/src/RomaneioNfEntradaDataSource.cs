@@ -114,7 +114,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return newFilter;
 		}
 
-		public IEnumerable<StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		/// <summary>
 		/// Returns the slips that match the report filters, with details loaded when requested. No
 		/// names are substituted in the filter.
@@ -153,7 +153,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioReports;
 		}
-		public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
 		/// <summary>
 		/// Same flow as the slip query, applied to slip items. Details are loaded when requested.
 		/// </summary>
@@ -184,7 +184,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioItemReports;
 		}
-		public IEnumerable<StkRomaneioItemParentComposition> GetStkRomaneioItemParentComposition(object reportItem) { return GetLocalStkRomaneioItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioItemParentComposition> GetStkRomaneioItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemParentComposition); }
 		/// <summary>
 		/// Filters written against StkRomaneio are redirected to this entity. Details are never
 		/// loaded here, whatever DetailsForLoading holds.
@@ -208,7 +208,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioItemParentCompositionReports;
 		}
-		public IEnumerable<StkRomaneioNotasRelacionadas> GetStkRomaneioNotasRelacionadas(object reportItem) { return GetLocalStkRomaneioNotasRelacionadas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioNotasRelacionadas> GetStkRomaneioNotasRelacionadas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRelacionadas); }
 		/// <summary>
 		/// This entity takes the report filters as they are. No details are loaded.
 		/// </summary>
@@ -230,7 +230,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioNotasRelacionadasReports;
 		}
-		public IEnumerable<StkRomaneioNotasRelacionadasParentComposition> GetStkRomaneioNotasRelacionadasParentComposition(object reportItem) { return GetLocalStkRomaneioNotasRelacionadasParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioNotasRelacionadasParentComposition> GetStkRomaneioNotasRelacionadasParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRelacionadasParentComposition); }
 		/// <summary>
 		/// Conditions written against StkRomaneio are rewritten to this entity's name.
 		/// </summary>
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioNotasRelacionadasParentCompositionReports;
 		}
-		public IEnumerable<StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return GetLocalStkRomaneioItemRelacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemRelacao); }
 		/// <summary>
 		/// This entity takes the report filters as they are. No details are loaded.
 		/// </summary>
@@ -274,7 +274,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioItemRelacaoReports;
 		}
-		public IEnumerable<StkRomaneioItemRelacaoParentComposition> GetStkRomaneioItemRelacaoParentComposition(object reportItem) { return GetLocalStkRomaneioItemRelacaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioItemRelacaoParentComposition> GetStkRomaneioItemRelacaoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemRelacaoParentComposition); }
 		/// <summary>
 		/// This is the only query that maps two parent names, StkRomaneioItem and StkRomaneio, onto
 		/// the searched entity.
@@ -299,7 +299,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioItemRelacaoParentCompositionReports;
 		}
-		public IEnumerable<StkRomaneioItemCriticas> GetStkRomaneioItemCriticas(object reportItem) { return GetLocalStkRomaneioItemCriticas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioItemCriticas> GetStkRomaneioItemCriticas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemCriticas); }
 		/// <summary>
 		/// This entity takes the report filters as they are. No details are loaded.
 		/// </summary>
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioItemCriticasReports;
 		}
-		public IEnumerable<StkRomaneioItemCriticasParentComposition> GetStkRomaneioItemCriticasParentComposition(object reportItem) { return GetLocalStkRomaneioItemCriticasParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioItemCriticasParentComposition> GetStkRomaneioItemCriticasParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemCriticasParentComposition); }
 		/// <summary>
 		/// Conditions written against StkRomaneio are rewritten to this entity's name before the
 		/// search.
@@ -344,7 +344,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioItemCriticasParentCompositionReports;
 		}
-		public IEnumerable<StkRomaneioNotasRetornoDevolucao> GetStkRomaneioNotasRetornoDevolucao(object reportItem) { return GetLocalStkRomaneioNotasRetornoDevolucao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioNotasRetornoDevolucao> GetStkRomaneioNotasRetornoDevolucao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRetornoDevolucao); }
 		/// <summary>
 		/// This entity takes the report filters as they are. No details are loaded.
 		/// </summary>
@@ -366,7 +366,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
 			return traStkRomaneioNotasRetornoDevolucaoReports;
 		}
-		public IEnumerable<StkRomaneioNotasRetornoDevolucaoParentComposition> GetStkRomaneioNotasRetornoDevolucaoParentComposition(object reportItem) { return GetLocalStkRomaneioNotasRetornoDevolucaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioNotasRetornoDevolucaoParentComposition> GetStkRomaneioNotasRetornoDevolucaoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRetornoDevolucaoParentComposition); }
 		/// <summary>
 		/// Conditions written against StkRomaneio are rewritten to this entity's name before the
 		/// search.

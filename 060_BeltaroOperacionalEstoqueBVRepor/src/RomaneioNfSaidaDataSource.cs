@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio> GetLocalStkRomaneio(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem> GetLocalStkRomaneioItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas> GetStkRomaneioItemCriticas(object reportItem) { return GetLocalStkRomaneioItemCriticas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas> GetStkRomaneioItemCriticas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemCriticas); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas> GetLocalStkRomaneioItemCriticas(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioItemCriticasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemParentComposition> GetStkRomaneioItemParentComposition(object reportItem) { return GetLocalStkRomaneioItemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemParentComposition> GetStkRomaneioItemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemParentComposition> GetLocalStkRomaneioItemParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioItemParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return GetLocalStkRomaneioItemRelacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemRelacao); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao> GetLocalStkRomaneioItemRelacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioItemRelacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacaoParentComposition> GetStkRomaneioItemRelacaoParentComposition(object reportItem) { return GetLocalStkRomaneioItemRelacaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacaoParentComposition> GetStkRomaneioItemRelacaoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemRelacaoParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacaoParentComposition> GetLocalStkRomaneioItemRelacaoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioItemRelacaoParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog> GetStkRomaneioLog(object reportItem) { return GetLocalStkRomaneioLog(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog> GetStkRomaneioLog(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioLog); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog> GetLocalStkRomaneioLog(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioLogByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLogParentComposition> GetStkRomaneioLogParentComposition(object reportItem) { return GetLocalStkRomaneioLogParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLogParentComposition> GetStkRomaneioLogParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioLogParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLogParentComposition> GetLocalStkRomaneioLogParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioLogParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento> GetStkRomaneioNfPagamento(object reportItem) { return GetLocalStkRomaneioNfPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento> GetStkRomaneioNfPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNfPagamento); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento> GetLocalStkRomaneioNfPagamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioNfPagamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamentoParentComposition> GetStkRomaneioNfPagamentoParentComposition(object reportItem) { return GetLocalStkRomaneioNfPagamentoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamentoParentComposition> GetStkRomaneioNfPagamentoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNfPagamentoParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamentoParentComposition> GetLocalStkRomaneioNfPagamentoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioNfPagamentoParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas> GetStkRomaneioNotasRelacionadas(object reportItem) { return GetLocalStkRomaneioNotasRelacionadas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas> GetStkRomaneioNotasRelacionadas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRelacionadas); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas> GetLocalStkRomaneioNotasRelacionadas(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioNotasRelacionadasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadasParentComposition> GetStkRomaneioNotasRelacionadasParentComposition(object reportItem) { return GetLocalStkRomaneioNotasRelacionadasParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadasParentComposition> GetStkRomaneioNotasRelacionadasParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRelacionadasParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadasParentComposition> GetLocalStkRomaneioNotasRelacionadasParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioNotasRelacionadasParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao> GetStkRomaneioNotasRetornoDevolucao(object reportItem) { return GetLocalStkRomaneioNotasRetornoDevolucao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao> GetStkRomaneioNotasRetornoDevolucao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRetornoDevolucao); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao> GetLocalStkRomaneioNotasRetornoDevolucao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _romaneioNfSaidaContext.GetStkRomaneioNotasRetornoDevolucaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucaoParentComposition> GetStkRomaneioNotasRetornoDevolucaoParentComposition(object reportItem) { return GetLocalStkRomaneioNotasRetornoDevolucaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucaoParentComposition> GetStkRomaneioNotasRetornoDevolucaoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRetornoDevolucaoParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucaoParentComposition> GetLocalStkRomaneioNotasRetornoDevolucaoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_romaneioNfSaidaContext == null)

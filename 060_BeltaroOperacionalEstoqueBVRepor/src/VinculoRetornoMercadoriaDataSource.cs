@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio> GetLocalStkRomaneio(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vinculoRetornoMercadoriaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _vinculoRetornoMercadoriaContext.GetStkRomaneioByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItem> GetLocalStkRomaneioItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vinculoRetornoMercadoriaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _vinculoRetornoMercadoriaContext.GetStkRomaneioItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItemCriticas> GetStkRomaneioItemCriticas(object reportItem) { return GetLocalStkRomaneioItemCriticas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItemCriticas> GetStkRomaneioItemCriticas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemCriticas); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItemCriticas> GetLocalStkRomaneioItemCriticas(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vinculoRetornoMercadoriaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _vinculoRetornoMercadoriaContext.GetStkRomaneioItemCriticasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return GetLocalStkRomaneioItemRelacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemRelacao); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioItemRelacao> GetLocalStkRomaneioItemRelacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vinculoRetornoMercadoriaContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _vinculoRetornoMercadoriaContext.GetStkRomaneioItemRelacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioNotasRelacionadas> GetStkRomaneioNotasRelacionadas(object reportItem) { return GetLocalStkRomaneioNotasRelacionadas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioNotasRelacionadas> GetStkRomaneioNotasRelacionadas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRelacionadas); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioNotasRelacionadas> GetLocalStkRomaneioNotasRelacionadas(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vinculoRetornoMercadoriaContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 			return _vinculoRetornoMercadoriaContext.GetStkRomaneioNotasRelacionadasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioNotasRetornoDevolucao> GetStkRomaneioNotasRetornoDevolucao(object reportItem) { return GetLocalStkRomaneioNotasRetornoDevolucao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioNotasRetornoDevolucao> GetStkRomaneioNotasRetornoDevolucao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioNotasRetornoDevolucao); }
 		private IEnumerable<Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneioNotasRetornoDevolucao> GetLocalStkRomaneioNotasRetornoDevolucao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vinculoRetornoMercadoriaContext == null)

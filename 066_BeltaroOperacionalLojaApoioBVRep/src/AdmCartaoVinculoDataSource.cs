@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo.LjvAdmCartaoTarifa> GetLjvAdmCartaoTarifa(object reportItem) { return GetLocalLjvAdmCartaoTarifa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo.LjvAdmCartaoTarifa> GetLjvAdmCartaoTarifa(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAdmCartaoTarifa); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo.LjvAdmCartaoTarifa> GetLocalLjvAdmCartaoTarifa(Telerik.Reporting.Processing.Report report)
 		{
 			if (_admCartaoVinculoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao> GetLjvAdmCartao(object reportItem) { return GetLocalLjvAdmCartao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao> GetLjvAdmCartao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAdmCartao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao> GetLocalLjvAdmCartao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_administradoraCartaoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return _administradoraCartaoContext.GetLjvAdmCartaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartaoTarifa> GetLjvAdmCartaoTarifa(object reportItem) { return GetLocalLjvAdmCartaoTarifa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartaoTarifa> GetLjvAdmCartaoTarifa(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAdmCartaoTarifa); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartaoTarifa> GetLocalLjvAdmCartaoTarifa(Telerik.Reporting.Processing.Report report)
 		{
 			if (_administradoraCartaoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return _administradoraCartaoContext.GetLjvAdmCartaoTarifaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartaoTarifaParentComposition> GetLjvAdmCartaoTarifaParentComposition(object reportItem) { return GetLocalLjvAdmCartaoTarifaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartaoTarifaParentComposition> GetLjvAdmCartaoTarifaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAdmCartaoTarifaParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartaoTarifaParentComposition> GetLocalLjvAdmCartaoTarifaParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_administradoraCartaoContext == null)

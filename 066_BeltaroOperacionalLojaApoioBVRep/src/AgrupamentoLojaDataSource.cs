@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AgrupamentoLoja.LjvLojaAgrupamento> GetLjvLojaAgrupamento(object reportItem) { return GetLocalLjvLojaAgrupamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AgrupamentoLoja.LjvLojaAgrupamento> GetLjvLojaAgrupamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLojaAgrupamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.AgrupamentoLoja.LjvLojaAgrupamento> GetLocalLjvLojaAgrupamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_agrupamentoLojaContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro> GetLnfCondicaoPagamentoFiltro(object reportItem) { return GetLocalLnfCondicaoPagamentoFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro> GetLnfCondicaoPagamentoFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLnfCondicaoPagamentoFiltro); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro> GetLocalLnfCondicaoPagamentoFiltro(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaCondicaoPagamentoLojaContext == null)

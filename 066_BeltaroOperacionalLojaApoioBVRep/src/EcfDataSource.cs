@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf> GetLjvEcf(object reportItem) { return GetLocalLjvEcf(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf> GetLjvEcf(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvEcf); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf> GetLocalLjvEcf(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ecfContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return _ecfContext.GetLjvEcfByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcfConfig> GetLjvEcfConfig(object reportItem) { return GetLocalLjvEcfConfig(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcfConfig> GetLjvEcfConfig(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvEcfConfig); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcfConfig> GetLocalLjvEcfConfig(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ecfContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return _ecfContext.GetLjvEcfConfigByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcfConfigParentComposition> GetLjvEcfConfigParentComposition(object reportItem) { return GetLocalLjvEcfConfigParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcfConfigParentComposition> GetLjvEcfConfigParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvEcfConfigParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcfConfigParentComposition> GetLocalLjvEcfConfigParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ecfContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja> GetLjvCondicaoPagamentoLimiteLoja(object reportItem) { return GetLocalLjvCondicaoPagamentoLimiteLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja> GetLjvCondicaoPagamentoLimiteLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCondicaoPagamentoLimiteLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja> GetLocalLjvCondicaoPagamentoLimiteLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_formaPagamentoGEContext == null)

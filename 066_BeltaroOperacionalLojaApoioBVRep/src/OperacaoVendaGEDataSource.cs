@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE.LjvOperacaoVendaLoja> GetLjvOperacaoVendaLoja(object reportItem) { return GetLocalLjvOperacaoVendaLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE.LjvOperacaoVendaLoja> GetLjvOperacaoVendaLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvOperacaoVendaLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Apoio.BV.OperacaoVendaGE.LjvOperacaoVendaLoja> GetLocalLjvOperacaoVendaLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_operacaoVendaGEContext == null)

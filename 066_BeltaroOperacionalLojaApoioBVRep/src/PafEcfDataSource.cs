@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return filterExpression;
         }
    
-        public IEnumerable<LjvIdPafEcf> GetLjvIdPafEcf(object reportItem) { return GetLocalLjvIdPafEcf(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvIdPafEcf> GetLjvIdPafEcf(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvIdPafEcf); }
 		/// <summary>
 		/// Ljv Id Paf Ecf local source.
 		/// </summary>

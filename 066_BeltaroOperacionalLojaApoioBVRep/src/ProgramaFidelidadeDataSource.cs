@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return filterExpression;
         }
    
-        public IEnumerable<LjvFidelidadePrograma> GetLjvFidelidadePrograma(object reportItem) { return GetLocalLjvFidelidadePrograma(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvFidelidadePrograma> GetLjvFidelidadePrograma(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvFidelidadePrograma); }
 		/// <summary>
 		/// Ljv Fidelidades source.
 		/// </summary>
@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return ljvFidelidadeProgramas;
         }
 
-        public IEnumerable<LjvFidelidadeProgramaMensagemParentComposition> GetLjvFidelidadeProgramaMensagemParentComposition(object reportItem) { return GetLocalLjvFidelidadeProgramaMensagemParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvFidelidadeProgramaMensagemParentComposition> GetLjvFidelidadeProgramaMensagemParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvFidelidadeProgramaMensagemParentComposition); }
         /// <summary>
         /// LjvFidelidadeProgramaMensagemParentComposition source.
         /// </summary>
@@ -179,7 +179,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return ljvFidelidadeProgramaMensagemParentCompositions;
         }
 
-        public IEnumerable<LjvFidelidadeProgramaMensagem> GetLjvFidelidadeProgramaMensagem(object reportItem) { return GetLocalLjvFidelidadeProgramaMensagem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvFidelidadeProgramaMensagem> GetLjvFidelidadeProgramaMensagem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvFidelidadeProgramaMensagem); }
         /// <summary>
         /// Ljv Fidelidade Programa Mensagems source.
         /// </summary>

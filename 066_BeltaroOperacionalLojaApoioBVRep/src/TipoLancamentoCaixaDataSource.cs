@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return filterExpression;
         }
    
-        public IEnumerable<LjvLancamentoTipo> GetLjvLancamentoTipo(object reportItem) { return GetLocalLjvLancamentoTipo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLancamentoTipo> GetLjvLancamentoTipo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLancamentoTipo); }
 		/// <summary>
 		/// Ljv Lancamento Tipos source.
 		/// </summary>
@@ -142,7 +142,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
             return ljvLancamentoTipos;
         }
 
-        public IEnumerable<LjvLancamentoTipoLoja> GetLjvLancamentoTipoLoja(object reportItem) { return GetLocalLjvLancamentoTipoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLancamentoTipoLoja> GetLjvLancamentoTipoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLancamentoTipoLoja); }
         /// <summary>
         /// Ljv Lancamento Tipo Lojas source.
         /// </summary>

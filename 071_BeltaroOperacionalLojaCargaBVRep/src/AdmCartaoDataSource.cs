@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.FinCredenciadoraCartao> GetFinCredenciadoraCartao(object reportItem) { return GetLocalFinCredenciadoraCartao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.FinCredenciadoraCartao> GetFinCredenciadoraCartao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFinCredenciadoraCartao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.FinCredenciadoraCartao> GetLocalFinCredenciadoraCartao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_admCartaoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _admCartaoContext.GetFinCredenciadoraCartaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvAdmCartaoTarifa> GetLjvAdmCartaoTarifa(object reportItem) { return GetLocalLjvAdmCartaoTarifa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvAdmCartaoTarifa> GetLjvAdmCartaoTarifa(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAdmCartaoTarifa); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvAdmCartaoTarifa> GetLocalLjvAdmCartaoTarifa(Telerik.Reporting.Processing.Report report)
 		{
 			if (_admCartaoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _admCartaoContext.GetLjvAdmCartaoTarifaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_admCartaoContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _admCartaoContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvTefRede> GetLjvTefRede(object reportItem) { return GetLocalLjvTefRede(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvTefRede> GetLjvTefRede(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvTefRede); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AdmCartao.LjvTefRede> GetLocalLjvTefRede(Telerik.Reporting.Processing.Report report)
 		{
 			if (_admCartaoContext == null)

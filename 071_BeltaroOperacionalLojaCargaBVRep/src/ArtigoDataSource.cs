@@ -16,7 +16,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigo> GetCatArtigo(object reportItem) { return GetLocalCatArtigo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigo> GetCatArtigo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatArtigo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigo> GetLocalCatArtigo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -26,7 +26,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetCatArtigoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigoAtributoMercadologico> GetCatArtigoAtributoMercadologico(object reportItem) { return GetLocalCatArtigoAtributoMercadologico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigoAtributoMercadologico> GetCatArtigoAtributoMercadologico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatArtigoAtributoMercadologico); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigoAtributoMercadologico> GetLocalCatArtigoAtributoMercadologico(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -36,7 +36,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetCatArtigoAtributoMercadologicoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigoVarianteValor> GetCatArtigoVarianteValor(object reportItem) { return GetLocalCatArtigoVarianteValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigoVarianteValor> GetCatArtigoVarianteValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatArtigoVarianteValor); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.CatArtigoVarianteValor> GetLocalCatArtigoVarianteValor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -46,7 +46,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetCatArtigoVarianteValorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -56,7 +56,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigo> GetPrdArtigo(object reportItem) { return GetLocalPrdArtigo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigo> GetPrdArtigo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigo> GetLocalPrdArtigo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -66,7 +66,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetPrdArtigoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoAplicacao> GetPrdArtigoAplicacao(object reportItem) { return GetLocalPrdArtigoAplicacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoAplicacao> GetPrdArtigoAplicacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoAplicacao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoAplicacao> GetLocalPrdArtigoAplicacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -76,7 +76,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetPrdArtigoAplicacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoAtributo> GetPrdArtigoAtributo(object reportItem) { return GetLocalPrdArtigoAtributo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoAtributo> GetPrdArtigoAtributo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoAtributo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoAtributo> GetLocalPrdArtigoAtributo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetPrdArtigoAtributoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoBandeira> GetPrdArtigoBandeira(object reportItem) { return GetLocalPrdArtigoBandeira(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoBandeira> GetPrdArtigoBandeira(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoBandeira); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoBandeira> GetLocalPrdArtigoBandeira(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -96,7 +96,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetPrdArtigoBandeiraByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoCanalVenda> GetPrdArtigoCanalVenda(object reportItem) { return GetLocalPrdArtigoCanalVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoCanalVenda> GetPrdArtigoCanalVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoCanalVenda); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoCanalVenda> GetLocalPrdArtigoCanalVenda(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -106,7 +106,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _artigoContext.GetPrdArtigoCanalVendaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoVarianteValor> GetPrdArtigoVarianteValor(object reportItem) { return GetLocalPrdArtigoVarianteValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoVarianteValor> GetPrdArtigoVarianteValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Artigo.PrdArtigoVarianteValor> GetLocalPrdArtigoVarianteValor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.CatAtributo> GetCatAtributo(object reportItem) { return GetLocalCatAtributo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.CatAtributo> GetCatAtributo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatAtributo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.CatAtributo> GetLocalCatAtributo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _atributoContext.GetCatAtributoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.CatAtributoDefinicao> GetCatAtributoDefinicao(object reportItem) { return GetLocalCatAtributoDefinicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.CatAtributoDefinicao> GetCatAtributoDefinicao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatAtributoDefinicao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.CatAtributoDefinicao> GetLocalCatAtributoDefinicao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _atributoContext.GetCatAtributoDefinicaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.DocMultimidiaAtributo> GetDocMultimidiaAtributo(object reportItem) { return GetLocalDocMultimidiaAtributo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.DocMultimidiaAtributo> GetDocMultimidiaAtributo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocMultimidiaAtributo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.DocMultimidiaAtributo> GetLocalDocMultimidiaAtributo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _atributoContext.GetDocMultimidiaAtributoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _atributoContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.PrdMercadologicoNivel> GetPrdMercadologicoNivel(object reportItem) { return GetLocalPrdMercadologicoNivel(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.PrdMercadologicoNivel> GetPrdMercadologicoNivel(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdMercadologicoNivel); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.PrdMercadologicoNivel> GetLocalPrdMercadologicoNivel(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _atributoContext.GetPrdMercadologicoNivelByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.TcsAtributo> GetTcsAtributo(object reportItem) { return GetLocalTcsAtributo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.TcsAtributo> GetTcsAtributo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsAtributo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.TcsAtributo> GetLocalTcsAtributo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _atributoContext.GetTcsAtributoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.TcsAtributoDefinicao> GetTcsAtributoDefinicao(object reportItem) { return GetLocalTcsAtributoDefinicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.TcsAtributoDefinicao> GetTcsAtributoDefinicao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsAtributoDefinicao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Atributo.TcsAtributoDefinicao> GetLocalTcsAtributoDefinicao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoContext == null)

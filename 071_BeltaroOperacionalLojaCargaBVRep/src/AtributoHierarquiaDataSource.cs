@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AtributoHierarquia.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AtributoHierarquia.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AtributoHierarquia.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoHierarquiaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _atributoHierarquiaContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AtributoHierarquia.TcsAtributo> GetTcsAtributo(object reportItem) { return GetLocalTcsAtributo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AtributoHierarquia.TcsAtributo> GetTcsAtributo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsAtributo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.AtributoHierarquia.TcsAtributo> GetLocalTcsAtributo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_atributoHierarquiaContext == null)

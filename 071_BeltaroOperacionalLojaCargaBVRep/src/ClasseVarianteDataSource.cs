@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_classeVarianteContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _classeVarianteContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.PrdClasseVariante> GetPrdClasseVariante(object reportItem) { return GetLocalPrdClasseVariante(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.PrdClasseVariante> GetPrdClasseVariante(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdClasseVariante); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.PrdClasseVariante> GetLocalPrdClasseVariante(Telerik.Reporting.Processing.Report report)
 		{
 			if (_classeVarianteContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _classeVarianteContext.GetPrdClasseVarianteByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.PrdClasseVarianteNivel> GetPrdClasseVarianteNivel(object reportItem) { return GetLocalPrdClasseVarianteNivel(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.PrdClasseVarianteNivel> GetPrdClasseVarianteNivel(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdClasseVarianteNivel); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.ClasseVariante.PrdClasseVarianteNivel> GetLocalPrdClasseVarianteNivel(Telerik.Reporting.Processing.Report report)
 		{
 			if (_classeVarianteContext == null)

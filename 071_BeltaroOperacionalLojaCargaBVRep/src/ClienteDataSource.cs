@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<CrmSegmentoCliente> GetCrmSegmentoCliente(object reportItem) { return GetLocalCrmSegmentoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CrmSegmentoCliente> GetCrmSegmentoCliente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCrmSegmentoCliente); }
         /// <summary>
         /// Each GetLocal method follows the same steps for its own entity type: build the
         /// expression, parse it, fetch without associations and materialise the list with ToList so
@@ -162,7 +162,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<CrmClassificacaoCliente> GetCrmClassificacaoCliente(object reportItem) { return GetLocalCrmClassificacaoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CrmClassificacaoCliente> GetCrmClassificacaoCliente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCrmClassificacaoCliente); }
         /// <summary>
         /// Same steps as the segment method, for CrmClassificacaoCliente.
         /// </summary>
@@ -190,7 +190,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<CrmFaixaRenda> GetCrmFaixaRenda(object reportItem) { return GetLocalCrmFaixaRenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CrmFaixaRenda> GetCrmFaixaRenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCrmFaixaRenda); }
         /// <summary>
         /// Same steps as the segment method, for CrmFaixaRenda.
         /// </summary>
@@ -218,7 +218,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<CrmTipoCliente> GetCrmTipoCliente(object reportItem) { return GetLocalCrmTipoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CrmTipoCliente> GetCrmTipoCliente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCrmTipoCliente); }
         /// <summary>
         /// Same steps as the segment method, for CrmTipoCliente.
         /// </summary>
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<CrmSubtipoCliente> GetCrmSubtipoCliente(object reportItem) { return GetLocalCrmSubtipoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CrmSubtipoCliente> GetCrmSubtipoCliente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCrmSubtipoCliente); }
         /// <summary>
         /// Same steps as the segment method, for CrmSubtipoCliente.
         /// </summary>
@@ -274,7 +274,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<CrmProfissao> GetCrmProfissao(object reportItem) { return GetLocalCrmProfissao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CrmProfissao> GetCrmProfissao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCrmProfissao); }
         /// <summary>
         /// Same steps as the segment method, for CrmProfissao.
         /// </summary>
@@ -302,7 +302,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<CrmEscolaridade> GetCrmEscolaridade(object reportItem) { return GetLocalCrmEscolaridade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CrmEscolaridade> GetCrmEscolaridade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCrmEscolaridade); }
         /// <summary>
         /// Same steps as the segment method, for CrmEscolaridade.
         /// </summary>
@@ -330,7 +330,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<GeoPais> GetGeoPais(object reportItem) { return GetLocalGeoPais(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<GeoPais> GetGeoPais(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGeoPais); }
         /// <summary>
         /// Same steps as the segment method, for GeoPais.
         /// </summary>
@@ -358,7 +358,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         }
 
         
-        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
         /// <summary>
         /// Same steps as the segment method, for LjvLoteBancoLoja.
         /// </summary>

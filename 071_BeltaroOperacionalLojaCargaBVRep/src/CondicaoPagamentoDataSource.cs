@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamento> GetLjvCondicaoPagamento(object reportItem) { return GetLocalLjvCondicaoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamento> GetLjvCondicaoPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCondicaoPagamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamento> GetLocalLjvCondicaoPagamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_condicaoPagamentoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _condicaoPagamentoContext.GetLjvCondicaoPagamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamentoLimiteLoja> GetLjvCondicaoPagamentoLimiteLoja(object reportItem) { return GetLocalLjvCondicaoPagamentoLimiteLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamentoLimiteLoja> GetLjvCondicaoPagamentoLimiteLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCondicaoPagamentoLimiteLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamentoLimiteLoja> GetLocalLjvCondicaoPagamentoLimiteLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_condicaoPagamentoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _condicaoPagamentoContext.GetLjvCondicaoPagamentoLimiteLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamentoParcela> GetLjvCondicaoPagamentoParcela(object reportItem) { return GetLocalLjvCondicaoPagamentoParcela(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamentoParcela> GetLjvCondicaoPagamentoParcela(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCondicaoPagamentoParcela); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvCondicaoPagamentoParcela> GetLocalLjvCondicaoPagamentoParcela(Telerik.Reporting.Processing.Report report)
 		{
 			if (_condicaoPagamentoContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _condicaoPagamentoContext.GetLjvCondicaoPagamentoParcelaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CondicaoPagamento.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_condicaoPagamentoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CorBasica.CatCorBasica> GetCatCorBasica(object reportItem) { return GetLocalCatCorBasica(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CorBasica.CatCorBasica> GetCatCorBasica(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatCorBasica); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CorBasica.CatCorBasica> GetLocalCatCorBasica(Telerik.Reporting.Processing.Report report)
 		{
 			if (_corBasicaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _corBasicaContext.GetCatCorBasicaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CorBasica.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CorBasica.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.CorBasica.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_corBasicaContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadeOperacaoVenda> GetLjvFidelidadeOperacaoVenda(object reportItem) { return GetLocalLjvFidelidadeOperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadeOperacaoVenda> GetLjvFidelidadeOperacaoVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvFidelidadeOperacaoVenda); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadeOperacaoVenda> GetLocalLjvFidelidadeOperacaoVenda(Telerik.Reporting.Processing.Report report)
 		{
 			if (_fidelidadeContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _fidelidadeContext.GetLjvFidelidadeOperacaoVendaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadePrograma> GetLjvFidelidadePrograma(object reportItem) { return GetLocalLjvFidelidadePrograma(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadePrograma> GetLjvFidelidadePrograma(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvFidelidadePrograma); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadePrograma> GetLocalLjvFidelidadePrograma(Telerik.Reporting.Processing.Report report)
 		{
 			if (_fidelidadeContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _fidelidadeContext.GetLjvFidelidadeProgramaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadeProgramaMensagem> GetLjvFidelidadeProgramaMensagem(object reportItem) { return GetLocalLjvFidelidadeProgramaMensagem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadeProgramaMensagem> GetLjvFidelidadeProgramaMensagem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvFidelidadeProgramaMensagem); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvFidelidadeProgramaMensagem> GetLocalLjvFidelidadeProgramaMensagem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_fidelidadeContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _fidelidadeContext.GetLjvFidelidadeProgramaMensagemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Fidelidade.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_fidelidadeContext == null)

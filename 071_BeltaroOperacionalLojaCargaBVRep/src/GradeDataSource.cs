@@ -91,7 +91,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return filterExpression;
 		}
 		#region GetMethods 
-		        public IEnumerable<PrdGrade> GetPrdGrade(object reportItem) { return GetLocalPrdGrade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		        public IEnumerable<PrdGrade> GetPrdGrade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdGrade); }
 		        /// <summary>
 		        /// An empty search string leads to the unfiltered call (null, ""), which fetches
 		        /// every PrdGrade row. ToList runs the query here instead of later, during
@@ -121,7 +121,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return returnObject;
         }
 
-        public IEnumerable<PrdGradePosicao> GetPrdGradePosicao(object reportItem) { return GetLocalPrdGradePosicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<PrdGradePosicao> GetPrdGradePosicao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdGradePosicao); }
         private IEnumerable<PrdGradePosicao> GetLocalPrdGradePosicao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<PrdGradePosicao> returnObject = null;
@@ -144,7 +144,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return returnObject;
         }
 
-        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
         private IEnumerable<LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LjvLoteBancoLoja> returnObject = null;

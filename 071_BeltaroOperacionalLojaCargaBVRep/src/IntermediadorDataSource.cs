@@ -82,7 +82,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return filterExpression;
 		}
 		#region GetMethods 
-		        public IEnumerable<TbcIntermediadorTransacao> GetTbcIntermediadorTransacao(object reportItem) { return GetLocalTbcIntermediadorTransacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		        public IEnumerable<TbcIntermediadorTransacao> GetTbcIntermediadorTransacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcIntermediadorTransacao); }
 		        /// <summary>
 		        /// With no filters and no parameters this fetches all transactions. ToList
 		        /// materializes the result immediately.
@@ -111,7 +111,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return returnObject;
         }
 
-        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
         private IEnumerable<LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LjvLoteBancoLoja> returnObject = null;

@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return filterExpression;
 		}
 		#region GetMethods 
-		        public IEnumerable<LjvLancamentoTipo> GetLjvLancamentoTipo(object reportItem) { return GetLocalLjvLancamentoTipo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		        public IEnumerable<LjvLancamentoTipo> GetLjvLancamentoTipo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLancamentoTipo); }
 		        /// <summary>
 		        /// Unfiltered reports fall through to (null, ""), which returns every entry type.
 		        /// ToList forces the fetch now.
@@ -111,7 +111,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return returnObject;
         }
 
-        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
         private IEnumerable<LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LjvLoteBancoLoja> returnObject = null;

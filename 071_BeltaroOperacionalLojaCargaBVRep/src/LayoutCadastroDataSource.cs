@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro.TcsLayout> GetTcsLayout(object reportItem) { return GetLocalTcsLayout(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro.TcsLayout> GetTcsLayout(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsLayout); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LayoutCadastro.TcsLayout> GetLocalTcsLayout(Telerik.Reporting.Processing.Report report)
 		{
 			if (_layoutCadastroContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ljvLoteCargaLojaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _ljvLoteCargaLojaContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivo> GetLjvLoteBancoLojaArquivo(object reportItem) { return GetLocalLjvLoteBancoLojaArquivo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivo> GetLjvLoteBancoLojaArquivo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaArquivo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivo> GetLocalLjvLoteBancoLojaArquivo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ljvLoteCargaLojaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _ljvLoteCargaLojaContext.GetLjvLoteBancoLojaArquivoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivoStep> GetLjvLoteBancoLojaArquivoStep(object reportItem) { return GetLocalLjvLoteBancoLojaArquivoStep(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivoStep> GetLjvLoteBancoLojaArquivoStep(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaArquivoStep); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivoStep> GetLocalLjvLoteBancoLojaArquivoStep(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ljvLoteCargaLojaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _ljvLoteCargaLojaContext.GetLjvLoteBancoLojaArquivoStepByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivoStepParentComposition> GetLjvLoteBancoLojaArquivoStepParentComposition(object reportItem) { return GetLocalLjvLoteBancoLojaArquivoStepParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivoStepParentComposition> GetLjvLoteBancoLojaArquivoStepParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaArquivoStepParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivoStepParentComposition> GetLocalLjvLoteBancoLojaArquivoStepParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ljvLoteCargaLojaContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _ljvLoteCargaLojaContext.GetLjvLoteBancoLojaArquivoStepParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfig(object reportItem) { return GetLocalLjvLoteBancoLojaConfig(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfig(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaConfig); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaConfig> GetLocalLjvLoteBancoLojaConfig(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ljvLoteCargaLojaContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _ljvLoteCargaLojaContext.GetLjvLoteBancoLojaConfigByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaUpload> GetLjvLoteBancoLojaUpload(object reportItem) { return GetLocalLjvLoteBancoLojaUpload(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaUpload> GetLjvLoteBancoLojaUpload(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaUpload); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaUpload> GetLocalLjvLoteBancoLojaUpload(Telerik.Reporting.Processing.Report report)
 		{
 			if (_ljvLoteCargaLojaContext == null)

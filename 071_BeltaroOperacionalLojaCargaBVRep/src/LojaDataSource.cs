@@ -17,7 +17,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.CatLoja> GetCatLoja(object reportItem) { return GetLocalCatLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.CatLoja> GetCatLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.CatLoja> GetLocalCatLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -27,7 +27,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _lojaContext.GetCatLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.GeoCep> GetGeoCep(object reportItem) { return GetLocalGeoCep(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.GeoCep> GetGeoCep(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGeoCep); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.GeoCep> GetLocalGeoCep(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -37,7 +37,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _lojaContext.GetGeoCepByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.GeoRegiaoMembro> GetGeoRegiaoMembro(object reportItem) { return GetLocalGeoRegiaoMembro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.GeoRegiaoMembro> GetGeoRegiaoMembro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGeoRegiaoMembro); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.GeoRegiaoMembro> GetLocalGeoRegiaoMembro(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -47,7 +47,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _lojaContext.GetGeoRegiaoMembroByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.LjvCanalVendaLoja> GetLjvCanalVendaLoja(object reportItem) { return GetLocalLjvCanalVendaLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.LjvCanalVendaLoja> GetLjvCanalVendaLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCanalVendaLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.LjvCanalVendaLoja> GetLocalLjvCanalVendaLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -57,7 +57,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _lojaContext.GetLjvCanalVendaLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Loja.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)

@@ -93,7 +93,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return filterExpression;
         }
         
-        public IEnumerable<TcsModuloAutorizacao> GetTcsModuloAutorizacao(object reportItem) { return GetLocalTcsModuloAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TcsModuloAutorizacao> GetTcsModuloAutorizacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsModuloAutorizacao); }
         /// <summary>
         /// Loads TcsModuloAutorizacao records matching the report's filters, or all of them when
         /// none apply; the result is materialised with ToList before returning.
@@ -129,7 +129,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<TcsModuloMenuAutorizacao> GetTcsModuloMenuAutorizacao(object reportItem) { return GetLocalTcsModuloMenuAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TcsModuloMenuAutorizacao> GetTcsModuloMenuAutorizacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsModuloMenuAutorizacao); }
         /// <summary>
         /// Same flow as GetLocalTcsModuloAutorizacao, for TcsModuloMenuAutorizacao.
         /// </summary>
@@ -158,7 +158,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<TcsTransacaoAutorizacao> GetTcsTransacaoAutorizacao(object reportItem) { return GetLocalTcsTransacaoAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TcsTransacaoAutorizacao> GetTcsTransacaoAutorizacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsTransacaoAutorizacao); }
         /// <summary>
         /// Same flow as GetLocalTcsModuloAutorizacao, for TcsTransacaoAutorizacao.
         /// </summary>
@@ -187,7 +187,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<TcsTransacaoMenuAutorizacao> GetTcsTransacaoMenuAutorizacao(object reportItem) { return GetLocalTcsTransacaoMenuAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TcsTransacaoMenuAutorizacao> GetTcsTransacaoMenuAutorizacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsTransacaoMenuAutorizacao); }
         /// <summary>
         /// Same flow as GetLocalTcsModuloAutorizacao, for TcsTransacaoMenuAutorizacao.
         /// </summary>

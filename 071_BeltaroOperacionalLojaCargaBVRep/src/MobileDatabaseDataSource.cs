@@ -100,7 +100,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return expression;
         }
 
-        public IEnumerable<DatabaseResult> GetDatabaseResult(object reportItem) { return GetLocalDatabaseResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<DatabaseResult> GetDatabaseResult(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDatabaseResult); }
         /// <summary>
         /// Fetches DatabaseResult rows for the report. The other GetLocal methods differ only in
         /// the entity type and the service method they call.
@@ -140,7 +140,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfig(object reportItem) { return GetLocalLjvLoteBancoLojaConfig(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLojaConfig> GetLjvLoteBancoLojaConfig(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaConfig); }
         /// <summary>
         /// Batch store configuration rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -166,7 +166,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvLoteBancoLojaArquivo> GetLjvLoteBancoLojaArquivo(object reportItem) { return GetLocalLjvLoteBancoLojaArquivo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLojaArquivo> GetLjvLoteBancoLojaArquivo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaArquivo); }
         /// <summary>
         /// Batch store file rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -192,7 +192,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<StatusResult> GetStatusResult(object reportItem) { return GetLocalStatusResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StatusResult> GetStatusResult(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStatusResult); }
         /// <summary>
         /// Status rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -218,7 +218,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<DownloadFileResult> GetDownloadFileResult(object reportItem) { return GetLocalDownloadFileResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<DownloadFileResult> GetDownloadFileResult(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDownloadFileResult); }
         /// <summary>
         /// Download file results. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -244,7 +244,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
         /// <summary>
         /// Batch store rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -270,7 +270,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvLoteBancoLojaArquivoStep> GetLjvLoteBancoLojaArquivoStep(object reportItem) { return GetLocalLjvLoteBancoLojaArquivoStep(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLojaArquivoStep> GetLjvLoteBancoLojaArquivoStep(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaArquivoStep); }
         /// <summary>
         /// Batch store file step rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -296,7 +296,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<UploadFileResult> GetUploadFileResult(object reportItem) { return GetLocalUploadFileResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<UploadFileResult> GetUploadFileResult(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalUploadFileResult); }
         /// <summary>
         /// Upload file results. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -322,7 +322,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<UploadFile> GetUploadFile(object reportItem) { return GetLocalUploadFile(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<UploadFile> GetUploadFile(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalUploadFile); }
         /// <summary>
         /// Upload files. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -348,7 +348,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvLoteBancoLojaUpload> GetLjvLoteBancoLojaUpload(object reportItem) { return GetLocalLjvLoteBancoLojaUpload(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLojaUpload> GetLjvLoteBancoLojaUpload(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLojaUpload); }
         /// <summary>
         /// Batch store upload rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -374,7 +374,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<ParametersGetFiles> GetParametersGetFiles(object reportItem) { return GetLocalParametersGetFiles(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<ParametersGetFiles> GetParametersGetFiles(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalParametersGetFiles); }
         /// <summary>
         /// ParametersGetFiles rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -400,7 +400,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<DatabaseParameters> GetDatabaseParameters(object reportItem) { return GetLocalDatabaseParameters(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<DatabaseParameters> GetDatabaseParameters(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDatabaseParameters); }
         /// <summary>
         /// Database parameter rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>
@@ -426,7 +426,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return result;
         }
 
-        public IEnumerable<ApplicationVersion> GetApplicationVersion(object reportItem) { return GetLocalApplicationVersion(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<ApplicationVersion> GetApplicationVersion(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalApplicationVersion); }
         /// <summary>
         /// Application version rows. Same pattern as GetLocalDatabaseResult.
         /// </summary>

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoCancelamentoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _motivoCancelamentoContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvMotivoCancelamento> GetLjvMotivoCancelamento(object reportItem) { return GetLocalLjvMotivoCancelamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvMotivoCancelamento> GetLjvMotivoCancelamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMotivoCancelamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvMotivoCancelamento> GetLocalLjvMotivoCancelamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoCancelamentoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _motivoCancelamentoContext.GetLjvMotivoCancelamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeira(object reportItem) { return GetLocalLjvMotivoCancelamentoBandeira(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvMotivoCancelamentoBandeira> GetLjvMotivoCancelamentoBandeira(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMotivoCancelamentoBandeira); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoCancelamento.LjvMotivoCancelamentoBandeira> GetLocalLjvMotivoCancelamentoBandeira(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoCancelamentoContext == null)

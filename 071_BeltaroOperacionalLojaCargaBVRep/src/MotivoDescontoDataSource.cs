@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoDescontoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _motivoDescontoContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvMotivoDesconto> GetLjvMotivoDesconto(object reportItem) { return GetLocalLjvMotivoDesconto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvMotivoDesconto> GetLjvMotivoDesconto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMotivoDesconto); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvMotivoDesconto> GetLocalLjvMotivoDesconto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoDescontoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _motivoDescontoContext.GetLjvMotivoDescontoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvMotivoDescontoBandeira> GetLjvMotivoDescontoBandeira(object reportItem) { return GetLocalLjvMotivoDescontoBandeira(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvMotivoDescontoBandeira> GetLjvMotivoDescontoBandeira(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMotivoDescontoBandeira); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDesconto.LjvMotivoDescontoBandeira> GetLocalLjvMotivoDescontoBandeira(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoDescontoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoDevolucaoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _motivoDevolucaoContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucao> GetLjvMotivoDevolucao(object reportItem) { return GetLocalLjvMotivoDevolucao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucao> GetLjvMotivoDevolucao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMotivoDevolucao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucao> GetLocalLjvMotivoDevolucao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoDevolucaoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _motivoDevolucaoContext.GetLjvMotivoDevolucaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira> GetLjvMotivoDevolucaoBandeira(object reportItem) { return GetLocalLjvMotivoDevolucaoBandeira(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira> GetLjvMotivoDevolucaoBandeira(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMotivoDevolucaoBandeira); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira> GetLocalLjvMotivoDevolucaoBandeira(Telerik.Reporting.Processing.Report report)
 		{
 			if (_motivoDevolucaoContext == null)

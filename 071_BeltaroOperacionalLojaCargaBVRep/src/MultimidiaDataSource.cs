@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaArtigo> GetDocMultimidiaTabelaArtigo(object reportItem) { return GetLocalDocMultimidiaTabelaArtigo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaArtigo> GetDocMultimidiaTabelaArtigo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocMultimidiaTabelaArtigo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaArtigo> GetLocalDocMultimidiaTabelaArtigo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetDocMultimidiaTabelaArtigoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaSku> GetDocMultimidiaTabelaSku(object reportItem) { return GetLocalDocMultimidiaTabelaSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaSku> GetDocMultimidiaTabelaSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocMultimidiaTabelaSku); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaSku> GetLocalDocMultimidiaTabelaSku(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetDocMultimidiaTabelaSkuByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaVarianteValor> GetDocMultimidiaTabelaVarianteValor(object reportItem) { return GetLocalDocMultimidiaTabelaVarianteValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaVarianteValor> GetDocMultimidiaTabelaVarianteValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocMultimidiaTabelaVarianteValor); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.DocMultimidiaTabelaVarianteValor> GetLocalDocMultimidiaTabelaVarianteValor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetDocMultimidiaTabelaVarianteValorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaArtigo> GetMultimidiaArtigo(object reportItem) { return GetLocalMultimidiaArtigo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaArtigo> GetMultimidiaArtigo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMultimidiaArtigo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaArtigo> GetLocalMultimidiaArtigo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetMultimidiaArtigoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaSku> GetMultimidiaSku(object reportItem) { return GetLocalMultimidiaSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaSku> GetMultimidiaSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMultimidiaSku); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaSku> GetLocalMultimidiaSku(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetMultimidiaSkuByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaVarianteValor> GetMultimidiaVarianteValor(object reportItem) { return GetLocalMultimidiaVarianteValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaVarianteValor> GetMultimidiaVarianteValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMultimidiaVarianteValor); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.MultimidiaVarianteValor> GetLocalMultimidiaVarianteValor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetMultimidiaVarianteValorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdArtigo> GetPrdArtigo(object reportItem) { return GetLocalPrdArtigo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdArtigo> GetPrdArtigo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdArtigo> GetLocalPrdArtigo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetPrdArtigoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdArtigoVarianteValor> GetPrdArtigoVarianteValor(object reportItem) { return GetLocalPrdArtigoVarianteValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdArtigoVarianteValor> GetPrdArtigoVarianteValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdArtigoVarianteValor> GetLocalPrdArtigoVarianteValor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _multimidiaContext.GetPrdArtigoVarianteValorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdSkuProduto> GetPrdSkuProduto(object reportItem) { return GetLocalPrdSkuProduto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdSkuProduto> GetPrdSkuProduto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuProduto); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Multimidia.PrdSkuProduto> GetLocalPrdSkuProduto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_multimidiaContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_operacaoVendaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _operacaoVendaContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVenda> GetLjvOperacaoVenda(object reportItem) { return GetLocalLjvOperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVenda> GetLjvOperacaoVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvOperacaoVenda); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVenda> GetLocalLjvOperacaoVenda(Telerik.Reporting.Processing.Report report)
 		{
 			if (_operacaoVendaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _operacaoVendaContext.GetLjvOperacaoVendaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaCondPgto> GetLjvOperacaoVendaCondPgto(object reportItem) { return GetLocalLjvOperacaoVendaCondPgto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaCondPgto> GetLjvOperacaoVendaCondPgto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvOperacaoVendaCondPgto); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaCondPgto> GetLocalLjvOperacaoVendaCondPgto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_operacaoVendaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _operacaoVendaContext.GetLjvOperacaoVendaCondPgtoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaLoja> GetLjvOperacaoVendaLoja(object reportItem) { return GetLocalLjvOperacaoVendaLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaLoja> GetLjvOperacaoVendaLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvOperacaoVendaLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaLoja> GetLocalLjvOperacaoVendaLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_operacaoVendaContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _operacaoVendaContext.GetLjvOperacaoVendaLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaTipoCliente> GetLjvOperacaoVendaTipoCliente(object reportItem) { return GetLocalLjvOperacaoVendaTipoCliente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaTipoCliente> GetLjvOperacaoVendaTipoCliente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvOperacaoVendaTipoCliente); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.OperacaoVenda.LjvOperacaoVendaTipoCliente> GetLocalLjvOperacaoVendaTipoCliente(Telerik.Reporting.Processing.Report report)
 		{
 			if (_operacaoVendaContext == null)

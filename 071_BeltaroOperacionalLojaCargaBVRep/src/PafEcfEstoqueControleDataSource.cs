@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pafEcfEstoqueControleContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _pafEcfEstoqueControleContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle> GetStkPafEcfEstoqueControle(object reportItem) { return GetLocalStkPafEcfEstoqueControle(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle> GetStkPafEcfEstoqueControle(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkPafEcfEstoqueControle); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle> GetLocalStkPafEcfEstoqueControle(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pafEcfEstoqueControleContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _pafEcfEstoqueControleContext.GetStkPafEcfEstoqueControleByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens> GetStkPafEcfEstoqueControleItens(object reportItem) { return GetLocalStkPafEcfEstoqueControleItens(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens> GetStkPafEcfEstoqueControleItens(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkPafEcfEstoqueControleItens); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens> GetLocalStkPafEcfEstoqueControleItens(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pafEcfEstoqueControleContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.DocMultimidiaPromocao> GetDocMultimidiaPromocao(object reportItem) { return GetLocalDocMultimidiaPromocao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.DocMultimidiaPromocao> GetDocMultimidiaPromocao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDocMultimidiaPromocao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.DocMultimidiaPromocao> GetLocalDocMultimidiaPromocao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetDocMultimidiaPromocaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocao> GetPrmPromocao(object reportItem) { return GetLocalPrmPromocao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocao> GetPrmPromocao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocao> GetLocalPrmPromocao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoArtigoBrinde> GetPrmPromocaoArtigoBrinde(object reportItem) { return GetLocalPrmPromocaoArtigoBrinde(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoArtigoBrinde> GetPrmPromocaoArtigoBrinde(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoArtigoBrinde); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoArtigoBrinde> GetLocalPrmPromocaoArtigoBrinde(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoArtigoBrindeByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoBrindeTerceiro> GetPrmPromocaoBrindeTerceiro(object reportItem) { return GetLocalPrmPromocaoBrindeTerceiro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoBrindeTerceiro> GetPrmPromocaoBrindeTerceiro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoBrindeTerceiro); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoBrindeTerceiro> GetLocalPrmPromocaoBrindeTerceiro(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoBrindeTerceiroByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoEscalaValores> GetPrmPromocaoEscalaValores(object reportItem) { return GetLocalPrmPromocaoEscalaValores(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoEscalaValores> GetPrmPromocaoEscalaValores(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoEscalaValores); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoEscalaValores> GetLocalPrmPromocaoEscalaValores(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoEscalaValoresByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroCep> GetPrmPromocaoFiltroCep(object reportItem) { return GetLocalPrmPromocaoFiltroCep(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroCep> GetPrmPromocaoFiltroCep(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoFiltroCep); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroCep> GetLocalPrmPromocaoFiltroCep(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoFiltroCepByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroLoja> GetPrmPromocaoFiltroLoja(object reportItem) { return GetLocalPrmPromocaoFiltroLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroLoja> GetPrmPromocaoFiltroLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoFiltroLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroLoja> GetLocalPrmPromocaoFiltroLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoFiltroLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroOperacaoVenda> GetPrmPromocaoFiltroOperacaoVenda(object reportItem) { return GetLocalPrmPromocaoFiltroOperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroOperacaoVenda> GetPrmPromocaoFiltroOperacaoVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoFiltroOperacaoVenda); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroOperacaoVenda> GetLocalPrmPromocaoFiltroOperacaoVenda(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoFiltroOperacaoVendaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroProduto> GetPrmPromocaoFiltroProduto(object reportItem) { return GetLocalPrmPromocaoFiltroProduto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroProduto> GetPrmPromocaoFiltroProduto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoFiltroProduto); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroProduto> GetLocalPrmPromocaoFiltroProduto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoFiltroProdutoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroTipoPgto> GetPrmPromocaoFiltroTipoPgto(object reportItem) { return GetLocalPrmPromocaoFiltroTipoPgto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroTipoPgto> GetPrmPromocaoFiltroTipoPgto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoFiltroTipoPgto); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoFiltroTipoPgto> GetLocalPrmPromocaoFiltroTipoPgto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoFiltroTipoPgtoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoGrupo> GetPrmPromocaoGrupo(object reportItem) { return GetLocalPrmPromocaoGrupo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoGrupo> GetPrmPromocaoGrupo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoGrupo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoGrupo> GetLocalPrmPromocaoGrupo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoGrupoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHierarquia> GetPrmPromocaoHierarquia(object reportItem) { return GetLocalPrmPromocaoHierarquia(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHierarquia> GetPrmPromocaoHierarquia(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoHierarquia); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHierarquia> GetLocalPrmPromocaoHierarquia(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoHierarquiaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHorario> GetPrmPromocaoHorario(object reportItem) { return GetLocalPrmPromocaoHorario(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHorario> GetPrmPromocaoHorario(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoHorario); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoHorario> GetLocalPrmPromocaoHorario(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoHorarioByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoTag> GetPrmPromocaoTag(object reportItem) { return GetLocalPrmPromocaoTag(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoTag> GetPrmPromocaoTag(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoTag); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoTag> GetLocalPrmPromocaoTag(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -165,7 +165,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoTagByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoTipoOferta> GetPrmPromocaoTipoOferta(object reportItem) { return GetLocalPrmPromocaoTipoOferta(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoTipoOferta> GetPrmPromocaoTipoOferta(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoTipoOferta); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoTipoOferta> GetLocalPrmPromocaoTipoOferta(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)
@@ -175,7 +175,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			return _promocaoContext.GetPrmPromocaoTipoOfertaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoView> GetPrmPromocaoView(object reportItem) { return GetLocalPrmPromocaoView(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoView> GetPrmPromocaoView(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmPromocaoView); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Promocao.PrmPromocaoView> GetLocalPrmPromocaoView(Telerik.Reporting.Processing.Report report)
 		{
 			if (_promocaoContext == null)

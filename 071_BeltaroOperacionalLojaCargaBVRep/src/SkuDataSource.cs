@@ -110,7 +110,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return Query;
         }
 
-        public IEnumerable<PrdSkuProduto> GetPrdSkuProduto(object reportItem) { return GetLocalPrdSkuProduto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<PrdSkuProduto> GetPrdSkuProduto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuProduto); }
         /// <summary>
         /// Every GetLocal method follows the same pattern: build the query, derive a where clause
         /// from it, call the matching service method, and materialise the result. Keep them in step
@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<LjvLoja> GetLjvLoja(object reportItem) { return GetLocalLjvLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoja> GetLjvLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoja); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for stores.
         /// </summary>
@@ -172,7 +172,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<StkSaldo> GetStkSaldo(object reportItem) { return GetLocalStkSaldo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkSaldo> GetStkSaldo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldo); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for stock balances.
         /// </summary>
@@ -198,7 +198,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<PrdSkuCodigoBarra> GetPrdSkuCodigoBarra(object reportItem) { return GetLocalPrdSkuCodigoBarra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<PrdSkuCodigoBarra> GetPrdSkuCodigoBarra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuCodigoBarra); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for barcodes.
         /// </summary>
@@ -224,7 +224,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<PrdSkuEmbalagem> GetPrdSkuEmbalagem(object reportItem) { return GetLocalPrdSkuEmbalagem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<PrdSkuEmbalagem> GetPrdSkuEmbalagem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuEmbalagem); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for packaging.
         /// </summary>
@@ -250,7 +250,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<PrdSkuLookComposicao> GetPrdSkuLookComposicao(object reportItem) { return GetLocalPrdSkuLookComposicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<PrdSkuLookComposicao> GetPrdSkuLookComposicao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuLookComposicao); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for PrdSkuLookComposicao rows.
         /// </summary>
@@ -276,7 +276,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<CatSkuCodigoBarra> GetCatSkuCodigoBarra(object reportItem) { return GetLocalCatSkuCodigoBarra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CatSkuCodigoBarra> GetCatSkuCodigoBarra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatSkuCodigoBarra); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSkuCodigoBarra rows.
         /// </summary>
@@ -302,7 +302,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<CatSku> GetCatSku(object reportItem) { return GetLocalCatSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CatSku> GetCatSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatSku); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSku rows.
         /// </summary>
@@ -328,7 +328,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<CatRegraFiscal> GetCatRegraFiscal(object reportItem) { return GetLocalCatRegraFiscal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CatRegraFiscal> GetCatRegraFiscal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatRegraFiscal); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for tax rules.
         /// </summary>
@@ -354,7 +354,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<CatRegraFiscalImposto> GetCatRegraFiscalImposto(object reportItem) { return GetLocalCatRegraFiscalImposto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CatRegraFiscalImposto> GetCatRegraFiscalImposto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatRegraFiscalImposto); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatRegraFiscalImposto rows.
         /// </summary>
@@ -380,7 +380,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for LjvLoteBancoLoja rows.
         /// </summary>
@@ -406,7 +406,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<PrdSkuPreco> GetPrdSkuPreco(object reportItem) { return GetLocalPrdSkuPreco(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<PrdSkuPreco> GetPrdSkuPreco(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuPreco); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for prices.
         /// </summary>
@@ -432,7 +432,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<CatSkuEmbalagem> GetCatSkuEmbalagem(object reportItem) { return GetLocalCatSkuEmbalagem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CatSkuEmbalagem> GetCatSkuEmbalagem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatSkuEmbalagem); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSkuEmbalagem rows.
         /// </summary>
@@ -458,7 +458,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<CatSkuLookComposicao> GetCatSkuLookComposicao(object reportItem) { return GetLocalCatSkuLookComposicao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CatSkuLookComposicao> GetCatSkuLookComposicao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatSkuLookComposicao); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSkuLookComposicao rows.
         /// </summary>
@@ -484,7 +484,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<CatStkSaldo> GetCatStkSaldo(object reportItem) { return GetLocalCatStkSaldo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CatStkSaldo> GetCatStkSaldo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatStkSaldo); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatStkSaldo rows.
         /// </summary>
@@ -510,7 +510,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<LjvOperacaoVenda> GetLjvOperacaoVenda(object reportItem) { return GetLocalLjvOperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvOperacaoVenda> GetLjvOperacaoVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvOperacaoVenda); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for sales operations.
         /// </summary>
@@ -536,7 +536,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             return collectionResult;
         }
 
-        public IEnumerable<CatSkuPreco> GetCatSkuPreco(object reportItem) { return GetLocalCatSkuPreco(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CatSkuPreco> GetCatSkuPreco(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatSkuPreco); }
         /// <summary>
         /// Same flow as GetLocalPrdSkuProduto, for CatSkuPreco rows.
         /// </summary>

@@ -111,7 +111,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
 		#region [ Entities DataSource ]
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldoSku> GetStkSaldoSku(object reportItem) { return GetLocalStkSaldoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldoSku> GetStkSaldoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldoSku); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldoSku> GetLocalStkSaldoSku(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldoSku> result = null;
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
 			return result;
 		}
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.LjvLoteBancoLoja> result = null;
@@ -175,7 +175,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
 			return result;
 		}
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo> GetStkSaldo(object reportItem) { return GetLocalStkSaldo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo> GetStkSaldo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo> GetLocalStkSaldo(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.StkSaldo> result = null;
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
 			return result;
 		}
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo> GetCatStkSaldo(object reportItem) { return GetLocalCatStkSaldo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo> GetCatStkSaldo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatStkSaldo); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo> GetLocalCatStkSaldo(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Beltaro.Operacional.Loja.Carga.BV.SkuEstoque.CatStkSaldo> result = null;

@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
 		#region [ Entities DataSource ]
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Terminal.LjvTerminal> GetLjvTerminal(object reportItem) { return GetLocalLjvTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Terminal.LjvTerminal> GetLjvTerminal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvTerminal); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Terminal.LjvTerminal> GetLocalLjvTerminal(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Terminal.LjvTerminal> result = null;
@@ -132,7 +132,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
 			return result;
 		}
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Terminal.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Terminal.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Terminal.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Beltaro.Operacional.Loja.Carga.BV.Terminal.LjvLoteBancoLoja> result = null;

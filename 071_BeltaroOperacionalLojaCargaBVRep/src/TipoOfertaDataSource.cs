@@ -101,7 +101,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
 		#region [ Entities DataSource ]
 
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.TipoOferta.PrmTipoOferta> GetPrmTipoOferta(object reportItem) { return GetLocalPrmTipoOferta(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.TipoOferta.PrmTipoOferta> GetPrmTipoOferta(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrmTipoOferta); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.TipoOferta.PrmTipoOferta> GetLocalPrmTipoOferta(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Beltaro.Operacional.Loja.Carga.BV.TipoOferta.PrmTipoOferta> result = null;
@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
 			return result;
 		}
-		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.TipoOferta.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Carga.BV.TipoOferta.LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Carga.BV.TipoOferta.LjvLoteBancoLoja> GetLocalLjvLoteBancoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Beltaro.Operacional.Loja.Carga.BV.TipoOferta.LjvLoteBancoLoja> result = null;

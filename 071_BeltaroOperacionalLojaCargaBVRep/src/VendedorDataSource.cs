@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 		  	}
 		  	return filterExpression;
 	   }
-	   public IEnumerable<CatVendedor> GetCatVendedor(object reportItem) { return GetLocalCatVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+	   public IEnumerable<CatVendedor> GetCatVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatVendedor); }
 	   /// <summary>
 	   /// Loads sellers matching the report's filters. The domain service is created once, using
 	   /// the headers of the first report that reaches any loader, and is reused afterwards by
@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			  data = _vendedorContext.GetCatVendedorByEntitySearchNoAssociations(null, string.Empty).ToList();
 
 		  return data;}
-	   public IEnumerable<CatMetaCenario> GetCatMetaCenario(object reportItem) { return GetLocalCatMetaCenario(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+	   public IEnumerable<CatMetaCenario> GetCatMetaCenario(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatMetaCenario); }
 	   /// <summary>
 	   /// Same load pattern as the seller loader, for sales-goal scenarios.
 	   /// </summary>
@@ -157,7 +157,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			  data = _vendedorContext.GetCatMetaCenarioByEntitySearchNoAssociations(null, string.Empty).ToList();
 
 		  return data;}
-	   public IEnumerable<CatMetaValor> GetCatMetaValor(object reportItem) { return GetLocalCatMetaValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+	   public IEnumerable<CatMetaValor> GetCatMetaValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatMetaValor); }
 	   /// <summary>
 	   /// Same load pattern, for goal values.
 	   /// </summary>
@@ -183,7 +183,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			  data = _vendedorContext.GetCatMetaValorByEntitySearchNoAssociations(null, string.Empty).ToList();
 
 		  return data;}
-	   public IEnumerable<CatMetaPeriodo> GetCatMetaPeriodo(object reportItem) { return GetLocalCatMetaPeriodo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+	   public IEnumerable<CatMetaPeriodo> GetCatMetaPeriodo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatMetaPeriodo); }
 	   /// <summary>
 	   /// Same load pattern, for goal periods.
 	   /// </summary>
@@ -209,7 +209,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			  data = _vendedorContext.GetCatMetaPeriodoByEntitySearchNoAssociations(null, string.Empty).ToList();
 
 		  return data;}
-	   public IEnumerable<CatMetaVendedor> GetCatMetaVendedor(object reportItem) { return GetLocalCatMetaVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+	   public IEnumerable<CatMetaVendedor> GetCatMetaVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatMetaVendedor); }
 	   /// <summary>
 	   /// Same load pattern, for per-seller goals.
 	   /// </summary>
@@ -235,7 +235,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			  data = _vendedorContext.GetCatMetaVendedorByEntitySearchNoAssociations(null, string.Empty).ToList();
 
 		  return data;}
-	   public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return GetLocalLjvLoteBancoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+	   public IEnumerable<LjvLoteBancoLoja> GetLjvLoteBancoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoteBancoLoja); }
 	   /// <summary>
 	   /// Same load pattern, for bank batches per store.
 	   /// </summary>
@@ -261,7 +261,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			  data = _vendedorContext.GetLjvLoteBancoLojaByEntitySearchNoAssociations(null, string.Empty).ToList();
 
 		  return data;}
-	   public IEnumerable<CatVendedorLoja> GetCatVendedorLoja(object reportItem) { return GetLocalCatVendedorLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+	   public IEnumerable<CatVendedorLoja> GetCatVendedorLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCatVendedorLoja); }
 	   /// <summary>
 	   /// Same load pattern, for seller-store links.
 	   /// </summary>

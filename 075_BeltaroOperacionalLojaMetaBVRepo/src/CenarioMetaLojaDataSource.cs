@@ -94,7 +94,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return strJqueryFilter;
         }
 
-        public IEnumerable<LjvMetaCenario> GetLjvMetaCenario(object reportItem) { return GetLocalLjvMetaCenario(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaCenario> GetLjvMetaCenario(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaCenario); }
         private IEnumerable<LjvMetaCenario> GetLocalLjvMetaCenario(Report report)
         {
             IEnumerable<LjvMetaCenario> result = null;
@@ -133,7 +133,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvMetaPeriodo> GetLjvMetaPeriodo(object reportItem) { return GetLocalLjvMetaPeriodo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaPeriodo> GetLjvMetaPeriodo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaPeriodo); }
         private IEnumerable<LjvMetaPeriodo> GetLocalLjvMetaPeriodo(Report report)
         {
             IEnumerable<LjvMetaPeriodo> result = null;
@@ -164,7 +164,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvMetaPeriodoParentComposition> GetLjvMetaPeriodoParentComposition(object reportItem) { return GetLocalLjvMetaPeriodoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaPeriodoParentComposition> GetLjvMetaPeriodoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaPeriodoParentComposition); }
         private IEnumerable<LjvMetaPeriodoParentComposition> GetLocalLjvMetaPeriodoParentComposition(Report report)
         {
             IEnumerable<LjvMetaPeriodoParentComposition> result = null;
@@ -190,7 +190,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return GetLocalLjvMetaValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaValor); }
         private IEnumerable<LjvMetaValor> GetLocalLjvMetaValor(Report report)
         {
             IEnumerable<LjvMetaValor> result = null;
@@ -221,7 +221,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvMetaValorParentComposition> GetLjvMetaValorParentComposition(object reportItem) { return GetLocalLjvMetaValorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaValorParentComposition> GetLjvMetaValorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaValorParentComposition); }
         private IEnumerable<LjvMetaValorParentComposition> GetLocalLjvMetaValorParentComposition(Report report)
         {
             IEnumerable<LjvMetaValorParentComposition> result = null;
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvMetaVendedor> GetLjvMetaVendedor(object reportItem) { return GetLocalLjvMetaVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaVendedor> GetLjvMetaVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaVendedor); }
         private IEnumerable<LjvMetaVendedor> GetLocalLjvMetaVendedor(Report report)
         {
             IEnumerable<LjvMetaVendedor> result = null;
@@ -269,7 +269,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return result;
         }
 
-        public IEnumerable<LjvMetaVendedorParentComposition> GetLjvMetaVendedorParentComposition(object reportItem) { return GetLocalLjvMetaVendedorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaVendedorParentComposition> GetLjvMetaVendedorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaVendedorParentComposition); }
         private IEnumerable<LjvMetaVendedorParentComposition> GetLocalLjvMetaVendedorParentComposition(Report report)
         {
             IEnumerable<LjvMetaVendedorParentComposition> result = null;

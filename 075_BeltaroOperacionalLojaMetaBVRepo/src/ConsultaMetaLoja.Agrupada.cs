@@ -8,7 +8,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
 {
 	public partial class ConsultaMetaLojaDataSource
 	{
-        public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLojaAgrupada> GetWLjvMetaComparaLojaAgrupada(object reportItem) { return GetLocalWLjvMetaComparaLojaAgrupada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLojaAgrupada> GetWLjvMetaComparaLojaAgrupada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWLjvMetaComparaLojaAgrupada); }
         /// <summary>
         /// Grouped store comparison. It reuses the context created by whichever fetch ran first,
         /// and it never loads details.

@@ -97,7 +97,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return jExpression;
         }
 
-		public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLoja> GetWLjvMetaComparaLoja(object reportItem) { return GetLocalWLjvMetaComparaLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLoja> GetWLjvMetaComparaLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWLjvMetaComparaLoja); }
 		/// <summary>
 		/// Fetches store goal comparisons matching the report's filters. When DetailsForLoading is
 		/// set, each record's details are also loaded.
@@ -140,7 +140,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return replyWLjvMetaComparaLoja;
         }
 
-		public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLojaVendedor> GetWLjvMetaComparaLojaVendedor(object reportItem) { return GetLocalWLjvMetaComparaLojaVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLojaVendedor> GetWLjvMetaComparaLojaVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWLjvMetaComparaLojaVendedor); }
 		/// <summary>
 		/// Salesperson-level comparison. Unlike the store-level fetch, this one never loads
 		/// details, even when DetailsForLoading is set.

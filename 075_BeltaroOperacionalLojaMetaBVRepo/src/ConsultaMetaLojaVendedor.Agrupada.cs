@@ -8,7 +8,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
 {
 	public partial class ConsultaMetaLojaVendedorDataSource
 	{
-        public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedorAgrupada> GetWLjvMetaComparaLojaVendedorAgrupada(object reportItem) { return GetLocalWLjvMetaComparaLojaVendedorAgrupada(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedorAgrupada> GetWLjvMetaComparaLojaVendedorAgrupada(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWLjvMetaComparaLojaVendedorAgrupada); }
         /// <summary>
         /// Grouped salesperson comparison. It shares the lazily created context with the ungrouped
         /// fetch, and it never loads details.

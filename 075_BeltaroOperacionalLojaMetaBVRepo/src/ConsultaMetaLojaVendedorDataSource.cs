@@ -84,7 +84,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return jExpression;
         }
 
-		public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor> GetWLjvMetaComparaLojaVendedor(object reportItem) { return GetLocalWLjvMetaComparaLojaVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public System.Collections.Generic.IEnumerable<Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor> GetWLjvMetaComparaLojaVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWLjvMetaComparaLojaVendedor); }
 		/// <summary>
 		/// Fetches salesperson goal comparisons. If DetailsForLoading is non-empty, FillDetails is
 		/// called on each record.

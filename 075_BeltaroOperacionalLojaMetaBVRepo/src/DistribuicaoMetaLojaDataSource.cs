@@ -107,7 +107,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
         }
 
 
-        public IEnumerable<LjvMetaPeriodo> GetLjvMetaPeriodo(object reportItem) { return GetLocalLjvMetaPeriodo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaPeriodo> GetLjvMetaPeriodo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaPeriodo); }
         /// <summary>
         /// Returns the goal periods matching the report's filters, already materialized. When
         /// DetailsForLoading is set, each item has those details filled.
@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return data;
         }
 
-        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return GetLocalLjvMetaValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaValor); }
         /// <summary>
         /// Returns goal amounts without detail loading, even when DetailsForLoading is set.
         /// </summary>
@@ -173,7 +173,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return data;
         }
 
-        public IEnumerable<LjvMetaValorParentComposition> GetLjvMetaValorParentComposition(object reportItem) { return GetLocalLjvMetaValorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaValorParentComposition> GetLjvMetaValorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaValorParentComposition); }
         /// <summary>
         /// Expressions written against LjvMetaPeriodo are renamed to this composition type before
         /// parsing.

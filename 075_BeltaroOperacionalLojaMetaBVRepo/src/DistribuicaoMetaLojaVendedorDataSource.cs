@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
         }
 
 
-        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return GetLocalLjvMetaValor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaValor> GetLjvMetaValor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaValor); }
         /// <summary>
         /// Returns goal amounts for the report's filters, filling DetailsForLoading on each row
         /// when set. The rows come back as a list, so repeated enumeration does not query again.
@@ -143,7 +143,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return data;
         }
 
-        public IEnumerable<LjvMetaVendedor> GetLjvMetaVendedor(object reportItem) { return GetLocalLjvMetaVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaVendedor> GetLjvMetaVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaVendedor); }
         /// <summary>
         /// Returns salesperson goals, never loading details.
         /// </summary>
@@ -170,7 +170,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             return data;
         }
 
-        public IEnumerable<LjvMetaVendedorParentComposition> GetLjvMetaVendedorParentComposition(object reportItem) { return GetLocalLjvMetaVendedorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMetaVendedorParentComposition> GetLjvMetaVendedorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMetaVendedorParentComposition); }
         /// <summary>
         /// Expressions written against LjvMetaValor are renamed to this composition type before
         /// parsing.

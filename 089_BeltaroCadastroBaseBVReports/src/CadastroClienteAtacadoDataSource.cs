@@ -75,7 +75,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return filterExpression;
         }
         
-        public System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj> GetTbcPfj(object reportItem) { return GetLocalTbcPfj(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj> GetTbcPfj(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfj); }
         /// <summary>
         /// Loads TbcPfj records matching the report filter, as a materialized list.
         /// </summary>

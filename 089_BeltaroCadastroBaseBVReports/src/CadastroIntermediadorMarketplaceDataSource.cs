@@ -72,7 +72,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return filterExpression;
         }
         
-        public System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao> GetTbcIntermediadorTransacao(object reportItem) { return GetLocalTbcIntermediadorTransacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao> GetTbcIntermediadorTransacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcIntermediadorTransacao); }
         /// <summary>
         /// Loads matching transactions and, when DetailsForLoading names any, fills those details
         /// on each item.
@@ -110,7 +110,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return result;
         }
         
-        public System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacaoFilial> GetTbcIntermediadorTransacaoFilial(object reportItem) { return GetLocalTbcIntermediadorTransacaoFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public System.Collections.Generic.IEnumerable<Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacaoFilial> GetTbcIntermediadorTransacaoFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcIntermediadorTransacaoFilial); }
         /// <summary>
         /// Loads matching branch records; DetailsForLoading is not applied here.
         /// </summary>

@@ -102,7 +102,7 @@ namespace Beltaro.CadastroBase.BV.Reports
             }
             return strExpression;
 		}
-		public IEnumerable<TcsMoedaIndicador> GetTcsMoedaIndicador(object reportItem) { return GetLocalTcsMoedaIndicador(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<TcsMoedaIndicador> GetTcsMoedaIndicador(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsMoedaIndicador); }
 		/// <summary>
 		/// Loads currency indicators; when DetailsForLoading is set, each record also gets those
 		/// details filled through the same domain service.
@@ -145,7 +145,7 @@ namespace Beltaro.CadastroBase.BV.Reports
 		}
 		
 		
-		public IEnumerable<TcsMoedaIndicadorCotacao> GetTcsMoedaIndicadorCotacao(object reportItem) { return GetLocalTcsMoedaIndicadorCotacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<TcsMoedaIndicadorCotacao> GetTcsMoedaIndicadorCotacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsMoedaIndicadorCotacao); }
 		/// <summary>
 		/// Same flow as the indicator loader but never fills details, even when DetailsForLoading
 		/// is set.
@@ -176,7 +176,7 @@ namespace Beltaro.CadastroBase.BV.Reports
 		}
 		
 		
-		public IEnumerable<TcsMoedaIndicadorCotacaoParentComposition> GetTcsMoedaIndicadorCotacaoParentComposition(object reportItem) { return GetLocalTcsMoedaIndicadorCotacaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<TcsMoedaIndicadorCotacaoParentComposition> GetTcsMoedaIndicadorCotacaoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTcsMoedaIndicadorCotacaoParentComposition); }
 		private IEnumerable<TcsMoedaIndicadorCotacaoParentComposition> GetLocalTcsMoedaIndicadorCotacaoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<TcsMoedaIndicadorCotacaoParentComposition> resultado = null;

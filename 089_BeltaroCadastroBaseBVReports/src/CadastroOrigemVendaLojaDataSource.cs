@@ -92,7 +92,7 @@ namespace Beltaro.CadastroBase.BV.Reports
             }
             return strExpression;
 		}
-		public IEnumerable<LjvCanalVendaLoja> GetLjvCanalVendaLoja(object reportItem) { return GetLocalLjvCanalVendaLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<LjvCanalVendaLoja> GetLjvCanalVendaLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCanalVendaLoja); }
 		/// <summary>
 		/// Loads store sales channels and, if DetailsForLoading is non-empty, fills those details
 		/// for every record after the list is materialised.
@@ -133,7 +133,7 @@ namespace Beltaro.CadastroBase.BV.Reports
 		}
 		
 		
-		public IEnumerable<LjvCanalVendaLojaAutorizacao> GetLjvCanalVendaLojaAutorizacao(object reportItem) { return GetLocalLjvCanalVendaLojaAutorizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<LjvCanalVendaLojaAutorizacao> GetLjvCanalVendaLojaAutorizacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCanalVendaLojaAutorizacao); }
 		/// <summary>
 		/// Authorisations are returned without filling details regardless of DetailsForLoading.
 		/// </summary>

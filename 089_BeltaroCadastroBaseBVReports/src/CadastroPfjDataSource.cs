@@ -95,7 +95,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return fullExpression;
         }
         
-        public IEnumerable<TbcPfj> GetTbcPfj(object reportItem) { return GetLocalTbcPfj(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcPfj> GetTbcPfj(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfj); }
         /// <summary>
         /// Fetches TbcPfj records matching the report's filter. It then loads DetailsForLoading on
         /// each record through the same context.
@@ -134,7 +134,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcPfjTelefone> GetTbcPfjTelefone(object reportItem) { return GetLocalTbcPfjTelefone(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcPfjTelefone> GetTbcPfjTelefone(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfjTelefone); }
         /// <summary>
         /// Fetches TbcPfjTelefone records matching the report's filter, without detail loading.
         /// </summary>
@@ -158,7 +158,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcPfjEndEletronico> GetTbcPfjEndEletronico(object reportItem) { return GetLocalTbcPfjEndEletronico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcPfjEndEletronico> GetTbcPfjEndEletronico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfjEndEletronico); }
         /// <summary>
         /// Fetches TbcPfjEndEletronico records matching the report's filter, without detail
         /// loading.
@@ -183,7 +183,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcTransportadora> GetTbcTransportadora(object reportItem) { return GetLocalTbcTransportadora(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcTransportadora> GetTbcTransportadora(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcTransportadora); }
         /// <summary>
         /// Fetches TbcTransportadora records matching the report's filter. It then loads
         /// DetailsForLoading on each.
@@ -215,7 +215,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcFornecedor> GetTbcFornecedor(object reportItem) { return GetLocalTbcFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcFornecedor> GetTbcFornecedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFornecedor); }
         /// <summary>
         /// Fetches TbcFornecedor records matching the report's filter. It then loads
         /// DetailsForLoading on each.
@@ -247,7 +247,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcFilial> GetTbcFilial(object reportItem) { return GetLocalTbcFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcFilial> GetTbcFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFilial); }
         /// <summary>
         /// Fetches TbcFilial records matching the report's filter. It then loads DetailsForLoading
         /// on each.
@@ -279,7 +279,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<CaixaClienteInfo> GetCaixaClienteInfo(object reportItem) { return GetLocalCaixaClienteInfo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CaixaClienteInfo> GetCaixaClienteInfo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCaixaClienteInfo); }
         /// <summary>
         /// Fetches CaixaClienteInfo records matching the report's filter, without detail loading.
         /// </summary>
@@ -303,7 +303,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcPfjEndEletronicoTransportadora> GetTbcPfjEndEletronicoTransportadora(object reportItem) { return GetLocalTbcPfjEndEletronicoTransportadora(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcPfjEndEletronicoTransportadora> GetTbcPfjEndEletronicoTransportadora(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfjEndEletronicoTransportadora); }
         /// <summary>
         /// Fetches TbcPfjEndEletronicoTransportadora records matching the report's filter, without
         /// detail loading.
@@ -328,7 +328,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcPfjTelefoneTransportadora> GetTbcPfjTelefoneTransportadora(object reportItem) { return GetLocalTbcPfjTelefoneTransportadora(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcPfjTelefoneTransportadora> GetTbcPfjTelefoneTransportadora(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfjTelefoneTransportadora); }
         /// <summary>
         /// Fetches TbcPfjTelefoneTransportadora records matching the report's filter, without
         /// detail loading.
@@ -353,7 +353,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcPfjEndEletronicoFornecedor> GetTbcPfjEndEletronicoFornecedor(object reportItem) { return GetLocalTbcPfjEndEletronicoFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcPfjEndEletronicoFornecedor> GetTbcPfjEndEletronicoFornecedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfjEndEletronicoFornecedor); }
         /// <summary>
         /// Fetches TbcPfjEndEletronicoFornecedor records matching the report's filter, without
         /// detail loading.
@@ -378,7 +378,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcPfjTelefoneFornecedor> GetTbcPfjTelefoneFornecedor(object reportItem) { return GetLocalTbcPfjTelefoneFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcPfjTelefoneFornecedor> GetTbcPfjTelefoneFornecedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfjTelefoneFornecedor); }
         /// <summary>
         /// Fetches TbcPfjTelefoneFornecedor records matching the report's filter, without detail
         /// loading.
@@ -403,7 +403,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<CadastraFilialAdministrativoRetorno> GetCadastraFilialAdministrativoRetorno(object reportItem) { return GetLocalCadastraFilialAdministrativoRetorno(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<CadastraFilialAdministrativoRetorno> GetCadastraFilialAdministrativoRetorno(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCadastraFilialAdministrativoRetorno); }
         /// <summary>
         /// Fetches CadastraFilialAdministrativoRetorno records matching the report's filter,
         /// without detail loading.
@@ -428,7 +428,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<LjvLoja> GetLjvLoja(object reportItem) { return GetLocalLjvLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvLoja> GetLjvLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoja); }
         /// <summary>
         /// Fetches LjvLoja records matching the report's filter, without detail loading.
         /// </summary>
@@ -452,7 +452,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<StkDeposito> GetStkDeposito(object reportItem) { return GetLocalStkDeposito(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkDeposito> GetStkDeposito(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkDeposito); }
         /// <summary>
         /// Fetches StkDeposito records matching the report's filter, without detail loading.
         /// </summary>
@@ -476,7 +476,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcFilialIestUf> GetTbcFilialIestUf(object reportItem) { return GetLocalTbcFilialIestUf(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcFilialIestUf> GetTbcFilialIestUf(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFilialIestUf); }
         /// <summary>
         /// Fetches TbcFilialIestUf records matching the report's filter, without detail loading.
         /// </summary>
@@ -500,7 +500,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
             return returndata;
         }
         
-        public IEnumerable<TbcPfjEndereco> GetTbcPfjEndereco(object reportItem) { return GetLocalTbcPfjEndereco(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TbcPfjEndereco> GetTbcPfjEndereco(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcPfjEndereco); }
         /// <summary>
         /// Fetches TbcPfjEndereco records matching the report's filter, without detail loading.
         /// </summary>

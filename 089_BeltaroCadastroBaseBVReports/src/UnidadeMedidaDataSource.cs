@@ -83,7 +83,7 @@ namespace Beltaro.CadastroBase.BV.Reports
             return queryExpression;
         }
 
-        public IEnumerable<Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida> GetTbcUnidadeMedida(object reportItem) { return GetLocalTbcUnidadeMedida(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida> GetTbcUnidadeMedida(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcUnidadeMedida); }
         private IEnumerable<Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida> GetLocalTbcUnidadeMedida(Telerik.Reporting.Processing.Report report)
         {
             //Recuperar os dados do telerik.reporting

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro> GetVResumoVendasFiltro(object reportItem) { return GetLocalVResumoVendasFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro> GetVResumoVendasFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendasFiltro); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro> GetLocalVResumoVendasFiltro(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendasFiltroByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Loja> GetVResumoVendas_Loja(object reportItem) { return GetLocalVResumoVendas_Loja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Loja> GetVResumoVendas_Loja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Loja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Loja> GetLocalVResumoVendas_Loja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_LojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Data> GetVResumoVendas_Data(object reportItem) { return GetLocalVResumoVendas_Data(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Data> GetVResumoVendas_Data(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Data); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Data> GetLocalVResumoVendas_Data(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_DataByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_FaixaHoraria> GetVResumoVendas_FaixaHoraria(object reportItem) { return GetLocalVResumoVendas_FaixaHoraria(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_FaixaHoraria> GetVResumoVendas_FaixaHoraria(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_FaixaHoraria); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_FaixaHoraria> GetLocalVResumoVendas_FaixaHoraria(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_FaixaHorariaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Atributo01> GetVResumoVendas_Atributo01(object reportItem) { return GetLocalVResumoVendas_Atributo01(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Atributo01> GetVResumoVendas_Atributo01(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Atributo01); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Atributo01> GetLocalVResumoVendas_Atributo01(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_Atributo01ByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Vendedor> GetVResumoVendas_Vendedor(object reportItem) { return GetLocalVResumoVendas_Vendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Vendedor> GetVResumoVendas_Vendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Vendedor); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Vendedor> GetLocalVResumoVendas_Vendedor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_VendedorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Sku> GetVResumoVendas_Sku(object reportItem) { return GetLocalVResumoVendas_Sku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Sku> GetVResumoVendas_Sku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Sku); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Sku> GetLocalVResumoVendas_Sku(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_SkuByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Operador> GetVResumoVendas_Operador(object reportItem) { return GetLocalVResumoVendas_Operador(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Operador> GetVResumoVendas_Operador(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Operador); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Operador> GetLocalVResumoVendas_Operador(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_OperadorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Venda> GetVResumoVendas_Venda(object reportItem) { return GetLocalVResumoVendas_Venda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Venda> GetVResumoVendas_Venda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Venda); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Venda> GetLocalVResumoVendas_Venda(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_VendaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Cancelamento> GetVResumoVendas_Cancelamento(object reportItem) { return GetLocalVResumoVendas_Cancelamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Cancelamento> GetVResumoVendas_Cancelamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Cancelamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Cancelamento> GetLocalVResumoVendas_Cancelamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_CancelamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Devolucao> GetVResumoVendas_Devolucao(object reportItem) { return GetLocalVResumoVendas_Devolucao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Devolucao> GetVResumoVendas_Devolucao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Devolucao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Devolucao> GetLocalVResumoVendas_Devolucao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_DevolucaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_OperacaoVenda> GetVResumoVendas_OperacaoVenda(object reportItem) { return GetLocalVResumoVendas_OperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_OperacaoVenda> GetVResumoVendas_OperacaoVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_OperacaoVenda); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_OperacaoVenda> GetLocalVResumoVendas_OperacaoVenda(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_OperacaoVendaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamento> GetVResumoVendas_TipoPagamento(object reportItem) { return GetLocalVResumoVendas_TipoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamento> GetVResumoVendas_TipoPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_TipoPagamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamento> GetLocalVResumoVendas_TipoPagamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_TipoPagamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamentoPorTerminal> GetVResumoVendas_TipoPagamentoPorTerminal(object reportItem) { return GetLocalVResumoVendas_TipoPagamentoPorTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamentoPorTerminal> GetVResumoVendas_TipoPagamentoPorTerminal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_TipoPagamentoPorTerminal); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamentoPorTerminal> GetLocalVResumoVendas_TipoPagamentoPorTerminal(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_TipoPagamentoPorTerminalByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamentoDetalhado> GetVResumoVendas_TipoPagamentoDetalhado(object reportItem) { return GetLocalVResumoVendas_TipoPagamentoDetalhado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamentoDetalhado> GetVResumoVendas_TipoPagamentoDetalhado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_TipoPagamentoDetalhado); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_TipoPagamentoDetalhado> GetLocalVResumoVendas_TipoPagamentoDetalhado(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -165,7 +165,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_TipoPagamentoDetalhadoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorDia> GetVResumoVendas_DevolucaoPorDia(object reportItem) { return GetLocalVResumoVendas_DevolucaoPorDia(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorDia> GetVResumoVendas_DevolucaoPorDia(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_DevolucaoPorDia); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorDia> GetLocalVResumoVendas_DevolucaoPorDia(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -175,7 +175,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_DevolucaoPorDiaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorTerminal> GetVResumoVendas_DevolucaoPorTerminal(object reportItem) { return GetLocalVResumoVendas_DevolucaoPorTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorTerminal> GetVResumoVendas_DevolucaoPorTerminal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_DevolucaoPorTerminal); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorTerminal> GetLocalVResumoVendas_DevolucaoPorTerminal(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -185,7 +185,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_DevolucaoPorTerminalByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorOperador> GetVResumoVendas_DevolucaoPorOperador(object reportItem) { return GetLocalVResumoVendas_DevolucaoPorOperador(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorOperador> GetVResumoVendas_DevolucaoPorOperador(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_DevolucaoPorOperador); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_DevolucaoPorOperador> GetLocalVResumoVendas_DevolucaoPorOperador(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -195,7 +195,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_DevolucaoPorOperadorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_MesAno> GetVResumoVendas_MesAno(object reportItem) { return GetLocalVResumoVendas_MesAno(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_MesAno> GetVResumoVendas_MesAno(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_MesAno); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_MesAno> GetLocalVResumoVendas_MesAno(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_MesAnoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Kit> GetVResumoVendas_Kit(object reportItem) { return GetLocalVResumoVendas_Kit(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Kit> GetVResumoVendas_Kit(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Kit); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_Kit> GetLocalVResumoVendas_Kit(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)
@@ -215,7 +215,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consResumoVendasContext.GetVResumoVendas_KitByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_KitSku> GetVResumoVendas_KitSku(object reportItem) { return GetLocalVResumoVendas_KitSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_KitSku> GetVResumoVendas_KitSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_KitSku); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendas_KitSku> GetLocalVResumoVendas_KitSku(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consResumoVendasContext == null)

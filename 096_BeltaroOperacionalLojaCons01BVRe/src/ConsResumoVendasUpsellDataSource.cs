@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return filterExpression;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro> GetVResumoVendasFiltro(object reportItem) { return GetLocalVResumoVendasFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro> GetVResumoVendasFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendasFiltro); }
         /// <summary>
         /// Loads the filter view rows. Its expression is used without renaming, since it is already
         /// written against this type. This is the only loader that also fills detail sets.
@@ -177,7 +177,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendasfiltro;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Loja> GetVResumoVendas_Loja(object reportItem) { return GetLocalVResumoVendas_Loja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Loja> GetVResumoVendas_Loja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Loja); }
         /// <summary>
         /// Loads the per-store summary. Filters written against VResumoVendasFiltro are renamed to
         /// this view, so the store rows are restricted by the same criteria as the filter view.
@@ -206,7 +206,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_loja;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Data> GetVResumoVendas_Data(object reportItem) { return GetLocalVResumoVendas_Data(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Data> GetVResumoVendas_Data(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Data); }
         /// <summary>
         /// Loads the per-date summary. The filter steps and the unrestricted fallback are the same
         /// as in the store loader.
@@ -232,7 +232,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_data;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_FaixaHoraria> GetVResumoVendas_FaixaHoraria(object reportItem) { return GetLocalVResumoVendas_FaixaHoraria(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_FaixaHoraria> GetVResumoVendas_FaixaHoraria(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_FaixaHoraria); }
         /// <summary>
         /// Loads the summary by hour band. It uses the same filter renaming and fallback as the
         /// other summary loaders.
@@ -258,7 +258,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_faixahoraria;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Atributo01> GetVResumoVendas_Atributo01(object reportItem) { return GetLocalVResumoVendas_Atributo01(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Atributo01> GetVResumoVendas_Atributo01(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Atributo01); }
         /// <summary>
         /// Loads the Atributo01 summary. It uses the same filter renaming and fallback as the other
         /// summary loaders.
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_atributo01;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Vendedor> GetVResumoVendas_Vendedor(object reportItem) { return GetLocalVResumoVendas_Vendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Vendedor> GetVResumoVendas_Vendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Vendedor); }
         /// <summary>
         /// Loads the per-seller summary. It uses the same filter renaming and fallback as the other
         /// summary loaders.
@@ -310,7 +310,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_vendedor;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Sku> GetVResumoVendas_Sku(object reportItem) { return GetLocalVResumoVendas_Sku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Sku> GetVResumoVendas_Sku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Sku); }
         /// <summary>
         /// Loads the per-SKU summary. It uses the same filter renaming and fallback as the other
         /// summary loaders.
@@ -336,7 +336,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_sku;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Operador> GetVResumoVendas_Operador(object reportItem) { return GetLocalVResumoVendas_Operador(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Operador> GetVResumoVendas_Operador(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Operador); }
         /// <summary>
         /// Loads the per-operator summary. It uses the same filter renaming and fallback as the
         /// other summary loaders.
@@ -362,7 +362,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_operador;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Venda> GetVResumoVendas_Venda(object reportItem) { return GetLocalVResumoVendas_Venda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Venda> GetVResumoVendas_Venda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Venda); }
         /// <summary>
         /// Loads the per-sale summary. It uses the same filter renaming and fallback as the other
         /// summary loaders.
@@ -388,7 +388,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_venda;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Cancelamento> GetVResumoVendas_Cancelamento(object reportItem) { return GetLocalVResumoVendas_Cancelamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Cancelamento> GetVResumoVendas_Cancelamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Cancelamento); }
         /// <summary>
         /// Loads the cancellation summary. It uses the same filter renaming and fallback as the
         /// other summary loaders.
@@ -414,7 +414,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_cancelamento;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Devolucao> GetVResumoVendas_Devolucao(object reportItem) { return GetLocalVResumoVendas_Devolucao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Devolucao> GetVResumoVendas_Devolucao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Devolucao); }
         /// <summary>
         /// Loads the returns summary. It uses the same filter renaming and fallback as the other
         /// summary loaders.
@@ -440,7 +440,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_devolucao;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_OperacaoVenda> GetVResumoVendas_OperacaoVenda(object reportItem) { return GetLocalVResumoVendas_OperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_OperacaoVenda> GetVResumoVendas_OperacaoVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_OperacaoVenda); }
         /// <summary>
         /// Loads the sale-operation summary. It uses the same filter renaming and fallback as the
         /// other summary loaders.
@@ -466,7 +466,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_operacaovenda;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_TipoPagamento> GetVResumoVendas_TipoPagamento(object reportItem) { return GetLocalVResumoVendas_TipoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_TipoPagamento> GetVResumoVendas_TipoPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_TipoPagamento); }
         /// <summary>
         /// Loads the payment-type summary. It uses the same filter renaming and fallback as the
         /// other summary loaders.
@@ -492,7 +492,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_tipopagamento;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_TipoPagamentoPorTerminal> GetVResumoVendas_TipoPagamentoPorTerminal(object reportItem) { return GetLocalVResumoVendas_TipoPagamentoPorTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_TipoPagamentoPorTerminal> GetVResumoVendas_TipoPagamentoPorTerminal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_TipoPagamentoPorTerminal); }
         /// <summary>
         /// Loads payment types split by terminal. It uses the same filter renaming and fallback as
         /// the other summary loaders.
@@ -518,7 +518,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_tipopagamentoporterminal;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_TipoPagamentoDetalhado> GetVResumoVendas_TipoPagamentoDetalhado(object reportItem) { return GetLocalVResumoVendas_TipoPagamentoDetalhado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_TipoPagamentoDetalhado> GetVResumoVendas_TipoPagamentoDetalhado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_TipoPagamentoDetalhado); }
         /// <summary>
         /// Loads the detailed payment-type summary. It uses the same filter renaming and fallback
         /// as the other summary loaders.
@@ -544,7 +544,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_tipopagamentodetalhado;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_DevolucaoPorDia> GetVResumoVendas_DevolucaoPorDia(object reportItem) { return GetLocalVResumoVendas_DevolucaoPorDia(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_DevolucaoPorDia> GetVResumoVendas_DevolucaoPorDia(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_DevolucaoPorDia); }
         /// <summary>
         /// Loads returns grouped by day. It uses the same filter renaming and fallback as the other
         /// summary loaders.
@@ -570,7 +570,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_devolucaopordia;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_DevolucaoPorTerminal> GetVResumoVendas_DevolucaoPorTerminal(object reportItem) { return GetLocalVResumoVendas_DevolucaoPorTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_DevolucaoPorTerminal> GetVResumoVendas_DevolucaoPorTerminal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_DevolucaoPorTerminal); }
         /// <summary>
         /// Loads returns grouped by terminal. It uses the same filter renaming and fallback as the
         /// other summary loaders.
@@ -596,7 +596,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_devolucaoporterminal;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_DevolucaoPorOperador> GetVResumoVendas_DevolucaoPorOperador(object reportItem) { return GetLocalVResumoVendas_DevolucaoPorOperador(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_DevolucaoPorOperador> GetVResumoVendas_DevolucaoPorOperador(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_DevolucaoPorOperador); }
         /// <summary>
         /// Loads returns grouped by operator. It uses the same filter renaming and fallback as the
         /// other summary loaders.
@@ -622,7 +622,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_devolucaoporoperador;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_MesAno> GetVResumoVendas_MesAno(object reportItem) { return GetLocalVResumoVendas_MesAno(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_MesAno> GetVResumoVendas_MesAno(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_MesAno); }
         /// <summary>
         /// Loads the month and year summary. It uses the same filter renaming and fallback as the
         /// other summary loaders.
@@ -648,7 +648,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_mesano;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Kit> GetVResumoVendas_Kit(object reportItem) { return GetLocalVResumoVendas_Kit(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_Kit> GetVResumoVendas_Kit(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_Kit); }
         /// <summary>
         /// Loads the kit summary. It uses the same filter renaming and fallback as the other
         /// summary loaders.
@@ -674,7 +674,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
             return vresumovendas_kit;
         }
 
-        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_KitSku> GetVResumoVendas_KitSku(object reportItem) { return GetLocalVResumoVendas_KitSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_KitSku> GetVResumoVendas_KitSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalVResumoVendas_KitSku); }
         /// <summary>
         /// Loads the summary of SKUs within kits. It uses the same filter renaming and fallback as
         /// the other summary loaders.

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro> GetConsultaAtendimentoLojaVendedorFiltro(object reportItem) { return GetLocalConsultaAtendimentoLojaVendedorFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro> GetConsultaAtendimentoLojaVendedorFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalConsultaAtendimentoLojaVendedorFiltro); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro> GetLocalConsultaAtendimentoLojaVendedorFiltro(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaAtendimentoLojaVendedorContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consultaAtendimentoLojaVendedorContext.GetConsultaAtendimentoLojaVendedorFiltroByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedor> GetConsultaAtendimentoLojaVendedor(object reportItem) { return GetLocalConsultaAtendimentoLojaVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedor> GetConsultaAtendimentoLojaVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalConsultaAtendimentoLojaVendedor); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedor> GetLocalConsultaAtendimentoLojaVendedor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaAtendimentoLojaVendedorContext == null)

@@ -106,7 +106,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 
         }
 
-        public IEnumerable<LjvAtendimentoDash> GetLjvAtendimentoDash(object reportItem) { return GetLocalLjvAtendimentoDash(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvAtendimentoDash> GetLjvAtendimentoDash(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAtendimentoDash); }
         /// <summary>
         /// Loads the dashboard view rows. No replacements are passed because expressions already
         /// name this type. This is the only loader that fills details, and it does so only when
@@ -150,7 +150,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 
             return lret;
         }
-        public IEnumerable<LojaData> GetLojaData(object reportItem) { return GetLocalLojaData(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LojaData> GetLojaData(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLojaData); }
         /// <summary>
         /// This loader and the ones below share one pattern. They build the filter expression,
         /// retarget "LjvAtendimentoDash{" to their own type, derive the security expression and
@@ -179,7 +179,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetLojaDataByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<Loja> GetLoja(object reportItem) { return GetLocalLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Loja> GetLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLoja); }
         private IEnumerable<Loja> GetLocalLoja(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Loja> lret = null;
@@ -202,7 +202,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetLojaByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<TipoPagamento> GetTipoPagamento(object reportItem) { return GetLocalTipoPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TipoPagamento> GetTipoPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTipoPagamento); }
         private IEnumerable<TipoPagamento> GetLocalTipoPagamento(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<TipoPagamento> lret = null;
@@ -225,7 +225,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetTipoPagamentoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<TipoPagamentoDetalhado> GetTipoPagamentoDetalhado(object reportItem) { return GetLocalTipoPagamentoDetalhado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TipoPagamentoDetalhado> GetTipoPagamentoDetalhado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTipoPagamentoDetalhado); }
         private IEnumerable<TipoPagamentoDetalhado> GetLocalTipoPagamentoDetalhado(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<TipoPagamentoDetalhado> lret = null;
@@ -248,7 +248,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetTipoPagamentoDetalhadoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<TipoPagamentoTerminal> GetTipoPagamentoTerminal(object reportItem) { return GetLocalTipoPagamentoTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<TipoPagamentoTerminal> GetTipoPagamentoTerminal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTipoPagamentoTerminal); }
         private IEnumerable<TipoPagamentoTerminal> GetLocalTipoPagamentoTerminal(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<TipoPagamentoTerminal> lret = null;
@@ -271,7 +271,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetTipoPagamentoTerminalByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<OperacaoVenda> GetOperacaoVenda(object reportItem) { return GetLocalOperacaoVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<OperacaoVenda> GetOperacaoVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalOperacaoVenda); }
         private IEnumerable<OperacaoVenda> GetLocalOperacaoVenda(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<OperacaoVenda> lret = null;
@@ -294,7 +294,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetOperacaoVendaByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<Item> GetItem(object reportItem) { return GetLocalItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Item> GetItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalItem); }
         private IEnumerable<Item> GetLocalItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Item> lret = null;
@@ -317,7 +317,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetItemByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<ItemMercadologico> GetItemMercadologico(object reportItem) { return GetLocalItemMercadologico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<ItemMercadologico> GetItemMercadologico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalItemMercadologico); }
         private IEnumerable<ItemMercadologico> GetLocalItemMercadologico(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<ItemMercadologico> lret = null;
@@ -340,7 +340,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetItemMercadologicoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<OperadorCaixa> GetOperadorCaixa(object reportItem) { return GetLocalOperadorCaixa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<OperadorCaixa> GetOperadorCaixa(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalOperadorCaixa); }
         private IEnumerable<OperadorCaixa> GetLocalOperadorCaixa(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<OperadorCaixa> lret = null;
@@ -363,7 +363,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetOperadorCaixaByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<Cancelamento> GetCancelamento(object reportItem) { return GetLocalCancelamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Cancelamento> GetCancelamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalCancelamento); }
         private IEnumerable<Cancelamento> GetLocalCancelamento(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Cancelamento> lret = null;
@@ -386,7 +386,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetCancelamentoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<Devolucao> GetDevolucao(object reportItem) { return GetLocalDevolucao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Devolucao> GetDevolucao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalDevolucao); }
         private IEnumerable<Devolucao> GetLocalDevolucao(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Devolucao> lret = null;
@@ -409,7 +409,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetDevolucaoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<AtendimentoVendedor> GetAtendimentoVendedor(object reportItem) { return GetLocalAtendimentoVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<AtendimentoVendedor> GetAtendimentoVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalAtendimentoVendedor); }
         private IEnumerable<AtendimentoVendedor> GetLocalAtendimentoVendedor(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<AtendimentoVendedor> lret = null;
@@ -435,7 +435,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetAtendimentoVendedorByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<LjvMovimentoTrocaW> GetLjvMovimentoTrocaW(object reportItem) { return GetLocalLjvMovimentoTrocaW(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<LjvMovimentoTrocaW> GetLjvMovimentoTrocaW(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvMovimentoTrocaW); }
         private IEnumerable<LjvMovimentoTrocaW> GetLocalLjvMovimentoTrocaW(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<LjvMovimentoTrocaW> lret = null;
@@ -458,7 +458,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetLjvMovimentoTrocaWByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<Atendimento> GetAtendimento(object reportItem) { return GetLocalAtendimento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Atendimento> GetAtendimento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalAtendimento); }
         private IEnumerable<Atendimento> GetLocalAtendimento(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Atendimento> lret = null;
@@ -481,7 +481,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 lret = _consultaOperacionalAtendimentoLojaDashContext.GetAtendimentoByEntitySearchNoAssociations(null, "").ToList();
             return lret;
         }
-        public IEnumerable<FaixaHora> GetFaixaHora(object reportItem) { return GetLocalFaixaHora(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<FaixaHora> GetFaixaHora(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFaixaHora); }
         private IEnumerable<FaixaHora> GetLocalFaixaHora(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<FaixaHora> lret = null;

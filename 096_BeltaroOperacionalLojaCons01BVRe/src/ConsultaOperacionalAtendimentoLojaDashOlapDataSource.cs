@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros> GetLjvAtendimentoFiltros(object reportItem) { return GetLocalLjvAtendimentoFiltros(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros> GetLjvAtendimentoFiltros(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAtendimentoFiltros); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros> GetLocalLjvAtendimentoFiltros(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaOperacionalAtendimentoLojaDashOlapContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consultaOperacionalAtendimentoLojaDashOlapContext.GetLjvAtendimentoFiltrosByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimento> GetLjvAtendimento(object reportItem) { return GetLocalLjvAtendimento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimento> GetLjvAtendimento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAtendimento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimento> GetLocalLjvAtendimento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaOperacionalAtendimentoLojaDashOlapContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consultaOperacionalAtendimentoLojaDashOlapContext.GetLjvAtendimentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvItem> GetLjvItem(object reportItem) { return GetLocalLjvItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvItem> GetLjvItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvItem); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvItem> GetLocalLjvItem(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaOperacionalAtendimentoLojaDashOlapContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consultaOperacionalAtendimentoLojaDashOlapContext.GetLjvItemByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvPagamentoAtendimento> GetLjvPagamentoAtendimento(object reportItem) { return GetLocalLjvPagamentoAtendimento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvPagamentoAtendimento> GetLjvPagamentoAtendimento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvPagamentoAtendimento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvPagamentoAtendimento> GetLocalLjvPagamentoAtendimento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaOperacionalAtendimentoLojaDashOlapContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return _consultaOperacionalAtendimentoLojaDashOlapContext.GetLjvPagamentoAtendimentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvDesconto> GetLjvDesconto(object reportItem) { return GetLocalLjvDesconto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvDesconto> GetLjvDesconto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvDesconto); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvDesconto> GetLocalLjvDesconto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaOperacionalAtendimentoLojaDashOlapContext == null)

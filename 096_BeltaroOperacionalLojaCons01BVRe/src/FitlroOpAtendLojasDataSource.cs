@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja> GetListaLoja(object reportItem) { return GetLocalListaLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja> GetListaLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalListaLoja); }
 		private IEnumerable<Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja> GetLocalListaLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_fitlroOpAtendLojasContext == null)

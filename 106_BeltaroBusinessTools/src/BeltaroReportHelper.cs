@@ -55,19 +55,22 @@ namespace Beltaro.Business.Tools
         }
 
         /// <summary>
-        /// Runs read with the caller of the headers' Basic credentials (accepted by the permission service) as the thread's
-        /// principal, as a report viewer runs signed in, so that a read that takes the current user without the headers sees
-        /// the caller; the principal before it is restored.
+        /// The rows that read gives for the processed report of reportItem ("= ReportItem"), read as the report viewer runs:
+        /// signed in as the caller of the report's AuthorizationToken (Basic credentials the permission service accepts), made
+        /// the thread's principal while it reads, so that a search that takes the current user without the service's headers
+        /// sees the caller; the principal before it is restored. A caller the permission service does not accept is refused.
         /// </summary>
-        public static T AsCaller<T>(Dictionary<string, string> headers, Func<T> read)
+        public static List<T> ReadAsCaller<T>(object reportItem, Func<Telerik.Reporting.Processing.Report, IEnumerable<T>> read)
         {
+            var report = ((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report;
             string authorization;
-            var credentials = headers != null && headers.TryGetValue("Authorization", out authorization) ? CurrentUser.ParseBasic(authorization) : null;
+            var credentials = GetReportHeaders(report.Parameters).TryGetValue("Authorization", out authorization) ? CurrentUser.ParseBasic(authorization) : null;
             var user = credentials == null ? null : Beltaro.Autorization.Service.PermissionService.Authenticate(credentials.Item1, credentials.Item2);
-            if (user == null) return read();
+            if (user == null)
+                throw new UnauthorizedAccessException("Usuário não autenticado.");
             var previous = System.Threading.Thread.CurrentPrincipal;
             System.Threading.Thread.CurrentPrincipal = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(user.Login, "Basic"), new string[0]);
-            try { return read(); }
+            try { return read(report).ToList(); }
             finally { System.Threading.Thread.CurrentPrincipal = previous; }
         }
 

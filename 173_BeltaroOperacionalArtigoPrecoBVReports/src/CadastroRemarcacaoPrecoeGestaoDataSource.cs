@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao> GetPrdRemarcacao(object reportItem) { return GetLocalPrdRemarcacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao> GetPrdRemarcacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdRemarcacao); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao> GetLocalPrdRemarcacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroRemarcacaoPrecoeGestaoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _cadastroRemarcacaoPrecoeGestaoContext.GetPrdRemarcacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacaoFilial> GetPrdRemarcacaoFilial(object reportItem) { return GetLocalPrdRemarcacaoFilial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacaoFilial> GetPrdRemarcacaoFilial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdRemarcacaoFilial); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacaoFilial> GetLocalPrdRemarcacaoFilial(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroRemarcacaoPrecoeGestaoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _cadastroRemarcacaoPrecoeGestaoContext.GetPrdRemarcacaoFilialByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacaoFilialParentComposition> GetPrdRemarcacaoFilialParentComposition(object reportItem) { return GetLocalPrdRemarcacaoFilialParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacaoFilialParentComposition> GetPrdRemarcacaoFilialParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdRemarcacaoFilialParentComposition); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacaoFilialParentComposition> GetLocalPrdRemarcacaoFilialParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroRemarcacaoPrecoeGestaoContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _cadastroRemarcacaoPrecoeGestaoContext.GetPrdRemarcacaoFilialParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdSkuRemarcacao> GetPrdSkuRemarcacao(object reportItem) { return GetLocalPrdSkuRemarcacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdSkuRemarcacao> GetPrdSkuRemarcacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuRemarcacao); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdSkuRemarcacao> GetLocalPrdSkuRemarcacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroRemarcacaoPrecoeGestaoContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _cadastroRemarcacaoPrecoeGestaoContext.GetPrdSkuRemarcacaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdSkuRemarcacaoParentComposition> GetPrdSkuRemarcacaoParentComposition(object reportItem) { return GetLocalPrdSkuRemarcacaoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdSkuRemarcacaoParentComposition> GetPrdSkuRemarcacaoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuRemarcacaoParentComposition); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdSkuRemarcacaoParentComposition> GetLocalPrdSkuRemarcacaoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_cadastroRemarcacaoPrecoeGestaoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistorico> GetPrdSkuPrecoHistorico(object reportItem) { return GetLocalPrdSkuPrecoHistorico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistorico> GetPrdSkuPrecoHistorico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuPrecoHistorico); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistorico> GetLocalPrdSkuPrecoHistorico(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaHistoricoPrecoDataContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _consultaHistoricoPrecoDataContext.GetPrdSkuPrecoHistoricoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado> GetPrdSkuPrecoHistoricoAgrupado(object reportItem) { return GetLocalPrdSkuPrecoHistoricoAgrupado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado> GetPrdSkuPrecoHistoricoAgrupado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuPrecoHistoricoAgrupado); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado> GetLocalPrdSkuPrecoHistoricoAgrupado(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaHistoricoPrecoDataContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData.PrdSkuPrecoData> GetPrdSkuPrecoData(object reportItem) { return GetLocalPrdSkuPrecoData(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData.PrdSkuPrecoData> GetPrdSkuPrecoData(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuPrecoData); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData.PrdSkuPrecoData> GetLocalPrdSkuPrecoData(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaPrecoDataContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _consultaPrecoDataContext.GetPrdSkuPrecoDataByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData.PrdSkuPrecoHistorico> GetPrdSkuPrecoHistorico(object reportItem) { return GetLocalPrdSkuPrecoHistorico(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData.PrdSkuPrecoHistorico> GetPrdSkuPrecoHistorico(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuPrecoHistorico); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaPrecoData.PrdSkuPrecoHistorico> GetLocalPrdSkuPrecoHistorico(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaPrecoDataContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaProdutoComPreco.StkSaldoSku> GetStkSaldoSku(object reportItem) { return GetLocalStkSaldoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaProdutoComPreco.StkSaldoSku> GetStkSaldoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldoSku); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ConsultaProdutoComPreco.StkSaldoSku> GetLocalStkSaldoSku(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaProdutoComPrecoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.LimiteDescontoSKU.PrdSkuLimiteDesconto> GetPrdSkuLimiteDesconto(object reportItem) { return GetLocalPrdSkuLimiteDesconto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.LimiteDescontoSKU.PrdSkuLimiteDesconto> GetPrdSkuLimiteDesconto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuLimiteDesconto); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.LimiteDescontoSKU.PrdSkuLimiteDesconto> GetLocalPrdSkuLimiteDesconto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_limiteDescontoSKUContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.PrdSkuRemarcacao> GetPrdSkuRemarcacao(object reportItem) { return GetLocalPrdSkuRemarcacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.PrdSkuRemarcacao> GetPrdSkuRemarcacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuRemarcacao); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.PrdSkuRemarcacao> GetLocalPrdSkuRemarcacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_remarcacaoItensContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco.PrdRemarcacaoStg> GetPrdRemarcacaoStg(object reportItem) { return GetLocalPrdRemarcacaoStg(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco.PrdRemarcacaoStg> GetPrdRemarcacaoStg(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdRemarcacaoStg); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco.PrdRemarcacaoStg> GetLocalPrdRemarcacaoStg(Telerik.Reporting.Processing.Report report)
 		{
 			if (_reprocessamentoRemarcacaoPrecoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _reprocessamentoRemarcacaoPrecoContext.GetPrdRemarcacaoStgByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco.PrdSkuRemarcacaoStg> GetPrdSkuRemarcacaoStg(object reportItem) { return GetLocalPrdSkuRemarcacaoStg(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco.PrdSkuRemarcacaoStg> GetPrdSkuRemarcacaoStg(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuRemarcacaoStg); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.ReprocessamentoRemarcacaoPreco.PrdSkuRemarcacaoStg> GetLocalPrdSkuRemarcacaoStg(Telerik.Reporting.Processing.Report report)
 		{
 			if (_reprocessamentoRemarcacaoPrecoContext == null)

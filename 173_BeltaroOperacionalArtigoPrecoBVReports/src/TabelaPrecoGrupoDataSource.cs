@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo> GetPrdTabelaPrecoGrupo(object reportItem) { return GetLocalPrdTabelaPrecoGrupo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo> GetPrdTabelaPrecoGrupo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdTabelaPrecoGrupo); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo> GetLocalPrdTabelaPrecoGrupo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_tabelaPrecoGrupoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _tabelaPrecoGrupoContext.GetPrdTabelaPrecoGrupoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoLoja> GetPrdTabelaPrecoLoja(object reportItem) { return GetLocalPrdTabelaPrecoLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoLoja> GetPrdTabelaPrecoLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdTabelaPrecoLoja); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoLoja> GetLocalPrdTabelaPrecoLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_tabelaPrecoGrupoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.Reports
 			return _tabelaPrecoGrupoContext.GetPrdTabelaPrecoLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoLojaParentComposition> GetPrdTabelaPrecoLojaParentComposition(object reportItem) { return GetLocalPrdTabelaPrecoLojaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoLojaParentComposition> GetPrdTabelaPrecoLojaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdTabelaPrecoLojaParentComposition); }
 		private IEnumerable<Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoLojaParentComposition> GetLocalPrdTabelaPrecoLojaParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_tabelaPrecoGrupoContext == null)

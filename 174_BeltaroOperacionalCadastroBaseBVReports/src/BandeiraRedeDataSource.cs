@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.BandeiraRede.TbcBandeiraRede> GetTbcBandeiraRede(object reportItem) { return GetLocalTbcBandeiraRede(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.BandeiraRede.TbcBandeiraRede> GetTbcBandeiraRede(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcBandeiraRede); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.BandeiraRede.TbcBandeiraRede> GetLocalTbcBandeiraRede(Telerik.Reporting.Processing.Report report)
 		{
 			if (_bandeiraRedeContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda> GetLjvCanalVenda(object reportItem) { return GetLocalLjvCanalVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda> GetLjvCanalVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCanalVenda); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda> GetLocalLjvCanalVenda(Telerik.Reporting.Processing.Report report)
 		{
 			if (_canalVendaContext == null)

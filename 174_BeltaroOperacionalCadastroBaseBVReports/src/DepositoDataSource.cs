@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Deposito.StkDeposito> GetStkDeposito(object reportItem) { return GetLocalStkDeposito(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Deposito.StkDeposito> GetStkDeposito(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkDeposito); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Deposito.StkDeposito> GetLocalStkDeposito(Telerik.Reporting.Processing.Report report)
 		{
 			if (_depositoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao> GetStkLocalizacao(object reportItem) { return GetLocalStkLocalizacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao> GetStkLocalizacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkLocalizacao); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao> GetLocalStkLocalizacao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_depositoLocalizacaoContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.FiltroLoja.LjvLovaFiltro> GetLjvLovaFiltro(object reportItem) { return GetLocalLjvLovaFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.FiltroLoja.LjvLovaFiltro> GetLjvLovaFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLovaFiltro); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.FiltroLoja.LjvLovaFiltro> GetLocalLjvLovaFiltro(Telerik.Reporting.Processing.Report report)
 		{
 			if (_filtroLojaContext == null)

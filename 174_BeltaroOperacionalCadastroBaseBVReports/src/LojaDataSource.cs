@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLoja> GetLjvLoja(object reportItem) { return GetLocalLjvLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLoja> GetLjvLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoja); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLoja> GetLocalLjvLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _lojaContext.GetLjvLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaAtributo> GetLjvLojaAtributo(object reportItem) { return GetLocalLjvLojaAtributo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaAtributo> GetLjvLojaAtributo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLojaAtributo); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaAtributo> GetLocalLjvLojaAtributo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _lojaContext.GetLjvLojaAtributoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaAtributoParentComposition> GetLjvLojaAtributoParentComposition(object reportItem) { return GetLocalLjvLojaAtributoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaAtributoParentComposition> GetLjvLojaAtributoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLojaAtributoParentComposition); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaAtributoParentComposition> GetLocalLjvLojaAtributoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _lojaContext.GetLjvLojaAtributoParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaHorario> GetLjvLojaHorario(object reportItem) { return GetLocalLjvLojaHorario(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaHorario> GetLjvLojaHorario(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLojaHorario); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaHorario> GetLocalLjvLojaHorario(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _lojaContext.GetLjvLojaHorarioByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaHorarioParentComposition> GetLjvLojaHorarioParentComposition(object reportItem) { return GetLocalLjvLojaHorarioParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaHorarioParentComposition> GetLjvLojaHorarioParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLojaHorarioParentComposition); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaHorarioParentComposition> GetLocalLjvLojaHorarioParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _lojaContext.GetLjvLojaHorarioParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvTerminal> GetLjvTerminal(object reportItem) { return GetLocalLjvTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvTerminal> GetLjvTerminal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvTerminal); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvTerminal> GetLocalLjvTerminal(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _lojaContext.GetLjvTerminalByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvTerminalParentComposition> GetLjvTerminalParentComposition(object reportItem) { return GetLocalLjvTerminalParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvTerminalParentComposition> GetLjvTerminalParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvTerminalParentComposition); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Loja.LjvTerminalParentComposition> GetLocalLjvTerminalParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lojaContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.RegiaoComercial.TbcRegiaoComercial> GetTbcRegiaoComercial(object reportItem) { return GetLocalTbcRegiaoComercial(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.RegiaoComercial.TbcRegiaoComercial> GetTbcRegiaoComercial(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcRegiaoComercial); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.RegiaoComercial.TbcRegiaoComercial> GetLocalTbcRegiaoComercial(Telerik.Reporting.Processing.Report report)
 		{
 			if (_regiaoComercialContext == null)

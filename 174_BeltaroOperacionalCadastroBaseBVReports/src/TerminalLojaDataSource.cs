@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja> GetLjvLoja(object reportItem) { return GetLocalLjvLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja> GetLjvLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoja); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja> GetLocalLjvLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_terminalLojaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _terminalLojaContext.GetLjvLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvTerminal> GetLjvTerminal(object reportItem) { return GetLocalLjvTerminal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvTerminal> GetLjvTerminal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvTerminal); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvTerminal> GetLocalLjvTerminal(Telerik.Reporting.Processing.Report report)
 		{
 			if (_terminalLojaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _terminalLojaContext.GetLjvTerminalByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvTerminalParentComposition> GetLjvTerminalParentComposition(object reportItem) { return GetLocalLjvTerminalParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvTerminalParentComposition> GetLjvTerminalParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvTerminalParentComposition); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvTerminalParentComposition> GetLocalLjvTerminalParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_terminalLojaContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedor> GetLjvVendedor(object reportItem) { return GetLocalLjvVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedor> GetLjvVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvVendedor); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedor> GetLocalLjvVendedor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vendedorContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _vendedorContext.GetLjvVendedorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorHorario> GetLjvVendedorHorario(object reportItem) { return GetLocalLjvVendedorHorario(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorHorario> GetLjvVendedorHorario(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvVendedorHorario); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorHorario> GetLocalLjvVendedorHorario(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vendedorContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _vendedorContext.GetLjvVendedorHorarioByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorLoja> GetLjvVendedorLoja(object reportItem) { return GetLocalLjvVendedorLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorLoja> GetLjvVendedorLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvVendedorLoja); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorLoja> GetLocalLjvVendedorLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vendedorContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _vendedorContext.GetLjvVendedorLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorResult> GetLjvVendedorResult(object reportItem) { return GetLocalLjvVendedorResult(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorResult> GetLjvVendedorResult(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvVendedorResult); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvVendedorResult> GetLocalLjvVendedorResult(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vendedorContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _vendedorContext.GetLjvVendedorResultByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseVendedor> GetLjvComissaoRegraBaseVendedor(object reportItem) { return GetLocalLjvComissaoRegraBaseVendedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseVendedor> GetLjvComissaoRegraBaseVendedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvComissaoRegraBaseVendedor); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseVendedor> GetLocalLjvComissaoRegraBaseVendedor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vendedorContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _vendedorContext.GetLjvComissaoRegraBaseVendedorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseOperadorCaixa> GetLjvComissaoRegraBaseOperadorCaixa(object reportItem) { return GetLocalLjvComissaoRegraBaseOperadorCaixa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseOperadorCaixa> GetLjvComissaoRegraBaseOperadorCaixa(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvComissaoRegraBaseOperadorCaixa); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseOperadorCaixa> GetLocalLjvComissaoRegraBaseOperadorCaixa(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vendedorContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Reports
 			return _vendedorContext.GetLjvComissaoRegraBaseOperadorCaixaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseGerente> GetLjvComissaoRegraBaseGerente(object reportItem) { return GetLocalLjvComissaoRegraBaseGerente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseGerente> GetLjvComissaoRegraBaseGerente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvComissaoRegraBaseGerente); }
 		private IEnumerable<Beltaro.Operacional.CadastroBase.BV.Vendedor.LjvComissaoRegraBaseGerente> GetLocalLjvComissaoRegraBaseGerente(Telerik.Reporting.Processing.Report report)
 		{
 			if (_vendedorContext == null)

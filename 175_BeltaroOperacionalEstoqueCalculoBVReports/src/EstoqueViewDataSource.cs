@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView.LjEtlProcessoCalculaEstoque> GetLjEtlProcessoCalculaEstoque(object reportItem) { return GetLocalLjEtlProcessoCalculaEstoque(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView.LjEtlProcessoCalculaEstoque> GetLjEtlProcessoCalculaEstoque(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjEtlProcessoCalculaEstoque); }
 		private IEnumerable<Beltaro.Operacional.Estoque.Calculo.BV.EstoqueView.LjEtlProcessoCalculaEstoque> GetLocalLjEtlProcessoCalculaEstoque(Telerik.Reporting.Processing.Report report)
 		{
 			if (_estoqueViewContext == null)

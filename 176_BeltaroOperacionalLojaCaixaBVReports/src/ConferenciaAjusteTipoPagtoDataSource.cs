@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto> GetLjvAtendimentoPgto(object reportItem) { return GetLocalLjvAtendimentoPgto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto> GetLjvAtendimentoPgto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAtendimentoPgto); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto> GetLocalLjvAtendimentoPgto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaAjusteTipoPagtoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaAjusteTipoPagtoContext.GetLjvAtendimentoPgtoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgtoAlteracao> GetLjvAtendimentoPgtoAlteracao(object reportItem) { return GetLocalLjvAtendimentoPgtoAlteracao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgtoAlteracao> GetLjvAtendimentoPgtoAlteracao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAtendimentoPgtoAlteracao); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgtoAlteracao> GetLocalLjvAtendimentoPgtoAlteracao(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaAjusteTipoPagtoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaAjusteTipoPagtoContext.GetLjvAtendimentoPgtoAlteracaoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.MovimentacoesCaixa> GetMovimentacoesCaixa(object reportItem) { return GetLocalMovimentacoesCaixa(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.MovimentacoesCaixa> GetMovimentacoesCaixa(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMovimentacoesCaixa); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.MovimentacoesCaixa> GetLocalMovimentacoesCaixa(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaAjusteTipoPagtoContext == null)

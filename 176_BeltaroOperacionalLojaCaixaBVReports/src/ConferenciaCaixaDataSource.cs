@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaCaixaLancamento> GetConferenciaCaixaLancamento(object reportItem) { return GetLocalConferenciaCaixaLancamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaCaixaLancamento> GetConferenciaCaixaLancamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalConferenciaCaixaLancamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaCaixaLancamento> GetLocalConferenciaCaixaLancamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetConferenciaCaixaLancamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaCaixas> GetConferenciaCaixas(object reportItem) { return GetLocalConferenciaCaixas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaCaixas> GetConferenciaCaixas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalConferenciaCaixas); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaCaixas> GetLocalConferenciaCaixas(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetConferenciaCaixasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaFiliais> GetConferenciaFiliais(object reportItem) { return GetLocalConferenciaFiliais(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaFiliais> GetConferenciaFiliais(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalConferenciaFiliais); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaFiliais> GetLocalConferenciaFiliais(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetConferenciaFiliaisByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaFiliaisAtendimento> GetConferenciaFiliaisAtendimento(object reportItem) { return GetLocalConferenciaFiliaisAtendimento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaFiliaisAtendimento> GetConferenciaFiliaisAtendimento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalConferenciaFiliaisAtendimento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaFiliaisAtendimento> GetLocalConferenciaFiliaisAtendimento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetConferenciaFiliaisAtendimentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaValores> GetConferenciaValores(object reportItem) { return GetLocalConferenciaValores(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaValores> GetConferenciaValores(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalConferenciaValores); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.ConferenciaValores> GetLocalConferenciaValores(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetConferenciaValoresByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros> GetFiltros(object reportItem) { return GetLocalFiltros(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros> GetFiltros(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFiltros); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros> GetLocalFiltros(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetFiltrosByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.FiltrosLojas> GetFiltrosLojas(object reportItem) { return GetLocalFiltrosLojas(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.FiltrosLojas> GetFiltrosLojas(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFiltrosLojas); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.FiltrosLojas> GetLocalFiltrosLojas(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetFiltrosLojasByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvAtendimentoPgto> GetLjvAtendimentoPgto(object reportItem) { return GetLocalLjvAtendimentoPgto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvAtendimentoPgto> GetLjvAtendimentoPgto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvAtendimentoPgto); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvAtendimentoPgto> GetLocalLjvAtendimentoPgto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetLjvAtendimentoPgtoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCaixaLancamento> GetLjvCaixaLancamento(object reportItem) { return GetLocalLjvCaixaLancamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCaixaLancamento> GetLjvCaixaLancamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCaixaLancamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCaixaLancamento> GetLocalLjvCaixaLancamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetLjvCaixaLancamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCtrl> GetLjvCtrl(object reportItem) { return GetLocalLjvCtrl(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCtrl> GetLjvCtrl(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCtrl); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCtrl> GetLocalLjvCtrl(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetLjvCtrlByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCtrlConferencia> GetLjvCtrlConferencia(object reportItem) { return GetLocalLjvCtrlConferencia(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCtrlConferencia> GetLjvCtrlConferencia(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCtrlConferencia); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.LjvCtrlConferencia> GetLocalLjvCtrlConferencia(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _conferenciaCaixaContext.GetLjvCtrlConferenciaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.TotalPorPagamento> GetTotalPorPagamento(object reportItem) { return GetLocalTotalPorPagamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.TotalPorPagamento> GetTotalPorPagamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTotalPorPagamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.TotalPorPagamento> GetLocalTotalPorPagamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_conferenciaCaixaContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl> GetLjvCtrl(object reportItem) { return GetLocalLjvCtrl(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl> GetLjvCtrl(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCtrl); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl> GetLocalLjvCtrl(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaIntegracaoLojaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _consultaIntegracaoLojaContext.GetLjvCtrlByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrlConferencia> GetLjvCtrlConferencia(object reportItem) { return GetLocalLjvCtrlConferencia(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrlConferencia> GetLjvCtrlConferencia(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCtrlConferencia); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrlConferencia> GetLocalLjvCtrlConferencia(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaIntegracaoLojaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _consultaIntegracaoLojaContext.GetLjvCtrlConferenciaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrlConferenciaParentComposition> GetLjvCtrlConferenciaParentComposition(object reportItem) { return GetLocalLjvCtrlConferenciaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrlConferenciaParentComposition> GetLjvCtrlConferenciaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCtrlConferenciaParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrlConferenciaParentComposition> GetLocalLjvCtrlConferenciaParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_consultaIntegracaoLojaContext == null)

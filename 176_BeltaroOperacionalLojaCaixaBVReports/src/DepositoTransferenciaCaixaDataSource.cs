@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov> GetContaMov(object reportItem) { return GetLocalContaMov(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov> GetContaMov(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalContaMov); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov> GetLocalContaMov(Telerik.Reporting.Processing.Report report)
 		{
 			if (_depositoTransferenciaCaixaContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaCtrl> GetLjvCaixaCtrl(object reportItem) { return GetLocalLjvCaixaCtrl(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaCtrl> GetLjvCaixaCtrl(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCaixaCtrl); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaCtrl> GetLocalLjvCaixaCtrl(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lancamentoDeCaixaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _lancamentoDeCaixaContext.GetLjvCaixaCtrlByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaCtrlParentComposition> GetLjvCaixaCtrlParentComposition(object reportItem) { return GetLocalLjvCaixaCtrlParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaCtrlParentComposition> GetLjvCaixaCtrlParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCaixaCtrlParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaCtrlParentComposition> GetLocalLjvCaixaCtrlParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lancamentoDeCaixaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _lancamentoDeCaixaContext.GetLjvCaixaCtrlParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaLancamento> GetLjvCaixaLancamento(object reportItem) { return GetLocalLjvCaixaLancamento(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaLancamento> GetLjvCaixaLancamento(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCaixaLancamento); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaLancamento> GetLocalLjvCaixaLancamento(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lancamentoDeCaixaContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _lancamentoDeCaixaContext.GetLjvCaixaLancamentoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaLancamentoParentComposition> GetLjvCaixaLancamentoParentComposition(object reportItem) { return GetLocalLjvCaixaLancamentoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaLancamentoParentComposition> GetLjvCaixaLancamentoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCaixaLancamentoParentComposition); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaLancamentoParentComposition> GetLocalLjvCaixaLancamentoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lancamentoDeCaixaContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _lancamentoDeCaixaContext.GetLjvCaixaLancamentoParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl> GetLjvCtrl(object reportItem) { return GetLocalLjvCtrl(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl> GetLjvCtrl(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCtrl); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl> GetLocalLjvCtrl(Telerik.Reporting.Processing.Report report)
 		{
 			if (_lancamentoDeCaixaContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Atendimentos> GetAtendimentos(object reportItem) { return GetLocalAtendimentos(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Atendimentos> GetAtendimentos(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalAtendimentos); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Atendimentos> GetLocalAtendimentos(Telerik.Reporting.Processing.Report report)
 		{
 			if (_validacaoAtendimentoLojaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Reports
 			return _validacaoAtendimentoLojaContext.GetAtendimentosByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro> GetFiltro(object reportItem) { return GetLocalFiltro(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro> GetFiltro(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFiltro); }
 		private IEnumerable<Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro> GetLocalFiltro(Telerik.Reporting.Processing.Report report)
 		{
 			if (_validacaoAtendimentoLojaContext == null)

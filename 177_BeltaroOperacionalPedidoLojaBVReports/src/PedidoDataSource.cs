@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Operacional.PedidoLoja.BV.Pedido.GalralioPedido> GetGalralioPedido(object reportItem) { return GetLocalGalralioPedido(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Operacional.PedidoLoja.BV.Pedido.GalralioPedido> GetGalralioPedido(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalGalralioPedido); }
 		private IEnumerable<Beltaro.Operacional.PedidoLoja.BV.Pedido.GalralioPedido> GetLocalGalralioPedido(Telerik.Reporting.Processing.Report report)
 		{
 			if (_pedidoContext == null)

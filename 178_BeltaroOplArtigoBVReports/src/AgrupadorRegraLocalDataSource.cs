@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal> GetLcfAgrupadorRegraLocal(object reportItem) { return GetLocalLcfAgrupadorRegraLocal(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal> GetLcfAgrupadorRegraLocal(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfAgrupadorRegraLocal); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal> GetLocalLcfAgrupadorRegraLocal(Telerik.Reporting.Processing.Report report)
 		{
 			if (_agrupadorRegraLocalContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _agrupadorRegraLocalContext.GetLcfAgrupadorRegraLocalByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocalPrd> GetLcfAgrupadorRegraLocalPrd(object reportItem) { return GetLocalLcfAgrupadorRegraLocalPrd(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocalPrd> GetLcfAgrupadorRegraLocalPrd(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfAgrupadorRegraLocalPrd); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocalPrd> GetLocalLcfAgrupadorRegraLocalPrd(Telerik.Reporting.Processing.Report report)
 		{
 			if (_agrupadorRegraLocalContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _agrupadorRegraLocalContext.GetLcfAgrupadorRegraLocalPrdByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocalPrdParentComposition> GetLcfAgrupadorRegraLocalPrdParentComposition(object reportItem) { return GetLocalLcfAgrupadorRegraLocalPrdParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocalPrdParentComposition> GetLcfAgrupadorRegraLocalPrdParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLcfAgrupadorRegraLocalPrdParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocalPrdParentComposition> GetLocalLcfAgrupadorRegraLocalPrdParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_agrupadorRegraLocalContext == null)

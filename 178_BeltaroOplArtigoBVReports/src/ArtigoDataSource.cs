@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo> GetPrdArtigo(object reportItem) { return GetLocalPrdArtigo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo> GetPrdArtigo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigo); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo> GetLocalPrdArtigo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoAtributo> GetPrdArtigoAtributo(object reportItem) { return GetLocalPrdArtigoAtributo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoAtributo> GetPrdArtigoAtributo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoAtributo); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoAtributo> GetLocalPrdArtigoAtributo(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoAtributoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoAtributoParentComposition> GetPrdArtigoAtributoParentComposition(object reportItem) { return GetLocalPrdArtigoAtributoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoAtributoParentComposition> GetPrdArtigoAtributoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoAtributoParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoAtributoParentComposition> GetLocalPrdArtigoAtributoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -45,7 +45,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoAtributoParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoBandeira> GetPrdArtigoBandeira(object reportItem) { return GetLocalPrdArtigoBandeira(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoBandeira> GetPrdArtigoBandeira(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoBandeira); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoBandeira> GetLocalPrdArtigoBandeira(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -55,7 +55,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoBandeiraByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoBandeiraParentComposition> GetPrdArtigoBandeiraParentComposition(object reportItem) { return GetLocalPrdArtigoBandeiraParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoBandeiraParentComposition> GetPrdArtigoBandeiraParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoBandeiraParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoBandeiraParentComposition> GetLocalPrdArtigoBandeiraParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -65,7 +65,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoBandeiraParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoCanalVenda> GetPrdArtigoCanalVenda(object reportItem) { return GetLocalPrdArtigoCanalVenda(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoCanalVenda> GetPrdArtigoCanalVenda(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoCanalVenda); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoCanalVenda> GetLocalPrdArtigoCanalVenda(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -75,7 +75,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoCanalVendaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoCanalVendaParentComposition> GetPrdArtigoCanalVendaParentComposition(object reportItem) { return GetLocalPrdArtigoCanalVendaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoCanalVendaParentComposition> GetPrdArtigoCanalVendaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoCanalVendaParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoCanalVendaParentComposition> GetLocalPrdArtigoCanalVendaParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -85,7 +85,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoCanalVendaParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoSearch> GetPrdArtigoSearch(object reportItem) { return GetLocalPrdArtigoSearch(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoSearch> GetPrdArtigoSearch(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoSearch); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoSearch> GetLocalPrdArtigoSearch(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -95,7 +95,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoSearchByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor1> GetPrdArtigoVarianteValor1(object reportItem) { return GetLocalPrdArtigoVarianteValor1(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor1> GetPrdArtigoVarianteValor1(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor1); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor1> GetLocalPrdArtigoVarianteValor1(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -105,7 +105,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValor1ByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor1ParentComposition> GetPrdArtigoVarianteValor1ParentComposition(object reportItem) { return GetLocalPrdArtigoVarianteValor1ParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor1ParentComposition> GetPrdArtigoVarianteValor1ParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor1ParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor1ParentComposition> GetLocalPrdArtigoVarianteValor1ParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -115,7 +115,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValor1ParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor2> GetPrdArtigoVarianteValor2(object reportItem) { return GetLocalPrdArtigoVarianteValor2(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor2> GetPrdArtigoVarianteValor2(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor2); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor2> GetLocalPrdArtigoVarianteValor2(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -125,7 +125,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValor2ByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor2ParentComposition> GetPrdArtigoVarianteValor2ParentComposition(object reportItem) { return GetLocalPrdArtigoVarianteValor2ParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor2ParentComposition> GetPrdArtigoVarianteValor2ParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor2ParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor2ParentComposition> GetLocalPrdArtigoVarianteValor2ParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -135,7 +135,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValor2ParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor3> GetPrdArtigoVarianteValor3(object reportItem) { return GetLocalPrdArtigoVarianteValor3(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor3> GetPrdArtigoVarianteValor3(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor3); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor3> GetLocalPrdArtigoVarianteValor3(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -145,7 +145,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValor3ByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor3ParentComposition> GetPrdArtigoVarianteValor3ParentComposition(object reportItem) { return GetLocalPrdArtigoVarianteValor3ParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor3ParentComposition> GetPrdArtigoVarianteValor3ParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor3ParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor3ParentComposition> GetLocalPrdArtigoVarianteValor3ParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -155,7 +155,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValor3ParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor4> GetPrdArtigoVarianteValor4(object reportItem) { return GetLocalPrdArtigoVarianteValor4(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor4> GetPrdArtigoVarianteValor4(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor4); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor4> GetLocalPrdArtigoVarianteValor4(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -165,7 +165,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValor4ByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor4ParentComposition> GetPrdArtigoVarianteValor4ParentComposition(object reportItem) { return GetLocalPrdArtigoVarianteValor4ParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor4ParentComposition> GetPrdArtigoVarianteValor4ParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValor4ParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor4ParentComposition> GetLocalPrdArtigoVarianteValor4ParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -175,7 +175,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValor4ParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValorGrade> GetPrdArtigoVarianteValorGrade(object reportItem) { return GetLocalPrdArtigoVarianteValorGrade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValorGrade> GetPrdArtigoVarianteValorGrade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValorGrade); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValorGrade> GetLocalPrdArtigoVarianteValorGrade(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -185,7 +185,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValorGradeByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValorGradeParentComposition> GetPrdArtigoVarianteValorGradeParentComposition(object reportItem) { return GetLocalPrdArtigoVarianteValorGradeParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValorGradeParentComposition> GetPrdArtigoVarianteValorGradeParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdArtigoVarianteValorGradeParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValorGradeParentComposition> GetLocalPrdArtigoVarianteValorGradeParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -195,7 +195,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdArtigoVarianteValorGradeParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdGrade> GetPrdGrade(object reportItem) { return GetLocalPrdGrade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdGrade> GetPrdGrade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdGrade); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdGrade> GetLocalPrdGrade(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -205,7 +205,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdGradeByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdGradeParentComposition> GetPrdGradeParentComposition(object reportItem) { return GetLocalPrdGradeParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdGradeParentComposition> GetPrdGradeParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdGradeParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdGradeParentComposition> GetLocalPrdGradeParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -215,7 +215,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdGradeParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCest> GetPrdSkuCest(object reportItem) { return GetLocalPrdSkuCest(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCest> GetPrdSkuCest(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuCest); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCest> GetLocalPrdSkuCest(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -225,7 +225,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdSkuCestByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCestParentComposition> GetPrdSkuCestParentComposition(object reportItem) { return GetLocalPrdSkuCestParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCestParentComposition> GetPrdSkuCestParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuCestParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCestParentComposition> GetLocalPrdSkuCestParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -235,7 +235,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdSkuCestParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCodigoBarra> GetPrdSkuCodigoBarra(object reportItem) { return GetLocalPrdSkuCodigoBarra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCodigoBarra> GetPrdSkuCodigoBarra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuCodigoBarra); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCodigoBarra> GetLocalPrdSkuCodigoBarra(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -245,7 +245,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdSkuCodigoBarraByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCodigoBarraParentComposition> GetPrdSkuCodigoBarraParentComposition(object reportItem) { return GetLocalPrdSkuCodigoBarraParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCodigoBarraParentComposition> GetPrdSkuCodigoBarraParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuCodigoBarraParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuCodigoBarraParentComposition> GetLocalPrdSkuCodigoBarraParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -255,7 +255,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdSkuCodigoBarraParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuFornecedor> GetPrdSkuFornecedor(object reportItem) { return GetLocalPrdSkuFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuFornecedor> GetPrdSkuFornecedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuFornecedor); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuFornecedor> GetLocalPrdSkuFornecedor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -265,7 +265,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdSkuFornecedorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuFornecedorParentComposition> GetPrdSkuFornecedorParentComposition(object reportItem) { return GetLocalPrdSkuFornecedorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuFornecedorParentComposition> GetPrdSkuFornecedorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuFornecedorParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuFornecedorParentComposition> GetLocalPrdSkuFornecedorParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -275,7 +275,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdSkuFornecedorParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuProduto> GetPrdSkuProduto(object reportItem) { return GetLocalPrdSkuProduto(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuProduto> GetPrdSkuProduto(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuProduto); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuProduto> GetLocalPrdSkuProduto(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -285,7 +285,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdSkuProdutoByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuProdutoParentComposition> GetPrdSkuProdutoParentComposition(object reportItem) { return GetLocalPrdSkuProdutoParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuProdutoParentComposition> GetPrdSkuProdutoParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuProdutoParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.PrdSkuProdutoParentComposition> GetLocalPrdSkuProdutoParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -295,7 +295,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetPrdSkuProdutoParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.WPrdArtigoGrade> GetWPrdArtigoGrade(object reportItem) { return GetLocalWPrdArtigoGrade(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.WPrdArtigoGrade> GetWPrdArtigoGrade(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWPrdArtigoGrade); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.WPrdArtigoGrade> GetLocalWPrdArtigoGrade(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)
@@ -305,7 +305,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _artigoContext.GetWPrdArtigoGradeByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.WPrdArtigoGradeParentComposition> GetWPrdArtigoGradeParentComposition(object reportItem) { return GetLocalWPrdArtigoGradeParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.WPrdArtigoGradeParentComposition> GetWPrdArtigoGradeParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalWPrdArtigoGradeParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.Artigo.WPrdArtigoGradeParentComposition> GetLocalWPrdArtigoGradeParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_artigoContext == null)

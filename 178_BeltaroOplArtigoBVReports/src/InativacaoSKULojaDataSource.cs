@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja> GetLjvLoja(object reportItem) { return GetLocalLjvLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja> GetLjvLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvLoja); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja> GetLocalLjvLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inativacaoSKULojaContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _inativacaoSKULojaContext.GetLjvLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.PrdSkuLoja> GetPrdSkuLoja(object reportItem) { return GetLocalPrdSkuLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.PrdSkuLoja> GetPrdSkuLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuLoja); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.PrdSkuLoja> GetLocalPrdSkuLoja(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inativacaoSKULojaContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _inativacaoSKULojaContext.GetPrdSkuLojaByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.PrdSkuLojaParentComposition> GetPrdSkuLojaParentComposition(object reportItem) { return GetLocalPrdSkuLojaParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.PrdSkuLojaParentComposition> GetPrdSkuLojaParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuLojaParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.InativacaoSKULoja.PrdSkuLojaParentComposition> GetLocalPrdSkuLojaParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_inativacaoSKULojaContext == null)

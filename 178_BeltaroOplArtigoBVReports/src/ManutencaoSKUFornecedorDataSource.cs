@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.PrdSkuFornecedor> GetPrdSkuFornecedor(object reportItem) { return GetLocalPrdSkuFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.PrdSkuFornecedor> GetPrdSkuFornecedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuFornecedor); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.PrdSkuFornecedor> GetLocalPrdSkuFornecedor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_manutencaoSKUFornecedorContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _manutencaoSKUFornecedorContext.GetPrdSkuFornecedorByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.PrdSkuFornecedorParentComposition> GetPrdSkuFornecedorParentComposition(object reportItem) { return GetLocalPrdSkuFornecedorParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.PrdSkuFornecedorParentComposition> GetPrdSkuFornecedorParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalPrdSkuFornecedorParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.PrdSkuFornecedorParentComposition> GetLocalPrdSkuFornecedorParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_manutencaoSKUFornecedorContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _manutencaoSKUFornecedorContext.GetPrdSkuFornecedorParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor> GetTbcFornecedor(object reportItem) { return GetLocalTbcFornecedor(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor> GetTbcFornecedor(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcFornecedor); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor> GetLocalTbcFornecedor(Telerik.Reporting.Processing.Report report)
 		{
 			if (_manutencaoSKUFornecedorContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcSequencialCodigoBarra> GetTbcSequencialCodigoBarra(object reportItem) { return GetLocalTbcSequencialCodigoBarra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcSequencialCodigoBarra> GetTbcSequencialCodigoBarra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcSequencialCodigoBarra); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcSequencialCodigoBarra> GetLocalTbcSequencialCodigoBarra(Telerik.Reporting.Processing.Report report)
 		{
 			if (_tipoSequencialCodigoBarraContext == null)
@@ -25,7 +25,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _tipoSequencialCodigoBarraContext.GetTbcSequencialCodigoBarraByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcSequencialCodigoBarraParentComposition> GetTbcSequencialCodigoBarraParentComposition(object reportItem) { return GetLocalTbcSequencialCodigoBarraParentComposition(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcSequencialCodigoBarraParentComposition> GetTbcSequencialCodigoBarraParentComposition(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcSequencialCodigoBarraParentComposition); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcSequencialCodigoBarraParentComposition> GetLocalTbcSequencialCodigoBarraParentComposition(Telerik.Reporting.Processing.Report report)
 		{
 			if (_tipoSequencialCodigoBarraContext == null)
@@ -35,7 +35,7 @@ namespace Beltaro.Opl.Artigo.BV.Reports
 			return _tipoSequencialCodigoBarraContext.GetTbcSequencialCodigoBarraParentCompositionByEntitySearchNoAssociations(jexpression, jqueryfilter).ToList();
 		}
 
-		public IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra> GetTbcTipoSequencialCodigoBarra(object reportItem) { return GetLocalTbcTipoSequencialCodigoBarra(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra> GetTbcTipoSequencialCodigoBarra(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalTbcTipoSequencialCodigoBarra); }
 		private IEnumerable<Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra> GetLocalTbcTipoSequencialCodigoBarra(Telerik.Reporting.Processing.Report report)
 		{
 			if (_tipoSequencialCodigoBarraContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant> GetLjvZenratixTenant(object reportItem) { return GetLocalLjvZenratixTenant(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant> GetLjvZenratixTenant(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvZenratixTenant); }
 		private IEnumerable<Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant> GetLocalLjvZenratixTenant(Telerik.Reporting.Processing.Report report)
 		{
 			if (_configuracaoTenantContext == null)

@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Reports
 			return Beltaro.Business.Tools.BeltaroReportHelper.GetFilterExpression(report, entityType, replacements);
 		}
 
-		public IEnumerable<Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog> GetLjvCargaZenratixSyncLog(object reportItem) { return GetLocalLjvCargaZenratixSyncLog(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog> GetLjvCargaZenratixSyncLog(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalLjvCargaZenratixSyncLog); }
 		private IEnumerable<Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog> GetLocalLjvCargaZenratixSyncLog(Telerik.Reporting.Processing.Report report)
 		{
 			if (_integracaoZenratixContext == null)

@@ -160,5 +160,18 @@ namespace Operacional.Loja.Cons01.Tests
 
             Assert.AreEqual(new[] { 1m }, rows.Cast<VResumoVendas_DevolucaoPorOperador>().Select(r => r.ValorLiquido).ToArray());
         }
+
+        /// <summary>
+        /// The store tab's report, read by the first commit's SQL, which takes the caller's tenant, group and user from the signed-in
+        /// user (the report reads outside the request, as the caller of its token): ivo's stores L101 and L200 of the search.
+        /// </summary>
+        [Test]
+        public void StoreTabReportReadsTheSqlTabAsTheCallerSignedIn()
+        {
+            var search = "[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Operator\":\"in\",\"Value\":[" + l101 + "," + l200 + "]}]";
+            var rows = Exports.ReportRows(Program.Host, "BeltaroOperacionalLojaCons01ConsResumoVendasUpsell/GetVResumoVendas_LojaToReportXml", "ivo", "pw6", "Lojas", search, "Loja in L101, L200", "", "", "false");
+
+            Assert.AreEqual("L101,L200", string.Join(",", rows.Select(r => (string)((dynamic)r).CodLoja).Distinct().OrderBy(c => c)));
+        }
     }
 }

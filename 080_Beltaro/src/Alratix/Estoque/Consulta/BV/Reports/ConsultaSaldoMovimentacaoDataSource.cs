@@ -124,7 +124,7 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
 
         #region Select Region
 
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku> GetStkSaldoSku(object reportItem) { return GetLocalStkSaldoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku> GetStkSaldoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldoSku); }
         /// <summary>
         /// Loads SKU balances that match the report filters, then optionally fills the requested
         /// details.
@@ -165,7 +165,7 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
             return stkSaldoSkuData;
         }
 
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente> GetStkRomaneioItemPendente(object reportItem) { return GetLocalStkRomaneioItemPendente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemPendente> GetStkRomaneioItemPendente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemPendente); }
         /// <summary>
         /// Same flow as the balance loader, but pending items never get details filled, even if
         /// DetailsForLoading is set.
@@ -191,7 +191,7 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
             return stkRomaneioItemPendenteData;
         }
 
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData> GetStkRomaneioItemData(object reportItem) { return GetLocalStkRomaneioItemData(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemData> GetStkRomaneioItemData(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemData); }
         /// <summary>
         /// Loads movements by date and fills the requested details on each one.
         /// </summary>
@@ -224,7 +224,7 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
             return stkRomaneioItemDataData;
         }
 
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo> GetStkRomaneioItemTipo(object reportItem) { return GetLocalStkRomaneioItemTipo(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipo> GetStkRomaneioItemTipo(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemTipo); }
         /// <summary>
         /// Loads movements by type and fills the requested details on each one.
         /// </summary>
@@ -257,7 +257,7 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
             return stkRomaneioItemTipoData;
         }
 
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe> GetStkRomaneioItemTipoDetalhe(object reportItem) { return GetLocalStkRomaneioItemTipoDetalhe(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkRomaneioItemTipoDetalhe> GetStkRomaneioItemTipoDetalhe(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemTipoDetalhe); }
         /// <summary>
         /// Loads type details without filling any details, whatever DetailsForLoading holds.
         /// </summary>

@@ -109,7 +109,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
         #region Select Region
 
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
         private IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem> GetLocalStkRomaneioItem(Telerik.Reporting.Processing.Report report)
         {
             IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem> stkRomaneioItemData = null;
@@ -143,7 +143,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return stkRomaneioItemData;
         }
 
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes> GetStkRomaneioItemDetalhes(object reportItem) { return GetLocalStkRomaneioItemDetalhes(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes> GetStkRomaneioItemDetalhes(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemDetalhes); }
         /// <summary>
         /// Item details are returned without filling any details.
         /// </summary>

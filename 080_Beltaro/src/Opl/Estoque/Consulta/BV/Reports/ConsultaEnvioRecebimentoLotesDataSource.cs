@@ -97,7 +97,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 			
 			return filterExpression;
 		}
-		public IEnumerable<StkSaldoLoteExterno> GetStkSaldoLoteExterno(object reportItem) { return GetLocalStkSaldoLoteExterno(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkSaldoLoteExterno> GetStkSaldoLoteExterno(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldoLoteExterno); }
 		/// <summary>
 		/// Returns the rows matching the report's filters. When DetailsForLoading is set, the
 		/// details for each row are also filled.
@@ -138,7 +138,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
 			return qryStkSaldoLoteExterno;
 		}
-		public IEnumerable<StkSaldoLoteItemExterno> GetStkSaldoLoteItemExterno(object reportItem) { return GetLocalStkSaldoLoteItemExterno(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkSaldoLoteItemExterno> GetStkSaldoLoteItemExterno(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldoLoteItemExterno); }
 		/// <summary>
 		/// Same flow as GetLocalStkSaldoLoteExterno, except that details are never loaded here,
 		/// whatever DetailsForLoading holds.

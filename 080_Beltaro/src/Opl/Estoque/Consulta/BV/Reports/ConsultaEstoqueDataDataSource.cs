@@ -88,7 +88,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 			
 			return filterExpression;
 		}
-		public IEnumerable<EstoqueNaData> GetEstoqueNaData(object reportItem) { return GetLocalEstoqueNaData(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<EstoqueNaData> GetEstoqueNaData(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalEstoqueNaData); }
 		/// <summary>
 		/// Loads stock-on-date rows for the report. Details are never filled here, even when
 		/// DetailsForLoading is set.

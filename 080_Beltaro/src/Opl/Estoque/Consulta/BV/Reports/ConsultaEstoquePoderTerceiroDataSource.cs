@@ -89,7 +89,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 			
 			return filterExpression;
 		}
-		public IEnumerable<StkRomaneio> GetStkRomaneio(object reportItem) { return GetLocalStkRomaneio(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneio> GetStkRomaneio(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneio); }
 		/// <summary>
 		/// Loads the StkRomaneio rows matching the report filters. This is the only loader in this
 		/// class that honours DetailsForLoading.
@@ -130,7 +130,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
 			return qryStkRomaneio;
 		}
-		public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
 		/// <summary>
 		/// Same flow as GetLocalStkRomaneio, but details are never filled.
 		/// </summary>
@@ -157,7 +157,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
 			return qryStkRomaneioItem;
 		}
-		public IEnumerable<StkRomaneioReferenciado> GetStkRomaneioReferenciado(object reportItem) { return GetLocalStkRomaneioReferenciado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkRomaneioReferenciado> GetStkRomaneioReferenciado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioReferenciado); }
 		/// <summary>
 		/// Same flow as GetLocalStkRomaneio, but no details are loaded. The rows are returned
 		/// exactly as the service's NoAssociations search gives them.

@@ -97,7 +97,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return jExpression;
         }
 
-        public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
         private IEnumerable<StkRomaneioItem> GetLocalStkRomaneioItem(Report report)
         {
             IEnumerable<StkRomaneioItem> result = null;
@@ -132,7 +132,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return result;
         }
-        public IEnumerable<StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return GetLocalStkRomaneioItemRelacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioItemRelacao> GetStkRomaneioItemRelacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemRelacao); }
         /// <summary>
         /// Unlike the item fetch, this method never fills DetailsForLoading.
         /// </summary>
@@ -157,7 +157,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             return result;
         }
-        public IEnumerable<StkRomaneioReferenciado> GetStkRomaneioReferenciado(object reportItem) { return GetLocalStkRomaneioReferenciado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioReferenciado> GetStkRomaneioReferenciado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioReferenciado); }
         /// <summary>
         /// Same flow as the other fetches, with no detail loading.
         /// </summary>

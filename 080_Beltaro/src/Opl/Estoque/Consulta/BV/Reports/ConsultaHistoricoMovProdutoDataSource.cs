@@ -96,7 +96,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return jExpression;
         }
 
-        public IEnumerable<StkRomaneioItemDetalhe> GetStkRomaneioItemDetalhe(object reportItem) { return GetLocalStkRomaneioItemDetalhe(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioItemDetalhe> GetStkRomaneioItemDetalhe(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemDetalhe); }
         private IEnumerable<StkRomaneioItemDetalhe> GetLocalStkRomaneioItemDetalhe(Report report)
         {
             IEnumerable<StkRomaneioItemDetalhe> result = null;
@@ -130,7 +130,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return result;
         }
-        public IEnumerable<StkRomaneioItemPendente> GetStkRomaneioItemPendente(object reportItem) { return GetLocalStkRomaneioItemPendente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioItemPendente> GetStkRomaneioItemPendente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemPendente); }
         /// <summary>
         /// Pending items are returned without detail loading, even when DetailsForLoading is set.
         /// </summary>
@@ -155,7 +155,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             return result;
         }
-        public IEnumerable<StkRomaneioItemData> GetStkRomaneioItemData(object reportItem) { return GetLocalStkRomaneioItemData(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioItemData> GetStkRomaneioItemData(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemData); }
         private IEnumerable<StkRomaneioItemData> GetLocalStkRomaneioItemData(Report report)
         {
             IEnumerable<StkRomaneioItemData> result = null;
@@ -187,7 +187,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return result;
         }
-        public IEnumerable<StkRomaneioItemOperacao> GetStkRomaneioItemOperacao(object reportItem) { return GetLocalStkRomaneioItemOperacao(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<StkRomaneioItemOperacao> GetStkRomaneioItemOperacao(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemOperacao); }
         /// <summary>
         /// Operation items are returned without detail loading, even when DetailsForLoading is set.
         /// </summary>

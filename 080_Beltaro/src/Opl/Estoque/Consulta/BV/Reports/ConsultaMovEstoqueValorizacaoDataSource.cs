@@ -100,7 +100,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             return expr;
         }
-        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
         /// <summary>
         /// Returns a materialized list so that FillDetails changes the same objects that are
         /// returned.
@@ -138,7 +138,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return result;
         }
 
-        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItemConsolProd> GetStkRomaneioItemConsolProd(object reportItem) { return GetLocalStkRomaneioItemConsolProd(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItemConsolProd> GetStkRomaneioItemConsolProd(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemConsolProd); }
         /// <summary>
         /// Works like GetLocalStkRomaneioItem, but for product consolidated rows and without
         /// loading details.
@@ -165,7 +165,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return result;
         }
 
-        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItemConsolLoja> GetStkRomaneioItemConsolLoja(object reportItem) { return GetLocalStkRomaneioItemConsolLoja(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<ConsultaMovEstoqueValorizacao.StkRomaneioItemConsolLoja> GetStkRomaneioItemConsolLoja(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemConsolLoja); }
         /// <summary>
         /// Works like GetLocalStkRomaneioItem, but for store consolidated rows and without loading
         /// details.

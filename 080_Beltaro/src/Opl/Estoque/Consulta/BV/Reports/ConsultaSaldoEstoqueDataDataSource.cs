@@ -88,7 +88,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             return expr;
         }
-        public IEnumerable<ConsultaSaldoEstoqueData.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<ConsultaSaldoEstoqueData.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
         /// <summary>
         /// Requests every record when both the parsed search and the expression are empty.
         /// </summary>

@@ -88,7 +88,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             return expr;
         }
-        public IEnumerable<ConsultaSaldoEstoque.StkSaldoSku> GetStkSaldoSku(object reportItem) { return GetLocalStkSaldoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<ConsultaSaldoEstoque.StkSaldoSku> GetStkSaldoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldoSku); }
         /// <summary>
         /// Requests every balance record when both the parsed search and the expression are empty.
         /// </summary>

@@ -92,7 +92,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return returnFilterExpression;
         }
         
-		public IEnumerable<StkInventarioDome> GetStkInventarioDome(object reportItem) { return GetLocalStkInventarioDome(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<StkInventarioDome> GetStkInventarioDome(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkInventarioDome); }
 		private IEnumerable<StkInventarioDome> GetLocalStkInventarioDome(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<StkInventarioDome> returnResult=null;
@@ -124,7 +124,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return returnResult;
 		}
- 		public IEnumerable<StkInventarioDomeItem> GetStkInventarioDomeItem(object reportItem) { return GetLocalStkInventarioDomeItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+ 		public IEnumerable<StkInventarioDomeItem> GetStkInventarioDomeItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkInventarioDomeItem); }
  		/// <summary>
  		/// This works the same way as GetLocalStkInventarioDome, but for items. It never fills in
  		/// details, so DetailsForLoading does not apply here.

@@ -89,7 +89,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             return returnFilterExpression;
         }
         
-		public IEnumerable<Filtros> GetFiltros(object reportItem) { return GetLocalFiltros(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+		public IEnumerable<Filtros> GetFiltros(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalFiltros); }
 		private IEnumerable<Filtros> GetLocalFiltros(Telerik.Reporting.Processing.Report report)
 		{
 			IEnumerable<Filtros> returnResult=null;
@@ -121,7 +121,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
             return returnResult;
 		}
- 		public IEnumerable<MovimentoItemPorPeriodoPreview> GetMovimentoItemPorPeriodoPreview(object reportItem) { return GetLocalMovimentoItemPorPeriodoPreview(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+ 		public IEnumerable<MovimentoItemPorPeriodoPreview> GetMovimentoItemPorPeriodoPreview(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalMovimentoItemPorPeriodoPreview); }
  		/// <summary>
  		/// This follows the same pattern as GetLocalFiltros, but DetailsForLoading is never applied
  		/// to these preview rows.

@@ -135,7 +135,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 			// Callers treat that as "no filter".
 			return jsonExpression;
 		}
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return GetLocalStkRomaneioItem(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItem> GetStkRomaneioItem(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
@@ -174,7 +174,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             // The result is already a List, so enumerating it again does not call the service.
             return items;
         }
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku> GetStkSaldoSku(object reportItem) { return GetLocalStkSaldoSku(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku> GetStkSaldoSku(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkSaldoSku); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
@@ -220,7 +220,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             // listed items.
             return items;
         }
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItem2> GetStkRomaneioItem2(object reportItem) { return GetLocalStkRomaneioItem2(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItem2> GetStkRomaneioItem2(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItem2); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
@@ -251,7 +251,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 items = _extratoMovimentacaoContext.GetStkRomaneioItem2ByEntitySearchNoAssociations(null, "").ToList();
             return items;
         }
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioExtratoConsolidado> GetStkRomaneioExtratoConsolidado(object reportItem) { return GetLocalStkRomaneioExtratoConsolidado(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioExtratoConsolidado> GetStkRomaneioExtratoConsolidado(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioExtratoConsolidado); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
@@ -282,7 +282,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 items = _extratoMovimentacaoContext.GetStkRomaneioExtratoConsolidadoByEntitySearchNoAssociations(null, "").ToList();
             return items;
         }
-        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItemPendente> GetStkRomaneioItemPendente(object reportItem) { return GetLocalStkRomaneioItemPendente(((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report); }
+        public IEnumerable<Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkRomaneioItemPendente> GetStkRomaneioItemPendente(object reportItem) { return Beltaro.Business.Tools.BeltaroReportHelper.ReadAsCaller(reportItem, GetLocalStkRomaneioItemPendente); }
         /// <summary>
         /// Método de manipulação do DataSource, para inserir os parametros de conexão para comunicação do relatório com o serviço OData,
 		/// usando a expressão de busca do reportviewer para filtro dos dados da comunicação.
