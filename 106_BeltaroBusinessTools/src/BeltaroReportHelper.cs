@@ -56,20 +56,18 @@ namespace Beltaro.Business.Tools
 
         /// <summary>
         /// The rows that read gives for the processed report of reportItem ("= ReportItem"), read as the report viewer runs:
-        /// signed in as the caller of the report's AuthorizationToken (Basic credentials the permission service accepts), made
-        /// the thread's principal while it reads, so that a search that takes the current user without the service's headers
+        /// signed in as the caller of the report's AuthorizationToken (Basic credentials the permission service accepts, else the
+        /// signed-in user, as CurrentUser reads them), made the thread's principal while it reads, so that a search that takes the current user without the service's headers
         /// sees the caller; the principal before it is restored. A caller the permission service does not accept is refused.
         /// </summary>
         public static List<T> ReadAsCaller<T>(object reportItem, Func<Telerik.Reporting.Processing.Report, IEnumerable<T>> read)
         {
             var report = ((Telerik.Reporting.Processing.ReportItemBase)reportItem).Report;
-            string authorization;
-            var credentials = GetReportHeaders(report.Parameters).TryGetValue("Authorization", out authorization) ? CurrentUser.ParseBasic(authorization) : null;
-            var user = credentials == null ? null : Beltaro.Autorization.Service.PermissionService.Authenticate(credentials.Item1, credentials.Item2);
-            if (user == null)
+            var login = CurrentUser.Login(GetReportHeaders(report.Parameters));
+            if (login == null)
                 throw new UnauthorizedAccessException("Usuário não autenticado.");
             var previous = System.Threading.Thread.CurrentPrincipal;
-            System.Threading.Thread.CurrentPrincipal = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(user.Login, "Basic"), new string[0]);
+            System.Threading.Thread.CurrentPrincipal = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(login, "Basic"), new string[0]);
             try { return read(report).ToList(); }
             finally { System.Threading.Thread.CurrentPrincipal = previous; }
         }
