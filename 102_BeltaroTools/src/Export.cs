@@ -223,6 +223,26 @@ namespace Beltaro.Tools
             return new XDocument(new XDeclaration("1.0", "utf-8", null), report).ToString();
         }
 
+        /// <summary>
+        /// The physical path of the report template (.trdp or .trdx) that reportPath names relative to the application root;
+        /// a path that resolves outside the root, or any other file, throws ArgumentException ("Relatório inválido.").
+        /// </summary>
+        public static string GetReportTemplateFullPath(string reportPath)
+        {
+            var server = System.Web.HttpContext.Current.Server;
+            // The trailing separator keeps a sibling folder ("C:\app2" next to "C:\app") out of the prefix test.
+            var appRoot = Path.GetFullPath(server.MapPath("~/"));
+            if (!appRoot.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                appRoot += Path.DirectorySeparatorChar;
+            // GetFullPath collapses "..", so the prefix test sees where the path really points.
+            var fullPath = Path.GetFullPath(server.MapPath("~/" + reportPath));
+            var extension = Path.GetExtension(fullPath);
+            if (!fullPath.StartsWith(appRoot, StringComparison.OrdinalIgnoreCase)
+                || !(string.Equals(extension, ".trdp", StringComparison.OrdinalIgnoreCase) || string.Equals(extension, ".trdx", StringComparison.OrdinalIgnoreCase)))
+                throw new ArgumentException("Relatório inválido.", "reportPath");
+            return fullPath;
+        }
+
         private static XElement Parameter(XNamespace ns, string element, string name, string value)
         {
             return new XElement(ns + element, new XAttribute("Name", name), new XElement(ns + "Value", new XElement(ns + "String", value ?? "")));
