@@ -45,6 +45,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         public Beltaro.Adm.NF.BV.NotaFiscalSaida.NotaFiscalSaidaDomainService _notaFiscalSaidaContext;
 
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// Names of details passed to FillDetails on each row. Null or an empty array skips the
         /// detail pass entirely. Only the invoice, invoice item and related invoice loaders use it.
@@ -90,17 +91,18 @@ namespace Beltaro.Adm.NF.BV.Reports
 
             // The readable (translated) form of a predefined expression is kept only for display.
             // It is added to the existing translated text and does not change the query itself.
-            var logTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!logTranslatedJqueryExpression.IsNullOrEmpty())
+            var logTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!logTranslatedJqueryExpression.IsNullOrEmpty() && _reportsWithPreDefinedTranslation.Add(report))
             {
                 // A missing TranslatedJqueryExpression parameter is treated as empty text here,
-                // but the assignment below writes to that key through the indexer.
-                var prevTranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                // and the assignment below is skipped when that key is not defined.
+                var prevTranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
                 // Joining two parenthesized parts leaves ")(" between them, which is rewritten to
                 // " e ". For example, "(A)" followed by "(B)" becomes "(A e B)". Every ")(" in the
                 // joined text is rewritten, not only the one at the join.
-                report.Parameters["TranslatedJqueryExpression"].Value = (prevTranslatedJqueryExpression + logTranslatedJqueryExpression).Replace(")(", " e ");
+                if (report.Parameters.ContainsKey("TranslatedJqueryExpression"))
+                    report.Parameters["TranslatedJqueryExpression"].Value = (prevTranslatedJqueryExpression + logTranslatedJqueryExpression).Replace(")(", " e ");
             }
 
             // The converted filters form the tail of the expression. Both prefixes below are
