@@ -17,6 +17,7 @@ namespace Beltaro.Adm.NF.BV.Reports {
     {
         public RateioNotaFiscalSaidaDomainService _rateioNotaFiscalSaidaContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 
         /// <summary>
         /// Array de string com os detalhes que devem ser carregados
@@ -53,16 +54,15 @@ namespace Beltaro.Adm.NF.BV.Reports {
                     oo.Value = report.Parameters[param].Value.ToString();
                 }
             }
-            String customFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!customFilter.IsNullOrEmpty())
+            String customFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!customFilter.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                String currentCustomFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                String currentCustomFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Appends the predefined translated expression to the current one, and every ")("
                 // becomes " e ", joining the two parenthesised groups into one sentence; for
-                // example "(A)" + "(B)" gives "(A e B)". This write assumes
-                // "TranslatedJqueryExpression" exists even though the read above allows it to be
-                // absent. It also runs on every call, so the text is appended again each time a
-                // data method runs for the same report.
+                // example "(A)" + "(B)" gives "(A e B)". This write runs only when
+                // "TranslatedJqueryExpression" exists, and only once per report, so later data
+                // methods for the same report do not append the text again.
                 report.Parameters["TranslatedJqueryExpression"].Value = (currentCustomFilter + customFilter).Replace(")(", " e ");
             }
 
