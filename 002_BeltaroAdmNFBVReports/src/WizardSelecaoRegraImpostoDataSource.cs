@@ -25,6 +25,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         #region Variáveis
         public  Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.WizardSelecaoRegraImpostoDomainService _wizardSelecaoRegraImpostoContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// Names of related details to load for each LcfImpostoRegra; null or empty skips detail
         /// loading. The result and authorization queries ignore it.
@@ -60,15 +61,15 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
 
-            string predefTranslatedExpr = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value : "").ToString();
-            if (!((object)predefTranslatedExpr).IsNullOrEmpty())
+            string predefTranslatedExpr = Convert.ToString(report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value : "");
+            if (!((object)predefTranslatedExpr).IsNullOrEmpty() && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedExpr = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedExpr = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Each part arrives wrapped in parentheses, so joining them leaves ")(" at the
-                // seam; replacing it with " e " reads as one combined condition. This writes to
-                // "TranslatedJqueryExpression" even when that key was absent from the check on the
-                // line before.
-                report.Parameters["TranslatedJqueryExpression"].Value = (translatedExpr + predefTranslatedExpr).Replace(")(", " e ");
+                // seam; replacing it with " e " reads as one combined condition. The result is
+                // written to "TranslatedJqueryExpression" only when the report defines that
+                // parameter.
+                if (report.Parameters.ContainsKey("TranslatedJqueryExpression")) report.Parameters["TranslatedJqueryExpression"].Value = (translatedExpr + predefTranslatedExpr).Replace(")(", " e ");
             }
 
             string jquery = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);
