@@ -606,7 +606,7 @@ namespace Beltaro.Operacional.BM.Implementations
                                     COTACAO = item.COTACAO,
                                     DATA_HORA_TEF = item.DATA_HORA_TEF,
                                     ID_ADM_CARTAO = cupomID_ADM_CARTAO != null ? cupomID_ADM_CARTAO : item.ID_ADM_CARTAO,
-                                    COD_ADM_CARTAO = item.LJV_ADM_CARTAO != null ? ((admCodAdmCartao != string.Empty) ? admCodAdmCartao : item.LJV_ADM_CARTAO.COD_ADM_CARTAO) : null,
+                                    COD_ADM_CARTAO = (admCodAdmCartao != string.Empty) ? admCodAdmCartao : (item.LJV_ADM_CARTAO != null ? item.LJV_ADM_CARTAO.COD_ADM_CARTAO : null),
                                     ID_ATENDIMENTO = item.ID_ATENDIMENTO,
                                     ID_ATENDIMENTO_PGTO = item.ID_ATENDIMENTO_PGTO,
                                     ID_ATENDIMENTO_PGTO_DESTINO = item.ID_ATENDIMENTO_PGTO_DESTINO,
@@ -662,6 +662,7 @@ namespace Beltaro.Operacional.BM.Implementations
                                 if (item.LJV_ATENDIMENTO.TBC_FILIAL.TBC_PFJ != null)
                                     pagamento.FILIAL_CPF_CNPJ = item.LJV_ATENDIMENTO.TBC_FILIAL.TBC_PFJ.CNPJ_CPF;
 
+                                lstPagItemTemporaria = new List<PagamentoItem>();
                                 foreach (var itemPagItem in item.LJV_ATENDIMENTO.LJV_ATENDIMENTO_ITEM_LISTA)
                                 {
                                     pagItemTemporaria = new PagamentoItem
@@ -669,10 +670,9 @@ namespace Beltaro.Operacional.BM.Implementations
                                         ID_ATENDIMENTO_ITEM = itemPagItem.ID_ATENDIMENTO_ITEM,
                                         LX_TIPO_ITEM = itemPagItem.LX_TIPO_ITEM
                                     };
-                                    // lstPagItemTemporaria is created once per payment, not once
-                                    // per alteration row. Every Pagamento built from the same
-                                    // payment therefore holds the same list instance, and it gains
-                                    // a full copy of the service items on each pass.
+                                    // lstPagItemTemporaria is created once per alteration row, so
+                                    // every Pagamento built from the same payment holds its own
+                                    // list with one copy of the service items.
                                     lstPagItemTemporaria.Add(pagItemTemporaria);
                                 }
                                 pagamento.PagamentoItem_LISTA = lstPagItemTemporaria;
