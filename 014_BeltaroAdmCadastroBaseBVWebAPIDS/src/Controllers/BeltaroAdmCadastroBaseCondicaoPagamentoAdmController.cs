@@ -297,7 +297,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip z = new BeltaroZip();
-            z.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            z.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             z.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.CadastroBase.BV.Reports.dll"));
             z.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.CadastroBase.BV.dll"));
             return Convert.ToBase64String(z.GetZipBytes());
