@@ -130,7 +130,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var zipReport = new BeltaroZip();
-            zipReport.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipReport.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipReport.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.CadastroBase.BV.Reports.dll"));
             zipReport.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.CadastroBase.BV.dll"));
             return Convert.ToBase64String(zipReport.GetZipBytes());
