@@ -38,9 +38,11 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
             String sRetorno = string.Empty;
             Beltaro.Federado.BM.BeltaroFederado lfbm = new Beltaro.Federado.BM.BeltaroFederado();
             var lcf = lfbm.LCF_ENQUADRAMENTO_LEGAL.Where(f => f.ID_ENQUADRAMENTO_LEGAL == IdEnquadramentoLegal).FirstOrDefault();
+            if (lcf == null)
+                return sRetorno;
 
             sRetorno = lcf.ID_ENQUADRAMENTO_LEGAL.ToString() + ";" + lcf.COD_ENQUADRAMENTO_LEGAL.ToString() + ";" +
-                            lcf.DESC_ENQUADRAMENTO_LEGAL.ToString() + ";" + lcf.LX_GRUPO_CST.ToString();
+                            Convert.ToString(lcf.DESC_ENQUADRAMENTO_LEGAL) + ";" + lcf.LX_GRUPO_CST.ToString();
 
             return sRetorno;
         }
