@@ -145,7 +145,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
         [Route("GetTemplateReport"), HttpGet]
         public string GetTemplateReport(string reportPath)
         {
-            string templatePath = HttpContext.Current.Server.MapPath("~/" + reportPath);
+            string templatePath = ReportExport.GetReportTemplateFullPath(reportPath);
             if (!String.Equals(Path.GetExtension(templatePath), ".trdx", StringComparison.OrdinalIgnoreCase))
                 throw new ArgumentException("Modelo de relatório inválido.", "reportPath");
 
