@@ -225,7 +225,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers {
         public string GetTemplateReport(string reportPath) {
             var beltaroZip = new BeltaroZip();
           
-            beltaroZip.AddFile(HttpContext.Current.Server.MapPath(@"~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Adm.CadastroBase.BV.Reports.dll"));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Adm.CadastroBase.BV.dll"));
             
