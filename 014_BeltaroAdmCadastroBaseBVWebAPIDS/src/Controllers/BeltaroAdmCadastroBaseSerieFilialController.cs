@@ -127,7 +127,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
 		{
 
 			BeltaroZip zip = new BeltaroZip();
-			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+			zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.CadastroBase.BV.Reports.dll"));
 			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.CadastroBase.BV.dll"));
 			return Convert.ToBase64String(zip.GetZipBytes());
