@@ -108,7 +108,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip ziptemp = new BeltaroZip();
-            ziptemp.AddFile(System.Web.HttpContext.Current.Server.MapPath(@"~/" + reportPath));
+            ziptemp.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             ziptemp.AddFile(System.Web.HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
             ziptemp.AddFile(System.Web.HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
             return System.Convert.ToBase64String(ziptemp.GetZipBytes());
