@@ -112,7 +112,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         public String GetTemplateReport(string reportPath)
         {
             var reportFiles = new BeltaroZip();
-            reportFiles.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            reportFiles.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             reportFiles.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
             reportFiles.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
             return Convert.ToBase64String(reportFiles.GetZipBytes());
