@@ -174,7 +174,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var zipUtil = new BeltaroZip();
-            string path = System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath);
+            string path = ReportExport.GetReportTemplateFullPath(reportPath);
             zipUtil.AddFile(path);
             path = System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll");
             zipUtil.AddFile(path);
