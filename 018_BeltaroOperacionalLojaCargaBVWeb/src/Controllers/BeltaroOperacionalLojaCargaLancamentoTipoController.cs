@@ -111,7 +111,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip compressedFile = new BeltaroZip();
-			compressedFile.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			compressedFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			compressedFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
 			compressedFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
 			return Convert.ToBase64String(compressedFile.GetZipBytes());
