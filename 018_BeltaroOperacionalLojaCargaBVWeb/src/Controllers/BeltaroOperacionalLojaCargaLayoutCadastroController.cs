@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers {
         {			
 			BeltaroZip lxZ = new BeltaroZip();
 
-			lxZ.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			lxZ.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			lxZ.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
 			lxZ.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
 
