@@ -139,7 +139,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 		{
 			var beltaroZip = new BeltaroZip();
 
-			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 
 			beltaroZip.AddFile(HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
 			beltaroZip.AddFile(HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
