@@ -109,7 +109,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var result = new Beltaro.Tools.BeltaroZip();
-			result.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			result.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			result.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
 			result.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
 			return Convert.ToBase64String(result.GetZipBytes());
