@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
 
