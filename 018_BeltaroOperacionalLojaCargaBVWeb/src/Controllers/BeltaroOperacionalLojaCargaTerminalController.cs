@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         {            
             BeltaroZip zipper = new BeltaroZip();
 
-            zipper.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipper.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipper.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
             zipper.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
 
