@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers {
         public String GetTemplateReport(string reportPath) {
             BeltaroZip beltaroZip = new BeltaroZip();
 
-            beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.Reports.dll"));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Carga.BV.dll"));
 
