@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var e = new BeltaroZip();
-            e.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            e.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             e.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/" + "Beltaro.Operacional.Loja.Carga.BV" + ".Reports.dll"));
             e.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/" + "Beltaro.Operacional.Loja.Carga.BV" + ".dll"));
             return Convert.ToBase64String(e.GetZipBytes());
