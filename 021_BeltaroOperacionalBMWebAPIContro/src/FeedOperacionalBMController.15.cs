@@ -37,7 +37,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is LJV_GIFT_CARD_TRANSACAO)
                     return new LJV_GIFT_CARD_TRANSACAO[] { (LJV_GIFT_CARD_TRANSACAO)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_GIFT_CARD_TRANSACAO>)filho).AsQueryable();
+                    return ((IEnumerable<LJV_GIFT_CARD_TRANSACAO>)filho ?? Enumerable.Empty<LJV_GIFT_CARD_TRANSACAO>()).AsQueryable();
             }
             // A null result here means no parent row matched the key.
             return null;
@@ -53,7 +53,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is LJV_PEDIDO)
                     return new LJV_PEDIDO[] { (LJV_PEDIDO)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_PEDIDO>)filho).AsQueryable();
+                    return ((IEnumerable<LJV_PEDIDO>)filho ?? Enumerable.Empty<LJV_PEDIDO>()).AsQueryable();
             }
             return null;
         }
@@ -68,7 +68,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is PRM_PROMOCAO_CUPOM_CODIGO)
                     return new PRM_PROMOCAO_CUPOM_CODIGO[] { (PRM_PROMOCAO_CUPOM_CODIGO)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<PRM_PROMOCAO_CUPOM_CODIGO>)filho).AsQueryable();
+                    return ((IEnumerable<PRM_PROMOCAO_CUPOM_CODIGO>)filho ?? Enumerable.Empty<PRM_PROMOCAO_CUPOM_CODIGO>()).AsQueryable();
             }
             return null;
         }
@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is STK_INVENTARIO_DOME_ITEM)
                     return new STK_INVENTARIO_DOME_ITEM[] { (STK_INVENTARIO_DOME_ITEM)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_INVENTARIO_DOME_ITEM>)filho).AsQueryable();
+                    return ((IEnumerable<STK_INVENTARIO_DOME_ITEM>)filho ?? Enumerable.Empty<STK_INVENTARIO_DOME_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is STK_ROMANEIO_NF)
                     return new STK_ROMANEIO_NF[] { (STK_ROMANEIO_NF)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_NF>)filho).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_NF>)filho ?? Enumerable.Empty<STK_ROMANEIO_NF>()).AsQueryable();
             }
             return null;
         }
@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is TCS_ATRIBUTO)
                     return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)filho).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)filho ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is TCS_ATRIBUTO_DEFINICAO)
                     return new TCS_ATRIBUTO_DEFINICAO[] { (TCS_ATRIBUTO_DEFINICAO)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)filho).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)filho ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is CRM_PFJ)
                     return new CRM_PFJ[] { (CRM_PFJ)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)filho).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)filho ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is CRM_PFJ)
                     return new CRM_PFJ[] { (CRM_PFJ)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)filho).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)filho ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is TBC_GRUPO_ECONOMICO)
                     return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)filho).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)filho ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             return null;
         }
@@ -251,7 +251,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is CRM_PFJ)
                     return new CRM_PFJ[] { (CRM_PFJ)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)filho).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)filho ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is CRM_PFJ)
                     return new CRM_PFJ[] { (CRM_PFJ)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)filho).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)filho ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is GEO_CEP)
                     return new GEO_CEP[] { (GEO_CEP)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<GEO_CEP>)filho).AsQueryable();
+                    return ((IEnumerable<GEO_CEP>)filho ?? Enumerable.Empty<GEO_CEP>()).AsQueryable();
             }
             return null;
         }
@@ -312,7 +312,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is LJV_PEDIDO_ENTREGA)
                     return new LJV_PEDIDO_ENTREGA[] { (LJV_PEDIDO_ENTREGA)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_PEDIDO_ENTREGA>)filho).AsQueryable();
+                    return ((IEnumerable<LJV_PEDIDO_ENTREGA>)filho ?? Enumerable.Empty<LJV_PEDIDO_ENTREGA>()).AsQueryable();
             }
             return null;
         }
@@ -340,7 +340,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is CRM_PFJ)
                     return new CRM_PFJ[] { (CRM_PFJ)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)filho).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)filho ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -384,7 +384,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(filho is CRM_PFJ)
                     return new CRM_PFJ[] { (CRM_PFJ)filho }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)filho).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)filho ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
