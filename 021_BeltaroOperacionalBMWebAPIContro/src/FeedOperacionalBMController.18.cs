@@ -34,12 +34,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var value = result.GetPropertyValue(navigation);
 				// A navigation may be a single reference or a collection. A reference is wrapped
 				// in a one-element array so both shapes return IQueryable. If a reference is
-				// unset, value is null, the type test fails, and the cast leaves a null sequence,
-				// so AsQueryable throws.
+				// unset, value is null, the type test fails, and the null sequence from the cast
+				// is replaced by an empty one.
 				if (value is GEO_UNIDADE_FEDERACAO)
 					return new[] { (GEO_UNIDADE_FEDERACAO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_UNIDADE_FEDERACAO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_UNIDADE_FEDERACAO>)value ?? new GEO_UNIDADE_FEDERACAO[0]).AsQueryable();
 			}
 			// Only reached when no GEO_PAIS row has this key.
 			return null;
@@ -61,7 +61,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LCF_AGRUPADOR_REGRA)
 					return new[] { (LCF_AGRUPADOR_REGRA)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<LCF_AGRUPADOR_REGRA>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<LCF_AGRUPADOR_REGRA>)value ?? new LCF_AGRUPADOR_REGRA[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -79,7 +79,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LCF_INDICADOR_FISCAL_PFJ)
 					return new[] { (LCF_INDICADOR_FISCAL_PFJ)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<LCF_INDICADOR_FISCAL_PFJ>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<LCF_INDICADOR_FISCAL_PFJ>)value ?? new LCF_INDICADOR_FISCAL_PFJ[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -97,7 +97,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LCF_REGIME_TRIBUTARIO)
 					return new[] { (LCF_REGIME_TRIBUTARIO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<LCF_REGIME_TRIBUTARIO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<LCF_REGIME_TRIBUTARIO>)value ?? new LCF_REGIME_TRIBUTARIO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -118,7 +118,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is PRD_REMARCACAO)
 					return new[] { (PRD_REMARCACAO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)value ?? new PRD_REMARCACAO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -136,7 +136,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is PRM_PROMOCAO_FILTRO_LOJA)
 					return new[] { (PRM_PROMOCAO_FILTRO_LOJA)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)value ?? new PRM_PROMOCAO_FILTRO_LOJA[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -154,7 +154,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is TBC_PFJ)
 					return new[] { (TBC_PFJ)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<TBC_PFJ>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<TBC_PFJ>)value ?? new TBC_PFJ[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -195,11 +195,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = result.GetPropertyValue(navigation);
 				// Because the parent and child types are the same here, a navigation to any
-				// GEO_REGIAO reference passes the type test. Only a collection reaches the cast.
+				// GEO_REGIAO reference passes the type test. Only a collection or an empty link
+				// reaches the cast.
 				if (value is GEO_REGIAO)
 					return new[] { (GEO_REGIAO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_REGIAO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_REGIAO>)value ?? new GEO_REGIAO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -217,7 +218,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GEO_REGIAO_MEMBRO)
 					return new[] { (GEO_REGIAO_MEMBRO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_REGIAO_MEMBRO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_REGIAO_MEMBRO>)value ?? new GEO_REGIAO_MEMBRO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -235,7 +236,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is PRD_REMARCACAO)
 					return new[] { (PRD_REMARCACAO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)value ?? new PRD_REMARCACAO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -253,7 +254,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is PRM_PROMOCAO_FILTRO_LOJA)
 					return new[] { (PRM_PROMOCAO_FILTRO_LOJA)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)value ?? new PRM_PROMOCAO_FILTRO_LOJA[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -290,12 +291,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = result.GetPropertyValue(navigation);
 				// A member usually points to a single place, so this branch is the common one. An
-				// empty link gives a null value and then fails in the cast path, not with an empty
-				// result.
+				// empty link gives a null value, which the cast path turns into an empty result.
 				if (value is GEO_CEP)
 					return new[] { (GEO_CEP)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_CEP>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_CEP>)value ?? new GEO_CEP[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -313,7 +313,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GEO_MUNICIPIO)
 					return new[] { (GEO_MUNICIPIO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_MUNICIPIO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_MUNICIPIO>)value ?? new GEO_MUNICIPIO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -331,7 +331,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GEO_PAIS)
 					return new[] { (GEO_PAIS)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_PAIS>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_PAIS>)value ?? new GEO_PAIS[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -349,7 +349,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GEO_REGIAO)
 					return new[] { (GEO_REGIAO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_REGIAO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_REGIAO>)value ?? new GEO_REGIAO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -367,7 +367,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GEO_UNIDADE_FEDERACAO)
 					return new[] { (GEO_UNIDADE_FEDERACAO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_UNIDADE_FEDERACAO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_UNIDADE_FEDERACAO>)value ?? new GEO_UNIDADE_FEDERACAO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -404,7 +404,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GEO_PAIS)
 					return new[] { (GEO_PAIS)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_PAIS>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_PAIS>)value ?? new GEO_PAIS[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -422,7 +422,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GEO_MUNICIPIO)
 					return new[] { (GEO_MUNICIPIO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_MUNICIPIO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_MUNICIPIO>)value ?? new GEO_MUNICIPIO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -440,7 +440,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GEO_REGIAO_MEMBRO)
 					return new[] { (GEO_REGIAO_MEMBRO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<GEO_REGIAO_MEMBRO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<GEO_REGIAO_MEMBRO>)value ?? new GEO_REGIAO_MEMBRO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -461,7 +461,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LCF_OPERACAO_PRAZO_RETORNO)
 					return new[] { (LCF_OPERACAO_PRAZO_RETORNO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<LCF_OPERACAO_PRAZO_RETORNO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<LCF_OPERACAO_PRAZO_RETORNO>)value ?? new LCF_OPERACAO_PRAZO_RETORNO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -482,7 +482,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LJV_COMISSAO_REGRA_BASE)
 					return new[] { (LJV_COMISSAO_REGRA_BASE)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<LJV_COMISSAO_REGRA_BASE>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<LJV_COMISSAO_REGRA_BASE>)value ?? new LJV_COMISSAO_REGRA_BASE[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -500,7 +500,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is PRD_REMARCACAO)
 					return new[] { (PRD_REMARCACAO)value }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)value).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)value ?? new PRD_REMARCACAO[0]).AsQueryable();
 			}
 			return null;
 		}
