@@ -34,11 +34,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             // The same navigation name is read back by reflection, so the Include path and the
             // property name must stay identical for the loaded data to be returned.
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_COD_ESPECIFICADOR_ST_CLASSIF>().AsQueryable();
             // A reference navigation holds a single entity; it is wrapped in a one-item list so
             // single and collection links share the IQueryable return shape.
             if (returnProperty is LCF_COD_ESPECIFICADOR_ST_CLASSIF) return new List<LCF_COD_ESPECIFICADOR_ST_CLASSIF> { (LCF_COD_ESPECIFICADOR_ST_CLASSIF) returnProperty }.AsQueryable();
-            // Anything that is neither the single type nor a sequence of it fails this cast, and a
-            // null reference navigation becomes a null source for AsQueryable, which throws.
+            // Anything that is neither the single type nor a sequence of it fails this cast.
             return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST_CLASSIF>) returnProperty).AsQueryable();
         }
 
@@ -89,6 +89,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_CLASSIFICACAO_FISCAL.Include(navigation).FirstOrDefault(e => e.ID_CLASSIF_FISCAL == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_CLASSIFICACAO_FISCAL>().AsQueryable();
             // When the self-reference is a single parent, the one related record is returned in a
             // one-item list.
             if (returnProperty is LCF_CLASSIFICACAO_FISCAL) return new List<LCF_CLASSIFICACAO_FISCAL> { (LCF_CLASSIFICACAO_FISCAL) returnProperty }.AsQueryable();
@@ -106,6 +107,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_CLASSIFICACAO_FISCAL.Include(navigation).FirstOrDefault(e => e.ID_CLASSIF_FISCAL == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_NVE_ATRIBUTO>().AsQueryable();
             if (returnProperty is LCF_NVE_ATRIBUTO) return new List<LCF_NVE_ATRIBUTO> { (LCF_NVE_ATRIBUTO) returnProperty }.AsQueryable();
             return ((IEnumerable<LCF_NVE_ATRIBUTO>) returnProperty).AsQueryable();
         }
@@ -121,6 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_CLASSIFICACAO_FISCAL.Include(navigation).FirstOrDefault(e => e.ID_CLASSIF_FISCAL == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<PRD_SKU_PRODUTO>().AsQueryable();
             if (returnProperty is PRD_SKU_PRODUTO) return new List<PRD_SKU_PRODUTO> { (PRD_SKU_PRODUTO) returnProperty }.AsQueryable();
             return ((IEnumerable<PRD_SKU_PRODUTO>) returnProperty).AsQueryable();
         }
@@ -155,6 +158,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             // that has no related rows, where an empty set comes back.
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_COD_ESPECIFICADOR_ST_CLASSIF>().AsQueryable();
             if (returnProperty is LCF_COD_ESPECIFICADOR_ST_CLASSIF) return new List<LCF_COD_ESPECIFICADOR_ST_CLASSIF> { (LCF_COD_ESPECIFICADOR_ST_CLASSIF) returnProperty }.AsQueryable();
             return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST_CLASSIF>) returnProperty).AsQueryable();
         }
@@ -170,6 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_COD_ESPECIFICADOR_ST.Include(navigation).FirstOrDefault(e => e.ID_CEST == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<PRD_SKU_CEST>().AsQueryable();
             if (returnProperty is PRD_SKU_CEST) return new List<PRD_SKU_CEST> { (PRD_SKU_CEST) returnProperty }.AsQueryable();
             return ((IEnumerable<PRD_SKU_CEST>) returnProperty).AsQueryable();
         }
@@ -185,6 +190,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_COD_ESPECIFICADOR_ST.Include(navigation).FirstOrDefault(e => e.ID_CEST == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<PRD_SKU_PRODUTO>().AsQueryable();
             if (returnProperty is PRD_SKU_PRODUTO) return new List<PRD_SKU_PRODUTO> { (PRD_SKU_PRODUTO) returnProperty }.AsQueryable();
             return ((IEnumerable<PRD_SKU_PRODUTO>) returnProperty).AsQueryable();
         }
@@ -217,6 +223,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_COD_ESPECIFICADOR_ST_CLASSIF.Include(navigation).FirstOrDefault(e => e.ID_COD_ESPECIFICADOR_ST_CLASSIF == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_CLASSIF_FISCAL>().AsQueryable();
             if (returnProperty is LCF_CLASSIF_FISCAL) return new List<LCF_CLASSIF_FISCAL> { (LCF_CLASSIF_FISCAL) returnProperty }.AsQueryable();
             return ((IEnumerable<LCF_CLASSIF_FISCAL>) returnProperty).AsQueryable();
         }
@@ -232,6 +239,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_COD_ESPECIFICADOR_ST_CLASSIF.Include(navigation).FirstOrDefault(e => e.ID_COD_ESPECIFICADOR_ST_CLASSIF == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_COD_ESPECIFICADOR_ST>().AsQueryable();
             if (returnProperty is LCF_COD_ESPECIFICADOR_ST) return new List<LCF_COD_ESPECIFICADOR_ST> { (LCF_COD_ESPECIFICADOR_ST) returnProperty }.AsQueryable();
             return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST>) returnProperty).AsQueryable();
         }
@@ -247,6 +255,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_COD_ESPECIFICADOR_ST_CLASSIF.Include(navigation).FirstOrDefault(e => e.ID_COD_ESPECIFICADOR_ST_CLASSIF == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_COD_ESPECIFICADOR_ST_CLASSIF_LOCAL>().AsQueryable();
             if (returnProperty is LCF_COD_ESPECIFICADOR_ST_CLASSIF_LOCAL) return new List<LCF_COD_ESPECIFICADOR_ST_CLASSIF_LOCAL> { (LCF_COD_ESPECIFICADOR_ST_CLASSIF_LOCAL) returnProperty }.AsQueryable();
             return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST_CLASSIF_LOCAL>) returnProperty).AsQueryable();
         }
@@ -278,6 +287,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_COD_ESPECIFICADOR_ST_CLASSIF_LOCAL.Include(navigation).FirstOrDefault(e => e.ID_LCF_COD_ESPECIFICADOR_ST_CLASSIF_LOCAL == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_COD_ESPECIFICADOR_ST_CLASSIF>().AsQueryable();
             if (returnProperty is LCF_COD_ESPECIFICADOR_ST_CLASSIF) return new List<LCF_COD_ESPECIFICADOR_ST_CLASSIF> { (LCF_COD_ESPECIFICADOR_ST_CLASSIF) returnProperty }.AsQueryable();
             return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST_CLASSIF>) returnProperty).AsQueryable();
         }
@@ -309,6 +319,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_CODIGO_FISCAL_OPERACAO.Include(navigation).FirstOrDefault(e => e.ID_CFOP == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_CODIGO_FISCAL_OPERACAO>().AsQueryable();
             if (returnProperty is LCF_CODIGO_FISCAL_OPERACAO) return new List<LCF_CODIGO_FISCAL_OPERACAO> { (LCF_CODIGO_FISCAL_OPERACAO) returnProperty }.AsQueryable();
             return ((IEnumerable<LCF_CODIGO_FISCAL_OPERACAO>) returnProperty).AsQueryable();
         }
@@ -324,6 +335,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_CODIGO_FISCAL_OPERACAO.Include(navigation).FirstOrDefault(e => e.ID_CFOP == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LJV_REGRA_FISCAL_SKU>().AsQueryable();
             if (returnProperty is LJV_REGRA_FISCAL_SKU) return new List<LJV_REGRA_FISCAL_SKU> { (LJV_REGRA_FISCAL_SKU) returnProperty }.AsQueryable();
             return ((IEnumerable<LJV_REGRA_FISCAL_SKU>) returnProperty).AsQueryable();
         }
@@ -355,6 +367,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var entity = Context.LCF_FINALIDADE.Include(navigation).FirstOrDefault(e => e.ID_FINALIDADE == key);
             if (entity == null) return null;
             var returnProperty = entity.GetPropertyValue(navigation);
+            if (returnProperty == null) return Enumerable.Empty<LCF_OPERACAO_FINALIDADE>().AsQueryable();
             if (returnProperty is LCF_OPERACAO_FINALIDADE) return new List<LCF_OPERACAO_FINALIDADE> { (LCF_OPERACAO_FINALIDADE) returnProperty }.AsQueryable();
             return ((IEnumerable<LCF_OPERACAO_FINALIDADE>) returnProperty).AsQueryable();
         }
