@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LDC_FINALIDADE_CONSUMO_INTEGRACAO)
                     return new LDC_FINALIDADE_CONSUMO_INTEGRACAO[] { (LDC_FINALIDADE_CONSUMO_INTEGRACAO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LDC_FINALIDADE_CONSUMO_INTEGRACAO>)result).AsQueryable();
+                    return ((IEnumerable<LDC_FINALIDADE_CONSUMO_INTEGRACAO>)result ?? Enumerable.Empty<LDC_FINALIDADE_CONSUMO_INTEGRACAO>()).AsQueryable();
             }
 
             // An unknown key gives null, not an empty sequence. Callers can tell "no parent" apart
@@ -69,7 +69,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is PRD_SKU_CEST)
                     return new PRD_SKU_CEST[] { (PRD_SKU_CEST)result }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_CEST>)result).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_CEST>)result ?? Enumerable.Empty<PRD_SKU_CEST>()).AsQueryable();
             }
 
             return null;
@@ -90,7 +90,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is PRD_SKU_PRODUTO)
                     return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)result).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
 
             return null;
@@ -145,11 +145,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = entity.GetPropertyValue(navigation);
 
                 // The is-check decides between a single related tax and a collection of them. A
-                // null single reference is not an LCF_IMPOSTO, so it takes the collection branch.
+                // null single reference is not an LCF_IMPOSTO, so it takes the collection branch,
+                // where it gives an empty result.
                 if (result is LCF_IMPOSTO)
                     return new LCF_IMPOSTO[] { (LCF_IMPOSTO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_IMPOSTO>)result).AsQueryable();
+                    return ((IEnumerable<LCF_IMPOSTO>)result ?? Enumerable.Empty<LCF_IMPOSTO>()).AsQueryable();
             }
 
             return null;
@@ -170,7 +171,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LCF_IMPOSTO_CST)
                     return new LCF_IMPOSTO_CST[] { (LCF_IMPOSTO_CST)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_IMPOSTO_CST>)result).AsQueryable();
+                    return ((IEnumerable<LCF_IMPOSTO_CST>)result ?? Enumerable.Empty<LCF_IMPOSTO_CST>()).AsQueryable();
             }
 
             return null;
@@ -191,7 +192,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LCF_IMPOSTO_MODALIDADE_BASE)
                     return new LCF_IMPOSTO_MODALIDADE_BASE[] { (LCF_IMPOSTO_MODALIDADE_BASE)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_IMPOSTO_MODALIDADE_BASE>)result).AsQueryable();
+                    return ((IEnumerable<LCF_IMPOSTO_MODALIDADE_BASE>)result ?? Enumerable.Empty<LCF_IMPOSTO_MODALIDADE_BASE>()).AsQueryable();
             }
 
             return null;
@@ -212,7 +213,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_ATENDIMENTO_IMPOSTO)
                     return new LJV_ATENDIMENTO_IMPOSTO[] { (LJV_ATENDIMENTO_IMPOSTO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_IMPOSTO>)result).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_IMPOSTO>)result ?? Enumerable.Empty<LJV_ATENDIMENTO_IMPOSTO>()).AsQueryable();
             }
 
             return null;
@@ -233,7 +234,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_CAD_REGRA_FISCAL)
                     return new LJV_CAD_REGRA_FISCAL[] { (LJV_CAD_REGRA_FISCAL)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)result).AsQueryable();
+                    return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)result ?? Enumerable.Empty<LJV_CAD_REGRA_FISCAL>()).AsQueryable();
             }
 
             return null;
@@ -253,7 +254,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_ECF_REDUCAO_TOTALIZADOR)
                     return new LJV_ECF_REDUCAO_TOTALIZADOR[] { (LJV_ECF_REDUCAO_TOTALIZADOR)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ECF_REDUCAO_TOTALIZADOR>)result).AsQueryable();
+                    return ((IEnumerable<LJV_ECF_REDUCAO_TOTALIZADOR>)result ?? Enumerable.Empty<LJV_ECF_REDUCAO_TOTALIZADOR>()).AsQueryable();
             }
 
             return null;
@@ -290,7 +291,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LCF_IMPOSTO)
                     return new LCF_IMPOSTO[] { (LCF_IMPOSTO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_IMPOSTO>)result).AsQueryable();
+                    return ((IEnumerable<LCF_IMPOSTO>)result ?? Enumerable.Empty<LCF_IMPOSTO>()).AsQueryable();
             }
 
             return null;
@@ -310,7 +311,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_ATENDIMENTO_IMPOSTO)
                     return new LJV_ATENDIMENTO_IMPOSTO[] { (LJV_ATENDIMENTO_IMPOSTO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_IMPOSTO>)result).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_IMPOSTO>)result ?? Enumerable.Empty<LJV_ATENDIMENTO_IMPOSTO>()).AsQueryable();
             }
 
             return null;
@@ -330,7 +331,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_CAD_REGRA_FISCAL)
                     return new LJV_CAD_REGRA_FISCAL[] { (LJV_CAD_REGRA_FISCAL)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)result).AsQueryable();
+                    return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)result ?? Enumerable.Empty<LJV_CAD_REGRA_FISCAL>()).AsQueryable();
             }
 
             return null;
@@ -367,7 +368,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LCF_IMPOSTO)
                     return new LCF_IMPOSTO[] { (LCF_IMPOSTO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_IMPOSTO>)result).AsQueryable();
+                    return ((IEnumerable<LCF_IMPOSTO>)result ?? Enumerable.Empty<LCF_IMPOSTO>()).AsQueryable();
             }
 
             return null;
@@ -387,7 +388,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_ATENDIMENTO_IMPOSTO)
                     return new LJV_ATENDIMENTO_IMPOSTO[] { (LJV_ATENDIMENTO_IMPOSTO)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_IMPOSTO>)result).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_IMPOSTO>)result ?? Enumerable.Empty<LJV_ATENDIMENTO_IMPOSTO>()).AsQueryable();
             }
 
             return null;
@@ -407,7 +408,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_CAD_REGRA_FISCAL)
                     return new LJV_CAD_REGRA_FISCAL[] { (LJV_CAD_REGRA_FISCAL)result }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)result).AsQueryable();
+                    return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)result ?? Enumerable.Empty<LJV_CAD_REGRA_FISCAL>()).AsQueryable();
             }
 
             return null;
@@ -443,7 +444,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is GEO_PAIS)
                     return new GEO_PAIS[] { (GEO_PAIS)result }.AsQueryable();
                 else
-                    return ((IEnumerable<GEO_PAIS>)result).AsQueryable();
+                    return ((IEnumerable<GEO_PAIS>)result ?? Enumerable.Empty<GEO_PAIS>()).AsQueryable();
             }
 
             return null;
@@ -465,7 +466,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is CRM_PFJ)
                     return new CRM_PFJ[] { (CRM_PFJ)result }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)result).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)result ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
 
             return null;
@@ -485,7 +486,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is TBC_PFJ)
                     return new TBC_PFJ[] { (TBC_PFJ)result }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_PFJ>)result).AsQueryable();
+                    return ((IEnumerable<TBC_PFJ>)result ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
             }
 
             return null;
