@@ -47,7 +47,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// A collection navigation is cast straight to IEnumerable of the target type. Its
 				// element type must match the method's return type, or the cast throws
 				// InvalidCastException.
-				return ((IEnumerable<LJV_LOJA>)val).AsQueryable();
+				return ((IEnumerable<LJV_LOJA>)val ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 
 			return null;
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as LNF_OPERACAO_FILTRO) != null)
 					return new LNF_OPERACAO_FILTRO[1] { (LNF_OPERACAO_FILTRO)val }.AsQueryable();
 
-				return ((IEnumerable<LNF_OPERACAO_FILTRO>)val).AsQueryable();
+				return ((IEnumerable<LNF_OPERACAO_FILTRO>)val ?? Enumerable.Empty<LNF_OPERACAO_FILTRO>()).AsQueryable();
 			}
 
 			return null;
@@ -92,7 +92,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as PRD_TIPO_PRECO_OPERACAO_FINALIDADE) != null)
 					return new PRD_TIPO_PRECO_OPERACAO_FINALIDADE[1] { (PRD_TIPO_PRECO_OPERACAO_FINALIDADE)val }.AsQueryable();
 
-				return ((IEnumerable<PRD_TIPO_PRECO_OPERACAO_FINALIDADE>)val).AsQueryable();
+				return ((IEnumerable<PRD_TIPO_PRECO_OPERACAO_FINALIDADE>)val ?? Enumerable.Empty<PRD_TIPO_PRECO_OPERACAO_FINALIDADE>()).AsQueryable();
 			}
 
 			return null;
@@ -114,7 +114,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as STK_ROMANEIO) != null)
 					return new STK_ROMANEIO[1] { (STK_ROMANEIO)val }.AsQueryable();
 
-				return ((IEnumerable<STK_ROMANEIO>)val).AsQueryable();
+				return ((IEnumerable<STK_ROMANEIO>)val ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
 			}
 
 			return null;
@@ -157,7 +157,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as TBC_GRUPO_ECONOMICO) != null)
 					return new TBC_GRUPO_ECONOMICO[1] { (TBC_GRUPO_ECONOMICO)val }.AsQueryable();
 
-				return ((IEnumerable<TBC_GRUPO_ECONOMICO>)val).AsQueryable();
+				return ((IEnumerable<TBC_GRUPO_ECONOMICO>)val ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 
 			return null;
@@ -176,7 +176,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as TCS_PERFIL) != null)
 					return new TCS_PERFIL[1] { (TCS_PERFIL)val }.AsQueryable();
 
-				return ((IEnumerable<TCS_PERFIL>)val).AsQueryable();
+				return ((IEnumerable<TCS_PERFIL>)val ?? Enumerable.Empty<TCS_PERFIL>()).AsQueryable();
 			}
 
 			return null;
@@ -195,7 +195,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as LCF_OPERACAO) != null)
 					return new LCF_OPERACAO[1] { (LCF_OPERACAO)val }.AsQueryable();
 
-				return ((IEnumerable<LCF_OPERACAO>)val).AsQueryable();
+				return ((IEnumerable<LCF_OPERACAO>)val ?? Enumerable.Empty<LCF_OPERACAO>()).AsQueryable();
 			}
 
 			return null;
@@ -233,7 +233,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as LCF_OPERACAO_FINALIDADE) != null)
 					return new LCF_OPERACAO_FINALIDADE[1] { (LCF_OPERACAO_FINALIDADE)val }.AsQueryable();
 
-				return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)val).AsQueryable();
+				return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)val ?? Enumerable.Empty<LCF_OPERACAO_FINALIDADE>()).AsQueryable();
 			}
 
 			return null;
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as GEO_UNIDADE_FEDERACAO) != null)
 					return new GEO_UNIDADE_FEDERACAO[1] { (GEO_UNIDADE_FEDERACAO)val }.AsQueryable();
 
-				return ((IEnumerable<GEO_UNIDADE_FEDERACAO>)val).AsQueryable();
+				return ((IEnumerable<GEO_UNIDADE_FEDERACAO>)val ?? Enumerable.Empty<GEO_UNIDADE_FEDERACAO>()).AsQueryable();
 			}
 
 			return null;
@@ -283,7 +283,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as LCF_OPERACAO_FINALIDADE) != null)
 					return new LCF_OPERACAO_FINALIDADE[1] { (LCF_OPERACAO_FINALIDADE)val }.AsQueryable();
 
-				return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)val).AsQueryable();
+				return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)val ?? Enumerable.Empty<LCF_OPERACAO_FINALIDADE>()).AsQueryable();
 			}
 
 			return null;
@@ -322,7 +322,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as PRD_SKU_PRODUTO) != null)
 					return new PRD_SKU_PRODUTO[1] { (PRD_SKU_PRODUTO)val }.AsQueryable();
 
-				return ((IEnumerable<PRD_SKU_PRODUTO>)val).AsQueryable();
+				return ((IEnumerable<PRD_SKU_PRODUTO>)val ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 
 			return null;
@@ -361,7 +361,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as GEO_PAIS) != null)
 					return new GEO_PAIS[1] { (GEO_PAIS)val }.AsQueryable();
 
-				return ((IEnumerable<GEO_PAIS>)val).AsQueryable();
+				return ((IEnumerable<GEO_PAIS>)val ?? Enumerable.Empty<GEO_PAIS>()).AsQueryable();
 			}
 
 			return null;
@@ -380,7 +380,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as CRM_PFJ) != null)
 					return new CRM_PFJ[1] { (CRM_PFJ)val }.AsQueryable();
 
-				return ((IEnumerable<CRM_PFJ>)val).AsQueryable();
+				return ((IEnumerable<CRM_PFJ>)val ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
 			}
 
 			return null;
@@ -399,7 +399,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as PRD_REMARCACAO) != null)
 					return new PRD_REMARCACAO[1] { (PRD_REMARCACAO)val }.AsQueryable();
 
-				return ((IEnumerable<PRD_REMARCACAO>)val).AsQueryable();
+				return ((IEnumerable<PRD_REMARCACAO>)val ?? Enumerable.Empty<PRD_REMARCACAO>()).AsQueryable();
 			}
 
 			return null;
@@ -418,7 +418,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as TBC_PFJ) != null)
 					return new TBC_PFJ[1] { (TBC_PFJ)val }.AsQueryable();
 
-				return ((IEnumerable<TBC_PFJ>)val).AsQueryable();
+				return ((IEnumerable<TBC_PFJ>)val ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
 			}
 
 			return null;
@@ -452,7 +452,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as LCF_FINALIDADE) != null)
 					return new LCF_FINALIDADE[1] { (LCF_FINALIDADE)val }.AsQueryable();
 
-				return ((IEnumerable<LCF_FINALIDADE>)val).AsQueryable();
+				return ((IEnumerable<LCF_FINALIDADE>)val ?? Enumerable.Empty<LCF_FINALIDADE>()).AsQueryable();
 			}
 
 			return null;
@@ -490,7 +490,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if ((val as TBC_FORNECEDOR) != null)
 					return new TBC_FORNECEDOR[1] { (TBC_FORNECEDOR)val }.AsQueryable();
 
-				return ((IEnumerable<TBC_FORNECEDOR>)val).AsQueryable();
+				return ((IEnumerable<TBC_FORNECEDOR>)val ?? Enumerable.Empty<TBC_FORNECEDOR>()).AsQueryable();
 			}
 
 			return null;
