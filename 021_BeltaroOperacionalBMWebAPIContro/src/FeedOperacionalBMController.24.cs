@@ -41,8 +41,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// so both shapes come back as a sequence. For example, an order's branch becomes a
 				// one-element result, and a child list of 3 becomes a three-element result. Any
 				// value that is not a TBC_FILIAL goes to the cast branch, and a null reference
-				// navigation also lands there.
-				return value is TBC_FILIAL ? new TBC_FILIAL[]{ (TBC_FILIAL)value }.AsQueryable() : ((IEnumerable<TBC_FILIAL>)value).AsQueryable();
+				// navigation also lands there and gives an empty result.
+				return value is TBC_FILIAL ? new TBC_FILIAL[]{ (TBC_FILIAL)value }.AsQueryable() : ((IEnumerable<TBC_FILIAL>)value ?? new TBC_FILIAL[0]).AsQueryable();
 			}
 			// A key with no matching order returns null rather than an empty sequence. This
 			// differs from the plain key lookups, which return an empty query instead.
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = entity.GetPropertyValue(navigation);
 				// A single related record is wrapped in one element; anything else is taken as a
 				// collection of TBC_GRUPO_ECONOMICO.
-				return value is TBC_GRUPO_ECONOMICO ? new TBC_GRUPO_ECONOMICO[]{ (TBC_GRUPO_ECONOMICO)value }.AsQueryable() : ((IEnumerable<TBC_GRUPO_ECONOMICO>)value).AsQueryable();
+				return value is TBC_GRUPO_ECONOMICO ? new TBC_GRUPO_ECONOMICO[]{ (TBC_GRUPO_ECONOMICO)value }.AsQueryable() : ((IEnumerable<TBC_GRUPO_ECONOMICO>)value ?? new TBC_GRUPO_ECONOMICO[0]).AsQueryable();
 			}
 			return (IQueryable<TBC_GRUPO_ECONOMICO>)null;
 		}
@@ -94,7 +94,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is PRD_TABELA_PRECO ? new PRD_TABELA_PRECO[]{ (PRD_TABELA_PRECO)value }.AsQueryable() : ((IEnumerable<PRD_TABELA_PRECO>)value).AsQueryable();
+				return value is PRD_TABELA_PRECO ? new PRD_TABELA_PRECO[]{ (PRD_TABELA_PRECO)value }.AsQueryable() : ((IEnumerable<PRD_TABELA_PRECO>)value ?? new PRD_TABELA_PRECO[0]).AsQueryable();
 			}
 			return (IQueryable<PRD_TABELA_PRECO>)null;
 		}
@@ -118,7 +118,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is LJV_LOJA ? new LJV_LOJA[]{ (LJV_LOJA)value }.AsQueryable() : ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+				return value is LJV_LOJA ? new LJV_LOJA[]{ (LJV_LOJA)value }.AsQueryable() : ((IEnumerable<LJV_LOJA>)value ?? new LJV_LOJA[0]).AsQueryable();
 			}
 			return (IQueryable<LJV_LOJA>)null;
 		}
@@ -142,7 +142,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is LCF_OPERACAO_FINALIDADE ? new LCF_OPERACAO_FINALIDADE[]{ (LCF_OPERACAO_FINALIDADE)value }.AsQueryable() : ((IEnumerable<LCF_OPERACAO_FINALIDADE>)value).AsQueryable();
+				return value is LCF_OPERACAO_FINALIDADE ? new LCF_OPERACAO_FINALIDADE[]{ (LCF_OPERACAO_FINALIDADE)value }.AsQueryable() : ((IEnumerable<LCF_OPERACAO_FINALIDADE>)value ?? new LCF_OPERACAO_FINALIDADE[0]).AsQueryable();
 			}
 			return (IQueryable<LCF_OPERACAO_FINALIDADE>)null;
 		}
@@ -166,7 +166,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is MVD_DOCUMENTO_TIPO ? new MVD_DOCUMENTO_TIPO[]{ (MVD_DOCUMENTO_TIPO)value }.AsQueryable() : ((IEnumerable<MVD_DOCUMENTO_TIPO>)value).AsQueryable();
+				return value is MVD_DOCUMENTO_TIPO ? new MVD_DOCUMENTO_TIPO[]{ (MVD_DOCUMENTO_TIPO)value }.AsQueryable() : ((IEnumerable<MVD_DOCUMENTO_TIPO>)value ?? new MVD_DOCUMENTO_TIPO[0]).AsQueryable();
 			}
 			return (IQueryable<MVD_DOCUMENTO_TIPO>)null;
 		}
@@ -190,7 +190,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is LNF_CONDICAO_PAGAMENTO ? new LNF_CONDICAO_PAGAMENTO[]{ (LNF_CONDICAO_PAGAMENTO)value }.AsQueryable() : ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)value).AsQueryable();
+				return value is LNF_CONDICAO_PAGAMENTO ? new LNF_CONDICAO_PAGAMENTO[]{ (LNF_CONDICAO_PAGAMENTO)value }.AsQueryable() : ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)value ?? new LNF_CONDICAO_PAGAMENTO[0]).AsQueryable();
 			}
 			return (IQueryable<LNF_CONDICAO_PAGAMENTO>)null;
 		}
@@ -213,7 +213,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is GALRALIO_PEDIDO_STATUS ? new GALRALIO_PEDIDO_STATUS[]{ (GALRALIO_PEDIDO_STATUS)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_STATUS>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO_STATUS ? new GALRALIO_PEDIDO_STATUS[]{ (GALRALIO_PEDIDO_STATUS)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_STATUS>)value ?? new GALRALIO_PEDIDO_STATUS[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO_STATUS>)null;
 		}
@@ -237,7 +237,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is GALRALIO_PEDIDO_CONFERENCIA ? new GALRALIO_PEDIDO_CONFERENCIA[]{ (GALRALIO_PEDIDO_CONFERENCIA)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_CONFERENCIA>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO_CONFERENCIA ? new GALRALIO_PEDIDO_CONFERENCIA[]{ (GALRALIO_PEDIDO_CONFERENCIA)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_CONFERENCIA>)value ?? new GALRALIO_PEDIDO_CONFERENCIA[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO_CONFERENCIA>)null;
 		}
@@ -261,7 +261,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is GALRALIO_PEDIDO_ITEM ? new GALRALIO_PEDIDO_ITEM[]{ (GALRALIO_PEDIDO_ITEM)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_ITEM>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO_ITEM ? new GALRALIO_PEDIDO_ITEM[]{ (GALRALIO_PEDIDO_ITEM)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_ITEM>)value ?? new GALRALIO_PEDIDO_ITEM[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO_ITEM>)null;
 		}
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is GALRALIO_PEDIDO_LOTE ? new GALRALIO_PEDIDO_LOTE[]{ (GALRALIO_PEDIDO_LOTE)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_LOTE>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO_LOTE ? new GALRALIO_PEDIDO_LOTE[]{ (GALRALIO_PEDIDO_LOTE)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_LOTE>)value ?? new GALRALIO_PEDIDO_LOTE[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO_LOTE>)null;
 		}
@@ -307,7 +307,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is GALRALIO_PEDIDO_PARCELA ? new GALRALIO_PEDIDO_PARCELA[]{ (GALRALIO_PEDIDO_PARCELA)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_PARCELA>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO_PARCELA ? new GALRALIO_PEDIDO_PARCELA[]{ (GALRALIO_PEDIDO_PARCELA)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_PARCELA>)value ?? new GALRALIO_PEDIDO_PARCELA[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO_PARCELA>)null;
 		}
@@ -330,7 +330,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is STK_LOJA_SORTIMENTO_SKU ? new STK_LOJA_SORTIMENTO_SKU[]{ (STK_LOJA_SORTIMENTO_SKU)value }.AsQueryable() : ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)value).AsQueryable();
+				return value is STK_LOJA_SORTIMENTO_SKU ? new STK_LOJA_SORTIMENTO_SKU[]{ (STK_LOJA_SORTIMENTO_SKU)value }.AsQueryable() : ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)value ?? new STK_LOJA_SORTIMENTO_SKU[0]).AsQueryable();
 			}
 			return (IQueryable<STK_LOJA_SORTIMENTO_SKU>)null;
 		}
@@ -385,7 +385,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = entity.GetPropertyValue(navigation);
 				// Going back from a check-up to its order is normally a single reference, so this
 				// returns a one-element sequence.
-				return value is GALRALIO_PEDIDO ? new GALRALIO_PEDIDO[]{ (GALRALIO_PEDIDO)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO ? new GALRALIO_PEDIDO[]{ (GALRALIO_PEDIDO)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO>)value ?? new GALRALIO_PEDIDO[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO>)null;
 		}
@@ -408,7 +408,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is PRD_SKU_PRODUTO ? new PRD_SKU_PRODUTO[]{ (PRD_SKU_PRODUTO)value }.AsQueryable() : ((IEnumerable<PRD_SKU_PRODUTO>)value).AsQueryable();
+				return value is PRD_SKU_PRODUTO ? new PRD_SKU_PRODUTO[]{ (PRD_SKU_PRODUTO)value }.AsQueryable() : ((IEnumerable<PRD_SKU_PRODUTO>)value ?? new PRD_SKU_PRODUTO[0]).AsQueryable();
 			}
 			return (IQueryable<PRD_SKU_PRODUTO>)null;
 		}
@@ -458,7 +458,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is GALRALIO_PEDIDO ? new GALRALIO_PEDIDO[]{ (GALRALIO_PEDIDO)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO ? new GALRALIO_PEDIDO[]{ (GALRALIO_PEDIDO)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO>)value ?? new GALRALIO_PEDIDO[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO>)null;
 		}
@@ -482,7 +482,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is GALRALIO_PEDIDO_ITEM ? new GALRALIO_PEDIDO_ITEM[]{ (GALRALIO_PEDIDO_ITEM)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_ITEM>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO_ITEM ? new GALRALIO_PEDIDO_ITEM[]{ (GALRALIO_PEDIDO_ITEM)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_ITEM>)value ?? new GALRALIO_PEDIDO_ITEM[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO_ITEM>)null;
 		}
@@ -505,7 +505,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is PRD_SKU_PRODUTO ? new PRD_SKU_PRODUTO[]{ (PRD_SKU_PRODUTO)value }.AsQueryable() : ((IEnumerable<PRD_SKU_PRODUTO>)value).AsQueryable();
+				return value is PRD_SKU_PRODUTO ? new PRD_SKU_PRODUTO[]{ (PRD_SKU_PRODUTO)value }.AsQueryable() : ((IEnumerable<PRD_SKU_PRODUTO>)value ?? new PRD_SKU_PRODUTO[0]).AsQueryable();
 			}
 			return (IQueryable<PRD_SKU_PRODUTO>)null;
 		}
@@ -529,7 +529,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is LCF_OPERACAO_FINALIDADE ? new LCF_OPERACAO_FINALIDADE[]{ (LCF_OPERACAO_FINALIDADE)value }.AsQueryable() : ((IEnumerable<LCF_OPERACAO_FINALIDADE>)value).AsQueryable();
+				return value is LCF_OPERACAO_FINALIDADE ? new LCF_OPERACAO_FINALIDADE[]{ (LCF_OPERACAO_FINALIDADE)value }.AsQueryable() : ((IEnumerable<LCF_OPERACAO_FINALIDADE>)value ?? new LCF_OPERACAO_FINALIDADE[0]).AsQueryable();
 			}
 			return (IQueryable<LCF_OPERACAO_FINALIDADE>)null;
 		}
@@ -552,7 +552,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is LNF_CONDICAO_PAGAMENTO ? new LNF_CONDICAO_PAGAMENTO[]{ (LNF_CONDICAO_PAGAMENTO)value }.AsQueryable() : ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)value).AsQueryable();
+				return value is LNF_CONDICAO_PAGAMENTO ? new LNF_CONDICAO_PAGAMENTO[]{ (LNF_CONDICAO_PAGAMENTO)value }.AsQueryable() : ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)value ?? new LNF_CONDICAO_PAGAMENTO[0]).AsQueryable();
 			}
 			return (IQueryable<LNF_CONDICAO_PAGAMENTO>)null;
 		}
@@ -575,7 +575,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is GALRALIO_PEDIDO_STATUS ? new GALRALIO_PEDIDO_STATUS[]{ (GALRALIO_PEDIDO_STATUS)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_STATUS>)value).AsQueryable();
+				return value is GALRALIO_PEDIDO_STATUS ? new GALRALIO_PEDIDO_STATUS[]{ (GALRALIO_PEDIDO_STATUS)value }.AsQueryable() : ((IEnumerable<GALRALIO_PEDIDO_STATUS>)value ?? new GALRALIO_PEDIDO_STATUS[0]).AsQueryable();
 			}
 			return (IQueryable<GALRALIO_PEDIDO_STATUS>)null;
 		}
@@ -599,7 +599,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			if (entity != null)
 			{
 			var value = entity.GetPropertyValue(navigation);
-				return value is STK_DEPOSITO ? new STK_DEPOSITO[]{ (STK_DEPOSITO)value }.AsQueryable() : ((IEnumerable<STK_DEPOSITO>)value).AsQueryable();
+				return value is STK_DEPOSITO ? new STK_DEPOSITO[]{ (STK_DEPOSITO)value }.AsQueryable() : ((IEnumerable<STK_DEPOSITO>)value ?? new STK_DEPOSITO[0]).AsQueryable();
 			}
 			return (IQueryable<STK_DEPOSITO>)null;
 		}
