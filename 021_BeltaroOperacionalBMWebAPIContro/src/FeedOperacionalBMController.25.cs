@@ -43,7 +43,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is STK_LOJA_SORTIMENTO_SKU)
                         return new STK_LOJA_SORTIMENTO_SKU[] { (STK_LOJA_SORTIMENTO_SKU)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)entity).AsQueryable();
+                        return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)entity ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_SKU>()).AsQueryable();
                 }
                 else
                     return null;
@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_REQUISICAO_ITEM_PEDIDO)
                         return new GALRALIO_REQUISICAO_ITEM_PEDIDO[] { (GALRALIO_REQUISICAO_ITEM_PEDIDO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_REQUISICAO_ITEM_PEDIDO>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_REQUISICAO_ITEM_PEDIDO>)entity ?? Enumerable.Empty<GALRALIO_REQUISICAO_ITEM_PEDIDO>()).AsQueryable();
                 }
                 else
                     return null;
@@ -82,7 +82,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is STK_ROMANEIO_ITEM)
                         return new STK_ROMANEIO_ITEM[] { (STK_ROMANEIO_ITEM)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<STK_ROMANEIO_ITEM>)entity).AsQueryable();
+                        return ((IEnumerable<STK_ROMANEIO_ITEM>)entity ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
                 }
                 else
                     return null;
@@ -119,7 +119,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is LJV_LOJA)
                         return new LJV_LOJA[] { (LJV_LOJA)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<LJV_LOJA>)entity).AsQueryable();
+                        return ((IEnumerable<LJV_LOJA>)entity ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
                 }
                 else
                     return null;
@@ -139,7 +139,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_PEDIDO)
                         return new GALRALIO_PEDIDO[] { (GALRALIO_PEDIDO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_PEDIDO>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_PEDIDO>)entity ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
                 }
                 else
                     return null;
@@ -159,7 +159,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is TBC_GRUPO_ECONOMICO)
                         return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<TBC_GRUPO_ECONOMICO>)entity).AsQueryable();
+                        return ((IEnumerable<TBC_GRUPO_ECONOMICO>)entity ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
                 }
                 else
                     return null;
@@ -179,7 +179,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_PEDIDO_LOTE_ITEM)
                         return new GALRALIO_PEDIDO_LOTE_ITEM[] { (GALRALIO_PEDIDO_LOTE_ITEM)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_PEDIDO_LOTE_ITEM>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_PEDIDO_LOTE_ITEM>)entity ?? Enumerable.Empty<GALRALIO_PEDIDO_LOTE_ITEM>()).AsQueryable();
                 }
                 else
                     return null;
@@ -211,7 +211,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_PEDIDO_LOTE)
                         return new GALRALIO_PEDIDO_LOTE[] { (GALRALIO_PEDIDO_LOTE)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_PEDIDO_LOTE>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_PEDIDO_LOTE>)entity ?? Enumerable.Empty<GALRALIO_PEDIDO_LOTE>()).AsQueryable();
                 }
                 else
                     return null;
@@ -230,7 +230,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is PRD_SKU_PRODUTO)
                         return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<PRD_SKU_PRODUTO>)entity).AsQueryable();
+                        return ((IEnumerable<PRD_SKU_PRODUTO>)entity ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
                 }
                 else
                     return null;
@@ -263,7 +263,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_PEDIDO)
                         return new GALRALIO_PEDIDO[] { (GALRALIO_PEDIDO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_PEDIDO>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_PEDIDO>)entity ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
                 }
                 else
                     return null;
@@ -296,7 +296,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_PEDIDO_ITEM)
                         return new GALRALIO_PEDIDO_ITEM[] { (GALRALIO_PEDIDO_ITEM)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)entity ?? Enumerable.Empty<GALRALIO_PEDIDO_ITEM>()).AsQueryable();
                 }
                 else
                     return null;
@@ -316,7 +316,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_PEDIDO)
                         return new GALRALIO_PEDIDO[] { (GALRALIO_PEDIDO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_PEDIDO>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_PEDIDO>)entity ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
                 }
                 else
                     return null;
@@ -353,7 +353,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is TBC_GRUPO_ECONOMICO)
                         return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<TBC_GRUPO_ECONOMICO>)entity).AsQueryable();
+                        return ((IEnumerable<TBC_GRUPO_ECONOMICO>)entity ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
                 }
                 else
                     return null;
@@ -373,7 +373,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is TBC_FILIAL)
                         return new TBC_FILIAL[] { (TBC_FILIAL)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<TBC_FILIAL>)entity).AsQueryable();
+                        return ((IEnumerable<TBC_FILIAL>)entity ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
                 }
                 else
                     return null;
@@ -392,7 +392,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is LJV_LOJA)
                         return new LJV_LOJA[] { (LJV_LOJA)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<LJV_LOJA>)entity).AsQueryable();
+                        return ((IEnumerable<LJV_LOJA>)entity ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
                 }
                 else
                     return null;
@@ -411,7 +411,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is MVD_DOCUMENTO_TIPO)
                         return new MVD_DOCUMENTO_TIPO[] { (MVD_DOCUMENTO_TIPO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<MVD_DOCUMENTO_TIPO>)entity).AsQueryable();
+                        return ((IEnumerable<MVD_DOCUMENTO_TIPO>)entity ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
                 }
                 else
                     return null;
@@ -430,7 +430,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is LCF_OPERACAO_FINALIDADE)
                         return new LCF_OPERACAO_FINALIDADE[] { (LCF_OPERACAO_FINALIDADE)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)entity).AsQueryable();
+                        return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)entity ?? Enumerable.Empty<LCF_OPERACAO_FINALIDADE>()).AsQueryable();
                 }
                 else
                     return null;
@@ -450,7 +450,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_REQUISICAO_ITEM)
                         return new GALRALIO_REQUISICAO_ITEM[] { (GALRALIO_REQUISICAO_ITEM)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_REQUISICAO_ITEM>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_REQUISICAO_ITEM>)entity ?? Enumerable.Empty<GALRALIO_REQUISICAO_ITEM>()).AsQueryable();
                 }
                 else
                     return null;
@@ -482,7 +482,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     if (entity is GALRALIO_REQUISICAO)
                         return new GALRALIO_REQUISICAO[] { (GALRALIO_REQUISICAO)entity }.AsQueryable();
                     else
-                        return ((IEnumerable<GALRALIO_REQUISICAO>)entity).AsQueryable();
+                        return ((IEnumerable<GALRALIO_REQUISICAO>)entity ?? Enumerable.Empty<GALRALIO_REQUISICAO>()).AsQueryable();
                 }
                 else
                     return null;
