@@ -29,6 +29,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // string must match a property of LJV_ATENDIMENTO exactly, or there is nothing to
                 // read.
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_ACAO_PROMOCAO>().AsQueryable();
+                }
                 // A navigation can be a single reference or a collection. A single related entity
                 // is wrapped as a one-element sequence, so both shapes return the same IQueryable
                 // type.
@@ -62,6 +66,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_ATRIBUTO>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_ATRIBUTO)
                 {
                     return new[] { (LJV_ATENDIMENTO_ATRIBUTO)value }.AsQueryable();
@@ -85,6 +93,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_DESCONTO>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_DESCONTO)
                 {
                     return new[] { (LJV_ATENDIMENTO_DESCONTO)value }.AsQueryable();
@@ -107,6 +119,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_DOC_FISCAL>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_DOC_FISCAL)
                 {
                     return new[] { (LJV_ATENDIMENTO_DOC_FISCAL)value }.AsQueryable();
@@ -130,6 +146,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_ENTREGA>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_ENTREGA)
                 {
                     return new[] { (LJV_ATENDIMENTO_ENTREGA)value }.AsQueryable();
@@ -152,6 +172,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_FIDELIDADE>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_FIDELIDADE)
                 {
                     return new[] { (LJV_ATENDIMENTO_FIDELIDADE)value }.AsQueryable();
@@ -175,6 +199,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_ITEM>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_ITEM)
                 {
                     return new[] { (LJV_ATENDIMENTO_ITEM)value }.AsQueryable();
@@ -198,6 +226,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO)
                 {
                     return new[] { (LJV_ATENDIMENTO_ITEM_TROCA_DEVOLUCAO)value }.AsQueryable();
@@ -220,6 +252,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_PGTO>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_PGTO)
                 {
                     return new[] { (LJV_ATENDIMENTO_PGTO)value }.AsQueryable();
@@ -242,6 +278,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_VENDEDOR>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_VENDEDOR)
                 {
                     return new[] { (LJV_ATENDIMENTO_VENDEDOR)value }.AsQueryable();
@@ -265,6 +305,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_GIFT_CARD_TRANSACAO>().AsQueryable();
+                }
                 if (value is LJV_GIFT_CARD_TRANSACAO)
                 {
                     return new[] { (LJV_GIFT_CARD_TRANSACAO)value }.AsQueryable();
@@ -287,6 +331,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_INTEGRACAO_FISCAL>().AsQueryable();
+                }
                 if (value is LJV_INTEGRACAO_FISCAL)
                 {
                     return new[] { (LJV_INTEGRACAO_FISCAL)value }.AsQueryable();
@@ -310,6 +358,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_TEF_LOG>().AsQueryable();
+                }
                 if (value is LJV_TEF_LOG)
                 {
                     return new[] { (LJV_TEF_LOG)value }.AsQueryable();
@@ -351,6 +403,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO)
                 {
                     return new[] { (LJV_ATENDIMENTO)value }.AsQueryable();
@@ -374,6 +430,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<CRM_CAMPANHA_ACAO>().AsQueryable();
+                }
                 if (value is CRM_CAMPANHA_ACAO)
                 {
                     return new[] { (CRM_CAMPANHA_ACAO)value }.AsQueryable();
@@ -397,6 +457,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<PRM_PROMOCAO>().AsQueryable();
+                }
                 if (value is PRM_PROMOCAO)
                 {
                     return new[] { (PRM_PROMOCAO)value }.AsQueryable();
@@ -437,6 +501,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO)
                 {
                     return new[] { (LJV_ATENDIMENTO)value }.AsQueryable();
@@ -491,6 +559,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO)
                 {
                     return new[] { (LJV_ATENDIMENTO)value }.AsQueryable();
@@ -515,6 +587,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (queryODataResult != null)
             {
                 var value = queryODataResult.GetPropertyValue(navigation);
+                if (value == null)
+                {
+                    return Enumerable.Empty<LJV_ATENDIMENTO_ITEM>().AsQueryable();
+                }
                 if (value is LJV_ATENDIMENTO_ITEM)
                 {
                     return new[] { (LJV_ATENDIMENTO_ITEM)value }.AsQueryable();
