@@ -35,10 +35,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// A navigation can be a single reference or a collection. A single reference is
 				// wrapped in a one-element array so both shapes return as IQueryable. Anything
 				// else goes to the collection cast, which throws if the value is not an
-				// IEnumerable of this type; a null reference is also not matched by the type test
-				// and goes to the cast.
+				// IEnumerable of this type; a null reference is not matched by the type test
+				// and gives an empty result instead.
 				if (genericResult is LJV_ATENDIMENTO_PGTO)
 					return new LJV_ATENDIMENTO_PGTO[] { (LJV_ATENDIMENTO_PGTO)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO_PGTO>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)genericResult).AsQueryable();
 			}
@@ -58,6 +60,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_MOTIVO_DESCONTO)
 					return new LJV_MOTIVO_DESCONTO[] { (LJV_MOTIVO_DESCONTO)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_MOTIVO_DESCONTO>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_MOTIVO_DESCONTO>)genericResult).AsQueryable();
 			}
@@ -77,6 +81,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_VENDEDOR)
 					return new LJV_VENDEDOR[] { (LJV_VENDEDOR)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_VENDEDOR>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_VENDEDOR>)genericResult).AsQueryable();
 			}
@@ -96,6 +102,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is PRM_PROMOCAO)
 					return new PRM_PROMOCAO[] { (PRM_PROMOCAO)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<PRM_PROMOCAO>().AsQueryable();
 				else
 					return ((IEnumerable<PRM_PROMOCAO>)genericResult).AsQueryable();
 			}
@@ -139,6 +147,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_ATENDIMENTO)
 					return new LJV_ATENDIMENTO[] { (LJV_ATENDIMENTO)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO>)genericResult).AsQueryable();
 			}
@@ -158,6 +168,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LCF_OPERACAO_FINALIDADE)
 					return new LCF_OPERACAO_FINALIDADE[] { (LCF_OPERACAO_FINALIDADE)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LCF_OPERACAO_FINALIDADE>().AsQueryable();
 				else
 					return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)genericResult).AsQueryable();
 			}
@@ -177,6 +189,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_INTEGRACAO_FISCAL)
 					return new LJV_INTEGRACAO_FISCAL[] { (LJV_INTEGRACAO_FISCAL)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_INTEGRACAO_FISCAL>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)genericResult).AsQueryable();
 			}
@@ -213,6 +227,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_ATENDIMENTO)
 					return new LJV_ATENDIMENTO[] { (LJV_ATENDIMENTO)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO>)genericResult).AsQueryable();
 			}
@@ -232,6 +248,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_ATENDIMENTO_ENTREGA_ENDERECO)
 					return new LJV_ATENDIMENTO_ENTREGA_ENDERECO[] { (LJV_ATENDIMENTO_ENTREGA_ENDERECO)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO_ENTREGA_ENDERECO>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO_ENTREGA_ENDERECO>)genericResult).AsQueryable();
 			}
@@ -251,6 +269,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA)
 					return new LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA[] { (LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO_ENTREGA_TRANSPORTADORA>)genericResult).AsQueryable();
 			}
@@ -287,6 +307,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_ATENDIMENTO_ENTREGA)
 					return new LJV_ATENDIMENTO_ENTREGA[] { (LJV_ATENDIMENTO_ENTREGA)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO_ENTREGA>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO_ENTREGA>)genericResult).AsQueryable();
 			}
@@ -323,6 +345,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_ATENDIMENTO_ENTREGA)
 					return new LJV_ATENDIMENTO_ENTREGA[] { (LJV_ATENDIMENTO_ENTREGA)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO_ENTREGA>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO_ENTREGA>)genericResult).AsQueryable();
 			}
@@ -360,6 +384,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_ATENDIMENTO)
 					return new LJV_ATENDIMENTO[] { (LJV_ATENDIMENTO)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO>)genericResult).AsQueryable();
 			}
@@ -380,6 +406,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_FIDELIDADE_PROGRAMA)
 					return new LJV_FIDELIDADE_PROGRAMA[] { (LJV_FIDELIDADE_PROGRAMA)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_FIDELIDADE_PROGRAMA>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_FIDELIDADE_PROGRAMA>)genericResult).AsQueryable();
 			}
@@ -428,6 +456,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var genericResult = entity.GetPropertyValue(navigation);
 				if (genericResult is LJV_ATENDIMENTO_ITEM)
 					return new LJV_ATENDIMENTO_ITEM[] { (LJV_ATENDIMENTO_ITEM)genericResult }.AsQueryable();
+				else if (genericResult == null)
+					return Enumerable.Empty<LJV_ATENDIMENTO_ITEM>().AsQueryable();
 				else
 					return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)genericResult).AsQueryable();
 			}
