@@ -36,8 +36,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// in SQL.
 				if (nestedObj is Beltaro.Operacional.BM.LCF_IMPOSTO) return (new Beltaro.Operacional.BM.LCF_IMPOSTO[] { (Beltaro.Operacional.BM.LCF_IMPOSTO)nestedObj }).AsQueryable();
 				// If the target is not a single LCF_IMPOSTO, it is treated as a collection link of
-				// that type. Any other type makes this cast throw.
-				return ((IEnumerable<Beltaro.Operacional.BM.LCF_IMPOSTO>)nestedObj).AsQueryable();
+				// that type, and a null link as an empty one. Any other type makes this cast throw.
+				return ((IEnumerable<Beltaro.Operacional.BM.LCF_IMPOSTO>)nestedObj ?? new Beltaro.Operacional.BM.LCF_IMPOSTO[0]).AsQueryable();
 			}
 			// A key with no matching parent row gives null, not an empty set.
 			return null;
@@ -51,7 +51,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LCF_IMPOSTO_CST) return (new Beltaro.Operacional.BM.LCF_IMPOSTO_CST[] { (Beltaro.Operacional.BM.LCF_IMPOSTO_CST)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LCF_IMPOSTO_CST>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LCF_IMPOSTO_CST>)nestedObj ?? new Beltaro.Operacional.BM.LCF_IMPOSTO_CST[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -64,7 +64,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LCF_IMPOSTO_MODALIDADE_BASE) return (new Beltaro.Operacional.BM.LCF_IMPOSTO_MODALIDADE_BASE[] { (Beltaro.Operacional.BM.LCF_IMPOSTO_MODALIDADE_BASE)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LCF_IMPOSTO_MODALIDADE_BASE>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LCF_IMPOSTO_MODALIDADE_BASE>)nestedObj ?? new Beltaro.Operacional.BM.LCF_IMPOSTO_MODALIDADE_BASE[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -77,7 +77,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.TBC_UNIDADE_MEDIDA) return (new Beltaro.Operacional.BM.TBC_UNIDADE_MEDIDA[] { (Beltaro.Operacional.BM.TBC_UNIDADE_MEDIDA)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.TBC_UNIDADE_MEDIDA>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_UNIDADE_MEDIDA>)nestedObj ?? new Beltaro.Operacional.BM.TBC_UNIDADE_MEDIDA[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -108,7 +108,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LJV_ATENDIMENTO) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)nestedObj ?? new Beltaro.Operacional.BM.LJV_ATENDIMENTO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>)nestedObj ?? new Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -136,7 +136,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO) return (new Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO[] { (Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO>)nestedObj ?? new Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.PRD_SKU_PRODUTO) return (new Beltaro.Operacional.BM.PRD_SKU_PRODUTO[] { (Beltaro.Operacional.BM.PRD_SKU_PRODUTO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)nestedObj ?? new Beltaro.Operacional.BM.PRD_SKU_PRODUTO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -162,7 +162,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO) return (new Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO[] { (Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO>)nestedObj ?? new Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -175,7 +175,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LJV_PEDIDO) return (new Beltaro.Operacional.BM.LJV_PEDIDO[] { (Beltaro.Operacional.BM.LJV_PEDIDO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_PEDIDO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_PEDIDO>)nestedObj ?? new Beltaro.Operacional.BM.LJV_PEDIDO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -188,7 +188,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.STK_DEPOSITO) return (new Beltaro.Operacional.BM.STK_DEPOSITO[] { (Beltaro.Operacional.BM.STK_DEPOSITO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.STK_DEPOSITO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.STK_DEPOSITO>)nestedObj ?? new Beltaro.Operacional.BM.STK_DEPOSITO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -201,7 +201,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.STK_CUSTO) return (new Beltaro.Operacional.BM.STK_CUSTO[] { (Beltaro.Operacional.BM.STK_CUSTO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.STK_CUSTO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.STK_CUSTO>)nestedObj ?? new Beltaro.Operacional.BM.STK_CUSTO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -214,7 +214,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.STK_ROMANEIO_ITEM) return (new Beltaro.Operacional.BM.STK_ROMANEIO_ITEM[] { (Beltaro.Operacional.BM.STK_ROMANEIO_ITEM)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.STK_ROMANEIO_ITEM>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.STK_ROMANEIO_ITEM>)nestedObj ?? new Beltaro.Operacional.BM.STK_ROMANEIO_ITEM[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -229,7 +229,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// Discounts may be a single entity or a collection, depending on the navigation
 				// name. Both are returned as a queryable set.
 				if (nestedObj is Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>)nestedObj ?? new Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -242,7 +242,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LJV_ATENDIMENTO_IMPOSTO) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO_IMPOSTO[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO_IMPOSTO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_IMPOSTO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_IMPOSTO>)nestedObj ?? new Beltaro.Operacional.BM.LJV_ATENDIMENTO_IMPOSTO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -257,7 +257,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// Salesperson links from an item come back through the same wrapping. The
 				// composite-keyed record type is still returned as a set.
 				if (nestedObj is Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM_VENDEDOR) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM_VENDEDOR[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM_VENDEDOR)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM_VENDEDOR>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM_VENDEDOR>)nestedObj ?? new Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM_VENDEDOR[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -286,7 +286,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LJV_ATENDIMENTO) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)nestedObj ?? new Beltaro.Operacional.BM.LJV_ATENDIMENTO[0]).AsQueryable();
 			}
 			return null;
 		}
@@ -325,7 +325,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var nestedObj = resultObj.GetPropertyValue(navigation);
 				if (nestedObj is Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM)nestedObj }).AsQueryable();
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>)nestedObj).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>)nestedObj ?? new Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM[0]).AsQueryable();
 			}
 			return null;
 		}
