@@ -44,7 +44,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_META_SUPERAR)
                     return new[] { propertyValue as LJV_COMISSAO_REGRA_META_SUPERAR }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_META_SUPERAR>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_META_SUPERAR> ?? Enumerable.Empty<LJV_COMISSAO_REGRA_META_SUPERAR>()).AsQueryable();
             }
             else
                 return null;
@@ -92,7 +92,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_PERIODO)
                     return new[] { propertyValue as LJV_COMISSAO_PERIODO }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_PERIODO>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_PERIODO> ?? Enumerable.Empty<LJV_COMISSAO_PERIODO>()).AsQueryable();
             }
             else
                 return null;
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_LOJA)
                     return new[] { propertyValue as LJV_LOJA }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_LOJA>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_LOJA> ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -137,7 +137,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_VENDEDOR)
                     return new[] { propertyValue as LJV_VENDEDOR }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_VENDEDOR>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_VENDEDOR> ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             else
                 return null;
@@ -159,7 +159,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { propertyValue as LJV_COMISSAO_PERIODO_DETALHE }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_PERIODO_DETALHE> ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             else
                 return null;
@@ -203,7 +203,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TBC_GRUPO_ECONOMICO)
                     return new[] { propertyValue as TBC_GRUPO_ECONOMICO }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<TBC_GRUPO_ECONOMICO>).AsQueryable();
+                    return (propertyValue as IEnumerable<TBC_GRUPO_ECONOMICO> ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             else
                 return null;
@@ -224,7 +224,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TBC_BANDEIRA_REDE)
                     return new[] { propertyValue as TBC_BANDEIRA_REDE }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<TBC_BANDEIRA_REDE>).AsQueryable();
+                    return (propertyValue as IEnumerable<TBC_BANDEIRA_REDE> ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             else
                 return null;
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { propertyValue as LJV_COMISSAO_PERIODO_DETALHE }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_PERIODO_DETALHE> ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             else
                 return null;
@@ -269,7 +269,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_BASE)
                     return new[] { propertyValue as LJV_COMISSAO_REGRA_BASE }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_BASE>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_BASE> ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable();
             }
             else
                 return null;
@@ -291,7 +291,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_OPERACAO)
                     return new[] { propertyValue as LJV_COMISSAO_REGRA_OPERACAO }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_OPERACAO>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_OPERACAO> ?? Enumerable.Empty<LJV_COMISSAO_REGRA_OPERACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -313,7 +313,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_PRODUTO)
                     return new[] { propertyValue as LJV_COMISSAO_REGRA_PRODUTO }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_PRODUTO> ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PRODUTO>()).AsQueryable();
             }
             else
                 return null;
@@ -335,7 +335,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_PROMOCAO)
                     return new[] { propertyValue as LJV_COMISSAO_REGRA_PROMOCAO }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_PROMOCAO>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_PROMOCAO> ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PROMOCAO>()).AsQueryable();
             }
             else
                 return null;
@@ -357,7 +357,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_TIPO_PGTO)
                     return new[] { propertyValue as LJV_COMISSAO_REGRA_TIPO_PGTO }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO> ?? Enumerable.Empty<LJV_COMISSAO_REGRA_TIPO_PGTO>()).AsQueryable();
             }
             else
                 return null;
@@ -404,7 +404,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA)
                     return new[] { propertyValue as LJV_COMISSAO_REGRA }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_REGRA> ?? Enumerable.Empty<LJV_COMISSAO_REGRA>()).AsQueryable();
             }
             else
                 return null;
@@ -425,7 +425,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_LOJA)
                     return new[] { propertyValue as LJV_LOJA }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_LOJA>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_LOJA> ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -446,7 +446,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_VENDEDOR)
                     return new[] { propertyValue as LJV_VENDEDOR }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_VENDEDOR>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_VENDEDOR> ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             else
                 return null;
@@ -468,7 +468,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is GEO_UNIDADE_FEDERACAO)
                     return new[] { propertyValue as GEO_UNIDADE_FEDERACAO }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<GEO_UNIDADE_FEDERACAO>).AsQueryable();
+                    return (propertyValue as IEnumerable<GEO_UNIDADE_FEDERACAO> ?? Enumerable.Empty<GEO_UNIDADE_FEDERACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -490,7 +490,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is GEO_MUNICIPIO)
                     return new[] { propertyValue as GEO_MUNICIPIO }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<GEO_MUNICIPIO>).AsQueryable();
+                    return (propertyValue as IEnumerable<GEO_MUNICIPIO> ?? Enumerable.Empty<GEO_MUNICIPIO>()).AsQueryable();
             }
             else
                 return null;
@@ -512,7 +512,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { propertyValue as LJV_COMISSAO_PERIODO_DETALHE }.AsQueryable();
                 else
-                    return (propertyValue as IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>).AsQueryable();
+                    return (propertyValue as IEnumerable<LJV_COMISSAO_PERIODO_DETALHE> ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             else
                 return null;
