@@ -31,12 +31,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single related entity is wrapped in a one-element array so that both kinds of
                 // link return the same IQueryable shape. Anything else is cast to a collection of
                 // the target type. That cast throws InvalidCastException if navigation names a
-                // link of another type. If the link is null, the cast yields null and AsQueryable
-                // throws ArgumentNullException.
+                // link of another type. If the link is null, the cast yields null and an empty
+                // sequence is returned.
                 if (ReturnValue is LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA)
                     return new LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA[] { (LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>)(ReturnValue)) ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -60,7 +60,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_CONDICAO_PAGAMENTO_PARCELA)
                     return new LJV_CONDICAO_PAGAMENTO_PARCELA[] { (LJV_CONDICAO_PAGAMENTO_PARCELA)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO_PARCELA>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO_PARCELA>)(ReturnValue)) ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO_PARCELA>()).AsQueryable();
             }
             else
                 return null;
@@ -80,7 +80,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_OPERACAO_VENDA_COND_PGTO)
                     return new LJV_OPERACAO_VENDA_COND_PGTO[] { (LJV_OPERACAO_VENDA_COND_PGTO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_OPERACAO_VENDA_COND_PGTO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_OPERACAO_VENDA_COND_PGTO>)(ReturnValue)) ?? Enumerable.Empty<LJV_OPERACAO_VENDA_COND_PGTO>()).AsQueryable();
             }
             else
                 return null;
@@ -129,7 +129,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_CONDICAO_PAGAMENTO)
                     return new LJV_CONDICAO_PAGAMENTO[] { (LJV_CONDICAO_PAGAMENTO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO>)(ReturnValue)) ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO>()).AsQueryable();
             }
             else
                 return null;
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_LOJA)
                     return new LJV_LOJA[] { (LJV_LOJA)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_LOJA>)(ReturnValue)) ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -169,7 +169,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is TBC_GRUPO_ECONOMICO)
                     return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)(ReturnValue)) ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             else
                 return null;
@@ -212,7 +212,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_CONDICAO_PAGAMENTO)
                     return new LJV_CONDICAO_PAGAMENTO[] { (LJV_CONDICAO_PAGAMENTO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO>)(ReturnValue)) ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO>()).AsQueryable();
             }
             else
                 return null;
@@ -232,7 +232,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_TIPO_PGTO)
                     return new LJV_TIPO_PGTO[] { (LJV_TIPO_PGTO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_TIPO_PGTO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_TIPO_PGTO>)(ReturnValue)) ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
             }
             else
                 return null;
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_ADM_CARTAO)
                     return new LJV_ADM_CARTAO[] { (LJV_ADM_CARTAO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_ADM_CARTAO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_ADM_CARTAO>)(ReturnValue)) ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
             }
             else
                 return null;
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is TBC_FILIAL)
                     return new TBC_FILIAL[] { (TBC_FILIAL)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_FILIAL>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<TBC_FILIAL>)(ReturnValue)) ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
             else
                 return null;
@@ -317,7 +317,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is TBC_GRUPO_ECONOMICO)
                     return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)(ReturnValue)) ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             else
                 return null;
@@ -337,7 +337,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_VENDEDOR)
                     return new LJV_VENDEDOR[] { (LJV_VENDEDOR)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_VENDEDOR>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_VENDEDOR>)(ReturnValue)) ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             else
                 return null;
@@ -357,7 +357,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_LOJA)
                     return new LJV_LOJA[] { (LJV_LOJA)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_LOJA>)(ReturnValue)) ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -377,7 +377,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is STK_ROMANEIO)
                     return new STK_ROMANEIO[] { (STK_ROMANEIO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<STK_ROMANEIO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<STK_ROMANEIO>)(ReturnValue)) ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             else
                 return null;
@@ -397,7 +397,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_CAIXA_CTRL)
                     return new LJV_CAIXA_CTRL[] { (LJV_CAIXA_CTRL)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CAIXA_CTRL>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_CAIXA_CTRL>)(ReturnValue)) ?? Enumerable.Empty<LJV_CAIXA_CTRL>()).AsQueryable();
             }
             else
                 return null;
@@ -418,7 +418,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_CTRL_CONFERENCIA)
                     return new LJV_CTRL_CONFERENCIA[] { (LJV_CTRL_CONFERENCIA)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CTRL_CONFERENCIA>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_CTRL_CONFERENCIA>)(ReturnValue)) ?? Enumerable.Empty<LJV_CTRL_CONFERENCIA>()).AsQueryable();
             }
             else
                 return null;
@@ -439,7 +439,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_CTRL_LOG)
                     return new LJV_CTRL_LOG[] { (LJV_CTRL_LOG)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CTRL_LOG>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_CTRL_LOG>)(ReturnValue)) ?? Enumerable.Empty<LJV_CTRL_LOG>()).AsQueryable();
             }
             else
                 return null;
@@ -483,7 +483,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_CTRL)
                     return new LJV_CTRL[] { (LJV_CTRL)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CTRL>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_CTRL>)(ReturnValue)) ?? Enumerable.Empty<LJV_CTRL>()).AsQueryable();
             }
             else
                 return null;
@@ -503,7 +503,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (ReturnValue is LJV_TIPO_PGTO)
                     return new LJV_TIPO_PGTO[] { (LJV_TIPO_PGTO)ReturnValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_TIPO_PGTO>)(ReturnValue)).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_TIPO_PGTO>)(ReturnValue)) ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
             }
             else
                 return null;
