@@ -34,8 +34,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is LJV_ADM_CARTAO)
                     return new[]{(LJV_ADM_CARTAO)property}.AsQueryable();
                 // Any value that is not a single LJV_ADM_CARTAO is treated as a collection of
-                // them. That covers the many side of the relation.
-                return ((System.Collections.Generic.IEnumerable<LJV_ADM_CARTAO>)property).AsQueryable();
+                // them, and null as an empty one. That covers the many side of the relation.
+                return (((System.Collections.Generic.IEnumerable<LJV_ADM_CARTAO>)property) ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
             }
             // When no record has the key, the result is null rather than an empty set.
             return null;
@@ -53,7 +53,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_TERMINAL)
                     return new[]{(LJV_TERMINAL)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_TERMINAL>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_TERMINAL>)property) ?? Enumerable.Empty<LJV_TERMINAL>()).AsQueryable();
             }
             return null;
         }
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_CAIXA_CTRL)
                     return new[]{(LJV_CAIXA_CTRL)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_CAIXA_CTRL>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_CAIXA_CTRL>)property) ?? Enumerable.Empty<LJV_CAIXA_CTRL>()).AsQueryable();
             }
             return null;
         }
@@ -87,7 +87,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is FIN_TEF_BANDEIRA)
                     return new[]{(FIN_TEF_BANDEIRA)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<FIN_TEF_BANDEIRA>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<FIN_TEF_BANDEIRA>)property) ?? Enumerable.Empty<FIN_TEF_BANDEIRA>()).AsQueryable();
             }
             return null;
         }
@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_TEF_REDE)
                     return new[]{(LJV_TEF_REDE)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_TEF_REDE>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_TEF_REDE>)property) ?? Enumerable.Empty<LJV_TEF_REDE>()).AsQueryable();
             }
             return null;
         }
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_CTRL)
                     return new[]{(LJV_CTRL)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_CTRL>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_CTRL>)property) ?? Enumerable.Empty<LJV_CTRL>()).AsQueryable();
             }
             return null;
         }
@@ -162,7 +162,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_VENDEDOR)
                     return new[]{(LJV_VENDEDOR)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_VENDEDOR>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_VENDEDOR>)property) ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             return null;
         }
@@ -198,7 +198,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is TBC_FILIAL)
                     return new[]{(TBC_FILIAL)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<TBC_FILIAL>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<TBC_FILIAL>)property) ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
             return null;
         }
@@ -215,7 +215,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_LOJA)
                     return new[]{(LJV_LOJA)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_LOJA>)property) ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -232,7 +232,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ECF_CONFIG)
                     return new[]{(LJV_ECF_CONFIG)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ECF_CONFIG>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ECF_CONFIG>)property) ?? Enumerable.Empty<LJV_ECF_CONFIG>()).AsQueryable();
             }
             return null;
         }
@@ -249,7 +249,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ECF_OPERACAO)
                     return new[]{(LJV_ECF_OPERACAO)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ECF_OPERACAO>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ECF_OPERACAO>)property) ?? Enumerable.Empty<LJV_ECF_OPERACAO>()).AsQueryable();
             }
             return null;
         }
@@ -266,7 +266,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ID_PAF_ECF_AUTORIZADO)
                     return new[]{(LJV_ID_PAF_ECF_AUTORIZADO)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ID_PAF_ECF_AUTORIZADO>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ID_PAF_ECF_AUTORIZADO>)property) ?? Enumerable.Empty<LJV_ID_PAF_ECF_AUTORIZADO>()).AsQueryable();
             }
             return null;
         }
@@ -283,7 +283,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_INTEGRACAO_FISCAL)
                     return new[]{(LJV_INTEGRACAO_FISCAL)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_INTEGRACAO_FISCAL>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_INTEGRACAO_FISCAL>)property) ?? Enumerable.Empty<LJV_INTEGRACAO_FISCAL>()).AsQueryable();
             }
             return null;
         }
@@ -320,7 +320,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ECF)
                     return new[]{(LJV_ECF)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ECF>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ECF>)property) ?? Enumerable.Empty<LJV_ECF>()).AsQueryable();
             }
             return null;
         }
@@ -354,7 +354,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_CAIXA_CTRL)
                     return new[]{(LJV_CAIXA_CTRL)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_CAIXA_CTRL>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_CAIXA_CTRL>)property) ?? Enumerable.Empty<LJV_CAIXA_CTRL>()).AsQueryable();
             }
             return null;
         }
@@ -371,7 +371,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ECF)
                     return new[]{(LJV_ECF)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ECF>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ECF>)property) ?? Enumerable.Empty<LJV_ECF>()).AsQueryable();
             }
             return null;
         }
@@ -388,7 +388,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ATENDIMENTO)
                     return new[]{(LJV_ATENDIMENTO)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO>)property) ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -405,7 +405,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ATENDIMENTO_PGTO)
                     return new[]{(LJV_ATENDIMENTO_PGTO)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO_PGTO>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO_PGTO>)property) ?? Enumerable.Empty<LJV_ATENDIMENTO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -422,7 +422,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_CAIXA_LANCAMENTO)
                     return new[]{(LJV_CAIXA_LANCAMENTO)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_CAIXA_LANCAMENTO>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_CAIXA_LANCAMENTO>)property) ?? Enumerable.Empty<LJV_CAIXA_LANCAMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -439,7 +439,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_CAIXA_RECEBIMENTO_PGTO)
                     return new[]{(LJV_CAIXA_RECEBIMENTO_PGTO)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>)property) ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -456,7 +456,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ECF_OPERACAO_DETALHE)
                     return new[]{(LJV_ECF_OPERACAO_DETALHE)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ECF_OPERACAO_DETALHE>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ECF_OPERACAO_DETALHE>)property) ?? Enumerable.Empty<LJV_ECF_OPERACAO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -473,7 +473,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = single.GetPropertyValue(navigation);
                 if (property is LJV_ECF_REDUCAO)
                     return new[]{(LJV_ECF_REDUCAO)property}.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<LJV_ECF_REDUCAO>)property).AsQueryable();
+                return (((System.Collections.Generic.IEnumerable<LJV_ECF_REDUCAO>)property) ?? Enumerable.Empty<LJV_ECF_REDUCAO>()).AsQueryable();
             }
             return null;
         }
