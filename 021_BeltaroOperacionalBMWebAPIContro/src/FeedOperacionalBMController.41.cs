@@ -53,9 +53,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             // both shapes come back as IQueryable.
             if (value is LJV_ECF_OPERACAO)
                 return new[] { (LJV_ECF_OPERACAO)value }.AsQueryable();
-            // Any other value is taken to be a collection of the target type. A property of some
-            // third type makes this cast throw.
-            return ((IEnumerable<LJV_ECF_OPERACAO>)value).AsQueryable();
+            // Any other value is taken to be a collection of the target type, and null to be an
+            // empty one. A property of some third type makes this cast throw.
+            return ((IEnumerable<LJV_ECF_OPERACAO>)value ?? Enumerable.Empty<LJV_ECF_OPERACAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -69,7 +69,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_VENDEDOR)
                 return new[] { (LJV_VENDEDOR)value }.AsQueryable();
-            return ((IEnumerable<LJV_VENDEDOR>)value).AsQueryable();
+            return ((IEnumerable<LJV_VENDEDOR>)value ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_TERMINAL)
                 return new[] { (LJV_TERMINAL)value }.AsQueryable();
-            return ((IEnumerable<LJV_TERMINAL>)value).AsQueryable();
+            return ((IEnumerable<LJV_TERMINAL>)value ?? Enumerable.Empty<LJV_TERMINAL>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -116,7 +116,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_OPERACAO)
                 return new[] { (LJV_ECF_OPERACAO)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_OPERACAO>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_OPERACAO>)value ?? Enumerable.Empty<LJV_ECF_OPERACAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -130,7 +130,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_REDUCAO_GERENCIAL)
                 return new[] { (LJV_ECF_REDUCAO_GERENCIAL)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_REDUCAO_GERENCIAL>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_REDUCAO_GERENCIAL>)value ?? Enumerable.Empty<LJV_ECF_REDUCAO_GERENCIAL>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -144,7 +144,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_REDUCAO_NAO_FISCAL)
                 return new[] { (LJV_ECF_REDUCAO_NAO_FISCAL)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_REDUCAO_NAO_FISCAL>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_REDUCAO_NAO_FISCAL>)value ?? Enumerable.Empty<LJV_ECF_REDUCAO_NAO_FISCAL>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -158,7 +158,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_REDUCAO_PGTO)
                 return new[] { (LJV_ECF_REDUCAO_PGTO)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_REDUCAO_PGTO>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_REDUCAO_PGTO>)value ?? Enumerable.Empty<LJV_ECF_REDUCAO_PGTO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -172,7 +172,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_REDUCAO_TOTALIZADOR)
                 return new[] { (LJV_ECF_REDUCAO_TOTALIZADOR)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_REDUCAO_TOTALIZADOR>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_REDUCAO_TOTALIZADOR>)value ?? Enumerable.Empty<LJV_ECF_REDUCAO_TOTALIZADOR>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -188,7 +188,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_INTEGRACAO_FISCAL)
                 return new[] { (LJV_INTEGRACAO_FISCAL)value }.AsQueryable();
-            return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)value).AsQueryable();
+            return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)value ?? Enumerable.Empty<LJV_INTEGRACAO_FISCAL>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -217,7 +217,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_REDUCAO)
                 return new[] { (LJV_ECF_REDUCAO)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_REDUCAO>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_REDUCAO>)value ?? Enumerable.Empty<LJV_ECF_REDUCAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_REDUCAO)
                 return new[] { (LJV_ECF_REDUCAO)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_REDUCAO>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_REDUCAO>)value ?? Enumerable.Empty<LJV_ECF_REDUCAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -275,7 +275,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_REDUCAO)
                 return new[] { (LJV_ECF_REDUCAO)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_REDUCAO>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_REDUCAO>)value ?? Enumerable.Empty<LJV_ECF_REDUCAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -304,7 +304,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LCF_IMPOSTO)
                 return new[] { (LCF_IMPOSTO)value }.AsQueryable();
-            return ((IEnumerable<LCF_IMPOSTO>)value).AsQueryable();
+            return ((IEnumerable<LCF_IMPOSTO>)value ?? Enumerable.Empty<LCF_IMPOSTO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -319,7 +319,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_ECF_REDUCAO)
                 return new[] { (LJV_ECF_REDUCAO)value }.AsQueryable();
-            return ((IEnumerable<LJV_ECF_REDUCAO>)value).AsQueryable();
+            return ((IEnumerable<LJV_ECF_REDUCAO>)value ?? Enumerable.Empty<LJV_ECF_REDUCAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -349,7 +349,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_OPERACAO_VENDA)
                 return new[] { (LJV_OPERACAO_VENDA)value }.AsQueryable();
-            return ((IEnumerable<LJV_OPERACAO_VENDA>)value).AsQueryable();
+            return ((IEnumerable<LJV_OPERACAO_VENDA>)value ?? Enumerable.Empty<LJV_OPERACAO_VENDA>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -365,7 +365,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var value = ObjectExtension.GetPropertyValue(entity, navigation);
             if (value is LJV_FIDELIDADE_PROGRAMA)
                 return new[] { (LJV_FIDELIDADE_PROGRAMA)value }.AsQueryable();
-            return ((IEnumerable<LJV_FIDELIDADE_PROGRAMA>)value).AsQueryable();
+            return ((IEnumerable<LJV_FIDELIDADE_PROGRAMA>)value ?? Enumerable.Empty<LJV_FIDELIDADE_PROGRAMA>()).AsQueryable();
         }
     }
 }
