@@ -42,10 +42,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    // target type. A single entity is wrapped in a one-element array so both shapes
 			    // return as a sequence. Anything that is not this entity type is cast to
 			    // IEnumerable of it, and a value of any other type fails that cast at run time.
+			    // A null value gives an empty result.
 			    if (relationValue is Beltaro.Operacional.BM.LJV_LOJA)
                     return new[]{((Beltaro.Operacional.BM.LJV_LOJA)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LOJA>()).AsQueryable();
             }
 			
 		    // Reached only when no row has this key.
@@ -65,7 +66,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_VENDEDOR)
                     return new[]{((Beltaro.Operacional.BM.LJV_VENDEDOR)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_VENDEDOR>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_VENDEDOR>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_VENDEDOR>()).AsQueryable();
             }
 			
 		    return null;
@@ -84,7 +85,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO)
                     return new[]{((Beltaro.Operacional.BM.LJV_ATENDIMENTO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO>()).AsQueryable();
             }
 			
 		    return null;
@@ -103,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.CRM_PFJ)
                     return new[]{((Beltaro.Operacional.BM.CRM_PFJ)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.CRM_PFJ>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.CRM_PFJ>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PFJ>()).AsQueryable();
             }
 			
 		    return null;
@@ -122,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_GIFT_CARD_DADO_ADICIONAL)
                     return new[]{((Beltaro.Operacional.BM.LJV_GIFT_CARD_DADO_ADICIONAL)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_GIFT_CARD_DADO_ADICIONAL>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_GIFT_CARD_DADO_ADICIONAL>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_GIFT_CARD_DADO_ADICIONAL>()).AsQueryable();
             }
 			
 		    return null;
@@ -166,11 +167,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 			    var relationValue = result.GetPropertyValue(navigation);
 			    // A single LJV_ID_PAF_ECF_AUTORIZADO is wrapped in a one-element sequence.
-			    // Otherwise the value is treated as a collection of them.
+			    // Otherwise the value is treated as a collection of them, and null as an empty one.
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ID_PAF_ECF_AUTORIZADO)
                     return new[]{((Beltaro.Operacional.BM.LJV_ID_PAF_ECF_AUTORIZADO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ID_PAF_ECF_AUTORIZADO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ID_PAF_ECF_AUTORIZADO>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ID_PAF_ECF_AUTORIZADO>()).AsQueryable();
             }
 			
 		    // Returns null, not an empty sequence, for an unknown key.
@@ -214,7 +215,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ECF)
                     return new[]{((Beltaro.Operacional.BM.LJV_ECF)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ECF>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ECF>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ECF>()).AsQueryable();
             }
 			
 		    return null;
@@ -235,7 +236,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ID_PAF_ECF)
                     return new[]{((Beltaro.Operacional.BM.LJV_ID_PAF_ECF)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ID_PAF_ECF>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ID_PAF_ECF>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ID_PAF_ECF>()).AsQueryable();
             }
 			
 		    return null;
@@ -256,7 +257,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_TERMINAL)
                     return new[]{((Beltaro.Operacional.BM.LJV_TERMINAL)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_TERMINAL>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_TERMINAL>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_TERMINAL>()).AsQueryable();
             }
 			
 		    return null;
@@ -299,7 +300,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ECF)
                     return new[]{((Beltaro.Operacional.BM.LJV_ECF)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ECF>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ECF>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ECF>()).AsQueryable();
             }
 			
 		    return null;
@@ -318,7 +319,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ECF_REDUCAO)
                     return new[]{((Beltaro.Operacional.BM.LJV_ECF_REDUCAO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ECF_REDUCAO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ECF_REDUCAO>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ECF_REDUCAO>()).AsQueryable();
             }
 			
 		    return null;
@@ -337,7 +338,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO)
                     return new[]{((Beltaro.Operacional.BM.LJV_ATENDIMENTO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO>()).AsQueryable();
             }
 			
 		    return null;
@@ -358,7 +359,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.PRD_SKU_PRODUTO)
                     return new[]{((Beltaro.Operacional.BM.PRD_SKU_PRODUTO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>()).AsQueryable();
             }
 			
 		    return null;
@@ -377,7 +378,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ADM_CARTAO)
                     return new[]{((Beltaro.Operacional.BM.LJV_ADM_CARTAO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ADM_CARTAO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ADM_CARTAO>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ADM_CARTAO>()).AsQueryable();
             }
 			
 		    return null;
@@ -396,7 +397,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO)
                     return new[]{((Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO>()).AsQueryable();
             }
 			
 		    return null;
@@ -415,7 +416,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO_DOC_FISCAL)
                     return new[]{((Beltaro.Operacional.BM.LJV_ATENDIMENTO_DOC_FISCAL)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DOC_FISCAL>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DOC_FISCAL>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DOC_FISCAL>()).AsQueryable();
             }
 			
 		    return null;
@@ -434,7 +435,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_LOG_INTEGRACAO_FISCAL)
                     return new[]{((Beltaro.Operacional.BM.LJV_LOG_INTEGRACAO_FISCAL)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_LOG_INTEGRACAO_FISCAL>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_LOG_INTEGRACAO_FISCAL>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LOG_INTEGRACAO_FISCAL>()).AsQueryable();
             }
 			
 		    return null;
@@ -478,7 +479,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LCF_OPERACAO_FINALIDADE)
                     return new[]{((Beltaro.Operacional.BM.LCF_OPERACAO_FINALIDADE)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LCF_OPERACAO_FINALIDADE>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LCF_OPERACAO_FINALIDADE>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LCF_OPERACAO_FINALIDADE>()).AsQueryable();
             }
 			
 		    return null;
@@ -500,7 +501,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			    if (relationValue is Beltaro.Operacional.BM.LJV_CAIXA_LANCAMENTO)
                     return new[]{((Beltaro.Operacional.BM.LJV_CAIXA_LANCAMENTO)relationValue)}.AsQueryable();
                 else
-                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_CAIXA_LANCAMENTO>)relationValue)).AsQueryable();
+                    return (((IEnumerable<Beltaro.Operacional.BM.LJV_CAIXA_LANCAMENTO>)relationValue) ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CAIXA_LANCAMENTO>()).AsQueryable();
             }
 			
 		    return null;
