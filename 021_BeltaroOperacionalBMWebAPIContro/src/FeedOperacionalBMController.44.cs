@@ -47,11 +47,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             // A single-valued link is wrapped in a one-item list so that single and collection
             // links share one IQueryable return type. Anything else is cast as a collection, so a
-            // navigation of another entity type fails the cast at run time.
+            // navigation of another entity type fails the cast at run time; a null link gives an
+            // empty set.
             if (_navigation is LJV_LANCAMENTO_TIPO_LOJA)
                 return new List<LJV_LANCAMENTO_TIPO_LOJA> { (LJV_LANCAMENTO_TIPO_LOJA)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_LANCAMENTO_TIPO_LOJA>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_LANCAMENTO_TIPO_LOJA>)_navigation ?? new List<LJV_LANCAMENTO_TIPO_LOJA>()).AsQueryable();
 
         }
 
@@ -86,7 +87,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_LANCAMENTO_TIPO)
                 return new List<LJV_LANCAMENTO_TIPO> { (LJV_LANCAMENTO_TIPO)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_LANCAMENTO_TIPO>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_LANCAMENTO_TIPO>)_navigation ?? new List<LJV_LANCAMENTO_TIPO>()).AsQueryable();
 
         }
 
@@ -105,7 +106,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is TBC_GRUPO_ECONOMICO)
                 return new List<TBC_GRUPO_ECONOMICO> { (TBC_GRUPO_ECONOMICO)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<TBC_GRUPO_ECONOMICO>)_navigation).AsQueryable();
+                return ((IEnumerable<TBC_GRUPO_ECONOMICO>)_navigation ?? new List<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 
         }
 
@@ -122,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_LOJA)
                 return new List<LJV_LOJA> { (LJV_LOJA)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_LOJA>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_LOJA>)_navigation ?? new List<LJV_LOJA>()).AsQueryable();
 
         }
 
@@ -153,7 +154,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_LGPD_AMBIENTE_LOJA)
                 return new List<LJV_LGPD_AMBIENTE_LOJA> { (LJV_LGPD_AMBIENTE_LOJA)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_LGPD_AMBIENTE_LOJA>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_LGPD_AMBIENTE_LOJA>)_navigation ?? new List<LJV_LGPD_AMBIENTE_LOJA>()).AsQueryable();
 
         }
 
@@ -170,7 +171,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_LGPD_FINALIDADE)
                 return new List<LJV_LGPD_FINALIDADE> { (LJV_LGPD_FINALIDADE)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_LGPD_FINALIDADE>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_LGPD_FINALIDADE>)_navigation ?? new List<LJV_LGPD_FINALIDADE>()).AsQueryable();
 
         }
 
@@ -204,7 +205,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_LGPD_AMBIENTE)
                 return new List<LJV_LGPD_AMBIENTE> { (LJV_LGPD_AMBIENTE)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_LGPD_AMBIENTE>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_LGPD_AMBIENTE>)_navigation ?? new List<LJV_LGPD_AMBIENTE>()).AsQueryable();
 
         }
 
@@ -235,7 +236,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_LGPD_AMBIENTE)
                 return new List<LJV_LGPD_AMBIENTE> { (LJV_LGPD_AMBIENTE)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_LGPD_AMBIENTE>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_LGPD_AMBIENTE>)_navigation ?? new List<LJV_LGPD_AMBIENTE>()).AsQueryable();
 
         }
 
@@ -254,7 +255,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_CLIENTE_LGPD_FINALIDADE)
                 return new List<LJV_CLIENTE_LGPD_FINALIDADE> { (LJV_CLIENTE_LGPD_FINALIDADE)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_CLIENTE_LGPD_FINALIDADE>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_CLIENTE_LGPD_FINALIDADE>)_navigation ?? new List<LJV_CLIENTE_LGPD_FINALIDADE>()).AsQueryable();
 
         }
 
@@ -295,7 +296,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_INTEGRACAO_FISCAL)
                 return new List<LJV_INTEGRACAO_FISCAL> { (LJV_INTEGRACAO_FISCAL)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)_navigation ?? new List<LJV_INTEGRACAO_FISCAL>()).AsQueryable();
 
         }
 
@@ -338,11 +339,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var _navigation = _result.GetPropertyValue(navigation);
 
             // A store with no related record for this link gives a null value, which is neither
-            // this type nor a collection, so the cast below receives null.
+            // this type nor a collection, so it is returned as an empty set.
             if (_navigation is TBC_BANDEIRA_REDE)
                 return new List<TBC_BANDEIRA_REDE> { (TBC_BANDEIRA_REDE)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<TBC_BANDEIRA_REDE>)_navigation).AsQueryable();
+                return ((IEnumerable<TBC_BANDEIRA_REDE>)_navigation ?? new List<TBC_BANDEIRA_REDE>()).AsQueryable();
 
         }
 
@@ -359,7 +360,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is TBC_GRUPO_ECONOMICO)
                 return new List<TBC_GRUPO_ECONOMICO> { (TBC_GRUPO_ECONOMICO)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<TBC_GRUPO_ECONOMICO>)_navigation).AsQueryable();
+                return ((IEnumerable<TBC_GRUPO_ECONOMICO>)_navigation ?? new List<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 
         }
 
@@ -376,7 +377,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is TBC_FILIAL)
                 return new List<TBC_FILIAL> { (TBC_FILIAL)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<TBC_FILIAL>)_navigation).AsQueryable();
+                return ((IEnumerable<TBC_FILIAL>)_navigation ?? new List<TBC_FILIAL>()).AsQueryable();
 
         }
 
@@ -393,7 +394,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is TBC_REGIAO_COMERCIAL)
                 return new List<TBC_REGIAO_COMERCIAL> { (TBC_REGIAO_COMERCIAL)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<TBC_REGIAO_COMERCIAL>)_navigation).AsQueryable();
+                return ((IEnumerable<TBC_REGIAO_COMERCIAL>)_navigation ?? new List<TBC_REGIAO_COMERCIAL>()).AsQueryable();
 
         }
 
@@ -410,7 +411,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is LJV_CANAL_VENDA)
                 return new List<LJV_CANAL_VENDA> { (LJV_CANAL_VENDA)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<LJV_CANAL_VENDA>)_navigation).AsQueryable();
+                return ((IEnumerable<LJV_CANAL_VENDA>)_navigation ?? new List<LJV_CANAL_VENDA>()).AsQueryable();
 
         }
 
@@ -427,7 +428,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is STK_DEPOSITO)
                 return new List<STK_DEPOSITO> { (STK_DEPOSITO)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<STK_DEPOSITO>)_navigation).AsQueryable();
+                return ((IEnumerable<STK_DEPOSITO>)_navigation ?? new List<STK_DEPOSITO>()).AsQueryable();
 
         }
 
@@ -444,7 +445,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (_navigation is GEO_CEP)
                 return new List<GEO_CEP> { (GEO_CEP)_navigation }.AsQueryable();
             else
-                return ((IEnumerable<GEO_CEP>)_navigation).AsQueryable();
+                return ((IEnumerable<GEO_CEP>)_navigation ?? new List<GEO_CEP>()).AsQueryable();
 
         }
     }
