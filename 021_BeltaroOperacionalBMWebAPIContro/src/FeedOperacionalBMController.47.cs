@@ -38,11 +38,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 // Handles both link shapes with one method: a single reference is wrapped in a
                 // one-element array, and anything else is cast as a collection. If a single
-                // reference is null, the `is` test fails and the cast yields null, and AsQueryable
-                // on null then throws.
+                // reference is null, the `is` test fails and the cast yields null, which is then
+                // treated as an empty sequence.
                 if (value is PRD_SKU_PRECO)
                     return (new[] { (PRD_SKU_PRECO)value }).AsQueryable();
-                else return ((IEnumerable<PRD_SKU_PRECO>)value).AsQueryable();
+                else return ((IEnumerable<PRD_SKU_PRECO>)value ?? Enumerable.Empty<PRD_SKU_PRECO>()).AsQueryable();
             }
             // Reached only when no LJV_LOJA has ID_LOJA equal to key.
             return null;
@@ -60,7 +60,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is PRD_TABELA_PRECO_LOJA)
                     return (new[] { (PRD_TABELA_PRECO_LOJA)value }).AsQueryable();
-                else return ((IEnumerable<PRD_TABELA_PRECO_LOJA>)value).AsQueryable();
+                else return ((IEnumerable<PRD_TABELA_PRECO_LOJA>)value ?? Enumerable.Empty<PRD_TABELA_PRECO_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -77,7 +77,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is PRM_PROMOCAO_CUPOM_CODIGO)
                     return (new[] { (PRM_PROMOCAO_CUPOM_CODIGO)value }).AsQueryable();
-                else return ((IEnumerable<PRM_PROMOCAO_CUPOM_CODIGO>)value).AsQueryable();
+                else return ((IEnumerable<PRM_PROMOCAO_CUPOM_CODIGO>)value ?? Enumerable.Empty<PRM_PROMOCAO_CUPOM_CODIGO>()).AsQueryable();
             }
             return null;
         }
@@ -93,7 +93,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is PRM_PROMOCAO_FILTRO_LOJA)
                     return (new[] { (PRM_PROMOCAO_FILTRO_LOJA)value }).AsQueryable();
-                else return ((IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)value).AsQueryable();
+                else return ((IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)value ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -109,7 +109,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is STK_LOJA_SORTIMENTO_FILTRO_LOJA)
                     return (new[] { (STK_LOJA_SORTIMENTO_FILTRO_LOJA)value }).AsQueryable();
-                else return ((IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_LOJA>)value).AsQueryable();
+                else return ((IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_LOJA>)value ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_FILTRO_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is STK_LOJA_SORTIMENTO_SKU)
                     return (new[] { (STK_LOJA_SORTIMENTO_SKU)value }).AsQueryable();
-                else return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)value).AsQueryable();
+                else return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)value ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_SKU>()).AsQueryable();
             }
             return null;
         }
@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is STK_ROMANEIO_AJUSTE_INTEGRACAO)
                     return (new[] { (STK_ROMANEIO_AJUSTE_INTEGRACAO)value }).AsQueryable();
-                else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)value).AsQueryable();
+                else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)value ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_INTEGRACAO>()).AsQueryable();
             }
             return null;
         }
@@ -157,7 +157,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is STK_ROMANEIO)
                     return (new[] { (STK_ROMANEIO)value }).AsQueryable();
-                else return ((IEnumerable<STK_ROMANEIO>)value).AsQueryable();
+                else return ((IEnumerable<STK_ROMANEIO>)value ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             return null;
         }
@@ -173,7 +173,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is STK_SALDO_LOTE_EXTERNO)
                     return (new[] { (STK_SALDO_LOTE_EXTERNO)value }).AsQueryable();
-                else return ((IEnumerable<STK_SALDO_LOTE_EXTERNO>)value).AsQueryable();
+                else return ((IEnumerable<STK_SALDO_LOTE_EXTERNO>)value ?? Enumerable.Empty<STK_SALDO_LOTE_EXTERNO>()).AsQueryable();
             }
             return null;
         }
@@ -209,7 +209,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is LJV_LOJA)
                     return (new[] { (LJV_LOJA)value }).AsQueryable();
-                else return ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+                else return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -226,7 +226,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is STK_LOJA_SORTIMENTO)
                     return (new[] { (STK_LOJA_SORTIMENTO)value }).AsQueryable();
-                else return ((IEnumerable<STK_LOJA_SORTIMENTO>)value).AsQueryable();
+                else return ((IEnumerable<STK_LOJA_SORTIMENTO>)value ?? Enumerable.Empty<STK_LOJA_SORTIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -259,7 +259,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is LJV_LOJA)
                     return (new[] { (LJV_LOJA)value }).AsQueryable();
-                else return ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+                else return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -275,7 +275,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is TCS_ATRIBUTO)
                     return (new[] { (TCS_ATRIBUTO)value }).AsQueryable();
-                else return ((IEnumerable<TCS_ATRIBUTO>)value).AsQueryable();
+                else return ((IEnumerable<TCS_ATRIBUTO>)value ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -291,7 +291,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is TCS_ATRIBUTO_DEFINICAO)
                     return (new[] { (TCS_ATRIBUTO_DEFINICAO)value }).AsQueryable();
-                else return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)value).AsQueryable();
+                else return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)value ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
@@ -323,7 +323,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is LJV_LOJA)
                     return (new[] { (LJV_LOJA)value }).AsQueryable();
-                else return ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+                else return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -355,7 +355,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is LJV_LOJA)
                     return (new[] { (LJV_LOJA)value }).AsQueryable();
-                else return ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+                else return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -371,7 +371,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is TBC_FILIAL)
                     return (new[] { (TBC_FILIAL)value }).AsQueryable();
-                else return ((IEnumerable<TBC_FILIAL>)value).AsQueryable();
+                else return ((IEnumerable<TBC_FILIAL>)value ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
             return null;
         }
@@ -421,7 +421,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 var value = dummy.GetPropertyValue(navigation);
                 if (value is LJV_LOJA)
                     return (new[] { (LJV_LOJA)value }).AsQueryable();
-                else return ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+                else return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
