@@ -39,10 +39,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // one-element array so to-one and to-many navigations share the IQueryable return
                 // type.
                 if (related is LJV_TERMINAL) return new LJV_TERMINAL[] { (LJV_TERMINAL)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_TERMINAL>().AsQueryable();
                 // Any other value is treated as a collection navigation. If the property holds a
                 // different entity type, this cast throws InvalidCastException. A null to-one
-                // reference also reaches this cast, because "is" is false for null, and
-                // AsQueryable then throws ArgumentNullException.
+                // reference yields an empty result before reaching this cast.
                 return ((IEnumerable<LJV_TERMINAL>)related).AsQueryable();
             } else return null;
         }
@@ -54,6 +54,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP) return new LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP[] { (LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP>().AsQueryable();
                 return ((IEnumerable<LJV_LOTE_BANCO_LOJA_ARQUIVO_STEP>)related).AsQueryable();
             } else return null;
         }
@@ -89,6 +90,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_LOTE_BANCO_LOJA_ARQUIVO) return new LJV_LOTE_BANCO_LOJA_ARQUIVO[] { (LJV_LOTE_BANCO_LOJA_ARQUIVO)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_LOTE_BANCO_LOJA_ARQUIVO>().AsQueryable();
                 return ((IEnumerable<LJV_LOTE_BANCO_LOJA_ARQUIVO>)related).AsQueryable();
             } else return null;
         }
@@ -132,6 +134,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_TERMINAL) return new LJV_TERMINAL[] { (LJV_TERMINAL)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_TERMINAL>().AsQueryable();
                 return ((IEnumerable<LJV_TERMINAL>)related).AsQueryable();
             } else return null;
         }
@@ -159,6 +162,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is TBC_GRUPO_ECONOMICO) return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<TBC_GRUPO_ECONOMICO>().AsQueryable();
                 return ((IEnumerable<TBC_GRUPO_ECONOMICO>)related).AsQueryable();
             } else return null;
         }
@@ -170,6 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_COMISSAO_PERIODO_DETALHE) return new LJV_COMISSAO_PERIODO_DETALHE[] { (LJV_COMISSAO_PERIODO_DETALHE)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>().AsQueryable();
                 return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)related).AsQueryable();
             } else return null;
         }
@@ -181,6 +186,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_META_PERIODO) return new LJV_META_PERIODO[] { (LJV_META_PERIODO)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_META_PERIODO>().AsQueryable();
                 return ((IEnumerable<LJV_META_PERIODO>)related).AsQueryable();
             } else return null;
         }
@@ -204,6 +210,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_META_CENARIO) return new LJV_META_CENARIO[] { (LJV_META_CENARIO)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_META_CENARIO>().AsQueryable();
                 return ((IEnumerable<LJV_META_CENARIO>)related).AsQueryable();
             } else return null;
         }
@@ -215,6 +222,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_LOJA) return new LJV_LOJA[] { (LJV_LOJA)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_LOJA>().AsQueryable();
                 return ((IEnumerable<LJV_LOJA>)related).AsQueryable();
             } else return null;
         }
@@ -226,6 +234,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_META_VALOR) return new LJV_META_VALOR[] { (LJV_META_VALOR)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_META_VALOR>().AsQueryable();
                 return ((IEnumerable<LJV_META_VALOR>)related).AsQueryable();
             } else return null;
         }
@@ -249,6 +258,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_META_PERIODO) return new LJV_META_PERIODO[] { (LJV_META_PERIODO)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_META_PERIODO>().AsQueryable();
                 return ((IEnumerable<LJV_META_PERIODO>)related).AsQueryable();
             } else return null;
         }
@@ -260,6 +270,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_LOJA) return new LJV_LOJA[] { (LJV_LOJA)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_LOJA>().AsQueryable();
                 return ((IEnumerable<LJV_LOJA>)related).AsQueryable();
             } else return null;
         }
@@ -271,6 +282,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_META_VENDEDOR) return new LJV_META_VENDEDOR[] { (LJV_META_VENDEDOR)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_META_VENDEDOR>().AsQueryable();
                 return ((IEnumerable<LJV_META_VENDEDOR>)related).AsQueryable();
             } else return null;
         }
@@ -302,6 +314,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_META_VALOR) return new LJV_META_VALOR[] { (LJV_META_VALOR)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_META_VALOR>().AsQueryable();
                 return ((IEnumerable<LJV_META_VALOR>)related).AsQueryable();
             } else return null;
         }
@@ -313,6 +326,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_VENDEDOR) return new LJV_VENDEDOR[] { (LJV_VENDEDOR)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_VENDEDOR>().AsQueryable();
                 return ((IEnumerable<LJV_VENDEDOR>)related).AsQueryable();
             } else return null;
         }
@@ -345,6 +359,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_PERFIL_REGRA_MODULO) return new LJV_PERFIL_REGRA_MODULO[] { (LJV_PERFIL_REGRA_MODULO)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_PERFIL_REGRA_MODULO>().AsQueryable();
                 return ((IEnumerable<LJV_PERFIL_REGRA_MODULO>)related).AsQueryable();
             } else return null;
         }
@@ -356,6 +371,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null) {
                 var related = obj.GetPropertyValue(navigation);
                 if (related is LJV_TRANSACAO) return new LJV_TRANSACAO[] { (LJV_TRANSACAO)related }.AsQueryable();
+                if (related == null) return Enumerable.Empty<LJV_TRANSACAO>().AsQueryable();
                 return ((IEnumerable<LJV_TRANSACAO>)related).AsQueryable();
             } else return null;
         }
