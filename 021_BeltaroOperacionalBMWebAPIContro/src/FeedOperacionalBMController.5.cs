@@ -37,7 +37,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is TBC_GRUPO_ECONOMICO
                         ? new[] { (TBC_GRUPO_ECONOMICO)result }.AsQueryable()
-                        : ((IEnumerable<TBC_GRUPO_ECONOMICO>)result).AsQueryable();
+                        : ((IEnumerable<TBC_GRUPO_ECONOMICO>)result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             // If no sale has this key, the method returns null rather than an empty sequence.
             return null;
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDEDOR
                         ? new[] { (CRM_CARGA_LOJA_VENDEDOR)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDEDOR>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDEDOR>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDEDOR>()).AsQueryable();
             }
             return null;
         }
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CAMPANHA_ACAO_VENDA
                         ? new[] { (CRM_CAMPANHA_ACAO_VENDA)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CAMPANHA_ACAO_VENDA>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CAMPANHA_ACAO_VENDA>)result ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_VENDA>()).AsQueryable();
             }
             return null;
         }
@@ -87,7 +87,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDA_ITEM
                         ? new[] { (CRM_CARGA_LOJA_VENDA_ITEM)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDA_PGTO
                         ? new[] { (CRM_CARGA_LOJA_VENDA_PGTO)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -119,7 +119,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDA_PROMOCAO
                         ? new[] { (CRM_CARGA_LOJA_VENDA_PROMOCAO)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_PROMOCAO>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_PROMOCAO>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_PROMOCAO>()).AsQueryable();
             }
             return null;
         }
@@ -134,7 +134,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDA_VENDEDOR
                         ? new[] { (CRM_CARGA_LOJA_VENDA_VENDEDOR)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_VENDEDOR>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_VENDEDOR>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_VENDEDOR>()).AsQueryable();
             }
             return null;
         }
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_FID_CPF_BLOQUEIO_VENDA
                         ? new[] { (CRM_FID_CPF_BLOQUEIO_VENDA)result }.AsQueryable()
-                        : ((IEnumerable<CRM_FID_CPF_BLOQUEIO_VENDA>)result).AsQueryable();
+                        : ((IEnumerable<CRM_FID_CPF_BLOQUEIO_VENDA>)result ?? Enumerable.Empty<CRM_FID_CPF_BLOQUEIO_VENDA>()).AsQueryable();
             }
             return null;
         }
@@ -164,7 +164,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_FID_LANCAMENTO
                         ? new[] { (CRM_FID_LANCAMENTO)result }.AsQueryable()
-                        : ((IEnumerable<CRM_FID_LANCAMENTO>)result).AsQueryable();
+                        : ((IEnumerable<CRM_FID_LANCAMENTO>)result ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -181,7 +181,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is LJV_ATENDIMENTO
                         ? new[] { (LJV_ATENDIMENTO)result }.AsQueryable()
-                        : ((IEnumerable<LJV_ATENDIMENTO>)result).AsQueryable();
+                        : ((IEnumerable<LJV_ATENDIMENTO>)result ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -225,7 +225,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDA
                         ? new[] { (CRM_CARGA_LOJA_VENDA)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
             }
             return null;
         }
@@ -244,7 +244,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDA_ITEM
                         ? new[] { (CRM_CARGA_LOJA_VENDA_ITEM)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -263,7 +263,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is PRD_SKU_PRODUTO
                         ? new[] { (PRD_SKU_PRODUTO)result }.AsQueryable()
-                        : ((IEnumerable<PRD_SKU_PRODUTO>)result).AsQueryable();
+                        : ((IEnumerable<PRD_SKU_PRODUTO>)result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is STK_ROMANEIO_ITEM
                         ? new[] { (STK_ROMANEIO_ITEM)result }.AsQueryable()
-                        : ((IEnumerable<STK_ROMANEIO_ITEM>)result).AsQueryable();
+                        : ((IEnumerable<STK_ROMANEIO_ITEM>)result ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDA_VENDEDOR
                         ? new[] { (CRM_CARGA_LOJA_VENDA_VENDEDOR)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_VENDEDOR>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA_VENDEDOR>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_VENDEDOR>()).AsQueryable();
             }
             return null;
         }
@@ -337,7 +337,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is CRM_CARGA_LOJA_VENDA
                         ? new[] { (CRM_CARGA_LOJA_VENDA)result }.AsQueryable()
-                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA>)result).AsQueryable();
+                        : ((IEnumerable<CRM_CARGA_LOJA_VENDA>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
             }
             return null;
         }
@@ -354,7 +354,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is LJV_TIPO_PGTO
                         ? new[] { (LJV_TIPO_PGTO)result }.AsQueryable()
-                        : ((IEnumerable<LJV_TIPO_PGTO>)result).AsQueryable();
+                        : ((IEnumerable<LJV_TIPO_PGTO>)result ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -370,7 +370,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is LJV_ADM_CARTAO
                         ? new[] { (LJV_ADM_CARTAO)result }.AsQueryable()
-                        : ((IEnumerable<LJV_ADM_CARTAO>)result).AsQueryable();
+                        : ((IEnumerable<LJV_ADM_CARTAO>)result ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
             }
             return null;
         }
@@ -387,7 +387,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 return
                     result is TCS_MOEDA_INDICADOR
                         ? new[] { (TCS_MOEDA_INDICADOR)result }.AsQueryable()
-                        : ((IEnumerable<TCS_MOEDA_INDICADOR>)result).AsQueryable();
+                        : ((IEnumerable<TCS_MOEDA_INDICADOR>)result ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
             }
             return null;
         }
