@@ -60,7 +60,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	          // IQueryable. Any other value is treated as a collection of PRD_TABELA_PRECO. The
 	          // list is in memory, so OData options on it run in memory, not in the database.
 	          if (property is PRD_TABELA_PRECO) { return new List<PRD_TABELA_PRECO>() {(PRD_TABELA_PRECO)property}.AsQueryable<PRD_TABELA_PRECO>(); }
-	          else return ((IEnumerable<PRD_TABELA_PRECO>)property).AsQueryable<PRD_TABELA_PRECO>();
+	          else return ((IEnumerable<PRD_TABELA_PRECO>)property ?? new List<PRD_TABELA_PRECO>()).AsQueryable<PRD_TABELA_PRECO>();
 	        }
 	        else {
 	          // An unknown key gives null, not an empty queryable.
@@ -77,7 +77,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is TBC_BANDEIRA_REDE) { return new List<TBC_BANDEIRA_REDE>() {(TBC_BANDEIRA_REDE)property}.AsQueryable<TBC_BANDEIRA_REDE>(); }
-	          else return ((IEnumerable<TBC_BANDEIRA_REDE>)property).AsQueryable<TBC_BANDEIRA_REDE>();
+	          else return ((IEnumerable<TBC_BANDEIRA_REDE>)property ?? new List<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
 	        }
 	        else {
 	          return null;
@@ -90,7 +90,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is TBC_GRUPO_ECONOMICO) { return new List<TBC_GRUPO_ECONOMICO>() {(TBC_GRUPO_ECONOMICO)property}.AsQueryable<TBC_GRUPO_ECONOMICO>(); }
-	          else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)property).AsQueryable<TBC_GRUPO_ECONOMICO>();
+	          else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)property ?? new List<TBC_GRUPO_ECONOMICO>()).AsQueryable<TBC_GRUPO_ECONOMICO>();
 	        }
 	        else {
 	          return null;
@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is CRM_CARGA_LOJA_VENDA) { return new List<CRM_CARGA_LOJA_VENDA>() {(CRM_CARGA_LOJA_VENDA)property}.AsQueryable<CRM_CARGA_LOJA_VENDA>(); }
-	          else return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)property).AsQueryable<CRM_CARGA_LOJA_VENDA>();
+	          else return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)property ?? new List<CRM_CARGA_LOJA_VENDA>()).AsQueryable<CRM_CARGA_LOJA_VENDA>();
 	        }
 	        else {
 	          return null;
@@ -116,7 +116,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is LJV_ATENDIMENTO) { return new List<LJV_ATENDIMENTO>() {(LJV_ATENDIMENTO)property}.AsQueryable<LJV_ATENDIMENTO>(); }
-	          else return ((IEnumerable<LJV_ATENDIMENTO>)property).AsQueryable<LJV_ATENDIMENTO>();
+	          else return ((IEnumerable<LJV_ATENDIMENTO>)property ?? new List<LJV_ATENDIMENTO>()).AsQueryable<LJV_ATENDIMENTO>();
 	        }
 	        else {
 	          return null;
@@ -129,7 +129,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is LJV_COMISSAO_REGRA_OPERACAO) { return new List<LJV_COMISSAO_REGRA_OPERACAO>() {(LJV_COMISSAO_REGRA_OPERACAO)property}.AsQueryable<LJV_COMISSAO_REGRA_OPERACAO>(); }
-	          else return ((IEnumerable<LJV_COMISSAO_REGRA_OPERACAO>)property).AsQueryable<LJV_COMISSAO_REGRA_OPERACAO>();
+	          else return ((IEnumerable<LJV_COMISSAO_REGRA_OPERACAO>)property ?? new List<LJV_COMISSAO_REGRA_OPERACAO>()).AsQueryable<LJV_COMISSAO_REGRA_OPERACAO>();
 	        }
 	        else {
 	          return null;
@@ -142,7 +142,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is LJV_FIDELIDADE_OPERACAO_VENDA) { return new List<LJV_FIDELIDADE_OPERACAO_VENDA>() {(LJV_FIDELIDADE_OPERACAO_VENDA)property}.AsQueryable<LJV_FIDELIDADE_OPERACAO_VENDA>(); }
-	          else return ((IEnumerable<LJV_FIDELIDADE_OPERACAO_VENDA>)property).AsQueryable<LJV_FIDELIDADE_OPERACAO_VENDA>();
+	          else return ((IEnumerable<LJV_FIDELIDADE_OPERACAO_VENDA>)property ?? new List<LJV_FIDELIDADE_OPERACAO_VENDA>()).AsQueryable<LJV_FIDELIDADE_OPERACAO_VENDA>();
 	        }
 	        else {
 	          return null;
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is LJV_OPERACAO_VENDA_COND_PGTO) { return new List<LJV_OPERACAO_VENDA_COND_PGTO>() {(LJV_OPERACAO_VENDA_COND_PGTO)property}.AsQueryable<LJV_OPERACAO_VENDA_COND_PGTO>(); }
-	          else return ((IEnumerable<LJV_OPERACAO_VENDA_COND_PGTO>)property).AsQueryable<LJV_OPERACAO_VENDA_COND_PGTO>();
+	          else return ((IEnumerable<LJV_OPERACAO_VENDA_COND_PGTO>)property ?? new List<LJV_OPERACAO_VENDA_COND_PGTO>()).AsQueryable<LJV_OPERACAO_VENDA_COND_PGTO>();
 	        }
 	        else {
 	          return null;
@@ -168,7 +168,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is LJV_OPERACAO_VENDA_LOJA) { return new List<LJV_OPERACAO_VENDA_LOJA>() {(LJV_OPERACAO_VENDA_LOJA)property}.AsQueryable<LJV_OPERACAO_VENDA_LOJA>(); }
-	          else return ((IEnumerable<LJV_OPERACAO_VENDA_LOJA>)property).AsQueryable<LJV_OPERACAO_VENDA_LOJA>();
+	          else return ((IEnumerable<LJV_OPERACAO_VENDA_LOJA>)property ?? new List<LJV_OPERACAO_VENDA_LOJA>()).AsQueryable<LJV_OPERACAO_VENDA_LOJA>();
 	        }
 	        else {
 	          return null;
@@ -181,7 +181,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is LJV_OPERACAO_VENDA_TIPO_CLIENTE) { return new List<LJV_OPERACAO_VENDA_TIPO_CLIENTE>() {(LJV_OPERACAO_VENDA_TIPO_CLIENTE)property}.AsQueryable<LJV_OPERACAO_VENDA_TIPO_CLIENTE>(); }
-	          else return ((IEnumerable<LJV_OPERACAO_VENDA_TIPO_CLIENTE>)property).AsQueryable<LJV_OPERACAO_VENDA_TIPO_CLIENTE>();
+	          else return ((IEnumerable<LJV_OPERACAO_VENDA_TIPO_CLIENTE>)property ?? new List<LJV_OPERACAO_VENDA_TIPO_CLIENTE>()).AsQueryable<LJV_OPERACAO_VENDA_TIPO_CLIENTE>();
 	        }
 	        else {
 	          return null;
@@ -194,7 +194,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is PRM_PROMOCAO_FILTRO_OPERACAO_VENDA) { return new List<PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>() {(PRM_PROMOCAO_FILTRO_OPERACAO_VENDA)property}.AsQueryable<PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>(); }
-	          else return ((IEnumerable<PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>)property).AsQueryable<PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>();
+	          else return ((IEnumerable<PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>)property ?? new List<PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>()).AsQueryable<PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>();
 	        }
 	        else {
 	          return null;
@@ -222,7 +222,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is LJV_CONDICAO_PAGAMENTO) { return new List<LJV_CONDICAO_PAGAMENTO>() {(LJV_CONDICAO_PAGAMENTO)property}.AsQueryable<LJV_CONDICAO_PAGAMENTO>(); }
-	          else return ((IEnumerable<LJV_CONDICAO_PAGAMENTO>)property).AsQueryable<LJV_CONDICAO_PAGAMENTO>();
+	          else return ((IEnumerable<LJV_CONDICAO_PAGAMENTO>)property ?? new List<LJV_CONDICAO_PAGAMENTO>()).AsQueryable<LJV_CONDICAO_PAGAMENTO>();
 	        }
 	        else {
 	          return null;
@@ -237,7 +237,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is LJV_OPERACAO_VENDA) { return new List<LJV_OPERACAO_VENDA>() {(LJV_OPERACAO_VENDA)property}.AsQueryable<LJV_OPERACAO_VENDA>(); }
-	          else return ((IEnumerable<LJV_OPERACAO_VENDA>)property).AsQueryable<LJV_OPERACAO_VENDA>();
+	          else return ((IEnumerable<LJV_OPERACAO_VENDA>)property ?? new List<LJV_OPERACAO_VENDA>()).AsQueryable<LJV_OPERACAO_VENDA>();
 	        }
 	        else {
 	          return null;
@@ -265,7 +265,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	          var property = result.GetPropertyValue(navigation);
 	          // This link is normally one LJV_OPERACAO_VENDA, wrapped the same way.
 	          if (property is LJV_OPERACAO_VENDA) { return new List<LJV_OPERACAO_VENDA>() {(LJV_OPERACAO_VENDA)property}.AsQueryable<LJV_OPERACAO_VENDA>(); }
-	          else return ((IEnumerable<LJV_OPERACAO_VENDA>)property).AsQueryable<LJV_OPERACAO_VENDA>();
+	          else return ((IEnumerable<LJV_OPERACAO_VENDA>)property ?? new List<LJV_OPERACAO_VENDA>()).AsQueryable<LJV_OPERACAO_VENDA>();
 	        }
 	        else {
 	          return null;
@@ -280,7 +280,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	          // A store link holding one LJV_LOJA is wrapped in a one-element list. A collection
 	          // is cast instead.
 	          if (property is LJV_LOJA) { return new List<LJV_LOJA>() {(LJV_LOJA)property}.AsQueryable<LJV_LOJA>(); }
-	          else return ((IEnumerable<LJV_LOJA>)property).AsQueryable<LJV_LOJA>();
+	          else return ((IEnumerable<LJV_LOJA>)property ?? new List<LJV_LOJA>()).AsQueryable<LJV_LOJA>();
 	        }
 	        else {
 	          return null;
@@ -293,7 +293,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	        if (result != null) {
 	          var property = result.GetPropertyValue(navigation);
 	          if (property is TBC_GRUPO_ECONOMICO) { return new List<TBC_GRUPO_ECONOMICO>() {(TBC_GRUPO_ECONOMICO)property}.AsQueryable<TBC_GRUPO_ECONOMICO>(); }
-	          else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)property).AsQueryable<TBC_GRUPO_ECONOMICO>();
+	          else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)property ?? new List<TBC_GRUPO_ECONOMICO>()).AsQueryable<TBC_GRUPO_ECONOMICO>();
 	        }
 	        else {
 	          return null;
@@ -322,7 +322,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 	          var property = result.GetPropertyValue(navigation);
 	          // This link is normally one parent sale operation, wrapped in a one-element list.
 	          if (property is LJV_OPERACAO_VENDA) { return new List<LJV_OPERACAO_VENDA>() {(LJV_OPERACAO_VENDA)property}.AsQueryable<LJV_OPERACAO_VENDA>(); }
-	          else return ((IEnumerable<LJV_OPERACAO_VENDA>)property).AsQueryable<LJV_OPERACAO_VENDA>();
+	          else return ((IEnumerable<LJV_OPERACAO_VENDA>)property ?? new List<LJV_OPERACAO_VENDA>()).AsQueryable<LJV_OPERACAO_VENDA>();
 	        }
 	        else {
 	          return null;
