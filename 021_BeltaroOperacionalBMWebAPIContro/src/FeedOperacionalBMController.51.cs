@@ -26,7 +26,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new CRM_TIPO_CLIENTE[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<CRM_TIPO_CLIENTE>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<CRM_TIPO_CLIENTE> ?? Enumerable.Empty<CRM_TIPO_CLIENTE>()).AsQueryable();
             };
 
             // A key that matches no record gives null here, not an empty sequence.
@@ -67,7 +67,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new TBC_FILIAL[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<TBC_FILIAL>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<TBC_FILIAL> ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             };
 
             // An unknown order key gives null rather than an empty sequence.
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_LOJA[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_LOJA>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_LOJA> ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             };
 
             return null;
@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new TBC_GRUPO_ECONOMICO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<TBC_GRUPO_ECONOMICO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<TBC_GRUPO_ECONOMICO> ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             };
 
             return null;
@@ -120,7 +120,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new CRM_PFJ[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<CRM_PFJ>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<CRM_PFJ> ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             };
 
             return null;
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_ATENDIMENTO_ITEM[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_ATENDIMENTO_ITEM>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_ATENDIMENTO_ITEM> ?? Enumerable.Empty<LJV_ATENDIMENTO_ITEM>()).AsQueryable();
             };
 
             return null;
@@ -156,7 +156,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO_ENTREGA_LISTA[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_ENTREGA_LISTA>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_ENTREGA_LISTA> ?? Enumerable.Empty<LJV_PEDIDO_ENTREGA_LISTA>()).AsQueryable();
             };
 
             return null;
@@ -174,7 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO_ENTREGA[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_ENTREGA>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_ENTREGA> ?? Enumerable.Empty<LJV_PEDIDO_ENTREGA>()).AsQueryable();
             };
 
             return null;
@@ -192,7 +192,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO_ITEM[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_ITEM>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_ITEM> ?? Enumerable.Empty<LJV_PEDIDO_ITEM>()).AsQueryable();
             };
 
             return null;
@@ -210,7 +210,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO_LOG[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_LOG>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_LOG> ?? Enumerable.Empty<LJV_PEDIDO_LOG>()).AsQueryable();
             };
 
             return null;
@@ -228,7 +228,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO_PGTO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_PGTO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_PGTO> ?? Enumerable.Empty<LJV_PEDIDO_PGTO>()).AsQueryable();
             };
 
             return null;
@@ -260,7 +260,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO> ?? Enumerable.Empty<LJV_PEDIDO>()).AsQueryable();
             };
 
             return null;
@@ -278,7 +278,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new CRM_PFJ_ENDERECO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<CRM_PFJ_ENDERECO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<CRM_PFJ_ENDERECO> ?? Enumerable.Empty<CRM_PFJ_ENDERECO>()).AsQueryable();
             };
 
             return null;
@@ -296,7 +296,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO_PGTO_RATEIO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_PGTO_RATEIO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO_PGTO_RATEIO> ?? Enumerable.Empty<LJV_PEDIDO_PGTO_RATEIO>()).AsQueryable();
             };
 
             return null;
@@ -328,7 +328,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO> ?? Enumerable.Empty<LJV_PEDIDO>()).AsQueryable();
             };
 
             return null;
@@ -358,7 +358,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO> ?? Enumerable.Empty<LJV_PEDIDO>()).AsQueryable();
             };
 
             return null;
@@ -376,7 +376,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new PRD_SKU_PRODUTO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<PRD_SKU_PRODUTO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<PRD_SKU_PRODUTO> ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             };
 
             return null;
@@ -406,7 +406,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO> ?? Enumerable.Empty<LJV_PEDIDO>()).AsQueryable();
             };
 
             return null;
@@ -437,7 +437,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (pi != null)
                     return new LJV_PEDIDO[] { pi }.AsQueryable();
                 else
-                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO>).AsQueryable();
+                    return (ret.GetPropertyValue(navigation) as IEnumerable<LJV_PEDIDO> ?? Enumerable.Empty<LJV_PEDIDO>()).AsQueryable();
             };
 
             return null;
