@@ -35,9 +35,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Any value that is not a single TCS_MOEDA_INDICADOR is treated as a
-                    // collection of them. A navigation of some other element type fails this cast
-                    // with InvalidCastException.
-                    return ((System.Collections.Generic.IEnumerable<TCS_MOEDA_INDICADOR>)relatedEntity).AsQueryable();
+                    // collection of them, and null as an empty one. A navigation of some other
+                    // element type fails this cast with InvalidCastException.
+                    return (((System.Collections.Generic.IEnumerable<TCS_MOEDA_INDICADOR>)relatedEntity) ?? System.Linq.Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
                 }
             }
             else
@@ -59,14 +59,14 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var relatedEntity = entity.GetPropertyValue(navigation);
 
                 // A single payment type is wrapped. Otherwise the value must be a collection of
-                // LJV_TIPO_PGTO.
+                // LJV_TIPO_PGTO, or null, which gives an empty result.
                 if (relatedEntity is LJV_TIPO_PGTO)
                 {
                     return new[] { (LJV_TIPO_PGTO)relatedEntity }.AsQueryable();
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_TIPO_PGTO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_TIPO_PGTO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
                 }
             }
             else
@@ -91,7 +91,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_ADM_CARTAO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_ADM_CARTAO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
                 }
             }
             else
@@ -116,7 +116,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PEDIDO_PGTO_RATEIO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PEDIDO_PGTO_RATEIO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PEDIDO_PGTO_RATEIO>()).AsQueryable();
                 }
             }
             else
@@ -159,7 +159,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PEDIDO_ENTREGA>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PEDIDO_ENTREGA>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PEDIDO_ENTREGA>()).AsQueryable();
                 }
             }
             else
@@ -184,7 +184,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PEDIDO_PGTO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PEDIDO_PGTO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PEDIDO_PGTO>()).AsQueryable();
                 }
             }
             else
@@ -224,7 +224,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)relatedEntity) ?? System.Linq.Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
                 }
             }
             else
@@ -249,7 +249,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PERFIL_FILIAL>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PERFIL_FILIAL>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PERFIL_FILIAL>()).AsQueryable();
                 }
             }
             else
@@ -274,7 +274,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PERFIL_REGRA_MODULO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PERFIL_REGRA_MODULO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PERFIL_REGRA_MODULO>()).AsQueryable();
                 }
             }
             else
@@ -298,7 +298,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PERFIL_USUARIO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PERFIL_USUARIO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PERFIL_USUARIO>()).AsQueryable();
                 }
             }
             else
@@ -335,7 +335,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PERFIL>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PERFIL>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PERFIL>()).AsQueryable();
                 }
             }
             else
@@ -359,7 +359,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<TBC_FILIAL>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<TBC_FILIAL>)relatedEntity) ?? System.Linq.Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
                 }
             }
             else
@@ -397,7 +397,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PERFIL>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PERFIL>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PERFIL>()).AsQueryable();
                 }
             }
             else
@@ -421,7 +421,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_MODULO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_MODULO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_MODULO>()).AsQueryable();
                 }
             }
             else
@@ -446,7 +446,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PERFIL_REGRA_TRANSACAO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PERFIL_REGRA_TRANSACAO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PERFIL_REGRA_TRANSACAO>()).AsQueryable();
                 }
             }
             else
@@ -483,7 +483,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_TRANSACAO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_TRANSACAO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_TRANSACAO>()).AsQueryable();
                 }
             }
             else
@@ -507,7 +507,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PERFIL_REGRA_MODULO>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PERFIL_REGRA_MODULO>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PERFIL_REGRA_MODULO>()).AsQueryable();
                 }
             }
             else
@@ -544,7 +544,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((System.Collections.Generic.IEnumerable<LJV_PERFIL>)relatedEntity).AsQueryable();
+                    return (((System.Collections.Generic.IEnumerable<LJV_PERFIL>)relatedEntity) ?? System.Linq.Enumerable.Empty<LJV_PERFIL>()).AsQueryable();
                 }
             }
             else
