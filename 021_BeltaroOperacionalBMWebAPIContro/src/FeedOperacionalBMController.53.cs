@@ -45,10 +45,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // same IQueryable type.
                 if (navigationProperty is LJV_VENDEDOR)
                     return (new List<LJV_VENDEDOR>() { (LJV_VENDEDOR)navigationProperty }).AsQueryable();
-                // Anything that is not a single LJV_VENDEDOR is treated as a collection of them.
-                // This only holds if the navigation name points at a property of that element
-                // type.
-                return ((IEnumerable<LJV_VENDEDOR>)navigationProperty).AsQueryable();
+                // Anything that is not a single LJV_VENDEDOR is treated as a collection of them,
+                // and null as an empty one. This only holds if the navigation name points at a
+                // property of that element type.
+                return ((IEnumerable<LJV_VENDEDOR>)navigationProperty ?? new List<LJV_VENDEDOR>()).AsQueryable();
             }
             // An unknown key gives null rather than an empty set, so callers see the missing
             // record differently from a record with no linked rows.
@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // Wraps a single reference in a list so it matches the collection case.
                 if (navigationProperty is LJV_REGRA_FISCAL_IMPOSTO)
                     return (new List<LJV_REGRA_FISCAL_IMPOSTO>() { (LJV_REGRA_FISCAL_IMPOSTO)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_REGRA_FISCAL_IMPOSTO>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_REGRA_FISCAL_IMPOSTO>)navigationProperty ?? new List<LJV_REGRA_FISCAL_IMPOSTO>()).AsQueryable();
             }
             return null;
         }
@@ -109,7 +109,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_REGRA_FISCAL_SKU)
                     return (new List<LJV_REGRA_FISCAL_SKU>() { (LJV_REGRA_FISCAL_SKU)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_REGRA_FISCAL_SKU>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_REGRA_FISCAL_SKU>)navigationProperty ?? new List<LJV_REGRA_FISCAL_SKU>()).AsQueryable();
             }
             return null;
         }
@@ -143,7 +143,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_REGRA_FISCAL_SKU)
                     return (new List<LJV_REGRA_FISCAL_SKU>() { (LJV_REGRA_FISCAL_SKU)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_REGRA_FISCAL_SKU>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_REGRA_FISCAL_SKU>)navigationProperty ?? new List<LJV_REGRA_FISCAL_SKU>()).AsQueryable();
             }
             return null;
         }
@@ -177,7 +177,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_REGRA_FISCAL)
                     return (new List<LJV_REGRA_FISCAL>() { (LJV_REGRA_FISCAL)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_REGRA_FISCAL>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_REGRA_FISCAL>)navigationProperty ?? new List<LJV_REGRA_FISCAL>()).AsQueryable();
             }
             return null;
         }
@@ -195,7 +195,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_CAD_REGRA_FISCAL)
                     return (new List<LJV_CAD_REGRA_FISCAL>() { (LJV_CAD_REGRA_FISCAL)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)navigationProperty ?? new List<LJV_CAD_REGRA_FISCAL>()).AsQueryable();
             }
             return null;
         }
@@ -230,7 +230,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_REGRA_FISCAL)
                     return (new List<LJV_REGRA_FISCAL>() { (LJV_REGRA_FISCAL)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_REGRA_FISCAL>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_REGRA_FISCAL>)navigationProperty ?? new List<LJV_REGRA_FISCAL>()).AsQueryable();
             }
             return null;
         }
@@ -248,7 +248,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is PRD_SKU_PRODUTO)
                     return (new List<PRD_SKU_PRODUTO>() { (PRD_SKU_PRODUTO)navigationProperty }).AsQueryable();
-                return ((IEnumerable<PRD_SKU_PRODUTO>)navigationProperty).AsQueryable();
+                return ((IEnumerable<PRD_SKU_PRODUTO>)navigationProperty ?? new List<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -266,7 +266,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_LOJA)
                     return (new List<LJV_LOJA>() { (LJV_LOJA)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_LOJA>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_LOJA>)navigationProperty ?? new List<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LCF_CODIGO_FISCAL_OPERACAO)
                     return (new List<LCF_CODIGO_FISCAL_OPERACAO>() { (LCF_CODIGO_FISCAL_OPERACAO)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LCF_CODIGO_FISCAL_OPERACAO>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LCF_CODIGO_FISCAL_OPERACAO>)navigationProperty ?? new List<LCF_CODIGO_FISCAL_OPERACAO>()).AsQueryable();
             }
             return null;
         }
@@ -302,7 +302,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_REGRA_FISCAL_EMBUTIDO)
                     return (new List<LJV_REGRA_FISCAL_EMBUTIDO>() { (LJV_REGRA_FISCAL_EMBUTIDO)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_REGRA_FISCAL_EMBUTIDO>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_REGRA_FISCAL_EMBUTIDO>)navigationProperty ?? new List<LJV_REGRA_FISCAL_EMBUTIDO>()).AsQueryable();
             }
             return null;
         }
@@ -337,7 +337,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_ZENRATIX_TENANT)
                     return (new List<LJV_ZENRATIX_TENANT>() { (LJV_ZENRATIX_TENANT)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_ZENRATIX_TENANT>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_ZENRATIX_TENANT>)navigationProperty ?? new List<LJV_ZENRATIX_TENANT>()).AsQueryable();
             }
             return null;
         }
@@ -356,7 +356,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is TBC_GRUPO_ECONOMICO)
                     return (new List<TBC_GRUPO_ECONOMICO>() { (TBC_GRUPO_ECONOMICO)navigationProperty }).AsQueryable();
-                return ((IEnumerable<TBC_GRUPO_ECONOMICO>)navigationProperty).AsQueryable();
+                return ((IEnumerable<TBC_GRUPO_ECONOMICO>)navigationProperty ?? new List<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             return null;
         }
@@ -375,7 +375,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_ZENRATIX_TENANT_TYPE)
                     return (new List<LJV_ZENRATIX_TENANT_TYPE>() { (LJV_ZENRATIX_TENANT_TYPE)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_ZENRATIX_TENANT_TYPE>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_ZENRATIX_TENANT_TYPE>)navigationProperty ?? new List<LJV_ZENRATIX_TENANT_TYPE>()).AsQueryable();
             }
             return null;
         }
@@ -409,7 +409,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is LJV_ZENRATIX_TENANT_MAIN)
                     return (new List<LJV_ZENRATIX_TENANT_MAIN>() { (LJV_ZENRATIX_TENANT_MAIN)navigationProperty }).AsQueryable();
-                return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)navigationProperty).AsQueryable();
+                return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)navigationProperty ?? new List<LJV_ZENRATIX_TENANT_MAIN>()).AsQueryable();
             }
             return null;
         }
@@ -429,7 +429,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 if (navigationProperty is TCS_ATRIBUTO_DEFINICAO)
                     return (new List<TCS_ATRIBUTO_DEFINICAO>() { (TCS_ATRIBUTO_DEFINICAO)navigationProperty }).AsQueryable();
-                return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)navigationProperty).AsQueryable();
+                return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)navigationProperty ?? new List<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
