@@ -38,10 +38,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single entity is wrapped in a one-element array so both cases return
                 // IQueryable. A collection is cast straight to IEnumerable of the expected type.
                 // If the property holds some other type, the cast throws. A to-one relationship
-                // with no related row gives null, and the cast then passes null to AsQueryable,
-                // which throws. The returned sequence is already in memory, so further OData query
+                // with no related row gives null, which yields an empty sequence.
+                // The returned sequence is already in memory, so further OData query
                 // options run over loaded objects, not as SQL.
-                return resultValue is LJV_ZENRATIX_TENANT_GPECON ? new LJV_ZENRATIX_TENANT_GPECON[] { (LJV_ZENRATIX_TENANT_GPECON)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_GPECON>)resultValue).AsQueryable();
+                return resultValue is LJV_ZENRATIX_TENANT_GPECON ? new LJV_ZENRATIX_TENANT_GPECON[] { (LJV_ZENRATIX_TENANT_GPECON)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_GPECON>)resultValue ?? new LJV_ZENRATIX_TENANT_GPECON[0]).AsQueryable();
             }
             else
                 return null;
@@ -56,7 +56,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_ZENRATIX_TENANT_USUARIO ? new LJV_ZENRATIX_TENANT_USUARIO[] { (LJV_ZENRATIX_TENANT_USUARIO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_USUARIO>)resultValue).AsQueryable();
+                return resultValue is LJV_ZENRATIX_TENANT_USUARIO ? new LJV_ZENRATIX_TENANT_USUARIO[] { (LJV_ZENRATIX_TENANT_USUARIO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_USUARIO>)resultValue ?? new LJV_ZENRATIX_TENANT_USUARIO[0]).AsQueryable();
             }
             else
                 return null;
@@ -94,7 +94,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_ZENRATIX_TENANT ? new LJV_ZENRATIX_TENANT[] { (LJV_ZENRATIX_TENANT)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT>)resultValue).AsQueryable();
+                return resultValue is LJV_ZENRATIX_TENANT ? new LJV_ZENRATIX_TENANT[] { (LJV_ZENRATIX_TENANT)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT>)resultValue ?? new LJV_ZENRATIX_TENANT[0]).AsQueryable();
             }
             else
                 return null;
@@ -107,7 +107,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_ZENRATIX_TENANT_MAIN ? new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)resultValue).AsQueryable();
+                return resultValue is LJV_ZENRATIX_TENANT_MAIN ? new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)resultValue ?? new LJV_ZENRATIX_TENANT_MAIN[0]).AsQueryable();
             }
             else
                 return null;
@@ -137,7 +137,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_ZENRATIX_TENANT_MAIN ? new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)resultValue).AsQueryable();
+                return resultValue is LJV_ZENRATIX_TENANT_MAIN ? new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)resultValue ?? new LJV_ZENRATIX_TENANT_MAIN[0]).AsQueryable();
             }
             else
                 return null;
@@ -168,7 +168,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_ATENDIMENTO ? new LJV_ATENDIMENTO[] { (LJV_ATENDIMENTO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO>)resultValue).AsQueryable();
+                return resultValue is LJV_ATENDIMENTO ? new LJV_ATENDIMENTO[] { (LJV_ATENDIMENTO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO>)resultValue ?? new LJV_ATENDIMENTO[0]).AsQueryable();
             }
             else
                 return null;
@@ -202,7 +202,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is FIN_TEF_REDE_BANDEIRA ? new FIN_TEF_REDE_BANDEIRA[] { (FIN_TEF_REDE_BANDEIRA)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<FIN_TEF_REDE_BANDEIRA>)resultValue).AsQueryable();
+                return resultValue is FIN_TEF_REDE_BANDEIRA ? new FIN_TEF_REDE_BANDEIRA[] { (FIN_TEF_REDE_BANDEIRA)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<FIN_TEF_REDE_BANDEIRA>)resultValue ?? new FIN_TEF_REDE_BANDEIRA[0]).AsQueryable();
             }
             else
                 return null;
@@ -215,7 +215,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_ATENDIMENTO_PGTO ? new LJV_ATENDIMENTO_PGTO[] { (LJV_ATENDIMENTO_PGTO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO_PGTO>)resultValue).AsQueryable();
+                return resultValue is LJV_ATENDIMENTO_PGTO ? new LJV_ATENDIMENTO_PGTO[] { (LJV_ATENDIMENTO_PGTO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO_PGTO>)resultValue ?? new LJV_ATENDIMENTO_PGTO[0]).AsQueryable();
             }
             else
                 return null;
@@ -228,7 +228,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_CAIXA_RECEBIMENTO_DOC ? new LJV_CAIXA_RECEBIMENTO_DOC[] { (LJV_CAIXA_RECEBIMENTO_DOC)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CAIXA_RECEBIMENTO_DOC>)resultValue).AsQueryable();
+                return resultValue is LJV_CAIXA_RECEBIMENTO_DOC ? new LJV_CAIXA_RECEBIMENTO_DOC[] { (LJV_CAIXA_RECEBIMENTO_DOC)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CAIXA_RECEBIMENTO_DOC>)resultValue ?? new LJV_CAIXA_RECEBIMENTO_DOC[0]).AsQueryable();
             }
             else
                 return null;
@@ -241,7 +241,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_CAIXA_RECEBIMENTO ? new LJV_CAIXA_RECEBIMENTO[] { (LJV_CAIXA_RECEBIMENTO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CAIXA_RECEBIMENTO>)resultValue).AsQueryable();
+                return resultValue is LJV_CAIXA_RECEBIMENTO ? new LJV_CAIXA_RECEBIMENTO[] { (LJV_CAIXA_RECEBIMENTO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CAIXA_RECEBIMENTO>)resultValue ?? new LJV_CAIXA_RECEBIMENTO[0]).AsQueryable();
             }
             else
                 return null;
@@ -254,7 +254,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_CTRL_CONFERENCIA ? new LJV_CTRL_CONFERENCIA[] { (LJV_CTRL_CONFERENCIA)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CTRL_CONFERENCIA>)resultValue).AsQueryable();
+                return resultValue is LJV_CTRL_CONFERENCIA ? new LJV_CTRL_CONFERENCIA[] { (LJV_CTRL_CONFERENCIA)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CTRL_CONFERENCIA>)resultValue ?? new LJV_CTRL_CONFERENCIA[0]).AsQueryable();
             }
             else
                 return null;
@@ -286,7 +286,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_LOJA ? new LJV_LOJA[] { (LJV_LOJA)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_LOJA>)resultValue).AsQueryable();
+                return resultValue is LJV_LOJA ? new LJV_LOJA[] { (LJV_LOJA)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_LOJA>)resultValue ?? new LJV_LOJA[0]).AsQueryable();
             }
             else
                 return null;
@@ -299,7 +299,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_CAIXA_CTRL ? new LJV_CAIXA_CTRL[] { (LJV_CAIXA_CTRL)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CAIXA_CTRL>)resultValue).AsQueryable();
+                return resultValue is LJV_CAIXA_CTRL ? new LJV_CAIXA_CTRL[] { (LJV_CAIXA_CTRL)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CAIXA_CTRL>)resultValue ?? new LJV_CAIXA_CTRL[0]).AsQueryable();
             }
             else
                 return null;
@@ -312,7 +312,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_CTRL_CONFERENCIA ? new LJV_CTRL_CONFERENCIA[] { (LJV_CTRL_CONFERENCIA)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CTRL_CONFERENCIA>)resultValue).AsQueryable();
+                return resultValue is LJV_CTRL_CONFERENCIA ? new LJV_CTRL_CONFERENCIA[] { (LJV_CTRL_CONFERENCIA)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_CTRL_CONFERENCIA>)resultValue ?? new LJV_CTRL_CONFERENCIA[0]).AsQueryable();
             }
             else
                 return null;
@@ -325,7 +325,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_ECF_OPERACAO_DETALHE ? new LJV_ECF_OPERACAO_DETALHE[] { (LJV_ECF_OPERACAO_DETALHE)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ECF_OPERACAO_DETALHE>)resultValue).AsQueryable();
+                return resultValue is LJV_ECF_OPERACAO_DETALHE ? new LJV_ECF_OPERACAO_DETALHE[] { (LJV_ECF_OPERACAO_DETALHE)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ECF_OPERACAO_DETALHE>)resultValue ?? new LJV_ECF_OPERACAO_DETALHE[0]).AsQueryable();
             }
             else
                 return null;
@@ -338,7 +338,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_ID_PAF_ECF_AUTORIZADO ? new LJV_ID_PAF_ECF_AUTORIZADO[] { (LJV_ID_PAF_ECF_AUTORIZADO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ID_PAF_ECF_AUTORIZADO>)resultValue).AsQueryable();
+                return resultValue is LJV_ID_PAF_ECF_AUTORIZADO ? new LJV_ID_PAF_ECF_AUTORIZADO[] { (LJV_ID_PAF_ECF_AUTORIZADO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_ID_PAF_ECF_AUTORIZADO>)resultValue ?? new LJV_ID_PAF_ECF_AUTORIZADO[0]).AsQueryable();
             }
             else
                 return null;
@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_LOTE_BANCO_LOJA_ARQUIVO ? new LJV_LOTE_BANCO_LOJA_ARQUIVO[] { (LJV_LOTE_BANCO_LOJA_ARQUIVO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_LOTE_BANCO_LOJA_ARQUIVO>)resultValue).AsQueryable();
+                return resultValue is LJV_LOTE_BANCO_LOJA_ARQUIVO ? new LJV_LOTE_BANCO_LOJA_ARQUIVO[] { (LJV_LOTE_BANCO_LOJA_ARQUIVO)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_LOTE_BANCO_LOJA_ARQUIVO>)resultValue ?? new LJV_LOTE_BANCO_LOJA_ARQUIVO[0]).AsQueryable();
             }
             else
                 return null;
@@ -364,7 +364,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (navigationResult != null)
             {
                 var resultValue = navigationResult.GetPropertyValue(navigation);
-                return resultValue is LJV_LOTE_BANCO_LOJA_UPLOAD ? new LJV_LOTE_BANCO_LOJA_UPLOAD[] { (LJV_LOTE_BANCO_LOJA_UPLOAD)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_LOTE_BANCO_LOJA_UPLOAD>)resultValue).AsQueryable();
+                return resultValue is LJV_LOTE_BANCO_LOJA_UPLOAD ? new LJV_LOTE_BANCO_LOJA_UPLOAD[] { (LJV_LOTE_BANCO_LOJA_UPLOAD)resultValue }.AsQueryable() : ((System.Collections.Generic.IEnumerable<LJV_LOTE_BANCO_LOJA_UPLOAD>)resultValue ?? new LJV_LOTE_BANCO_LOJA_UPLOAD[0]).AsQueryable();
             }
             else
                 return null;
