@@ -43,7 +43,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO__LNF_CONDICAO_PAGAMENTO_FILTRO is LNF_CONDICAO_PAGAMENTO_FILTRO)
                     return (new LNF_CONDICAO_PAGAMENTO_FILTRO[]{(LNF_CONDICAO_PAGAMENTO_FILTRO) result_LNF_CONDICAO_PAGAMENTO__LNF_CONDICAO_PAGAMENTO_FILTRO}).AsQueryable();
                 else
-                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>) result_LNF_CONDICAO_PAGAMENTO__LNF_CONDICAO_PAGAMENTO_FILTRO).AsQueryable();
+                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>) result_LNF_CONDICAO_PAGAMENTO__LNF_CONDICAO_PAGAMENTO_FILTRO ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO_FILTRO>()).AsQueryable();
             }
             // Reached only when no payment term has this key.
             return null;
@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO__LNF_CONDICAO_PAGAMENTO_PARCELA is LNF_CONDICAO_PAGAMENTO_PARCELA)
                     return (new LNF_CONDICAO_PAGAMENTO_PARCELA[]{(LNF_CONDICAO_PAGAMENTO_PARCELA) result_LNF_CONDICAO_PAGAMENTO__LNF_CONDICAO_PAGAMENTO_PARCELA}).AsQueryable();
                 else
-                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_PARCELA>) result_LNF_CONDICAO_PAGAMENTO__LNF_CONDICAO_PAGAMENTO_PARCELA).AsQueryable();
+                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_PARCELA>) result_LNF_CONDICAO_PAGAMENTO__LNF_CONDICAO_PAGAMENTO_PARCELA ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO_PARCELA>()).AsQueryable();
             }
             return null;
         }
@@ -80,7 +80,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO__STK_ROMANEIO_NF is STK_ROMANEIO_NF)
                     return (new STK_ROMANEIO_NF[]{(STK_ROMANEIO_NF) result_LNF_CONDICAO_PAGAMENTO__STK_ROMANEIO_NF}).AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_NF>) result_LNF_CONDICAO_PAGAMENTO__STK_ROMANEIO_NF).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_NF>) result_LNF_CONDICAO_PAGAMENTO__STK_ROMANEIO_NF ?? Enumerable.Empty<STK_ROMANEIO_NF>()).AsQueryable();
             }
             return null;
         }
@@ -96,7 +96,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO__TBC_CLIENTE_ATACADO is TBC_CLIENTE_ATACADO)
                     return (new TBC_CLIENTE_ATACADO[]{(TBC_CLIENTE_ATACADO) result_LNF_CONDICAO_PAGAMENTO__TBC_CLIENTE_ATACADO}).AsQueryable();
                 else
-                    return ((IEnumerable<TBC_CLIENTE_ATACADO>) result_LNF_CONDICAO_PAGAMENTO__TBC_CLIENTE_ATACADO).AsQueryable();
+                    return ((IEnumerable<TBC_CLIENTE_ATACADO>) result_LNF_CONDICAO_PAGAMENTO__TBC_CLIENTE_ATACADO ?? Enumerable.Empty<TBC_CLIENTE_ATACADO>()).AsQueryable();
             }
             return null;
         }
@@ -113,7 +113,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO__TBC_FORNECEDOR is TBC_FORNECEDOR)
                     return (new TBC_FORNECEDOR[]{(TBC_FORNECEDOR) result_LNF_CONDICAO_PAGAMENTO__TBC_FORNECEDOR}).AsQueryable();
                 else
-                    return ((IEnumerable<TBC_FORNECEDOR>) result_LNF_CONDICAO_PAGAMENTO__TBC_FORNECEDOR).AsQueryable();
+                    return ((IEnumerable<TBC_FORNECEDOR>) result_LNF_CONDICAO_PAGAMENTO__TBC_FORNECEDOR ?? Enumerable.Empty<TBC_FORNECEDOR>()).AsQueryable();
             }
             return null;
         }
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_FILIAL is TBC_FILIAL)
                     return (new TBC_FILIAL[]{(TBC_FILIAL) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_FILIAL}).AsQueryable();
                 else
-                    return ((IEnumerable<TBC_FILIAL>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_FILIAL).AsQueryable();
+                    return ((IEnumerable<TBC_FILIAL>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_FILIAL ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
             return null;
         }
@@ -171,7 +171,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_FILTRO__LJV_LOJA is LJV_LOJA)
                     return (new LJV_LOJA[]{(LJV_LOJA) result_LNF_CONDICAO_PAGAMENTO_FILTRO__LJV_LOJA}).AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__LJV_LOJA).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__LJV_LOJA ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -187,7 +187,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_FORNECEDOR is TBC_FORNECEDOR)
                     return (new TBC_FORNECEDOR[]{(TBC_FORNECEDOR) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_FORNECEDOR}).AsQueryable();
                 else
-                    return ((IEnumerable<TBC_FORNECEDOR>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_FORNECEDOR).AsQueryable();
+                    return ((IEnumerable<TBC_FORNECEDOR>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_FORNECEDOR ?? Enumerable.Empty<TBC_FORNECEDOR>()).AsQueryable();
             }
             return null;
         }
@@ -203,7 +203,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_GRUPO_ECONOMICO is TBC_GRUPO_ECONOMICO)
                     return (new TBC_GRUPO_ECONOMICO[]{(TBC_GRUPO_ECONOMICO) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_GRUPO_ECONOMICO}).AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_GRUPO_ECONOMICO).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_GRUPO_ECONOMICO ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             return null;
         }
@@ -219,7 +219,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_FILTRO__PRD_SKU_PRODUTO is PRD_SKU_PRODUTO)
                     return (new PRD_SKU_PRODUTO[]{(PRD_SKU_PRODUTO) result_LNF_CONDICAO_PAGAMENTO_FILTRO__PRD_SKU_PRODUTO}).AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__PRD_SKU_PRODUTO).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__PRD_SKU_PRODUTO ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -235,7 +235,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_CLIENTE_ATACADO is TBC_CLIENTE_ATACADO)
                     return (new TBC_CLIENTE_ATACADO[]{(TBC_CLIENTE_ATACADO) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_CLIENTE_ATACADO}).AsQueryable();
                 else
-                    return ((IEnumerable<TBC_CLIENTE_ATACADO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_CLIENTE_ATACADO).AsQueryable();
+                    return ((IEnumerable<TBC_CLIENTE_ATACADO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__TBC_CLIENTE_ATACADO ?? Enumerable.Empty<TBC_CLIENTE_ATACADO>()).AsQueryable();
             }
             return null;
         }
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_FILTRO__LNF_CONDICAO_PAGAMENTO is LNF_CONDICAO_PAGAMENTO)
                     return (new LNF_CONDICAO_PAGAMENTO[]{(LNF_CONDICAO_PAGAMENTO) result_LNF_CONDICAO_PAGAMENTO_FILTRO__LNF_CONDICAO_PAGAMENTO}).AsQueryable();
                 else
-                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__LNF_CONDICAO_PAGAMENTO).AsQueryable();
+                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__LNF_CONDICAO_PAGAMENTO ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -268,7 +268,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_FILTRO__MVD_DOCUMENTO_TIPO is MVD_DOCUMENTO_TIPO)
                     return (new MVD_DOCUMENTO_TIPO[]{(MVD_DOCUMENTO_TIPO) result_LNF_CONDICAO_PAGAMENTO_FILTRO__MVD_DOCUMENTO_TIPO}).AsQueryable();
                 else
-                    return ((IEnumerable<MVD_DOCUMENTO_TIPO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__MVD_DOCUMENTO_TIPO).AsQueryable();
+                    return ((IEnumerable<MVD_DOCUMENTO_TIPO>) result_LNF_CONDICAO_PAGAMENTO_FILTRO__MVD_DOCUMENTO_TIPO ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
             }
             return null;
         }
@@ -301,7 +301,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_PARCELA__LNF_CONDICAO_PAGAMENTO is LNF_CONDICAO_PAGAMENTO)
                     return (new LNF_CONDICAO_PAGAMENTO[]{(LNF_CONDICAO_PAGAMENTO) result_LNF_CONDICAO_PAGAMENTO_PARCELA__LNF_CONDICAO_PAGAMENTO}).AsQueryable();
                 else
-                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>) result_LNF_CONDICAO_PAGAMENTO_PARCELA__LNF_CONDICAO_PAGAMENTO).AsQueryable();
+                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>) result_LNF_CONDICAO_PAGAMENTO_PARCELA__LNF_CONDICAO_PAGAMENTO ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -317,7 +317,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_CONDICAO_PAGAMENTO_PARCELA__MVD_DOCUMENTO_TIPO is MVD_DOCUMENTO_TIPO)
                     return (new MVD_DOCUMENTO_TIPO[]{(MVD_DOCUMENTO_TIPO) result_LNF_CONDICAO_PAGAMENTO_PARCELA__MVD_DOCUMENTO_TIPO}).AsQueryable();
                 else
-                    return ((IEnumerable<MVD_DOCUMENTO_TIPO>) result_LNF_CONDICAO_PAGAMENTO_PARCELA__MVD_DOCUMENTO_TIPO).AsQueryable();
+                    return ((IEnumerable<MVD_DOCUMENTO_TIPO>) result_LNF_CONDICAO_PAGAMENTO_PARCELA__MVD_DOCUMENTO_TIPO ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
             }
             return null;
         }
@@ -349,7 +349,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_OPERACAO_FILTRO__LCF_OPERACAO_FINALIDADE is LCF_OPERACAO_FINALIDADE)
                     return (new LCF_OPERACAO_FINALIDADE[]{(LCF_OPERACAO_FINALIDADE) result_LNF_OPERACAO_FILTRO__LCF_OPERACAO_FINALIDADE}).AsQueryable();
                 else
-                    return ((IEnumerable<LCF_OPERACAO_FINALIDADE>) result_LNF_OPERACAO_FILTRO__LCF_OPERACAO_FINALIDADE).AsQueryable();
+                    return ((IEnumerable<LCF_OPERACAO_FINALIDADE>) result_LNF_OPERACAO_FILTRO__LCF_OPERACAO_FINALIDADE ?? Enumerable.Empty<LCF_OPERACAO_FINALIDADE>()).AsQueryable();
             }
             return null;
         }
@@ -365,7 +365,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LNF_OPERACAO_FILTRO__TBC_GRUPO_ECONOMICO is TBC_GRUPO_ECONOMICO)
                     return (new TBC_GRUPO_ECONOMICO[]{(TBC_GRUPO_ECONOMICO) result_LNF_OPERACAO_FILTRO__TBC_GRUPO_ECONOMICO}).AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>) result_LNF_OPERACAO_FILTRO__TBC_GRUPO_ECONOMICO).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>) result_LNF_OPERACAO_FILTRO__TBC_GRUPO_ECONOMICO ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             return null;
         }
@@ -401,7 +401,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result_LPD_FINALIDADE__LPD_FINALIDADE_CONSENTIMENTO is LPD_FINALIDADE_CONSENTIMENTO)
                     return (new LPD_FINALIDADE_CONSENTIMENTO[]{(LPD_FINALIDADE_CONSENTIMENTO) result_LPD_FINALIDADE__LPD_FINALIDADE_CONSENTIMENTO}).AsQueryable();
                 else
-                    return ((IEnumerable<LPD_FINALIDADE_CONSENTIMENTO>) result_LPD_FINALIDADE__LPD_FINALIDADE_CONSENTIMENTO).AsQueryable();
+                    return ((IEnumerable<LPD_FINALIDADE_CONSENTIMENTO>) result_LPD_FINALIDADE__LPD_FINALIDADE_CONSENTIMENTO ?? Enumerable.Empty<LPD_FINALIDADE_CONSENTIMENTO>()).AsQueryable();
             }
             // Reached only when no purpose has this key.
             return null;
