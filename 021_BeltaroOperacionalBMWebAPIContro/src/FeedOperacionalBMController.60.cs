@@ -38,7 +38,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // it is wrapped in a one-element array. That way single and collection navigations
                 // both return the same IQueryable shape to the OData layer.
                 if (value is TBC_GRUPO_ECONOMICO) { TBC_GRUPO_ECONOMICO[] list = new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)value).AsQueryable();
+                else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)value ?? new TBC_GRUPO_ECONOMICO[0]).AsQueryable();
             }
             // A key that matches no status log returns null rather than an empty sequence. Callers
             // and the OData pipeline see a null result, not an empty result.
@@ -80,7 +80,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single MVD_DOCUMENTO_CLASSE reference is wrapped in a one-element array.
                 // Anything else is treated as a collection of MVD_DOCUMENTO_CLASSE.
                 if (value is MVD_DOCUMENTO_CLASSE) { MVD_DOCUMENTO_CLASSE[] list = new MVD_DOCUMENTO_CLASSE[] { (MVD_DOCUMENTO_CLASSE)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_DOCUMENTO_CLASSE>)value).AsQueryable();
+                else return ((IEnumerable<MVD_DOCUMENTO_CLASSE>)value ?? new MVD_DOCUMENTO_CLASSE[0]).AsQueryable();
             }
             // No subclass with this key gives null, as in the other navigation methods.
             return null;
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var value = one.GetPropertyValue(navigation);
                 if (value is MVD_DOCUMENTO_STATUS) { MVD_DOCUMENTO_STATUS[] list = new MVD_DOCUMENTO_STATUS[] { (MVD_DOCUMENTO_STATUS)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_DOCUMENTO_STATUS>)value).AsQueryable();
+                else return ((IEnumerable<MVD_DOCUMENTO_STATUS>)value ?? new MVD_DOCUMENTO_STATUS[0]).AsQueryable();
             }
             return null;
         }
@@ -137,7 +137,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A one-to-one link to LCF_MODELO_FISCAL becomes a one-element sequence. A
                 // collection link is passed through unchanged.
                 if (value is LCF_MODELO_FISCAL) { LCF_MODELO_FISCAL[] list = new LCF_MODELO_FISCAL[] { (LCF_MODELO_FISCAL)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<LCF_MODELO_FISCAL>)value).AsQueryable();
+                else return ((IEnumerable<LCF_MODELO_FISCAL>)value ?? new LCF_MODELO_FISCAL[0]).AsQueryable();
             }
             // No document type with this key gives null.
             return null;
@@ -154,7 +154,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Occurrence logs linked to the document type use the same wrap-or-cast step.
                 if (value is ADT_LOG_OCORRENCIA) { ADT_LOG_OCORRENCIA[] list = new ADT_LOG_OCORRENCIA[] { (ADT_LOG_OCORRENCIA)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<ADT_LOG_OCORRENCIA>)value).AsQueryable();
+                else return ((IEnumerable<ADT_LOG_OCORRENCIA>)value ?? new ADT_LOG_OCORRENCIA[0]).AsQueryable();
             }
             return null;
         }
@@ -174,7 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // options applied afterwards run against this materialized list, not against the
                 // database.
                 if (value is GALRALIO_PEDIDO) { GALRALIO_PEDIDO[] list = new GALRALIO_PEDIDO[] { (GALRALIO_PEDIDO)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<GALRALIO_PEDIDO>)value).AsQueryable();
+                else return ((IEnumerable<GALRALIO_PEDIDO>)value ?? new GALRALIO_PEDIDO[0]).AsQueryable();
             }
             return null;
         }
@@ -191,7 +191,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // Requisitions use the same wrap-or-cast step. A single requisition becomes an
                 // array of one.
                 if (value is GALRALIO_REQUISICAO) { GALRALIO_REQUISICAO[] list = new GALRALIO_REQUISICAO[] { (GALRALIO_REQUISICAO)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<GALRALIO_REQUISICAO>)value).AsQueryable();
+                else return ((IEnumerable<GALRALIO_REQUISICAO>)value ?? new GALRALIO_REQUISICAO[0]).AsQueryable();
             }
             return null;
         }
@@ -207,7 +207,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Payment term filters linked to the document type use the same wrap-or-cast step.
                 if (value is LNF_CONDICAO_PAGAMENTO_FILTRO) { LNF_CONDICAO_PAGAMENTO_FILTRO[] list = new LNF_CONDICAO_PAGAMENTO_FILTRO[] { (LNF_CONDICAO_PAGAMENTO_FILTRO)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)value).AsQueryable();
+                else return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)value ?? new LNF_CONDICAO_PAGAMENTO_FILTRO[0]).AsQueryable();
             }
             return null;
         }
@@ -223,7 +223,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Payment terms linked to the document type use the same wrap-or-cast step.
                 if (value is LNF_CONDICAO_PAGAMENTO) { LNF_CONDICAO_PAGAMENTO[] list = new LNF_CONDICAO_PAGAMENTO[] { (LNF_CONDICAO_PAGAMENTO)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)value).AsQueryable();
+                else return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)value ?? new LNF_CONDICAO_PAGAMENTO[0]).AsQueryable();
             }
             return null;
         }
@@ -240,7 +240,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // Payment term installments linked to the document type use the same wrap-or-cast
                 // step.
                 if (value is LNF_CONDICAO_PAGAMENTO_PARCELA) { LNF_CONDICAO_PAGAMENTO_PARCELA[] list = new LNF_CONDICAO_PAGAMENTO_PARCELA[] { (LNF_CONDICAO_PAGAMENTO_PARCELA)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_PARCELA>)value).AsQueryable();
+                else return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_PARCELA>)value ?? new LNF_CONDICAO_PAGAMENTO_PARCELA[0]).AsQueryable();
             }
             return null;
         }
@@ -256,7 +256,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Operation types linked to the document type use the same wrap-or-cast step.
                 if (value is MVD_DOC_TIPO_OPERACAO) { MVD_DOC_TIPO_OPERACAO[] list = new MVD_DOC_TIPO_OPERACAO[] { (MVD_DOC_TIPO_OPERACAO)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_DOC_TIPO_OPERACAO>)value).AsQueryable();
+                else return ((IEnumerable<MVD_DOC_TIPO_OPERACAO>)value ?? new MVD_DOC_TIPO_OPERACAO[0]).AsQueryable();
             }
             return null;
         }
@@ -273,7 +273,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // This is the same class type as the subclass navigation above, reached here from
                 // a document type instead.
                 if (value is MVD_DOCUMENTO_CLASSE) { MVD_DOCUMENTO_CLASSE[] list = new MVD_DOCUMENTO_CLASSE[] { (MVD_DOCUMENTO_CLASSE)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_DOCUMENTO_CLASSE>)value).AsQueryable();
+                else return ((IEnumerable<MVD_DOCUMENTO_CLASSE>)value ?? new MVD_DOCUMENTO_CLASSE[0]).AsQueryable();
             }
             return null;
         }
@@ -289,7 +289,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Status change logs linked to the document type use the same wrap-or-cast step.
                 if (value is MVD_DOCUMENTO_STATUS_LOG) { MVD_DOCUMENTO_STATUS_LOG[] list = new MVD_DOCUMENTO_STATUS_LOG[] { (MVD_DOCUMENTO_STATUS_LOG)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_DOCUMENTO_STATUS_LOG>)value).AsQueryable();
+                else return ((IEnumerable<MVD_DOCUMENTO_STATUS_LOG>)value ?? new MVD_DOCUMENTO_STATUS_LOG[0]).AsQueryable();
             }
             return null;
         }
@@ -305,7 +305,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Statuses linked to the document type use the same wrap-or-cast step.
                 if (value is MVD_DOCUMENTO_STATUS) { MVD_DOCUMENTO_STATUS[] list = new MVD_DOCUMENTO_STATUS[] { (MVD_DOCUMENTO_STATUS)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_DOCUMENTO_STATUS>)value).AsQueryable();
+                else return ((IEnumerable<MVD_DOCUMENTO_STATUS>)value ?? new MVD_DOCUMENTO_STATUS[0]).AsQueryable();
             }
             return null;
         }
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Maintenance logs linked to the document type use the same wrap-or-cast step.
                 if (value is MVD_LOG_MANUTENCAO) { MVD_LOG_MANUTENCAO[] list = new MVD_LOG_MANUTENCAO[] { (MVD_LOG_MANUTENCAO)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_LOG_MANUTENCAO>)value).AsQueryable();
+                else return ((IEnumerable<MVD_LOG_MANUTENCAO>)value ?? new MVD_LOG_MANUTENCAO[0]).AsQueryable();
             }
             return null;
         }
@@ -337,7 +337,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Occurrences linked to the document type use the same wrap-or-cast step.
                 if (value is MVD_OCORRENCIA) { MVD_OCORRENCIA[] list = new MVD_OCORRENCIA[] { (MVD_OCORRENCIA)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_OCORRENCIA>)value).AsQueryable();
+                else return ((IEnumerable<MVD_OCORRENCIA>)value ?? new MVD_OCORRENCIA[0]).AsQueryable();
             }
             return null;
         }
@@ -353,7 +353,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Collections linked to the document type use the same wrap-or-cast step.
                 if (value is STK_COLETA) { STK_COLETA[] list = new STK_COLETA[] { (STK_COLETA)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<STK_COLETA>)value).AsQueryable();
+                else return ((IEnumerable<STK_COLETA>)value ?? new STK_COLETA[0]).AsQueryable();
             }
             return null;
         }
@@ -369,7 +369,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var value = one.GetPropertyValue(navigation);
                 // Shipments linked to the document type use the same wrap-or-cast step.
                 if (value is STK_ROMANEIO) { STK_ROMANEIO[] list = new STK_ROMANEIO[] { (STK_ROMANEIO)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<STK_ROMANEIO>)value).AsQueryable();
+                else return ((IEnumerable<STK_ROMANEIO>)value ?? new STK_ROMANEIO[0]).AsQueryable();
             }
             return null;
         }
@@ -407,7 +407,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // The logs of one fiscal integration come back as a sequence. A single log
                 // reference is wrapped in an array of one.
                 if (value is MVD_LOG_INTEGRACAO_FISCAL) { MVD_LOG_INTEGRACAO_FISCAL[] list = new MVD_LOG_INTEGRACAO_FISCAL[] { (MVD_LOG_INTEGRACAO_FISCAL)value }; return list.AsQueryable(); }
-                else return ((IEnumerable<MVD_LOG_INTEGRACAO_FISCAL>)value).AsQueryable();
+                else return ((IEnumerable<MVD_LOG_INTEGRACAO_FISCAL>)value ?? new MVD_LOG_INTEGRACAO_FISCAL[0]).AsQueryable();
             }
             // No fiscal integration with this key gives null.
             return null;
