@@ -27,11 +27,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var relation = relatedRecord.GetPropertyValue(navigation);
 				// A reference navigation yields a single entity, which is wrapped in a one-element
 				// array so both shapes leave as IQueryable. Any other value is treated as a
-				// collection of the same type.
+				// collection of the same type; a null value gives an empty sequence.
 				if (relation is MVD_INTEGRACAO_FISCAL)
 					return new[] {relation as MVD_INTEGRACAO_FISCAL}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_INTEGRACAO_FISCAL>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_INTEGRACAO_FISCAL>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_INTEGRACAO_FISCAL>).AsQueryable();
 			}
 			// Null here means the parent key matched no row. An empty related set does not reach
 			// this return.
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_DOCUMENTO_TIPO)
 					return new[] {relation as MVD_DOCUMENTO_TIPO}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_TIPO>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_DOCUMENTO_TIPO>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_TIPO>).AsQueryable();
 			}
 			return null;
 		}
@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_OCORRENCIA)
 					return new[] {relation as MVD_OCORRENCIA}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_OCORRENCIA>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_OCORRENCIA>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_OCORRENCIA>).AsQueryable();
 			}
 			return null;
 		}
@@ -101,7 +101,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_DOCUMENTO_STATUS)
 					return new[] {relation as MVD_DOCUMENTO_STATUS}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_STATUS>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_DOCUMENTO_STATUS>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_STATUS>).AsQueryable();
 			}
 			return null;
 		}
@@ -117,7 +117,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_LOG_MANUTENCAO_ITEM)
 					return new[] {relation as MVD_LOG_MANUTENCAO_ITEM}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_LOG_MANUTENCAO_ITEM>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_LOG_MANUTENCAO_ITEM>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_LOG_MANUTENCAO_ITEM>).AsQueryable();
 			}
 			return null;
 		}
@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_LOG_MANUTENCAO)
 					return new[] {relation as MVD_LOG_MANUTENCAO}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_LOG_MANUTENCAO>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_LOG_MANUTENCAO>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_LOG_MANUTENCAO>).AsQueryable();
 			}
 			return null;
 		}
@@ -162,7 +162,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_OCORRENCIA)
 					return new[] {relation as MVD_OCORRENCIA}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_OCORRENCIA>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_OCORRENCIA>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_OCORRENCIA>).AsQueryable();
 			}
 			return null;
 		}
@@ -178,7 +178,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is TCS_USUARIO)
 					return new[] {relation as TCS_USUARIO}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<TCS_USUARIO>).AsQueryable();
+					return relation == null ? Enumerable.Empty<TCS_USUARIO>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<TCS_USUARIO>).AsQueryable();
 			}
 			return null;
 		}
@@ -193,7 +193,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_DOCUMENTO_STATUS)
 					return new[] {relation as MVD_DOCUMENTO_STATUS}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_STATUS>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_DOCUMENTO_STATUS>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_STATUS>).AsQueryable();
 			}
 			return null;
 		}
@@ -219,7 +219,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_DOCUMENTO_TIPO)
 					return new[] {relation as MVD_DOCUMENTO_TIPO}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_TIPO>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_DOCUMENTO_TIPO>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_TIPO>).AsQueryable();
 			}
 			return null;
 		}
@@ -236,7 +236,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_OCORRENCIA)
 					return new[] {relation as MVD_OCORRENCIA}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_OCORRENCIA>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_OCORRENCIA>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_OCORRENCIA>).AsQueryable();
 			}
 			return null;
 		}
@@ -251,7 +251,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_LOG_MANUTENCAO_ITEM)
 					return new[] {relation as MVD_LOG_MANUTENCAO_ITEM}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_LOG_MANUTENCAO_ITEM>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_LOG_MANUTENCAO_ITEM>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_LOG_MANUTENCAO_ITEM>).AsQueryable();
 			}
 			return null;
 		}
@@ -266,7 +266,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is MVD_LOG_MANUTENCAO)
 					return new[] {relation as MVD_LOG_MANUTENCAO}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<MVD_LOG_MANUTENCAO>).AsQueryable();
+					return relation == null ? Enumerable.Empty<MVD_LOG_MANUTENCAO>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<MVD_LOG_MANUTENCAO>).AsQueryable();
 			}
 			return null;
 		}
@@ -306,7 +306,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is PRD_STATUS)
 					return new[] {relation as PRD_STATUS}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<PRD_STATUS>).AsQueryable();
+					return relation == null ? Enumerable.Empty<PRD_STATUS>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<PRD_STATUS>).AsQueryable();
 			}
 			return null;
 		}
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is PRD_CLASSE)
 					return new[] {relation as PRD_CLASSE}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<PRD_CLASSE>).AsQueryable();
+					return relation == null ? Enumerable.Empty<PRD_CLASSE>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<PRD_CLASSE>).AsQueryable();
 			}
 			return null;
 		}
@@ -336,7 +336,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is PRD_CLASSE_VARIANTE)
 					return new[] {relation as PRD_CLASSE_VARIANTE}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<PRD_CLASSE_VARIANTE>).AsQueryable();
+					return relation == null ? Enumerable.Empty<PRD_CLASSE_VARIANTE>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<PRD_CLASSE_VARIANTE>).AsQueryable();
 			}
 			return null;
 		}
@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is PRD_MARCA_FABRICANTE)
 					return new[] {relation as PRD_MARCA_FABRICANTE}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<PRD_MARCA_FABRICANTE>).AsQueryable();
+					return relation == null ? Enumerable.Empty<PRD_MARCA_FABRICANTE>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<PRD_MARCA_FABRICANTE>).AsQueryable();
 			}
 			return null;
 		}
@@ -366,7 +366,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is PRD_MERCADOLOGICO)
 					return new[] {relation as PRD_MERCADOLOGICO}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<PRD_MERCADOLOGICO>).AsQueryable();
+					return relation == null ? Enumerable.Empty<PRD_MERCADOLOGICO>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<PRD_MERCADOLOGICO>).AsQueryable();
 			}
 			return null;
 		}
@@ -383,7 +383,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is TBC_UNIDADE_MEDIDA)
 					return new[] {relation as TBC_UNIDADE_MEDIDA}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<TBC_UNIDADE_MEDIDA>).AsQueryable();
+					return relation == null ? Enumerable.Empty<TBC_UNIDADE_MEDIDA>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<TBC_UNIDADE_MEDIDA>).AsQueryable();
 			}
 			return null;
 		}
@@ -398,7 +398,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (relation is TBC_GRUPO_ECONOMICO)
 					return new[] {relation as TBC_GRUPO_ECONOMICO}.AsQueryable();
 				else
-					return (relation as System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>).AsQueryable();
+					return relation == null ? Enumerable.Empty<TBC_GRUPO_ECONOMICO>().AsQueryable() : (relation as System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>).AsQueryable();
 			}
 			return null;
 		}
