@@ -26,11 +26,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         object propertyValue = itemPRD_ARTIGO_ATRIBUTO.GetPropertyValue(navigation);
         // A single related record is wrapped in a one-element array so the caller always gets an
         // IQueryable, whether the navigation points to one record or to many. Any other value is
-        // cast as a collection of the same element type.
+        // cast as a collection of the same element type, and an empty value gives an empty result.
         if (propertyValue is TCS_ATRIBUTO_DEFINICAO)
           return new TCS_ATRIBUTO_DEFINICAO[] { (TCS_ATRIBUTO_DEFINICAO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_DEFINICAO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_DEFINICAO>)propertyValue) ?? new TCS_ATRIBUTO_DEFINICAO[0]).AsQueryable();
       }
       // This is reached only when no PRD_ARTIGO_ATRIBUTO has the given key. The result is null
       // here, not an empty sequence.
@@ -81,7 +81,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_ARTIGO)
           return new PRD_ARTIGO[] { (PRD_ARTIGO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue) ?? new PRD_ARTIGO[0]).AsQueryable();
       }
       // The result is null only when the key matches no row.
       return null;
@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is TBC_BANDEIRA_REDE)
           return new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)propertyValue) ?? new TBC_BANDEIRA_REDE[0]).AsQueryable();
       }
       return null;
     }
@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_ARTIGO)
           return new PRD_ARTIGO[] { (PRD_ARTIGO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue) ?? new PRD_ARTIGO[0]).AsQueryable();
       }
       return null;
     }
@@ -166,7 +166,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is LJV_CANAL_VENDA)
           return new LJV_CANAL_VENDA[] { (LJV_CANAL_VENDA)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<LJV_CANAL_VENDA>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<LJV_CANAL_VENDA>)propertyValue) ?? new LJV_CANAL_VENDA[0]).AsQueryable();
       }
       return null;
     }
@@ -209,7 +209,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_COORDENADO_CARTELA)
           return new PRD_COORDENADO_CARTELA[] { (PRD_COORDENADO_CARTELA)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_COORDENADO_CARTELA>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_COORDENADO_CARTELA>)propertyValue) ?? new PRD_COORDENADO_CARTELA[0]).AsQueryable();
       }
       return null;
     }
@@ -227,7 +227,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_ARTIGO)
           return new PRD_ARTIGO[] { (PRD_ARTIGO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue) ?? new PRD_ARTIGO[0]).AsQueryable();
       }
       return null;
     }
@@ -270,7 +270,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_ARTIGO)
           return new PRD_ARTIGO[] { (PRD_ARTIGO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue) ?? new PRD_ARTIGO[0]).AsQueryable();
       }
       return null;
     }
@@ -290,7 +290,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_MERCADOLOGICO)
           return new PRD_MERCADOLOGICO[] { (PRD_MERCADOLOGICO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_MERCADOLOGICO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_MERCADOLOGICO>)propertyValue) ?? new PRD_MERCADOLOGICO[0]).AsQueryable();
       }
       return null;
     }
@@ -333,7 +333,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_ARTIGO)
           return new PRD_ARTIGO[] { (PRD_ARTIGO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)propertyValue) ?? new PRD_ARTIGO[0]).AsQueryable();
       }
       return null;
     }
@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is TCS_ATRIBUTO)
           return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO>)propertyValue) ?? new TCS_ATRIBUTO[0]).AsQueryable();
       }
       return null;
     }
@@ -369,7 +369,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is TCS_ATRIBUTO_DEFINICAO)
           return new TCS_ATRIBUTO_DEFINICAO[] { (TCS_ATRIBUTO_DEFINICAO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_DEFINICAO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_DEFINICAO>)propertyValue) ?? new TCS_ATRIBUTO_DEFINICAO[0]).AsQueryable();
       }
       return null;
     }
@@ -389,7 +389,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_SKU_PRODUTO)
           return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRODUTO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_SKU_PRODUTO>)propertyValue) ?? new PRD_SKU_PRODUTO[0]).AsQueryable();
       }
       return null;
     }
@@ -436,7 +436,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_COLECAO)
           return new PRD_COLECAO[] { (PRD_COLECAO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_COLECAO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_COLECAO>)propertyValue) ?? new PRD_COLECAO[0]).AsQueryable();
       }
       return null;
     }
@@ -454,7 +454,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is TCS_ATRIBUTO)
           return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO>)propertyValue) ?? new TCS_ATRIBUTO[0]).AsQueryable();
       }
       return null;
     }
@@ -472,7 +472,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is TBC_BANDEIRA_REDE)
           return new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)propertyValue) ?? new TBC_BANDEIRA_REDE[0]).AsQueryable();
       }
       return null;
     }
@@ -493,7 +493,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         if (propertyValue is PRD_CATALOGO_CANAL_VENDA)
           return new PRD_CATALOGO_CANAL_VENDA[] { (PRD_CATALOGO_CANAL_VENDA)propertyValue }.AsQueryable();
         else
-          return ((System.Collections.Generic.IEnumerable<PRD_CATALOGO_CANAL_VENDA>)propertyValue).AsQueryable();
+          return (((System.Collections.Generic.IEnumerable<PRD_CATALOGO_CANAL_VENDA>)propertyValue) ?? new PRD_CATALOGO_CANAL_VENDA[0]).AsQueryable();
       }
       return null;
     }
