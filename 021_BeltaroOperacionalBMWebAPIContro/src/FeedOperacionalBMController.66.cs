@@ -35,11 +35,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A navigation is either a single reference or a collection. A single reference is
                 // wrapped in a one-element array so both shapes come back as IQueryable; anything
                 // else is cast to the collection type, and that cast throws if the property holds
-                // neither.
+                // neither. A null value gives an empty result.
                 if (_Navigation is PRD_MERCADOLOGICO_GRUPO)
                 return new[] {(PRD_MERCADOLOGICO_GRUPO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_MERCADOLOGICO_GRUPO>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_MERCADOLOGICO_GRUPO>)_Navigation ?? Enumerable.Empty<PRD_MERCADOLOGICO_GRUPO>()).AsQueryable();
             }
             // An unknown key gives null rather than an empty sequence, so the response for a
             // missing parent differs from that for a parent with no related rows.
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is TCS_ATRIBUTO)
                 return new[] {(TCS_ATRIBUTO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<TCS_ATRIBUTO>)_Navigation).AsQueryable();
+                return ((IEnumerable<TCS_ATRIBUTO>)_Navigation ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -69,7 +69,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_ARTIGO_MERCADOLOGICO)
                 return new[] {(PRD_ARTIGO_MERCADOLOGICO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_ARTIGO_MERCADOLOGICO>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_ARTIGO_MERCADOLOGICO>)_Navigation ?? Enumerable.Empty<PRD_ARTIGO_MERCADOLOGICO>()).AsQueryable();
             }
             return null;
         }
@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_ARTIGO)
                 return new[] {(PRD_ARTIGO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_ARTIGO>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_ARTIGO>)_Navigation ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
             }
             return null;
         }
@@ -97,7 +97,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_MERCADOLOGICO_BANDEIRA)
                 return new[] {(PRD_MERCADOLOGICO_BANDEIRA)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_MERCADOLOGICO_BANDEIRA>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_MERCADOLOGICO_BANDEIRA>)_Navigation ?? Enumerable.Empty<PRD_MERCADOLOGICO_BANDEIRA>()).AsQueryable();
             }
             return null;
         }
@@ -133,7 +133,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_MERCADOLOGICO)
                 return new[] {(PRD_MERCADOLOGICO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_MERCADOLOGICO>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_MERCADOLOGICO>)_Navigation ?? Enumerable.Empty<PRD_MERCADOLOGICO>()).AsQueryable();
             }
             return null;
         }
@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is TBC_BANDEIRA_REDE)
                 return new[] {(TBC_BANDEIRA_REDE)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<TBC_BANDEIRA_REDE>)_Navigation).AsQueryable();
+                return ((IEnumerable<TBC_BANDEIRA_REDE>)_Navigation ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             return null;
         }
@@ -180,7 +180,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_MERCADOLOGICO_GRUPO)
                 return new[] {(PRD_MERCADOLOGICO_GRUPO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_MERCADOLOGICO_GRUPO>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_MERCADOLOGICO_GRUPO>)_Navigation ?? Enumerable.Empty<PRD_MERCADOLOGICO_GRUPO>()).AsQueryable();
             }
             return null;
         }
@@ -194,7 +194,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_CLASSE)
                 return new[] {(PRD_CLASSE)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_CLASSE>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_CLASSE>)_Navigation ?? Enumerable.Empty<PRD_CLASSE>()).AsQueryable();
             }
             return null;
         }
@@ -208,7 +208,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_MERCADOLOGICO_NIVEL)
                 return new[] {(PRD_MERCADOLOGICO_NIVEL)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_MERCADOLOGICO_NIVEL>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_MERCADOLOGICO_NIVEL>)_Navigation ?? Enumerable.Empty<PRD_MERCADOLOGICO_NIVEL>()).AsQueryable();
             }
             return null;
         }
@@ -222,7 +222,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_MERCADOLOGICO)
                 return new[] {(PRD_MERCADOLOGICO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_MERCADOLOGICO>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_MERCADOLOGICO>)_Navigation ?? Enumerable.Empty<PRD_MERCADOLOGICO>()).AsQueryable();
             }
             return null;
         }
@@ -249,7 +249,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_MERCADOLOGICO_GRUPO)
                 return new[] {(PRD_MERCADOLOGICO_GRUPO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_MERCADOLOGICO_GRUPO>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_MERCADOLOGICO_GRUPO>)_Navigation ?? Enumerable.Empty<PRD_MERCADOLOGICO_GRUPO>()).AsQueryable();
             }
             return null;
         }
@@ -263,7 +263,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is TCS_ATRIBUTO_DEFINICAO)
                 return new[] {(TCS_ATRIBUTO_DEFINICAO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)_Navigation).AsQueryable();
+                return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)_Navigation ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
@@ -290,7 +290,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is TCS_ATRIBUTO_DEFINICAO)
                 return new[] {(TCS_ATRIBUTO_DEFINICAO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)_Navigation).AsQueryable();
+                return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)_Navigation ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
@@ -304,7 +304,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_ARTIGO)
                 return new[] {(PRD_ARTIGO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_ARTIGO>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_ARTIGO>)_Navigation ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
             }
             return null;
         }
@@ -322,7 +322,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_PACK_ITEM)
                 return new[] {(PRD_PACK_ITEM)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_PACK_ITEM>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_PACK_ITEM>)_Navigation ?? Enumerable.Empty<PRD_PACK_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -353,7 +353,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is PRD_PACK)
                 return new[] {(PRD_PACK)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<PRD_PACK>)_Navigation).AsQueryable();
+                return ((IEnumerable<PRD_PACK>)_Navigation ?? Enumerable.Empty<PRD_PACK>()).AsQueryable();
             }
             return null;
         }
@@ -367,7 +367,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_Navigation is TCS_ATRIBUTO)
                 return new[] {(TCS_ATRIBUTO)_Navigation }.AsQueryable();
                 else
-                return ((IEnumerable<TCS_ATRIBUTO>)_Navigation).AsQueryable();
+                return ((IEnumerable<TCS_ATRIBUTO>)_Navigation ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
