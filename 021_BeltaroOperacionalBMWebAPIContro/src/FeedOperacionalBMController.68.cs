@@ -34,7 +34,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { _result as PRD_SKU_PRODUTO }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)_result).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)_result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -54,7 +54,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is LCF_FINALIDADE)
 					return new LCF_FINALIDADE[] { _result as LCF_FINALIDADE }.AsQueryable();
 				else
-					return ((IEnumerable<LCF_FINALIDADE>)_result).AsQueryable();
+					return ((IEnumerable<LCF_FINALIDADE>)_result ?? Enumerable.Empty<LCF_FINALIDADE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -71,7 +71,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is LCF_COD_ESPECIFICADOR_ST)
 					return new LCF_COD_ESPECIFICADOR_ST[] { _result as LCF_COD_ESPECIFICADOR_ST }.AsQueryable();
 				else
-					return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST>)_result).AsQueryable();
+					return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST>)_result ?? Enumerable.Empty<LCF_COD_ESPECIFICADOR_ST>()).AsQueryable();
 			}
 			else
 				return null;
@@ -88,7 +88,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is LCF_OPERACAO)
 					return new LCF_OPERACAO[] { _result as LCF_OPERACAO }.AsQueryable();
 				else
-					return ((IEnumerable<LCF_OPERACAO>)_result).AsQueryable();
+					return ((IEnumerable<LCF_OPERACAO>)_result ?? Enumerable.Empty<LCF_OPERACAO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is GEO_UNIDADE_FEDERACAO)
 					return new GEO_UNIDADE_FEDERACAO[] { _result as GEO_UNIDADE_FEDERACAO }.AsQueryable();
 				else
-					return ((IEnumerable<GEO_UNIDADE_FEDERACAO>)_result).AsQueryable();
+					return ((IEnumerable<GEO_UNIDADE_FEDERACAO>)_result ?? Enumerable.Empty<GEO_UNIDADE_FEDERACAO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { _result as PRD_SKU_PRODUTO }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)_result).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)_result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -182,7 +182,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { _result as PRD_SKU_PRODUTO }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)_result).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)_result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -214,7 +214,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_COORDENADO_CARTELA)
 					return new PRD_COORDENADO_CARTELA[] { _result as PRD_COORDENADO_CARTELA }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_COORDENADO_CARTELA>)_result).AsQueryable();
+					return ((IEnumerable<PRD_COORDENADO_CARTELA>)_result ?? Enumerable.Empty<PRD_COORDENADO_CARTELA>()).AsQueryable();
 			}
 			else
 				return null;
@@ -231,7 +231,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { _result as PRD_SKU_PRODUTO }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)_result).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)_result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -268,7 +268,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { _result as PRD_SKU_PRODUTO }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)_result).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)_result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -303,7 +303,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { _result as PRD_SKU_PRODUTO }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)_result).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)_result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -324,7 +324,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is TBC_FILIAL)
 					return new TBC_FILIAL[] { _result as TBC_FILIAL }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_FILIAL>)_result).AsQueryable();
+					return ((IEnumerable<TBC_FILIAL>)_result ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			else
 				return null;
@@ -352,7 +352,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { _result as PRD_SKU_PRODUTO }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)_result).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)_result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -373,7 +373,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is TBC_UNIDADE_MEDIDA)
 					return new TBC_UNIDADE_MEDIDA[] { _result as TBC_UNIDADE_MEDIDA }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_UNIDADE_MEDIDA>)_result).AsQueryable();
+					return ((IEnumerable<TBC_UNIDADE_MEDIDA>)_result ?? Enumerable.Empty<TBC_UNIDADE_MEDIDA>()).AsQueryable();
 			}
 			else
 				return null;
@@ -390,7 +390,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is TBC_FORNECEDOR)
 					return new TBC_FORNECEDOR[] { _result as TBC_FORNECEDOR }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_FORNECEDOR>)_result).AsQueryable();
+					return ((IEnumerable<TBC_FORNECEDOR>)_result ?? Enumerable.Empty<TBC_FORNECEDOR>()).AsQueryable();
 			}
 			else
 				return null;
@@ -407,7 +407,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is TBC_GRUPO_ECONOMICO)
 					return new TBC_GRUPO_ECONOMICO[] { _result as TBC_GRUPO_ECONOMICO }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)_result).AsQueryable();
+					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)_result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -439,7 +439,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { _result as PRD_SKU_PRODUTO }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)_result).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)_result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -460,7 +460,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(_result is TBC_FILIAL)
 					return new TBC_FILIAL[] { _result as TBC_FILIAL }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_FILIAL>)_result).AsQueryable();
+					return ((IEnumerable<TBC_FILIAL>)_result ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			else
 				return null;
