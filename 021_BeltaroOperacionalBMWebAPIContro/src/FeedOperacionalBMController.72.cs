@@ -41,9 +41,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    // Any other value is treated as a collection of this type and exposed as an
-                    // in-memory queryable over the loaded items.
-                    return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>)(navigationItem)).AsQueryable();
+                    // Any other value is treated as a collection of this type (null as an empty
+                    // one) and exposed as an in-memory queryable over the loaded items.
+                    return (((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>)(navigationItem)) ?? new STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM[0]).AsQueryable();
                 }
             }
             else
@@ -71,7 +71,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_ROMANEIO_AJUSTE_ITEM>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<STK_ROMANEIO_AJUSTE_ITEM>)(navigationItem)) ?? new STK_ROMANEIO_AJUSTE_ITEM[0]).AsQueryable();
                 }
             }
             else
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_ROMANEIO_CONFERENCIA>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<STK_ROMANEIO_CONFERENCIA>)(navigationItem)) ?? new STK_ROMANEIO_CONFERENCIA[0]).AsQueryable();
                 }
             }
             else
@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_ROMANEIO_ITEM>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<STK_ROMANEIO_ITEM>)(navigationItem)) ?? new STK_ROMANEIO_ITEM[0]).AsQueryable();
                 }
             }
             else
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_SALDO_LOTE_ITEM_EXTERNO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<STK_SALDO_LOTE_ITEM_EXTERNO>)(navigationItem)) ?? new STK_SALDO_LOTE_ITEM_EXTERNO[0]).AsQueryable();
                 }
             }
             else
@@ -174,7 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_SALDO_SKU>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<STK_SALDO_SKU>)(navigationItem)) ?? new STK_SALDO_SKU[0]).AsQueryable();
                 }
             }
             else
@@ -199,7 +199,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<TBC_UNIDADE_MEDIDA_CONVERSAO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<TBC_UNIDADE_MEDIDA_CONVERSAO>)(navigationItem)) ?? new TBC_UNIDADE_MEDIDA_CONVERSAO[0]).AsQueryable();
                 }
             }
             else
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_REMARCACAO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_REMARCACAO>)(navigationItem)) ?? new PRD_REMARCACAO[0]).AsQueryable();
                 }
             }
             else
@@ -272,7 +272,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_SKU_PRODUTO>)(navigationItem)) ?? new PRD_SKU_PRODUTO[0]).AsQueryable();
                 }
             }
             else
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_ARTIGO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_ARTIGO>)(navigationItem)) ?? new PRD_ARTIGO[0]).AsQueryable();
                 }
             }
             else
@@ -322,7 +322,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_SKU_PRECO_HISTORICO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_SKU_PRECO_HISTORICO>)(navigationItem)) ?? new PRD_SKU_PRECO_HISTORICO[0]).AsQueryable();
                 }
             }
             else
@@ -347,7 +347,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_SKU_PRECO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_SKU_PRECO>)(navigationItem)) ?? new PRD_SKU_PRECO[0]).AsQueryable();
                 }
             }
             else
@@ -391,7 +391,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_REMARCACAO_STG>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_REMARCACAO_STG>)(navigationItem)) ?? new PRD_REMARCACAO_STG[0]).AsQueryable();
                 }
             }
             else
@@ -435,7 +435,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_ARTIGO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_ARTIGO>)(navigationItem)) ?? new PRD_ARTIGO[0]).AsQueryable();
                 }
             }
             else
@@ -460,7 +460,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_SKU_PRODUTO>)(navigationItem)) ?? new PRD_SKU_PRODUTO[0]).AsQueryable();
                 }
             }
             else
@@ -508,7 +508,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_ARTIGO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<PRD_ARTIGO>)(navigationItem)) ?? new PRD_ARTIGO[0]).AsQueryable();
                 }
             }
             else
@@ -537,7 +537,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<TCS_ATRIBUTO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<TCS_ATRIBUTO>)(navigationItem)) ?? new TCS_ATRIBUTO[0]).AsQueryable();
                 }
             }
             else
@@ -565,7 +565,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)(navigationItem)).AsQueryable();
+                    return (((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)(navigationItem)) ?? new TCS_ATRIBUTO_DEFINICAO[0]).AsQueryable();
                 }
             }
             else
