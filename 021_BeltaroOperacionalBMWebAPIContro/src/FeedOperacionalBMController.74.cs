@@ -37,9 +37,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (property is PRD_SKU_PRODUTO)
 					return new[] { (PRD_SKU_PRODUTO)property }.AsQueryable();
 				// Any value that is not a single PRD_SKU_PRODUTO is treated as a collection of
-				// them. If the navigation names a relation of another type, this cast throws
-				// InvalidCastException.
-				return ((IEnumerable<PRD_SKU_PRODUTO>)property).AsQueryable();
+				// them, and null as an empty one. If the navigation names a relation of another
+				// type, this cast throws InvalidCastException.
+				return (((IEnumerable<PRD_SKU_PRODUTO>)property) ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			// Null here means only that the parent key was not found. A parent that exists with no
 			// related entries goes through the cast above instead.
@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// TCS_ATRIBUTO.
 				if (property is TCS_ATRIBUTO)
 					return new[] { (TCS_ATRIBUTO)property }.AsQueryable();
-				return ((IEnumerable<TCS_ATRIBUTO>)property).AsQueryable();
+				return (((IEnumerable<TCS_ATRIBUTO>)property) ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// sequence.
 				if (property is PRM_PROMOCAO_TIPO_OFERTA)
 					return new[] { (PRM_PROMOCAO_TIPO_OFERTA)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property) ?? Enumerable.Empty<PRM_PROMOCAO_TIPO_OFERTA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -121,7 +121,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// else is cast as a collection.
 				if (property is CRM_PARCEIRO_ENVIO)
 					return new[] { (CRM_PARCEIRO_ENVIO)property }.AsQueryable();
-				return ((IEnumerable<CRM_PARCEIRO_ENVIO>)property).AsQueryable();
+				return (((IEnumerable<CRM_PARCEIRO_ENVIO>)property) ?? Enumerable.Empty<CRM_PARCEIRO_ENVIO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var property = parent.GetPropertyValue(navigation);
 				if (property is PRM_PROMOCAO_TIPO_OFERTA)
 					return new[] { (PRM_PROMOCAO_TIPO_OFERTA)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property) ?? Enumerable.Empty<PRM_PROMOCAO_TIPO_OFERTA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -177,7 +177,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// sequence.
 				if (property is PRM_PROMOCAO_CUPOM_CODIGO)
 					return new[] { (PRM_PROMOCAO_CUPOM_CODIGO)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_CUPOM_CODIGO>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_CUPOM_CODIGO>)property) ?? Enumerable.Empty<PRM_PROMOCAO_CUPOM_CODIGO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -197,7 +197,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var property = parent.GetPropertyValue(navigation);
 				if (property is PRM_PROMOCAO_CUPOM_OFERTA)
 					return new[] { (PRM_PROMOCAO_CUPOM_OFERTA)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_CUPOM_OFERTA>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_CUPOM_OFERTA>)property) ?? Enumerable.Empty<PRM_PROMOCAO_CUPOM_OFERTA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -233,7 +233,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// for this method.
 				if (property is PRM_PROMOCAO_CUPOM)
 					return new[] { (PRM_PROMOCAO_CUPOM)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_CUPOM>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_CUPOM>)property) ?? Enumerable.Empty<PRM_PROMOCAO_CUPOM>()).AsQueryable();
 			}
 			return null;
 		}
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var property = parent.GetPropertyValue(navigation);
 				if (property is LJV_LOJA)
 					return new[] { (LJV_LOJA)property }.AsQueryable();
-				return ((IEnumerable<LJV_LOJA>)property).AsQueryable();
+				return (((IEnumerable<LJV_LOJA>)property) ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -272,7 +272,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var property = parent.GetPropertyValue(navigation);
 				if (property is CRM_PFJ)
 					return new[] { (CRM_PFJ)property }.AsQueryable();
-				return ((IEnumerable<CRM_PFJ>)property).AsQueryable();
+				return (((IEnumerable<CRM_PFJ>)property) ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
 			}
 			return null;
 		}
@@ -305,7 +305,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var property = parent.GetPropertyValue(navigation);
 				if (property is PRM_PROMOCAO_CUPOM)
 					return new[] { (PRM_PROMOCAO_CUPOM)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_CUPOM>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_CUPOM>)property) ?? Enumerable.Empty<PRM_PROMOCAO_CUPOM>()).AsQueryable();
 			}
 			return null;
 		}
@@ -324,7 +324,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var property = parent.GetPropertyValue(navigation);
 				if (property is PRM_PROMOCAO_TIPO_OFERTA)
 					return new[] { (PRM_PROMOCAO_TIPO_OFERTA)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property) ?? Enumerable.Empty<PRM_PROMOCAO_TIPO_OFERTA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -358,7 +358,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var property = parent.GetPropertyValue(navigation);
 				if (property is PRM_PROMOCAO_TIPO_OFERTA)
 					return new[] { (PRM_PROMOCAO_TIPO_OFERTA)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property) ?? Enumerable.Empty<PRM_PROMOCAO_TIPO_OFERTA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -394,7 +394,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// sequence.
 				if (property is PRM_PROMOCAO_TIPO_OFERTA)
 					return new[] { (PRM_PROMOCAO_TIPO_OFERTA)property }.AsQueryable();
-				return ((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property).AsQueryable();
+				return (((IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>)property) ?? Enumerable.Empty<PRM_PROMOCAO_TIPO_OFERTA>()).AsQueryable();
 			}
 			return null;
 		}
