@@ -37,7 +37,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO)
 					return new List<PRM_PROMOCAO> { propValue as PRM_PROMOCAO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO> ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
 			}
 
 			// An unknown key returns null rather than an empty sequence, so how the response looks
@@ -90,7 +90,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO)
 					return new List<PRM_PROMOCAO> { propValue as PRM_PROMOCAO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO> ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
 			}
 
 			// Null here means that no PRM_PROMOCAO_HIERARQUIA has the given
@@ -140,7 +140,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO)
 					return new List<PRM_PROMOCAO> { propValue as PRM_PROMOCAO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO> ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
 			}
 
 			// Null is returned when the schedule key does not exist.
@@ -190,7 +190,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO)
 					return new List<PRM_PROMOCAO> { propValue as PRM_PROMOCAO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO> ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
 			}
 
 			// Null is returned when no tag has the key.
@@ -217,7 +217,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is CRM_CAMPANHA_ACAO_VEICULO)
 					return new List<CRM_CAMPANHA_ACAO_VEICULO> { propValue as CRM_CAMPANHA_ACAO_VEICULO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<CRM_CAMPANHA_ACAO_VEICULO>).AsQueryable();
+					return (propValue as IEnumerable<CRM_CAMPANHA_ACAO_VEICULO> ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_VEICULO>()).AsQueryable();
 			}
 
 			// Null is returned when no tag has the key.
@@ -267,7 +267,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO)
 					return new List<PRM_PROMOCAO> { propValue as PRM_PROMOCAO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO> ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
 			}
 
 			// Null is returned when the join row does not exist.
@@ -292,7 +292,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_TIPO_OFERTA)
 					return new List<PRM_TIPO_OFERTA> { propValue as PRM_TIPO_OFERTA}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_TIPO_OFERTA>).AsQueryable();
+					return (propValue as IEnumerable<PRM_TIPO_OFERTA> ?? Enumerable.Empty<PRM_TIPO_OFERTA>()).AsQueryable();
 			}
 
 			// Null is returned when no PRM_PROMOCAO_TIPO_OFERTA has the key.
@@ -318,7 +318,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO_ARTIGO_BRINDE)
 					return new List<PRM_PROMOCAO_ARTIGO_BRINDE> { propValue as PRM_PROMOCAO_ARTIGO_BRINDE}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO_ARTIGO_BRINDE>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO_ARTIGO_BRINDE> ?? Enumerable.Empty<PRM_PROMOCAO_ARTIGO_BRINDE>()).AsQueryable();
 			}
 
 			// Null is returned when the key is not found.
@@ -343,7 +343,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO_BRINDE_TERCEIRO)
 					return new List<PRM_PROMOCAO_BRINDE_TERCEIRO> { propValue as PRM_PROMOCAO_BRINDE_TERCEIRO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO_BRINDE_TERCEIRO>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO_BRINDE_TERCEIRO> ?? Enumerable.Empty<PRM_PROMOCAO_BRINDE_TERCEIRO>()).AsQueryable();
 			}
 
 			// Null is returned when the key is not found.
@@ -368,7 +368,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO_CUPOM_OFERTA)
 					return new List<PRM_PROMOCAO_CUPOM_OFERTA> { propValue as PRM_PROMOCAO_CUPOM_OFERTA}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO_CUPOM_OFERTA>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO_CUPOM_OFERTA> ?? Enumerable.Empty<PRM_PROMOCAO_CUPOM_OFERTA>()).AsQueryable();
 			}
 
 			// Null is returned when the key is not found.
@@ -393,7 +393,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO_ESCALA_VALORES)
 					return new List<PRM_PROMOCAO_ESCALA_VALORES> { propValue as PRM_PROMOCAO_ESCALA_VALORES}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO_ESCALA_VALORES>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO_ESCALA_VALORES> ?? Enumerable.Empty<PRM_PROMOCAO_ESCALA_VALORES>()).AsQueryable();
 			}
 
 			// Null is returned when the key is not found.
@@ -418,7 +418,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO_FILTRO_CEP)
 					return new List<PRM_PROMOCAO_FILTRO_CEP> { propValue as PRM_PROMOCAO_FILTRO_CEP}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO_FILTRO_CEP>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO_FILTRO_CEP> ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_CEP>()).AsQueryable();
 			}
 
 			// Null is returned when the key is not found.
@@ -466,7 +466,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is PRM_PROMOCAO_TIPO_OFERTA)
 					return new List<PRM_PROMOCAO_TIPO_OFERTA> { propValue as PRM_PROMOCAO_TIPO_OFERTA}.AsQueryable();
 				else
-					return (propValue as IEnumerable<PRM_PROMOCAO_TIPO_OFERTA>).AsQueryable();
+					return (propValue as IEnumerable<PRM_PROMOCAO_TIPO_OFERTA> ?? Enumerable.Empty<PRM_PROMOCAO_TIPO_OFERTA>()).AsQueryable();
 			}
 
 			// Null is returned when the offer type does not exist.
@@ -557,7 +557,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is STK_ROMANEIO)
 					return new List<STK_ROMANEIO> { propValue as STK_ROMANEIO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<STK_ROMANEIO>).AsQueryable();
+					return (propValue as IEnumerable<STK_ROMANEIO> ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
 			}
 
 			// Null is returned when no inventory count has the key.
@@ -582,7 +582,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is STK_INVENTARIO_SETOR)
 					return new List<STK_INVENTARIO_SETOR> { propValue as STK_INVENTARIO_SETOR}.AsQueryable();
 				else
-					return (propValue as IEnumerable<STK_INVENTARIO_SETOR>).AsQueryable();
+					return (propValue as IEnumerable<STK_INVENTARIO_SETOR> ?? Enumerable.Empty<STK_INVENTARIO_SETOR>()).AsQueryable();
 			}
 
 			// Null is returned when no inventory count has the key.
@@ -607,7 +607,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (propValue is MVD_DOCUMENTO_TIPO)
 					return new List<MVD_DOCUMENTO_TIPO> { propValue as MVD_DOCUMENTO_TIPO}.AsQueryable();
 				else
-					return (propValue as IEnumerable<MVD_DOCUMENTO_TIPO>).AsQueryable();
+					return (propValue as IEnumerable<MVD_DOCUMENTO_TIPO> ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
 			}
 
 			// Null is returned when no inventory count has the key.
