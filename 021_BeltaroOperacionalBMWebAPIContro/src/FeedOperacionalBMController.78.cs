@@ -33,12 +33,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // relation's multiplicity.
                 var relato = value.GetPropertyValue(navigation);
                 // A single reference is wrapped in a one-element array so that both multiplicities
-                // leave as the same IQueryable shape. A null reference fails this test and reaches
-                // the collection cast as null, and AsQueryable then throws ArgumentNullException.
+                // leave as the same IQueryable shape. A null reference fails this test and yields
+                // an empty set.
                 if(relato is STK_LOJA_SORTIMENTO_SKU)
                     return new STK_LOJA_SORTIMENTO_SKU[] { (STK_LOJA_SORTIMENTO_SKU)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)relato).AsQueryable();
+                    return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)relato ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_SKU>()).AsQueryable();
             }
             // An unknown key yields null rather than an empty set, unlike the keyed getters, which
             // return an empty query. Callers of the navigation routes must handle both outcomes.
@@ -76,7 +76,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is LJV_LOJA)
                     return new LJV_LOJA[] { (LJV_LOJA)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)relato).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)relato ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -91,7 +91,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_LOJA_SORTIMENTO)
                     return new STK_LOJA_SORTIMENTO[] { (STK_LOJA_SORTIMENTO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOJA_SORTIMENTO>)relato).AsQueryable();
+                    return ((IEnumerable<STK_LOJA_SORTIMENTO>)relato ?? Enumerable.Empty<STK_LOJA_SORTIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -124,7 +124,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is PRD_SKU_PRODUTO)
                     return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)relato).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)relato ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -139,7 +139,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_LOJA_SORTIMENTO)
                     return new STK_LOJA_SORTIMENTO[] { (STK_LOJA_SORTIMENTO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOJA_SORTIMENTO>)relato).AsQueryable();
+                    return ((IEnumerable<STK_LOJA_SORTIMENTO>)relato ?? Enumerable.Empty<STK_LOJA_SORTIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -154,7 +154,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is TCS_ATRIBUTO)
                     return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)relato).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)relato ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -169,7 +169,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is PRD_ARTIGO)
                     return new PRD_ARTIGO[] { (PRD_ARTIGO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_ARTIGO>)relato).AsQueryable();
+                    return ((IEnumerable<PRD_ARTIGO>)relato ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
             }
             return null;
         }
@@ -200,7 +200,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is PRD_SKU_PRODUTO)
                     return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)relato).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)relato ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -215,7 +215,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is LJV_LOJA)
                     return new LJV_LOJA[] { (LJV_LOJA)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)relato).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)relato ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -230,7 +230,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_LOJA_SORTIMENTO)
                     return new STK_LOJA_SORTIMENTO[] { (STK_LOJA_SORTIMENTO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOJA_SORTIMENTO>)relato).AsQueryable();
+                    return ((IEnumerable<STK_LOJA_SORTIMENTO>)relato ?? Enumerable.Empty<STK_LOJA_SORTIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -249,7 +249,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is GALRALIO_PEDIDO)
                     return new GALRALIO_PEDIDO[] { (GALRALIO_PEDIDO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_PEDIDO>)relato).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO>)relato ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
             }
             return null;
         }
@@ -264,7 +264,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_ROMANEIO)
                     return new STK_ROMANEIO[] { (STK_ROMANEIO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO>)relato).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO>)relato ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             return null;
         }
@@ -279,7 +279,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is GALRALIO_PEDIDO_ITEM)
                     return new GALRALIO_PEDIDO_ITEM[] { (GALRALIO_PEDIDO_ITEM)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)relato).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)relato ?? Enumerable.Empty<GALRALIO_PEDIDO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -311,7 +311,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_COLETA_ITEM_DETALHE)
                     return new STK_COLETA_ITEM_DETALHE[] { (STK_COLETA_ITEM_DETALHE)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_COLETA_ITEM_DETALHE>)relato).AsQueryable();
+                    return ((IEnumerable<STK_COLETA_ITEM_DETALHE>)relato ?? Enumerable.Empty<STK_COLETA_ITEM_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -326,7 +326,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_ROMANEIO_AJUSTE_DETALHE)
                     return new STK_ROMANEIO_AJUSTE_DETALHE[] { (STK_ROMANEIO_AJUSTE_DETALHE)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_AJUSTE_DETALHE>)relato).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_AJUSTE_DETALHE>)relato ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -341,7 +341,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_ROMANEIO_DETALHE)
                     return new STK_ROMANEIO_DETALHE[] { (STK_ROMANEIO_DETALHE)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_DETALHE>)relato).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_DETALHE>)relato ?? Enumerable.Empty<STK_ROMANEIO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -356,7 +356,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_SALDO_DETALHE)
                     return new STK_SALDO_DETALHE[] { (STK_SALDO_DETALHE)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_SALDO_DETALHE>)relato).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_DETALHE>)relato ?? Enumerable.Empty<STK_SALDO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -388,7 +388,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(relato is STK_ROMANEIO)
                     return new STK_ROMANEIO[] { (STK_ROMANEIO)relato }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO>)relato).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO>)relato ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             return null;
         }
