@@ -40,12 +40,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var property = data.GetPropertyValue(navigation);
                 // A reference navigation holds one entity, and it is wrapped in a one-element
                 // array so that it takes the same IQueryable shape as a collection. Anything else
-                // is cast as a collection, so a null reference, meaning a parent with no related
-                // record, falls to that cast and fails there instead of giving an empty result.
+                // is cast as a collection, and a null reference, meaning a parent with no related
+                // record, gives an empty result.
                 if (property is TBC_FILIAL)
                     return new TBC_FILIAL[1] { (TBC_FILIAL)property }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_FILIAL>)property).AsQueryable();
+                    return ((IEnumerable<TBC_FILIAL>)property ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
 
             // This is reached only when no parent row has the key. Clients must tell this case
@@ -73,7 +73,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is PRD_SKU_PRODUTO)
                     return new PRD_SKU_PRODUTO[1] { (PRD_SKU_PRODUTO)property }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)property).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)property ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
 
             return null;
@@ -124,7 +124,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is STK_ROMANEIO)
                     return new STK_ROMANEIO[1] { (STK_ROMANEIO)property }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO>)property).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO>)property ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
 
             return null;
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is TBC_FILIAL)
                     return new TBC_FILIAL[1] { (TBC_FILIAL)property }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_FILIAL>)property).AsQueryable();
+                    return ((IEnumerable<TBC_FILIAL>)property ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
 
             return null;
@@ -166,7 +166,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is PRD_SKU_PRODUTO)
                     return new PRD_SKU_PRODUTO[1] { (PRD_SKU_PRODUTO)property }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)property).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)property ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
 
             return null;
@@ -213,7 +213,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is STK_SALDO_DETALHE)
                     return new STK_SALDO_DETALHE[1] { (STK_SALDO_DETALHE)property }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_SALDO_DETALHE>)property).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_DETALHE>)property ?? Enumerable.Empty<STK_SALDO_DETALHE>()).AsQueryable();
             }
 
             return null;
@@ -234,7 +234,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is PRD_SKU_PRODUTO)
                     return new PRD_SKU_PRODUTO[1] { (PRD_SKU_PRODUTO)property }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)property).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)property ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
 
             return null;
@@ -255,7 +255,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is STK_SKU_SOB_MEDIDA)
                     return new STK_SKU_SOB_MEDIDA[1] { (STK_SKU_SOB_MEDIDA)property }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_SKU_SOB_MEDIDA>)property).AsQueryable();
+                    return ((IEnumerable<STK_SKU_SOB_MEDIDA>)property ?? Enumerable.Empty<STK_SKU_SOB_MEDIDA>()).AsQueryable();
             }
 
             return null;
@@ -302,7 +302,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is TBC_GRUPO_ECONOMICO)
                     return new TBC_GRUPO_ECONOMICO[1] { (TBC_GRUPO_ECONOMICO)property }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)property).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)property ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
 
             return null;
@@ -323,7 +323,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is TBC_FILIAL)
                     return new TBC_FILIAL[1] { (TBC_FILIAL)property }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_FILIAL>)property).AsQueryable();
+                    return ((IEnumerable<TBC_FILIAL>)property ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
 
             return null;
@@ -347,7 +347,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS)
                     return new STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS[1] { (STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS)property }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS>)property).AsQueryable();
+                    return ((IEnumerable<STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS>)property ?? Enumerable.Empty<STK_PAF_ECF_ESTOQUE_CONTROLE_ITENS>()).AsQueryable();
             }
 
             return null;
@@ -392,7 +392,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is STK_PAF_ECF_ESTOQUE_CONTROLE)
                     return new STK_PAF_ECF_ESTOQUE_CONTROLE[1] { (STK_PAF_ECF_ESTOQUE_CONTROLE)property }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_PAF_ECF_ESTOQUE_CONTROLE>)property).AsQueryable();
+                    return ((IEnumerable<STK_PAF_ECF_ESTOQUE_CONTROLE>)property ?? Enumerable.Empty<STK_PAF_ECF_ESTOQUE_CONTROLE>()).AsQueryable();
             }
 
             return null;
@@ -437,7 +437,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is PRD_SKU_PRODUTO)
                     return new PRD_SKU_PRODUTO[1] { (PRD_SKU_PRODUTO)property }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)property).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)property ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
 
             return null;
@@ -460,7 +460,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is STK_ROMANEIO_ITEM)
                     return new STK_ROMANEIO_ITEM[1] { (STK_ROMANEIO_ITEM)property }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_ITEM>)property).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_ITEM>)property ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
             }
 
             return null;
@@ -507,7 +507,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is STK_ROMANEIO)
                     return new STK_ROMANEIO[1] { (STK_ROMANEIO)property }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO>)property).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO>)property ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
 
             return null;
@@ -530,7 +530,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is TBC_GRUPO_ECONOMICO)
                     return new TBC_GRUPO_ECONOMICO[1] { (TBC_GRUPO_ECONOMICO)property }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)property).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)property ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
 
             return null;
@@ -553,7 +553,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (property is TBC_FILIAL)
                     return new TBC_FILIAL[1] { (TBC_FILIAL)property }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_FILIAL>)property).AsQueryable();
+                    return ((IEnumerable<TBC_FILIAL>)property ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
 
             return null;
