@@ -27,12 +27,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var v = result.GetPropertyValue(navigation);
                 // A to-one link is wrapped in a one-element array so both link shapes return the
                 // same IQueryable type. When the link is empty, v is null, the type test fails,
-                // and the cast below yields a null collection, so AsQueryable throws instead of
-                // returning an empty result.
+                // and the null collection from the cast below is replaced by an empty one.
                 if (v is CRM_FID_PARCEIRO_CONFIG_VALOR)
                     return new CRM_FID_PARCEIRO_CONFIG_VALOR[] { (CRM_FID_PARCEIRO_CONFIG_VALOR)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_PARCEIRO_CONFIG_VALOR>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_PARCEIRO_CONFIG_VALOR>)v) ?? new CRM_FID_PARCEIRO_CONFIG_VALOR[0]).AsQueryable();
             }
             // A key with no matching row returns null rather than an empty set; with this return
             // type the caller sees no body, not an error listing.
@@ -52,11 +51,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var v = result.GetPropertyValue(navigation);
                 // A single related object is wrapped in an array; anything else is taken to be a
-                // collection of this element type.
+                // collection of this element type, and null to be an empty one.
                 if (v is CRM_FID_PROGRAMA_CONFIG_VALOR)
                     return new CRM_FID_PROGRAMA_CONFIG_VALOR[] { (CRM_FID_PROGRAMA_CONFIG_VALOR)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_PROGRAMA_CONFIG_VALOR>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_PROGRAMA_CONFIG_VALOR>)v) ?? new CRM_FID_PROGRAMA_CONFIG_VALOR[0]).AsQueryable();
             }
             // No config row with this key gives null.
             return null;
@@ -103,7 +102,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_PROGRAMA)
                     return new CRM_FID_PROGRAMA[] { (CRM_FID_PROGRAMA)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_PROGRAMA>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_PROGRAMA>)v) ?? new CRM_FID_PROGRAMA[0]).AsQueryable();
             }
             // An unknown block key gives null.
             return null;
@@ -124,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_CPF_BLOQUEIO_MOTIVO)
                     return new CRM_FID_CPF_BLOQUEIO_MOTIVO[] { (CRM_FID_CPF_BLOQUEIO_MOTIVO)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO_MOTIVO>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO_MOTIVO>)v) ?? new CRM_FID_CPF_BLOQUEIO_MOTIVO[0]).AsQueryable();
             }
             return null;
         }
@@ -145,7 +144,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_CPF_BLOQUEIO_VENDA)
                     return new CRM_FID_CPF_BLOQUEIO_VENDA[] { (CRM_FID_CPF_BLOQUEIO_VENDA)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO_VENDA>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO_VENDA>)v) ?? new CRM_FID_CPF_BLOQUEIO_VENDA[0]).AsQueryable();
             }
             return null;
         }
@@ -184,7 +183,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_CPF_BLOQUEIO)
                     return new CRM_FID_CPF_BLOQUEIO[] { (CRM_FID_CPF_BLOQUEIO)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO>)v) ?? new CRM_FID_CPF_BLOQUEIO[0]).AsQueryable();
             }
             return null;
         }
@@ -204,7 +203,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_CPF_DESBLOQUEIO_MOTIVO)
                     return new CRM_FID_CPF_DESBLOQUEIO_MOTIVO[] { (CRM_FID_CPF_DESBLOQUEIO_MOTIVO)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_CPF_DESBLOQUEIO_MOTIVO>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_CPF_DESBLOQUEIO_MOTIVO>)v) ?? new CRM_FID_CPF_DESBLOQUEIO_MOTIVO[0]).AsQueryable();
             }
             return null;
         }
@@ -243,7 +242,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_CPF_BLOQUEIO)
                     return new CRM_FID_CPF_BLOQUEIO[] { (CRM_FID_CPF_BLOQUEIO)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO>)v) ?? new CRM_FID_CPF_BLOQUEIO[0]).AsQueryable();
             }
             return null;
         }
@@ -254,8 +253,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         [FeedOperacionalBMControllerAuthorize]
         public IQueryable<CRM_CARGA_LOJA_VENDA> GetCRM_FID_CPF_BLOQUEIO_VENDA__CRM_CARGA_LOJA_VENDA([FromODataUri] int key, string navigation)
         {
-            // The sales-load record is reached through the blocked sale. A null link reaches the
-            // collection cast and fails in AsQueryable rather than giving an empty result.
+            // The sales-load record is reached through the blocked sale. A null link gives an
+            // empty result.
             var result = Context.CRM_FID_CPF_BLOQUEIO_VENDA.Include(navigation).FirstOrDefault(e => e.ID_FID_CPF_BLOQUEIO_VENDA == key);
             if (result != null)
             {
@@ -263,7 +262,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_CARGA_LOJA_VENDA)
                     return new CRM_CARGA_LOJA_VENDA[] { (CRM_CARGA_LOJA_VENDA)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_CARGA_LOJA_VENDA>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_CARGA_LOJA_VENDA>)v) ?? new CRM_CARGA_LOJA_VENDA[0]).AsQueryable();
             }
             return null;
         }
@@ -301,7 +300,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_CPF_BLOQUEIO_MOTIVO)
                     return new CRM_FID_CPF_BLOQUEIO_MOTIVO[] { (CRM_FID_CPF_BLOQUEIO_MOTIVO)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO_MOTIVO>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_CPF_BLOQUEIO_MOTIVO>)v) ?? new CRM_FID_CPF_BLOQUEIO_MOTIVO[0]).AsQueryable();
             }
             return null;
         }
@@ -341,7 +340,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_CLIENTE)
                     return new CRM_FID_CLIENTE[] { (CRM_FID_CLIENTE)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_CLIENTE>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_CLIENTE>)v) ?? new CRM_FID_CLIENTE[0]).AsQueryable();
             }
             return null;
         }
@@ -361,7 +360,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_LANCAMENTO)
                     return new CRM_FID_LANCAMENTO[] { (CRM_FID_LANCAMENTO)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_LANCAMENTO>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_LANCAMENTO>)v) ?? new CRM_FID_LANCAMENTO[0]).AsQueryable();
             }
             return null;
         }
@@ -380,7 +379,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_PARCEIRO_PROGRAMA)
                     return new CRM_FID_PARCEIRO_PROGRAMA[] { (CRM_FID_PARCEIRO_PROGRAMA)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_PARCEIRO_PROGRAMA>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_PARCEIRO_PROGRAMA>)v) ?? new CRM_FID_PARCEIRO_PROGRAMA[0]).AsQueryable();
             }
             return null;
         }
@@ -392,7 +391,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         public IQueryable<CRM_FID_PEDIDO_RESGATE_BRINDE> GetCRM_FID_LANCAMENTO__CRM_FID_PEDIDO_RESGATE_BRINDE([FromODataUri] int key, string navigation)
         {
             // A posting's gift-redemption order is loaded through the named link; when there is
-            // none, the null handling described above applies.
+            // none, an empty result is returned.
             var result = Context.CRM_FID_LANCAMENTO.Include(navigation).FirstOrDefault(e => e.ID_FID_LANCAMENTO == key);            
             if (result != null)
             {
@@ -400,7 +399,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_PEDIDO_RESGATE_BRINDE)
                     return new CRM_FID_PEDIDO_RESGATE_BRINDE[] { (CRM_FID_PEDIDO_RESGATE_BRINDE)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_PEDIDO_RESGATE_BRINDE>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_PEDIDO_RESGATE_BRINDE>)v) ?? new CRM_FID_PEDIDO_RESGATE_BRINDE[0]).AsQueryable();
             }
             return null;
         }
@@ -419,7 +418,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_TIPO_LANCAMENTO)
                     return new CRM_FID_TIPO_LANCAMENTO[] { (CRM_FID_TIPO_LANCAMENTO)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_TIPO_LANCAMENTO>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_TIPO_LANCAMENTO>)v) ?? new CRM_FID_TIPO_LANCAMENTO[0]).AsQueryable();
             }
             return null;
         }
@@ -439,7 +438,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO)
                     return new CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO[] { (CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO)v }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.ICollection<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>)v).AsQueryable();
+                    return (((System.Collections.Generic.ICollection<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>)v) ?? new CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO[0]).AsQueryable();
             }
             return null;
         }  
