@@ -50,9 +50,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
   				var result = query.GetPropertyValue(navigation);
   				// A reference navigation yields a single entity, so it is wrapped in a one-element
   				// array to keep the IQueryable shape; a collection navigation is cast as it
-  				// stands, and a null reference falls to that cast and returns null.
+  				// stands, and a null reference yields an empty sequence.
   				if(result is STK_ROMANEIO_AJUSTE_INTEGRACAO) return new STK_ROMANEIO_AJUSTE_INTEGRACAO[] {(STK_ROMANEIO_AJUSTE_INTEGRACAO)result}.AsQueryable();
-  				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)result).AsQueryable();
+  				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)result ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_INTEGRACAO>()).AsQueryable();
 			}	
 			else return null;
 		}
@@ -67,7 +67,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// A branch is the single related record, while some navigations return several, so
 				// both shapes are handled.
 				if(result is TBC_FILIAL) return new TBC_FILIAL[] { (TBC_FILIAL)result }.AsQueryable();
-				else return ((IEnumerable<TBC_FILIAL>)result).AsQueryable();
+				else return ((IEnumerable<TBC_FILIAL>)result ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -82,7 +82,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// Same shape rule: one store is wrapped into a one-element sequence, and a list is
 				// passed through.
 				if(result is LJV_LOJA) return new LJV_LOJA[] { (LJV_LOJA)result }.AsQueryable();
-				else return ((IEnumerable<LJV_LOJA>)result).AsQueryable();
+				else return ((IEnumerable<LJV_LOJA>)result ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var result = query.GetPropertyValue(navigation);
 				if(result is TBC_GRUPO_ECONOMICO) return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)result }.AsQueryable();
-				else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)result).AsQueryable();
+				else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -110,7 +110,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// Items are normally a collection under the parent, so the else branch is the
 				// usual path here.
 				if(result is STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM) return new STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM[] { (STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM)result }.AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>)result).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>)result ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
   				var result = query.GetPropertyValue(navigation);
   				if(result is STK_ROMANEIO_AJUSTE_INTEGRACAO) return new STK_ROMANEIO_AJUSTE_INTEGRACAO[] {(STK_ROMANEIO_AJUSTE_INTEGRACAO)result}.AsQueryable();
-  				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)result).AsQueryable();
+  				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)result ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_INTEGRACAO>()).AsQueryable();
 			}	
 			else return null;
 		}
@@ -151,7 +151,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var result = query.GetPropertyValue(navigation);
 				if(result is PRD_SKU_PRODUTO) return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)result }.AsQueryable();
-				else return ((IEnumerable<PRD_SKU_PRODUTO>)result).AsQueryable();
+				else return ((IEnumerable<PRD_SKU_PRODUTO>)result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -165,7 +165,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var result = query.GetPropertyValue(navigation);
 				// Logs hang off an item, so this navigation usually yields a collection.
 				if(result is STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG) return new STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG[] { (STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG)result }.AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG>)result).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG>)result ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM_LOG>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -196,7 +196,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
   				var result = query.GetPropertyValue(navigation);
   				if(result is STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM) return new STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM[] {(STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM)result}.AsQueryable();
-  				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>)result).AsQueryable();
+  				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>)result ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_INTEGRACAO_ITEM>()).AsQueryable();
 			}	
 			else return null;
 		}
@@ -227,7 +227,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
   				var result = query.GetPropertyValue(navigation);
   				if(result is STK_ROMANEIO_AJUSTE) return new STK_ROMANEIO_AJUSTE[] {(STK_ROMANEIO_AJUSTE)result}.AsQueryable();
-  				else return ((IEnumerable<STK_ROMANEIO_AJUSTE>)result).AsQueryable();
+  				else return ((IEnumerable<STK_ROMANEIO_AJUSTE>)result ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE>()).AsQueryable();
 			}	
 			else return null;
 		}
@@ -240,7 +240,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var result = query.GetPropertyValue(navigation);
 				if(result is PRD_SKU_PRODUTO) return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)result }.AsQueryable();
-				else return ((IEnumerable<PRD_SKU_PRODUTO>)result).AsQueryable();
+				else return ((IEnumerable<PRD_SKU_PRODUTO>)result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -254,7 +254,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var result = query.GetPropertyValue(navigation);
 				if(result is STK_ROMANEIO_AJUSTE_DETALHE) return new STK_ROMANEIO_AJUSTE_DETALHE[] { (STK_ROMANEIO_AJUSTE_DETALHE)result }.AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_DETALHE>)result).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_DETALHE>)result ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_DETALHE>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
   				var result = query.GetPropertyValue(navigation);
   				if(result is STK_ROMANEIO) return new STK_ROMANEIO[] {(STK_ROMANEIO)result}.AsQueryable();
-  				else return ((IEnumerable<STK_ROMANEIO>)result).AsQueryable();
+  				else return ((IEnumerable<STK_ROMANEIO>)result ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
 			}	
 			else return null;
 		}
@@ -299,7 +299,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var result = query.GetPropertyValue(navigation);
 				if(result is PRD_SKU_PRODUTO) return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)result }.AsQueryable();
-				else return ((IEnumerable<PRD_SKU_PRODUTO>)result).AsQueryable();
+				else return ((IEnumerable<PRD_SKU_PRODUTO>)result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else return null;
 		}
