@@ -32,9 +32,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 object result = origem.GetPropertyValue(navigation);
                 // A navigation may point to one entity or to a collection. A single entity is
                 // wrapped in a one-element array so both shapes come back as IQueryable; a null
-                // reference matches neither test and falls through to the collection cast.
+                // reference matches neither test and falls through to the collection cast, which
+                // gives an empty result for it.
                 if (result is STK_ROMANEIO_ITEM) return (new [] {result as STK_ROMANEIO_ITEM }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO_ITEM >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO_ITEM > ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
             }
             // A missing source row yields null, not an empty query, so the caller receives no
             // collection for an unknown key.
@@ -50,7 +51,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_LOTE) return (new [] {result as STK_LOTE }).AsQueryable();
-                else return (result as IEnumerable<STK_LOTE >).AsQueryable();
+                else return (result as IEnumerable<STK_LOTE > ?? Enumerable.Empty<STK_LOTE>()).AsQueryable();
             }
             return null;
         }
@@ -63,7 +64,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_LOCALIZACAO) return (new [] {result as STK_LOCALIZACAO }).AsQueryable();
-                else return (result as IEnumerable<STK_LOCALIZACAO >).AsQueryable();
+                else return (result as IEnumerable<STK_LOCALIZACAO > ?? Enumerable.Empty<STK_LOCALIZACAO>()).AsQueryable();
             }
             return null;
         }
@@ -91,7 +92,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_ROMANEIO) return (new [] {result as STK_ROMANEIO }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO > ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             return null;
         }
@@ -105,7 +106,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_ROMANEIO_ITEM) return (new [] {result as STK_ROMANEIO_ITEM }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO_ITEM >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO_ITEM > ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -117,7 +118,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_DEPOSITO) return (new [] {result as STK_DEPOSITO }).AsQueryable();
-                else return (result as IEnumerable<STK_DEPOSITO >).AsQueryable();
+                else return (result as IEnumerable<STK_DEPOSITO > ?? Enumerable.Empty<STK_DEPOSITO>()).AsQueryable();
             }
             return null;
         }
@@ -129,7 +130,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_CUSTO) return (new [] {result as STK_CUSTO }).AsQueryable();
-                else return (result as IEnumerable<STK_CUSTO >).AsQueryable();
+                else return (result as IEnumerable<STK_CUSTO > ?? Enumerable.Empty<STK_CUSTO>()).AsQueryable();
             }
             return null;
         }
@@ -141,7 +142,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is PRD_SKU_PRODUTO) return (new [] {result as PRD_SKU_PRODUTO }).AsQueryable();
-                else return (result as IEnumerable<PRD_SKU_PRODUTO >).AsQueryable();
+                else return (result as IEnumerable<PRD_SKU_PRODUTO > ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -153,7 +154,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is GALRALIO_PEDIDO_ITEM) return (new [] {result as GALRALIO_PEDIDO_ITEM }).AsQueryable();
-                else return (result as IEnumerable<GALRALIO_PEDIDO_ITEM >).AsQueryable();
+                else return (result as IEnumerable<GALRALIO_PEDIDO_ITEM > ?? Enumerable.Empty<GALRALIO_PEDIDO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -165,7 +166,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is CRM_CARGA_LOJA_VENDA_ITEM) return (new [] {result as CRM_CARGA_LOJA_VENDA_ITEM }).AsQueryable();
-                else return (result as IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM >).AsQueryable();
+                else return (result as IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM > ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -177,7 +178,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is LJV_ATENDIMENTO_ITEM) return (new [] {result as LJV_ATENDIMENTO_ITEM }).AsQueryable();
-                else return (result as IEnumerable<LJV_ATENDIMENTO_ITEM >).AsQueryable();
+                else return (result as IEnumerable<LJV_ATENDIMENTO_ITEM > ?? Enumerable.Empty<LJV_ATENDIMENTO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -189,7 +190,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_REQUISICAO_CONSIGNACAO_PDV) return (new [] {result as STK_REQUISICAO_CONSIGNACAO_PDV }).AsQueryable();
-                else return (result as IEnumerable<STK_REQUISICAO_CONSIGNACAO_PDV >).AsQueryable();
+                else return (result as IEnumerable<STK_REQUISICAO_CONSIGNACAO_PDV > ?? Enumerable.Empty<STK_REQUISICAO_CONSIGNACAO_PDV>()).AsQueryable();
             }
             return null;
         }
@@ -201,7 +202,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_ROMANEIO_DETALHE) return (new [] {result as STK_ROMANEIO_DETALHE }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO_DETALHE >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO_DETALHE > ?? Enumerable.Empty<STK_ROMANEIO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -213,7 +214,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_ROMANEIO_ITEM_RELACAO) return (new [] {result as STK_ROMANEIO_ITEM_RELACAO }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO_ITEM_RELACAO >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO_ITEM_RELACAO > ?? Enumerable.Empty<STK_ROMANEIO_ITEM_RELACAO>()).AsQueryable();
             }
             return null;
         }
@@ -239,7 +240,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_ROMANEIO_ITEM) return (new [] {result as STK_ROMANEIO_ITEM }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO_ITEM >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO_ITEM > ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -252,7 +253,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_ROMANEIO_NF_RELACIONADA) return (new [] {result as STK_ROMANEIO_NF_RELACIONADA }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO_NF_RELACIONADA >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO_NF_RELACIONADA > ?? Enumerable.Empty<STK_ROMANEIO_NF_RELACIONADA>()).AsQueryable();
             }
             return null;
         }
@@ -276,7 +277,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_ROMANEIO) return (new [] {result as STK_ROMANEIO }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO > ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             return null;
         }
@@ -303,7 +304,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is STK_ROMANEIO) return (new [] {result as STK_ROMANEIO }).AsQueryable();
-                else return (result as IEnumerable<STK_ROMANEIO >).AsQueryable();
+                else return (result as IEnumerable<STK_ROMANEIO > ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             return null;
         }
@@ -316,7 +317,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is TBC_PFJ) return (new [] {result as TBC_PFJ }).AsQueryable();
-                else return (result as IEnumerable<TBC_PFJ >).AsQueryable();
+                else return (result as IEnumerable<TBC_PFJ > ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -329,7 +330,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object result = origem.GetPropertyValue(navigation);
                 if (result is TBC_TRANSPORTADORA) return (new [] {result as TBC_TRANSPORTADORA }).AsQueryable();
-                else return (result as IEnumerable<TBC_TRANSPORTADORA >).AsQueryable();
+                else return (result as IEnumerable<TBC_TRANSPORTADORA > ?? Enumerable.Empty<TBC_TRANSPORTADORA>()).AsQueryable();
             }
             return null;
         }
