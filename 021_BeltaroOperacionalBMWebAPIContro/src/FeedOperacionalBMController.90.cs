@@ -40,8 +40,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A navigation property is either a single reference or a collection. A single
                 // reference is wrapped in a one-element array so both shapes come back as
                 // IQueryable. Any other value fails the cast in the else branch with an
-                // InvalidCastException, and so does a null reference, which is not matched by the
-                // "is" test.
+                // InvalidCastException. A null reference, which is not matched by the "is" test,
+                // gives an empty sequence.
+                if (propertyValue == null)
+                    return Enumerable.Empty<GEO_MUNICIPIO>().AsQueryable();
                 if (propertyValue is GEO_MUNICIPIO)
                     return new GEO_MUNICIPIO[] { (GEO_MUNICIPIO) propertyValue }.AsQueryable();
                 else
@@ -62,6 +64,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<GEO_PAIS>().AsQueryable();
                 if (propertyValue is GEO_PAIS)
                     return new GEO_PAIS[] { (GEO_PAIS) propertyValue }.AsQueryable();
                 else
@@ -80,6 +84,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<GEO_UNIDADE_FEDERACAO>().AsQueryable();
                 if (propertyValue is GEO_UNIDADE_FEDERACAO)
                     return new GEO_UNIDADE_FEDERACAO[] { (GEO_UNIDADE_FEDERACAO) propertyValue }.AsQueryable();
                 else
@@ -98,6 +104,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<LCF_INDICADOR_FISCAL_PFJ>().AsQueryable();
                 if (propertyValue is LCF_INDICADOR_FISCAL_PFJ)
                     return new LCF_INDICADOR_FISCAL_PFJ[] { (LCF_INDICADOR_FISCAL_PFJ) propertyValue }.AsQueryable();
                 else
@@ -116,6 +124,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<LCF_REGIME_TRIBUTARIO>().AsQueryable();
                 if (propertyValue is LCF_REGIME_TRIBUTARIO)
                     return new LCF_REGIME_TRIBUTARIO[] { (LCF_REGIME_TRIBUTARIO) propertyValue }.AsQueryable();
                 else
@@ -134,6 +144,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<LCF_AGRUPADOR_REGRA_PFJ>().AsQueryable();
                 if (propertyValue is LCF_AGRUPADOR_REGRA_PFJ)
                     return new LCF_AGRUPADOR_REGRA_PFJ[] { (LCF_AGRUPADOR_REGRA_PFJ) propertyValue }.AsQueryable();
                 else
@@ -152,6 +164,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<STK_INVENTARIO_DOME_ITEM>().AsQueryable();
                 if (propertyValue is STK_INVENTARIO_DOME_ITEM)
                     return new STK_INVENTARIO_DOME_ITEM[] { (STK_INVENTARIO_DOME_ITEM) propertyValue }.AsQueryable();
                 else
@@ -170,6 +184,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<STK_ROMANEIO_NF_RELACIONADA>().AsQueryable();
                 if (propertyValue is STK_ROMANEIO_NF_RELACIONADA)
                     return new STK_ROMANEIO_NF_RELACIONADA[] { (STK_ROMANEIO_NF_RELACIONADA) propertyValue }.AsQueryable();
                 else
@@ -188,6 +204,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<STK_ROMANEIO_NF>().AsQueryable();
                 if (propertyValue is STK_ROMANEIO_NF)
                     return new STK_ROMANEIO_NF[] { (STK_ROMANEIO_NF) propertyValue }.AsQueryable();
                 else
@@ -206,6 +224,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_CLIENTE_ATACADO>().AsQueryable();
                 if (propertyValue is TBC_CLIENTE_ATACADO)
                     return new TBC_CLIENTE_ATACADO[] { (TBC_CLIENTE_ATACADO) propertyValue }.AsQueryable();
                 else
@@ -224,6 +244,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_FILIAL>().AsQueryable();
                 if (propertyValue is TBC_FILIAL)
                     return new TBC_FILIAL[] { (TBC_FILIAL) propertyValue }.AsQueryable();
                 else
@@ -242,6 +264,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_FORNECEDOR>().AsQueryable();
                 if (propertyValue is TBC_FORNECEDOR)
                     return new TBC_FORNECEDOR[] { (TBC_FORNECEDOR) propertyValue }.AsQueryable();
                 else
@@ -260,6 +284,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_GRUPO_ECONOMICO>().AsQueryable();
                 if (propertyValue is TBC_GRUPO_ECONOMICO)
                     return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO) propertyValue }.AsQueryable();
                 else
@@ -278,6 +304,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_PFJ_ATRIBUTO_ESPECIALISTA>().AsQueryable();
                 if (propertyValue is TBC_PFJ_ATRIBUTO_ESPECIALISTA)
                     return new TBC_PFJ_ATRIBUTO_ESPECIALISTA[] { (TBC_PFJ_ATRIBUTO_ESPECIALISTA) propertyValue }.AsQueryable();
                 else
@@ -296,6 +324,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_PFJ_END_ELETRONICO>().AsQueryable();
                 if (propertyValue is TBC_PFJ_END_ELETRONICO)
                     return new TBC_PFJ_END_ELETRONICO[] { (TBC_PFJ_END_ELETRONICO) propertyValue }.AsQueryable();
                 else
@@ -314,6 +344,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_PFJ_ENDERECO>().AsQueryable();
                 if (propertyValue is TBC_PFJ_ENDERECO)
                     return new TBC_PFJ_ENDERECO[] { (TBC_PFJ_ENDERECO) propertyValue }.AsQueryable();
                 else
@@ -332,6 +364,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_PFJ_TELEFONE>().AsQueryable();
                 if (propertyValue is TBC_PFJ_TELEFONE)
                     return new TBC_PFJ_TELEFONE[] { (TBC_PFJ_TELEFONE) propertyValue }.AsQueryable();
                 else
@@ -350,6 +384,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_REGIAO_COMERCIAL>().AsQueryable();
                 if (propertyValue is TBC_REGIAO_COMERCIAL)
                     return new TBC_REGIAO_COMERCIAL[] { (TBC_REGIAO_COMERCIAL) propertyValue }.AsQueryable();
                 else
@@ -368,6 +404,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_TRANSPORTADORA>().AsQueryable();
                 if (propertyValue is TBC_TRANSPORTADORA)
                     return new TBC_TRANSPORTADORA[] { (TBC_TRANSPORTADORA) propertyValue }.AsQueryable();
                 else
@@ -407,8 +445,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 Object propertyValue = tBC_PFJ_ATRIBUTO_ESPECIALISTA.GetPropertyValue(navigation);
 
                 // The same single-versus-collection unwrap applies with TBC_PFJ as the target
-                // type. A navigation that yields neither a TBC_PFJ nor a collection of TBC_PFJ
-                // throws at the cast.
+                // type. A null value gives an empty sequence; a navigation that yields neither a
+                // TBC_PFJ nor a collection of TBC_PFJ throws at the cast.
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_PFJ>().AsQueryable();
                 if (propertyValue is TBC_PFJ)
                     return new TBC_PFJ[] { (TBC_PFJ) propertyValue }.AsQueryable();
                 else
@@ -443,6 +483,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ_END_ELETRONICO.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_PFJ>().AsQueryable();
                 if (propertyValue is TBC_PFJ)
                     return new TBC_PFJ[] { (TBC_PFJ) propertyValue }.AsQueryable();
                 else
@@ -476,6 +518,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 Object propertyValue = tBC_PFJ_ENDERECO.GetPropertyValue(navigation);
 
+                if (propertyValue == null)
+                    return Enumerable.Empty<TBC_PFJ>().AsQueryable();
                 if (propertyValue is TBC_PFJ)
                     return new TBC_PFJ[] { (TBC_PFJ) propertyValue }.AsQueryable();
                 else
