@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRM_PROMOCAO_FILTRO_PRODUTO)
                     return new PRM_PROMOCAO_FILTRO_PRODUTO[] { (propertyValue as PRM_PROMOCAO_FILTRO_PRODUTO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_PRODUTO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_PRODUTO> ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_PRODUTO>()).AsQueryable();
             }
             // An unknown key gives null rather than an empty sequence. This differs from
             // GetTCS_ATRIBUTO_DEFINICAO(int key), which returns an empty query for the same case.
@@ -52,7 +52,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is STK_LOJA_SORTIMENTO_FILTRO_SKU)
                     return new STK_LOJA_SORTIMENTO_FILTRO_SKU[] { (propertyValue as STK_LOJA_SORTIMENTO_FILTRO_SKU) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_SKU>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_SKU> ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_FILTRO_SKU>()).AsQueryable();
             }
             return null;
         }
@@ -71,7 +71,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is STK_SKU_SOB_MEDIDA)
                     return new STK_SKU_SOB_MEDIDA[] { (propertyValue as STK_SKU_SOB_MEDIDA) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<STK_SKU_SOB_MEDIDA>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<STK_SKU_SOB_MEDIDA> ?? Enumerable.Empty<STK_SKU_SOB_MEDIDA>()).AsQueryable();
             }
             return null;
         }
@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TCS_ATRIBUTO_FILTRO)
                     return new TCS_ATRIBUTO_FILTRO[] { (propertyValue as TCS_ATRIBUTO_FILTRO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_FILTRO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_FILTRO> ?? Enumerable.Empty<TCS_ATRIBUTO_FILTRO>()).AsQueryable();
             }
             return null;
         }
@@ -107,7 +107,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TCS_ATRIBUTO_VALOR)
                     return new TCS_ATRIBUTO_VALOR[] { (propertyValue as TCS_ATRIBUTO_VALOR) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_VALOR>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_VALOR> ?? Enumerable.Empty<TCS_ATRIBUTO_VALOR>()).AsQueryable();
             }
             return null;
         }
@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TCS_ATRIBUTO_DEFINICAO)
                     return new TCS_ATRIBUTO_DEFINICAO[] { (propertyValue as TCS_ATRIBUTO_DEFINICAO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_DEFINICAO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_DEFINICAO> ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
@@ -167,7 +167,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TCS_ATRIBUTO_TIPO)
                     return new TCS_ATRIBUTO_TIPO[] { (propertyValue as TCS_ATRIBUTO_TIPO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_TIPO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_TIPO> ?? Enumerable.Empty<TCS_ATRIBUTO_TIPO>()).AsQueryable();
             }
             return null;
         }
@@ -185,7 +185,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_PFJ_ATRIBUTO)
                     return new CRM_PFJ_ATRIBUTO[] { (propertyValue as CRM_PFJ_ATRIBUTO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<CRM_PFJ_ATRIBUTO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<CRM_PFJ_ATRIBUTO> ?? Enumerable.Empty<CRM_PFJ_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -203,7 +203,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_CARGA_ZENRATIX_MERCADOLOGICO)
                     return new LJV_CARGA_ZENRATIX_MERCADOLOGICO[] { (propertyValue as LJV_CARGA_ZENRATIX_MERCADOLOGICO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<LJV_CARGA_ZENRATIX_MERCADOLOGICO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<LJV_CARGA_ZENRATIX_MERCADOLOGICO> ?? Enumerable.Empty<LJV_CARGA_ZENRATIX_MERCADOLOGICO>()).AsQueryable();
             }
             return null;
         }
@@ -221,7 +221,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_LOJA_ATRIBUTO)
                     return new LJV_LOJA_ATRIBUTO[] { (propertyValue as LJV_LOJA_ATRIBUTO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<LJV_LOJA_ATRIBUTO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<LJV_LOJA_ATRIBUTO> ?? Enumerable.Empty<LJV_LOJA_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -239,7 +239,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO)
                     return new LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO[] { (propertyValue as LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO> ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
@@ -257,7 +257,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_ARTIGO_ATRIBUTO)
                     return new PRD_ARTIGO_ATRIBUTO[] { (propertyValue as PRD_ARTIGO_ATRIBUTO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_ARTIGO_ATRIBUTO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_ARTIGO_ATRIBUTO> ?? Enumerable.Empty<PRD_ARTIGO_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -275,7 +275,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_ARTIGO_VARIANTE_VALOR)
                     return new PRD_ARTIGO_VARIANTE_VALOR[] { (propertyValue as PRD_ARTIGO_VARIANTE_VALOR) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_ARTIGO_VARIANTE_VALOR>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_ARTIGO_VARIANTE_VALOR> ?? Enumerable.Empty<PRD_ARTIGO_VARIANTE_VALOR>()).AsQueryable();
             }
             return null;
         }
@@ -293,7 +293,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_CLASSE_ATRIBUTO)
                     return new PRD_CLASSE_ATRIBUTO[] { (propertyValue as PRD_CLASSE_ATRIBUTO) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_CLASSE_ATRIBUTO>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_CLASSE_ATRIBUTO> ?? Enumerable.Empty<PRD_CLASSE_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -311,7 +311,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_CLASSE_VARIANTE_NIVEL)
                     return new PRD_CLASSE_VARIANTE_NIVEL[] { (propertyValue as PRD_CLASSE_VARIANTE_NIVEL) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_CLASSE_VARIANTE_NIVEL>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_CLASSE_VARIANTE_NIVEL> ?? Enumerable.Empty<PRD_CLASSE_VARIANTE_NIVEL>()).AsQueryable();
             }
             return null;
         }
@@ -329,7 +329,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_CLASSE_VARIANTE)
                     return new PRD_CLASSE_VARIANTE[] { (propertyValue as PRD_CLASSE_VARIANTE) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_CLASSE_VARIANTE>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_CLASSE_VARIANTE> ?? Enumerable.Empty<PRD_CLASSE_VARIANTE>()).AsQueryable();
             }
             return null;
         }
@@ -347,7 +347,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_GRADE)
                     return new PRD_GRADE[] { (propertyValue as PRD_GRADE) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_GRADE>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_GRADE> ?? Enumerable.Empty<PRD_GRADE>()).AsQueryable();
             }
             return null;
         }
@@ -365,7 +365,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_MERCADOLOGICO_NIVEL)
                     return new PRD_MERCADOLOGICO_NIVEL[] { (propertyValue as PRD_MERCADOLOGICO_NIVEL) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_MERCADOLOGICO_NIVEL>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_MERCADOLOGICO_NIVEL> ?? Enumerable.Empty<PRD_MERCADOLOGICO_NIVEL>()).AsQueryable();
             }
             return null;
         }
@@ -383,7 +383,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_PACK)
                     return new PRD_PACK[] { (propertyValue as PRD_PACK) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_PACK>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_PACK> ?? Enumerable.Empty<PRD_PACK>()).AsQueryable();
             }
             return null;
         }
@@ -401,7 +401,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_TABELA_MEDIDA)
                     return new PRD_TABELA_MEDIDA[] { (propertyValue as PRD_TABELA_MEDIDA) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_TABELA_MEDIDA>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<PRD_TABELA_MEDIDA> ?? Enumerable.Empty<PRD_TABELA_MEDIDA>()).AsQueryable();
             }
             return null;
         }
@@ -420,7 +420,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is STK_SKU_SOB_MEDIDA)
                     return new STK_SKU_SOB_MEDIDA[] { (propertyValue as STK_SKU_SOB_MEDIDA) }.AsQueryable();
                 else
-                    return (propertyValue as System.Collections.Generic.IEnumerable<STK_SKU_SOB_MEDIDA>).AsQueryable();
+                    return (propertyValue as System.Collections.Generic.IEnumerable<STK_SKU_SOB_MEDIDA> ?? Enumerable.Empty<STK_SKU_SOB_MEDIDA>()).AsQueryable();
             }
             return null;
         }
