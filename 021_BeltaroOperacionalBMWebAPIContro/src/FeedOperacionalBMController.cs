@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is TCS_USUARIO)
                     return new TCS_USUARIO[] { (TCS_USUARIO)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TCS_USUARIO>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TCS_USUARIO>)nav ?? new TCS_USUARIO[0]).AsQueryable();
             }
             else
                 return null;
@@ -95,7 +95,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is MVD_DOCUMENTO_TIPO)
                     return new MVD_DOCUMENTO_TIPO[] { (MVD_DOCUMENTO_TIPO)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_TIPO>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<MVD_DOCUMENTO_TIPO>)nav ?? new MVD_DOCUMENTO_TIPO[0]).AsQueryable();
             }
             else
                 return null;
@@ -114,7 +114,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is TBC_FILIAL)
                     return new TBC_FILIAL[] { (TBC_FILIAL)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_FILIAL>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TBC_FILIAL>)nav ?? new TBC_FILIAL[0]).AsQueryable();
             }
             else
                 return null;
@@ -133,7 +133,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is TBC_GRUPO_ECONOMICO)
                     return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)nav ?? new TBC_GRUPO_ECONOMICO[0]).AsQueryable();
             }
             else
                 return null;
@@ -152,7 +152,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is ADT_LOG_OCORRENCIA_DETALHE)
                     return new ADT_LOG_OCORRENCIA_DETALHE[] { (ADT_LOG_OCORRENCIA_DETALHE)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<ADT_LOG_OCORRENCIA_DETALHE>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<ADT_LOG_OCORRENCIA_DETALHE>)nav ?? new ADT_LOG_OCORRENCIA_DETALHE[0]).AsQueryable();
             }
             else
                 return null;
@@ -185,7 +185,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is ADT_LOG_OCORRENCIA)
                     return new ADT_LOG_OCORRENCIA[] { (ADT_LOG_OCORRENCIA)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<ADT_LOG_OCORRENCIA>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<ADT_LOG_OCORRENCIA>)nav ?? new ADT_LOG_OCORRENCIA[0]).AsQueryable();
             }
             else
                 return null;
@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_ACAO_LOG_CONTATO)
                     return new CRM_ACAO_LOG_CONTATO[] { (CRM_ACAO_LOG_CONTATO)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_ACAO_LOG_CONTATO>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_ACAO_LOG_CONTATO>)nav ?? new CRM_ACAO_LOG_CONTATO[0]).AsQueryable();
             }
             else
                 return null;
@@ -237,7 +237,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_CAMPANHA_ACAO_ITEM)
                     return new CRM_CAMPANHA_ACAO_ITEM[] { (CRM_CAMPANHA_ACAO_ITEM)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)nav ?? new CRM_CAMPANHA_ACAO_ITEM[0]).AsQueryable();
             }
             else
                 return null;
@@ -271,7 +271,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_ACAO_LOG_CONTATO)
                     return new CRM_ACAO_LOG_CONTATO[] { (CRM_ACAO_LOG_CONTATO)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_ACAO_LOG_CONTATO>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_ACAO_LOG_CONTATO>)nav ?? new CRM_ACAO_LOG_CONTATO[0]).AsQueryable();
             }
             else
                 return null;
@@ -288,7 +288,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_CAMPANHA_ACAO_ITEM)
                     return new CRM_CAMPANHA_ACAO_ITEM[] { (CRM_CAMPANHA_ACAO_ITEM)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)nav ?? new CRM_CAMPANHA_ACAO_ITEM[0]).AsQueryable();
             }
             else
                 return null;
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_ACAO_CONTATO_FEEDBACK)
                     return new CRM_ACAO_CONTATO_FEEDBACK[] { (CRM_ACAO_CONTATO_FEEDBACK)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_ACAO_CONTATO_FEEDBACK>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_ACAO_CONTATO_FEEDBACK>)nav ?? new CRM_ACAO_CONTATO_FEEDBACK[0]).AsQueryable();
             }
             else
                 return null;
@@ -338,7 +338,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_ACAO_CONTATO_STATUS)
                     return new CRM_ACAO_CONTATO_STATUS[] { (CRM_ACAO_CONTATO_STATUS)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_ACAO_CONTATO_STATUS>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_ACAO_CONTATO_STATUS>)nav ?? new CRM_ACAO_CONTATO_STATUS[0]).AsQueryable();
             }
             else
                 return null;
@@ -355,7 +355,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_CAMPANHA_ACAO_ITEM)
                     return new CRM_CAMPANHA_ACAO_ITEM[] { (CRM_CAMPANHA_ACAO_ITEM)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)nav ?? new CRM_CAMPANHA_ACAO_ITEM[0]).AsQueryable();
             }
             else
                 return null;
@@ -374,7 +374,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_CARTEIRA)
                     return new CRM_CARTEIRA[] { (CRM_CARTEIRA)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_CARTEIRA>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_CARTEIRA>)nav ?? new CRM_CARTEIRA[0]).AsQueryable();
             }
             else
                 return null;
@@ -411,7 +411,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is CRM_PARCEIRO_ENVIO)
                     return new CRM_PARCEIRO_ENVIO[] { (CRM_PARCEIRO_ENVIO)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_PARCEIRO_ENVIO>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_PARCEIRO_ENVIO>)nav ?? new CRM_PARCEIRO_ENVIO[0]).AsQueryable();
             }
             else
                 return null;
@@ -431,7 +431,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (nav is TBC_BANDEIRA_REDE)
                     return new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)nav }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)nav).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)nav ?? new TBC_BANDEIRA_REDE[0]).AsQueryable();
             }
             else
                 return null;
