@@ -33,7 +33,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is LNF_CONDICAO_PAGAMENTO)
                     return new[] { (LNF_CONDICAO_PAGAMENTO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)relatedItem ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO>()).AsQueryable();
             }
             // A key with no matching row yields null rather than an empty sequence. The Web API
             // OData layer decides how that null is sent to the client.
@@ -53,7 +53,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is CRM_PFJ)
                     return new[] { (CRM_PFJ)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)relatedItem).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)relatedItem ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -71,7 +71,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is GEO_UNIDADE_FEDERACAO)
                     return new[] { (GEO_UNIDADE_FEDERACAO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<GEO_UNIDADE_FEDERACAO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<GEO_UNIDADE_FEDERACAO>)relatedItem ?? Enumerable.Empty<GEO_UNIDADE_FEDERACAO>()).AsQueryable();
             }
             return null;
         }
@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is TBC_INTERMEDIADOR_TRANSACAO)
                     return new[] { (TBC_INTERMEDIADOR_TRANSACAO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_INTERMEDIADOR_TRANSACAO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<TBC_INTERMEDIADOR_TRANSACAO>)relatedItem ?? Enumerable.Empty<TBC_INTERMEDIADOR_TRANSACAO>()).AsQueryable();
             }
             return null;
         }
@@ -130,11 +130,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object relatedItem = currentItem.GetPropertyValue(navigation);
                 // A reference to STK_ROMANEIO is wrapped into one element. Any other value is
-                // treated as a collection of STK_ROMANEIO.
+                // treated as a collection of STK_ROMANEIO, and null as an empty one.
                 if (relatedItem is STK_ROMANEIO)
                     return new[] { (STK_ROMANEIO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO>)relatedItem ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             return null;
         }
@@ -170,7 +170,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is TBC_PFJ)
                     return new[] { (TBC_PFJ)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_PFJ>)relatedItem).AsQueryable();
+                    return ((IEnumerable<TBC_PFJ>)relatedItem ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -188,7 +188,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is LCF_MODELO_FISCAL)
                     return new[] { (LCF_MODELO_FISCAL)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_MODELO_FISCAL>)relatedItem).AsQueryable();
+                    return ((IEnumerable<LCF_MODELO_FISCAL>)relatedItem ?? Enumerable.Empty<LCF_MODELO_FISCAL>()).AsQueryable();
             }
             return null;
         }
@@ -208,7 +208,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_ROMANEIO_ITEM_RELACAO)
                     return new[] { (STK_ROMANEIO_ITEM_RELACAO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_ITEM_RELACAO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_ITEM_RELACAO>)relatedItem ?? Enumerable.Empty<STK_ROMANEIO_ITEM_RELACAO>()).AsQueryable();
             }
             return null;
         }
@@ -244,7 +244,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_SALDO_SKU)
                     return new[] { (STK_SALDO_SKU)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_SALDO_SKU>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_SKU>)relatedItem ?? Enumerable.Empty<STK_SALDO_SKU>()).AsQueryable();
             }
             return null;
         }
@@ -262,7 +262,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_LOTE)
                     return new[] { (STK_LOTE)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOTE>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_LOTE>)relatedItem ?? Enumerable.Empty<STK_LOTE>()).AsQueryable();
             }
             return null;
         }
@@ -280,7 +280,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_LOCALIZACAO)
                     return new[] { (STK_LOCALIZACAO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOCALIZACAO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_LOCALIZACAO>)relatedItem ?? Enumerable.Empty<STK_LOCALIZACAO>()).AsQueryable();
             }
             return null;
         }
@@ -298,7 +298,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_NUMERO_SERIE)
                     return new[] { (STK_NUMERO_SERIE)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_NUMERO_SERIE>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_NUMERO_SERIE>)relatedItem ?? Enumerable.Empty<STK_NUMERO_SERIE>()).AsQueryable();
             }
             return null;
         }
@@ -331,7 +331,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_DEPOSITO)
                     return new[] { (STK_DEPOSITO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_DEPOSITO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_DEPOSITO>)relatedItem ?? Enumerable.Empty<STK_DEPOSITO>()).AsQueryable();
             }
             return null;
         }
@@ -349,7 +349,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is LJV_LOJA)
                     return new[] { (LJV_LOJA)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)relatedItem).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)relatedItem ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -370,7 +370,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_SALDO_LOTE_ITEM_EXTERNO)
                     return new[] { (STK_SALDO_LOTE_ITEM_EXTERNO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_SALDO_LOTE_ITEM_EXTERNO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_LOTE_ITEM_EXTERNO>)relatedItem ?? Enumerable.Empty<STK_SALDO_LOTE_ITEM_EXTERNO>()).AsQueryable();
             }
             return null;
         }
@@ -402,7 +402,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_SALDO_LOTE_EXTERNO)
                     return new[] { (STK_SALDO_LOTE_EXTERNO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_SALDO_LOTE_EXTERNO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_LOTE_EXTERNO>)relatedItem ?? Enumerable.Empty<STK_SALDO_LOTE_EXTERNO>()).AsQueryable();
             }
             return null;
         }
@@ -422,7 +422,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is STK_SALDO_SKU)
                     return new[] { (STK_SALDO_SKU)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_SALDO_SKU>)relatedItem).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_SKU>)relatedItem ?? Enumerable.Empty<STK_SALDO_SKU>()).AsQueryable();
             }
             return null;
         }
@@ -440,7 +440,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (relatedItem is PRD_SKU_PRODUTO)
                     return new[] { (PRD_SKU_PRODUTO)relatedItem }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)relatedItem).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)relatedItem ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             return null;
         }
