@@ -26,6 +26,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
         /// </summary>
         public DefinicaoInventarioDomainService _definicaoInventarioContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         /// <summary>
         /// Gets or sets the associations that will be loaded from service.
@@ -61,11 +62,11 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
                 }
             }
 
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var preExp = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var preExp = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // The predefined text is appended after any existing translated text, and ")("
                 // becomes " e ". For example, "(A)" + "(B)" gives "(A e B)". The report parameter
                 // itself is overwritten.
