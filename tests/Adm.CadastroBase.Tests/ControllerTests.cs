@@ -100,6 +100,24 @@ namespace Adm.CadastroBase.Tests
         }
 
         [Test]
+        public void TemplateReportZipsTheScreensTemplateAndRefusesAnyOtherFileOfTheSite()
+        {
+            System.IO.File.WriteAllText(System.IO.Path.Combine(Program.Host.Root, "App_Data", "CondicaoPagamento.trdx"), "<Report />");
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmCadastroBaseCondicaoPagamentoAdm/GetTemplateReport?reportPath=App_Data/CondicaoPagamento.trdx", "ana", "pw1"))
+            {
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+                var package = new System.IO.Compression.ZipArchive(new System.IO.MemoryStream(System.Convert.FromBase64String((string)JToken.Parse(response.Content.ReadAsStringAsync().Result))));
+                Assert.That(package.Entries.Select(e => e.Name), Does.Contain("CondicaoPagamento.trdx"));
+            }
+
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmCadastroBaseCondicaoPagamentoAdm/GetTemplateReport?reportPath=Web.config", "ana", "pw1"))
+            {
+                Assert.AreNotEqual(HttpStatusCode.OK, response.StatusCode);
+                Assert.That(response.Content.ReadAsStringAsync().Result, Does.Not.Contain("connectionString"));
+            }
+        }
+
+        [Test]
         public void ACallerWithoutPermissionOnTheModuleIsRefused()
         {
             using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroAdmCadastroBaseSerie/GetMvdDocumentoSerie", "rui", "pw2"))

@@ -31,6 +31,8 @@ namespace Operacional.BM.Tests
                 context.GEO_UNIDADE_FEDERACAO.Add(new GEO_UNIDADE_FEDERACAO { DESC_UF = "Sao Paulo", SIGLA_UF = "SP", ID_PAIS = 1 });
                 context.GEO_UNIDADE_FEDERACAO.Add(new GEO_UNIDADE_FEDERACAO { DESC_UF = "Rio de Janeiro", SIGLA_UF = "RJ", ID_PAIS = 1 });
                 context.GEO_UNIDADE_FEDERACAO.Add(new GEO_UNIDADE_FEDERACAO { DESC_UF = "Santiago", SIGLA_UF = "RM", ID_PAIS = 2 });
+                context.GEO_REGIAO.Add(new GEO_REGIAO { ID_GEO_REGIAO = 1, COD_GEO_REGIAO = "SUL", DESC_GEO_REGIAO = "Sul" });
+                context.GEO_REGIAO_MEMBRO.Add(new GEO_REGIAO_MEMBRO { ID_MEMBRO_GEO_REGIAO = 1, ID_GEO_REGIAO = 1, ID_UF = 1 });
                 context.SaveChanges();
             }
         }
@@ -60,6 +62,12 @@ namespace Operacional.BM.Tests
             var states = Get("FeedOperacionalBM/GEO_PAIS(1)/GEO_UNIDADE_FEDERACAO");
             CollectionAssert.AreEquivalent(new[] { "SP", "RJ" }, states.Select(r => (string)r["SIGLA_UF"]));
             Assert.AreEqual("CL", (string)Get("FeedOperacionalBM/GEO_UNIDADE_FEDERACAO(3)/GEO_PAIS").Single()["SIGLA_PAIS"]);
+        }
+
+        [Test]
+        public void FeedAnswersNoRowsForAnEmptyLinkOfARow()
+        {
+            Assert.IsEmpty(Get("FeedOperacionalBM/GEO_REGIAO_MEMBRO(1)/GEO_CEP"));
         }
 
         [TestCase("ana", "wrong")]
