@@ -49,12 +49,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               // IQueryable.
               var value = result.GetPropertyValue(navigation);
               // Anything that is not a TBC_BANDEIRA_REDE is cast to
-              // IEnumerable<TBC_BANDEIRA_REDE>. A null reference fails the type test and ends up
-              // as a null queryable, and a property of some other type throws on the cast.
+              // IEnumerable<TBC_BANDEIRA_REDE>. A null reference (an empty link) gives an empty
+              // queryable, and a property of some other type throws on the cast.
               if (value is TBC_BANDEIRA_REDE)
                 return (new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)value }).AsQueryable();
               else
-                return ((IEnumerable<TBC_BANDEIRA_REDE>)value).AsQueryable<TBC_BANDEIRA_REDE>();
+                return ((IEnumerable<TBC_BANDEIRA_REDE>)value ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
 
             }
             else
@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is TBC_BANDEIRA_REDE)
                 return (new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)value }).AsQueryable();
               else
-                return ((IEnumerable<TBC_BANDEIRA_REDE>)value).AsQueryable<TBC_BANDEIRA_REDE>();
+                return ((IEnumerable<TBC_BANDEIRA_REDE>)value ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
 
             }
             else
@@ -120,7 +120,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is TBC_BANDEIRA_REDE)
                 return (new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)value }).AsQueryable();
               else
-                return ((IEnumerable<TBC_BANDEIRA_REDE>)value).AsQueryable<TBC_BANDEIRA_REDE>();
+                return ((IEnumerable<TBC_BANDEIRA_REDE>)value ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
 
             }
             else
@@ -152,7 +152,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is TBC_BANDEIRA_REDE)
                 return (new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)value }).AsQueryable();
               else
-                return ((IEnumerable<TBC_BANDEIRA_REDE>)value).AsQueryable<TBC_BANDEIRA_REDE>();
+                return ((IEnumerable<TBC_BANDEIRA_REDE>)value ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
 
             }
             else
@@ -172,7 +172,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is CRM_PFJ)
                 return (new CRM_PFJ[] { (CRM_PFJ)value }).AsQueryable();
               else
-                return ((IEnumerable<CRM_PFJ>)value).AsQueryable<CRM_PFJ>();
+                return ((IEnumerable<CRM_PFJ>)value ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable<CRM_PFJ>();
 
             }
             else
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is TBC_BANDEIRA_REDE)
                 return (new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)value }).AsQueryable();
               else
-                return ((IEnumerable<TBC_BANDEIRA_REDE>)value).AsQueryable<TBC_BANDEIRA_REDE>();
+                return ((IEnumerable<TBC_BANDEIRA_REDE>)value ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
 
             }
             else
@@ -236,7 +236,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is TBC_BANDEIRA_REDE)
                 return (new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)value }).AsQueryable();
               else
-                return ((IEnumerable<TBC_BANDEIRA_REDE>)value).AsQueryable<TBC_BANDEIRA_REDE>();
+                return ((IEnumerable<TBC_BANDEIRA_REDE>)value ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
 
             }
             else
@@ -298,7 +298,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is CRM_EVENTO_CALENDARIO)
                 return (new CRM_EVENTO_CALENDARIO[] { (CRM_EVENTO_CALENDARIO)value }).AsQueryable();
               else
-                return ((IEnumerable<CRM_EVENTO_CALENDARIO>)value).AsQueryable<CRM_EVENTO_CALENDARIO>();
+                return ((IEnumerable<CRM_EVENTO_CALENDARIO>)value ?? Enumerable.Empty<CRM_EVENTO_CALENDARIO>()).AsQueryable<CRM_EVENTO_CALENDARIO>();
 
             }
             else
@@ -317,7 +317,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is LJV_LOJA)
                 return (new LJV_LOJA[] { (LJV_LOJA)value }).AsQueryable();
               else
-                return ((IEnumerable<LJV_LOJA>)value).AsQueryable<LJV_LOJA>();
+                return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable<LJV_LOJA>();
 
             }
             else
@@ -350,7 +350,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is CRM_PFJ)
                 return (new CRM_PFJ[] { (CRM_PFJ)value }).AsQueryable();
               else
-                return ((IEnumerable<CRM_PFJ>)value).AsQueryable<CRM_PFJ>();
+                return ((IEnumerable<CRM_PFJ>)value ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable<CRM_PFJ>();
 
             }
             else
@@ -388,7 +388,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is CRM_CAMPANHA_ACAO_ITEM)
                 return (new CRM_CAMPANHA_ACAO_ITEM[] { (CRM_CAMPANHA_ACAO_ITEM)value }).AsQueryable();
               else
-                return ((IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)value).AsQueryable<CRM_CAMPANHA_ACAO_ITEM>();
+                return ((IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)value ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_ITEM>()).AsQueryable<CRM_CAMPANHA_ACAO_ITEM>();
 
             }
             else
@@ -407,7 +407,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
               if (value is CRM_EVENTO_MAIL_MARKETING)
                 return (new CRM_EVENTO_MAIL_MARKETING[] { (CRM_EVENTO_MAIL_MARKETING)value }).AsQueryable();
               else
-                return ((IEnumerable<CRM_EVENTO_MAIL_MARKETING>)value).AsQueryable<CRM_EVENTO_MAIL_MARKETING>();
+                return ((IEnumerable<CRM_EVENTO_MAIL_MARKETING>)value ?? Enumerable.Empty<CRM_EVENTO_MAIL_MARKETING>()).AsQueryable<CRM_EVENTO_MAIL_MARKETING>();
 
             }
             else

@@ -29,9 +29,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				var value = query.GetPropertyValue(navigation);
 				// A single-valued reference is wrapped in a one-element array so callers always
 				// get a sequence. Any other value is cast to a collection, and that cast throws if
-				// the property holds neither shape.
+				// the property holds neither shape. A null value (an empty link) gives an empty
+				// sequence.
 				if (value is CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO) return new[] { (CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>)value ?? Enumerable.Empty<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -66,7 +67,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// The same pattern covers both reference and collection navigations. Here the
 				// related customer is a single entity, so the one-element array branch applies.
 				if (value is CRM_FID_CLIENTE) return new[] { (CRM_FID_CLIENTE)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_CLIENTE>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_CLIENTE>)value ?? Enumerable.Empty<CRM_FID_CLIENTE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -80,7 +81,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_PREMIO_BRINDE) return new[] { (CRM_FID_PREMIO_BRINDE)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_PREMIO_BRINDE>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_PREMIO_BRINDE>)value ?? Enumerable.Empty<CRM_FID_PREMIO_BRINDE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -93,7 +94,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is LJV_LOJA) return new[] { (LJV_LOJA)value }.AsQueryable();
-				else return ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+				else return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			else
 				return null;
@@ -106,7 +107,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_LANCAMENTO) return new[] { (CRM_FID_LANCAMENTO)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_LANCAMENTO>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_LANCAMENTO>)value ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -121,7 +122,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// Status history is normally a collection, so the IEnumerable cast is the expected
 				// path. An order with no log rows gives an empty sequence, not null.
 				if (value is CRM_FID_PEDIDO_RESGATE_BRINDE_STATUS_LOG) return new[] { (CRM_FID_PEDIDO_RESGATE_BRINDE_STATUS_LOG)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_PEDIDO_RESGATE_BRINDE_STATUS_LOG>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_PEDIDO_RESGATE_BRINDE_STATUS_LOG>)value ?? Enumerable.Empty<CRM_FID_PEDIDO_RESGATE_BRINDE_STATUS_LOG>()).AsQueryable();
 			}
 			else
 				return null;
@@ -156,7 +157,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// A log row points to a single order, so this normally returns a one-element
 				// sequence.
 				if (value is CRM_FID_PEDIDO_RESGATE_BRINDE) return new[] { (CRM_FID_PEDIDO_RESGATE_BRINDE)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_PEDIDO_RESGATE_BRINDE>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_PEDIDO_RESGATE_BRINDE>)value ?? Enumerable.Empty<CRM_FID_PEDIDO_RESGATE_BRINDE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -184,7 +185,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_PROGRAMA) return new[] { (CRM_FID_PROGRAMA)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_PROGRAMA>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_PROGRAMA>)value ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable();
 			}
 			else
 				return null;
@@ -197,7 +198,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_PEDIDO_RESGATE_BRINDE) return new[] { (CRM_FID_PEDIDO_RESGATE_BRINDE)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_PEDIDO_RESGATE_BRINDE>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_PEDIDO_RESGATE_BRINDE>)value ?? Enumerable.Empty<CRM_FID_PEDIDO_RESGATE_BRINDE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -225,7 +226,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_PARCEIRO_PROGRAMA) return new[] { (CRM_FID_PARCEIRO_PROGRAMA)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)value ?? Enumerable.Empty<CRM_FID_PARCEIRO_PROGRAMA>()).AsQueryable();
 			}
 			else
 				return null;
@@ -241,7 +242,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// the model. Both shapes are handled, so changing the relationship's cardinality
 				// needs no code change here.
 				if (value is CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO) return new[] { (CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>)value ?? Enumerable.Empty<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -271,7 +272,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is TBC_BANDEIRA_REDE) return new[] { (TBC_BANDEIRA_REDE)value }.AsQueryable();
-				else return ((IEnumerable<TBC_BANDEIRA_REDE>)value).AsQueryable();
+				else return ((IEnumerable<TBC_BANDEIRA_REDE>)value ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -284,7 +285,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_CLIENTE) return new[] { (CRM_FID_CLIENTE)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_CLIENTE>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_CLIENTE>)value ?? Enumerable.Empty<CRM_FID_CLIENTE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -301,7 +302,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_CPF_BLOQUEIO) return new[] { (CRM_FID_CPF_BLOQUEIO)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_CPF_BLOQUEIO>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_CPF_BLOQUEIO>)value ?? Enumerable.Empty<CRM_FID_CPF_BLOQUEIO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -319,7 +320,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_LANCAMENTO) return new[] { (CRM_FID_LANCAMENTO)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_LANCAMENTO>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_LANCAMENTO>)value ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -332,7 +333,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			{
 				var value = query.GetPropertyValue(navigation);
 				if (value is CRM_FID_PARCEIRO_PROGRAMA) return new[] { (CRM_FID_PARCEIRO_PROGRAMA)value }.AsQueryable();
-				else return ((IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)value).AsQueryable();
+				else return ((IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)value ?? Enumerable.Empty<CRM_FID_PARCEIRO_PROGRAMA>()).AsQueryable();
 			}
 			else
 				return null;

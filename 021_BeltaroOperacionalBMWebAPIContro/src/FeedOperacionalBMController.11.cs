@@ -32,11 +32,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // it into an IQueryable, so the caller gets one result shape either way.
                 var propertyValue = relatedItem.GetPropertyValue(navigation);
                 // A single related entity is wrapped in a one-element array. Any other value is
-                // treated as a collection of the target type by the cast in the else branch.
+                // treated as a collection of the target type by the cast in the else branch, and
+                // a null value (an empty link) as an empty one.
                 if (propertyValue is CRM_FID_PREMIO_BRINDE)
                     return new[] { (CRM_FID_PREMIO_BRINDE)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PREMIO_BRINDE>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PREMIO_BRINDE>)propertyValue ?? Enumerable.Empty<CRM_FID_PREMIO_BRINDE>()).AsQueryable();
             }
             else
             {
@@ -58,7 +59,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA_CONFIG_VALOR)
                     return new[] { (CRM_FID_PROGRAMA_CONFIG_VALOR)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_CONFIG_VALOR>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_CONFIG_VALOR>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA_CONFIG_VALOR>()).AsQueryable();
             }
             else
             {
@@ -77,7 +78,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA_FILIAL)
                     return new[] { (CRM_FID_PROGRAMA_FILIAL)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_FILIAL>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_FILIAL>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA_FILIAL>()).AsQueryable();
             }
             else
             {
@@ -96,7 +97,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA_MENSAGEM)
                     return new[] { (CRM_FID_PROGRAMA_MENSAGEM)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_MENSAGEM>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_MENSAGEM>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA_MENSAGEM>()).AsQueryable();
             }
             else
             {
@@ -115,7 +116,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA_OPERACAO_VENDA)
                     return new[] { (CRM_FID_PROGRAMA_OPERACAO_VENDA)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_OPERACAO_VENDA>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_OPERACAO_VENDA>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA_OPERACAO_VENDA>()).AsQueryable();
             }
             else
             {
@@ -134,7 +135,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_SITE_PAGINA_CONTEUDO)
                     return new[] { (CRM_FID_SITE_PAGINA_CONTEUDO)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_SITE_PAGINA_CONTEUDO>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_SITE_PAGINA_CONTEUDO>)propertyValue ?? Enumerable.Empty<CRM_FID_SITE_PAGINA_CONTEUDO>()).AsQueryable();
             }
             else
             {
@@ -153,7 +154,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA)
                     return new[] { (CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA>)propertyValue ?? Enumerable.Empty<CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA>()).AsQueryable();
             }
             else
             {
@@ -190,7 +191,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_CONFIG)
                     return new[] { (CRM_FID_CONFIG)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_CONFIG>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_CONFIG>)propertyValue ?? Enumerable.Empty<CRM_FID_CONFIG>()).AsQueryable();
             }
             else
             {
@@ -210,7 +211,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA)
                     return new[] { (CRM_FID_PROGRAMA)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable();
             }
             else
             {
@@ -230,7 +231,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA_CONFIG_VALOR_LOG)
                     return new[] { (CRM_FID_PROGRAMA_CONFIG_VALOR_LOG)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_CONFIG_VALOR_LOG>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_CONFIG_VALOR_LOG>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA_CONFIG_VALOR_LOG>()).AsQueryable();
             }
             else
             {
@@ -265,7 +266,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA_CONFIG_VALOR)
                     return new[] { (CRM_FID_PROGRAMA_CONFIG_VALOR)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_CONFIG_VALOR>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA_CONFIG_VALOR>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA_CONFIG_VALOR>()).AsQueryable();
             }
             else
             {
@@ -298,7 +299,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA)
                     return new[] { (CRM_FID_PROGRAMA)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable();
             }
             else
             {
@@ -317,7 +318,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_LOJA)
                     return new[] { (LJV_LOJA)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)propertyValue ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
             {
@@ -350,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA)
                     return new[] { (CRM_FID_PROGRAMA)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable();
             }
             else
             {
@@ -384,7 +385,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_FID_PROGRAMA)
                     return new[] { (CRM_FID_PROGRAMA)propertyValue }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)propertyValue).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)propertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable();
             }
             else
             {

@@ -30,9 +30,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 					return new [] { (CRM_FID_SITE_PAGINA_CONTEUDO) ret }.AsQueryable ();
 				
 				// Any other value is taken to be a collection of content records. If the property
-				// holds a single object of another type, or is null, this cast throws rather than
-				// returning an empty set.
-				return ((IEnumerable<CRM_FID_SITE_PAGINA_CONTEUDO>)ret).AsQueryable();
+				// holds a single object of another type, this cast throws; if it is null (an empty
+				// link), an empty set is returned.
+				return ((IEnumerable<CRM_FID_SITE_PAGINA_CONTEUDO>)ret ?? Enumerable.Empty<CRM_FID_SITE_PAGINA_CONTEUDO>()).AsQueryable();
 			}
 			// Null is returned only when no record matches the key. A found record with an empty
 			// collection yields an empty queryable instead.
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_SITE_PAGINA_CONTEUDO)
 					return new [] { (CRM_FID_SITE_PAGINA_CONTEUDO) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_SITE_PAGINA_CONTEUDO>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_SITE_PAGINA_CONTEUDO>)ret ?? Enumerable.Empty<CRM_FID_SITE_PAGINA_CONTEUDO>()).AsQueryable();
 			}
 			return null;
         }
@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_SITE_AREA_CUSTOMIZADA)
 					return new [] { (CRM_FID_SITE_AREA_CUSTOMIZADA) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_SITE_AREA_CUSTOMIZADA>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_SITE_AREA_CUSTOMIZADA>)ret ?? Enumerable.Empty<CRM_FID_SITE_AREA_CUSTOMIZADA>()).AsQueryable();
 			}
 			return null;
         }
@@ -121,7 +121,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_SITE_PAGINA)
 					return new [] { (CRM_FID_SITE_PAGINA) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_SITE_PAGINA>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_SITE_PAGINA>)ret ?? Enumerable.Empty<CRM_FID_SITE_PAGINA>()).AsQueryable();
 			}
 			return null;
         }
@@ -137,7 +137,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_PROGRAMA)
 					return new [] { (CRM_FID_PROGRAMA) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_PROGRAMA>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_PROGRAMA>)ret ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable();
 			}
 			return null;
         }
@@ -164,7 +164,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA)
 					return new [] { (CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA>)ret ?? Enumerable.Empty<CRM_FID_SITE_REDES_SOCIAIS_PROGRAMA>()).AsQueryable();
 			}
 			return null;
         }
@@ -198,7 +198,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_SITE_REDE_SOCIAL)
 					return new [] { (CRM_FID_SITE_REDE_SOCIAL) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_SITE_REDE_SOCIAL>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_SITE_REDE_SOCIAL>)ret ?? Enumerable.Empty<CRM_FID_SITE_REDE_SOCIAL>()).AsQueryable();
 			}
 			return null;
         }
@@ -213,7 +213,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_PROGRAMA)
 					return new [] { (CRM_FID_PROGRAMA) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_PROGRAMA>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_PROGRAMA>)ret ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable();
 			}
 			return null;
         }
@@ -244,7 +244,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_LANCAMENTO)
 					return new [] { (CRM_FID_LANCAMENTO) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_LANCAMENTO>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_LANCAMENTO>)ret ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable();
 			}
 			return null;
         }
@@ -275,7 +275,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_CLIENTE)
 					return new [] { (CRM_FID_CLIENTE) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_CLIENTE>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_CLIENTE>)ret ?? Enumerable.Empty<CRM_FID_CLIENTE>()).AsQueryable();
 			}
 			return null;
         }
@@ -290,7 +290,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_CLIENTE_PARCEIRO)
 					return new [] { (CRM_FID_CLIENTE_PARCEIRO) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_CLIENTE_PARCEIRO>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_CLIENTE_PARCEIRO>)ret ?? Enumerable.Empty<CRM_FID_CLIENTE_PARCEIRO>()).AsQueryable();
 			}
 			return null;
         }
@@ -305,7 +305,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_PARCEIRO_PROGRAMA)
 					return new [] { (CRM_FID_PARCEIRO_PROGRAMA) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)ret ?? Enumerable.Empty<CRM_FID_PARCEIRO_PROGRAMA>()).AsQueryable();
 			}
 			return null;
         }
@@ -320,7 +320,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (ret is CRM_FID_LANCAMENTO)
 					return new [] { (CRM_FID_LANCAMENTO) ret }.AsQueryable ();
 				
-				return ((IEnumerable<CRM_FID_LANCAMENTO>)ret).AsQueryable();
+				return ((IEnumerable<CRM_FID_LANCAMENTO>)ret ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable();
 			}
 			return null;
         }

@@ -46,7 +46,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // receives IQueryable, whatever the link's multiplicity.
                 if (inResult is CRM_FID_CLIENTE)
                     return new CRM_FID_CLIENTE[] { (CRM_FID_CLIENTE)inResult }.AsQueryable<CRM_FID_CLIENTE>();
-                else return ((IEnumerable<CRM_FID_CLIENTE>)inResult).AsQueryable<CRM_FID_CLIENTE>();
+                else return ((IEnumerable<CRM_FID_CLIENTE>)inResult ?? Enumerable.Empty<CRM_FID_CLIENTE>()).AsQueryable<CRM_FID_CLIENTE>();
             }
             else return null;
         }
@@ -66,7 +66,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_FID_PREMIO_PONTOS)
                     return new CRM_FID_PREMIO_PONTOS[] { (CRM_FID_PREMIO_PONTOS)inResult }.AsQueryable<CRM_FID_PREMIO_PONTOS>();
-                else return ((IEnumerable<CRM_FID_PREMIO_PONTOS>)inResult).AsQueryable<CRM_FID_PREMIO_PONTOS>();
+                else return ((IEnumerable<CRM_FID_PREMIO_PONTOS>)inResult ?? Enumerable.Empty<CRM_FID_PREMIO_PONTOS>()).AsQueryable<CRM_FID_PREMIO_PONTOS>();
             }
             else return null;
         }
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_FID_LANCAMENTO)
                     return new CRM_FID_LANCAMENTO[] { (CRM_FID_LANCAMENTO)inResult }.AsQueryable<CRM_FID_LANCAMENTO>();
-                else return ((IEnumerable<CRM_FID_LANCAMENTO>)inResult).AsQueryable<CRM_FID_LANCAMENTO>();
+                else return ((IEnumerable<CRM_FID_LANCAMENTO>)inResult ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable<CRM_FID_LANCAMENTO>();
             }
             else return null;
         }
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG)
                     return new CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG[] { (CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG)inResult }.AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG>();
-                else return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG>)inResult).AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG>();
+                else return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG>)inResult ?? Enumerable.Empty<CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG>()).AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARCEIRO_STATUS_LOG>();
             }
             else return null;
         }
@@ -148,7 +148,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO)
                     return new CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO[] { (CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO)inResult }.AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>();
-                else return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>)inResult).AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>();
+                else return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>)inResult ?? Enumerable.Empty<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>()).AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>();
             }
             else return null;
         }
@@ -189,7 +189,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_EVENTO_CALENDARIO)
                     return new CRM_EVENTO_CALENDARIO[] { (CRM_EVENTO_CALENDARIO)inResult }.AsQueryable<CRM_EVENTO_CALENDARIO>();
-                else return ((IEnumerable<CRM_EVENTO_CALENDARIO>)inResult).AsQueryable<CRM_EVENTO_CALENDARIO>();
+                else return ((IEnumerable<CRM_EVENTO_CALENDARIO>)inResult ?? Enumerable.Empty<CRM_EVENTO_CALENDARIO>()).AsQueryable<CRM_EVENTO_CALENDARIO>();
             }
             else return null;
         }
@@ -230,7 +230,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is TBC_BANDEIRA_REDE)
                     return new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)inResult }.AsQueryable<TBC_BANDEIRA_REDE>();
-                else return ((IEnumerable<TBC_BANDEIRA_REDE>)inResult).AsQueryable<TBC_BANDEIRA_REDE>();
+                else return ((IEnumerable<TBC_BANDEIRA_REDE>)inResult ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
             }
             else return null;
         }
@@ -249,7 +249,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_CAMPANHA_ACAO)
                     return new CRM_CAMPANHA_ACAO[] { (CRM_CAMPANHA_ACAO)inResult }.AsQueryable<CRM_CAMPANHA_ACAO>();
-                else return ((IEnumerable<CRM_CAMPANHA_ACAO>)inResult).AsQueryable<CRM_CAMPANHA_ACAO>();
+                else return ((IEnumerable<CRM_CAMPANHA_ACAO>)inResult ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable<CRM_CAMPANHA_ACAO>();
             }
             else return null;
         }
@@ -268,7 +268,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_LISTA_FILTRO)
                     return new CRM_LISTA_FILTRO[] { (CRM_LISTA_FILTRO)inResult }.AsQueryable<CRM_LISTA_FILTRO>();
-                else return ((IEnumerable<CRM_LISTA_FILTRO>)inResult).AsQueryable<CRM_LISTA_FILTRO>();
+                else return ((IEnumerable<CRM_LISTA_FILTRO>)inResult ?? Enumerable.Empty<CRM_LISTA_FILTRO>()).AsQueryable<CRM_LISTA_FILTRO>();
             }
             else return null;
         }
@@ -308,7 +308,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_LISTA)
                     return new CRM_LISTA[] { (CRM_LISTA)inResult }.AsQueryable<CRM_LISTA>();
-                else return ((IEnumerable<CRM_LISTA>)inResult).AsQueryable<CRM_LISTA>();
+                else return ((IEnumerable<CRM_LISTA>)inResult ?? Enumerable.Empty<CRM_LISTA>()).AsQueryable<CRM_LISTA>();
             }
             else return null;
         }
@@ -368,7 +368,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_PARAMETRO_REDE_VALOR)
                     return new CRM_PARAMETRO_REDE_VALOR[] { (CRM_PARAMETRO_REDE_VALOR)inResult }.AsQueryable<CRM_PARAMETRO_REDE_VALOR>();
-                else return ((IEnumerable<CRM_PARAMETRO_REDE_VALOR>)inResult).AsQueryable<CRM_PARAMETRO_REDE_VALOR>();
+                else return ((IEnumerable<CRM_PARAMETRO_REDE_VALOR>)inResult ?? Enumerable.Empty<CRM_PARAMETRO_REDE_VALOR>()).AsQueryable<CRM_PARAMETRO_REDE_VALOR>();
             }
             else return null;
         }
@@ -408,7 +408,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is TBC_BANDEIRA_REDE)
                     return new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)inResult }.AsQueryable<TBC_BANDEIRA_REDE>();
-                else return ((IEnumerable<TBC_BANDEIRA_REDE>)inResult).AsQueryable<TBC_BANDEIRA_REDE>();
+                else return ((IEnumerable<TBC_BANDEIRA_REDE>)inResult ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable<TBC_BANDEIRA_REDE>();
             }
             else return null;
         }
@@ -427,7 +427,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var inResult = objResult.GetPropertyValue(navigation);
                 if (inResult is CRM_PARAMETRO)
                     return new CRM_PARAMETRO[] { (CRM_PARAMETRO)inResult }.AsQueryable<CRM_PARAMETRO>();
-                else return ((IEnumerable<CRM_PARAMETRO>)inResult).AsQueryable<CRM_PARAMETRO>();
+                else return ((IEnumerable<CRM_PARAMETRO>)inResult ?? Enumerable.Empty<CRM_PARAMETRO>()).AsQueryable<CRM_PARAMETRO>();
             }
             else return null;
         }

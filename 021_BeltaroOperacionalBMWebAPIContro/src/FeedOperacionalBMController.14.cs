@@ -30,9 +30,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // a one-element array so both shapes come back as IQueryable. Anything that is not
                 // this entity type goes to the collection cast, so a property of some other type
                 // throws InvalidCastException there. A null value fails the is test and also takes
-                // that branch.
+                // that branch, where it gives an empty result.
                 if (result is Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING) return (new Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING[] { (Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_BANDEIRA_MAIL_MARKETING>()).AsQueryable();
             }
 
             // Reached only when the partner key matched no row.
@@ -58,7 +58,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single related entity becomes a one-element sequence. A collection is passed
                 // through as it is.
                 if (result is Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO) return (new Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_BRINDE_TERCEIRO>()).AsQueryable();
             }
 
             return null;
@@ -109,7 +109,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // Wraps a reference navigation in a one-element array. Collections go through the
                 // cast in the else branch.
                 if (result is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE) return (new Beltaro.Operacional.BM.TBC_BANDEIRA_REDE[] { (Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
             }
 
             return null;
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.GEO_CEP) return (new Beltaro.Operacional.BM.GEO_CEP[] { (Beltaro.Operacional.BM.GEO_CEP)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_CEP>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_CEP>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.GEO_CEP>()).AsQueryable();
             }
 
             return null;
@@ -143,7 +143,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.LJV_LOJA) return (new Beltaro.Operacional.BM.LJV_LOJA[] { (Beltaro.Operacional.BM.LJV_LOJA)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LOJA>()).AsQueryable();
             }
 
             return null;
@@ -159,7 +159,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_ESCOLARIDADE) return (new Beltaro.Operacional.BM.CRM_ESCOLARIDADE[] { (Beltaro.Operacional.BM.CRM_ESCOLARIDADE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_ESCOLARIDADE>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_ESCOLARIDADE>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_ESCOLARIDADE>()).AsQueryable();
             }
 
             return null;
@@ -175,7 +175,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_PROFISSAO) return (new Beltaro.Operacional.BM.CRM_PROFISSAO[] { (Beltaro.Operacional.BM.CRM_PROFISSAO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PROFISSAO>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PROFISSAO>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PROFISSAO>()).AsQueryable();
             }
 
             return null;
@@ -191,7 +191,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_FAIXA_RENDA) return (new Beltaro.Operacional.BM.CRM_FAIXA_RENDA[] { (Beltaro.Operacional.BM.CRM_FAIXA_RENDA)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_FAIXA_RENDA>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_FAIXA_RENDA>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_FAIXA_RENDA>()).AsQueryable();
             }
 
             return null;
@@ -207,7 +207,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_TIPO_CLIENTE) return (new Beltaro.Operacional.BM.CRM_TIPO_CLIENTE[] { (Beltaro.Operacional.BM.CRM_TIPO_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>()).AsQueryable();
             }
 
             return null;
@@ -221,11 +221,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null)
             {
                 // A null reference navigation, such as an unset subtype, fails the is test and
-                // reaches the collection cast instead of this wrapping.
+                // gives an empty result instead of this wrapping.
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE) return (new Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE[] { (Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>()).AsQueryable();
             }
 
             return null;
@@ -241,7 +241,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE) return (new Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE[] { (Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_CLASSIFICACAO_CLIENTE>()).AsQueryable();
             }
 
             return null;
@@ -257,7 +257,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE) return (new Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE[] { (Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE>()).AsQueryable();
             }
 
             return null;
@@ -273,7 +273,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.GEO_PAIS) return (new Beltaro.Operacional.BM.GEO_PAIS[] { (Beltaro.Operacional.BM.GEO_PAIS)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.GEO_PAIS>()).AsQueryable();
             }
 
             return null;
@@ -289,7 +289,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO) return (new Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO[] { (Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO>()).AsQueryable();
             }
 
             return null;
@@ -305,7 +305,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ) return (new Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ[] { (Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.LCF_INDICADOR_FISCAL_PFJ>()).AsQueryable();
             }
 
             return null;
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM) return (new Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM[] { (Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO_ITEM>()).AsQueryable();
             }
 
             return null;
@@ -339,7 +339,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA) return (new Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA[] { (Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>()).AsQueryable();
             }
 
             return null;
@@ -358,7 +358,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_FID_CLIENTE) return (new Beltaro.Operacional.BM.CRM_FID_CLIENTE[] { (Beltaro.Operacional.BM.CRM_FID_CLIENTE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_FID_CLIENTE>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_FID_CLIENTE>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_FID_CLIENTE>()).AsQueryable();
             }
 
             return null;
@@ -374,7 +374,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO) return (new Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO[] { (Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PFJ_ATRIBUTO>()).AsQueryable();
             }
 
             return null;
@@ -390,7 +390,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_PFJ_COAF) return (new Beltaro.Operacional.BM.CRM_PFJ_COAF[] { (Beltaro.Operacional.BM.CRM_PFJ_COAF)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_COAF>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_COAF>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PFJ_COAF>()).AsQueryable();
             }
 
             return null;
@@ -406,7 +406,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO) return (new Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO[] { (Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PFJ_END_ELETRONICO>()).AsQueryable();
             }
 
             return null;
@@ -424,7 +424,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_PFJ_ENDERECO) return (new Beltaro.Operacional.BM.CRM_PFJ_ENDERECO[] { (Beltaro.Operacional.BM.CRM_PFJ_ENDERECO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_ENDERECO>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_ENDERECO>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PFJ_ENDERECO>()).AsQueryable();
             }
 
             return null;
@@ -440,7 +440,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.CRM_PFJ_TELEFONE) return (new Beltaro.Operacional.BM.CRM_PFJ_TELEFONE[] { (Beltaro.Operacional.BM.CRM_PFJ_TELEFONE)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_TELEFONE>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_PFJ_TELEFONE>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PFJ_TELEFONE>()).AsQueryable();
             }
 
             return null;
@@ -456,7 +456,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.LJV_ATENDIMENTO) return (new Beltaro.Operacional.BM.LJV_ATENDIMENTO[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO>()).AsQueryable();
             }
 
             return null;
@@ -474,7 +474,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var result = obj.GetPropertyValue(navigation);
 
                 if (result is Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO) return (new Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO[] { (Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO)result }).AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO>)result).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO>)result ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CAIXA_RECEBIMENTO>()).AsQueryable();
             }
 
             return null;

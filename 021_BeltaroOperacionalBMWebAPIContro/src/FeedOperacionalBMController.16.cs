@@ -57,7 +57,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
 					return new global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE[] { (global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			// A key with no matching row gives null here, not an empty sequence, so callers see a
 			// different result than the plain key lookup gives.
@@ -82,7 +82,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.CRM_PFJ)
 					return new global::Beltaro.Operacional.BM.CRM_PFJ[] { (global::Beltaro.Operacional.BM.CRM_PFJ)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_PFJ>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_PFJ>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.CRM_PFJ>()).AsQueryable();
 			}
 			// Null means the parent key was not found.
 			return null;
@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
 					return new global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE[] { (global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.CRM_TIPO_CLIENTE)
 					return new global::Beltaro.Operacional.BM.CRM_TIPO_CLIENTE[] { (global::Beltaro.Operacional.BM.CRM_TIPO_CLIENTE)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -167,7 +167,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.CRM_PFJ)
 					return new global::Beltaro.Operacional.BM.CRM_PFJ[] { (global::Beltaro.Operacional.BM.CRM_PFJ)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_PFJ>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_PFJ>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.CRM_PFJ>()).AsQueryable();
 			}
 			return null;
 		}
@@ -207,7 +207,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
 					return new global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE[] { (global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -227,7 +227,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.CRM_PFJ)
 					return new global::Beltaro.Operacional.BM.CRM_PFJ[] { (global::Beltaro.Operacional.BM.CRM_PFJ)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_PFJ>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_PFJ>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.CRM_PFJ>()).AsQueryable();
 			}
 			return null;
 		}
@@ -247,7 +247,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE)
 					return new global::Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE[] { (global::Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -267,7 +267,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_TIPO_CLIENTE)
 					return new global::Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_TIPO_CLIENTE[] { (global::Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_TIPO_CLIENTE)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_TIPO_CLIENTE>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_TIPO_CLIENTE>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_TIPO_CLIENTE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -308,7 +308,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO)
 					return new global::Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO[] { (global::Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -348,7 +348,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.DOC_MULTIMIDIA)
 					return new global::Beltaro.Operacional.BM.DOC_MULTIMIDIA[] { (global::Beltaro.Operacional.BM.DOC_MULTIMIDIA)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -389,7 +389,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.DOC_CLASSIFICADOR)
 					return new global::Beltaro.Operacional.BM.DOC_CLASSIFICADOR[] { (global::Beltaro.Operacional.BM.DOC_CLASSIFICADOR)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_CLASSIFICADOR>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_CLASSIFICADOR>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.DOC_CLASSIFICADOR>()).AsQueryable();
 			}
 			return null;
 		}
@@ -410,7 +410,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.DOC_MULTIMIDIA)
 					return new global::Beltaro.Operacional.BM.DOC_MULTIMIDIA[] { (global::Beltaro.Operacional.BM.DOC_MULTIMIDIA)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -430,7 +430,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.DOC_MULTIMIDIA_TABELA)
 					return new global::Beltaro.Operacional.BM.DOC_MULTIMIDIA_TABELA[] { (global::Beltaro.Operacional.BM.DOC_MULTIMIDIA_TABELA)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA_TABELA>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA_TABELA>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA_TABELA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -502,7 +502,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (o is global::Beltaro.Operacional.BM.DOC_MULTIMIDIA)
 					return new global::Beltaro.Operacional.BM.DOC_MULTIMIDIA[] { (global::Beltaro.Operacional.BM.DOC_MULTIMIDIA)o }.AsQueryable();
 				else
-					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>)o).AsQueryable();
+					return ((System.Collections.Generic.IEnumerable<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>)o ?? Enumerable.Empty<global::Beltaro.Operacional.BM.DOC_MULTIMIDIA>()).AsQueryable();
 			}
 			return null;
 		}

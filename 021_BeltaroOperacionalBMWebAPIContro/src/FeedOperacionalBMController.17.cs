@@ -35,14 +35,14 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 object propret = _FIN_CREDENCIADORA_CARTAO.GetPropertyValue(navigation);
                 // A reference navigation yields one entity, so it is wrapped in a one-element
                 // array to give the same IQueryable shape as a collection navigation. Otherwise
-                // the value is taken as a collection of LJV_ADM_CARTAO, and a property of any
-                // other type makes the cast throw. The result is in memory, so OData options run
-                // after the whole related set is loaded: 5,000 related rows with $top=10 still
-                // load all 5,000.
+                // the value is taken as a collection of LJV_ADM_CARTAO (a null value, an empty
+                // link, gives an empty one), and a property of any other type makes the cast
+                // throw. The result is in memory, so OData options run after the whole related
+                // set is loaded: 5,000 related rows with $top=10 still load all 5,000.
                 if (propret is LJV_ADM_CARTAO)
                     return (new LJV_ADM_CARTAO[] { (LJV_ADM_CARTAO)propret }).AsQueryable<LJV_ADM_CARTAO>();
                 else
-                    return ((IEnumerable<LJV_ADM_CARTAO>)propret).AsQueryable<LJV_ADM_CARTAO>();
+                    return ((IEnumerable<LJV_ADM_CARTAO>)propret ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable<LJV_ADM_CARTAO>();
             }
             // No row with this key gives null here, where the by-key actions give an empty set.
             return null;
@@ -82,7 +82,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is FIN_TEF_REDE_BANDEIRA)
                     return (new FIN_TEF_REDE_BANDEIRA[] { (FIN_TEF_REDE_BANDEIRA)propret }).AsQueryable<FIN_TEF_REDE_BANDEIRA>();
                 else
-                    return ((IEnumerable<FIN_TEF_REDE_BANDEIRA>)propret).AsQueryable<FIN_TEF_REDE_BANDEIRA>();
+                    return ((IEnumerable<FIN_TEF_REDE_BANDEIRA>)propret ?? Enumerable.Empty<FIN_TEF_REDE_BANDEIRA>()).AsQueryable<FIN_TEF_REDE_BANDEIRA>();
             }
             return null;
         }
@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is LJV_CTRL_CONFERENCIA)
                     return (new LJV_CTRL_CONFERENCIA[] { (LJV_CTRL_CONFERENCIA)propret }).AsQueryable<LJV_CTRL_CONFERENCIA>();
                 else
-                    return ((IEnumerable<LJV_CTRL_CONFERENCIA>)propret).AsQueryable<LJV_CTRL_CONFERENCIA>();
+                    return ((IEnumerable<LJV_CTRL_CONFERENCIA>)propret ?? Enumerable.Empty<LJV_CTRL_CONFERENCIA>()).AsQueryable<LJV_CTRL_CONFERENCIA>();
             }
             return null;
         }
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is FIN_TEF_BANDEIRA)
                     return (new FIN_TEF_BANDEIRA[] { (FIN_TEF_BANDEIRA)propret }).AsQueryable<FIN_TEF_BANDEIRA>();
                 else
-                    return ((IEnumerable<FIN_TEF_BANDEIRA>)propret).AsQueryable<FIN_TEF_BANDEIRA>();
+                    return ((IEnumerable<FIN_TEF_BANDEIRA>)propret ?? Enumerable.Empty<FIN_TEF_BANDEIRA>()).AsQueryable<FIN_TEF_BANDEIRA>();
             }
             return null;
         }
@@ -158,7 +158,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is LJV_TEF_REDE)
                     return (new LJV_TEF_REDE[] { (LJV_TEF_REDE)propret }).AsQueryable<LJV_TEF_REDE>();
                 else
-                    return ((IEnumerable<LJV_TEF_REDE>)propret).AsQueryable<LJV_TEF_REDE>();
+                    return ((IEnumerable<LJV_TEF_REDE>)propret ?? Enumerable.Empty<LJV_TEF_REDE>()).AsQueryable<LJV_TEF_REDE>();
             }
             return null;
         }
@@ -178,7 +178,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is LJV_ADM_CARTAO)
                     return (new LJV_ADM_CARTAO[] { (LJV_ADM_CARTAO)propret }).AsQueryable<LJV_ADM_CARTAO>();
                 else
-                    return ((IEnumerable<LJV_ADM_CARTAO>)propret).AsQueryable<LJV_ADM_CARTAO>();
+                    return ((IEnumerable<LJV_ADM_CARTAO>)propret ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable<LJV_ADM_CARTAO>();
             }
             return null;
         }
@@ -213,7 +213,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is GEO_MUNICIPIO)
                     return (new GEO_MUNICIPIO[] { (GEO_MUNICIPIO)propret }).AsQueryable<GEO_MUNICIPIO>();
                 else
-                    return ((IEnumerable<GEO_MUNICIPIO>)propret).AsQueryable<GEO_MUNICIPIO>();
+                    return ((IEnumerable<GEO_MUNICIPIO>)propret ?? Enumerable.Empty<GEO_MUNICIPIO>()).AsQueryable<GEO_MUNICIPIO>();
             }
             return null;
         }
@@ -232,7 +232,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is CRM_PFJ)
                     return (new CRM_PFJ[] { (CRM_PFJ)propret }).AsQueryable<CRM_PFJ>();
                 else
-                    return ((IEnumerable<CRM_PFJ>)propret).AsQueryable<CRM_PFJ>();
+                    return ((IEnumerable<CRM_PFJ>)propret ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable<CRM_PFJ>();
             }
             return null;
         }
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is CRM_PFJ_ENDERECO)
                     return (new CRM_PFJ_ENDERECO[] { (CRM_PFJ_ENDERECO)propret }).AsQueryable<CRM_PFJ_ENDERECO>();
                 else
-                    return ((IEnumerable<CRM_PFJ_ENDERECO>)propret).AsQueryable<CRM_PFJ_ENDERECO>();
+                    return ((IEnumerable<CRM_PFJ_ENDERECO>)propret ?? Enumerable.Empty<CRM_PFJ_ENDERECO>()).AsQueryable<CRM_PFJ_ENDERECO>();
             }
             return null;
         }
@@ -272,7 +272,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is GEO_REGIAO_MEMBRO)
                     return (new GEO_REGIAO_MEMBRO[] { (GEO_REGIAO_MEMBRO)propret }).AsQueryable<GEO_REGIAO_MEMBRO>();
                 else
-                    return ((IEnumerable<GEO_REGIAO_MEMBRO>)propret).AsQueryable<GEO_REGIAO_MEMBRO>();
+                    return ((IEnumerable<GEO_REGIAO_MEMBRO>)propret ?? Enumerable.Empty<GEO_REGIAO_MEMBRO>()).AsQueryable<GEO_REGIAO_MEMBRO>();
             }
             return null;
         }
@@ -291,7 +291,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is LJV_LOJA)
                     return (new LJV_LOJA[] { (LJV_LOJA)propret }).AsQueryable<LJV_LOJA>();
                 else
-                    return ((IEnumerable<LJV_LOJA>)propret).AsQueryable<LJV_LOJA>();
+                    return ((IEnumerable<LJV_LOJA>)propret ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable<LJV_LOJA>();
             }
             return null;
         }
@@ -310,7 +310,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is TBC_PFJ)
                     return (new TBC_PFJ[] { (TBC_PFJ)propret }).AsQueryable<TBC_PFJ>();
                 else
-                    return ((IEnumerable<TBC_PFJ>)propret).AsQueryable<TBC_PFJ>();
+                    return ((IEnumerable<TBC_PFJ>)propret ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable<TBC_PFJ>();
             }
             return null;
         }
@@ -346,7 +346,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is GEO_UNIDADE_FEDERACAO)
                     return (new GEO_UNIDADE_FEDERACAO[] { (GEO_UNIDADE_FEDERACAO)propret }).AsQueryable<GEO_UNIDADE_FEDERACAO>();
                 else
-                    return ((IEnumerable<GEO_UNIDADE_FEDERACAO>)propret).AsQueryable<GEO_UNIDADE_FEDERACAO>();
+                    return ((IEnumerable<GEO_UNIDADE_FEDERACAO>)propret ?? Enumerable.Empty<GEO_UNIDADE_FEDERACAO>()).AsQueryable<GEO_UNIDADE_FEDERACAO>();
             }
             return null;
         }
@@ -366,7 +366,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is GEO_CEP)
                     return (new GEO_CEP[] { (GEO_CEP)propret }).AsQueryable<GEO_CEP>();
                 else
-                    return ((IEnumerable<GEO_CEP>)propret).AsQueryable<GEO_CEP>();
+                    return ((IEnumerable<GEO_CEP>)propret ?? Enumerable.Empty<GEO_CEP>()).AsQueryable<GEO_CEP>();
             }
             return null;
         }
@@ -386,7 +386,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is GEO_REGIAO_MEMBRO)
                     return (new GEO_REGIAO_MEMBRO[] { (GEO_REGIAO_MEMBRO)propret }).AsQueryable<GEO_REGIAO_MEMBRO>();
                 else
-                    return ((IEnumerable<GEO_REGIAO_MEMBRO>)propret).AsQueryable<GEO_REGIAO_MEMBRO>();
+                    return ((IEnumerable<GEO_REGIAO_MEMBRO>)propret ?? Enumerable.Empty<GEO_REGIAO_MEMBRO>()).AsQueryable<GEO_REGIAO_MEMBRO>();
             }
             return null;
         }
@@ -406,7 +406,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is LJV_COMISSAO_REGRA_BASE)
                     return (new LJV_COMISSAO_REGRA_BASE[] { (LJV_COMISSAO_REGRA_BASE)propret }).AsQueryable<LJV_COMISSAO_REGRA_BASE>();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)propret).AsQueryable<LJV_COMISSAO_REGRA_BASE>();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)propret ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable<LJV_COMISSAO_REGRA_BASE>();
             }
             return null;
         }
@@ -426,7 +426,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is PRD_REMARCACAO)
                     return (new PRD_REMARCACAO[] { (PRD_REMARCACAO)propret }).AsQueryable<PRD_REMARCACAO>();
                 else
-                    return ((IEnumerable<PRD_REMARCACAO>)propret).AsQueryable<PRD_REMARCACAO>();
+                    return ((IEnumerable<PRD_REMARCACAO>)propret ?? Enumerable.Empty<PRD_REMARCACAO>()).AsQueryable<PRD_REMARCACAO>();
             }
             return null;
         }
@@ -446,7 +446,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is PRM_PROMOCAO_FILTRO_LOJA)
                     return (new PRM_PROMOCAO_FILTRO_LOJA[] { (PRM_PROMOCAO_FILTRO_LOJA)propret }).AsQueryable<PRM_PROMOCAO_FILTRO_LOJA>();
                 else
-                    return ((IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)propret).AsQueryable<PRM_PROMOCAO_FILTRO_LOJA>();
+                    return ((IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)propret ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_LOJA>()).AsQueryable<PRM_PROMOCAO_FILTRO_LOJA>();
             }
             return null;
         }
@@ -465,7 +465,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is TBC_PFJ)
                     return (new TBC_PFJ[] { (TBC_PFJ)propret }).AsQueryable<TBC_PFJ>();
                 else
-                    return ((IEnumerable<TBC_PFJ>)propret).AsQueryable<TBC_PFJ>();
+                    return ((IEnumerable<TBC_PFJ>)propret ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable<TBC_PFJ>();
             }
             return null;
         }
@@ -501,7 +501,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is CRM_PFJ)
                     return (new CRM_PFJ[] { (CRM_PFJ)propret }).AsQueryable<CRM_PFJ>();
                 else
-                    return ((IEnumerable<CRM_PFJ>)propret).AsQueryable<CRM_PFJ>();
+                    return ((IEnumerable<CRM_PFJ>)propret ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable<CRM_PFJ>();
             }
             return null;
         }
@@ -521,7 +521,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propret is GEO_REGIAO_MEMBRO)
                     return (new GEO_REGIAO_MEMBRO[] { (GEO_REGIAO_MEMBRO)propret }).AsQueryable<GEO_REGIAO_MEMBRO>();
                 else
-                    return ((IEnumerable<GEO_REGIAO_MEMBRO>)propret).AsQueryable<GEO_REGIAO_MEMBRO>();
+                    return ((IEnumerable<GEO_REGIAO_MEMBRO>)propret ?? Enumerable.Empty<GEO_REGIAO_MEMBRO>()).AsQueryable<GEO_REGIAO_MEMBRO>();
             }
             return null;
         }

@@ -34,7 +34,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A reference navigation yields a single entity, which is wrapped in a one-element
                 // array so that both reference and collection navigations come back as IQueryable.
                 if (obj is Beltaro.Operacional.BM.PRD_SKU_CEST) return new Beltaro.Operacional.BM.PRD_SKU_CEST[] { (Beltaro.Operacional.BM.PRD_SKU_CEST)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_CEST>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_CEST>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_SKU_CEST>()).AsQueryable();
             };
             // When no parent row matches the key the method returns null, not an empty set.
             return null;
@@ -50,7 +50,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // one-element set, a collection is cast and returned as is.
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA) return new Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA>()).AsQueryable();
             };
             return null;
         }
@@ -61,11 +61,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var res = Context.GEO_UNIDADE_FEDERACAO.Include(navigation).FirstOrDefault(e => (e.ID_UF == key));
             if (res != null)
             {
-                // If the included reference is null, the type check fails and null is cast to the
-                // collection type, so AsQueryable throws ArgumentNullException.
+                // If the included reference is null, the type check fails and an empty result is
+                // returned.
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.STK_ROMANEIO_NF) return new Beltaro.Operacional.BM.STK_ROMANEIO_NF[] { (Beltaro.Operacional.BM.STK_ROMANEIO_NF)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.STK_ROMANEIO_NF>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.STK_ROMANEIO_NF>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.STK_ROMANEIO_NF>()).AsQueryable();
             };
             return null;
         }
@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.TBC_PFJ) return new Beltaro.Operacional.BM.TBC_PFJ[] { (Beltaro.Operacional.BM.TBC_PFJ)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_PFJ>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_PFJ>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_PFJ>()).AsQueryable();
             };
             return null;
         }
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.GEO_PAIS) return new Beltaro.Operacional.BM.GEO_PAIS[] { (Beltaro.Operacional.BM.GEO_PAIS)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.GEO_PAIS>()).AsQueryable();
             };
             return null;
         }
@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO) return new Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO[] { (Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_CLIENTE_ATACADO>()).AsQueryable();
             };
             return null;
         }
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.TBC_FILIAL) return new Beltaro.Operacional.BM.TBC_FILIAL[] { (Beltaro.Operacional.BM.TBC_FILIAL)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_FILIAL>()).AsQueryable();
             };
             return null;
         }
@@ -192,7 +192,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO) return new Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO[] { (Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>()).AsQueryable();
             };
             return null;
         }
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE) return new Beltaro.Operacional.BM.TBC_BANDEIRA_REDE[] { (Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
             };
             return null;
         }
@@ -221,7 +221,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD) return new Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD[] { (Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL_PRD>()).AsQueryable();
             };
             return null;
         }
@@ -252,7 +252,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL) return new Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL[] { (Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL>()).AsQueryable();
             };
             return null;
         }
@@ -265,7 +265,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.PRD_SKU_PRODUTO) return new Beltaro.Operacional.BM.PRD_SKU_PRODUTO[] { (Beltaro.Operacional.BM.PRD_SKU_PRODUTO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>()).AsQueryable();
             };
             return null;
         }
@@ -278,7 +278,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO) return new Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO[] { (Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>()).AsQueryable();
             };
             return null;
         }
@@ -307,7 +307,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.TBC_PFJ) return new Beltaro.Operacional.BM.TBC_PFJ[] { (Beltaro.Operacional.BM.TBC_PFJ)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_PFJ>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_PFJ>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_PFJ>()).AsQueryable();
             };
             return null;
         }
@@ -335,7 +335,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 object obj = res.GetPropertyValue(navigation);
                 if (obj is Beltaro.Operacional.BM.PRD_SKU_PRODUTO) return new Beltaro.Operacional.BM.PRD_SKU_PRODUTO[] { (Beltaro.Operacional.BM.PRD_SKU_PRODUTO)obj }.AsQueryable();
-                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)obj).AsQueryable();
+                else return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>)obj ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_SKU_PRODUTO>()).AsQueryable();
             };
             return null;
         }

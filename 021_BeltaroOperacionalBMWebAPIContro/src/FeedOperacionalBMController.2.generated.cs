@@ -30,9 +30,10 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// A single-valued navigation comes back as one entity and is wrapped in a
 				// one-element array, so callers always receive a sequence. Anything else is cast
 				// to a collection of the target type, so a navigation whose element type differs
-				// from TBC_FILIAL makes the cast throw.
+				// from TBC_FILIAL makes the cast throw. A null value (an empty link) gives an
+				// empty sequence.
 				if (res is TBC_FILIAL) return new [] { (TBC_FILIAL)res }.AsQueryable();
-				else return ((IEnumerable<TBC_FILIAL>)res).AsQueryable();
+				else return ((IEnumerable<TBC_FILIAL>)res ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			// An unknown key yields null rather than an empty sequence. Callers and the OData
 			// pipeline see these as different results, so the two cases must not be merged without
@@ -47,7 +48,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is TCS_USUARIO) return new [] { (TCS_USUARIO)res }.AsQueryable();
-				else return ((IEnumerable<TCS_USUARIO>)res).AsQueryable();
+				else return ((IEnumerable<TCS_USUARIO>)res ?? Enumerable.Empty<TCS_USUARIO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -59,7 +60,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_INVENTARIO_DOME_ITEM) return new [] { (STK_INVENTARIO_DOME_ITEM)res }.AsQueryable();
-				else return ((IEnumerable<STK_INVENTARIO_DOME_ITEM>)res).AsQueryable();
+				else return ((IEnumerable<STK_INVENTARIO_DOME_ITEM>)res ?? Enumerable.Empty<STK_INVENTARIO_DOME_ITEM>()).AsQueryable();
 			}
 			return null;
 		}
@@ -90,7 +91,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// An item's parent inventory is normally a single entity, so this branch is the
 				// one that usually applies.
 				if (res is STK_INVENTARIO_DOME) return new [] { (STK_INVENTARIO_DOME)res }.AsQueryable();
-				else return ((IEnumerable<STK_INVENTARIO_DOME>)res).AsQueryable();
+				else return ((IEnumerable<STK_INVENTARIO_DOME>)res ?? Enumerable.Empty<STK_INVENTARIO_DOME>()).AsQueryable();
 			}
 			return null;
 		}
@@ -102,7 +103,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is TBC_PFJ) return new [] { (TBC_PFJ)res }.AsQueryable();
-				else return ((IEnumerable<TBC_PFJ>)res).AsQueryable();
+				else return ((IEnumerable<TBC_PFJ>)res ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
 			}
 			return null;
 		}
@@ -114,7 +115,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is PRD_SKU_PRODUTO) return new [] { (PRD_SKU_PRODUTO)res }.AsQueryable();
-				else return ((IEnumerable<PRD_SKU_PRODUTO>)res).AsQueryable();
+				else return ((IEnumerable<PRD_SKU_PRODUTO>)res ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -126,7 +127,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is CRM_PFJ) return new [] { (CRM_PFJ)res }.AsQueryable();
-				else return ((IEnumerable<CRM_PFJ>)res).AsQueryable();
+				else return ((IEnumerable<CRM_PFJ>)res ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
 			}
 			return null;
 		}
@@ -153,7 +154,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_ROMANEIO_AJUSTE) return new [] { (STK_ROMANEIO_AJUSTE)res }.AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO_AJUSTE>)res).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO_AJUSTE>)res ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -165,7 +166,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_COLETA) return new [] { (STK_COLETA)res }.AsQueryable();
-				else return ((IEnumerable<STK_COLETA>)res).AsQueryable();
+				else return ((IEnumerable<STK_COLETA>)res ?? Enumerable.Empty<STK_COLETA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -193,7 +194,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// A collection-valued self-reference takes the cast path below. It returns the
 				// loaded children of this one location only, with no deeper levels.
 				if (res is STK_LOCALIZACAO) return new [] { (STK_LOCALIZACAO)res }.AsQueryable();
-				else return ((IEnumerable<STK_LOCALIZACAO>)res).AsQueryable();
+				else return ((IEnumerable<STK_LOCALIZACAO>)res ?? Enumerable.Empty<STK_LOCALIZACAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -205,7 +206,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_DEPOSITO) return new [] { (STK_DEPOSITO)res }.AsQueryable();
-				else return ((IEnumerable<STK_DEPOSITO>)res).AsQueryable();
+				else return ((IEnumerable<STK_DEPOSITO>)res ?? Enumerable.Empty<STK_DEPOSITO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -217,7 +218,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_COLETA_ITEM_DETALHE) return new [] { (STK_COLETA_ITEM_DETALHE)res }.AsQueryable();
-				else return ((IEnumerable<STK_COLETA_ITEM_DETALHE>)res).AsQueryable();
+				else return ((IEnumerable<STK_COLETA_ITEM_DETALHE>)res ?? Enumerable.Empty<STK_COLETA_ITEM_DETALHE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -229,7 +230,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_ROMANEIO_AJUSTE_DETALHE) return new [] { (STK_ROMANEIO_AJUSTE_DETALHE)res }.AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_DETALHE>)res).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_DETALHE>)res ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_DETALHE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -241,7 +242,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_ROMANEIO_DETALHE) return new [] { (STK_ROMANEIO_DETALHE)res }.AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO_DETALHE>)res).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO_DETALHE>)res ?? Enumerable.Empty<STK_ROMANEIO_DETALHE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -253,7 +254,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_SALDO_DETALHE) return new [] { (STK_SALDO_DETALHE)res }.AsQueryable();
-				else return ((IEnumerable<STK_SALDO_DETALHE>)res).AsQueryable();
+				else return ((IEnumerable<STK_SALDO_DETALHE>)res ?? Enumerable.Empty<STK_SALDO_DETALHE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -280,7 +281,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is LJV_LOJA_AGRUPAMENTO) return new [] { (LJV_LOJA_AGRUPAMENTO)res }.AsQueryable();
-				else return ((IEnumerable<LJV_LOJA_AGRUPAMENTO>)res).AsQueryable();
+				else return ((IEnumerable<LJV_LOJA_AGRUPAMENTO>)res ?? Enumerable.Empty<LJV_LOJA_AGRUPAMENTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -292,7 +293,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is TBC_BANDEIRA_REDE) return new [] { (TBC_BANDEIRA_REDE)res }.AsQueryable();
-				else return ((IEnumerable<TBC_BANDEIRA_REDE>)res).AsQueryable();
+				else return ((IEnumerable<TBC_BANDEIRA_REDE>)res ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -304,7 +305,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is TBC_GRUPO_ECONOMICO) return new [] { (TBC_GRUPO_ECONOMICO)res }.AsQueryable();
-				else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)res).AsQueryable();
+				else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)res ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -318,7 +319,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// Filter lists linked to an assortment are expected to be collections, but a
 				// single-valued navigation of this type is also accepted through the wrap above.
 				if (res is STK_LOJA_SORTIMENTO_FILTRO_LOJA) return new [] { (STK_LOJA_SORTIMENTO_FILTRO_LOJA)res }.AsQueryable();
-				else return ((IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_LOJA>)res).AsQueryable();
+				else return ((IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_LOJA>)res ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_FILTRO_LOJA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -330,7 +331,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			if (by != null) {
 				var res = by.GetPropertyValue(navigation);
 				if (res is STK_LOJA_SORTIMENTO_FILTRO_SKU) return new [] { (STK_LOJA_SORTIMENTO_FILTRO_SKU)res }.AsQueryable();
-				else return ((IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_SKU>)res).AsQueryable();
+				else return ((IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_SKU>)res ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_FILTRO_SKU>()).AsQueryable();
 			}
 			return null;
 		}

@@ -36,11 +36,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A reference navigation yields one MVD_DOCUMENTO_TIPO, which is wrapped in a
                 // one-element array. Anything else is treated as a collection, and each element is
                 // cast to MVD_DOCUMENTO_TIPO. So the navigation must name either a single
-                // MVD_DOCUMENTO_TIPO or a collection of them.
+                // MVD_DOCUMENTO_TIPO or a collection of them. A null value (an empty link) gives
+                // an empty sequence.
                 if (related is MVD_DOCUMENTO_TIPO)
                     return new[] { (MVD_DOCUMENTO_TIPO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<MVD_DOCUMENTO_TIPO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).Cast<MVD_DOCUMENTO_TIPO>().AsQueryable();
             }
             // An unknown key gives null rather than an empty query. Callers get no sequence at
             // all, which is different from a parent that has no related rows.
@@ -64,7 +65,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is STK_ROMANEIO_NF_RELACIONADA)
                     return new[] { (STK_ROMANEIO_NF_RELACIONADA)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<STK_ROMANEIO_NF_RELACIONADA>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<STK_ROMANEIO_NF_RELACIONADA>()).Cast<STK_ROMANEIO_NF_RELACIONADA>().AsQueryable();
             }
             // A missing parent returns null, not an empty sequence.
             return null;
@@ -107,7 +108,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_CLASSIFICACAO_FISCAL)
                     return new[] { (LCF_CLASSIFICACAO_FISCAL)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_CLASSIFICACAO_FISCAL>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_CLASSIFICACAO_FISCAL>()).Cast<LCF_CLASSIFICACAO_FISCAL>().AsQueryable();
             }
             return null;
         }
@@ -129,7 +130,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_NVE_ESPECIFICACAO)
                     return new[] { (LCF_NVE_ESPECIFICACAO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_NVE_ESPECIFICACAO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_NVE_ESPECIFICACAO>()).Cast<LCF_NVE_ESPECIFICACAO>().AsQueryable();
             }
             return null;
         }
@@ -149,7 +150,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is PRD_SKU_NVE)
                     return new[] { (PRD_SKU_NVE)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<PRD_SKU_NVE>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<PRD_SKU_NVE>()).Cast<PRD_SKU_NVE>().AsQueryable();
             }
             return null;
         }
@@ -187,7 +188,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_NVE_ATRIBUTO)
                     return new[] { (LCF_NVE_ATRIBUTO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_NVE_ATRIBUTO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_NVE_ATRIBUTO>()).Cast<LCF_NVE_ATRIBUTO>().AsQueryable();
             }
             return null;
         }
@@ -207,7 +208,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is PRD_SKU_NVE)
                     return new[] { (PRD_SKU_NVE)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<PRD_SKU_NVE>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<PRD_SKU_NVE>()).Cast<PRD_SKU_NVE>().AsQueryable();
             }
             return null;
         }
@@ -247,7 +248,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_OPERACAO_FINALIDADE)
                     return new[] { (LCF_OPERACAO_FINALIDADE)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_OPERACAO_FINALIDADE>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_OPERACAO_FINALIDADE>()).Cast<LCF_OPERACAO_FINALIDADE>().AsQueryable();
             }
             return null;
         }
@@ -267,7 +268,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_OPERACAO_PERFIL)
                     return new[] { (LCF_OPERACAO_PERFIL)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_OPERACAO_PERFIL>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_OPERACAO_PERFIL>()).Cast<LCF_OPERACAO_PERFIL>().AsQueryable();
             }
             return null;
         }
@@ -288,7 +289,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is MVD_DOC_TIPO_OPERACAO)
                     return new[] { (MVD_DOC_TIPO_OPERACAO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<MVD_DOC_TIPO_OPERACAO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<MVD_DOC_TIPO_OPERACAO>()).Cast<MVD_DOC_TIPO_OPERACAO>().AsQueryable();
             }
             return null;
         }
@@ -308,7 +309,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is PRD_SKU_CEST)
                     return new[] { (PRD_SKU_CEST)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<PRD_SKU_CEST>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<PRD_SKU_CEST>()).Cast<PRD_SKU_CEST>().AsQueryable();
             }
             return null;
         }
@@ -347,7 +348,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_FINALIDADE)
                     return new[] { (LCF_FINALIDADE)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_FINALIDADE>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_FINALIDADE>()).Cast<LCF_FINALIDADE>().AsQueryable();
             }
             return null;
         }
@@ -367,7 +368,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_OPERACAO)
                     return new[] { (LCF_OPERACAO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_OPERACAO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_OPERACAO>()).Cast<LCF_OPERACAO>().AsQueryable();
             }
             return null;
         }
@@ -387,7 +388,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_OPERACAO_PRAZO_RETORNO)
                     return new[] { (LCF_OPERACAO_PRAZO_RETORNO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_OPERACAO_PRAZO_RETORNO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_OPERACAO_PRAZO_RETORNO>()).Cast<LCF_OPERACAO_PRAZO_RETORNO>().AsQueryable();
             }
             return null;
         }
@@ -407,7 +408,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LCF_OPERACAO_RELACIONADA)
                     return new[] { (LCF_OPERACAO_RELACIONADA)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LCF_OPERACAO_RELACIONADA>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LCF_OPERACAO_RELACIONADA>()).Cast<LCF_OPERACAO_RELACIONADA>().AsQueryable();
             }
             return null;
         }
@@ -426,7 +427,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is GALRALIO_PEDIDO_ITEM)
                     return new[] { (GALRALIO_PEDIDO_ITEM)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<GALRALIO_PEDIDO_ITEM>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<GALRALIO_PEDIDO_ITEM>()).Cast<GALRALIO_PEDIDO_ITEM>().AsQueryable();
             }
             return null;
         }
@@ -445,7 +446,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is GALRALIO_PEDIDO)
                     return new[] { (GALRALIO_PEDIDO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<GALRALIO_PEDIDO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<GALRALIO_PEDIDO>()).Cast<GALRALIO_PEDIDO>().AsQueryable();
             }
             return null;
         }
@@ -464,7 +465,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is GALRALIO_REQUISICAO)
                     return new[] { (GALRALIO_REQUISICAO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<GALRALIO_REQUISICAO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<GALRALIO_REQUISICAO>()).Cast<GALRALIO_REQUISICAO>().AsQueryable();
             }
             return null;
         }
@@ -484,7 +485,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LJV_ATENDIMENTO_DOC_FISCAL)
                     return new[] { (LJV_ATENDIMENTO_DOC_FISCAL)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LJV_ATENDIMENTO_DOC_FISCAL>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LJV_ATENDIMENTO_DOC_FISCAL>()).Cast<LJV_ATENDIMENTO_DOC_FISCAL>().AsQueryable();
             }
             return null;
         }
@@ -503,7 +504,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (related is LJV_LANCAMENTO_TIPO)
                     return new[] { (LJV_LANCAMENTO_TIPO)related }.AsQueryable();
                 else
-                    return ((System.Collections.IEnumerable)related).Cast<LJV_LANCAMENTO_TIPO>().AsQueryable();
+                    return ((System.Collections.IEnumerable)related ?? Enumerable.Empty<LJV_LANCAMENTO_TIPO>()).Cast<LJV_LANCAMENTO_TIPO>().AsQueryable();
             }
             // As in every navigation action here, a missing parent returns null rather than an
             // empty sequence.

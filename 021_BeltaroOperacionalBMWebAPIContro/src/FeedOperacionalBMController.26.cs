@@ -31,12 +31,13 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A navigation can be a single reference or a collection, and one method serves
                 // both. A single entity is wrapped in a one-element array so the result is always
                 // a queryable. Anything else is cast as a collection of the same type, and that
-                // cast throws if the named property holds some other type.
+                // cast throws if the named property holds some other type. A null value (an empty
+                // link) gives an empty sequence.
                 if (result is PRD_SKU_PRODUTO)
                 {
                     return new[] { (PRD_SKU_PRODUTO)result }.AsQueryable();
                 }
-                return ((IEnumerable<PRD_SKU_PRODUTO>)result).AsQueryable();
+                return ((IEnumerable<PRD_SKU_PRODUTO>)result ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             // No parent row with this key gives null instead of an empty sequence.
             return null;
@@ -55,7 +56,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (GALRALIO_REQUISICAO_ITEM_PEDIDO)result }.AsQueryable();
                 }
-                return ((IEnumerable<GALRALIO_REQUISICAO_ITEM_PEDIDO>)result).AsQueryable();
+                return ((IEnumerable<GALRALIO_REQUISICAO_ITEM_PEDIDO>)result ?? Enumerable.Empty<GALRALIO_REQUISICAO_ITEM_PEDIDO>()).AsQueryable();
             }
             return null;
         }
@@ -91,7 +92,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (GALRALIO_REQUISICAO_ITEM)result }.AsQueryable();
                 }
-                return ((IEnumerable<GALRALIO_REQUISICAO_ITEM>)result).AsQueryable();
+                return ((IEnumerable<GALRALIO_REQUISICAO_ITEM>)result ?? Enumerable.Empty<GALRALIO_REQUISICAO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -107,7 +108,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (GALRALIO_PEDIDO_ITEM)result }.AsQueryable();
                 }
-                return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)result).AsQueryable();
+                return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)result ?? Enumerable.Empty<GALRALIO_PEDIDO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -138,7 +139,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (LJ_ETL_EXP_PROCESSO)result }.AsQueryable();
                 }
-                return ((IEnumerable<LJ_ETL_EXP_PROCESSO>)result).AsQueryable();
+                return ((IEnumerable<LJ_ETL_EXP_PROCESSO>)result ?? Enumerable.Empty<LJ_ETL_EXP_PROCESSO>()).AsQueryable();
             }
             return null;
         }
@@ -167,7 +168,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (LJ_ETL_EXP_LOTE_PROCESSAMENTO)result }.AsQueryable();
                 }
-                return ((IEnumerable<LJ_ETL_EXP_LOTE_PROCESSAMENTO>)result).AsQueryable();
+                return ((IEnumerable<LJ_ETL_EXP_LOTE_PROCESSAMENTO>)result ?? Enumerable.Empty<LJ_ETL_EXP_LOTE_PROCESSAMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -199,7 +200,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (LJV_LOJA)result }.AsQueryable();
                 }
-                return ((IEnumerable<LJV_LOJA>)result).AsQueryable();
+                return ((IEnumerable<LJV_LOJA>)result ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -215,7 +216,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (TBC_FILIAL)result }.AsQueryable();
                 }
-                return ((IEnumerable<TBC_FILIAL>)result).AsQueryable();
+                return ((IEnumerable<TBC_FILIAL>)result ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
             return null;
         }
@@ -261,7 +262,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (FIN_TEF_REDE_BANDEIRA)result }.AsQueryable();
                 }
-                return ((IEnumerable<FIN_TEF_REDE_BANDEIRA>)result).AsQueryable();
+                return ((IEnumerable<FIN_TEF_REDE_BANDEIRA>)result ?? Enumerable.Empty<FIN_TEF_REDE_BANDEIRA>()).AsQueryable();
             }
             return null;
         }
@@ -277,7 +278,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (FIN_CREDENCIADORA_CARTAO)result }.AsQueryable();
                 }
-                return ((IEnumerable<FIN_CREDENCIADORA_CARTAO>)result).AsQueryable();
+                return ((IEnumerable<FIN_CREDENCIADORA_CARTAO>)result ?? Enumerable.Empty<FIN_CREDENCIADORA_CARTAO>()).AsQueryable();
             }
             return null;
         }
@@ -293,7 +294,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (CRM_CARGA_LOJA_VENDA_PGTO)result }.AsQueryable();
                 }
-                return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>)result).AsQueryable();
+                return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -309,7 +310,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (LJV_ADM_CARTAO_TARIFA)result }.AsQueryable();
                 }
-                return ((IEnumerable<LJV_ADM_CARTAO_TARIFA>)result).AsQueryable();
+                return ((IEnumerable<LJV_ADM_CARTAO_TARIFA>)result ?? Enumerable.Empty<LJV_ADM_CARTAO_TARIFA>()).AsQueryable();
             }
             return null;
         }
@@ -325,7 +326,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (LJV_ATENDIMENTO_PGTO_ALTERACAO)result }.AsQueryable();
                 }
-                return ((IEnumerable<LJV_ATENDIMENTO_PGTO_ALTERACAO>)result).AsQueryable();
+                return ((IEnumerable<LJV_ATENDIMENTO_PGTO_ALTERACAO>)result ?? Enumerable.Empty<LJV_ATENDIMENTO_PGTO_ALTERACAO>()).AsQueryable();
             }
             return null;
         }
@@ -341,7 +342,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (LJV_ATENDIMENTO_PGTO)result }.AsQueryable();
                 }
-                return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)result).AsQueryable();
+                return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)result ?? Enumerable.Empty<LJV_ATENDIMENTO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -357,7 +358,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (LJV_CAIXA_RECEBIMENTO)result }.AsQueryable();
                 }
-                return ((IEnumerable<LJV_CAIXA_RECEBIMENTO>)result).AsQueryable();
+                return ((IEnumerable<LJV_CAIXA_RECEBIMENTO>)result ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -373,7 +374,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     return new[] { (LJV_CAIXA_RECEBIMENTO_PGTO)result }.AsQueryable();
                 }
-                return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>)result).AsQueryable();
+                return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>)result ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO_PGTO>()).AsQueryable();
             }
             return null;
         }

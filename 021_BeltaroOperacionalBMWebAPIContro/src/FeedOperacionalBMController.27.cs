@@ -38,7 +38,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_CONDICAO_PAGAMENTO)
 					return new[] { (LJV_CONDICAO_PAGAMENTO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_CONDICAO_PAGAMENTO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_CONDICAO_PAGAMENTO>)retornoPropriedade ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO>()).AsQueryable();
 			}
 			// When no record has this key, the method returns null rather than an empty sequence.
 			return null;
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_CONDICAO_PAGAMENTO_PARCELA)
 					return new[] { (LJV_CONDICAO_PAGAMENTO_PARCELA)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_CONDICAO_PAGAMENTO_PARCELA>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_CONDICAO_PAGAMENTO_PARCELA>)retornoPropriedade ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO_PARCELA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -69,7 +69,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_CTRL_CONFERENCIA)
 					return new[] { (LJV_CTRL_CONFERENCIA)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_CTRL_CONFERENCIA>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_CTRL_CONFERENCIA>)retornoPropriedade ?? Enumerable.Empty<LJV_CTRL_CONFERENCIA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_INTEGRACAO_FISCAL)
 					return new[] { (LJV_INTEGRACAO_FISCAL)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)retornoPropriedade ?? Enumerable.Empty<LJV_INTEGRACAO_FISCAL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -97,7 +97,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_PEDIDO_PGTO)
 					return new[] { (LJV_PEDIDO_PGTO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_PEDIDO_PGTO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_PEDIDO_PGTO>)retornoPropriedade ?? Enumerable.Empty<LJV_PEDIDO_PGTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -111,7 +111,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is PRM_PROMOCAO_FILTRO_TIPO_PGTO)
 					return new[] { (PRM_PROMOCAO_FILTRO_TIPO_PGTO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<PRM_PROMOCAO_FILTRO_TIPO_PGTO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<PRM_PROMOCAO_FILTRO_TIPO_PGTO>)retornoPropriedade ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_TIPO_PGTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -142,7 +142,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_ADM_CARTAO)
 					return new[] { (LJV_ADM_CARTAO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_ADM_CARTAO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_ADM_CARTAO>)retornoPropriedade ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -158,7 +158,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_LOJA)
 					return new[] { (LJV_LOJA)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_LOJA>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_LOJA>)retornoPropriedade ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -174,7 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is TBC_GRUPO_ECONOMICO)
 					return new[] { (TBC_GRUPO_ECONOMICO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)retornoPropriedade ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -215,7 +215,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_MOTIVO_CANCELAMENTO)
 					return new[] { (LJV_MOTIVO_CANCELAMENTO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_MOTIVO_CANCELAMENTO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_MOTIVO_CANCELAMENTO>)retornoPropriedade ?? Enumerable.Empty<LJV_MOTIVO_CANCELAMENTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -229,7 +229,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_MOTIVO_DEVOLUCAO)
 					return new[] { (LJV_MOTIVO_DEVOLUCAO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_MOTIVO_DEVOLUCAO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_MOTIVO_DEVOLUCAO>)retornoPropriedade ?? Enumerable.Empty<LJV_MOTIVO_DEVOLUCAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -243,7 +243,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is PRD_TABELA_PRECO)
 					return new[] { (PRD_TABELA_PRECO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_TABELA_PRECO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<PRD_TABELA_PRECO>)retornoPropriedade ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -257,7 +257,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is TBC_FILIAL)
 					return new[] { (TBC_FILIAL)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_FILIAL>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<TBC_FILIAL>)retornoPropriedade ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -273,7 +273,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is TBC_GRUPO_ECONOMICO)
 					return new[] { (TBC_GRUPO_ECONOMICO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)retornoPropriedade ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -289,7 +289,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_LOJA)
 					return new[] { (LJV_LOJA)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_LOJA>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_LOJA>)retornoPropriedade ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -303,7 +303,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_OPERACAO_VENDA)
 					return new[] { (LJV_OPERACAO_VENDA)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_OPERACAO_VENDA>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_OPERACAO_VENDA>)retornoPropriedade ?? Enumerable.Empty<LJV_OPERACAO_VENDA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -317,7 +317,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_CAIXA_CTRL)
 					return new[] { (LJV_CAIXA_CTRL)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_CAIXA_CTRL>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_CAIXA_CTRL>)retornoPropriedade ?? Enumerable.Empty<LJV_CAIXA_CTRL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -331,7 +331,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_ECF_OPERACAO)
 					return new[] { (LJV_ECF_OPERACAO)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_ECF_OPERACAO>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_ECF_OPERACAO>)retornoPropriedade ?? Enumerable.Empty<LJV_ECF_OPERACAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -345,7 +345,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is CRM_PFJ)
 					return new[] { (CRM_PFJ)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_PFJ>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<CRM_PFJ>)retornoPropriedade ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
 			}
 			return null;
 		}
@@ -359,7 +359,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is CRM_CARGA_LOJA_VENDA)
 					return new[] { (CRM_CARGA_LOJA_VENDA)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)retornoPropriedade ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -373,7 +373,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (retornoPropriedade is LJV_CANAL_VENDA_LOJA)
 					return new[] { (LJV_CANAL_VENDA_LOJA)retornoPropriedade }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_CANAL_VENDA_LOJA>)retornoPropriedade).AsQueryable();
+					return ((IEnumerable<LJV_CANAL_VENDA_LOJA>)retornoPropriedade ?? Enumerable.Empty<LJV_CANAL_VENDA_LOJA>()).AsQueryable();
 			}
 			return null;
 		}

@@ -40,7 +40,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CARGA_LOJA_VENDA_PROMOCAO)
                     return new[] { (CRM_CARGA_LOJA_VENDA_PROMOCAO)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PROMOCAO>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PROMOCAO>)object2Return ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_PROMOCAO>()).AsQueryable();
             }
             else
                 return null;
@@ -61,7 +61,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is LJV_ATENDIMENTO_ACAO_PROMOCAO)
                     return new[] { (LJV_ATENDIMENTO_ACAO_PROMOCAO)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_ACAO_PROMOCAO>)object2Return).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_ACAO_PROMOCAO>)object2Return ?? Enumerable.Empty<LJV_ATENDIMENTO_ACAO_PROMOCAO>()).AsQueryable();
             }
             else
                 return null;
@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_ACAO_CONTATO_FEEDBACK)
                     return new[] { (CRM_ACAO_CONTATO_FEEDBACK)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_ACAO_CONTATO_FEEDBACK>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_ACAO_CONTATO_FEEDBACK>)object2Return ?? Enumerable.Empty<CRM_ACAO_CONTATO_FEEDBACK>()).AsQueryable();
             }
             else
                 return null;
@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_ACAO_CONTATO_STATUS)
                     return new[] { (CRM_ACAO_CONTATO_STATUS)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_ACAO_CONTATO_STATUS>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_ACAO_CONTATO_STATUS>)object2Return ?? Enumerable.Empty<CRM_ACAO_CONTATO_STATUS>()).AsQueryable();
             }
             else
                 return null;
@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CAMPANHA_ACAO)
                     return new[] { (CRM_CAMPANHA_ACAO)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)object2Return ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -166,7 +166,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CARTEIRA)
                     return new[] { (CRM_CARTEIRA)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CARTEIRA>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CARTEIRA>)object2Return ?? Enumerable.Empty<CRM_CARTEIRA>()).AsQueryable();
             }
             else
                 return null;
@@ -186,7 +186,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_PFJ)
                     return new[] { (CRM_PFJ)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)object2Return ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             else
                 return null;
@@ -206,7 +206,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_ACAO_LOG_CONTATO)
                     return new[] { (CRM_ACAO_LOG_CONTATO)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_ACAO_LOG_CONTATO>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_ACAO_LOG_CONTATO>)object2Return ?? Enumerable.Empty<CRM_ACAO_LOG_CONTATO>()).AsQueryable();
             }
             else
                 return null;
@@ -226,7 +226,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CAMPANHA_ACAO_VENDA)
                     return new[] { (CRM_CAMPANHA_ACAO_VENDA)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO_VENDA>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO_VENDA>)object2Return ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_VENDA>()).AsQueryable();
             }
             else
                 return null;
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_EVENTO_ACAO_ITEM)
                     return new[] { (CRM_EVENTO_ACAO_ITEM)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_EVENTO_ACAO_ITEM>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_EVENTO_ACAO_ITEM>)object2Return ?? Enumerable.Empty<CRM_EVENTO_ACAO_ITEM>()).AsQueryable();
             }
             else
                 return null;
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CAMPANHA_ACAO)
                     return new[] { (CRM_CAMPANHA_ACAO)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)object2Return ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CAMPANHA_ACAO)
                     return new[] { (CRM_CAMPANHA_ACAO)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)object2Return ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -341,7 +341,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CARTEIRA)
                     return new[] { (CRM_CARTEIRA)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CARTEIRA>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CARTEIRA>)object2Return ?? Enumerable.Empty<CRM_CARTEIRA>()).AsQueryable();
             }
             else
                 return null;
@@ -361,7 +361,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is LJV_LOJA)
                     return new[] { (LJV_LOJA)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)object2Return).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)object2Return ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -396,7 +396,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CAMPANHA_ACAO_TIPO)
                     return new[] { (CRM_CAMPANHA_ACAO_TIPO)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO_TIPO>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO_TIPO>)object2Return ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_TIPO>()).AsQueryable();
             }
             else
                 return null;
@@ -417,7 +417,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (object2Return is CRM_CAMPANHA_ACAO_VEICULO)
                     return new[] { (CRM_CAMPANHA_ACAO_VEICULO)object2Return }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO_VEICULO>)object2Return).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO_VEICULO>)object2Return ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_VEICULO>()).AsQueryable();
             }
             else
                 return null;

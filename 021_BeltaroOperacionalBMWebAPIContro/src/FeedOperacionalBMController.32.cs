@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_ATENDIMENTO)
 					return new LJV_ATENDIMENTO[] { (LJV_ATENDIMENTO)entityReturn }.AsQueryable<LJV_ATENDIMENTO>();
 				else
-					return ((IEnumerable<LJV_ATENDIMENTO>)entityReturn).AsQueryable<LJV_ATENDIMENTO>();
+					return ((IEnumerable<LJV_ATENDIMENTO>)entityReturn ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable<LJV_ATENDIMENTO>();
 			}
 
 			// When no LJV_ATENDIMENTO_VENDEDOR has this key, the method returns null instead of an
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_VENDEDOR)
 					return new LJV_VENDEDOR[] { (LJV_VENDEDOR)entityReturn }.AsQueryable<LJV_VENDEDOR>();
 				else
-					return ((IEnumerable<LJV_VENDEDOR>)entityReturn).AsQueryable<LJV_VENDEDOR>();
+					return ((IEnumerable<LJV_VENDEDOR>)entityReturn ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable<LJV_VENDEDOR>();
 			}
 
 			return null;
@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_ATENDIMENTO_ITEM_VENDEDOR)
 					return new LJV_ATENDIMENTO_ITEM_VENDEDOR[] { (LJV_ATENDIMENTO_ITEM_VENDEDOR)entityReturn }.AsQueryable<LJV_ATENDIMENTO_ITEM_VENDEDOR>();
 				else
-					return ((IEnumerable<LJV_ATENDIMENTO_ITEM_VENDEDOR>)entityReturn).AsQueryable<LJV_ATENDIMENTO_ITEM_VENDEDOR>();
+					return ((IEnumerable<LJV_ATENDIMENTO_ITEM_VENDEDOR>)entityReturn ?? Enumerable.Empty<LJV_ATENDIMENTO_ITEM_VENDEDOR>()).AsQueryable<LJV_ATENDIMENTO_ITEM_VENDEDOR>();
 			}
 
 			return null;
@@ -180,7 +180,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is TBC_GRUPO_ECONOMICO)
 					return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)entityReturn }.AsQueryable<TBC_GRUPO_ECONOMICO>();
 				else
-					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)entityReturn).AsQueryable<TBC_GRUPO_ECONOMICO>();
+					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)entityReturn ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable<TBC_GRUPO_ECONOMICO>();
 			}
 
 			return null;
@@ -203,7 +203,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is TBC_FILIAL)
 					return new TBC_FILIAL[] { (TBC_FILIAL)entityReturn }.AsQueryable<TBC_FILIAL>();
 				else
-					return ((IEnumerable<TBC_FILIAL>)entityReturn).AsQueryable<TBC_FILIAL>();
+					return ((IEnumerable<TBC_FILIAL>)entityReturn ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable<TBC_FILIAL>();
 			}
 
 			return null;
@@ -255,7 +255,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LCF_IMPOSTO)
 					return new LCF_IMPOSTO[] { (LCF_IMPOSTO)entityReturn }.AsQueryable<LCF_IMPOSTO>();
 				else
-					return ((IEnumerable<LCF_IMPOSTO>)entityReturn).AsQueryable<LCF_IMPOSTO>();
+					return ((IEnumerable<LCF_IMPOSTO>)entityReturn ?? Enumerable.Empty<LCF_IMPOSTO>()).AsQueryable<LCF_IMPOSTO>();
 			}
 
 			return null;
@@ -278,7 +278,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LCF_IMPOSTO_CST)
 					return new LCF_IMPOSTO_CST[] { (LCF_IMPOSTO_CST)entityReturn }.AsQueryable<LCF_IMPOSTO_CST>();
 				else
-					return ((IEnumerable<LCF_IMPOSTO_CST>)entityReturn).AsQueryable<LCF_IMPOSTO_CST>();
+					return ((IEnumerable<LCF_IMPOSTO_CST>)entityReturn ?? Enumerable.Empty<LCF_IMPOSTO_CST>()).AsQueryable<LCF_IMPOSTO_CST>();
 			}
 
 			return null;
@@ -299,7 +299,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LCF_IMPOSTO_MODALIDADE_BASE)
 					return new LCF_IMPOSTO_MODALIDADE_BASE[] { (LCF_IMPOSTO_MODALIDADE_BASE)entityReturn }.AsQueryable<LCF_IMPOSTO_MODALIDADE_BASE>();
 				else
-					return ((IEnumerable<LCF_IMPOSTO_MODALIDADE_BASE>)entityReturn).AsQueryable<LCF_IMPOSTO_MODALIDADE_BASE>();
+					return ((IEnumerable<LCF_IMPOSTO_MODALIDADE_BASE>)entityReturn ?? Enumerable.Empty<LCF_IMPOSTO_MODALIDADE_BASE>()).AsQueryable<LCF_IMPOSTO_MODALIDADE_BASE>();
 			}
 
 			return null;
@@ -320,7 +320,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is TBC_UNIDADE_MEDIDA)
 					return new TBC_UNIDADE_MEDIDA[] { (TBC_UNIDADE_MEDIDA)entityReturn }.AsQueryable<TBC_UNIDADE_MEDIDA>();
 				else
-					return ((IEnumerable<TBC_UNIDADE_MEDIDA>)entityReturn).AsQueryable<TBC_UNIDADE_MEDIDA>();
+					return ((IEnumerable<TBC_UNIDADE_MEDIDA>)entityReturn ?? Enumerable.Empty<TBC_UNIDADE_MEDIDA>()).AsQueryable<TBC_UNIDADE_MEDIDA>();
 			}
 
 			return null;
@@ -343,7 +343,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_REGRA_FISCAL_IMPOSTO)
 					return new LJV_REGRA_FISCAL_IMPOSTO[] { (LJV_REGRA_FISCAL_IMPOSTO)entityReturn }.AsQueryable<LJV_REGRA_FISCAL_IMPOSTO>();
 				else
-					return ((IEnumerable<LJV_REGRA_FISCAL_IMPOSTO>)entityReturn).AsQueryable<LJV_REGRA_FISCAL_IMPOSTO>();
+					return ((IEnumerable<LJV_REGRA_FISCAL_IMPOSTO>)entityReturn ?? Enumerable.Empty<LJV_REGRA_FISCAL_IMPOSTO>()).AsQueryable<LJV_REGRA_FISCAL_IMPOSTO>();
 			}
 
 			return null;
@@ -393,7 +393,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_CTRL)
 					return new LJV_CTRL[] { (LJV_CTRL)entityReturn }.AsQueryable<LJV_CTRL>();
 				else
-					return ((IEnumerable<LJV_CTRL>)entityReturn).AsQueryable<LJV_CTRL>();
+					return ((IEnumerable<LJV_CTRL>)entityReturn ?? Enumerable.Empty<LJV_CTRL>()).AsQueryable<LJV_CTRL>();
 			}
 
 			return null;
@@ -414,7 +414,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_VENDEDOR)
 					return new LJV_VENDEDOR[] { (LJV_VENDEDOR)entityReturn }.AsQueryable<LJV_VENDEDOR>();
 				else
-					return ((IEnumerable<LJV_VENDEDOR>)entityReturn).AsQueryable<LJV_VENDEDOR>();
+					return ((IEnumerable<LJV_VENDEDOR>)entityReturn ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable<LJV_VENDEDOR>();
 			}
 
 			return null;
@@ -435,7 +435,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_TERMINAL)
 					return new LJV_TERMINAL[] { (LJV_TERMINAL)entityReturn }.AsQueryable<LJV_TERMINAL>();
 				else
-					return ((IEnumerable<LJV_TERMINAL>)entityReturn).AsQueryable<LJV_TERMINAL>();
+					return ((IEnumerable<LJV_TERMINAL>)entityReturn ?? Enumerable.Empty<LJV_TERMINAL>()).AsQueryable<LJV_TERMINAL>();
 			}
 
 			return null;
@@ -456,7 +456,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_ATENDIMENTO)
 					return new LJV_ATENDIMENTO[] { (LJV_ATENDIMENTO)entityReturn }.AsQueryable<LJV_ATENDIMENTO>();
 				else
-					return ((IEnumerable<LJV_ATENDIMENTO>)entityReturn).AsQueryable<LJV_ATENDIMENTO>();
+					return ((IEnumerable<LJV_ATENDIMENTO>)entityReturn ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable<LJV_ATENDIMENTO>();
 			}
 
 			return null;
@@ -480,7 +480,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_CAIXA_FECHAMENTO)
 					return new LJV_CAIXA_FECHAMENTO[] { (LJV_CAIXA_FECHAMENTO)entityReturn }.AsQueryable<LJV_CAIXA_FECHAMENTO>();
 				else
-					return ((IEnumerable<LJV_CAIXA_FECHAMENTO>)entityReturn).AsQueryable<LJV_CAIXA_FECHAMENTO>();
+					return ((IEnumerable<LJV_CAIXA_FECHAMENTO>)entityReturn ?? Enumerable.Empty<LJV_CAIXA_FECHAMENTO>()).AsQueryable<LJV_CAIXA_FECHAMENTO>();
 			}
 
 			return null;
@@ -503,7 +503,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_CAIXA_LANCAMENTO)
 					return new LJV_CAIXA_LANCAMENTO[] { (LJV_CAIXA_LANCAMENTO)entityReturn }.AsQueryable<LJV_CAIXA_LANCAMENTO>();
 				else
-					return ((IEnumerable<LJV_CAIXA_LANCAMENTO>)entityReturn).AsQueryable<LJV_CAIXA_LANCAMENTO>();
+					return ((IEnumerable<LJV_CAIXA_LANCAMENTO>)entityReturn ?? Enumerable.Empty<LJV_CAIXA_LANCAMENTO>()).AsQueryable<LJV_CAIXA_LANCAMENTO>();
 			}
 
 			return null;
@@ -524,7 +524,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_CTRL_CONFERENCIA)
 					return new LJV_CTRL_CONFERENCIA[] { (LJV_CTRL_CONFERENCIA)entityReturn }.AsQueryable<LJV_CTRL_CONFERENCIA>();
 				else
-					return ((IEnumerable<LJV_CTRL_CONFERENCIA>)entityReturn).AsQueryable<LJV_CTRL_CONFERENCIA>();
+					return ((IEnumerable<LJV_CTRL_CONFERENCIA>)entityReturn ?? Enumerable.Empty<LJV_CTRL_CONFERENCIA>()).AsQueryable<LJV_CTRL_CONFERENCIA>();
 			}
 
 			return null;
@@ -545,7 +545,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(entityReturn is LJV_ECF_OPERACAO)
 					return new LJV_ECF_OPERACAO[] { (LJV_ECF_OPERACAO)entityReturn }.AsQueryable<LJV_ECF_OPERACAO>();
 				else
-					return ((IEnumerable<LJV_ECF_OPERACAO>)entityReturn).AsQueryable<LJV_ECF_OPERACAO>();
+					return ((IEnumerable<LJV_ECF_OPERACAO>)entityReturn ?? Enumerable.Empty<LJV_ECF_OPERACAO>()).AsQueryable<LJV_ECF_OPERACAO>();
 			}
 
 			return null;

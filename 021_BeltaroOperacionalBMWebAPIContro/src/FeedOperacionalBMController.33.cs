@@ -34,7 +34,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_CAIXA_CTRL)
                     return new[] { (LJV_CAIXA_CTRL)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_CTRL>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_CTRL>)by2 ?? Enumerable.Empty<LJV_CAIXA_CTRL>()).AsQueryable();
             }
             // An unknown key yields null here. The plain key lookups in this class yield an empty
             // query instead.
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is TCS_MOEDA_INDICADOR)
                     return new[] { (TCS_MOEDA_INDICADOR)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_MOEDA_INDICADOR>)by2).AsQueryable();
+                    return ((IEnumerable<TCS_MOEDA_INDICADOR>)by2 ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
             }
             return null;
         }
@@ -74,7 +74,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_TIPO_PGTO)
                     return new[] { (LJV_TIPO_PGTO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_TIPO_PGTO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_TIPO_PGTO>)by2 ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -113,7 +113,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_CAIXA_CTRL)
                     return new[] { (LJV_CAIXA_CTRL)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_CTRL>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_CTRL>)by2 ?? Enumerable.Empty<LJV_CAIXA_CTRL>()).AsQueryable();
             }
             return null;
         }
@@ -132,7 +132,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_ECF_OPERACAO)
                     return new[] { (LJV_ECF_OPERACAO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ECF_OPERACAO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_ECF_OPERACAO>)by2 ?? Enumerable.Empty<LJV_ECF_OPERACAO>()).AsQueryable();
             }
             return null;
         }
@@ -150,7 +150,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_LANCAMENTO_TIPO)
                     return new[] { (LJV_LANCAMENTO_TIPO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LANCAMENTO_TIPO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_LANCAMENTO_TIPO>)by2 ?? Enumerable.Empty<LJV_LANCAMENTO_TIPO>()).AsQueryable();
             }
             return null;
         }
@@ -168,7 +168,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_TIPO_PGTO)
                     return new[] { (LJV_TIPO_PGTO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_TIPO_PGTO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_TIPO_PGTO>)by2 ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -186,7 +186,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_CAIXA_RECEBIMENTO)
                     return new[] { (LJV_CAIXA_RECEBIMENTO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO>)by2 ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -223,7 +223,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_CAIXA_LANCAMENTO)
                     return new[] { (LJV_CAIXA_LANCAMENTO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_LANCAMENTO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_LANCAMENTO>)by2 ?? Enumerable.Empty<LJV_CAIXA_LANCAMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -241,7 +241,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is TCS_MOEDA_INDICADOR)
                     return new[] { (TCS_MOEDA_INDICADOR)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_MOEDA_INDICADOR>)by2).AsQueryable();
+                    return ((IEnumerable<TCS_MOEDA_INDICADOR>)by2 ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
             }
             return null;
         }
@@ -259,7 +259,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_ADM_CARTAO)
                     return new[] { (LJV_ADM_CARTAO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ADM_CARTAO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_ADM_CARTAO>)by2 ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
             }
             return null;
         }
@@ -277,7 +277,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_TEF_REDE)
                     return new[] { (LJV_TEF_REDE)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_TEF_REDE>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_TEF_REDE>)by2 ?? Enumerable.Empty<LJV_TEF_REDE>()).AsQueryable();
             }
             return null;
         }
@@ -295,7 +295,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is CRM_PFJ)
                     return new[] { (CRM_PFJ)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ>)by2).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)by2 ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -313,7 +313,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_ATENDIMENTO_ITEM)
                     return new[] { (LJV_ATENDIMENTO_ITEM)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)by2 ?? Enumerable.Empty<LJV_ATENDIMENTO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -332,7 +332,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_CAIXA_RECEBIMENTO_DOC)
                     return new[] { (LJV_CAIXA_RECEBIMENTO_DOC)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_DOC>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_DOC>)by2 ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO_DOC>()).AsQueryable();
             }
             return null;
         }
@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_CAIXA_RECEBIMENTO_PGTO)
                     return new[] { (LJV_CAIXA_RECEBIMENTO_PGTO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>)by2 ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -388,7 +388,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_CAIXA_RECEBIMENTO)
                     return new[] { (LJV_CAIXA_RECEBIMENTO)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO>)by2 ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -406,7 +406,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (by2 is LJV_TEF_REDE)
                     return new[] { (LJV_TEF_REDE)by2 }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_TEF_REDE>)by2).AsQueryable();
+                    return ((IEnumerable<LJV_TEF_REDE>)by2 ?? Enumerable.Empty<LJV_TEF_REDE>()).AsQueryable();
             }
             return null;
         }

@@ -40,8 +40,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             // Anything that is not a single LJV_CAIXA_RECEBIMENTO is treated as a collection of
             // them. If the named property holds some other type, this cast throws
-            // InvalidCastException.
-            return ((System.Collections.Generic.IEnumerable<LJV_CAIXA_RECEBIMENTO>)Result).AsQueryable();
+            // InvalidCastException. A null value (an empty link) gives an empty sequence.
+            return ((System.Collections.Generic.IEnumerable<LJV_CAIXA_RECEBIMENTO>)Result ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -59,7 +59,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is LJV_ECF_OPERACAO)
                 return new List<LJV_ECF_OPERACAO>(){ Result as LJV_ECF_OPERACAO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<LJV_ECF_OPERACAO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<LJV_ECF_OPERACAO>)Result ?? Enumerable.Empty<LJV_ECF_OPERACAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -74,7 +74,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is TCS_MOEDA_INDICADOR)
                 return new List<TCS_MOEDA_INDICADOR>(){ Result as TCS_MOEDA_INDICADOR }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<TCS_MOEDA_INDICADOR>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<TCS_MOEDA_INDICADOR>)Result ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is LJV_ADM_CARTAO)
                 return new List<LJV_ADM_CARTAO>(){ Result as LJV_ADM_CARTAO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<LJV_ADM_CARTAO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<LJV_ADM_CARTAO>)Result ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is LJV_TIPO_PGTO)
                 return new List<LJV_TIPO_PGTO>(){ Result as LJV_TIPO_PGTO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<LJV_TIPO_PGTO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<LJV_TIPO_PGTO>)Result ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
         }
         #endregion
 
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is LJV_LOJA)
                 return new List<LJV_LOJA>(){ Result as LJV_LOJA }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)Result ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is PRD_ARTIGO_CANAL_VENDA)
                 return new List<PRD_ARTIGO_CANAL_VENDA>(){ Result as PRD_ARTIGO_CANAL_VENDA }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_CANAL_VENDA>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_CANAL_VENDA>)Result ?? Enumerable.Empty<PRD_ARTIGO_CANAL_VENDA>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -177,7 +177,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is PRD_CATALOGO_CANAL_VENDA)
                 return new List<PRD_CATALOGO_CANAL_VENDA>(){ Result as PRD_CATALOGO_CANAL_VENDA }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<PRD_CATALOGO_CANAL_VENDA>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<PRD_CATALOGO_CANAL_VENDA>)Result ?? Enumerable.Empty<PRD_CATALOGO_CANAL_VENDA>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -192,7 +192,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is PRD_REMARCACAO)
                 return new List<PRD_REMARCACAO>(){ Result as PRD_REMARCACAO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)Result ?? Enumerable.Empty<PRD_REMARCACAO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -208,7 +208,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is PRM_PROMOCAO_FILTRO_LOJA)
                 return new List<PRM_PROMOCAO_FILTRO_LOJA>(){ Result as PRM_PROMOCAO_FILTRO_LOJA }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)Result ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_LOJA>()).AsQueryable();
         }
         #endregion
 
@@ -241,7 +241,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is LJV_ATENDIMENTO)
                 return new List<LJV_ATENDIMENTO>(){ Result as LJV_ATENDIMENTO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO>)Result ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -257,7 +257,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is LJV_CANAL_VENDA_LOJA_AUTORIZACAO)
                 return new List<LJV_CANAL_VENDA_LOJA_AUTORIZACAO>(){ Result as LJV_CANAL_VENDA_LOJA_AUTORIZACAO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<LJV_CANAL_VENDA_LOJA_AUTORIZACAO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<LJV_CANAL_VENDA_LOJA_AUTORIZACAO>)Result ?? Enumerable.Empty<LJV_CANAL_VENDA_LOJA_AUTORIZACAO>()).AsQueryable();
         }
         #endregion
 
@@ -289,7 +289,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is TBC_GRUPO_ECONOMICO)
                 return new List<TBC_GRUPO_ECONOMICO>(){ Result as TBC_GRUPO_ECONOMICO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)Result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -304,7 +304,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is LJV_LOJA)
                 return new List<LJV_LOJA>(){ Result as LJV_LOJA }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<LJV_LOJA>)Result ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -320,7 +320,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is LJV_CANAL_VENDA_LOJA)
                 return new List<LJV_CANAL_VENDA_LOJA>(){ Result as LJV_CANAL_VENDA_LOJA }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<LJV_CANAL_VENDA_LOJA>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<LJV_CANAL_VENDA_LOJA>)Result ?? Enumerable.Empty<LJV_CANAL_VENDA_LOJA>()).AsQueryable();
         }
         #endregion
 
@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is TBC_GRUPO_ECONOMICO)
                 return new List<TBC_GRUPO_ECONOMICO>(){ Result as TBC_GRUPO_ECONOMICO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)Result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -366,7 +366,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is TBC_BANDEIRA_REDE)
                 return new List<TBC_BANDEIRA_REDE>(){ Result as TBC_BANDEIRA_REDE }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)Result ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorize]
@@ -381,7 +381,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(Result is TCS_ATRIBUTO_DEFINICAO)
                 return new List<TCS_ATRIBUTO_DEFINICAO>(){ Result as TCS_ATRIBUTO_DEFINICAO }.AsQueryable();
 
-            return ((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_DEFINICAO>)Result).AsQueryable();
+            return ((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO_DEFINICAO>)Result ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
         }
         #endregion
 

@@ -36,12 +36,11 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single related record is wrapped in a one-item list so both shapes come back
                 // as IQueryable. If the navigation names a property of any other type, the cast in
                 // the else branch throws InvalidCastException. If the reference is null, the is
-                // test fails, the cast yields null, and AsQueryable then throws
-                // ArgumentNullException.
+                // test fails and the else branch returns an empty result.
                 if (v is LJV_CARGA_ZENRATIX_SYNC_LOG)
                     return new List<LJV_CARGA_ZENRATIX_SYNC_LOG>() { (LJV_CARGA_ZENRATIX_SYNC_LOG)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CARGA_ZENRATIX_SYNC_LOG>)v).AsQueryable();
+                    return ((IEnumerable<LJV_CARGA_ZENRATIX_SYNC_LOG>)v ?? Enumerable.Empty<LJV_CARGA_ZENRATIX_SYNC_LOG>()).AsQueryable();
             }
             else
                 return null;
@@ -81,7 +80,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_CARGA_ZENRATIX_MERCADOLOGICO)
                     return new List<LJV_CARGA_ZENRATIX_MERCADOLOGICO>() { (LJV_CARGA_ZENRATIX_MERCADOLOGICO)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CARGA_ZENRATIX_MERCADOLOGICO>)v).AsQueryable();
+                    return ((IEnumerable<LJV_CARGA_ZENRATIX_MERCADOLOGICO>)v ?? Enumerable.Empty<LJV_CARGA_ZENRATIX_MERCADOLOGICO>()).AsQueryable();
             }
             else
                 return null;
@@ -101,7 +100,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is TBC_GRUPO_ECONOMICO)
                     return new List<TBC_GRUPO_ECONOMICO>() { (TBC_GRUPO_ECONOMICO)v }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)v).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)v ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             else
                 return null;
@@ -121,7 +120,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is TBC_BANDEIRA_REDE)
                     return new List<TBC_BANDEIRA_REDE>() { (TBC_BANDEIRA_REDE)v }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_BANDEIRA_REDE>)v).AsQueryable();
+                    return ((IEnumerable<TBC_BANDEIRA_REDE>)v ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             else
                 return null;
@@ -159,7 +158,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_LGPD_FINALIDADE)
                     return new List<LJV_LGPD_FINALIDADE>() { (LJV_LGPD_FINALIDADE)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LGPD_FINALIDADE>)v).AsQueryable();
+                    return ((IEnumerable<LJV_LGPD_FINALIDADE>)v ?? Enumerable.Empty<LJV_LGPD_FINALIDADE>()).AsQueryable();
             }
             else
                 return null;
@@ -195,7 +194,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is TBC_GRUPO_ECONOMICO)
                     return new List<TBC_GRUPO_ECONOMICO>() { (TBC_GRUPO_ECONOMICO)v }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)v).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)v ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             else
                 return null;
@@ -215,7 +214,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is TBC_BANDEIRA_REDE)
                     return new List<TBC_BANDEIRA_REDE>() { (TBC_BANDEIRA_REDE)v }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_BANDEIRA_REDE>)v).AsQueryable();
+                    return ((IEnumerable<TBC_BANDEIRA_REDE>)v ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             else
                 return null;
@@ -235,7 +234,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_COMISSAO_PERIODO_LOJA)
                     return new List<LJV_COMISSAO_PERIODO_LOJA>() { (LJV_COMISSAO_PERIODO_LOJA)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_LOJA>)v).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_LOJA>)v ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -272,7 +271,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_COMISSAO_REGRA)
                     return new List<LJV_COMISSAO_REGRA>() { (LJV_COMISSAO_REGRA)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA>)v).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA>)v ?? Enumerable.Empty<LJV_COMISSAO_REGRA>()).AsQueryable();
             }
             else
                 return null;
@@ -292,7 +291,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_COMISSAO_REGRA_OPERACAO)
                     return new List<LJV_COMISSAO_REGRA_OPERACAO>() { (LJV_COMISSAO_REGRA_OPERACAO)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_OPERACAO>)v).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_OPERACAO>)v ?? Enumerable.Empty<LJV_COMISSAO_REGRA_OPERACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -312,7 +311,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_COMISSAO_REGRA_TIPO_PGTO)
                     return new List<LJV_COMISSAO_REGRA_TIPO_PGTO>() { (LJV_COMISSAO_REGRA_TIPO_PGTO)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>)v).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>)v ?? Enumerable.Empty<LJV_COMISSAO_REGRA_TIPO_PGTO>()).AsQueryable();
             }
             else
                 return null;
@@ -332,7 +331,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_COMISSAO_REGRA_PRODUTO)
                     return new List<LJV_COMISSAO_REGRA_PRODUTO>() { (LJV_COMISSAO_REGRA_PRODUTO)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)v).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)v ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PRODUTO>()).AsQueryable();
             }
             else
                 return null;
@@ -352,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_COMISSAO_REGRA_PROMOCAO)
                     return new List<LJV_COMISSAO_REGRA_PROMOCAO>() { (LJV_COMISSAO_REGRA_PROMOCAO)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_PROMOCAO>)v).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_PROMOCAO>)v ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PROMOCAO>()).AsQueryable();
             }
             else
                 return null;
@@ -371,7 +370,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_VENDEDOR)
                     return new List<LJV_VENDEDOR>() { (LJV_VENDEDOR)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_VENDEDOR>)v).AsQueryable();
+                    return ((IEnumerable<LJV_VENDEDOR>)v ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             else
                 return null;
@@ -390,7 +389,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_META_CENARIO)
                     return new List<LJV_META_CENARIO>() { (LJV_META_CENARIO)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_META_CENARIO>)v).AsQueryable();
+                    return ((IEnumerable<LJV_META_CENARIO>)v ?? Enumerable.Empty<LJV_META_CENARIO>()).AsQueryable();
             }
             else
                 return null;
@@ -409,7 +408,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_COMISSAO_REGRA_BASE)
                     return new List<LJV_COMISSAO_REGRA_BASE>() { (LJV_COMISSAO_REGRA_BASE)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)v).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)v ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable();
             }
             else
                 return null;
@@ -429,7 +428,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (v is LJV_COMISSAO_PERIODO_LOJA)
                     return new List<LJV_COMISSAO_PERIODO_LOJA>() { (LJV_COMISSAO_PERIODO_LOJA)v }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_LOJA>)v).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_LOJA>)v ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_LOJA>()).AsQueryable();
             }
             else
                 return null;

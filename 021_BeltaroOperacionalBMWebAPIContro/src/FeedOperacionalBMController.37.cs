@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_META_SUPERAR)
                     return new[] { (LJV_COMISSAO_REGRA_META_SUPERAR)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_META_SUPERAR>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_META_SUPERAR>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_META_SUPERAR>()).AsQueryable();
             }
             // No base rule has this key, so null is returned rather than an empty sequence.
             // Callers must tell "no such rule" apart from "rule with no related rows".
@@ -52,11 +52,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 // A single OPERACAO is wrapped in a one-item array. Any other value is cast as a
                 // collection of OPERACAO, and a value of another type fails that cast at run time.
+                // A null value (an empty link) gives an empty sequence.
                 var propertyValue = single.GetPropertyValue(navigation);
                 if (propertyValue is LJV_COMISSAO_REGRA_OPERACAO)
                     return new[] { (LJV_COMISSAO_REGRA_OPERACAO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_OPERACAO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_OPERACAO>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_OPERACAO>()).AsQueryable();
             }
             return null;
         }
@@ -74,7 +75,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_PRODUTO)
                     return new[] { (LJV_COMISSAO_REGRA_PRODUTO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -91,7 +92,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_PROMOCAO)
                     return new[] { (LJV_COMISSAO_REGRA_PROMOCAO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_PROMOCAO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_PROMOCAO>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PROMOCAO>()).AsQueryable();
             }
             return null;
         }
@@ -108,7 +109,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_TIPO_PGTO)
                     return new[] { (LJV_COMISSAO_REGRA_TIPO_PGTO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_TIPO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -147,7 +148,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_BASE)
                     return new[] { (LJV_COMISSAO_REGRA_BASE)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable();
             }
             // Null means no META_SUPERAR record has this key.
             return null;
@@ -165,7 +166,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { (LJV_COMISSAO_PERIODO_DETALHE)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -204,7 +205,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA)
                     return new[] { (LJV_COMISSAO_REGRA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA>()).AsQueryable();
             }
             // Null is returned only when no OPERACAO row has the key.
             return null;
@@ -221,7 +222,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_OPERACAO_VENDA)
                     return new[] { (LJV_OPERACAO_VENDA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_OPERACAO_VENDA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_OPERACAO_VENDA>)propertyValue ?? Enumerable.Empty<LJV_OPERACAO_VENDA>()).AsQueryable();
             }
             return null;
         }
@@ -237,7 +238,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_LOJA)
                     return new[] { (LJV_LOJA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)propertyValue ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -253,7 +254,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA_BASE)
                     return new[] { (LJV_COMISSAO_REGRA_BASE)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable();
             }
             return null;
         }
@@ -269,7 +270,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { (LJV_COMISSAO_PERIODO_DETALHE)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -307,7 +308,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_COMISSAO_REGRA)
                     return new[] { (LJV_COMISSAO_REGRA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA>)propertyValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA>()).AsQueryable();
             }
             return null;
         }
@@ -323,7 +324,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_ARTIGO)
                     return new[] { (PRD_ARTIGO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_ARTIGO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_ARTIGO>)propertyValue ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
             }
             return null;
         }
@@ -339,7 +340,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_SKU_PRODUTO)
                     return new[] { (PRD_SKU_PRODUTO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)propertyValue ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -355,7 +356,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TCS_ATRIBUTO)
                     return new[] { (TCS_ATRIBUTO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)propertyValue ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -371,7 +372,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_LOJA)
                     return new[] { (LJV_LOJA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)propertyValue ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -388,7 +389,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_VENDEDOR)
                     return new[] { (LJV_VENDEDOR)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_VENDEDOR>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_VENDEDOR>)propertyValue ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             return null;
         }

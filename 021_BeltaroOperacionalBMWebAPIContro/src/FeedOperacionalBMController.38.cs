@@ -31,11 +31,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single related entity is wrapped in a one-element array, so the caller gets a
                 // sequence of length one rather than a bare object. Anything that is not this type
                 // is taken as a collection of it and cast to IEnumerable, so a navigation of
-                // another type fails at that cast.
+                // another type fails at that cast. A null value (an empty link) gives an empty
+                // sequence.
                 if (navigationResult is LJV_COMISSAO_REGRA_BASE)
                     return new[] { navigationResult as LJV_COMISSAO_REGRA_BASE }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)navigationResult ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable();
             }
             // An unknown key gives null here, not an empty sequence. That differs from the by-key
             // getters, which return an empty query when nothing matches.
@@ -54,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { navigationResult as LJV_COMISSAO_PERIODO_DETALHE }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)navigationResult ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -88,7 +89,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_COMISSAO_REGRA)
                     return new[] { navigationResult as LJV_COMISSAO_REGRA }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA>)navigationResult ?? Enumerable.Empty<LJV_COMISSAO_REGRA>()).AsQueryable();
             }
             return null;
         }
@@ -103,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is PRM_PROMOCAO)
                     return new[] { navigationResult as PRM_PROMOCAO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRM_PROMOCAO>)navigationResult).AsQueryable();
+                    return ((IEnumerable<PRM_PROMOCAO>)navigationResult ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
             }
             return null;
         }
@@ -118,7 +119,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_LOJA)
                     return new[] { navigationResult as LJV_LOJA }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)navigationResult ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -133,7 +134,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_COMISSAO_REGRA_BASE)
                     return new[] { navigationResult as LJV_COMISSAO_REGRA_BASE }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)navigationResult ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable();
             }
             return null;
         }
@@ -148,7 +149,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { navigationResult as LJV_COMISSAO_PERIODO_DETALHE }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)navigationResult ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -181,7 +182,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_TIPO_PGTO)
                     return new[] { navigationResult as LJV_TIPO_PGTO }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_TIPO_PGTO>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_TIPO_PGTO>)navigationResult ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -196,7 +197,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_COMISSAO_REGRA)
                     return new[] { navigationResult as LJV_COMISSAO_REGRA }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA>)navigationResult ?? Enumerable.Empty<LJV_COMISSAO_REGRA>()).AsQueryable();
             }
             return null;
         }
@@ -211,7 +212,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_LOJA)
                     return new[] { navigationResult as LJV_LOJA }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)navigationResult ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -226,7 +227,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_COMISSAO_REGRA_BASE)
                     return new[] { navigationResult as LJV_COMISSAO_REGRA_BASE }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)navigationResult ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable();
             }
             return null;
         }
@@ -241,7 +242,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { navigationResult as LJV_COMISSAO_PERIODO_DETALHE }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)navigationResult ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -275,7 +276,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_TIPO_PGTO)
                     return new[] { navigationResult as LJV_TIPO_PGTO }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_TIPO_PGTO>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_TIPO_PGTO>)navigationResult ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -290,7 +291,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_ADM_CARTAO)
                     return new[] { navigationResult as LJV_ADM_CARTAO }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ADM_CARTAO>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_ADM_CARTAO>)navigationResult ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
             }
             return null;
         }
@@ -305,7 +306,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is TBC_BANDEIRA_REDE)
                     return new[] { navigationResult as TBC_BANDEIRA_REDE }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_BANDEIRA_REDE>)navigationResult).AsQueryable();
+                    return ((IEnumerable<TBC_BANDEIRA_REDE>)navigationResult ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             return null;
         }
@@ -320,7 +321,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is TBC_GRUPO_ECONOMICO)
                     return new[] { navigationResult as TBC_GRUPO_ECONOMICO }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)navigationResult).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)navigationResult ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             return null;
         }
@@ -338,7 +339,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is CRM_CARGA_LOJA_VENDA_PGTO)
                     return new[] { navigationResult as CRM_CARGA_LOJA_VENDA_PGTO }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>)navigationResult).AsQueryable();
+                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>)navigationResult ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -353,7 +354,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationResult is LJV_ATENDIMENTO_PGTO)
                     return new[] { navigationResult as LJV_ATENDIMENTO_PGTO }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)navigationResult).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)navigationResult ?? Enumerable.Empty<LJV_ATENDIMENTO_PGTO>()).AsQueryable();
             }
             return null;
         }

@@ -57,9 +57,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Any value that is not a single CRM_CAMPANHA_ACAO is taken to be a collection
-                    // of them. The cast throws InvalidCastException if the navigation names a
-                    // property of some other type.
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)(relatedObject)).AsQueryable();
+                    // of them, and a null value (an empty link) an empty one. The cast throws
+                    // InvalidCastException if the navigation names a property of some other type.
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)(relatedObject) ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable();
                 }
             }
             else
@@ -133,9 +133,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    // Anything else must be a sequence of CRM_CAMPANHA_ACAO_MEIO, or the cast
-                    // throws.
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO_MEIO>)(relatedObject)).AsQueryable();
+                    // Anything else must be a sequence of CRM_CAMPANHA_ACAO_MEIO or null (an empty
+                    // link, giving an empty sequence), or the cast throws.
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO_MEIO>)(relatedObject) ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_MEIO>()).AsQueryable();
                 }
             }
             else
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Collection link: the value must be enumerable as CRM_CAMPANHA_ACAO_MEIO.
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO_MEIO>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO_MEIO>)(relatedObject) ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_MEIO>()).AsQueryable();
                 }
             }
             else
@@ -245,7 +245,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of CRM_CAMPANHA_ACAO.
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)(relatedObject) ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable();
                 }
             }
             else
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of PRM_PROMOCAO_TAG.
-                    return ((IEnumerable<PRM_PROMOCAO_TAG>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<PRM_PROMOCAO_TAG>)(relatedObject) ?? Enumerable.Empty<PRM_PROMOCAO_TAG>()).AsQueryable();
                 }
             }
             else
@@ -361,7 +361,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of CRM_CAMPANHA_ACAO_ITEM.
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)(relatedObject) ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_ITEM>()).AsQueryable();
                 }
             }
             else
@@ -403,7 +403,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of CRM_CARGA_LOJA_VENDA.
-                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)(relatedObject) ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
                 }
             }
             else
@@ -472,7 +472,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of CRM_CAMPANHA.
-                    return ((IEnumerable<CRM_CAMPANHA>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA>)(relatedObject) ?? Enumerable.Empty<CRM_CAMPANHA>()).AsQueryable();
                 }
             }
             else
@@ -511,7 +511,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of CRM_CAMPANHA_ACAO.
-                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<CRM_CAMPANHA_ACAO>)(relatedObject) ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable();
                 }
             }
             else
@@ -611,7 +611,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of LJV_LOJA.
-                    return ((IEnumerable<LJV_LOJA>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)(relatedObject) ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
                 }
             }
             else
@@ -649,7 +649,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of TBC_FILIAL.
-                    return ((IEnumerable<TBC_FILIAL>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<TBC_FILIAL>)(relatedObject) ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
                 }
             }
             else
@@ -687,7 +687,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of CRM_PFJ.
-                    return ((IEnumerable<CRM_PFJ>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ>)(relatedObject) ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
                 }
             }
             else
@@ -725,7 +725,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of PRD_TABELA_PRECO.
-                    return ((IEnumerable<PRD_TABELA_PRECO>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_PRECO>)(relatedObject) ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
                 }
             }
             else
@@ -763,7 +763,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of LJV_OPERACAO_VENDA.
-                    return ((IEnumerable<LJV_OPERACAO_VENDA>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<LJV_OPERACAO_VENDA>)(relatedObject) ?? Enumerable.Empty<LJV_OPERACAO_VENDA>()).AsQueryable();
                 }
             }
             else
@@ -801,7 +801,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of LJV_MOTIVO_DEVOLUCAO.
-                    return ((IEnumerable<LJV_MOTIVO_DEVOLUCAO>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<LJV_MOTIVO_DEVOLUCAO>)(relatedObject) ?? Enumerable.Empty<LJV_MOTIVO_DEVOLUCAO>()).AsQueryable();
                 }
             }
             else
@@ -839,7 +839,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Otherwise the value must be a sequence of TBC_BANDEIRA_REDE.
-                    return ((IEnumerable<TBC_BANDEIRA_REDE>)(relatedObject)).AsQueryable();
+                    return ((IEnumerable<TBC_BANDEIRA_REDE>)(relatedObject) ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
                 }
             }
             else

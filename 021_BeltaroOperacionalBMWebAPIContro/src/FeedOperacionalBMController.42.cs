@@ -77,7 +77,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			// If the navigation holds some other entity type, the cast on the next line throws
 			// InvalidCastException.
 			if (value is LJV_ATENDIMENTO_FIDELIDADE) return new LJV_ATENDIMENTO_FIDELIDADE[] { (LJV_ATENDIMENTO_FIDELIDADE)value }.AsQueryable();
-			else return ((IEnumerable<LJV_ATENDIMENTO_FIDELIDADE>)value).AsQueryable();
+			else return ((IEnumerable<LJV_ATENDIMENTO_FIDELIDADE>)value ?? Enumerable.Empty<LJV_ATENDIMENTO_FIDELIDADE>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -96,7 +96,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			// A single sales operation is wrapped in an array so it is returned the same way as a
 			// collection.
 			if (value is LJV_FIDELIDADE_OPERACAO_VENDA) return new LJV_FIDELIDADE_OPERACAO_VENDA[] { (LJV_FIDELIDADE_OPERACAO_VENDA)value }.AsQueryable();
-			else return ((IEnumerable<LJV_FIDELIDADE_OPERACAO_VENDA>)value).AsQueryable();
+			else return ((IEnumerable<LJV_FIDELIDADE_OPERACAO_VENDA>)value ?? Enumerable.Empty<LJV_FIDELIDADE_OPERACAO_VENDA>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_FIDELIDADE_PROGRAMA_MENSAGEM) return new LJV_FIDELIDADE_PROGRAMA_MENSAGEM[] { (LJV_FIDELIDADE_PROGRAMA_MENSAGEM)value }.AsQueryable();
-			else return ((IEnumerable<LJV_FIDELIDADE_PROGRAMA_MENSAGEM>)value).AsQueryable();
+			else return ((IEnumerable<LJV_FIDELIDADE_PROGRAMA_MENSAGEM>)value ?? Enumerable.Empty<LJV_FIDELIDADE_PROGRAMA_MENSAGEM>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			// A single parent program becomes a one-element sequence. An empty sequence is never
 			// produced on this branch.
 			if (value is LJV_FIDELIDADE_PROGRAMA) return new LJV_FIDELIDADE_PROGRAMA[] { (LJV_FIDELIDADE_PROGRAMA)value }.AsQueryable();
-			else return ((IEnumerable<LJV_FIDELIDADE_PROGRAMA>)value).AsQueryable();
+			else return ((IEnumerable<LJV_FIDELIDADE_PROGRAMA>)value ?? Enumerable.Empty<LJV_FIDELIDADE_PROGRAMA>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -194,7 +194,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD_PARCEIRO) return new LJV_GIFT_CARD_PARCEIRO[] { (LJV_GIFT_CARD_PARCEIRO)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD_PARCEIRO>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD_PARCEIRO>)value ?? Enumerable.Empty<LJV_GIFT_CARD_PARCEIRO>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -211,7 +211,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD_TRANSACAO) return new LJV_GIFT_CARD_TRANSACAO[] { (LJV_GIFT_CARD_TRANSACAO)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD_TRANSACAO>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD_TRANSACAO>)value ?? Enumerable.Empty<LJV_GIFT_CARD_TRANSACAO>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -250,7 +250,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD_TRANSACAO) return new LJV_GIFT_CARD_TRANSACAO[] { (LJV_GIFT_CARD_TRANSACAO)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD_TRANSACAO>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD_TRANSACAO>)value ?? Enumerable.Empty<LJV_GIFT_CARD_TRANSACAO>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD_PARCEIRO) return new LJV_GIFT_CARD_PARCEIRO[] { (LJV_GIFT_CARD_PARCEIRO)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD_PARCEIRO>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD_PARCEIRO>)value ?? Enumerable.Empty<LJV_GIFT_CARD_PARCEIRO>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -327,7 +327,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD_EAN) return new LJV_GIFT_CARD_EAN[] { (LJV_GIFT_CARD_EAN)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD_EAN>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD_EAN>)value ?? Enumerable.Empty<LJV_GIFT_CARD_EAN>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD) return new LJV_GIFT_CARD[] { (LJV_GIFT_CARD)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD>)value ?? Enumerable.Empty<LJV_GIFT_CARD>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD_PARCEIRO_ACESSO) return new LJV_GIFT_CARD_PARCEIRO_ACESSO[] { (LJV_GIFT_CARD_PARCEIRO_ACESSO)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD_PARCEIRO_ACESSO>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD_PARCEIRO_ACESSO>)value ?? Enumerable.Empty<LJV_GIFT_CARD_PARCEIRO_ACESSO>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -396,7 +396,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD_PARCEIRO) return new LJV_GIFT_CARD_PARCEIRO[] { (LJV_GIFT_CARD_PARCEIRO)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD_PARCEIRO>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD_PARCEIRO>)value ?? Enumerable.Empty<LJV_GIFT_CARD_PARCEIRO>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -412,7 +412,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_LOJA) return new LJV_LOJA[] { (LJV_LOJA)value }.AsQueryable();
-			else return ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+			else return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 		}
 
 		/// <summary>
@@ -451,7 +451,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 			var value = result.GetPropertyValue(navigation);
 
 			if (value is LJV_GIFT_CARD) return new LJV_GIFT_CARD[] { (LJV_GIFT_CARD)value }.AsQueryable();
-			else return ((IEnumerable<LJV_GIFT_CARD>)value).AsQueryable();
+			else return ((IEnumerable<LJV_GIFT_CARD>)value ?? Enumerable.Empty<LJV_GIFT_CARD>()).AsQueryable();
 		}
 
 		#endregion

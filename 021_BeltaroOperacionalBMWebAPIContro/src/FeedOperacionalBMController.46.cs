@@ -34,7 +34,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_COMISSAO_REGRA_TIPO_PGTO)
                     return new LJV_COMISSAO_REGRA_TIPO_PGTO[] { (LJV_COMISSAO_REGRA_TIPO_PGTO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>)_value ?? Enumerable.Empty<LJV_COMISSAO_REGRA_TIPO_PGTO>()).AsQueryable();
             }
             // No store has this key, so there is nothing to navigate from and the action returns
             // null instead of a sequence.
@@ -51,12 +51,13 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != null)
             {
                 // If the loaded value is neither a LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA nor a
-                // sequence of them, the cast below throws InvalidCastException.
+                // sequence of them, the cast below throws InvalidCastException; a null value (an
+                // empty link) gives an empty sequence.
                 object _value = obj.GetPropertyValue(navigation);
                 if (_value is LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA)
                     return new LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA[] { (LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>)_value ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -76,7 +77,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_CTRL)
                     return new LJV_CTRL[] { (LJV_CTRL)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_CTRL>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_CTRL>)_value ?? Enumerable.Empty<LJV_CTRL>()).AsQueryable();
             }
             return null;
         }
@@ -94,7 +95,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_ECF)
                     return new LJV_ECF[] { (LJV_ECF)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_ECF>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_ECF>)_value ?? Enumerable.Empty<LJV_ECF>()).AsQueryable();
             }
             return null;
         }
@@ -111,7 +112,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_GIFT_CARD_PARCEIRO_ACESSO)
                     return new LJV_GIFT_CARD_PARCEIRO_ACESSO[] { (LJV_GIFT_CARD_PARCEIRO_ACESSO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_GIFT_CARD_PARCEIRO_ACESSO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_GIFT_CARD_PARCEIRO_ACESSO>)_value ?? Enumerable.Empty<LJV_GIFT_CARD_PARCEIRO_ACESSO>()).AsQueryable();
             }
             return null;
         }
@@ -129,7 +130,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_GIFT_CARD_TRANSACAO)
                     return new LJV_GIFT_CARD_TRANSACAO[] { (LJV_GIFT_CARD_TRANSACAO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_GIFT_CARD_TRANSACAO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_GIFT_CARD_TRANSACAO>)_value ?? Enumerable.Empty<LJV_GIFT_CARD_TRANSACAO>()).AsQueryable();
             }
             return null;
         }
@@ -146,7 +147,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_LANCAMENTO_TIPO_LOJA)
                     return new LJV_LANCAMENTO_TIPO_LOJA[] { (LJV_LANCAMENTO_TIPO_LOJA)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_LANCAMENTO_TIPO_LOJA>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_LANCAMENTO_TIPO_LOJA>)_value ?? Enumerable.Empty<LJV_LANCAMENTO_TIPO_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -163,7 +164,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_LOJA_ATRIBUTO)
                     return new LJV_LOJA_ATRIBUTO[] { (LJV_LOJA_ATRIBUTO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA_ATRIBUTO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA_ATRIBUTO>)_value ?? Enumerable.Empty<LJV_LOJA_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -180,7 +181,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_LOJA_HORARIO)
                     return new LJV_LOJA_HORARIO[] { (LJV_LOJA_HORARIO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA_HORARIO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA_HORARIO>)_value ?? Enumerable.Empty<LJV_LOJA_HORARIO>()).AsQueryable();
             }
             return null;
         }
@@ -197,7 +198,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_LOJA_TRANSF_FILIAL)
                     return new LJV_LOJA_TRANSF_FILIAL[] { (LJV_LOJA_TRANSF_FILIAL)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA_TRANSF_FILIAL>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_LOJA_TRANSF_FILIAL>)_value ?? Enumerable.Empty<LJV_LOJA_TRANSF_FILIAL>()).AsQueryable();
             }
             return null;
         }
@@ -214,7 +215,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_LOTE_BANCO_LOJA_ARQUIVO)
                     return new LJV_LOTE_BANCO_LOJA_ARQUIVO[] { (LJV_LOTE_BANCO_LOJA_ARQUIVO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_LOTE_BANCO_LOJA_ARQUIVO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_LOTE_BANCO_LOJA_ARQUIVO>)_value ?? Enumerable.Empty<LJV_LOTE_BANCO_LOJA_ARQUIVO>()).AsQueryable();
             }
             return null;
         }
@@ -231,7 +232,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_META_PERIODO)
                     return new LJV_META_PERIODO[] { (LJV_META_PERIODO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_META_PERIODO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_META_PERIODO>)_value ?? Enumerable.Empty<LJV_META_PERIODO>()).AsQueryable();
             }
             return null;
         }
@@ -248,7 +249,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_META_VALOR)
                     return new LJV_META_VALOR[] { (LJV_META_VALOR)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_META_VALOR>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_META_VALOR>)_value ?? Enumerable.Empty<LJV_META_VALOR>()).AsQueryable();
             }
             return null;
         }
@@ -265,7 +266,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_OPERACAO_VENDA_LOJA)
                     return new LJV_OPERACAO_VENDA_LOJA[] { (LJV_OPERACAO_VENDA_LOJA)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_OPERACAO_VENDA_LOJA>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_OPERACAO_VENDA_LOJA>)_value ?? Enumerable.Empty<LJV_OPERACAO_VENDA_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -283,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_PEDIDO)
                     return new LJV_PEDIDO[] { (LJV_PEDIDO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_PEDIDO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_PEDIDO>)_value ?? Enumerable.Empty<LJV_PEDIDO>()).AsQueryable();
             }
             return null;
         }
@@ -300,7 +301,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_REGRA_FISCAL_SKU)
                     return new LJV_REGRA_FISCAL_SKU[] { (LJV_REGRA_FISCAL_SKU)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_REGRA_FISCAL_SKU>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_REGRA_FISCAL_SKU>)_value ?? Enumerable.Empty<LJV_REGRA_FISCAL_SKU>()).AsQueryable();
             }
             return null;
         }
@@ -317,7 +318,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_ZENRATIX_TENANT_GPECON)
                     return new LJV_ZENRATIX_TENANT_GPECON[] { (LJV_ZENRATIX_TENANT_GPECON)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_GPECON>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_ZENRATIX_TENANT_GPECON>)_value ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_GPECON>()).AsQueryable();
             }
             return null;
         }
@@ -334,7 +335,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_TERMINAL)
                     return new LJV_TERMINAL[] { (LJV_TERMINAL)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_TERMINAL>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_TERMINAL>)_value ?? Enumerable.Empty<LJV_TERMINAL>()).AsQueryable();
             }
             return null;
         }
@@ -351,7 +352,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_VENDEDOR)
                     return new LJV_VENDEDOR[] { (LJV_VENDEDOR)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_VENDEDOR>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_VENDEDOR>)_value ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             return null;
         }
@@ -368,7 +369,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LJV_VENDEDOR_LOJA)
                     return new LJV_VENDEDOR_LOJA[] { (LJV_VENDEDOR_LOJA)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_VENDEDOR_LOJA>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_VENDEDOR_LOJA>)_value ?? Enumerable.Empty<LJV_VENDEDOR_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -385,7 +386,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is LNF_CONDICAO_PAGAMENTO_FILTRO)
                     return new LNF_CONDICAO_PAGAMENTO_FILTRO[] { (LNF_CONDICAO_PAGAMENTO_FILTRO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)_value ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO_FILTRO>()).AsQueryable();
             }
             return null;
         }
@@ -402,7 +403,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is PRD_REMARCACAO_FILIAL)
                     return new PRD_REMARCACAO_FILIAL[] { (PRD_REMARCACAO_FILIAL)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO_FILIAL>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO_FILIAL>)_value ?? Enumerable.Empty<PRD_REMARCACAO_FILIAL>()).AsQueryable();
             }
             return null;
         }
@@ -419,7 +420,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is PRD_REMARCACAO)
                     return new PRD_REMARCACAO[] { (PRD_REMARCACAO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO>)_value ?? Enumerable.Empty<PRD_REMARCACAO>()).AsQueryable();
             }
             return null;
         }
@@ -437,7 +438,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (_value is PRD_SKU_LOJA)
                     return new PRD_SKU_LOJA[] { (PRD_SKU_LOJA)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<PRD_SKU_LOJA>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<PRD_SKU_LOJA>)_value ?? Enumerable.Empty<PRD_SKU_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -451,13 +452,13 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             LJV_LOJA obj = Context.LJV_LOJA.Include(navigation).FirstOrDefault(e => e.ID_LOJA == key);
             if (obj != null)
             {
-                // If the navigation value is null, the type check below is false and the null is
-                // cast. AsQueryable then throws ArgumentNullException.
+                // If the navigation value is null, the type check below is false and an empty
+                // result is returned.
                 object _value = obj.GetPropertyValue(navigation);
                 if (_value is PRD_SKU_PRECO_HISTORICO)
                     return new PRD_SKU_PRECO_HISTORICO[] { (PRD_SKU_PRECO_HISTORICO)_value }.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRECO_HISTORICO>)_value).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRECO_HISTORICO>)_value ?? Enumerable.Empty<PRD_SKU_PRECO_HISTORICO>()).AsQueryable();
             }
             return null;
         }

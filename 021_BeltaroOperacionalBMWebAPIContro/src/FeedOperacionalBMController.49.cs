@@ -57,11 +57,12 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				// A reference navigation gives a single entity, which is wrapped in a one-item
 				// list so that both kinds of navigation return the same shape. Anything else is
-				// treated as a collection of the target type.
+				// treated as a collection of the target type, and a null value (an empty link)
+				// gives an empty sequence.
 				if (navigationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM)
 					return new List<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>() { ((Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ITEM>()).AsQueryable();
 			}
 			// This null is reached only when no parent row matched the key.
 			return null;
@@ -82,7 +83,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO)
 					return new List<Beltaro.Operacional.BM.LJV_ATENDIMENTO>() { ((Beltaro.Operacional.BM.LJV_ATENDIMENTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -101,7 +102,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA)
 					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -139,7 +140,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO)
 					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -158,7 +159,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
 					return new List<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -197,7 +198,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO)
 					return new List<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>() { ((Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -214,7 +215,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO)
 					return new List<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>() { ((Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -231,7 +232,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA)
 					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -271,7 +272,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO)
 					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -288,7 +289,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
 					return new List<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -327,7 +328,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA)
 					return new List<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>() { ((Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -344,7 +345,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_ATENDIMENTO)
 					return new List<Beltaro.Operacional.BM.LJV_ATENDIMENTO>() { ((Beltaro.Operacional.BM.LJV_ATENDIMENTO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -361,7 +362,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA)
 					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -399,7 +400,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO)
 					return new List<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO>() { ((Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -416,7 +417,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationValue is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)
 					return new List<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>() { ((Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)navigationValue) }.AsQueryable();
 				else
-					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			return null;
 		}

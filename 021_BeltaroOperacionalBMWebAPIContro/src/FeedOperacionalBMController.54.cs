@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM)
                     return new LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM[] { (LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM>()).AsQueryable();
             }
             // A key that matches no parent returns null instead of an empty sequence. Callers must
             // treat the two results differently.
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO)
                     return new LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO[] { (LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
@@ -92,7 +92,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is TCS_ATRIBUTO)
                     return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)child }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)child).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)child ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_MAIN)
                     return new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_MAIN>()).AsQueryable();
             }
             return null;
         }
@@ -153,7 +153,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_MAIN)
                     return new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_MAIN>()).AsQueryable();
             }
             return null;
         }
@@ -183,7 +183,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_MAIN)
                     return new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_MAIN>()).AsQueryable();
             }
             return null;
         }
@@ -213,7 +213,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is TBC_GRUPO_ECONOMICO)
                     return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)child }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)child).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)child ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             return null;
         }
@@ -231,7 +231,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_MAIN)
                     return new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_MAIN>()).AsQueryable();
             }
             return null;
         }
@@ -249,7 +249,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_LOJA)
                     return new LJV_LOJA[] { (LJV_LOJA)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)child).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)child ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -280,7 +280,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_AUTENTICACAO)
                     return new LJV_ZENRATIX_TENANT_AUTENTICACAO[] { (LJV_ZENRATIX_TENANT_AUTENTICACAO)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_AUTENTICACAO>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_AUTENTICACAO>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_AUTENTICACAO>()).AsQueryable();
             }
             return null;
         }
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_CONEXAO)
                     return new LJV_ZENRATIX_TENANT_CONEXAO[] { (LJV_ZENRATIX_TENANT_CONEXAO)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_CONEXAO>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_CONEXAO>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_CONEXAO>()).AsQueryable();
             }
             return null;
         }
@@ -314,7 +314,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_CONFIG)
                     return new LJV_ZENRATIX_TENANT_CONFIG[] { (LJV_ZENRATIX_TENANT_CONFIG)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_CONFIG>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_CONFIG>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_CONFIG>()).AsQueryable();
             }
             return null;
         }
@@ -331,7 +331,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_TYPE)
                     return new LJV_ZENRATIX_TENANT_TYPE[] { (LJV_ZENRATIX_TENANT_TYPE)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_TYPE>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_TYPE>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_TYPE>()).AsQueryable();
             }
             return null;
         }
@@ -348,7 +348,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_MAIN)
                     return new LJV_ZENRATIX_TENANT_MAIN[] { (LJV_ZENRATIX_TENANT_MAIN)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_MAIN>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_MAIN>()).AsQueryable();
             }
             return null;
         }
@@ -365,7 +365,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (child is LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO)
                     return new LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO[] { (LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO)child }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO>)child).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO>)child ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }

@@ -49,9 +49,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				// Anything that is neither the single type nor an enumerable of it makes this cast
 				// throw an InvalidCastException. A null reference navigation is not matched by the
-				// "is" test above and passes through the cast as null, so AsQueryable is then
-				// called on null.
-				return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>) resultNavigation).AsQueryable();
+				// "is" test above and gives an empty result.
+				return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>) resultNavigation ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_PGTO>()).AsQueryable();
 			}
 
 			// Null rather than an empty queryable is what reaches Web API when the key does not
@@ -71,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_ATENDIMENTO_PGTO_ALTERACAO)
 					return new [] {(LJV_ATENDIMENTO_PGTO_ALTERACAO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_ATENDIMENTO_PGTO_ALTERACAO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_ATENDIMENTO_PGTO_ALTERACAO>) resultNavigation ?? Enumerable.Empty<LJV_ATENDIMENTO_PGTO_ALTERACAO>()).AsQueryable();
 			}
 
 			return null;
@@ -89,7 +88,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_ATENDIMENTO_PGTO)
 					return new [] {(LJV_ATENDIMENTO_PGTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_ATENDIMENTO_PGTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_ATENDIMENTO_PGTO>) resultNavigation ?? Enumerable.Empty<LJV_ATENDIMENTO_PGTO>()).AsQueryable();
 			}
 
 			return null;
@@ -107,7 +106,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_CAIXA_FECHAMENTO)
 					return new [] {(LJV_CAIXA_FECHAMENTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_CAIXA_FECHAMENTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_CAIXA_FECHAMENTO>) resultNavigation ?? Enumerable.Empty<LJV_CAIXA_FECHAMENTO>()).AsQueryable();
 			}
 
 			return null;
@@ -125,7 +124,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_CAIXA_LANCAMENTO)
 					return new [] {(LJV_CAIXA_LANCAMENTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_CAIXA_LANCAMENTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_CAIXA_LANCAMENTO>) resultNavigation ?? Enumerable.Empty<LJV_CAIXA_LANCAMENTO>()).AsQueryable();
 			}
 
 			return null;
@@ -143,7 +142,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_CAIXA_RECEBIMENTO_PGTO)
 					return new [] {(LJV_CAIXA_RECEBIMENTO_PGTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>) resultNavigation ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO_PGTO>()).AsQueryable();
 			}
 
 			return null;
@@ -161,7 +160,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_COMISSAO_REGRA_TIPO_PGTO)
 					return new [] {(LJV_COMISSAO_REGRA_TIPO_PGTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_COMISSAO_REGRA_TIPO_PGTO>) resultNavigation ?? Enumerable.Empty<LJV_COMISSAO_REGRA_TIPO_PGTO>()).AsQueryable();
 			}
 
 			return null;
@@ -179,7 +178,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_CONDICAO_PAGAMENTO)
 					return new [] {(LJV_CONDICAO_PAGAMENTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_CONDICAO_PAGAMENTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_CONDICAO_PAGAMENTO>) resultNavigation ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO>()).AsQueryable();
 			}
 
 			return null;
@@ -197,7 +196,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_CONDICAO_PAGAMENTO_PARCELA)
 					return new [] {(LJV_CONDICAO_PAGAMENTO_PARCELA) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_CONDICAO_PAGAMENTO_PARCELA>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_CONDICAO_PAGAMENTO_PARCELA>) resultNavigation ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO_PARCELA>()).AsQueryable();
 			}
 
 			return null;
@@ -215,7 +214,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_CTRL_CONFERENCIA)
 					return new [] {(LJV_CTRL_CONFERENCIA) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_CTRL_CONFERENCIA>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_CTRL_CONFERENCIA>) resultNavigation ?? Enumerable.Empty<LJV_CTRL_CONFERENCIA>()).AsQueryable();
 			}
 
 			return null;
@@ -233,7 +232,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_PEDIDO_PGTO)
 					return new [] {(LJV_PEDIDO_PGTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_PEDIDO_PGTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_PEDIDO_PGTO>) resultNavigation ?? Enumerable.Empty<LJV_PEDIDO_PGTO>()).AsQueryable();
 			}
 
 			return null;
@@ -251,7 +250,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is PRM_PROMOCAO_FILTRO_TIPO_PGTO)
 					return new [] {(PRM_PROMOCAO_FILTRO_TIPO_PGTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<PRM_PROMOCAO_FILTRO_TIPO_PGTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<PRM_PROMOCAO_FILTRO_TIPO_PGTO>) resultNavigation ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_TIPO_PGTO>()).AsQueryable();
 			}
 
 			return null;
@@ -296,7 +295,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_MODULO)
 					return new [] {(LJV_MODULO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_MODULO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_MODULO>) resultNavigation ?? Enumerable.Empty<LJV_MODULO>()).AsQueryable();
 			}
 
 			return null;
@@ -314,7 +313,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_PERFIL_REGRA_TRANSACAO)
 					return new [] {(LJV_PERFIL_REGRA_TRANSACAO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_PERFIL_REGRA_TRANSACAO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_PERFIL_REGRA_TRANSACAO>) resultNavigation ?? Enumerable.Empty<LJV_PERFIL_REGRA_TRANSACAO>()).AsQueryable();
 			}
 
 			return null;
@@ -354,7 +353,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_VENDEDOR)
 					return new [] {(LJV_VENDEDOR) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_VENDEDOR>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_VENDEDOR>) resultNavigation ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
 			}
 
 			return null;
@@ -376,7 +375,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_LOJA)
 					return new [] {(LJV_LOJA) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_LOJA>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_LOJA>) resultNavigation ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 
 			return null;
@@ -397,7 +396,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is TBC_GRUPO_ECONOMICO)
 					return new [] {(TBC_GRUPO_ECONOMICO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<TBC_GRUPO_ECONOMICO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<TBC_GRUPO_ECONOMICO>) resultNavigation ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 
 			return null;
@@ -419,7 +418,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is TCS_USUARIO)
 					return new [] {(TCS_USUARIO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<TCS_USUARIO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<TCS_USUARIO>) resultNavigation ?? Enumerable.Empty<TCS_USUARIO>()).AsQueryable();
 			}
 
 			return null;
@@ -440,7 +439,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is CRM_CARTEIRA)
 					return new [] {(CRM_CARTEIRA) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<CRM_CARTEIRA>) resultNavigation).AsQueryable();
+				return ((IEnumerable<CRM_CARTEIRA>) resultNavigation ?? Enumerable.Empty<CRM_CARTEIRA>()).AsQueryable();
 			}
 
 			return null;
@@ -461,7 +460,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is CRM_FID_LANCAMENTO)
 					return new [] {(CRM_FID_LANCAMENTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<CRM_FID_LANCAMENTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<CRM_FID_LANCAMENTO>) resultNavigation ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable();
 			}
 
 			return null;
@@ -482,7 +481,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_ATENDIMENTO_DESCONTO)
 					return new [] {(LJV_ATENDIMENTO_DESCONTO) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_ATENDIMENTO_DESCONTO>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_ATENDIMENTO_DESCONTO>) resultNavigation ?? Enumerable.Empty<LJV_ATENDIMENTO_DESCONTO>()).AsQueryable();
 			}
 
 			return null;
@@ -503,7 +502,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(resultNavigation is LJV_ATENDIMENTO_VENDEDOR)
 					return new [] {(LJV_ATENDIMENTO_VENDEDOR) resultNavigation}.AsQueryable();
 
-				return ((IEnumerable<LJV_ATENDIMENTO_VENDEDOR>) resultNavigation).AsQueryable();
+				return ((IEnumerable<LJV_ATENDIMENTO_VENDEDOR>) resultNavigation ?? Enumerable.Empty<LJV_ATENDIMENTO_VENDEDOR>()).AsQueryable();
 			}
 
 			return null;
