@@ -43,7 +43,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_CAIXA_CTRL)
                     return new[] { (LJV_CAIXA_CTRL)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_CTRL>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_CTRL>)navigationValue ?? Enumerable.Empty<LJV_CAIXA_CTRL>()).AsQueryable();
             }
             else
                 return null;
@@ -59,7 +59,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_COMISSAO_PERIODO_DETALHE)
                     return new[] { (LJV_COMISSAO_PERIODO_DETALHE)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_DETALHE>)navigationValue ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_DETALHE>()).AsQueryable();
             }
             else
                 return null;
@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_COMISSAO_PERIODO_LOJA)
                     return new[] { (LJV_COMISSAO_PERIODO_LOJA)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_PERIODO_LOJA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_PERIODO_LOJA>)navigationValue ?? Enumerable.Empty<LJV_COMISSAO_PERIODO_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -91,7 +91,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_COMISSAO_REGRA_BASE)
                     return new[] { (LJV_COMISSAO_REGRA_BASE)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_BASE>)navigationValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_BASE>()).AsQueryable();
             }
             else
                 return null;
@@ -107,7 +107,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_COMISSAO_REGRA_PRODUTO)
                     return new[] { (LJV_COMISSAO_REGRA_PRODUTO)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)navigationValue ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PRODUTO>()).AsQueryable();
             }
             else
                 return null;
@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_CTRL)
                     return new[] { (LJV_CTRL)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CTRL>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_CTRL>)navigationValue ?? Enumerable.Empty<LJV_CTRL>()).AsQueryable();
             }
             else
                 return null;
@@ -139,7 +139,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_CTRL_LOG)
                     return new[] { (LJV_CTRL_LOG)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CTRL_LOG>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_CTRL_LOG>)navigationValue ?? Enumerable.Empty<LJV_CTRL_LOG>()).AsQueryable();
             }
             else
                 return null;
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_ECF_OPERACAO_DETALHE)
                     return new[] { (LJV_ECF_OPERACAO_DETALHE)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ECF_OPERACAO_DETALHE>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_ECF_OPERACAO_DETALHE>)navigationValue ?? Enumerable.Empty<LJV_ECF_OPERACAO_DETALHE>()).AsQueryable();
             }
             else
                 return null;
@@ -171,7 +171,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_GIFT_CARD_TRANSACAO)
                     return new[] { (LJV_GIFT_CARD_TRANSACAO)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_GIFT_CARD_TRANSACAO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_GIFT_CARD_TRANSACAO>)navigationValue ?? Enumerable.Empty<LJV_GIFT_CARD_TRANSACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -187,7 +187,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_META_VENDEDOR)
                     return new[] { (LJV_META_VENDEDOR)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_META_VENDEDOR>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_META_VENDEDOR>)navigationValue ?? Enumerable.Empty<LJV_META_VENDEDOR>()).AsQueryable();
             }
             else
                 return null;
@@ -203,7 +203,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_PERFIL_USUARIO)
                     return new[] { (LJV_PERFIL_USUARIO)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_PERFIL_USUARIO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_PERFIL_USUARIO>)navigationValue ?? Enumerable.Empty<LJV_PERFIL_USUARIO>()).AsQueryable();
             }
             else
                 return null;
@@ -219,7 +219,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_VENDEDOR_HORARIO)
                     return new[] { (LJV_VENDEDOR_HORARIO)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_VENDEDOR_HORARIO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_VENDEDOR_HORARIO>)navigationValue ?? Enumerable.Empty<LJV_VENDEDOR_HORARIO>()).AsQueryable();
             }
             else
                 return null;
@@ -235,7 +235,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_VENDEDOR_LOJA)
                     return new[] { (LJV_VENDEDOR_LOJA)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_VENDEDOR_LOJA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_VENDEDOR_LOJA>)navigationValue ?? Enumerable.Empty<LJV_VENDEDOR_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -274,7 +274,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_VENDEDOR)
                     return new[] { (LJV_VENDEDOR)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_VENDEDOR>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_VENDEDOR>)navigationValue ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             else
                 return null;
@@ -304,7 +304,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_VENDEDOR)
                     return new[] { (LJV_VENDEDOR)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_VENDEDOR>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_VENDEDOR>)navigationValue ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             else
                 return null;
@@ -323,7 +323,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_LOJA)
                     return new[] { (LJV_LOJA)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)navigationValue ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -355,7 +355,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is MVD_DOCUMENTO_TIPO)
                     return new[] { (MVD_DOCUMENTO_TIPO)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<MVD_DOCUMENTO_TIPO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<MVD_DOCUMENTO_TIPO>)navigationValue ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
             }
             else
                 return null;
@@ -371,7 +371,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is TCS_MOEDA_INDICADOR)
                     return new[] { (TCS_MOEDA_INDICADOR)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_MOEDA_INDICADOR>)navigationValue).AsQueryable();
+                    return ((IEnumerable<TCS_MOEDA_INDICADOR>)navigationValue ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
             }
             else
                 return null;
@@ -389,7 +389,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is GALRALIO_PEDIDO_ITEM)
                     return new[] { (GALRALIO_PEDIDO_ITEM)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)navigationValue).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)navigationValue ?? Enumerable.Empty<GALRALIO_PEDIDO_ITEM>()).AsQueryable();
             }
             else
                 return null;
@@ -405,7 +405,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is GALRALIO_PEDIDO)
                     return new[] { (GALRALIO_PEDIDO)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_PEDIDO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO>)navigationValue ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
             }
             else
                 return null;
@@ -423,7 +423,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (navigationValue is LJV_LOJA)
                     return new[] { (LJV_LOJA)navigationValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)navigationValue ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;

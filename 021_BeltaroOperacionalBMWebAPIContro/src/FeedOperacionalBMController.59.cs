@@ -57,7 +57,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             // Anything that is not a single LPD_FINALIDADE is treated as a collection of them.
             // Because the collection is already in memory, later query options run in memory, not
             // in the database.
-            return ((IEnumerable<LPD_FINALIDADE>)result).AsQueryable();
+            return ((IEnumerable<LPD_FINALIDADE>)result ?? Enumerable.Empty<LPD_FINALIDADE>()).AsQueryable();
         }
 
 
@@ -99,7 +99,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_TIPO)
                 return new MVD_DOCUMENTO_TIPO[] {(MVD_DOCUMENTO_TIPO)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_TIPO>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_TIPO>)result ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is LCF_OPERACAO)
                 return new LCF_OPERACAO[] {(LCF_OPERACAO)result}.AsQueryable();
 
-            return ((IEnumerable<LCF_OPERACAO>)result).AsQueryable();
+            return ((IEnumerable<LCF_OPERACAO>)result ?? Enumerable.Empty<LCF_OPERACAO>()).AsQueryable();
         }
 
 
@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_TIPO)
                 return new MVD_DOCUMENTO_TIPO[] {(MVD_DOCUMENTO_TIPO)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_TIPO>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_TIPO>)result ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_STATUS)
                 return new MVD_DOCUMENTO_STATUS[] {(MVD_DOCUMENTO_STATUS)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_STATUS>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_STATUS>)result ?? Enumerable.Empty<MVD_DOCUMENTO_STATUS>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -175,7 +175,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_SUBCLASSE)
                 return new MVD_DOCUMENTO_SUBCLASSE[] {(MVD_DOCUMENTO_SUBCLASSE)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_SUBCLASSE>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_SUBCLASSE>)result ?? Enumerable.Empty<MVD_DOCUMENTO_SUBCLASSE>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -191,7 +191,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is TBC_FORNECEDOR)
                 return new TBC_FORNECEDOR[] {(TBC_FORNECEDOR)result}.AsQueryable();
 
-            return ((IEnumerable<TBC_FORNECEDOR>)result).AsQueryable();
+            return ((IEnumerable<TBC_FORNECEDOR>)result ?? Enumerable.Empty<TBC_FORNECEDOR>()).AsQueryable();
         }
 
 
@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_TIPO)
                 return new MVD_DOCUMENTO_TIPO[] {(MVD_DOCUMENTO_TIPO)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_TIPO>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_TIPO>)result ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -237,7 +237,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_STATUS)
                 return new MVD_DOCUMENTO_STATUS[] {(MVD_DOCUMENTO_STATUS)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_STATUS>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_STATUS>)result ?? Enumerable.Empty<MVD_DOCUMENTO_STATUS>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -253,7 +253,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is TBC_GRUPO_ECONOMICO)
                 return new TBC_GRUPO_ECONOMICO[] {(TBC_GRUPO_ECONOMICO)result}.AsQueryable();
 
-            return ((IEnumerable<TBC_GRUPO_ECONOMICO>)result).AsQueryable();
+            return ((IEnumerable<TBC_GRUPO_ECONOMICO>)result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -267,7 +267,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_CLASSE)
                 return new MVD_DOCUMENTO_CLASSE[] {(MVD_DOCUMENTO_CLASSE)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_CLASSE>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_CLASSE>)result ?? Enumerable.Empty<MVD_DOCUMENTO_CLASSE>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -281,7 +281,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_SUBCLASSE)
                 return new MVD_DOCUMENTO_SUBCLASSE[] {(MVD_DOCUMENTO_SUBCLASSE)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_SUBCLASSE>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_SUBCLASSE>)result ?? Enumerable.Empty<MVD_DOCUMENTO_SUBCLASSE>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_STATUS_LOG)
                 return new MVD_DOCUMENTO_STATUS_LOG[] {(MVD_DOCUMENTO_STATUS_LOG)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_STATUS_LOG>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_STATUS_LOG>)result ?? Enumerable.Empty<MVD_DOCUMENTO_STATUS_LOG>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -311,7 +311,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_LOG_MANUTENCAO_ITEM)
                 return new MVD_LOG_MANUTENCAO_ITEM[] {(MVD_LOG_MANUTENCAO_ITEM)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_LOG_MANUTENCAO_ITEM>)result).AsQueryable();
+            return ((IEnumerable<MVD_LOG_MANUTENCAO_ITEM>)result ?? Enumerable.Empty<MVD_LOG_MANUTENCAO_ITEM>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -325,7 +325,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_LOG_MANUTENCAO)
                 return new MVD_LOG_MANUTENCAO[] {(MVD_LOG_MANUTENCAO)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_LOG_MANUTENCAO>)result).AsQueryable();
+            return ((IEnumerable<MVD_LOG_MANUTENCAO>)result ?? Enumerable.Empty<MVD_LOG_MANUTENCAO>()).AsQueryable();
         }
 
 
@@ -356,7 +356,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_TIPO)
                 return new MVD_DOCUMENTO_TIPO[] {(MVD_DOCUMENTO_TIPO)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_TIPO>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_TIPO>)result ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
         }
 
         [FeedOperacionalBMControllerAuthorizeAttribute]
@@ -372,7 +372,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if(result is MVD_DOCUMENTO_STATUS)
                 return new MVD_DOCUMENTO_STATUS[] {(MVD_DOCUMENTO_STATUS)result}.AsQueryable();
 
-            return ((IEnumerable<MVD_DOCUMENTO_STATUS>)result).AsQueryable();
+            return ((IEnumerable<MVD_DOCUMENTO_STATUS>)result ?? Enumerable.Empty<MVD_DOCUMENTO_STATUS>()).AsQueryable();
         }
 
     }

@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is LJV_CONDICAO_PAGAMENTO)
 					return new LJV_CONDICAO_PAGAMENTO[]{ (LJV_CONDICAO_PAGAMENTO)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_CONDICAO_PAGAMENTO>)propValue).AsQueryable();
+					return ((IEnumerable<LJV_CONDICAO_PAGAMENTO>)propValue ?? Enumerable.Empty<LJV_CONDICAO_PAGAMENTO>()).AsQueryable();
 			}
 			
 			// An unknown key yields null here, not an empty set. Every navigation getter below
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CARGA_LOJA_VENDA)
 					return new CRM_CARGA_LOJA_VENDA[]{ (CRM_CARGA_LOJA_VENDA)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)propValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
 			}
 			
 			return null;
@@ -87,7 +87,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CAMPANHA_ACAO)
 					return new CRM_CAMPANHA_ACAO[]{ (CRM_CAMPANHA_ACAO)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CAMPANHA_ACAO>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CAMPANHA_ACAO>)propValue ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable();
 			}
 			
 			return null;
@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is PRM_PROMOCAO)
 					return new PRM_PROMOCAO[]{ (PRM_PROMOCAO)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<PRM_PROMOCAO>)propValue).AsQueryable();
+					return ((IEnumerable<PRM_PROMOCAO>)propValue ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
 			}
 			
 			return null;
@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CARGA_LOJA_VENDA)
 					return new CRM_CARGA_LOJA_VENDA[]{ (CRM_CARGA_LOJA_VENDA)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)propValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
 			}
 			
 			return null;
@@ -152,7 +152,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CARGA_LOJA_VENDA_ITEM)
 					return new CRM_CARGA_LOJA_VENDA_ITEM[]{ (CRM_CARGA_LOJA_VENDA_ITEM)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM>)propValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_ITEM>()).AsQueryable();
 			}
 			
 			return null;
@@ -169,7 +169,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CARGA_LOJA_VENDEDOR)
 					return new CRM_CARGA_LOJA_VENDEDOR[]{ (CRM_CARGA_LOJA_VENDEDOR)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CARGA_LOJA_VENDEDOR>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CARGA_LOJA_VENDEDOR>)propValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDEDOR>()).AsQueryable();
 			}
 			
 			return null;
@@ -200,7 +200,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CARGA_LOJA_VENDA)
 					return new CRM_CARGA_LOJA_VENDA[]{ (CRM_CARGA_LOJA_VENDA)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)propValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
 			}
 			
 			return null;
@@ -217,7 +217,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CARGA_LOJA_VENDA_VENDEDOR)
 					return new CRM_CARGA_LOJA_VENDA_VENDEDOR[]{ (CRM_CARGA_LOJA_VENDA_VENDEDOR)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CARGA_LOJA_VENDA_VENDEDOR>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CARGA_LOJA_VENDA_VENDEDOR>)propValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_VENDEDOR>()).AsQueryable();
 			}
 			
 			return null;
@@ -247,7 +247,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is LJV_LOJA)
 					return new LJV_LOJA[]{ (LJV_LOJA)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_LOJA>)propValue).AsQueryable();
+					return ((IEnumerable<LJV_LOJA>)propValue ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			
 			return null;
@@ -263,7 +263,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is LJV_VENDEDOR)
 					return new LJV_VENDEDOR[]{ (LJV_VENDEDOR)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_VENDEDOR>)propValue).AsQueryable();
+					return ((IEnumerable<LJV_VENDEDOR>)propValue ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
 			}
 			
 			return null;
@@ -279,7 +279,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_ACAO_LOG_CONTATO)
 					return new CRM_ACAO_LOG_CONTATO[]{ (CRM_ACAO_LOG_CONTATO)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_ACAO_LOG_CONTATO>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_ACAO_LOG_CONTATO>)propValue ?? Enumerable.Empty<CRM_ACAO_LOG_CONTATO>()).AsQueryable();
 			}
 			
 			return null;
@@ -295,7 +295,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CAMPANHA_ACAO_ITEM)
 					return new CRM_CAMPANHA_ACAO_ITEM[]{ (CRM_CAMPANHA_ACAO_ITEM)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CAMPANHA_ACAO_ITEM>)propValue ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_ITEM>()).AsQueryable();
 			}
 			
 			return null;
@@ -312,7 +312,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is CRM_CAMPANHA_ACAO_LIMITADOR)
 					return new CRM_CAMPANHA_ACAO_LIMITADOR[]{ (CRM_CAMPANHA_ACAO_LIMITADOR)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CAMPANHA_ACAO_LIMITADOR>)propValue).AsQueryable();
+					return ((IEnumerable<CRM_CAMPANHA_ACAO_LIMITADOR>)propValue ?? Enumerable.Empty<CRM_CAMPANHA_ACAO_LIMITADOR>()).AsQueryable();
 			}
 			
 			return null;
@@ -341,7 +341,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is TBC_BANDEIRA_REDE)
 					return new TBC_BANDEIRA_REDE[]{ (TBC_BANDEIRA_REDE)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_BANDEIRA_REDE>)propValue).AsQueryable();
+					return ((IEnumerable<TBC_BANDEIRA_REDE>)propValue ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			
 			return null;
@@ -372,7 +372,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if(propValue is TBC_BANDEIRA_REDE)
 					return new TBC_BANDEIRA_REDE[]{ (TBC_BANDEIRA_REDE)propValue }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_BANDEIRA_REDE>)propValue).AsQueryable();
+					return ((IEnumerable<TBC_BANDEIRA_REDE>)propValue ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			
 			return null;

@@ -36,7 +36,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
                 // A to-many link is exposed as an in-memory queryable over the collection Include
                 // already loaded. Query options applied by OData then run in memory rather than in
                 // the database.
-                return ((System.Collections.Generic.IEnumerable<PRD_GRADE>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_GRADE>)value ?? Enumerable.Empty<PRD_GRADE>()).AsQueryable();
             }
         } else {
             // A product key with no matching row returns null rather than an empty sequence. The
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_CLASSE_VARIANTE_NIVEL) {
                 return new PRD_CLASSE_VARIANTE_NIVEL[] { (PRD_CLASSE_VARIANTE_NIVEL)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_CLASSE_VARIANTE_NIVEL>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_CLASSE_VARIANTE_NIVEL>)value ?? Enumerable.Empty<PRD_CLASSE_VARIANTE_NIVEL>()).AsQueryable();
             }
         } else {
             return null;
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is LJV_COMISSAO_REGRA_PRODUTO) {
                 return new LJV_COMISSAO_REGRA_PRODUTO[] { (LJV_COMISSAO_REGRA_PRODUTO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)value ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PRODUTO>()).AsQueryable();
             }
         } else {
             return null;
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO_APLICACAO) {
                 return new PRD_ARTIGO_APLICACAO[] { (PRD_ARTIGO_APLICACAO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_APLICACAO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_APLICACAO>)value ?? Enumerable.Empty<PRD_ARTIGO_APLICACAO>()).AsQueryable();
             }
         } else {
             return null;
@@ -100,7 +100,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO_ATRIBUTO) {
                 return new PRD_ARTIGO_ATRIBUTO[] { (PRD_ARTIGO_ATRIBUTO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_ATRIBUTO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_ATRIBUTO>)value ?? Enumerable.Empty<PRD_ARTIGO_ATRIBUTO>()).AsQueryable();
             }
         } else {
             return null;
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO_BANDEIRA) {
                 return new PRD_ARTIGO_BANDEIRA[] { (PRD_ARTIGO_BANDEIRA)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_BANDEIRA>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_BANDEIRA>)value ?? Enumerable.Empty<PRD_ARTIGO_BANDEIRA>()).AsQueryable();
             }
         } else {
             return null;
@@ -130,7 +130,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO_CANAL_VENDA) {
                 return new PRD_ARTIGO_CANAL_VENDA[] { (PRD_ARTIGO_CANAL_VENDA)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_CANAL_VENDA>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_CANAL_VENDA>)value ?? Enumerable.Empty<PRD_ARTIGO_CANAL_VENDA>()).AsQueryable();
             }
         } else {
             return null;
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO_COORDENADO) {
                 return new PRD_ARTIGO_COORDENADO[] { (PRD_ARTIGO_COORDENADO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_COORDENADO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_COORDENADO>)value ?? Enumerable.Empty<PRD_ARTIGO_COORDENADO>()).AsQueryable();
             }
         } else {
             return null;
@@ -160,7 +160,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO_MERCADOLOGICO) {
                 return new PRD_ARTIGO_MERCADOLOGICO[] { (PRD_ARTIGO_MERCADOLOGICO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_MERCADOLOGICO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_MERCADOLOGICO>)value ?? Enumerable.Empty<PRD_ARTIGO_MERCADOLOGICO>()).AsQueryable();
             }
         } else {
             return null;
@@ -175,7 +175,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO_VARIANTE_VALOR) {
                 return new PRD_ARTIGO_VARIANTE_VALOR[] { (PRD_ARTIGO_VARIANTE_VALOR)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_VARIANTE_VALOR>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO_VARIANTE_VALOR>)value ?? Enumerable.Empty<PRD_ARTIGO_VARIANTE_VALOR>()).AsQueryable();
             }
         } else {
             return null;
@@ -194,7 +194,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_PACK) {
                 return new PRD_PACK[] { (PRD_PACK)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_PACK>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_PACK>)value ?? Enumerable.Empty<PRD_PACK>()).AsQueryable();
             }
         } else {
             return null;
@@ -213,7 +213,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_SKU_PRECO_HISTORICO) {
                 return new PRD_SKU_PRECO_HISTORICO[] { (PRD_SKU_PRECO_HISTORICO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRECO_HISTORICO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRECO_HISTORICO>)value ?? Enumerable.Empty<PRD_SKU_PRECO_HISTORICO>()).AsQueryable();
             }
         } else {
             return null;
@@ -228,7 +228,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_SKU_PRECO) {
                 return new PRD_SKU_PRECO[] { (PRD_SKU_PRECO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRECO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRECO>)value ?? Enumerable.Empty<PRD_SKU_PRECO>()).AsQueryable();
             }
         } else {
             return null;
@@ -243,7 +243,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_SKU_PRODUTO) {
                 return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRODUTO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_SKU_PRODUTO>)value ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
         } else {
             return null;
@@ -258,7 +258,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_SKU_REMARCACAO) {
                 return new PRD_SKU_REMARCACAO[] { (PRD_SKU_REMARCACAO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_SKU_REMARCACAO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_SKU_REMARCACAO>)value ?? Enumerable.Empty<PRD_SKU_REMARCACAO>()).AsQueryable();
             }
         } else {
             return null;
@@ -273,7 +273,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_SKU_VENDA_SUGESTAO) {
                 return new PRD_SKU_VENDA_SUGESTAO[] { (PRD_SKU_VENDA_SUGESTAO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_SKU_VENDA_SUGESTAO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_SKU_VENDA_SUGESTAO>)value ?? Enumerable.Empty<PRD_SKU_VENDA_SUGESTAO>()).AsQueryable();
             }
         } else {
             return null;
@@ -288,7 +288,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRM_PROMOCAO_ARTIGO_BRINDE) {
                 return new PRM_PROMOCAO_ARTIGO_BRINDE[] { (PRM_PROMOCAO_ARTIGO_BRINDE)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_ARTIGO_BRINDE>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_ARTIGO_BRINDE>)value ?? Enumerable.Empty<PRM_PROMOCAO_ARTIGO_BRINDE>()).AsQueryable();
             }
         } else {
             return null;
@@ -303,7 +303,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRM_PROMOCAO_FILTRO_PRODUTO) {
                 return new PRM_PROMOCAO_FILTRO_PRODUTO[] { (PRM_PROMOCAO_FILTRO_PRODUTO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_PRODUTO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO_FILTRO_PRODUTO>)value ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_PRODUTO>()).AsQueryable();
             }
         } else {
             return null;
@@ -322,7 +322,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is STK_LOJA_SORTIMENTO_FILTRO_SKU) {
                 return new STK_LOJA_SORTIMENTO_FILTRO_SKU[] { (STK_LOJA_SORTIMENTO_FILTRO_SKU)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_SKU>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_SKU>)value ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_FILTRO_SKU>()).AsQueryable();
             }
         } else {
             return null;
@@ -363,7 +363,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO) {
                 return new PRD_ARTIGO[] { (PRD_ARTIGO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)value ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
             }
         } else {
             return null;
@@ -400,7 +400,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is PRD_ARTIGO) {
                 return new PRD_ARTIGO[] { (PRD_ARTIGO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<PRD_ARTIGO>)value ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
             }
         } else {
             return null;
@@ -420,7 +420,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
             if (value is TCS_ATRIBUTO) {
                 return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)value }.AsQueryable();
             } else {
-                return ((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO>)value).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<TCS_ATRIBUTO>)value ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
         } else {
             return null;

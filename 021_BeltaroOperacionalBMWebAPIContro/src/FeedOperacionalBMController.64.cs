@@ -33,7 +33,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CATALOGO)
 					return new PRD_CATALOGO[] {(PRD_CATALOGO) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CATALOGO>) result).AsQueryable();
+					return ((IEnumerable<PRD_CATALOGO>) result ?? Enumerable.Empty<PRD_CATALOGO>()).AsQueryable();
 			}
 			// An unknown key gives null rather than an empty sequence; callers and the OData layer
 			// see no rows either way, but not the same result.
@@ -54,7 +54,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is LJV_CANAL_VENDA)
 					return new LJV_CANAL_VENDA[] {(LJV_CANAL_VENDA) result}.AsQueryable();
 				else
-					return ((IEnumerable<LJV_CANAL_VENDA>) result).AsQueryable();
+					return ((IEnumerable<LJV_CANAL_VENDA>) result ?? Enumerable.Empty<LJV_CANAL_VENDA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_GRUPO_CLASSE)
 					return new PRD_GRUPO_CLASSE[] {(PRD_GRUPO_CLASSE) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_GRUPO_CLASSE>) result).AsQueryable();
+					return ((IEnumerable<PRD_GRUPO_CLASSE>) result ?? Enumerable.Empty<PRD_GRUPO_CLASSE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -113,7 +113,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_MERCADOLOGICO_GRUPO)
 					return new PRD_MERCADOLOGICO_GRUPO[] {(PRD_MERCADOLOGICO_GRUPO) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_MERCADOLOGICO_GRUPO>) result).AsQueryable();
+					return ((IEnumerable<PRD_MERCADOLOGICO_GRUPO>) result ?? Enumerable.Empty<PRD_MERCADOLOGICO_GRUPO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_ARTIGO)
 					return new PRD_ARTIGO[] {(PRD_ARTIGO) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_ARTIGO>) result).AsQueryable();
+					return ((IEnumerable<PRD_ARTIGO>) result ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -143,7 +143,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CLASSE_ATRIBUTO)
 					return new PRD_CLASSE_ATRIBUTO[] {(PRD_CLASSE_ATRIBUTO) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CLASSE_ATRIBUTO>) result).AsQueryable();
+					return ((IEnumerable<PRD_CLASSE_ATRIBUTO>) result ?? Enumerable.Empty<PRD_CLASSE_ATRIBUTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -158,7 +158,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CLASSE_VARIANTE)
 					return new PRD_CLASSE_VARIANTE[] {(PRD_CLASSE_VARIANTE) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CLASSE_VARIANTE>) result).AsQueryable();
+					return ((IEnumerable<PRD_CLASSE_VARIANTE>) result ?? Enumerable.Empty<PRD_CLASSE_VARIANTE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -197,7 +197,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CLASSE)
 					return new PRD_CLASSE[] {(PRD_CLASSE) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CLASSE>) result).AsQueryable();
+					return ((IEnumerable<PRD_CLASSE>) result ?? Enumerable.Empty<PRD_CLASSE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -212,7 +212,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is TCS_ATRIBUTO_DEFINICAO)
 					return new TCS_ATRIBUTO_DEFINICAO[] {(TCS_ATRIBUTO_DEFINICAO) result}.AsQueryable();
 				else
-					return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>) result).AsQueryable();
+					return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>) result ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -231,7 +231,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CLASSE_ATRIBUTO_FILTRO)
 					return new PRD_CLASSE_ATRIBUTO_FILTRO[] {(PRD_CLASSE_ATRIBUTO_FILTRO) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CLASSE_ATRIBUTO_FILTRO>) result).AsQueryable();
+					return ((IEnumerable<PRD_CLASSE_ATRIBUTO_FILTRO>) result ?? Enumerable.Empty<PRD_CLASSE_ATRIBUTO_FILTRO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -273,7 +273,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CLASSE_ATRIBUTO)
 					return new PRD_CLASSE_ATRIBUTO[] {(PRD_CLASSE_ATRIBUTO) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CLASSE_ATRIBUTO>) result).AsQueryable();
+					return ((IEnumerable<PRD_CLASSE_ATRIBUTO>) result ?? Enumerable.Empty<PRD_CLASSE_ATRIBUTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -288,7 +288,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is TCS_ATRIBUTO)
 					return new TCS_ATRIBUTO[] {(TCS_ATRIBUTO) result}.AsQueryable();
 				else
-					return ((IEnumerable<TCS_ATRIBUTO>) result).AsQueryable();
+					return ((IEnumerable<TCS_ATRIBUTO>) result ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -323,7 +323,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CLASSE)
 					return new PRD_CLASSE[] {(PRD_CLASSE) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CLASSE>) result).AsQueryable();
+					return ((IEnumerable<PRD_CLASSE>) result ?? Enumerable.Empty<PRD_CLASSE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -338,7 +338,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is TCS_ATRIBUTO_DEFINICAO)
 					return new TCS_ATRIBUTO_DEFINICAO[] {(TCS_ATRIBUTO_DEFINICAO) result}.AsQueryable();
 				else
-					return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>) result).AsQueryable();
+					return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>) result ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -353,7 +353,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_ARTIGO)
 					return new PRD_ARTIGO[] {(PRD_ARTIGO) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_ARTIGO>) result).AsQueryable();
+					return ((IEnumerable<PRD_ARTIGO>) result ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -372,7 +372,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CLASSE_VARIANTE_NIVEL)
 					return new PRD_CLASSE_VARIANTE_NIVEL[] {(PRD_CLASSE_VARIANTE_NIVEL) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CLASSE_VARIANTE_NIVEL>) result).AsQueryable();
+					return ((IEnumerable<PRD_CLASSE_VARIANTE_NIVEL>) result ?? Enumerable.Empty<PRD_CLASSE_VARIANTE_NIVEL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -411,7 +411,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is PRD_CLASSE_VARIANTE)
 					return new PRD_CLASSE_VARIANTE[] {(PRD_CLASSE_VARIANTE) result}.AsQueryable();
 				else
-					return ((IEnumerable<PRD_CLASSE_VARIANTE>) result).AsQueryable();
+					return ((IEnumerable<PRD_CLASSE_VARIANTE>) result ?? Enumerable.Empty<PRD_CLASSE_VARIANTE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -426,7 +426,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (result is TCS_ATRIBUTO_DEFINICAO)
 					return new TCS_ATRIBUTO_DEFINICAO[] {(TCS_ATRIBUTO_DEFINICAO) result}.AsQueryable();
 				else
-					return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>) result).AsQueryable();
+					return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>) result ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
 			}
 			return null;
 		}

@@ -36,7 +36,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// cast to a collection of the declared element type.
 				if (value is Beltaro.Operacional.BM.PRD_ARTIGO)
 					return new Beltaro.Operacional.BM.PRD_ARTIGO[] {(Beltaro.Operacional.BM.PRD_ARTIGO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_ARTIGO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// type here is TCS_ATRIBUTO.
 				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
 					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TCS_ATRIBUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -97,7 +97,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_CATALOGO)
 					return new Beltaro.Operacional.BM.PRD_CATALOGO[] {(Beltaro.Operacional.BM.PRD_CATALOGO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_CATALOGO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_CATALOGO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_CATALOGO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -129,7 +129,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO)
 					return new Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO[] {(Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_ARTIGO_COORDENADO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_SKU_COORDENADO)
 					return new Beltaro.Operacional.BM.PRD_SKU_COORDENADO[] {(Beltaro.Operacional.BM.PRD_SKU_COORDENADO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_COORDENADO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_COORDENADO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_SKU_COORDENADO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -177,7 +177,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
 					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TCS_ATRIBUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -210,7 +210,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO)
 					return new Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -227,7 +227,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_ARTIGO)
 					return new Beltaro.Operacional.BM.PRD_ARTIGO[] {(Beltaro.Operacional.BM.PRD_ARTIGO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_ARTIGO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_GRADE_POSICAO)
 					return new Beltaro.Operacional.BM.PRD_GRADE_POSICAO[] {(Beltaro.Operacional.BM.PRD_GRADE_POSICAO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_GRADE_POSICAO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_GRADE_POSICAO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_GRADE_POSICAO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -278,7 +278,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_GRADE)
 					return new Beltaro.Operacional.BM.PRD_GRADE[] {(Beltaro.Operacional.BM.PRD_GRADE)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_GRADE>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_GRADE>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_GRADE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -295,7 +295,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
 					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TCS_ATRIBUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -331,7 +331,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_CLASSE)
 					return new Beltaro.Operacional.BM.PRD_CLASSE[] {(Beltaro.Operacional.BM.PRD_CLASSE)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_CLASSE>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_CLASSE>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_CLASSE>()).AsQueryable();
 			}
 			else
 				return null;
@@ -361,7 +361,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
 					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TCS_ATRIBUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -392,7 +392,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.TCS_ATRIBUTO)
 					return new Beltaro.Operacional.BM.TCS_ATRIBUTO[] {(Beltaro.Operacional.BM.TCS_ATRIBUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.TCS_ATRIBUTO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TCS_ATRIBUTO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -411,7 +411,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_ARTIGO)
 					return new Beltaro.Operacional.BM.PRD_ARTIGO[] {(Beltaro.Operacional.BM.PRD_ARTIGO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_ARTIGO>()).AsQueryable();
 			}
 			else
 				return null;
@@ -443,7 +443,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				if (value is Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO)
 					return new Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO[] {(Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO)value}.AsQueryable(); else
-					return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO>)value).AsQueryable();
+					return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_TABELA_MEDIDA_PRODUTO>()).AsQueryable();
 			}
 			else
 				return null;

@@ -39,7 +39,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// A collection navigation is cast to its element type. AsQueryable here wraps
 				// objects that are already in memory, so any further OData query options run in
 				// memory and not in the database. An empty collection gives an empty result.
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_PRECO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_PRECO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_TABELA_PRECO>()).AsQueryable();
 			}
 			
 			// Reached only when the key matched no PRD_REMARCACAO row.
@@ -64,7 +64,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// shape.
 				if(value is Beltaro.Operacional.BM.LJV_LOJA) return new[] { (Beltaro.Operacional.BM.LJV_LOJA)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LOJA>()).AsQueryable();
 			}
 			
 			return null;
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.PRM_PROMOCAO) return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO>()).AsQueryable();
 			}
 			
 			return null;
@@ -107,7 +107,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.GEO_MUNICIPIO) return new[] { (Beltaro.Operacional.BM.GEO_MUNICIPIO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.GEO_MUNICIPIO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.GEO_MUNICIPIO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.GEO_MUNICIPIO>()).AsQueryable();
 			}
 			
 			return null;
@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.GEO_PAIS) return new[] { (Beltaro.Operacional.BM.GEO_PAIS)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.GEO_PAIS>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.GEO_PAIS>()).AsQueryable();
 			}
 			
 			return null;
@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.GEO_REGIAO) return new[] { (Beltaro.Operacional.BM.GEO_REGIAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.GEO_REGIAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.GEO_REGIAO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.GEO_REGIAO>()).AsQueryable();
 			}
 			
 			return null;
@@ -170,7 +170,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO) return new[] { (Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.GEO_UNIDADE_FEDERACAO>()).AsQueryable();
 			}
 			
 			return null;
@@ -191,7 +191,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.LJV_CANAL_VENDA) return new[] { (Beltaro.Operacional.BM.LJV_CANAL_VENDA)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_CANAL_VENDA>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_CANAL_VENDA>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CANAL_VENDA>()).AsQueryable();
 			}
 			
 			return null;
@@ -212,7 +212,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL) return new[] { (Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_REGIAO_COMERCIAL>()).AsQueryable();
 			}
 			
 			return null;
@@ -233,7 +233,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO) return new[] { (Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.LCF_REGIME_TRIBUTARIO>()).AsQueryable();
 			}
 			
 			return null;
@@ -254,7 +254,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.TBC_FILIAL) return new[] { (Beltaro.Operacional.BM.TBC_FILIAL)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_FILIAL>()).AsQueryable();
 			}
 			
 			return null;
@@ -276,7 +276,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL) return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_REMARCACAO_FILIAL>()).AsQueryable();
 			}
 			
 			return null;
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.PRD_REMARCACAO_STG) return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO_STG)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO_STG>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO_STG>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_REMARCACAO_STG>()).AsQueryable();
 			}
 			
 			return null;
@@ -318,7 +318,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.PRD_SKU_PRECO_STK) return new[] { (Beltaro.Operacional.BM.PRD_SKU_PRECO_STK)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRECO_STK>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_PRECO_STK>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_SKU_PRECO_STK>()).AsQueryable();
 			}
 			
 			return null;
@@ -339,7 +339,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.PRD_SKU_REMARCACAO) return new[] { (Beltaro.Operacional.BM.PRD_SKU_REMARCACAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO>()).AsQueryable();
 			}
 			
 			return null;
@@ -386,7 +386,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// collection cast below covers navigations that hold many.
 				if(value is Beltaro.Operacional.BM.PRD_REMARCACAO) return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_REMARCACAO>()).AsQueryable();
 			}
 			
 			// Reached only when no branch row has this key.
@@ -408,7 +408,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.LJV_LOJA) return new[] { (Beltaro.Operacional.BM.LJV_LOJA)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LOJA>()).AsQueryable();
 			}
 			
 			return null;
@@ -429,7 +429,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.TBC_FILIAL) return new[] { (Beltaro.Operacional.BM.TBC_FILIAL)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_FILIAL>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_FILIAL>()).AsQueryable();
 			}
 			
 			return null;
@@ -496,7 +496,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 				// A staged row that refers to one markdown comes back as a one-element sequence.
 				if(value is Beltaro.Operacional.BM.PRD_REMARCACAO) return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_REMARCACAO>()).AsQueryable();
 			}
 			
 			// Reached only when no staged markdown has this key.
@@ -518,7 +518,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.PRD_TABELA_PRECO) return new[] { (Beltaro.Operacional.BM.PRD_TABELA_PRECO)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_PRECO>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_PRECO>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_TABELA_PRECO>()).AsQueryable();
 			}
 			
 			return null;
@@ -539,7 +539,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.TBC_BANDEIRA_REDE) return new[] { (Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			
 			return null;
@@ -561,7 +561,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers {
 			
 				if(value is Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG) return new[] { (Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG)value }.AsQueryable();
 
-				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG>)value).AsQueryable();
+				return ((IEnumerable<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG>)value ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_SKU_REMARCACAO_STG>()).AsQueryable();
 			}
 			
 			return null;

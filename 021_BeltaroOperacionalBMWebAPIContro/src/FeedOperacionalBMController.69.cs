@@ -39,7 +39,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is TBC_GRUPO_ECONOMICO)
 					return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)data }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)data).AsQueryable();
+					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)data ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_TABELA_PRECO)
 					return new PRD_TABELA_PRECO[] { (PRD_TABELA_PRECO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_TABELA_PRECO>)data).AsQueryable();
+					return ((IEnumerable<PRD_TABELA_PRECO>)data ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -94,7 +94,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is LJV_LOJA)
 					return new LJV_LOJA[] { (LJV_LOJA)data }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_LOJA>)data).AsQueryable();
+					return ((IEnumerable<LJV_LOJA>)data ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -110,7 +110,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is TBC_BANDEIRA_REDE)
 					return new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)data }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_BANDEIRA_REDE>)data).AsQueryable();
+					return ((IEnumerable<TBC_BANDEIRA_REDE>)data ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)data).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)data ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -164,7 +164,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)data).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)data ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -180,7 +180,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is LCF_NVE_ATRIBUTO)
 					return new LCF_NVE_ATRIBUTO[] { (LCF_NVE_ATRIBUTO)data }.AsQueryable();
 				else
-					return ((IEnumerable<LCF_NVE_ATRIBUTO>)data).AsQueryable();
+					return ((IEnumerable<LCF_NVE_ATRIBUTO>)data ?? Enumerable.Empty<LCF_NVE_ATRIBUTO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -196,7 +196,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is LCF_NVE_ESPECIFICACAO)
 					return new LCF_NVE_ESPECIFICACAO[] { (LCF_NVE_ESPECIFICACAO)data }.AsQueryable();
 				else
-					return ((IEnumerable<LCF_NVE_ESPECIFICACAO>)data).AsQueryable();
+					return ((IEnumerable<LCF_NVE_ESPECIFICACAO>)data ?? Enumerable.Empty<LCF_NVE_ESPECIFICACAO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -232,7 +232,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_TABELA_PRECO)
 					return new PRD_TABELA_PRECO[] { (PRD_TABELA_PRECO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_TABELA_PRECO>)data).AsQueryable();
+					return ((IEnumerable<PRD_TABELA_PRECO>)data ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -248,7 +248,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_SKU_REMARCACAO)
 					return new PRD_SKU_REMARCACAO[] { (PRD_SKU_REMARCACAO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_REMARCACAO>)data).AsQueryable();
+					return ((IEnumerable<PRD_SKU_REMARCACAO>)data ?? Enumerable.Empty<PRD_SKU_REMARCACAO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -264,7 +264,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is LJV_LOJA)
 					return new LJV_LOJA[] { (LJV_LOJA)data }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_LOJA>)data).AsQueryable();
+					return ((IEnumerable<LJV_LOJA>)data ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -280,7 +280,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)data).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)data ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -296,7 +296,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is TBC_FILIAL)
 					return new TBC_FILIAL[] { (TBC_FILIAL)data }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_FILIAL>)data).AsQueryable();
+					return ((IEnumerable<TBC_FILIAL>)data ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -312,7 +312,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_ARTIGO)
 					return new PRD_ARTIGO[] { (PRD_ARTIGO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_ARTIGO>)data).AsQueryable();
+					return ((IEnumerable<PRD_ARTIGO>)data ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -348,7 +348,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_TABELA_PRECO)
 					return new PRD_TABELA_PRECO[] { (PRD_TABELA_PRECO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_TABELA_PRECO>)data).AsQueryable();
+					return ((IEnumerable<PRD_TABELA_PRECO>)data ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -364,7 +364,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_SKU_REMARCACAO)
 					return new PRD_SKU_REMARCACAO[] { (PRD_SKU_REMARCACAO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_REMARCACAO>)data).AsQueryable();
+					return ((IEnumerable<PRD_SKU_REMARCACAO>)data ?? Enumerable.Empty<PRD_SKU_REMARCACAO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -380,7 +380,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is LJV_LOJA)
 					return new LJV_LOJA[] { (LJV_LOJA)data }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_LOJA>)data).AsQueryable();
+					return ((IEnumerable<LJV_LOJA>)data ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -396,7 +396,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_SKU_PRODUTO)
 					return new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_PRODUTO>)data).AsQueryable();
+					return ((IEnumerable<PRD_SKU_PRODUTO>)data ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -412,7 +412,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is TBC_FILIAL)
 					return new TBC_FILIAL[] { (TBC_FILIAL)data }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_FILIAL>)data).AsQueryable();
+					return ((IEnumerable<TBC_FILIAL>)data ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			else return null;
 		}
@@ -428,7 +428,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (data is PRD_ARTIGO)
 					return new PRD_ARTIGO[] { (PRD_ARTIGO)data }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_ARTIGO>)data).AsQueryable();
+					return ((IEnumerable<PRD_ARTIGO>)data ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
 			}
 			else return null;
 		}

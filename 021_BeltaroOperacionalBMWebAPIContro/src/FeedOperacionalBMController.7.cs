@@ -31,10 +31,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // the process, not in SQL.
                 if (prop is CRM_GRUPO_EVENTO_CALENDARIO) return new CRM_GRUPO_EVENTO_CALENDARIO[] { (CRM_GRUPO_EVENTO_CALENDARIO)prop }.AsQueryable();
                 // Reaching here means the value is not a single group. If it is a collection of
-                // groups, it is returned as is. If it is null, the cast passes and AsQueryable
-                // throws ArgumentNullException. If it is any other type, the cast throws
-                // InvalidCastException.
-                return ((System.Collections.Generic.IEnumerable<CRM_GRUPO_EVENTO_CALENDARIO>)prop).AsQueryable();
+                // groups, it is returned as is. If it is null, an empty sequence is returned. If it
+                // is any other type, the cast throws InvalidCastException.
+                return ((System.Collections.Generic.IEnumerable<CRM_GRUPO_EVENTO_CALENDARIO>)prop ?? Enumerable.Empty<CRM_GRUPO_EVENTO_CALENDARIO>()).AsQueryable();
             }
             // When no entity has this key the method returns null, not an empty sequence. This
             // differs from the single-key getters, which return an empty query.
@@ -49,9 +48,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single dates entity is wrapped in a one-element array. A collection falls
                 // through to the cast below.
                 if (prop is CRM_DATAS_EVENTO_CALENDARIO) return new CRM_DATAS_EVENTO_CALENDARIO[] { (CRM_DATAS_EVENTO_CALENDARIO)prop }.AsQueryable();
-                // A null or wrongly typed navigation value makes this cast or AsQueryable throw,
-                // as in the group getter above.
-                return ((System.Collections.Generic.IEnumerable<CRM_DATAS_EVENTO_CALENDARIO>)prop).AsQueryable();
+                // A null navigation value gives an empty sequence, and a wrongly typed one makes
+                // this cast throw, as in the group getter above.
+                return ((System.Collections.Generic.IEnumerable<CRM_DATAS_EVENTO_CALENDARIO>)prop ?? Enumerable.Empty<CRM_DATAS_EVENTO_CALENDARIO>()).AsQueryable();
             }
             return null;
         }
@@ -81,7 +80,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single action item is wrapped in an array so a reference and a collection
                 // navigation give the same shape.
                 if (prop is CRM_EVENTO_ACAO_ITEM) return new CRM_EVENTO_ACAO_ITEM[] { (CRM_EVENTO_ACAO_ITEM)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_EVENTO_ACAO_ITEM>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_EVENTO_ACAO_ITEM>)prop ?? Enumerable.Empty<CRM_EVENTO_ACAO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -106,7 +105,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FAIXA_ETARIA)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is TBC_BANDEIRA_REDE) return new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)prop ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             return null;
         }
@@ -130,7 +129,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FAIXA_RENDA)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is TBC_BANDEIRA_REDE) return new TBC_BANDEIRA_REDE[] { (TBC_BANDEIRA_REDE)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<TBC_BANDEIRA_REDE>)prop ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             return null;
         }
@@ -143,7 +142,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FAIXA_RENDA)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_PFJ) return new CRM_PFJ[] { (CRM_PFJ)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_PFJ>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_PFJ>)prop ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -166,7 +165,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FID_CATEGORIA_PONTOS)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_FID_CLIENTE) return new CRM_FID_CLIENTE[] { (CRM_FID_CLIENTE)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_CLIENTE>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_CLIENTE>)prop ?? Enumerable.Empty<CRM_FID_CLIENTE>()).AsQueryable();
             }
             return null;
         }
@@ -190,7 +189,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FID_CLIENTE)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_FID_PROGRAMA) return new CRM_FID_PROGRAMA[] { (CRM_FID_PROGRAMA)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_PROGRAMA>)prop ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable();
             }
             return null;
         }
@@ -201,7 +200,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FID_CLIENTE)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_FID_CATEGORIA_PONTOS) return new CRM_FID_CATEGORIA_PONTOS[] { (CRM_FID_CATEGORIA_PONTOS)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_CATEGORIA_PONTOS>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_CATEGORIA_PONTOS>)prop ?? Enumerable.Empty<CRM_FID_CATEGORIA_PONTOS>()).AsQueryable();
             }
             return null;
         }
@@ -212,7 +211,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FID_CLIENTE)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_PFJ) return new CRM_PFJ[] { (CRM_PFJ)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_PFJ>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_PFJ>)prop ?? Enumerable.Empty<CRM_PFJ>()).AsQueryable();
             }
             return null;
         }
@@ -225,7 +224,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // The value is wrapped only when the navigation is a single entry. A collection of
                 // entries is cast and served as is.
                 if (prop is CRM_FID_LANCAMENTO) return new CRM_FID_LANCAMENTO[] { (CRM_FID_LANCAMENTO)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_LANCAMENTO>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_LANCAMENTO>)prop ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable();
             }
             return null;
         }
@@ -236,7 +235,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FID_CLIENTE)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_FID_PEDIDO_RESGATE_BRINDE) return new CRM_FID_PEDIDO_RESGATE_BRINDE[] { (CRM_FID_PEDIDO_RESGATE_BRINDE)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_PEDIDO_RESGATE_BRINDE>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_PEDIDO_RESGATE_BRINDE>)prop ?? Enumerable.Empty<CRM_FID_PEDIDO_RESGATE_BRINDE>()).AsQueryable();
             }
             return null;
         }
@@ -246,10 +245,9 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             var obj = Context.CRM_FID_CLIENTE.Include(navigation).FirstOrDefault(e => e.ID_CLIENTE_FIDELIDADE == key);
             if (obj != default(CRM_FID_CLIENTE)) {
                 var prop = obj.GetPropertyValue(navigation);
-                // A client reached with a null navigation value throws in AsQueryable below
-                // instead of returning an empty result.
+                // A client reached with a null navigation value gets an empty result below.
                 if (prop is CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO) return new CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO[] { (CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>)prop ?? Enumerable.Empty<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>()).AsQueryable();
             }
             return null;
         }
@@ -260,7 +258,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FID_CLIENTE)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO) return new CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO[] { (CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>)prop ?? Enumerable.Empty<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>()).AsQueryable();
             }
             return null;
         }
@@ -283,7 +281,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FID_CLIENTE_PARCEIRO)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_FID_PARCEIRO_PROGRAMA) return new CRM_FID_PARCEIRO_PROGRAMA[] { (CRM_FID_PARCEIRO_PROGRAMA)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)prop ?? Enumerable.Empty<CRM_FID_PARCEIRO_PROGRAMA>()).AsQueryable();
             }
             return null;
         }
@@ -294,7 +292,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             if (obj != default(CRM_FID_CLIENTE_PARCEIRO)) {
                 var prop = obj.GetPropertyValue(navigation);
                 if (prop is CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO) return new CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO[] { (CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO)prop }.AsQueryable();
-                return ((System.Collections.Generic.IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>)prop).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>)prop ?? Enumerable.Empty<CRM_FID_TRANSFERENCIA_PONTOS_DE_PARCEIRO>()).AsQueryable();
             }
             return null;
         }

@@ -36,7 +36,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is PRD_TABELA_PRECO)
                     return new[] { (PRD_TABELA_PRECO)value }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_PRECO>)value).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_PRECO>)value ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
             }
             else return null;
         }
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is PRD_REMARCACAO)
                     return new[] { (PRD_REMARCACAO)value }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_REMARCACAO>)value).AsQueryable();
+                    return ((IEnumerable<PRD_REMARCACAO>)value ?? Enumerable.Empty<PRD_REMARCACAO>()).AsQueryable();
             }
             else return null;
         }
@@ -96,7 +96,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is PRD_ARTIGO)
                     return new[] { (PRD_ARTIGO)value }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_ARTIGO>)value).AsQueryable();
+                    return ((IEnumerable<PRD_ARTIGO>)value ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
             }
             else return null;
         }
@@ -113,7 +113,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is PRD_ARTIGO_VARIANTE_VALOR)
                     return new[] { (PRD_ARTIGO_VARIANTE_VALOR)value }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_ARTIGO_VARIANTE_VALOR>)value).AsQueryable();
+                    return ((IEnumerable<PRD_ARTIGO_VARIANTE_VALOR>)value ?? Enumerable.Empty<PRD_ARTIGO_VARIANTE_VALOR>()).AsQueryable();
             }
             else return null;
         }
@@ -129,7 +129,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LCF_ORIGEM_MERCADORIA)
                     return new[] { (LCF_ORIGEM_MERCADORIA)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_ORIGEM_MERCADORIA>)value).AsQueryable();
+                    return ((IEnumerable<LCF_ORIGEM_MERCADORIA>)value ?? Enumerable.Empty<LCF_ORIGEM_MERCADORIA>()).AsQueryable();
             }
             else return null;
         }
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LCF_AGRUPADOR_REGRA_PRODUTO)
                     return new[] { (LCF_AGRUPADOR_REGRA_PRODUTO)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_AGRUPADOR_REGRA_PRODUTO>)value).AsQueryable();
+                    return ((IEnumerable<LCF_AGRUPADOR_REGRA_PRODUTO>)value ?? Enumerable.Empty<LCF_AGRUPADOR_REGRA_PRODUTO>()).AsQueryable();
             }
             else return null;
         }
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LCF_FINALIDADE)
                     return new[] { (LCF_FINALIDADE)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_FINALIDADE>)value).AsQueryable();
+                    return ((IEnumerable<LCF_FINALIDADE>)value ?? Enumerable.Empty<LCF_FINALIDADE>()).AsQueryable();
             }
             else return null;
         }
@@ -177,7 +177,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LCF_CLASSIFICACAO_FISCAL)
                     return new[] { (LCF_CLASSIFICACAO_FISCAL)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_CLASSIFICACAO_FISCAL>)value).AsQueryable();
+                    return ((IEnumerable<LCF_CLASSIFICACAO_FISCAL>)value ?? Enumerable.Empty<LCF_CLASSIFICACAO_FISCAL>()).AsQueryable();
             }
             else return null;
         }
@@ -193,7 +193,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LCF_COD_ESPECIFICADOR_ST)
                     return new[] { (LCF_COD_ESPECIFICADOR_ST)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST>)value).AsQueryable();
+                    return ((IEnumerable<LCF_COD_ESPECIFICADOR_ST>)value ?? Enumerable.Empty<LCF_COD_ESPECIFICADOR_ST>()).AsQueryable();
             }
             else return null;
         }
@@ -209,7 +209,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is CRM_CARGA_LOJA_VENDA_ITEM)
                     return new[] { (CRM_CARGA_LOJA_VENDA_ITEM)value }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA_ITEM>)value ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_ITEM>()).AsQueryable();
             }
             else return null;
         }
@@ -225,7 +225,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LCF_AGRUPADOR_REGRA_LOCAL_PRD)
                     return new[] { (LCF_AGRUPADOR_REGRA_LOCAL_PRD)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_AGRUPADOR_REGRA_LOCAL_PRD>)value).AsQueryable();
+                    return ((IEnumerable<LCF_AGRUPADOR_REGRA_LOCAL_PRD>)value ?? Enumerable.Empty<LCF_AGRUPADOR_REGRA_LOCAL_PRD>()).AsQueryable();
             }
             else return null;
         }
@@ -241,7 +241,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is GALRALIO_PEDIDO_CONFERENCIA)
                     return new[] { (GALRALIO_PEDIDO_CONFERENCIA)value }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_PEDIDO_CONFERENCIA>)value).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO_CONFERENCIA>)value ?? Enumerable.Empty<GALRALIO_PEDIDO_CONFERENCIA>()).AsQueryable();
             }
             else return null;
         }
@@ -257,7 +257,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is GALRALIO_PEDIDO_ITEM)
                     return new[] { (GALRALIO_PEDIDO_ITEM)value }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)value ?? Enumerable.Empty<GALRALIO_PEDIDO_ITEM>()).AsQueryable();
             }
             else return null;
         }
@@ -273,7 +273,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is GALRALIO_PEDIDO_LOTE_ITEM)
                     return new[] { (GALRALIO_PEDIDO_LOTE_ITEM)value }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_PEDIDO_LOTE_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO_LOTE_ITEM>)value ?? Enumerable.Empty<GALRALIO_PEDIDO_LOTE_ITEM>()).AsQueryable();
             }
             else return null;
         }
@@ -289,7 +289,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is GALRALIO_REQUISICAO_ITEM)
                     return new[] { (GALRALIO_REQUISICAO_ITEM)value }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_REQUISICAO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<GALRALIO_REQUISICAO_ITEM>)value ?? Enumerable.Empty<GALRALIO_REQUISICAO_ITEM>()).AsQueryable();
             }
             else return null;
         }
@@ -305,7 +305,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LJV_ATENDIMENTO_ITEM)
                     return new[] { (LJV_ATENDIMENTO_ITEM)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)value ?? Enumerable.Empty<LJV_ATENDIMENTO_ITEM>()).AsQueryable();
             }
             else return null;
         }
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LJV_COMISSAO_REGRA_PRODUTO)
                     return new[] { (LJV_COMISSAO_REGRA_PRODUTO)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)value).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)value ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PRODUTO>()).AsQueryable();
             }
             else return null;
         }
@@ -337,7 +337,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LJV_INTEGRACAO_FISCAL)
                     return new[] { (LJV_INTEGRACAO_FISCAL)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)value).AsQueryable();
+                    return ((IEnumerable<LJV_INTEGRACAO_FISCAL>)value ?? Enumerable.Empty<LJV_INTEGRACAO_FISCAL>()).AsQueryable();
             }
             else return null;
         }
@@ -353,7 +353,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LJV_PEDIDO_ITEM)
                     return new[] { (LJV_PEDIDO_ITEM)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_PEDIDO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<LJV_PEDIDO_ITEM>)value ?? Enumerable.Empty<LJV_PEDIDO_ITEM>()).AsQueryable();
             }
             else return null;
         }
@@ -369,7 +369,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LJV_REGRA_FISCAL_SKU)
                     return new[] { (LJV_REGRA_FISCAL_SKU)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_REGRA_FISCAL_SKU>)value).AsQueryable();
+                    return ((IEnumerable<LJV_REGRA_FISCAL_SKU>)value ?? Enumerable.Empty<LJV_REGRA_FISCAL_SKU>()).AsQueryable();
             }
             else return null;
         }
@@ -385,7 +385,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is LNF_CONDICAO_PAGAMENTO_FILTRO)
                     return new[] { (LNF_CONDICAO_PAGAMENTO_FILTRO)value }.AsQueryable();
                 else
-                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)value).AsQueryable();
+                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)value ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO_FILTRO>()).AsQueryable();
             }
             else return null;
         }
@@ -401,7 +401,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (value is PRD_SKU_CEST)
                     return new[] { (PRD_SKU_CEST)value }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_CEST>)value).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_CEST>)value ?? Enumerable.Empty<PRD_SKU_CEST>()).AsQueryable();
             }
             else return null;
         }

@@ -38,7 +38,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // a collection navigation, the loaded items become an in-memory queryable. OData
                 // query options applied to it then run in memory, not against the database. A
                 // value of any other type makes this cast throw InvalidCastException.
-                return ((IEnumerable<PRD_SKU_CODIGO_BARRA>)relatedObject).AsQueryable<PRD_SKU_CODIGO_BARRA>();
+                return ((IEnumerable<PRD_SKU_CODIGO_BARRA>)relatedObject ?? Enumerable.Empty<PRD_SKU_CODIGO_BARRA>()).AsQueryable<PRD_SKU_CODIGO_BARRA>();
             }
             // A key with no matching ID_SKU gives null instead of an empty sequence. Callers see a
             // missing SKU differently from a SKU with no related rows, which yields an empty
@@ -56,7 +56,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_CONVERSAO) return new[] { (PRD_SKU_CONVERSAO)relatedObject }.AsQueryable<PRD_SKU_CONVERSAO>();
-                return ((IEnumerable<PRD_SKU_CONVERSAO>)relatedObject).AsQueryable<PRD_SKU_CONVERSAO>();
+                return ((IEnumerable<PRD_SKU_CONVERSAO>)relatedObject ?? Enumerable.Empty<PRD_SKU_CONVERSAO>()).AsQueryable<PRD_SKU_CONVERSAO>();
             }
             return null;
         }
@@ -71,7 +71,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_COORDENADO) return new[] { (PRD_SKU_COORDENADO)relatedObject }.AsQueryable<PRD_SKU_COORDENADO>();
-                return ((IEnumerable<PRD_SKU_COORDENADO>)relatedObject).AsQueryable<PRD_SKU_COORDENADO>();
+                return ((IEnumerable<PRD_SKU_COORDENADO>)relatedObject ?? Enumerable.Empty<PRD_SKU_COORDENADO>()).AsQueryable<PRD_SKU_COORDENADO>();
             }
             return null;
         }
@@ -86,7 +86,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_EMBALAGEM) return new[] { (PRD_SKU_EMBALAGEM)relatedObject }.AsQueryable<PRD_SKU_EMBALAGEM>();
-                return ((IEnumerable<PRD_SKU_EMBALAGEM>)relatedObject).AsQueryable<PRD_SKU_EMBALAGEM>();
+                return ((IEnumerable<PRD_SKU_EMBALAGEM>)relatedObject ?? Enumerable.Empty<PRD_SKU_EMBALAGEM>()).AsQueryable<PRD_SKU_EMBALAGEM>();
             }
             return null;
         }
@@ -101,7 +101,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_FILIAL) return new[] { (PRD_SKU_FILIAL)relatedObject }.AsQueryable<PRD_SKU_FILIAL>();
-                return ((IEnumerable<PRD_SKU_FILIAL>)relatedObject).AsQueryable<PRD_SKU_FILIAL>();
+                return ((IEnumerable<PRD_SKU_FILIAL>)relatedObject ?? Enumerable.Empty<PRD_SKU_FILIAL>()).AsQueryable<PRD_SKU_FILIAL>();
             }
             return null;
         }
@@ -116,7 +116,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_FORNECEDOR) return new[] { (PRD_SKU_FORNECEDOR)relatedObject }.AsQueryable<PRD_SKU_FORNECEDOR>();
-                return ((IEnumerable<PRD_SKU_FORNECEDOR>)relatedObject).AsQueryable<PRD_SKU_FORNECEDOR>();
+                return ((IEnumerable<PRD_SKU_FORNECEDOR>)relatedObject ?? Enumerable.Empty<PRD_SKU_FORNECEDOR>()).AsQueryable<PRD_SKU_FORNECEDOR>();
             }
             return null;
         }
@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_LIMITE_DESCONTO) return new[] { (PRD_SKU_LIMITE_DESCONTO)relatedObject }.AsQueryable<PRD_SKU_LIMITE_DESCONTO>();
-                return ((IEnumerable<PRD_SKU_LIMITE_DESCONTO>)relatedObject).AsQueryable<PRD_SKU_LIMITE_DESCONTO>();
+                return ((IEnumerable<PRD_SKU_LIMITE_DESCONTO>)relatedObject ?? Enumerable.Empty<PRD_SKU_LIMITE_DESCONTO>()).AsQueryable<PRD_SKU_LIMITE_DESCONTO>();
             }
             return null;
         }
@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_LOJA) return new[] { (PRD_SKU_LOJA)relatedObject }.AsQueryable<PRD_SKU_LOJA>();
-                return ((IEnumerable<PRD_SKU_LOJA>)relatedObject).AsQueryable<PRD_SKU_LOJA>();
+                return ((IEnumerable<PRD_SKU_LOJA>)relatedObject ?? Enumerable.Empty<PRD_SKU_LOJA>()).AsQueryable<PRD_SKU_LOJA>();
             }
             return null;
         }
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_NVE) return new[] { (PRD_SKU_NVE)relatedObject }.AsQueryable<PRD_SKU_NVE>();
-                return ((IEnumerable<PRD_SKU_NVE>)relatedObject).AsQueryable<PRD_SKU_NVE>();
+                return ((IEnumerable<PRD_SKU_NVE>)relatedObject ?? Enumerable.Empty<PRD_SKU_NVE>()).AsQueryable<PRD_SKU_NVE>();
             }
             return null;
         }
@@ -178,7 +178,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_PRECO_HISTORICO) return new[] { (PRD_SKU_PRECO_HISTORICO)relatedObject }.AsQueryable<PRD_SKU_PRECO_HISTORICO>();
-                return ((IEnumerable<PRD_SKU_PRECO_HISTORICO>)relatedObject).AsQueryable<PRD_SKU_PRECO_HISTORICO>();
+                return ((IEnumerable<PRD_SKU_PRECO_HISTORICO>)relatedObject ?? Enumerable.Empty<PRD_SKU_PRECO_HISTORICO>()).AsQueryable<PRD_SKU_PRECO_HISTORICO>();
             }
             return null;
         }
@@ -193,7 +193,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_PRECO) return new[] { (PRD_SKU_PRECO)relatedObject }.AsQueryable<PRD_SKU_PRECO>();
-                return ((IEnumerable<PRD_SKU_PRECO>)relatedObject).AsQueryable<PRD_SKU_PRECO>();
+                return ((IEnumerable<PRD_SKU_PRECO>)relatedObject ?? Enumerable.Empty<PRD_SKU_PRECO>()).AsQueryable<PRD_SKU_PRECO>();
             }
             return null;
         }
@@ -208,7 +208,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_REMARCACAO) return new[] { (PRD_SKU_REMARCACAO)relatedObject }.AsQueryable<PRD_SKU_REMARCACAO>();
-                return ((IEnumerable<PRD_SKU_REMARCACAO>)relatedObject).AsQueryable<PRD_SKU_REMARCACAO>();
+                return ((IEnumerable<PRD_SKU_REMARCACAO>)relatedObject ?? Enumerable.Empty<PRD_SKU_REMARCACAO>()).AsQueryable<PRD_SKU_REMARCACAO>();
             }
             return null;
         }
@@ -223,7 +223,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRD_SKU_VENDA_SUGESTAO) return new[] { (PRD_SKU_VENDA_SUGESTAO)relatedObject }.AsQueryable<PRD_SKU_VENDA_SUGESTAO>();
-                return ((IEnumerable<PRD_SKU_VENDA_SUGESTAO>)relatedObject).AsQueryable<PRD_SKU_VENDA_SUGESTAO>();
+                return ((IEnumerable<PRD_SKU_VENDA_SUGESTAO>)relatedObject ?? Enumerable.Empty<PRD_SKU_VENDA_SUGESTAO>()).AsQueryable<PRD_SKU_VENDA_SUGESTAO>();
             }
             return null;
         }
@@ -239,7 +239,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRM_PROMOCAO_ARTIGO_BRINDE) return new[] { (PRM_PROMOCAO_ARTIGO_BRINDE)relatedObject }.AsQueryable<PRM_PROMOCAO_ARTIGO_BRINDE>();
-                return ((IEnumerable<PRM_PROMOCAO_ARTIGO_BRINDE>)relatedObject).AsQueryable<PRM_PROMOCAO_ARTIGO_BRINDE>();
+                return ((IEnumerable<PRM_PROMOCAO_ARTIGO_BRINDE>)relatedObject ?? Enumerable.Empty<PRM_PROMOCAO_ARTIGO_BRINDE>()).AsQueryable<PRM_PROMOCAO_ARTIGO_BRINDE>();
             }
             return null;
         }
@@ -254,7 +254,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is PRM_PROMOCAO_FILTRO_PRODUTO) return new[] { (PRM_PROMOCAO_FILTRO_PRODUTO)relatedObject }.AsQueryable<PRM_PROMOCAO_FILTRO_PRODUTO>();
-                return ((IEnumerable<PRM_PROMOCAO_FILTRO_PRODUTO>)relatedObject).AsQueryable<PRM_PROMOCAO_FILTRO_PRODUTO>();
+                return ((IEnumerable<PRM_PROMOCAO_FILTRO_PRODUTO>)relatedObject ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_PRODUTO>()).AsQueryable<PRM_PROMOCAO_FILTRO_PRODUTO>();
             }
             return null;
         }
@@ -269,7 +269,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_COLETA_ITEM) return new[] { (STK_COLETA_ITEM)relatedObject }.AsQueryable<STK_COLETA_ITEM>();
-                return ((IEnumerable<STK_COLETA_ITEM>)relatedObject).AsQueryable<STK_COLETA_ITEM>();
+                return ((IEnumerable<STK_COLETA_ITEM>)relatedObject ?? Enumerable.Empty<STK_COLETA_ITEM>()).AsQueryable<STK_COLETA_ITEM>();
             }
             return null;
         }
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_CUSTO) return new[] { (STK_CUSTO)relatedObject }.AsQueryable<STK_CUSTO>();
-                return ((IEnumerable<STK_CUSTO>)relatedObject).AsQueryable<STK_CUSTO>();
+                return ((IEnumerable<STK_CUSTO>)relatedObject ?? Enumerable.Empty<STK_CUSTO>()).AsQueryable<STK_CUSTO>();
             }
             return null;
         }
@@ -299,7 +299,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_INVENTARIO_DOME_ITEM) return new[] { (STK_INVENTARIO_DOME_ITEM)relatedObject }.AsQueryable<STK_INVENTARIO_DOME_ITEM>();
-                return ((IEnumerable<STK_INVENTARIO_DOME_ITEM>)relatedObject).AsQueryable<STK_INVENTARIO_DOME_ITEM>();
+                return ((IEnumerable<STK_INVENTARIO_DOME_ITEM>)relatedObject ?? Enumerable.Empty<STK_INVENTARIO_DOME_ITEM>()).AsQueryable<STK_INVENTARIO_DOME_ITEM>();
             }
             return null;
         }
@@ -314,7 +314,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_LOJA_SORTIMENTO_FILTRO_SKU) return new[] { (STK_LOJA_SORTIMENTO_FILTRO_SKU)relatedObject }.AsQueryable<STK_LOJA_SORTIMENTO_FILTRO_SKU>();
-                return ((IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_SKU>)relatedObject).AsQueryable<STK_LOJA_SORTIMENTO_FILTRO_SKU>();
+                return ((IEnumerable<STK_LOJA_SORTIMENTO_FILTRO_SKU>)relatedObject ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_FILTRO_SKU>()).AsQueryable<STK_LOJA_SORTIMENTO_FILTRO_SKU>();
             }
             return null;
         }
@@ -329,7 +329,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_LOJA_SORTIMENTO_SKU) return new[] { (STK_LOJA_SORTIMENTO_SKU)relatedObject }.AsQueryable<STK_LOJA_SORTIMENTO_SKU>();
-                return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)relatedObject).AsQueryable<STK_LOJA_SORTIMENTO_SKU>();
+                return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)relatedObject ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_SKU>()).AsQueryable<STK_LOJA_SORTIMENTO_SKU>();
             }
             return null;
         }
@@ -345,7 +345,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_MOV_SKU_INTEGRACAO_LOG) return new[] { (STK_MOV_SKU_INTEGRACAO_LOG)relatedObject }.AsQueryable<STK_MOV_SKU_INTEGRACAO_LOG>();
-                return ((IEnumerable<STK_MOV_SKU_INTEGRACAO_LOG>)relatedObject).AsQueryable<STK_MOV_SKU_INTEGRACAO_LOG>();
+                return ((IEnumerable<STK_MOV_SKU_INTEGRACAO_LOG>)relatedObject ?? Enumerable.Empty<STK_MOV_SKU_INTEGRACAO_LOG>()).AsQueryable<STK_MOV_SKU_INTEGRACAO_LOG>();
             }
             return null;
         }
@@ -360,7 +360,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_MOV_SKU_INTEGRACAO) return new[] { (STK_MOV_SKU_INTEGRACAO)relatedObject }.AsQueryable<STK_MOV_SKU_INTEGRACAO>();
-                return ((IEnumerable<STK_MOV_SKU_INTEGRACAO>)relatedObject).AsQueryable<STK_MOV_SKU_INTEGRACAO>();
+                return ((IEnumerable<STK_MOV_SKU_INTEGRACAO>)relatedObject ?? Enumerable.Empty<STK_MOV_SKU_INTEGRACAO>()).AsQueryable<STK_MOV_SKU_INTEGRACAO>();
             }
             return null;
         }
@@ -375,7 +375,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_NUMERO_SERIE) return new[] { (STK_NUMERO_SERIE)relatedObject }.AsQueryable<STK_NUMERO_SERIE>();
-                return ((IEnumerable<STK_NUMERO_SERIE>)relatedObject).AsQueryable<STK_NUMERO_SERIE>();
+                return ((IEnumerable<STK_NUMERO_SERIE>)relatedObject ?? Enumerable.Empty<STK_NUMERO_SERIE>()).AsQueryable<STK_NUMERO_SERIE>();
             }
             return null;
         }
@@ -390,7 +390,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var relatedObject = product.GetPropertyValue(navigation);
                 if (relatedObject is STK_REQUISICAO_CONSIGNACAO_PDV) return new[] { (STK_REQUISICAO_CONSIGNACAO_PDV)relatedObject }.AsQueryable<STK_REQUISICAO_CONSIGNACAO_PDV>();
-                return ((IEnumerable<STK_REQUISICAO_CONSIGNACAO_PDV>)relatedObject).AsQueryable<STK_REQUISICAO_CONSIGNACAO_PDV>();
+                return ((IEnumerable<STK_REQUISICAO_CONSIGNACAO_PDV>)relatedObject ?? Enumerable.Empty<STK_REQUISICAO_CONSIGNACAO_PDV>()).AsQueryable<STK_REQUISICAO_CONSIGNACAO_PDV>();
             }
             return null;
         }

@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_MEDIDA_PRODUTO)
                     return new [] { (PRD_MEDIDA_PRODUTO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_MEDIDA_PRODUTO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_MEDIDA_PRODUTO>)propertyValue ?? Enumerable.Empty<PRD_MEDIDA_PRODUTO>()).AsQueryable();
             }
             else
                 return null;
@@ -56,7 +56,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TCS_ATRIBUTO)
                     return new [] { (TCS_ATRIBUTO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)propertyValue ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             else
                 return null;
@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_TABELA_PRECO_GRUPO)
                     return new [] { (PRD_TABELA_PRECO_GRUPO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_PRECO_GRUPO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_PRECO_GRUPO>)propertyValue ?? Enumerable.Empty<PRD_TABELA_PRECO_GRUPO>()).AsQueryable();
             }
             else
                 return null;
@@ -124,7 +124,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_TABELA_PRECO)
                     return new [] { (PRD_TABELA_PRECO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_PRECO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_PRECO>)propertyValue ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
             }
             else
                 return null;
@@ -144,7 +144,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TCS_MOEDA_INDICADOR)
                     return new [] { (TCS_MOEDA_INDICADOR)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_MOEDA_INDICADOR>)propertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_MOEDA_INDICADOR>)propertyValue ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
             }
             else
                 return null;
@@ -164,7 +164,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TBC_BANDEIRA_REDE)
                     return new [] { (TBC_BANDEIRA_REDE)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_BANDEIRA_REDE>)propertyValue).AsQueryable();
+                    return ((IEnumerable<TBC_BANDEIRA_REDE>)propertyValue ?? Enumerable.Empty<TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             else
                 return null;
@@ -184,7 +184,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is CRM_CARGA_LOJA_VENDA)
                     return new [] { (CRM_CARGA_LOJA_VENDA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)propertyValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
             }
             else
                 return null;
@@ -204,7 +204,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is GALRALIO_PEDIDO)
                     return new [] { (GALRALIO_PEDIDO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<GALRALIO_PEDIDO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO>)propertyValue ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
             }
             else
                 return null;
@@ -224,7 +224,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_ATENDIMENTO)
                     return new [] { (LJV_ATENDIMENTO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO>)propertyValue ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
             }
             else
                 return null;
@@ -244,7 +244,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_LOJA)
                     return new [] { (LJV_LOJA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)propertyValue ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -264,7 +264,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is LJV_OPERACAO_VENDA)
                     return new [] { (LJV_OPERACAO_VENDA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_OPERACAO_VENDA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_OPERACAO_VENDA>)propertyValue ?? Enumerable.Empty<LJV_OPERACAO_VENDA>()).AsQueryable();
             }
             else
                 return null;
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_REMARCACAO)
                     return new [] { (PRD_REMARCACAO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_REMARCACAO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_REMARCACAO>)propertyValue ?? Enumerable.Empty<PRD_REMARCACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -304,7 +304,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_REMARCACAO_STG)
                     return new [] { (PRD_REMARCACAO_STG)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_REMARCACAO_STG>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_REMARCACAO_STG>)propertyValue ?? Enumerable.Empty<PRD_REMARCACAO_STG>()).AsQueryable();
             }
             else
                 return null;
@@ -324,7 +324,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_SKU_LIMITE_DESCONTO)
                     return new [] { (PRD_SKU_LIMITE_DESCONTO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_LIMITE_DESCONTO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_LIMITE_DESCONTO>)propertyValue ?? Enumerable.Empty<PRD_SKU_LIMITE_DESCONTO>()).AsQueryable();
             }
             else
                 return null;
@@ -345,7 +345,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_SKU_PRECO_HISTORICO)
                     return new [] { (PRD_SKU_PRECO_HISTORICO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRECO_HISTORICO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRECO_HISTORICO>)propertyValue ?? Enumerable.Empty<PRD_SKU_PRECO_HISTORICO>()).AsQueryable();
             }
             else
                 return null;
@@ -365,7 +365,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_SKU_PRECO)
                     return new [] { (PRD_SKU_PRECO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRECO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRECO>)propertyValue ?? Enumerable.Empty<PRD_SKU_PRECO>()).AsQueryable();
             }
             else
                 return null;
@@ -385,7 +385,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_SKU_PRECO_STK)
                     return new [] { (PRD_SKU_PRECO_STK)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRECO_STK>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRECO_STK>)propertyValue ?? Enumerable.Empty<PRD_SKU_PRECO_STK>()).AsQueryable();
             }
             else
                 return null;
@@ -405,7 +405,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is STK_ROMANEIO)
                     return new [] { (STK_ROMANEIO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO>)propertyValue ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             }
             else
                 return null;
@@ -440,7 +440,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is TBC_GRUPO_ECONOMICO)
                     return new [] { (TBC_GRUPO_ECONOMICO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<TBC_GRUPO_ECONOMICO>)propertyValue ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             else
                 return null;
@@ -461,7 +461,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_TABELA_PRECO_LOJA)
                     return new [] { (PRD_TABELA_PRECO_LOJA)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_PRECO_LOJA>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_PRECO_LOJA>)propertyValue ?? Enumerable.Empty<PRD_TABELA_PRECO_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -482,7 +482,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (propertyValue is PRD_TABELA_PRECO)
                     return new [] { (PRD_TABELA_PRECO)propertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_PRECO>)propertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_PRECO>)propertyValue ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
             }
             else
                 return null;

@@ -29,8 +29,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     // A reference navigation comes back as one entity and is wrapped in a
                     // one-element array. Anything else is cast to IEnumerable<PRM_PROMOCAO>, so a
                     // navigation of another type throws InvalidCastException. A null reference
-                    // also goes down the cast branch, and AsQueryable then throws on it.
-                    return obj is PRM_PROMOCAO? new PRM_PROMOCAO[] { (PRM_PROMOCAO)obj }.AsQueryable() : ((IEnumerable<PRM_PROMOCAO>)obj).AsQueryable();
+                    // also goes down the cast branch and gives an empty queryable.
+                    return obj is PRM_PROMOCAO? new PRM_PROMOCAO[] { (PRM_PROMOCAO)obj }.AsQueryable() : ((IEnumerable<PRM_PROMOCAO>)obj ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
                 }
                 // An unknown key gives null, not an empty queryable. Callers must tell "no such
                 // filter" apart from "filter with no related rows".
@@ -44,7 +44,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     object obj = target.GetPropertyValue(navigation);
                     // The same rule holds here: a single LJV_LOJA is wrapped, and any other value
                     // must be a collection of LJV_LOJA or the cast throws.
-                    return obj is LJV_LOJA? new LJV_LOJA[] { (LJV_LOJA)obj }.AsQueryable() : ((IEnumerable<LJV_LOJA>)obj).AsQueryable();
+                    return obj is LJV_LOJA? new LJV_LOJA[] { (LJV_LOJA)obj }.AsQueryable() : ((IEnumerable<LJV_LOJA>)obj ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
                 }
                 return null;
         }
@@ -54,7 +54,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_LOJA target = Context.PRM_PROMOCAO_FILTRO_LOJA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_LOJA == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is LJV_CANAL_VENDA? new LJV_CANAL_VENDA[] { (LJV_CANAL_VENDA)obj }.AsQueryable() : ((IEnumerable<LJV_CANAL_VENDA>)obj).AsQueryable();
+                    return obj is LJV_CANAL_VENDA? new LJV_CANAL_VENDA[] { (LJV_CANAL_VENDA)obj }.AsQueryable() : ((IEnumerable<LJV_CANAL_VENDA>)obj ?? Enumerable.Empty<LJV_CANAL_VENDA>()).AsQueryable();
                 }
                 return null;
         }
@@ -64,7 +64,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_LOJA target = Context.PRM_PROMOCAO_FILTRO_LOJA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_LOJA == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is GEO_MUNICIPIO? new GEO_MUNICIPIO[] { (GEO_MUNICIPIO)obj }.AsQueryable() : ((IEnumerable<GEO_MUNICIPIO>)obj).AsQueryable();
+                    return obj is GEO_MUNICIPIO? new GEO_MUNICIPIO[] { (GEO_MUNICIPIO)obj }.AsQueryable() : ((IEnumerable<GEO_MUNICIPIO>)obj ?? Enumerable.Empty<GEO_MUNICIPIO>()).AsQueryable();
                 }
                 return null;
         }
@@ -74,7 +74,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_LOJA target = Context.PRM_PROMOCAO_FILTRO_LOJA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_LOJA == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is GEO_PAIS? new GEO_PAIS[] { (GEO_PAIS)obj }.AsQueryable() : ((IEnumerable<GEO_PAIS>)obj).AsQueryable();
+                    return obj is GEO_PAIS? new GEO_PAIS[] { (GEO_PAIS)obj }.AsQueryable() : ((IEnumerable<GEO_PAIS>)obj ?? Enumerable.Empty<GEO_PAIS>()).AsQueryable();
                 }
                 return null;
         }
@@ -84,7 +84,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_LOJA target = Context.PRM_PROMOCAO_FILTRO_LOJA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_LOJA == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is GEO_REGIAO? new GEO_REGIAO[] { (GEO_REGIAO)obj }.AsQueryable() : ((IEnumerable<GEO_REGIAO>)obj).AsQueryable();
+                    return obj is GEO_REGIAO? new GEO_REGIAO[] { (GEO_REGIAO)obj }.AsQueryable() : ((IEnumerable<GEO_REGIAO>)obj ?? Enumerable.Empty<GEO_REGIAO>()).AsQueryable();
                 }
                 return null;
         }
@@ -94,7 +94,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_LOJA target = Context.PRM_PROMOCAO_FILTRO_LOJA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_LOJA == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is GEO_UNIDADE_FEDERACAO? new GEO_UNIDADE_FEDERACAO[] { (GEO_UNIDADE_FEDERACAO)obj }.AsQueryable() : ((IEnumerable<GEO_UNIDADE_FEDERACAO>)obj).AsQueryable();
+                    return obj is GEO_UNIDADE_FEDERACAO? new GEO_UNIDADE_FEDERACAO[] { (GEO_UNIDADE_FEDERACAO)obj }.AsQueryable() : ((IEnumerable<GEO_UNIDADE_FEDERACAO>)obj ?? Enumerable.Empty<GEO_UNIDADE_FEDERACAO>()).AsQueryable();
                 }
                 return null;
         }
@@ -104,7 +104,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_LOJA target = Context.PRM_PROMOCAO_FILTRO_LOJA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_LOJA == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is TBC_REGIAO_COMERCIAL? new TBC_REGIAO_COMERCIAL[] { (TBC_REGIAO_COMERCIAL)obj }.AsQueryable() : ((IEnumerable<TBC_REGIAO_COMERCIAL>)obj).AsQueryable();
+                    return obj is TBC_REGIAO_COMERCIAL? new TBC_REGIAO_COMERCIAL[] { (TBC_REGIAO_COMERCIAL)obj }.AsQueryable() : ((IEnumerable<TBC_REGIAO_COMERCIAL>)obj ?? Enumerable.Empty<TBC_REGIAO_COMERCIAL>()).AsQueryable();
                 }
                 return null;
         }
@@ -114,7 +114,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_LOJA target = Context.PRM_PROMOCAO_FILTRO_LOJA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_LOJA == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is TBC_GRUPO_ECONOMICO? new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)obj }.AsQueryable() : ((IEnumerable<TBC_GRUPO_ECONOMICO>)obj).AsQueryable();
+                    return obj is TBC_GRUPO_ECONOMICO? new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)obj }.AsQueryable() : ((IEnumerable<TBC_GRUPO_ECONOMICO>)obj ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
                 }
                 return null;
         }
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             PRM_PROMOCAO_FILTRO_OPERACAO_VENDA target = Context.PRM_PROMOCAO_FILTRO_OPERACAO_VENDA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO == key && e.ID_OPERACAO_VENDA == key1);
             if (target != null) {
                 object obj = target.GetPropertyValue(navigation);
-                return obj is PRM_PROMOCAO? new PRM_PROMOCAO[] { (PRM_PROMOCAO)obj }.AsQueryable() : ((IEnumerable<PRM_PROMOCAO>)obj).AsQueryable();
+                return obj is PRM_PROMOCAO? new PRM_PROMOCAO[] { (PRM_PROMOCAO)obj }.AsQueryable() : ((IEnumerable<PRM_PROMOCAO>)obj ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
             }
             return null;
         }
@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             PRM_PROMOCAO_FILTRO_OPERACAO_VENDA target = Context.PRM_PROMOCAO_FILTRO_OPERACAO_VENDA.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO == key && e.ID_OPERACAO_VENDA == key1);
             if (target != null) {
                 object obj = target.GetPropertyValue(navigation);
-                return obj is LJV_OPERACAO_VENDA? new LJV_OPERACAO_VENDA[] { (LJV_OPERACAO_VENDA)obj }.AsQueryable() : ((IEnumerable<LJV_OPERACAO_VENDA>)obj).AsQueryable();
+                return obj is LJV_OPERACAO_VENDA? new LJV_OPERACAO_VENDA[] { (LJV_OPERACAO_VENDA)obj }.AsQueryable() : ((IEnumerable<LJV_OPERACAO_VENDA>)obj ?? Enumerable.Empty<LJV_OPERACAO_VENDA>()).AsQueryable();
             }
             return null;
         }
@@ -180,7 +180,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_PRODUTO target = Context.PRM_PROMOCAO_FILTRO_PRODUTO.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_PRODUTO == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is PRM_PROMOCAO? new PRM_PROMOCAO[] { (PRM_PROMOCAO)obj }.AsQueryable() : ((IEnumerable<PRM_PROMOCAO>)obj).AsQueryable();
+                    return obj is PRM_PROMOCAO? new PRM_PROMOCAO[] { (PRM_PROMOCAO)obj }.AsQueryable() : ((IEnumerable<PRM_PROMOCAO>)obj ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
                 }
                 return null;
         }
@@ -190,7 +190,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_PRODUTO target = Context.PRM_PROMOCAO_FILTRO_PRODUTO.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_PRODUTO == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is PRD_ARTIGO? new PRD_ARTIGO[] { (PRD_ARTIGO)obj }.AsQueryable() : ((IEnumerable<PRD_ARTIGO>)obj).AsQueryable();
+                    return obj is PRD_ARTIGO? new PRD_ARTIGO[] { (PRD_ARTIGO)obj }.AsQueryable() : ((IEnumerable<PRD_ARTIGO>)obj ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
                 }
                 return null;
         }
@@ -200,7 +200,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_PRODUTO target = Context.PRM_PROMOCAO_FILTRO_PRODUTO.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_PRODUTO == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is PRD_SKU_PRODUTO? new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)obj }.AsQueryable() : ((IEnumerable<PRD_SKU_PRODUTO>)obj).AsQueryable();
+                    return obj is PRD_SKU_PRODUTO? new PRD_SKU_PRODUTO[] { (PRD_SKU_PRODUTO)obj }.AsQueryable() : ((IEnumerable<PRD_SKU_PRODUTO>)obj ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
                 }
                 return null;
         }
@@ -210,7 +210,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_PRODUTO target = Context.PRM_PROMOCAO_FILTRO_PRODUTO.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_FILTRO_PRODUTO == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is TCS_ATRIBUTO? new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)obj }.AsQueryable() : ((IEnumerable<TCS_ATRIBUTO>)obj).AsQueryable();
+                    return obj is TCS_ATRIBUTO? new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)obj }.AsQueryable() : ((IEnumerable<TCS_ATRIBUTO>)obj ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
                 }
                 return null;
         }
@@ -236,7 +236,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_TIPO_PGTO target = Context.PRM_PROMOCAO_FILTRO_TIPO_PGTO.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_TIPO_PGTO == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is PRM_PROMOCAO? new PRM_PROMOCAO[] { (PRM_PROMOCAO)obj }.AsQueryable() : ((IEnumerable<PRM_PROMOCAO>)obj).AsQueryable();
+                    return obj is PRM_PROMOCAO? new PRM_PROMOCAO[] { (PRM_PROMOCAO)obj }.AsQueryable() : ((IEnumerable<PRM_PROMOCAO>)obj ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
                 }
                 return null;
         }
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_TIPO_PGTO target = Context.PRM_PROMOCAO_FILTRO_TIPO_PGTO.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_TIPO_PGTO == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is LJV_ADM_CARTAO? new LJV_ADM_CARTAO[] { (LJV_ADM_CARTAO)obj }.AsQueryable() : ((IEnumerable<LJV_ADM_CARTAO>)obj).AsQueryable();
+                    return obj is LJV_ADM_CARTAO? new LJV_ADM_CARTAO[] { (LJV_ADM_CARTAO)obj }.AsQueryable() : ((IEnumerable<LJV_ADM_CARTAO>)obj ?? Enumerable.Empty<LJV_ADM_CARTAO>()).AsQueryable();
                 }
                 return null;
         }
@@ -256,7 +256,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 PRM_PROMOCAO_FILTRO_TIPO_PGTO target = Context.PRM_PROMOCAO_FILTRO_TIPO_PGTO.Include(navigation).FirstOrDefault(e => e.ID_PROMOCAO_TIPO_PGTO == key);
                 if (target != null) {
                     object obj = target.GetPropertyValue(navigation);
-                    return obj is LJV_TIPO_PGTO? new LJV_TIPO_PGTO[] { (LJV_TIPO_PGTO)obj }.AsQueryable() : ((IEnumerable<LJV_TIPO_PGTO>)obj).AsQueryable();
+                    return obj is LJV_TIPO_PGTO? new LJV_TIPO_PGTO[] { (LJV_TIPO_PGTO)obj }.AsQueryable() : ((IEnumerable<LJV_TIPO_PGTO>)obj ?? Enumerable.Empty<LJV_TIPO_PGTO>()).AsQueryable();
                 }
                 return null;
         }

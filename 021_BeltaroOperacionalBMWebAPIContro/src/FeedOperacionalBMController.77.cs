@@ -47,7 +47,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The related rows are already loaded, so any OData query options on this
                     // result are applied in memory rather than in SQL.
-                    return ((IEnumerable<STK_COLETA_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<STK_COLETA_ITEM>)value ?? Enumerable.Empty<STK_COLETA_ITEM>()).AsQueryable();
                 }
             }
             else
@@ -106,7 +106,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_COLETA>)value).AsQueryable();
+                    return ((IEnumerable<STK_COLETA>)value ?? Enumerable.Empty<STK_COLETA>()).AsQueryable();
                 }
             }
             else
@@ -139,7 +139,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)value).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)value ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
                 }
             }
             else
@@ -171,7 +171,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_COLETA_ITEM_DETALHE>)value).AsQueryable();
+                    return ((IEnumerable<STK_COLETA_ITEM_DETALHE>)value ?? Enumerable.Empty<STK_COLETA_ITEM_DETALHE>()).AsQueryable();
                 }
             }
             else
@@ -229,7 +229,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_COLETA_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<STK_COLETA_ITEM>)value ?? Enumerable.Empty<STK_COLETA_ITEM>()).AsQueryable();
                 }
             }
             else
@@ -261,7 +261,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_LOCALIZACAO>)value).AsQueryable();
+                    return ((IEnumerable<STK_LOCALIZACAO>)value ?? Enumerable.Empty<STK_LOCALIZACAO>()).AsQueryable();
                 }
             }
             else
@@ -293,7 +293,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_LOTE>)value).AsQueryable();
+                    return ((IEnumerable<STK_LOTE>)value ?? Enumerable.Empty<STK_LOTE>()).AsQueryable();
                 }
             }
             else
@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_CUSTO>)value).AsQueryable();
+                    return ((IEnumerable<STK_CUSTO>)value ?? Enumerable.Empty<STK_CUSTO>()).AsQueryable();
                 }
             }
             else
@@ -383,7 +383,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<TBC_FILIAL>)value).AsQueryable();
+                    return ((IEnumerable<TBC_FILIAL>)value ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
                 }
             }
             else
@@ -412,7 +412,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)value).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)value ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
                 }
             }
             else
@@ -442,7 +442,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)value ?? Enumerable.Empty<LJV_ATENDIMENTO_ITEM>()).AsQueryable();
                 }
             }
             else
@@ -471,7 +471,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_ROMANEIO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_ITEM>)value ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
                 }
             }
             else
@@ -501,7 +501,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_SALDO_SKU>)value).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_SKU>)value ?? Enumerable.Empty<STK_SALDO_SKU>()).AsQueryable();
                 }
             }
             else
@@ -555,7 +555,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<TBC_FILIAL>)value).AsQueryable();
+                    return ((IEnumerable<TBC_FILIAL>)value ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
                 }
             }
             else
@@ -584,7 +584,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<LJV_LOJA>)value).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)value ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
                 }
             }
             else
@@ -614,7 +614,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<GALRALIO_PEDIDO_ITEM>)value ?? Enumerable.Empty<GALRALIO_PEDIDO_ITEM>()).AsQueryable();
                 }
             }
             else
@@ -643,7 +643,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_ITEM>)value ?? Enumerable.Empty<LJV_ATENDIMENTO_ITEM>()).AsQueryable();
                 }
             }
             else
@@ -672,7 +672,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_LOCALIZACAO>)value).AsQueryable();
+                    return ((IEnumerable<STK_LOCALIZACAO>)value ?? Enumerable.Empty<STK_LOCALIZACAO>()).AsQueryable();
                 }
             }
             else
@@ -701,7 +701,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_ROMANEIO_AJUSTE>)value).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_AJUSTE>)value ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE>()).AsQueryable();
                 }
             }
             else
@@ -730,7 +730,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_ROMANEIO_ITEM>)value).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_ITEM>)value ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
                 }
             }
             else
@@ -759,7 +759,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_SALDO_LOTE_EXTERNO>)value).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_LOTE_EXTERNO>)value ?? Enumerable.Empty<STK_SALDO_LOTE_EXTERNO>()).AsQueryable();
                 }
             }
             else
@@ -788,7 +788,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 }
                 else
                 {
-                    return ((IEnumerable<STK_SALDO_SKU>)value).AsQueryable();
+                    return ((IEnumerable<STK_SALDO_SKU>)value ?? Enumerable.Empty<STK_SALDO_SKU>()).AsQueryable();
                 }
             }
             else

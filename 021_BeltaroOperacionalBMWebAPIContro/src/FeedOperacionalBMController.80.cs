@@ -30,14 +30,14 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var oRet = e.GetPropertyValue(navigation);
                 // A single entity is wrapped in a one-element array so both shapes come back as a
                 // sequence. Anything else must be an IEnumerable of this type. A value of another
-                // type makes the cast throw InvalidCastException. A null value passes the cast but
-                // makes AsQueryable throw ArgumentNullException. The result is an in-memory query,
+                // type makes the cast throw InvalidCastException. A null value gives an empty
+                // sequence. The result is an in-memory query,
                 // so any filtering or paging applied afterwards runs in process over the loaded
                 // entities, not in SQL.
                 if (oRet is LCF_OPERACAO_FINALIDADE)
                     return new[] { (LCF_OPERACAO_FINALIDADE)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)oRet).AsQueryable();
+                    return ((IEnumerable<LCF_OPERACAO_FINALIDADE>)oRet ?? Enumerable.Empty<LCF_OPERACAO_FINALIDADE>()).AsQueryable();
             } else {
                 // A key with no matching record yields null rather than an empty sequence.
                 return null;
@@ -59,7 +59,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is PRD_TABELA_PRECO)
                     return new[] { (PRD_TABELA_PRECO)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_PRECO>)oRet).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_PRECO>)oRet ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
             } else {
                 return null;
             }
@@ -76,7 +76,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is MVD_DOCUMENTO_TIPO)
                     return new[] { (MVD_DOCUMENTO_TIPO)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<MVD_DOCUMENTO_TIPO>)oRet).AsQueryable();
+                    return ((IEnumerable<MVD_DOCUMENTO_TIPO>)oRet ?? Enumerable.Empty<MVD_DOCUMENTO_TIPO>()).AsQueryable();
             } else {
                 return null;
             }
@@ -93,7 +93,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is LJV_LOJA)
                     return new[] { (LJV_LOJA)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA>)oRet).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA>)oRet ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             } else {
                 return null;
             }
@@ -110,7 +110,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is LJV_CTRL)
                     return new[] { (LJV_CTRL)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CTRL>)oRet).AsQueryable();
+                    return ((IEnumerable<LJV_CTRL>)oRet ?? Enumerable.Empty<LJV_CTRL>()).AsQueryable();
             } else {
                 return null;
             }
@@ -127,7 +127,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_COLETA)
                     return new[] { (STK_COLETA)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_COLETA>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_COLETA>)oRet ?? Enumerable.Empty<STK_COLETA>()).AsQueryable();
             } else {
                 return null;
             }
@@ -144,7 +144,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_LOJA_SORTIMENTO_SKU)
                     return new[] { (STK_LOJA_SORTIMENTO_SKU)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_LOJA_SORTIMENTO_SKU>)oRet ?? Enumerable.Empty<STK_LOJA_SORTIMENTO_SKU>()).AsQueryable();
             } else {
                 return null;
             }
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_MOV_SKU_INTEGRACAO_LOG)
                     return new[] { (STK_MOV_SKU_INTEGRACAO_LOG)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_MOV_SKU_INTEGRACAO_LOG>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_MOV_SKU_INTEGRACAO_LOG>)oRet ?? Enumerable.Empty<STK_MOV_SKU_INTEGRACAO_LOG>()).AsQueryable();
             } else {
                 return null;
             }
@@ -178,7 +178,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_MOV_SKU_INTEGRACAO)
                     return new[] { (STK_MOV_SKU_INTEGRACAO)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_MOV_SKU_INTEGRACAO>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_MOV_SKU_INTEGRACAO>)oRet ?? Enumerable.Empty<STK_MOV_SKU_INTEGRACAO>()).AsQueryable();
             } else {
                 return null;
             }
@@ -195,7 +195,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO_AJUSTE)
                     return new[] { (STK_ROMANEIO_AJUSTE)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_AJUSTE>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_AJUSTE>)oRet ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE>()).AsQueryable();
             } else {
                 return null;
             }
@@ -212,7 +212,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO_CONFERENCIA)
                     return new[] { (STK_ROMANEIO_CONFERENCIA)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_CONFERENCIA>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_CONFERENCIA>)oRet ?? Enumerable.Empty<STK_ROMANEIO_CONFERENCIA>()).AsQueryable();
             } else {
                 return null;
             }
@@ -229,7 +229,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO_ITEM)
                     return new[] { (STK_ROMANEIO_ITEM)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_ITEM>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_ITEM>)oRet ?? Enumerable.Empty<STK_ROMANEIO_ITEM>()).AsQueryable();
             } else {
                 return null;
             }
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO_LOG)
                     return new[] { (STK_ROMANEIO_LOG)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_LOG>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_LOG>)oRet ?? Enumerable.Empty<STK_ROMANEIO_LOG>()).AsQueryable();
             } else {
                 return null;
             }
@@ -263,7 +263,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO_NF_PAGAMENTO)
                     return new[] { (STK_ROMANEIO_NF_PAGAMENTO)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_NF_PAGAMENTO>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_NF_PAGAMENTO>)oRet ?? Enumerable.Empty<STK_ROMANEIO_NF_PAGAMENTO>()).AsQueryable();
             } else {
                 return null;
             }
@@ -280,7 +280,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO_NF)
                     return new[] { (STK_ROMANEIO_NF)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_NF>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_NF>)oRet ?? Enumerable.Empty<STK_ROMANEIO_NF>()).AsQueryable();
             } else {
                 return null;
             }
@@ -324,7 +324,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO)
                     return new[] { (STK_ROMANEIO)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO>)oRet ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
             } else {
                 return null;
             }
@@ -343,7 +343,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_DEPOSITO)
                     return new[] { (STK_DEPOSITO)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_DEPOSITO>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_DEPOSITO>)oRet ?? Enumerable.Empty<STK_DEPOSITO>()).AsQueryable();
             } else {
                 return null;
             }
@@ -360,7 +360,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_INVENTARIO_SETOR)
                     return new[] { (STK_INVENTARIO_SETOR)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_INVENTARIO_SETOR>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_INVENTARIO_SETOR>)oRet ?? Enumerable.Empty<STK_INVENTARIO_SETOR>()).AsQueryable();
             } else {
                 return null;
             }
@@ -377,7 +377,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO_AJUSTE_ITEM)
                     return new[] { (STK_ROMANEIO_AJUSTE_ITEM)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_AJUSTE_ITEM>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_AJUSTE_ITEM>)oRet ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_ITEM>()).AsQueryable();
             } else {
                 return null;
             }
@@ -412,7 +412,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_ROMANEIO_AJUSTE_ITEM)
                     return new[] { (STK_ROMANEIO_AJUSTE_ITEM)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_ROMANEIO_AJUSTE_ITEM>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_ROMANEIO_AJUSTE_ITEM>)oRet ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_ITEM>()).AsQueryable();
             } else {
                 return null;
             }
@@ -431,7 +431,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_LOTE)
                     return new[] { (STK_LOTE)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOTE>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_LOTE>)oRet ?? Enumerable.Empty<STK_LOTE>()).AsQueryable();
             } else {
                 return null;
             }
@@ -448,7 +448,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (oRet is STK_LOCALIZACAO)
                     return new[] { (STK_LOCALIZACAO)oRet }.AsQueryable();
                 else
-                    return ((IEnumerable<STK_LOCALIZACAO>)oRet).AsQueryable();
+                    return ((IEnumerable<STK_LOCALIZACAO>)oRet ?? Enumerable.Empty<STK_LOCALIZACAO>()).AsQueryable();
             } else {
                 return null;
             }

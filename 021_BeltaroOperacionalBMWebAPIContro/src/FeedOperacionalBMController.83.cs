@@ -37,8 +37,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] {(PRD_SKU_PRODUTO)propertyValue}.AsQueryable();
                 // Anything that is not a single PRD_SKU_PRODUTO is cast as a collection of them. A
                 // navigation of another element type throws InvalidCastException here. A null
-                // value passes the cast, but AsQueryable then throws ArgumentNullException.
-                return ((IEnumerable<PRD_SKU_PRODUTO>) propertyValue).AsQueryable();
+                // value gives an empty set.
+                return ((IEnumerable<PRD_SKU_PRODUTO>) propertyValue ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             // An unknown key returns null, not an empty set. Callers get no rows and no exception
             // from this path.
@@ -55,7 +55,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is STK_DEPOSITO)
                     return new[] {(STK_DEPOSITO)propertyValue}.AsQueryable();
-                return ((IEnumerable<STK_DEPOSITO>) propertyValue).AsQueryable();
+                return ((IEnumerable<STK_DEPOSITO>) propertyValue ?? Enumerable.Empty<STK_DEPOSITO>()).AsQueryable();
             }
             return null;
         }
@@ -70,7 +70,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is STK_CUSTO)
                     return new[] {(STK_CUSTO)propertyValue}.AsQueryable();
-                return ((IEnumerable<STK_CUSTO>) propertyValue).AsQueryable();
+                return ((IEnumerable<STK_CUSTO>) propertyValue ?? Enumerable.Empty<STK_CUSTO>()).AsQueryable();
             }
             return null;
         }
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is STK_SALDO_DETALHE)
                     return new[] {(STK_SALDO_DETALHE)propertyValue}.AsQueryable();
-                return ((IEnumerable<STK_SALDO_DETALHE>) propertyValue).AsQueryable();
+                return ((IEnumerable<STK_SALDO_DETALHE>) propertyValue ?? Enumerable.Empty<STK_SALDO_DETALHE>()).AsQueryable();
             }
             return null;
         }
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is STK_SALDO_LOTE_ITEM_EXTERNO)
                     return new[] {(STK_SALDO_LOTE_ITEM_EXTERNO)propertyValue}.AsQueryable();
-                return ((IEnumerable<STK_SALDO_LOTE_ITEM_EXTERNO>) propertyValue).AsQueryable();
+                return ((IEnumerable<STK_SALDO_LOTE_ITEM_EXTERNO>) propertyValue ?? Enumerable.Empty<STK_SALDO_LOTE_ITEM_EXTERNO>()).AsQueryable();
             }
             return null;
         }
@@ -130,7 +130,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if(propertyValue is TCS_ATRIBUTO)
                     return new[] {(TCS_ATRIBUTO)propertyValue}.AsQueryable();
                 // This cast fails when the navigation's element type is not TCS_ATRIBUTO.
-                return ((IEnumerable<TCS_ATRIBUTO>) propertyValue).AsQueryable();
+                return ((IEnumerable<TCS_ATRIBUTO>) propertyValue ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is TCS_ATRIBUTO_DEFINICAO)
                     return new[] {(TCS_ATRIBUTO_DEFINICAO)propertyValue}.AsQueryable();
-                return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>) propertyValue).AsQueryable();
+                return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>) propertyValue ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             return null;
         }
@@ -160,7 +160,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is STK_NUMERO_SERIE)
                     return new[] {(STK_NUMERO_SERIE)propertyValue}.AsQueryable();
-                return ((IEnumerable<STK_NUMERO_SERIE>) propertyValue).AsQueryable();
+                return ((IEnumerable<STK_NUMERO_SERIE>) propertyValue ?? Enumerable.Empty<STK_NUMERO_SERIE>()).AsQueryable();
             }
             return null;
         }
@@ -193,7 +193,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] {(CRM_BANDEIRA_MAIL_MARKETING)propertyValue}.AsQueryable();
                 // This cast must match the element type of the navigation named. Sending another
                 // banner navigation name to this action throws at the cast.
-                return ((IEnumerable<CRM_BANDEIRA_MAIL_MARKETING>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_BANDEIRA_MAIL_MARKETING>) propertyValue ?? Enumerable.Empty<CRM_BANDEIRA_MAIL_MARKETING>()).AsQueryable();
             }
             return null;
         }
@@ -207,7 +207,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_BANDEIRA_REDE_CREDENCIAL_PARCEIRO_ENVIO)
                     return new[] {(CRM_BANDEIRA_REDE_CREDENCIAL_PARCEIRO_ENVIO)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_BANDEIRA_REDE_CREDENCIAL_PARCEIRO_ENVIO>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_BANDEIRA_REDE_CREDENCIAL_PARCEIRO_ENVIO>) propertyValue ?? Enumerable.Empty<CRM_BANDEIRA_REDE_CREDENCIAL_PARCEIRO_ENVIO>()).AsQueryable();
             }
             return null;
         }
@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CAMPANHA_ACAO)
                     return new[] {(CRM_CAMPANHA_ACAO)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CAMPANHA_ACAO>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CAMPANHA_ACAO>) propertyValue ?? Enumerable.Empty<CRM_CAMPANHA_ACAO>()).AsQueryable();
             }
             return null;
         }
@@ -233,7 +233,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CAMPANHA)
                     return new[] {(CRM_CAMPANHA)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CAMPANHA>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CAMPANHA>) propertyValue ?? Enumerable.Empty<CRM_CAMPANHA>()).AsQueryable();
             }
             return null;
         }
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CARGA_LOJA_VENDA)
                     return new[] {(CRM_CARGA_LOJA_VENDA)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CARGA_LOJA_VENDA>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CARGA_LOJA_VENDA>) propertyValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
             }
             return null;
         }
@@ -259,7 +259,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CATEGORIA)
                     return new[] {(CRM_CATEGORIA)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CATEGORIA>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CATEGORIA>) propertyValue ?? Enumerable.Empty<CRM_CATEGORIA>()).AsQueryable();
             }
             return null;
         }
@@ -272,7 +272,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CATEGORIA_CUSTOMIZADA)
                     return new[] {(CRM_CATEGORIA_CUSTOMIZADA)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CATEGORIA_CUSTOMIZADA>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CATEGORIA_CUSTOMIZADA>) propertyValue ?? Enumerable.Empty<CRM_CATEGORIA_CUSTOMIZADA>()).AsQueryable();
             }
             return null;
         }
@@ -285,7 +285,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CATEGORIA_FAIXA_FREQUENCIA)
                     return new[] {(CRM_CATEGORIA_FAIXA_FREQUENCIA)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CATEGORIA_FAIXA_FREQUENCIA>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CATEGORIA_FAIXA_FREQUENCIA>) propertyValue ?? Enumerable.Empty<CRM_CATEGORIA_FAIXA_FREQUENCIA>()).AsQueryable();
             }
             return null;
         }
@@ -298,7 +298,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CATEGORIA_FAIXA_RECENCIA)
                     return new[] {(CRM_CATEGORIA_FAIXA_RECENCIA)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CATEGORIA_FAIXA_RECENCIA>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CATEGORIA_FAIXA_RECENCIA>) propertyValue ?? Enumerable.Empty<CRM_CATEGORIA_FAIXA_RECENCIA>()).AsQueryable();
             }
             return null;
         }
@@ -311,7 +311,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CATEGORIA_FAIXA_VALOR)
                     return new[] {(CRM_CATEGORIA_FAIXA_VALOR)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CATEGORIA_FAIXA_VALOR>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CATEGORIA_FAIXA_VALOR>) propertyValue ?? Enumerable.Empty<CRM_CATEGORIA_FAIXA_VALOR>()).AsQueryable();
             }
             return null;
         }
@@ -324,7 +324,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CLASSIFICACAO_CLIENTE)
                     return new[] {(CRM_CLASSIFICACAO_CLIENTE)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CLASSIFICACAO_CLIENTE>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CLASSIFICACAO_CLIENTE>) propertyValue ?? Enumerable.Empty<CRM_CLASSIFICACAO_CLIENTE>()).AsQueryable();
             }
             return null;
         }
@@ -337,7 +337,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CONTA_BANDEIRA_CICLO_DE_VIDA)
                     return new[] {(CRM_CONTA_BANDEIRA_CICLO_DE_VIDA)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CONTA_BANDEIRA_CICLO_DE_VIDA>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CONTA_BANDEIRA_CICLO_DE_VIDA>) propertyValue ?? Enumerable.Empty<CRM_CONTA_BANDEIRA_CICLO_DE_VIDA>()).AsQueryable();
             }
             return null;
         }
@@ -352,7 +352,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 var propertyValue = result.GetPropertyValue(navigation);
                 if(propertyValue is CRM_CORRECAO_VALORES_RFV)
                     return new[] {(CRM_CORRECAO_VALORES_RFV)propertyValue}.AsQueryable();
-                return ((IEnumerable<CRM_CORRECAO_VALORES_RFV>) propertyValue).AsQueryable();
+                return ((IEnumerable<CRM_CORRECAO_VALORES_RFV>) propertyValue ?? Enumerable.Empty<CRM_CORRECAO_VALORES_RFV>()).AsQueryable();
             }
             return null;
         }

@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     // This assumes the navigation is a collection of age ranges. Any other element
                     // type makes this cast throw. Query options then run in memory over the loaded
                     // list, not in the database.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_FAIXA_ETARIA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_FAIXA_ETARIA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_FAIXA_ETARIA>()).AsQueryable();
                 }
 
             }
@@ -85,7 +85,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     // The navigation must be a collection of income ranges, or this cast throws.
                     // Filtering and paging applied later run over the in-memory list that was
                     // already loaded.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_FAIXA_RENDA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_FAIXA_RENDA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_FAIXA_RENDA>()).AsQueryable();
                 }
 
             }
@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // This branch expects an enumerable of loyalty programs. Further query
                     // operators apply in memory to what Include loaded, not as SQL.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_FID_PROGRAMA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_FID_PROGRAMA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_FID_PROGRAMA>()).AsQueryable();
                 }
 
             }
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // Valid only when the navigation is a collection of this element type.
                     // Otherwise the explicit cast throws at runtime.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_LISTA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_LISTA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_LISTA>()).AsQueryable();
                 }
 
             }
@@ -198,7 +198,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The cast requires a collection of parameter values. AsQueryable here wraps
                     // objects already in memory.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_PARAMETRO_REDE_VALOR>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_PARAMETRO_REDE_VALOR>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PARAMETRO_REDE_VALOR>()).AsQueryable();
                 }
 
             }
@@ -235,7 +235,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The navigation must resolve to an enumerable of this type, or this cast
                     // throws.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_PFJ>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_PFJ>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_PFJ>()).AsQueryable();
                 }
 
             }
@@ -272,7 +272,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // Collection navigations of this type are exposed directly. Later query
                     // options run in memory.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_SEGMENTO_CLIENTE>()).AsQueryable();
                 }
 
             }
@@ -309,7 +309,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // This requires a collection of subtypes. A different element type makes the
                     // cast throw.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_SUBTIPO_CLIENTE>()).AsQueryable();
                 }
 
             }
@@ -346,7 +346,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The loaded collection is cast and wrapped. Filtering happens in memory, not
                     // in the database.
-                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_TIPO_CLIENTE>()).AsQueryable();
                 }
 
             }
@@ -383,7 +383,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The navigation must be a collection of grouping rules for this cast to
                     // succeed.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LCF_AGRUPADOR_REGRA_LOCAL>()).AsQueryable();
                 }
 
             }
@@ -419,7 +419,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // A collection of this type is returned as an in-memory queryable.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_MERCADOLOGICO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_MERCADOLOGICO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_MERCADOLOGICO>()).AsQueryable();
                 }
 
             }
@@ -455,7 +455,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Expects an enumerable of log entries. Any other type makes the cast throw.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG>()).AsQueryable();
                 }
 
             }
@@ -492,7 +492,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The cast requires a collection of periods. Later query operators run over
                     // the loaded objects.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO>()).AsQueryable();
                 }
 
             }
@@ -527,7 +527,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // A collection of commission rules is cast and exposed as a queryable.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA>()).AsQueryable();
                 }
 
             }
@@ -563,7 +563,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The navigation must be a collection of payment conditions, or this cast
                     // throws.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO>()).AsQueryable();
                 }
 
             }
@@ -599,7 +599,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // Store collections are returned in memory. Later filtering does not go back
                     // to the database.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LOJA>()).AsQueryable();
                 }
 
             }
@@ -635,7 +635,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Requires an enumerable of cancellation reasons for the cast to succeed.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_CANCELAMENTO_BANDEIRA>()).AsQueryable();
                 }
 
             }
@@ -671,7 +671,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // The collection case: the cast must match the element type exactly.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO_BANDEIRA>()).AsQueryable();
                 }
 
             }
@@ -708,7 +708,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // Expects a collection of return reasons. The queryable wraps objects already
                     // loaded.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_DEVOLUCAO_BANDEIRA>()).AsQueryable();
                 }
 
             }
@@ -744,7 +744,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The navigation must be a collection of sales operations, or this cast
                     // throws.
-                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA>()).AsQueryable();
                 }
 
             }
@@ -780,7 +780,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // A collection of articles is returned as an in-memory queryable.
-                    return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO_BANDEIRA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO_BANDEIRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_ARTIGO_BANDEIRA>()).AsQueryable();
                 }
 
             }
@@ -815,7 +815,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 else
                 {
                     // Requires a collection of catalogs. Later query operators run in memory.
-                    return ((IEnumerable<Beltaro.Operacional.BM.PRD_CATALOGO>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.PRD_CATALOGO>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_CATALOGO>()).AsQueryable();
                 }
 
             }
@@ -852,7 +852,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 {
                     // The navigation must be a collection of product groups for this cast to
                     // succeed.
-                    return ((IEnumerable<Beltaro.Operacional.BM.PRD_MERCADOLOGICO_BANDEIRA>)navigationValue).AsQueryable();
+                    return ((IEnumerable<Beltaro.Operacional.BM.PRD_MERCADOLOGICO_BANDEIRA>)navigationValue ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_MERCADOLOGICO_BANDEIRA>()).AsQueryable();
                 }
 
             }

@@ -39,7 +39,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is PRD_REMARCACAO_STG)
                     return new[] {(PRD_REMARCACAO_STG)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO_STG>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<PRD_REMARCACAO_STG>)result ?? Enumerable.Empty<PRD_REMARCACAO_STG>()).AsQueryable();
             }
             else
                 return null;
@@ -62,7 +62,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is PRD_SKU_LOJA)
                     return new[] {(PRD_SKU_LOJA)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<PRD_SKU_LOJA>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<PRD_SKU_LOJA>)result ?? Enumerable.Empty<PRD_SKU_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -84,7 +84,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is PRD_TABELA_PRECO)
                     return new[] {(PRD_TABELA_PRECO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<PRD_TABELA_PRECO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<PRD_TABELA_PRECO>)result ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
             }
             else
                 return null;
@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is PRM_PROMOCAO)
                     return new[] {(PRM_PROMOCAO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<PRM_PROMOCAO>)result ?? Enumerable.Empty<PRM_PROMOCAO>()).AsQueryable();
             }
             else
                 return null;
@@ -122,7 +122,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is STK_LOJA_SORTIMENTO)
                     return new[] {(STK_LOJA_SORTIMENTO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<STK_LOJA_SORTIMENTO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<STK_LOJA_SORTIMENTO>)result ?? Enumerable.Empty<STK_LOJA_SORTIMENTO>()).AsQueryable();
             }
             else
                 return null;
@@ -160,7 +160,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LCF_AGRUPADOR_REGRA)
                     return new[] {(LCF_AGRUPADOR_REGRA)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LCF_AGRUPADOR_REGRA>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LCF_AGRUPADOR_REGRA>)result ?? Enumerable.Empty<LCF_AGRUPADOR_REGRA>()).AsQueryable();
             }
             else
                 return null;
@@ -179,7 +179,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LNF_CONDICAO_PAGAMENTO)
                     return new[] {(LNF_CONDICAO_PAGAMENTO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LNF_CONDICAO_PAGAMENTO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LNF_CONDICAO_PAGAMENTO>)result ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO>()).AsQueryable();
             }
             else
                 return null;
@@ -199,7 +199,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is TBC_PFJ)
                     return new[] {(TBC_PFJ)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_PFJ>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TBC_PFJ>)result ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
             }
             else
                 return null;
@@ -218,7 +218,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is TCS_MOEDA_INDICADOR)
                     return new[] {(TCS_MOEDA_INDICADOR)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TCS_MOEDA_INDICADOR>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TCS_MOEDA_INDICADOR>)result ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
             }
             else
                 return null;
@@ -237,7 +237,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LNF_CONDICAO_PAGAMENTO_FILTRO)
                     return new[] {(LNF_CONDICAO_PAGAMENTO_FILTRO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)result ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO_FILTRO>()).AsQueryable();
             }
             else
                 return null;
@@ -286,7 +286,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is TBC_FILIAL)
                     return new[] {(TBC_FILIAL)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_FILIAL>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TBC_FILIAL>)result ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
             }
             else
                 return null;
@@ -305,7 +305,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is TBC_GRUPO_ECONOMICO)
                     return new[] {(TBC_GRUPO_ECONOMICO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TBC_GRUPO_ECONOMICO>)result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             else
                 return null;
@@ -324,7 +324,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is TBC_PFJ)
                     return new[] {(TBC_PFJ)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<TBC_PFJ>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<TBC_PFJ>)result ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
             }
             else
                 return null;
@@ -343,7 +343,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LCF_AGRUPADOR_REGRA_FILIAL)
                     return new[] {(LCF_AGRUPADOR_REGRA_FILIAL)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LCF_AGRUPADOR_REGRA_FILIAL>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LCF_AGRUPADOR_REGRA_FILIAL>)result ?? Enumerable.Empty<LCF_AGRUPADOR_REGRA_FILIAL>()).AsQueryable();
             }
             else
                 return null;
@@ -363,7 +363,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is ADT_LOG_OCORRENCIA)
                     return new[] {(ADT_LOG_OCORRENCIA)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<ADT_LOG_OCORRENCIA>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<ADT_LOG_OCORRENCIA>)result ?? Enumerable.Empty<ADT_LOG_OCORRENCIA>()).AsQueryable();
             }
             else
                 return null;
@@ -382,7 +382,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is CRM_CARGA_LOJA_VENDA)
                     return new[] {(CRM_CARGA_LOJA_VENDA)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<CRM_CARGA_LOJA_VENDA>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<CRM_CARGA_LOJA_VENDA>)result ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
             }
             else
                 return null;
@@ -402,7 +402,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is GALRALIO_PEDIDO)
                     return new[] {(GALRALIO_PEDIDO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<GALRALIO_PEDIDO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<GALRALIO_PEDIDO>)result ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
             }
             else
                 return null;
@@ -421,7 +421,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is GALRALIO_REQUISICAO)
                     return new[] {(GALRALIO_REQUISICAO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<GALRALIO_REQUISICAO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<GALRALIO_REQUISICAO>)result ?? Enumerable.Empty<GALRALIO_REQUISICAO>()).AsQueryable();
             }
             else
                 return null;
@@ -440,7 +440,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJ_ETL_PROCESSO_CALCULA_ESTOQUE)
                     return new[] {(LJ_ETL_PROCESSO_CALCULA_ESTOQUE)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJ_ETL_PROCESSO_CALCULA_ESTOQUE>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJ_ETL_PROCESSO_CALCULA_ESTOQUE>)result ?? Enumerable.Empty<LJ_ETL_PROCESSO_CALCULA_ESTOQUE>()).AsQueryable();
             }
             else
                 return null;
@@ -459,7 +459,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_ATENDIMENTO)
                     return new[] {(LJV_ATENDIMENTO)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO>)result ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
             }
             else
                 return null;
@@ -478,7 +478,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_ATENDIMENTO_PENDENTE)
                     return new[] {(LJV_ATENDIMENTO_PENDENTE)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO_PENDENTE>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_ATENDIMENTO_PENDENTE>)result ?? Enumerable.Empty<LJV_ATENDIMENTO_PENDENTE>()).AsQueryable();
             }
             else
                 return null;
@@ -499,7 +499,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (result is LJV_BLOCOX_CERTIFICADO_DIGITAL)
                     return new[] {(LJV_BLOCOX_CERTIFICADO_DIGITAL)result}.AsQueryable();
                 else
-                    return ((System.Collections.Generic.IEnumerable<LJV_BLOCOX_CERTIFICADO_DIGITAL>)result).AsQueryable();
+                    return ((System.Collections.Generic.IEnumerable<LJV_BLOCOX_CERTIFICADO_DIGITAL>)result ?? Enumerable.Empty<LJV_BLOCOX_CERTIFICADO_DIGITAL>()).AsQueryable();
             }
             else
                 return null;

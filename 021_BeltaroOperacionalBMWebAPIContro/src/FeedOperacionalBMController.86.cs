@@ -38,7 +38,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// Any non-single value is treated as a collection. A property that holds neither
 				// LJV_CTRL nor a sequence of LJV_CTRL fails here with an InvalidCastException at
 				// runtime.
-				return ((IEnumerable<LJV_CTRL>)navigationObject).AsQueryable();
+				return ((IEnumerable<LJV_CTRL>)navigationObject ?? Enumerable.Empty<LJV_CTRL>()).AsQueryable();
 			}
 
 			// An unknown branch key gives null instead of an empty sequence. Web API OData then
@@ -61,7 +61,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is LJV_ECF)
 					return new LJV_ECF[] { (LJV_ECF)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<LJV_ECF>)navigationObject).AsQueryable();
+				return ((IEnumerable<LJV_ECF>)navigationObject ?? Enumerable.Empty<LJV_ECF>()).AsQueryable();
 			}
 
 			return null;
@@ -79,7 +79,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is LJV_LOJA)
 					return new LJV_LOJA[] { (LJV_LOJA)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<LJV_LOJA>)navigationObject).AsQueryable();
+				return ((IEnumerable<LJV_LOJA>)navigationObject ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
 			}
 
 			return null;
@@ -97,7 +97,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is LJV_LOJA_TRANSF_FILIAL)
 					return new LJV_LOJA_TRANSF_FILIAL[] { (LJV_LOJA_TRANSF_FILIAL)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<LJV_LOJA_TRANSF_FILIAL>)navigationObject).AsQueryable();
+				return ((IEnumerable<LJV_LOJA_TRANSF_FILIAL>)navigationObject ?? Enumerable.Empty<LJV_LOJA_TRANSF_FILIAL>()).AsQueryable();
 			}
 
 			return null;
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is LJV_PEDIDO)
 					return new LJV_PEDIDO[] { (LJV_PEDIDO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<LJV_PEDIDO>)navigationObject).AsQueryable();
+				return ((IEnumerable<LJV_PEDIDO>)navigationObject ?? Enumerable.Empty<LJV_PEDIDO>()).AsQueryable();
 			}
 
 			return null;
@@ -135,7 +135,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is LJV_PERFIL_FILIAL)
 					return new LJV_PERFIL_FILIAL[] { (LJV_PERFIL_FILIAL)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<LJV_PERFIL_FILIAL>)navigationObject).AsQueryable();
+				return ((IEnumerable<LJV_PERFIL_FILIAL>)navigationObject ?? Enumerable.Empty<LJV_PERFIL_FILIAL>()).AsQueryable();
 			}
 
 			return null;
@@ -153,7 +153,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is LNF_CONDICAO_PAGAMENTO_FILTRO)
 					return new LNF_CONDICAO_PAGAMENTO_FILTRO[] { (LNF_CONDICAO_PAGAMENTO_FILTRO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)navigationObject).AsQueryable();
+				return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)navigationObject ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO_FILTRO>()).AsQueryable();
 			}
 
 			return null;
@@ -174,7 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is PRD_REMARCACAO_FILIAL)
 					return new PRD_REMARCACAO_FILIAL[] { (PRD_REMARCACAO_FILIAL)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<PRD_REMARCACAO_FILIAL>)navigationObject).AsQueryable();
+				return ((IEnumerable<PRD_REMARCACAO_FILIAL>)navigationObject ?? Enumerable.Empty<PRD_REMARCACAO_FILIAL>()).AsQueryable();
 			}
 
 			return null;
@@ -192,7 +192,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is PRD_REMARCACAO)
 					return new PRD_REMARCACAO[] { (PRD_REMARCACAO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<PRD_REMARCACAO>)navigationObject).AsQueryable();
+				return ((IEnumerable<PRD_REMARCACAO>)navigationObject ?? Enumerable.Empty<PRD_REMARCACAO>()).AsQueryable();
 			}
 
 			return null;
@@ -210,7 +210,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is PRD_SKU_FILIAL)
 					return new PRD_SKU_FILIAL[] { (PRD_SKU_FILIAL)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<PRD_SKU_FILIAL>)navigationObject).AsQueryable();
+				return ((IEnumerable<PRD_SKU_FILIAL>)navigationObject ?? Enumerable.Empty<PRD_SKU_FILIAL>()).AsQueryable();
 			}
 
 			return null;
@@ -228,7 +228,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is PRD_SKU_LIMITE_DESCONTO)
 					return new PRD_SKU_LIMITE_DESCONTO[] { (PRD_SKU_LIMITE_DESCONTO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<PRD_SKU_LIMITE_DESCONTO>)navigationObject).AsQueryable();
+				return ((IEnumerable<PRD_SKU_LIMITE_DESCONTO>)navigationObject ?? Enumerable.Empty<PRD_SKU_LIMITE_DESCONTO>()).AsQueryable();
 			}
 
 			return null;
@@ -248,7 +248,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
 				// Price history is returned in full for the branch. Paging and filtering only take
 				// effect through the OData query options applied in memory.
-				return ((IEnumerable<PRD_SKU_PRECO_HISTORICO>)navigationObject).AsQueryable();
+				return ((IEnumerable<PRD_SKU_PRECO_HISTORICO>)navigationObject ?? Enumerable.Empty<PRD_SKU_PRECO_HISTORICO>()).AsQueryable();
 			}
 
 			return null;
@@ -266,7 +266,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is PRD_SKU_PRECO)
 					return new PRD_SKU_PRECO[] { (PRD_SKU_PRECO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<PRD_SKU_PRECO>)navigationObject).AsQueryable();
+				return ((IEnumerable<PRD_SKU_PRECO>)navigationObject ?? Enumerable.Empty<PRD_SKU_PRECO>()).AsQueryable();
 			}
 
 			return null;
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is STK_CUSTO)
 					return new STK_CUSTO[] { (STK_CUSTO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<STK_CUSTO>)navigationObject).AsQueryable();
+				return ((IEnumerable<STK_CUSTO>)navigationObject ?? Enumerable.Empty<STK_CUSTO>()).AsQueryable();
 			}
 
 			return null;
@@ -302,7 +302,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is STK_DEPOSITO)
 					return new STK_DEPOSITO[] { (STK_DEPOSITO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<STK_DEPOSITO>)navigationObject).AsQueryable();
+				return ((IEnumerable<STK_DEPOSITO>)navigationObject ?? Enumerable.Empty<STK_DEPOSITO>()).AsQueryable();
 			}
 
 			return null;
@@ -320,7 +320,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is STK_INVENTARIO_DOME)
 					return new STK_INVENTARIO_DOME[] { (STK_INVENTARIO_DOME)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<STK_INVENTARIO_DOME>)navigationObject).AsQueryable();
+				return ((IEnumerable<STK_INVENTARIO_DOME>)navigationObject ?? Enumerable.Empty<STK_INVENTARIO_DOME>()).AsQueryable();
 			}
 
 			return null;
@@ -338,7 +338,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is STK_MOV_SKU_INTEGRACAO_LOG)
 					return new STK_MOV_SKU_INTEGRACAO_LOG[] { (STK_MOV_SKU_INTEGRACAO_LOG)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<STK_MOV_SKU_INTEGRACAO_LOG>)navigationObject).AsQueryable();
+				return ((IEnumerable<STK_MOV_SKU_INTEGRACAO_LOG>)navigationObject ?? Enumerable.Empty<STK_MOV_SKU_INTEGRACAO_LOG>()).AsQueryable();
 			}
 
 			return null;
@@ -356,7 +356,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is STK_MOV_SKU_INTEGRACAO)
 					return new STK_MOV_SKU_INTEGRACAO[] { (STK_MOV_SKU_INTEGRACAO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<STK_MOV_SKU_INTEGRACAO>)navigationObject).AsQueryable();
+				return ((IEnumerable<STK_MOV_SKU_INTEGRACAO>)navigationObject ?? Enumerable.Empty<STK_MOV_SKU_INTEGRACAO>()).AsQueryable();
 			}
 
 			return null;
@@ -374,7 +374,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is STK_PAF_ECF_ESTOQUE_CONTROLE)
 					return new STK_PAF_ECF_ESTOQUE_CONTROLE[] { (STK_PAF_ECF_ESTOQUE_CONTROLE)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<STK_PAF_ECF_ESTOQUE_CONTROLE>)navigationObject).AsQueryable();
+				return ((IEnumerable<STK_PAF_ECF_ESTOQUE_CONTROLE>)navigationObject ?? Enumerable.Empty<STK_PAF_ECF_ESTOQUE_CONTROLE>()).AsQueryable();
 			}
 
 			return null;
@@ -392,7 +392,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is STK_ROMANEIO_AJUSTE_INTEGRACAO)
 					return new STK_ROMANEIO_AJUSTE_INTEGRACAO[] { (STK_ROMANEIO_AJUSTE_INTEGRACAO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)navigationObject).AsQueryable();
+				return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)navigationObject ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_INTEGRACAO>()).AsQueryable();
 			}
 
 			return null;
@@ -410,7 +410,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is STK_ROMANEIO)
 					return new STK_ROMANEIO[] { (STK_ROMANEIO)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<STK_ROMANEIO>)navigationObject).AsQueryable();
+				return ((IEnumerable<STK_ROMANEIO>)navigationObject ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
 			}
 
 			return null;
@@ -428,7 +428,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is TBC_INTERMEDIADOR_TRANSACAO_FILIAL)
 					return new TBC_INTERMEDIADOR_TRANSACAO_FILIAL[] { (TBC_INTERMEDIADOR_TRANSACAO_FILIAL)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<TBC_INTERMEDIADOR_TRANSACAO_FILIAL>)navigationObject).AsQueryable();
+				return ((IEnumerable<TBC_INTERMEDIADOR_TRANSACAO_FILIAL>)navigationObject ?? Enumerable.Empty<TBC_INTERMEDIADOR_TRANSACAO_FILIAL>()).AsQueryable();
 			}
 
 			return null;
@@ -474,7 +474,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is TCS_MOEDA_INDICADOR)
 					return new TCS_MOEDA_INDICADOR[] { (TCS_MOEDA_INDICADOR)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<TCS_MOEDA_INDICADOR>)navigationObject).AsQueryable();
+				return ((IEnumerable<TCS_MOEDA_INDICADOR>)navigationObject ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
 			}
 
 			// As with branches, a missing supplier key gives null rather than an empty sequence.
@@ -495,7 +495,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (navigationObject is TBC_PFJ)
 					return new TBC_PFJ[] { (TBC_PFJ)navigationObject }.AsQueryable();
 
-				return ((IEnumerable<TBC_PFJ>)navigationObject).AsQueryable();
+				return ((IEnumerable<TBC_PFJ>)navigationObject ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
 			}
 
 			return null;

@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LNF_CONDICAO_PAGAMENTO)
 					return new List<LNF_CONDICAO_PAGAMENTO>() { (LNF_CONDICAO_PAGAMENTO)value }.AsQueryable();
 				else
-					return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)value).AsQueryable();
+					return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)value ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO>()).AsQueryable();
 			}
 			// The parent key was not found, so the caller gets null rather than an empty sequence.
 			// This is the rule for every navigation method in this class.
@@ -57,7 +57,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is MVD_DOCUMENTO_CLASSE)
 					return new List<MVD_DOCUMENTO_CLASSE>() { (MVD_DOCUMENTO_CLASSE)value }.AsQueryable();
 				else
-					return ((IEnumerable<MVD_DOCUMENTO_CLASSE>)value).AsQueryable();
+					return ((IEnumerable<MVD_DOCUMENTO_CLASSE>)value ?? Enumerable.Empty<MVD_DOCUMENTO_CLASSE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -77,7 +77,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GALRALIO_PEDIDO)
 					return new List<GALRALIO_PEDIDO>() { (GALRALIO_PEDIDO)value }.AsQueryable();
 				else
-					return ((IEnumerable<GALRALIO_PEDIDO>)value).AsQueryable();
+					return ((IEnumerable<GALRALIO_PEDIDO>)value ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -96,7 +96,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LNF_CONDICAO_PAGAMENTO_FILTRO)
 					return new List<LNF_CONDICAO_PAGAMENTO_FILTRO>() { (LNF_CONDICAO_PAGAMENTO_FILTRO)value }.AsQueryable();
 				else
-					return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)value).AsQueryable();
+					return ((IEnumerable<LNF_CONDICAO_PAGAMENTO_FILTRO>)value ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO_FILTRO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is PRD_SKU_FORNECEDOR)
 					return new List<PRD_SKU_FORNECEDOR>() { (PRD_SKU_FORNECEDOR)value }.AsQueryable();
 				else
-					return ((IEnumerable<PRD_SKU_FORNECEDOR>)value).AsQueryable();
+					return ((IEnumerable<PRD_SKU_FORNECEDOR>)value ?? Enumerable.Empty<PRD_SKU_FORNECEDOR>()).AsQueryable();
 			}
 			return null;
 		}
@@ -159,7 +159,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is TBC_GRUPO_ECONOMICO)
 					return new List<TBC_GRUPO_ECONOMICO>() { (TBC_GRUPO_ECONOMICO)value }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)value).AsQueryable();
+					return ((IEnumerable<TBC_GRUPO_ECONOMICO>)value ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -178,7 +178,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is TBC_PFJ)
 					return new List<TBC_PFJ>() { (TBC_PFJ)value }.AsQueryable();
 				else
-					return ((IEnumerable<TBC_PFJ>)value).AsQueryable();
+					return ((IEnumerable<TBC_PFJ>)value ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
 			}
 			return null;
 		}
@@ -197,7 +197,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is TCS_MOEDA_INDICADOR)
 					return new List<TCS_MOEDA_INDICADOR>() { (TCS_MOEDA_INDICADOR)value }.AsQueryable();
 				else
-					return ((IEnumerable<TCS_MOEDA_INDICADOR>)value).AsQueryable();
+					return ((IEnumerable<TCS_MOEDA_INDICADOR>)value ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
 			}
 			return null;
 		}
@@ -217,7 +217,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is ADT_LOG_OCORRENCIA)
 					return new List<ADT_LOG_OCORRENCIA>() { (ADT_LOG_OCORRENCIA)value }.AsQueryable();
 				else
-					return ((IEnumerable<ADT_LOG_OCORRENCIA>)value).AsQueryable();
+					return ((IEnumerable<ADT_LOG_OCORRENCIA>)value ?? Enumerable.Empty<ADT_LOG_OCORRENCIA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -236,7 +236,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is CRM_CARGA_LOJA_VENDA)
 					return new List<CRM_CARGA_LOJA_VENDA>() { (CRM_CARGA_LOJA_VENDA)value }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)value).AsQueryable();
+					return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)value ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -255,7 +255,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is CRM_PFJ_COAF)
 					return new List<CRM_PFJ_COAF>() { (CRM_PFJ_COAF)value }.AsQueryable();
 				else
-					return ((IEnumerable<CRM_PFJ_COAF>)value).AsQueryable();
+					return ((IEnumerable<CRM_PFJ_COAF>)value ?? Enumerable.Empty<CRM_PFJ_COAF>()).AsQueryable();
 			}
 			return null;
 		}
@@ -274,7 +274,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LCF_AGRUPADOR_REGRA_LOCAL)
 					return new List<LCF_AGRUPADOR_REGRA_LOCAL>() { (LCF_AGRUPADOR_REGRA_LOCAL)value }.AsQueryable();
 				else
-					return ((IEnumerable<LCF_AGRUPADOR_REGRA_LOCAL>)value).AsQueryable();
+					return ((IEnumerable<LCF_AGRUPADOR_REGRA_LOCAL>)value ?? Enumerable.Empty<LCF_AGRUPADOR_REGRA_LOCAL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -293,7 +293,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LCF_AGRUPADOR_REGRA_LOCAL_PRD)
 					return new List<LCF_AGRUPADOR_REGRA_LOCAL_PRD>() { (LCF_AGRUPADOR_REGRA_LOCAL_PRD)value }.AsQueryable();
 				else
-					return ((IEnumerable<LCF_AGRUPADOR_REGRA_LOCAL_PRD>)value).AsQueryable();
+					return ((IEnumerable<LCF_AGRUPADOR_REGRA_LOCAL_PRD>)value ?? Enumerable.Empty<LCF_AGRUPADOR_REGRA_LOCAL_PRD>()).AsQueryable();
 			}
 			return null;
 		}
@@ -312,7 +312,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LCF_OPERACAO_PERFIL)
 					return new List<LCF_OPERACAO_PERFIL>() { (LCF_OPERACAO_PERFIL)value }.AsQueryable();
 				else
-					return ((IEnumerable<LCF_OPERACAO_PERFIL>)value).AsQueryable();
+					return ((IEnumerable<LCF_OPERACAO_PERFIL>)value ?? Enumerable.Empty<LCF_OPERACAO_PERFIL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -332,7 +332,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GALRALIO_PEDIDO)
 					return new List<GALRALIO_PEDIDO>() { (GALRALIO_PEDIDO)value }.AsQueryable();
 				else
-					return ((IEnumerable<GALRALIO_PEDIDO>)value).AsQueryable();
+					return ((IEnumerable<GALRALIO_PEDIDO>)value ?? Enumerable.Empty<GALRALIO_PEDIDO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GALRALIO_PEDIDO_LOTE)
 					return new List<GALRALIO_PEDIDO_LOTE>() { (GALRALIO_PEDIDO_LOTE)value }.AsQueryable();
 				else
-					return ((IEnumerable<GALRALIO_PEDIDO_LOTE>)value).AsQueryable();
+					return ((IEnumerable<GALRALIO_PEDIDO_LOTE>)value ?? Enumerable.Empty<GALRALIO_PEDIDO_LOTE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -370,7 +370,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is GALRALIO_REQUISICAO)
 					return new List<GALRALIO_REQUISICAO>() { (GALRALIO_REQUISICAO)value }.AsQueryable();
 				else
-					return ((IEnumerable<GALRALIO_REQUISICAO>)value).AsQueryable();
+					return ((IEnumerable<GALRALIO_REQUISICAO>)value ?? Enumerable.Empty<GALRALIO_REQUISICAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -389,7 +389,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LJV_ADM_CARTAO_TARIFA)
 					return new List<LJV_ADM_CARTAO_TARIFA>() { (LJV_ADM_CARTAO_TARIFA)value }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_ADM_CARTAO_TARIFA>)value).AsQueryable();
+					return ((IEnumerable<LJV_ADM_CARTAO_TARIFA>)value ?? Enumerable.Empty<LJV_ADM_CARTAO_TARIFA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -408,7 +408,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LJV_ATENDIMENTO)
 					return new List<LJV_ATENDIMENTO>() { (LJV_ATENDIMENTO)value }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_ATENDIMENTO>)value).AsQueryable();
+					return ((IEnumerable<LJV_ATENDIMENTO>)value ?? Enumerable.Empty<LJV_ATENDIMENTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -427,7 +427,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LJV_ATENDIMENTO_PENDENTE)
 					return new List<LJV_ATENDIMENTO_PENDENTE>() { (LJV_ATENDIMENTO_PENDENTE)value }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_ATENDIMENTO_PENDENTE>)value).AsQueryable();
+					return ((IEnumerable<LJV_ATENDIMENTO_PENDENTE>)value ?? Enumerable.Empty<LJV_ATENDIMENTO_PENDENTE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -446,7 +446,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LJV_BLOCOX_CERTIFICADO_DIGITAL)
 					return new List<LJV_BLOCOX_CERTIFICADO_DIGITAL>() { (LJV_BLOCOX_CERTIFICADO_DIGITAL)value }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_BLOCOX_CERTIFICADO_DIGITAL>)value).AsQueryable();
+					return ((IEnumerable<LJV_BLOCOX_CERTIFICADO_DIGITAL>)value ?? Enumerable.Empty<LJV_BLOCOX_CERTIFICADO_DIGITAL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -465,7 +465,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				if (value is LJV_CANAL_VENDA_LOJA_AUTORIZACAO)
 					return new List<LJV_CANAL_VENDA_LOJA_AUTORIZACAO>() { (LJV_CANAL_VENDA_LOJA_AUTORIZACAO)value }.AsQueryable();
 				else
-					return ((IEnumerable<LJV_CANAL_VENDA_LOJA_AUTORIZACAO>)value).AsQueryable();
+					return ((IEnumerable<LJV_CANAL_VENDA_LOJA_AUTORIZACAO>)value ?? Enumerable.Empty<LJV_CANAL_VENDA_LOJA_AUTORIZACAO>()).AsQueryable();
 			}
 			return null;
 		}

@@ -42,7 +42,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         // The remaining case treats t as a sequence of the requested type. AsQueryable over an
         // already loaded collection means any further query composed on the result runs in memory
         // over those rows, not as SQL. A value of another type fails this cast.
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_MERCADOLOGICO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_MERCADOLOGICO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_MERCADOLOGICO>()).AsQueryable();
       }      
       else
         return null;
@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG)
           return new Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG[]{(Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CARGA_ZENRATIX_SYNC_LOG>()).AsQueryable();
       }      
       else
         return null;
@@ -82,7 +82,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO)
           return new Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO[]{(Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_COMISSAO_PERIODO>()).AsQueryable();
       }      
       else
         return null;
@@ -101,7 +101,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_COMISSAO_REGRA)
           return new Beltaro.Operacional.BM.LJV_COMISSAO_REGRA[]{(Beltaro.Operacional.BM.LJV_COMISSAO_REGRA)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA>()).AsQueryable();
       }      
       else
         return null;
@@ -119,7 +119,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA)
           return new Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA[]{(Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO_LIMITE_LOJA>()).AsQueryable();
       }      
       else
         return null;
@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO)
           return new Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO[]{(Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CONDICAO_PAGAMENTO>()).AsQueryable();
       }      
       else
         return null;
@@ -156,7 +156,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_CTRL)
           return new Beltaro.Operacional.BM.LJV_CTRL[]{(Beltaro.Operacional.BM.LJV_CTRL)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CTRL>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_CTRL>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_CTRL>()).AsQueryable();
       }      
       else
         return null;
@@ -174,7 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_LANCAMENTO_TIPO_LOJA)
           return new Beltaro.Operacional.BM.LJV_LANCAMENTO_TIPO_LOJA[]{(Beltaro.Operacional.BM.LJV_LANCAMENTO_TIPO_LOJA)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_LANCAMENTO_TIPO_LOJA>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_LANCAMENTO_TIPO_LOJA>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LANCAMENTO_TIPO_LOJA>()).AsQueryable();
       }      
       else
         return null;
@@ -193,7 +193,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_LOJA)
           return new Beltaro.Operacional.BM.LJV_LOJA[]{(Beltaro.Operacional.BM.LJV_LOJA)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LOJA>()).AsQueryable();
       }      
       else
         return null;
@@ -211,7 +211,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_META_CENARIO)
           return new Beltaro.Operacional.BM.LJV_META_CENARIO[]{(Beltaro.Operacional.BM.LJV_META_CENARIO)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_META_CENARIO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_META_CENARIO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_META_CENARIO>()).AsQueryable();
       }      
       else
         return null;
@@ -229,7 +229,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO)
           return new Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO[]{(Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_MOTIVO_DESCONTO>()).AsQueryable();
       }      
       else
         return null;
@@ -247,7 +247,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_OPERACAO_VENDA)
           return new Beltaro.Operacional.BM.LJV_OPERACAO_VENDA[]{(Beltaro.Operacional.BM.LJV_OPERACAO_VENDA)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA>()).AsQueryable();
       }      
       else
         return null;
@@ -265,7 +265,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_LOJA)
           return new Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_LOJA[]{(Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_LOJA)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_LOJA>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_LOJA>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_OPERACAO_VENDA_LOJA>()).AsQueryable();
       }      
       else
         return null;
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_PEDIDO)
           return new Beltaro.Operacional.BM.LJV_PEDIDO[]{(Beltaro.Operacional.BM.LJV_PEDIDO)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_PEDIDO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_PEDIDO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_PEDIDO>()).AsQueryable();
       }      
       else
         return null;
@@ -302,7 +302,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_PERFIL)
           return new Beltaro.Operacional.BM.LJV_PERFIL[]{(Beltaro.Operacional.BM.LJV_PERFIL)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_PERFIL>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_PERFIL>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_PERFIL>()).AsQueryable();
       }      
       else
         return null;
@@ -321,7 +321,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT_GPECON)
           return new Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT_GPECON[]{(Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT_GPECON)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT_GPECON>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT_GPECON>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT_GPECON>()).AsQueryable();
       }      
       else
         return null;
@@ -339,7 +339,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT)
           return new Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT[]{(Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ZENRATIX_TENANT>()).AsQueryable();
       }      
       else
         return null;
@@ -357,7 +357,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LJV_VENDEDOR)
           return new Beltaro.Operacional.BM.LJV_VENDEDOR[]{(Beltaro.Operacional.BM.LJV_VENDEDOR)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LJV_VENDEDOR>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LJV_VENDEDOR>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_VENDEDOR>()).AsQueryable();
       }      
       else
         return null;
@@ -375,7 +375,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LNF_CONDICAO_PAGAMENTO_FILTRO)
           return new Beltaro.Operacional.BM.LNF_CONDICAO_PAGAMENTO_FILTRO[]{(Beltaro.Operacional.BM.LNF_CONDICAO_PAGAMENTO_FILTRO)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LNF_CONDICAO_PAGAMENTO_FILTRO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LNF_CONDICAO_PAGAMENTO_FILTRO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LNF_CONDICAO_PAGAMENTO_FILTRO>()).AsQueryable();
       }      
       else
         return null;
@@ -393,7 +393,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.LNF_OPERACAO_FILTRO)
           return new Beltaro.Operacional.BM.LNF_OPERACAO_FILTRO[]{(Beltaro.Operacional.BM.LNF_OPERACAO_FILTRO)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.LNF_OPERACAO_FILTRO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.LNF_OPERACAO_FILTRO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.LNF_OPERACAO_FILTRO>()).AsQueryable();
       }      
       else
         return null;
@@ -412,7 +412,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS_LOG)
           return new Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS_LOG[]{(Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS_LOG)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS_LOG>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS_LOG>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS_LOG>()).AsQueryable();
       }      
       else
         return null;
@@ -430,7 +430,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS)
           return new Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS[]{(Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.MVD_DOCUMENTO_STATUS>()).AsQueryable();
       }      
       else
         return null;
@@ -448,7 +448,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
         var t = entity.GetPropertyValue(navigation);
         if (t is Beltaro.Operacional.BM.PRD_ARTIGO)
           return new Beltaro.Operacional.BM.PRD_ARTIGO[]{(Beltaro.Operacional.BM.PRD_ARTIGO)t}.AsQueryable(); //previene enorme trÃ¡fego de rede para relaÃ§Ãµes de 1:1 com auto referÃªncia
-        return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)t).AsQueryable();
+        return ((IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)t ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_ARTIGO>()).AsQueryable();
       }      
       else
         return null;

@@ -33,7 +33,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				// collection type, so a navigation of another entity type makes that cast throw.
 				if (result is PRD_SKU_FORNECEDOR)
 					return (new PRD_SKU_FORNECEDOR[] { ((PRD_SKU_FORNECEDOR)result) }).AsQueryable();
-				else return ((IEnumerable<PRD_SKU_FORNECEDOR>)result).AsQueryable();
+				else return ((IEnumerable<PRD_SKU_FORNECEDOR>)result ?? Enumerable.Empty<PRD_SKU_FORNECEDOR>()).AsQueryable();
 			}
 			// An unknown key gives null, not an empty sequence, and the OData layer handles that
 			// null. The same holds for every navigation method below.
@@ -49,7 +49,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is PRD_SKU_LIMITE_DESCONTO)
 					return (new PRD_SKU_LIMITE_DESCONTO[] { ((PRD_SKU_LIMITE_DESCONTO)result) }).AsQueryable();
-				else return ((IEnumerable<PRD_SKU_LIMITE_DESCONTO>)result).AsQueryable();
+				else return ((IEnumerable<PRD_SKU_LIMITE_DESCONTO>)result ?? Enumerable.Empty<PRD_SKU_LIMITE_DESCONTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is PRD_TABELA_PRECO_GRUPO)
 					return (new PRD_TABELA_PRECO_GRUPO[] { ((PRD_TABELA_PRECO_GRUPO)result) }).AsQueryable();
-				else return ((IEnumerable<PRD_TABELA_PRECO_GRUPO>)result).AsQueryable();
+				else return ((IEnumerable<PRD_TABELA_PRECO_GRUPO>)result ?? Enumerable.Empty<PRD_TABELA_PRECO_GRUPO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -77,7 +77,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is PRM_PROMOCAO_FILTRO_LOJA)
 					return (new PRM_PROMOCAO_FILTRO_LOJA[] { ((PRM_PROMOCAO_FILTRO_LOJA)result) }).AsQueryable();
-				else return ((IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)result).AsQueryable();
+				else return ((IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)result ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_LOJA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -91,7 +91,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is STK_LOJA_SORTIMENTO)
 					return (new STK_LOJA_SORTIMENTO[] { ((STK_LOJA_SORTIMENTO)result) }).AsQueryable();
-				else return ((IEnumerable<STK_LOJA_SORTIMENTO>)result).AsQueryable();
+				else return ((IEnumerable<STK_LOJA_SORTIMENTO>)result ?? Enumerable.Empty<STK_LOJA_SORTIMENTO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is STK_PAF_ECF_ESTOQUE_CONTROLE)
 					return (new STK_PAF_ECF_ESTOQUE_CONTROLE[] { ((STK_PAF_ECF_ESTOQUE_CONTROLE)result) }).AsQueryable();
-				else return ((IEnumerable<STK_PAF_ECF_ESTOQUE_CONTROLE>)result).AsQueryable();
+				else return ((IEnumerable<STK_PAF_ECF_ESTOQUE_CONTROLE>)result ?? Enumerable.Empty<STK_PAF_ECF_ESTOQUE_CONTROLE>()).AsQueryable();
 			}
 			return null;
 		}
@@ -119,7 +119,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is STK_ROMANEIO_AJUSTE_INTEGRACAO)
 					return (new STK_ROMANEIO_AJUSTE_INTEGRACAO[] { ((STK_ROMANEIO_AJUSTE_INTEGRACAO)result) }).AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)result).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO_AJUSTE_INTEGRACAO>)result ?? Enumerable.Empty<STK_ROMANEIO_AJUSTE_INTEGRACAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -133,7 +133,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is STK_ROMANEIO)
 					return (new STK_ROMANEIO[] { ((STK_ROMANEIO)result) }).AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO>)result).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO>)result ?? Enumerable.Empty<STK_ROMANEIO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is TBC_FILIAL)
 					return (new TBC_FILIAL[] { ((TBC_FILIAL)result) }).AsQueryable();
-				else return ((IEnumerable<TBC_FILIAL>)result).AsQueryable();
+				else return ((IEnumerable<TBC_FILIAL>)result ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -161,7 +161,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is TBC_GRUPO_ECONOMICO_TABELA)
 					return (new TBC_GRUPO_ECONOMICO_TABELA[] { ((TBC_GRUPO_ECONOMICO_TABELA)result) }).AsQueryable();
-				else return ((IEnumerable<TBC_GRUPO_ECONOMICO_TABELA>)result).AsQueryable();
+				else return ((IEnumerable<TBC_GRUPO_ECONOMICO_TABELA>)result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO_TABELA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -175,7 +175,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is TBC_REGIAO_COMERCIAL)
 					return (new TBC_REGIAO_COMERCIAL[] { ((TBC_REGIAO_COMERCIAL)result) }).AsQueryable();
-				else return ((IEnumerable<TBC_REGIAO_COMERCIAL>)result).AsQueryable();
+				else return ((IEnumerable<TBC_REGIAO_COMERCIAL>)result ?? Enumerable.Empty<TBC_REGIAO_COMERCIAL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -209,7 +209,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is TBC_GRUPO_ECONOMICO)
 					return (new TBC_GRUPO_ECONOMICO[] { ((TBC_GRUPO_ECONOMICO)result) }).AsQueryable();
-				else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)result).AsQueryable();
+				else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -225,7 +225,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is TBC_GRUPO_ECONOMICO_TABELA)
 					return (new TBC_GRUPO_ECONOMICO_TABELA[] { ((TBC_GRUPO_ECONOMICO_TABELA)result) }).AsQueryable();
-				else return ((IEnumerable<TBC_GRUPO_ECONOMICO_TABELA>)result).AsQueryable();
+				else return ((IEnumerable<TBC_GRUPO_ECONOMICO_TABELA>)result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO_TABELA>()).AsQueryable();
 			}
 			return null;
 		}
@@ -253,7 +253,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is STK_ROMANEIO_NF)
 					return (new STK_ROMANEIO_NF[] { ((STK_ROMANEIO_NF)result) }).AsQueryable();
-				else return ((IEnumerable<STK_ROMANEIO_NF>)result).AsQueryable();
+				else return ((IEnumerable<STK_ROMANEIO_NF>)result ?? Enumerable.Empty<STK_ROMANEIO_NF>()).AsQueryable();
 			}
 			return null;
 		}
@@ -269,7 +269,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is TBC_INTERMEDIADOR_TRANSACAO_FILIAL)
 					return (new TBC_INTERMEDIADOR_TRANSACAO_FILIAL[] { ((TBC_INTERMEDIADOR_TRANSACAO_FILIAL)result) }).AsQueryable();
-				else return ((IEnumerable<TBC_INTERMEDIADOR_TRANSACAO_FILIAL>)result).AsQueryable();
+				else return ((IEnumerable<TBC_INTERMEDIADOR_TRANSACAO_FILIAL>)result ?? Enumerable.Empty<TBC_INTERMEDIADOR_TRANSACAO_FILIAL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -298,7 +298,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is TBC_INTERMEDIADOR_TRANSACAO)
 					return (new TBC_INTERMEDIADOR_TRANSACAO[] { ((TBC_INTERMEDIADOR_TRANSACAO)result) }).AsQueryable();
-				else return ((IEnumerable<TBC_INTERMEDIADOR_TRANSACAO>)result).AsQueryable();
+				else return ((IEnumerable<TBC_INTERMEDIADOR_TRANSACAO>)result ?? Enumerable.Empty<TBC_INTERMEDIADOR_TRANSACAO>()).AsQueryable();
 			}
 			return null;
 		}
@@ -313,7 +313,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is TBC_FILIAL)
 					return (new TBC_FILIAL[] { ((TBC_FILIAL)result) }).AsQueryable();
-				else return ((IEnumerable<TBC_FILIAL>)result).AsQueryable();
+				else return ((IEnumerable<TBC_FILIAL>)result ?? Enumerable.Empty<TBC_FILIAL>()).AsQueryable();
 			}
 			return null;
 		}
@@ -341,7 +341,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 				object result = value.GetPropertyValue(navigation);
 				if (result is GEO_CEP)
 					return (new GEO_CEP[] { ((GEO_CEP)result) }).AsQueryable();
-				else return ((IEnumerable<GEO_CEP>)result).AsQueryable();
+				else return ((IEnumerable<GEO_CEP>)result ?? Enumerable.Empty<GEO_CEP>()).AsQueryable();
 			}
 			return null;
 		}

@@ -52,7 +52,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             }.AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>();
                 // Anything that is not a single entity is treated as a collection of this type.
                 // The cast throws if the named navigation holds some other type.
-                return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>)PropertyValue).AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>();
+                return ((IEnumerable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>)PropertyValue ?? Enumerable.Empty<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>()).AsQueryable<CRM_FID_TRANSFERENCIA_PONTOS_PARA_PARCEIRO>();
             }
             else
                 return null;
@@ -74,7 +74,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is CRM_FID_PROGRAMA) return new CRM_FID_PROGRAMA[] {
                             (CRM_FID_PROGRAMA)PropertyValue
                             }.AsQueryable<CRM_FID_PROGRAMA>();
-                return ((IEnumerable<CRM_FID_PROGRAMA>)PropertyValue).AsQueryable<CRM_FID_PROGRAMA>();
+                return ((IEnumerable<CRM_FID_PROGRAMA>)PropertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable<CRM_FID_PROGRAMA>();
             }
             else
                 return null;
@@ -93,7 +93,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is LJV_LOJA) return new LJV_LOJA[] {
                             (LJV_LOJA)PropertyValue
                             }.AsQueryable<LJV_LOJA>();
-                return ((IEnumerable<LJV_LOJA>)PropertyValue).AsQueryable<LJV_LOJA>();
+                return ((IEnumerable<LJV_LOJA>)PropertyValue ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable<LJV_LOJA>();
             }
             else
                 return null;
@@ -112,7 +112,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is LJV_VENDEDOR) return new LJV_VENDEDOR[] {
                             (LJV_VENDEDOR)PropertyValue
                             }.AsQueryable<LJV_VENDEDOR>();
-                return ((IEnumerable<LJV_VENDEDOR>)PropertyValue).AsQueryable<LJV_VENDEDOR>();
+                return ((IEnumerable<LJV_VENDEDOR>)PropertyValue ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable<LJV_VENDEDOR>();
             }
             else
                 return null;
@@ -131,7 +131,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is CRM_CARGA_LOJA_VENDA) return new CRM_CARGA_LOJA_VENDA[] {
                             (CRM_CARGA_LOJA_VENDA)PropertyValue
                             }.AsQueryable<CRM_CARGA_LOJA_VENDA>();
-                return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)PropertyValue).AsQueryable<CRM_CARGA_LOJA_VENDA>();
+                return ((IEnumerable<CRM_CARGA_LOJA_VENDA>)PropertyValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA>()).AsQueryable<CRM_CARGA_LOJA_VENDA>();
             }
             else
                 return null;
@@ -152,7 +152,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             (CRM_FID_LANCAMENTO_SUBTRACOES)PropertyValue
                             }.AsQueryable<CRM_FID_LANCAMENTO_SUBTRACOES>();
                 // Deductions are normally a collection, so this cast is the usual path.
-                return ((IEnumerable<CRM_FID_LANCAMENTO_SUBTRACOES>)PropertyValue).AsQueryable<CRM_FID_LANCAMENTO_SUBTRACOES>();
+                return ((IEnumerable<CRM_FID_LANCAMENTO_SUBTRACOES>)PropertyValue ?? Enumerable.Empty<CRM_FID_LANCAMENTO_SUBTRACOES>()).AsQueryable<CRM_FID_LANCAMENTO_SUBTRACOES>();
             }
             else
                 return null;
@@ -204,7 +204,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is CRM_FID_LANCAMENTO) return new CRM_FID_LANCAMENTO[] {
                             (CRM_FID_LANCAMENTO)PropertyValue
                             }.AsQueryable<CRM_FID_LANCAMENTO>();
-                return ((IEnumerable<CRM_FID_LANCAMENTO>)PropertyValue).AsQueryable<CRM_FID_LANCAMENTO>();
+                return ((IEnumerable<CRM_FID_LANCAMENTO>)PropertyValue ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable<CRM_FID_LANCAMENTO>();
             }
             else
                 return null;
@@ -256,7 +256,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is CRM_FID_CONFIG) return new CRM_FID_CONFIG[] {
                             (CRM_FID_CONFIG)PropertyValue
                             }.AsQueryable<CRM_FID_CONFIG>();
-                return ((IEnumerable<CRM_FID_CONFIG>)PropertyValue).AsQueryable<CRM_FID_CONFIG>();
+                return ((IEnumerable<CRM_FID_CONFIG>)PropertyValue ?? Enumerable.Empty<CRM_FID_CONFIG>()).AsQueryable<CRM_FID_CONFIG>();
             }
             else
                 return null;
@@ -281,7 +281,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is CRM_FID_PARCEIRO_PROGRAMA) return new CRM_FID_PARCEIRO_PROGRAMA[] {
                             (CRM_FID_PARCEIRO_PROGRAMA)PropertyValue
                             }.AsQueryable<CRM_FID_PARCEIRO_PROGRAMA>();
-                return ((IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)PropertyValue).AsQueryable<CRM_FID_PARCEIRO_PROGRAMA>();
+                return ((IEnumerable<CRM_FID_PARCEIRO_PROGRAMA>)PropertyValue ?? Enumerable.Empty<CRM_FID_PARCEIRO_PROGRAMA>()).AsQueryable<CRM_FID_PARCEIRO_PROGRAMA>();
             }
             else
                 return null;
@@ -306,7 +306,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             }.AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR_LOG>();
                 // The log is usually a collection navigation, so this cast is the path normally
                 // taken. A single log entity is handled by the branch above.
-                return ((IEnumerable<CRM_FID_PARCEIRO_CONFIG_VALOR_LOG>)PropertyValue).AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR_LOG>();
+                return ((IEnumerable<CRM_FID_PARCEIRO_CONFIG_VALOR_LOG>)PropertyValue ?? Enumerable.Empty<CRM_FID_PARCEIRO_CONFIG_VALOR_LOG>()).AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR_LOG>();
             }
             else
                 return null;
@@ -367,7 +367,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             }.AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR>();
                 // If a collection of settings is present instead, it is returned as an in-memory
                 // query.
-                return ((IEnumerable<CRM_FID_PARCEIRO_CONFIG_VALOR>)PropertyValue).AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR>();
+                return ((IEnumerable<CRM_FID_PARCEIRO_CONFIG_VALOR>)PropertyValue ?? Enumerable.Empty<CRM_FID_PARCEIRO_CONFIG_VALOR>()).AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR>();
             }
             else
                 return null;
@@ -415,7 +415,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is CRM_FID_PROGRAMA) return new CRM_FID_PROGRAMA[] {
                             (CRM_FID_PROGRAMA)PropertyValue
                             }.AsQueryable<CRM_FID_PROGRAMA>();
-                return ((IEnumerable<CRM_FID_PROGRAMA>)PropertyValue).AsQueryable<CRM_FID_PROGRAMA>();
+                return ((IEnumerable<CRM_FID_PROGRAMA>)PropertyValue ?? Enumerable.Empty<CRM_FID_PROGRAMA>()).AsQueryable<CRM_FID_PROGRAMA>();
             }
             else
                 return null;
@@ -437,7 +437,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             }.AsQueryable<CRM_FID_CLIENTE_PARCEIRO>();
                 // Customer links are read as a collection unless the navigation holds a single
                 // entity.
-                return ((IEnumerable<CRM_FID_CLIENTE_PARCEIRO>)PropertyValue).AsQueryable<CRM_FID_CLIENTE_PARCEIRO>();
+                return ((IEnumerable<CRM_FID_CLIENTE_PARCEIRO>)PropertyValue ?? Enumerable.Empty<CRM_FID_CLIENTE_PARCEIRO>()).AsQueryable<CRM_FID_CLIENTE_PARCEIRO>();
             }
             else
                 return null;
@@ -459,7 +459,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             }.AsQueryable<CRM_FID_LANCAMENTO>();
                 // With many entries the whole collection is already in memory. AsQueryable then
                 // runs later query options in memory, not in the database.
-                return ((IEnumerable<CRM_FID_LANCAMENTO>)PropertyValue).AsQueryable<CRM_FID_LANCAMENTO>();
+                return ((IEnumerable<CRM_FID_LANCAMENTO>)PropertyValue ?? Enumerable.Empty<CRM_FID_LANCAMENTO>()).AsQueryable<CRM_FID_LANCAMENTO>();
             }
             else
                 return null;
@@ -479,7 +479,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is CRM_FID_PARCEIRO_CONFIG_VALOR) return new CRM_FID_PARCEIRO_CONFIG_VALOR[] {
                             (CRM_FID_PARCEIRO_CONFIG_VALOR)PropertyValue
                             }.AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR>();
-                return ((IEnumerable<CRM_FID_PARCEIRO_CONFIG_VALOR>)PropertyValue).AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR>();
+                return ((IEnumerable<CRM_FID_PARCEIRO_CONFIG_VALOR>)PropertyValue ?? Enumerable.Empty<CRM_FID_PARCEIRO_CONFIG_VALOR>()).AsQueryable<CRM_FID_PARCEIRO_CONFIG_VALOR>();
             }
             else
                 return null;
@@ -499,7 +499,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                             if (PropertyValue is CRM_FID_PREMIO_PONTOS) return new CRM_FID_PREMIO_PONTOS[] {
                             (CRM_FID_PREMIO_PONTOS)PropertyValue
                             }.AsQueryable<CRM_FID_PREMIO_PONTOS>();
-                return ((IEnumerable<CRM_FID_PREMIO_PONTOS>)PropertyValue).AsQueryable<CRM_FID_PREMIO_PONTOS>();
+                return ((IEnumerable<CRM_FID_PREMIO_PONTOS>)PropertyValue ?? Enumerable.Empty<CRM_FID_PREMIO_PONTOS>()).AsQueryable<CRM_FID_PREMIO_PONTOS>();
             }
             else
                 return null;

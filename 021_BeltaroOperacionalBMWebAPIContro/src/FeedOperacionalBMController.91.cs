@@ -41,7 +41,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // record is wrapped in a one-element array, so both shapes come back as the same
                 // IQueryable type. Anything that is not a TBC_PFJ is cast as a collection of
                 // TBC_PFJ.
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_PFJ) return new TBC_PFJ[] { (TBC_PFJ)result }.AsQueryable(); else return ((IEnumerable<TBC_PFJ>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_PFJ) return new TBC_PFJ[] { (TBC_PFJ)result }.AsQueryable(); else return ((IEnumerable<TBC_PFJ>)result ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
             }
             else
                 return null;
@@ -72,7 +72,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 // The same single-or-collection rule applies here. A single region is wrapped in a
                 // one-element array, and a collection of regions is passed on as a query.
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_REGIAO_COMERCIAL) return new TBC_REGIAO_COMERCIAL[] { (TBC_REGIAO_COMERCIAL)result }.AsQueryable(); else return ((IEnumerable<TBC_REGIAO_COMERCIAL>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_REGIAO_COMERCIAL) return new TBC_REGIAO_COMERCIAL[] { (TBC_REGIAO_COMERCIAL)result }.AsQueryable(); else return ((IEnumerable<TBC_REGIAO_COMERCIAL>)result ?? Enumerable.Empty<TBC_REGIAO_COMERCIAL>()).AsQueryable();
             }
             else
                 return null;
@@ -89,7 +89,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_GRUPO_ECONOMICO) return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)result }.AsQueryable(); else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_GRUPO_ECONOMICO) return new TBC_GRUPO_ECONOMICO[] { (TBC_GRUPO_ECONOMICO)result }.AsQueryable(); else return ((IEnumerable<TBC_GRUPO_ECONOMICO>)result ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             else
                 return null;
@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_PFJ) return new TBC_PFJ[] { (TBC_PFJ)result }.AsQueryable(); else return ((IEnumerable<TBC_PFJ>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_PFJ) return new TBC_PFJ[] { (TBC_PFJ)result }.AsQueryable(); else return ((IEnumerable<TBC_PFJ>)result ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
             }
             else
                 return null;
@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is LJV_LOJA) return new LJV_LOJA[] { (LJV_LOJA)result }.AsQueryable(); else return ((IEnumerable<LJV_LOJA>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is LJV_LOJA) return new LJV_LOJA[] { (LJV_LOJA)result }.AsQueryable(); else return ((IEnumerable<LJV_LOJA>)result ?? Enumerable.Empty<LJV_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -128,7 +128,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is PRD_REMARCACAO) return new PRD_REMARCACAO[] { (PRD_REMARCACAO)result }.AsQueryable(); else return ((IEnumerable<PRD_REMARCACAO>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is PRD_REMARCACAO) return new PRD_REMARCACAO[] { (PRD_REMARCACAO)result }.AsQueryable(); else return ((IEnumerable<PRD_REMARCACAO>)result ?? Enumerable.Empty<PRD_REMARCACAO>()).AsQueryable();
             }
             else
                 return null;
@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is PRM_PROMOCAO_FILTRO_LOJA) return new PRM_PROMOCAO_FILTRO_LOJA[] { (PRM_PROMOCAO_FILTRO_LOJA)result }.AsQueryable(); else return ((IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is PRM_PROMOCAO_FILTRO_LOJA) return new PRM_PROMOCAO_FILTRO_LOJA[] { (PRM_PROMOCAO_FILTRO_LOJA)result }.AsQueryable(); else return ((IEnumerable<PRM_PROMOCAO_FILTRO_LOJA>)result ?? Enumerable.Empty<PRM_PROMOCAO_FILTRO_LOJA>()).AsQueryable();
             }
             else
                 return null;
@@ -168,7 +168,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_TIPO_SEQUENCIAL_CODIGO_BARRA) return new TBC_TIPO_SEQUENCIAL_CODIGO_BARRA[] { (TBC_TIPO_SEQUENCIAL_CODIGO_BARRA)result }.AsQueryable(); else return ((IEnumerable<TBC_TIPO_SEQUENCIAL_CODIGO_BARRA>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_TIPO_SEQUENCIAL_CODIGO_BARRA) return new TBC_TIPO_SEQUENCIAL_CODIGO_BARRA[] { (TBC_TIPO_SEQUENCIAL_CODIGO_BARRA)result }.AsQueryable(); else return ((IEnumerable<TBC_TIPO_SEQUENCIAL_CODIGO_BARRA>)result ?? Enumerable.Empty<TBC_TIPO_SEQUENCIAL_CODIGO_BARRA>()).AsQueryable();
             }
             else
                 return null;
@@ -195,7 +195,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_SEQUENCIAL_CODIGO_BARRA) return new TBC_SEQUENCIAL_CODIGO_BARRA[] { (TBC_SEQUENCIAL_CODIGO_BARRA)result }.AsQueryable(); else return ((IEnumerable<TBC_SEQUENCIAL_CODIGO_BARRA>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_SEQUENCIAL_CODIGO_BARRA) return new TBC_SEQUENCIAL_CODIGO_BARRA[] { (TBC_SEQUENCIAL_CODIGO_BARRA)result }.AsQueryable(); else return ((IEnumerable<TBC_SEQUENCIAL_CODIGO_BARRA>)result ?? Enumerable.Empty<TBC_SEQUENCIAL_CODIGO_BARRA>()).AsQueryable();
             }
             else
                 return null;
@@ -221,7 +221,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_PFJ) return new TBC_PFJ[] { (TBC_PFJ)result }.AsQueryable(); else return ((IEnumerable<TBC_PFJ>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_PFJ) return new TBC_PFJ[] { (TBC_PFJ)result }.AsQueryable(); else return ((IEnumerable<TBC_PFJ>)result ?? Enumerable.Empty<TBC_PFJ>()).AsQueryable();
             }
             else
                 return null;
@@ -236,7 +236,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is STK_ROMANEIO_NF) return new STK_ROMANEIO_NF[] { (STK_ROMANEIO_NF)result }.AsQueryable(); else return ((IEnumerable<STK_ROMANEIO_NF>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is STK_ROMANEIO_NF) return new STK_ROMANEIO_NF[] { (STK_ROMANEIO_NF)result }.AsQueryable(); else return ((IEnumerable<STK_ROMANEIO_NF>)result ?? Enumerable.Empty<STK_ROMANEIO_NF>()).AsQueryable();
             }
             else
                 return null;
@@ -267,7 +267,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_UNIDADE_MEDIDA) return new TBC_UNIDADE_MEDIDA[] { (TBC_UNIDADE_MEDIDA)result }.AsQueryable(); else return ((IEnumerable<TBC_UNIDADE_MEDIDA>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_UNIDADE_MEDIDA) return new TBC_UNIDADE_MEDIDA[] { (TBC_UNIDADE_MEDIDA)result }.AsQueryable(); else return ((IEnumerable<TBC_UNIDADE_MEDIDA>)result ?? Enumerable.Empty<TBC_UNIDADE_MEDIDA>()).AsQueryable();
             }
             else
                 return null;
@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is LJV_ATENDIMENTO_IMPOSTO) return new LJV_ATENDIMENTO_IMPOSTO[] { (LJV_ATENDIMENTO_IMPOSTO)result }.AsQueryable(); else return ((IEnumerable<LJV_ATENDIMENTO_IMPOSTO>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is LJV_ATENDIMENTO_IMPOSTO) return new LJV_ATENDIMENTO_IMPOSTO[] { (LJV_ATENDIMENTO_IMPOSTO)result }.AsQueryable(); else return ((IEnumerable<LJV_ATENDIMENTO_IMPOSTO>)result ?? Enumerable.Empty<LJV_ATENDIMENTO_IMPOSTO>()).AsQueryable();
             }
             else
                 return null;
@@ -296,7 +296,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is LJV_CAD_REGRA_FISCAL) return new LJV_CAD_REGRA_FISCAL[] { (LJV_CAD_REGRA_FISCAL)result }.AsQueryable(); else return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is LJV_CAD_REGRA_FISCAL) return new LJV_CAD_REGRA_FISCAL[] { (LJV_CAD_REGRA_FISCAL)result }.AsQueryable(); else return ((IEnumerable<LJV_CAD_REGRA_FISCAL>)result ?? Enumerable.Empty<LJV_CAD_REGRA_FISCAL>()).AsQueryable();
             }
             else
                 return null;
@@ -310,7 +310,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is PRD_ARTIGO) return new PRD_ARTIGO[] { (PRD_ARTIGO)result }.AsQueryable(); else return ((IEnumerable<PRD_ARTIGO>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is PRD_ARTIGO) return new PRD_ARTIGO[] { (PRD_ARTIGO)result }.AsQueryable(); else return ((IEnumerable<PRD_ARTIGO>)result ?? Enumerable.Empty<PRD_ARTIGO>()).AsQueryable();
             }
             else
                 return null;
@@ -324,7 +324,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
             if (returnData != null)
             {
-                var result = returnData.GetPropertyValue(navigation); if (result is PRD_SKU_FORNECEDOR) return new PRD_SKU_FORNECEDOR[] { (PRD_SKU_FORNECEDOR)result }.AsQueryable(); else return ((IEnumerable<PRD_SKU_FORNECEDOR>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is PRD_SKU_FORNECEDOR) return new PRD_SKU_FORNECEDOR[] { (PRD_SKU_FORNECEDOR)result }.AsQueryable(); else return ((IEnumerable<PRD_SKU_FORNECEDOR>)result ?? Enumerable.Empty<PRD_SKU_FORNECEDOR>()).AsQueryable();
             }
             else
                 return null;
@@ -341,7 +341,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 // One conversion is wrapped in a one-element array, and a set of conversions is
                 // returned as a query over the loaded list.
-                var result = returnData.GetPropertyValue(navigation); if (result is TBC_UNIDADE_MEDIDA_CONVERSAO) return new TBC_UNIDADE_MEDIDA_CONVERSAO[] { (TBC_UNIDADE_MEDIDA_CONVERSAO)result }.AsQueryable(); else return ((IEnumerable<TBC_UNIDADE_MEDIDA_CONVERSAO>)result).AsQueryable();
+                var result = returnData.GetPropertyValue(navigation); if (result is TBC_UNIDADE_MEDIDA_CONVERSAO) return new TBC_UNIDADE_MEDIDA_CONVERSAO[] { (TBC_UNIDADE_MEDIDA_CONVERSAO)result }.AsQueryable(); else return ((IEnumerable<TBC_UNIDADE_MEDIDA_CONVERSAO>)result ?? Enumerable.Empty<TBC_UNIDADE_MEDIDA_CONVERSAO>()).AsQueryable();
             }
             else
                 return null;

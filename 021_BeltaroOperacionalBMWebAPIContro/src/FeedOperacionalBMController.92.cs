@@ -49,7 +49,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_SKU_PRODUTO)
                     return new[] { filho as PRD_SKU_PRODUTO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_SKU_PRODUTO>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_SKU_PRODUTO>)filho ?? Enumerable.Empty<PRD_SKU_PRODUTO>()).AsQueryable();
             }
             // Reached only when the parent lookup found nothing.
             return null;
@@ -72,7 +72,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is TBC_UNIDADE_MEDIDA)
                     return new[] { filho as TBC_UNIDADE_MEDIDA }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_UNIDADE_MEDIDA>)filho).AsQueryable();
+                    return ((IEnumerable<TBC_UNIDADE_MEDIDA>)filho ?? Enumerable.Empty<TBC_UNIDADE_MEDIDA>()).AsQueryable();
             }
             // Null, not an empty sequence, signals that no conversion row matched the three keys.
             return null;
@@ -113,7 +113,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is TCS_ATRIBUTO)
                     return new[] { filho as TCS_ATRIBUTO }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)filho).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)filho ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
             // No TCS_ATRIBUTO with this ID_ATRIBUTO.
             return null;
@@ -136,7 +136,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is TCS_ATRIBUTO_DEFINICAO)
                     return new[] { filho as TCS_ATRIBUTO_DEFINICAO }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)filho).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)filho ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
             // Null means the parent attribute was not found.
             return null;
@@ -156,7 +156,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is CRM_PFJ_ATRIBUTO)
                     return new[] { filho as CRM_PFJ_ATRIBUTO }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_PFJ_ATRIBUTO>)filho).AsQueryable();
+                    return ((IEnumerable<CRM_PFJ_ATRIBUTO>)filho ?? Enumerable.Empty<CRM_PFJ_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -174,7 +174,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is LJV_COMISSAO_REGRA_PRODUTO)
                     return new[] { filho as LJV_COMISSAO_REGRA_PRODUTO }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)filho).AsQueryable();
+                    return ((IEnumerable<LJV_COMISSAO_REGRA_PRODUTO>)filho ?? Enumerable.Empty<LJV_COMISSAO_REGRA_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -192,7 +192,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is LJV_LOJA_ATRIBUTO)
                     return new[] { filho as LJV_LOJA_ATRIBUTO }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_LOJA_ATRIBUTO>)filho).AsQueryable();
+                    return ((IEnumerable<LJV_LOJA_ATRIBUTO>)filho ?? Enumerable.Empty<LJV_LOJA_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -210,7 +210,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM)
                     return new[] { filho as LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM>)filho).AsQueryable();
+                    return ((IEnumerable<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM>)filho ?? Enumerable.Empty<LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -228,7 +228,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_ARTIGO_ATRIBUTO)
                     return new[] { filho as PRD_ARTIGO_ATRIBUTO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_ARTIGO_ATRIBUTO>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_ARTIGO_ATRIBUTO>)filho ?? Enumerable.Empty<PRD_ARTIGO_ATRIBUTO>()).AsQueryable();
             }
             return null;
         }
@@ -246,7 +246,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_ARTIGO_VARIANTE_VALOR)
                     return new[] { filho as PRD_ARTIGO_VARIANTE_VALOR }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_ARTIGO_VARIANTE_VALOR>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_ARTIGO_VARIANTE_VALOR>)filho ?? Enumerable.Empty<PRD_ARTIGO_VARIANTE_VALOR>()).AsQueryable();
             }
             return null;
         }
@@ -264,7 +264,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_CATALOGO)
                     return new[] { filho as PRD_CATALOGO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_CATALOGO>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_CATALOGO>)filho ?? Enumerable.Empty<PRD_CATALOGO>()).AsQueryable();
             }
             return null;
         }
@@ -282,7 +282,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_CLASSE_ATRIBUTO_FILTRO)
                     return new[] { filho as PRD_CLASSE_ATRIBUTO_FILTRO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_CLASSE_ATRIBUTO_FILTRO>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_CLASSE_ATRIBUTO_FILTRO>)filho ?? Enumerable.Empty<PRD_CLASSE_ATRIBUTO_FILTRO>()).AsQueryable();
             }
             return null;
         }
@@ -300,7 +300,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_COLECAO)
                     return new[] { filho as PRD_COLECAO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_COLECAO>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_COLECAO>)filho ?? Enumerable.Empty<PRD_COLECAO>()).AsQueryable();
             }
             return null;
         }
@@ -318,7 +318,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_COR_BASICA)
                     return new[] { filho as PRD_COR_BASICA }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_COR_BASICA>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_COR_BASICA>)filho ?? Enumerable.Empty<PRD_COR_BASICA>()).AsQueryable();
             }
             return null;
         }
@@ -336,7 +336,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_GRADE_POSICAO)
                     return new[] { filho as PRD_GRADE_POSICAO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_GRADE_POSICAO>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_GRADE_POSICAO>)filho ?? Enumerable.Empty<PRD_GRADE_POSICAO>()).AsQueryable();
             }
             return null;
         }
@@ -354,7 +354,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_INSTRUCAO_LAVAGEM)
                     return new[] { filho as PRD_INSTRUCAO_LAVAGEM }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_INSTRUCAO_LAVAGEM>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_INSTRUCAO_LAVAGEM>)filho ?? Enumerable.Empty<PRD_INSTRUCAO_LAVAGEM>()).AsQueryable();
             }
             return null;
         }
@@ -372,7 +372,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_MARCA_FABRICANTE)
                     return new[] { filho as PRD_MARCA_FABRICANTE }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_MARCA_FABRICANTE>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_MARCA_FABRICANTE>)filho ?? Enumerable.Empty<PRD_MARCA_FABRICANTE>()).AsQueryable();
             }
             return null;
         }
@@ -390,7 +390,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_MERCADOLOGICO)
                     return new[] { filho as PRD_MERCADOLOGICO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_MERCADOLOGICO>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_MERCADOLOGICO>)filho ?? Enumerable.Empty<PRD_MERCADOLOGICO>()).AsQueryable();
             }
             return null;
         }
@@ -408,7 +408,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_PACK_ITEM)
                     return new[] { filho as PRD_PACK_ITEM }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_PACK_ITEM>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_PACK_ITEM>)filho ?? Enumerable.Empty<PRD_PACK_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -426,7 +426,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_TABELA_MEDIDA)
                     return new[] { filho as PRD_TABELA_MEDIDA }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_MEDIDA>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_MEDIDA>)filho ?? Enumerable.Empty<PRD_TABELA_MEDIDA>()).AsQueryable();
             }
             return null;
         }
@@ -444,7 +444,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRD_TABELA_MEDIDA_PRODUTO)
                     return new[] { filho as PRD_TABELA_MEDIDA_PRODUTO }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_MEDIDA_PRODUTO>)filho).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_MEDIDA_PRODUTO>)filho ?? Enumerable.Empty<PRD_TABELA_MEDIDA_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -462,7 +462,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (filho is PRM_PROMOCAO_ARTIGO_BRINDE)
                     return new[] { filho as PRM_PROMOCAO_ARTIGO_BRINDE }.AsQueryable();
                 else
-                    return ((IEnumerable<PRM_PROMOCAO_ARTIGO_BRINDE>)filho).AsQueryable();
+                    return ((IEnumerable<PRM_PROMOCAO_ARTIGO_BRINDE>)filho ?? Enumerable.Empty<PRM_PROMOCAO_ARTIGO_BRINDE>()).AsQueryable();
             }
             return null;
         }

@@ -46,7 +46,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TCS_ATRIBUTO_DEFINICAO_FILTRO)
                     return new TCS_ATRIBUTO_DEFINICAO_FILTRO[] { (TCS_ATRIBUTO_DEFINICAO_FILTRO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO_FILTRO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO_FILTRO>)PropertyValue ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO_FILTRO>()).AsQueryable();
             }
 
             // Reached only when no row has this key.
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TCS_ATRIBUTO)
                     return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)PropertyValue ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
 
             return null;
@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TCS_ATRIBUTO_VALOR)
                     return new TCS_ATRIBUTO_VALOR[] { (TCS_ATRIBUTO_VALOR)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO_VALOR>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO_VALOR>)PropertyValue ?? Enumerable.Empty<TCS_ATRIBUTO_VALOR>()).AsQueryable();
             }
 
             return null;
@@ -129,7 +129,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TCS_ATRIBUTO_DEFINICAO)
                     return new TCS_ATRIBUTO_DEFINICAO[] { (TCS_ATRIBUTO_DEFINICAO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)PropertyValue ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
 
             return null;
@@ -166,7 +166,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TCS_ATRIBUTO)
                     return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)PropertyValue ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
 
             return null;
@@ -201,7 +201,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TCS_ATRIBUTO_DEFINICAO)
                     return new TCS_ATRIBUTO_DEFINICAO[] { (TCS_ATRIBUTO_DEFINICAO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)PropertyValue ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
 
             return null;
@@ -235,7 +235,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TCS_ATRIBUTO)
                     return new TCS_ATRIBUTO[] { (TCS_ATRIBUTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO>)PropertyValue ?? Enumerable.Empty<TCS_ATRIBUTO>()).AsQueryable();
             }
 
             return null;
@@ -253,7 +253,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TCS_ATRIBUTO_DEFINICAO)
                     return new TCS_ATRIBUTO_DEFINICAO[] { (TCS_ATRIBUTO_DEFINICAO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TCS_ATRIBUTO_DEFINICAO>)PropertyValue ?? Enumerable.Empty<TCS_ATRIBUTO_DEFINICAO>()).AsQueryable();
             }
 
             return null;
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is CRM_CARGA_LOJA_VENDA_PGTO)
                     return new CRM_CARGA_LOJA_VENDA_PGTO[] { (CRM_CARGA_LOJA_VENDA_PGTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<CRM_CARGA_LOJA_VENDA_PGTO>)PropertyValue ?? Enumerable.Empty<CRM_CARGA_LOJA_VENDA_PGTO>()).AsQueryable();
             }
 
             return null;
@@ -315,7 +315,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is LJV_ATENDIMENTO_PGTO)
                     return new LJV_ATENDIMENTO_PGTO[] { (LJV_ATENDIMENTO_PGTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_ATENDIMENTO_PGTO>)PropertyValue ?? Enumerable.Empty<LJV_ATENDIMENTO_PGTO>()).AsQueryable();
             }
 
             return null;
@@ -333,7 +333,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is LJV_CAIXA_FECHAMENTO)
                     return new LJV_CAIXA_FECHAMENTO[] { (LJV_CAIXA_FECHAMENTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_FECHAMENTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_FECHAMENTO>)PropertyValue ?? Enumerable.Empty<LJV_CAIXA_FECHAMENTO>()).AsQueryable();
             }
 
             return null;
@@ -351,7 +351,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is LJV_CAIXA_RECEBIMENTO)
                     return new LJV_CAIXA_RECEBIMENTO[] { (LJV_CAIXA_RECEBIMENTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO>)PropertyValue ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO>()).AsQueryable();
             }
 
             return null;
@@ -369,7 +369,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is LJV_CAIXA_RECEBIMENTO_PGTO)
                     return new LJV_CAIXA_RECEBIMENTO_PGTO[] { (LJV_CAIXA_RECEBIMENTO_PGTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_CAIXA_RECEBIMENTO_PGTO>)PropertyValue ?? Enumerable.Empty<LJV_CAIXA_RECEBIMENTO_PGTO>()).AsQueryable();
             }
 
             return null;
@@ -387,7 +387,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is LJV_PEDIDO_PGTO)
                     return new LJV_PEDIDO_PGTO[] { (LJV_PEDIDO_PGTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LJV_PEDIDO_PGTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<LJV_PEDIDO_PGTO>)PropertyValue ?? Enumerable.Empty<LJV_PEDIDO_PGTO>()).AsQueryable();
             }
 
             return null;
@@ -405,7 +405,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is LNF_CONDICAO_PAGAMENTO)
                     return new LNF_CONDICAO_PAGAMENTO[] { (LNF_CONDICAO_PAGAMENTO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<LNF_CONDICAO_PAGAMENTO>)PropertyValue ?? Enumerable.Empty<LNF_CONDICAO_PAGAMENTO>()).AsQueryable();
             }
 
             return null;
@@ -423,7 +423,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is PRD_TABELA_PRECO)
                     return new PRD_TABELA_PRECO[] { (PRD_TABELA_PRECO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<PRD_TABELA_PRECO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<PRD_TABELA_PRECO>)PropertyValue ?? Enumerable.Empty<PRD_TABELA_PRECO>()).AsQueryable();
             }
 
             return null;
@@ -445,7 +445,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 if (PropertyValue is TBC_CLIENTE_ATACADO)
                     return new TBC_CLIENTE_ATACADO[] { (TBC_CLIENTE_ATACADO)PropertyValue }.AsQueryable();
                 else
-                    return ((IEnumerable<TBC_CLIENTE_ATACADO>)PropertyValue).AsQueryable();
+                    return ((IEnumerable<TBC_CLIENTE_ATACADO>)PropertyValue ?? Enumerable.Empty<TBC_CLIENTE_ATACADO>()).AsQueryable();
             }
 
             return null;

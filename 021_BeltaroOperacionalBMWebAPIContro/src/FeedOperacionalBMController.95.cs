@@ -33,7 +33,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A single-valued link is wrapped in a one-item list, so both single and
                 // collection links come back as the same IQueryable shape.
                 if (toReturn is TBC_FORNECEDOR) return new List<TBC_FORNECEDOR> { toReturn as TBC_FORNECEDOR }.AsQueryable();
-                else return (toReturn as IEnumerable<TBC_FORNECEDOR>).AsQueryable();
+                else return (toReturn as IEnumerable<TBC_FORNECEDOR> ?? Enumerable.Empty<TBC_FORNECEDOR>()).AsQueryable();
             }
             // An unknown key returns null rather than an empty set. All the navigation methods
             // below follow this pattern.
@@ -50,7 +50,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_MOEDA_INDICADOR.GetPropertyValue(navigation);
                 if (toReturn is TBC_GRUPO_ECONOMICO) return new List<TBC_GRUPO_ECONOMICO> { toReturn as TBC_GRUPO_ECONOMICO }.AsQueryable();
-                else return (toReturn as IEnumerable<TBC_GRUPO_ECONOMICO>).AsQueryable();
+                else return (toReturn as IEnumerable<TBC_GRUPO_ECONOMICO> ?? Enumerable.Empty<TBC_GRUPO_ECONOMICO>()).AsQueryable();
             }
             return null;
         }
@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_MOEDA_INDICADOR.GetPropertyValue(navigation);
                 if (toReturn is TCS_MOEDA_INDICADOR_COTACAO) return new List<TCS_MOEDA_INDICADOR_COTACAO> { toReturn as TCS_MOEDA_INDICADOR_COTACAO }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_MOEDA_INDICADOR_COTACAO>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_MOEDA_INDICADOR_COTACAO> ?? Enumerable.Empty<TCS_MOEDA_INDICADOR_COTACAO>()).AsQueryable();
             }
             return null;
         }
@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_MOEDA_INDICADOR_COTACAO.GetPropertyValue(navigation);
                 if (toReturn is TCS_MOEDA_INDICADOR) return new List<TCS_MOEDA_INDICADOR> { toReturn as TCS_MOEDA_INDICADOR }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_MOEDA_INDICADOR>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_MOEDA_INDICADOR> ?? Enumerable.Empty<TCS_MOEDA_INDICADOR>()).AsQueryable();
             }
             return null;
         }
@@ -124,7 +124,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_PERFIL.GetPropertyValue(navigation);
                 if (toReturn is LCF_OPERACAO_PERFIL) return new List<LCF_OPERACAO_PERFIL> { toReturn as LCF_OPERACAO_PERFIL }.AsQueryable();
-                else return (toReturn as IEnumerable<LCF_OPERACAO_PERFIL>).AsQueryable();
+                else return (toReturn as IEnumerable<LCF_OPERACAO_PERFIL> ?? Enumerable.Empty<LCF_OPERACAO_PERFIL>()).AsQueryable();
             }
             return null;
         }
@@ -139,7 +139,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_PERFIL.GetPropertyValue(navigation);
                 if (toReturn is TCS_USUARIO_PERFIL) return new List<TCS_USUARIO_PERFIL> { toReturn as TCS_USUARIO_PERFIL }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_USUARIO_PERFIL>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_USUARIO_PERFIL> ?? Enumerable.Empty<TCS_USUARIO_PERFIL>()).AsQueryable();
             }
             return null;
         }
@@ -165,7 +165,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_RELATORIO.GetPropertyValue(navigation);
                 if (toReturn is TCS_RELATORIO_COLUNA) return new List<TCS_RELATORIO_COLUNA> { toReturn as TCS_RELATORIO_COLUNA }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_RELATORIO_COLUNA>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_RELATORIO_COLUNA> ?? Enumerable.Empty<TCS_RELATORIO_COLUNA>()).AsQueryable();
             }
             return null;
         }
@@ -178,7 +178,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_RELATORIO.GetPropertyValue(navigation);
                 if (toReturn is TCS_RELATORIO_PERFIL) return new List<TCS_RELATORIO_PERFIL> { toReturn as TCS_RELATORIO_PERFIL }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_RELATORIO_PERFIL>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_RELATORIO_PERFIL> ?? Enumerable.Empty<TCS_RELATORIO_PERFIL>()).AsQueryable();
             }
             return null;
         }
@@ -205,7 +205,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_RELATORIO_COLUNA.GetPropertyValue(navigation);
                 if (toReturn is TCS_RELATORIO) return new List<TCS_RELATORIO> { toReturn as TCS_RELATORIO }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_RELATORIO>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_RELATORIO> ?? Enumerable.Empty<TCS_RELATORIO>()).AsQueryable();
             }
             return null;
         }
@@ -231,7 +231,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_RELATORIO_PERFIL.GetPropertyValue(navigation);
                 if (toReturn is TCS_RELATORIO) return new List<TCS_RELATORIO> { toReturn as TCS_RELATORIO }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_RELATORIO>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_RELATORIO> ?? Enumerable.Empty<TCS_RELATORIO>()).AsQueryable();
             }
             return null;
         }
@@ -258,7 +258,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_USUARIO.GetPropertyValue(navigation);
                 if (toReturn is ADT_LOG_OCORRENCIA) return new List<ADT_LOG_OCORRENCIA> { toReturn as ADT_LOG_OCORRENCIA }.AsQueryable();
-                else return (toReturn as IEnumerable<ADT_LOG_OCORRENCIA>).AsQueryable();
+                else return (toReturn as IEnumerable<ADT_LOG_OCORRENCIA> ?? Enumerable.Empty<ADT_LOG_OCORRENCIA>()).AsQueryable();
             }
             return null;
         }
@@ -271,7 +271,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_USUARIO.GetPropertyValue(navigation);
                 if (toReturn is LJV_VENDEDOR) return new List<LJV_VENDEDOR> { toReturn as LJV_VENDEDOR }.AsQueryable();
-                else return (toReturn as IEnumerable<LJV_VENDEDOR>).AsQueryable();
+                else return (toReturn as IEnumerable<LJV_VENDEDOR> ?? Enumerable.Empty<LJV_VENDEDOR>()).AsQueryable();
             }
             return null;
         }
@@ -284,7 +284,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_USUARIO.GetPropertyValue(navigation);
                 if (toReturn is MVD_LOG_MANUTENCAO_ITEM) return new List<MVD_LOG_MANUTENCAO_ITEM> { toReturn as MVD_LOG_MANUTENCAO_ITEM }.AsQueryable();
-                else return (toReturn as IEnumerable<MVD_LOG_MANUTENCAO_ITEM>).AsQueryable();
+                else return (toReturn as IEnumerable<MVD_LOG_MANUTENCAO_ITEM> ?? Enumerable.Empty<MVD_LOG_MANUTENCAO_ITEM>()).AsQueryable();
             }
             return null;
         }
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_USUARIO.GetPropertyValue(navigation);
                 if (toReturn is STK_INVENTARIO_DOME) return new List<STK_INVENTARIO_DOME> { toReturn as STK_INVENTARIO_DOME }.AsQueryable();
-                else return (toReturn as IEnumerable<STK_INVENTARIO_DOME>).AsQueryable();
+                else return (toReturn as IEnumerable<STK_INVENTARIO_DOME> ?? Enumerable.Empty<STK_INVENTARIO_DOME>()).AsQueryable();
             }
             return null;
         }
@@ -310,7 +310,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_USUARIO.GetPropertyValue(navigation);
                 if (toReturn is TCS_USUARIO_PERFIL) return new List<TCS_USUARIO_PERFIL> { toReturn as TCS_USUARIO_PERFIL }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_USUARIO_PERFIL>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_USUARIO_PERFIL> ?? Enumerable.Empty<TCS_USUARIO_PERFIL>()).AsQueryable();
             }
             return null;
         }
@@ -339,7 +339,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_USUARIO_PERFIL.GetPropertyValue(navigation);
                 if (toReturn is TCS_PERFIL) return new List<TCS_PERFIL> { toReturn as TCS_PERFIL }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_PERFIL>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_PERFIL> ?? Enumerable.Empty<TCS_PERFIL>()).AsQueryable();
             }
             return null;
         }
@@ -352,7 +352,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
             {
                 var toReturn = tCS_USUARIO_PERFIL.GetPropertyValue(navigation);
                 if (toReturn is TCS_USUARIO) return new List<TCS_USUARIO> { toReturn as TCS_USUARIO }.AsQueryable();
-                else return (toReturn as IEnumerable<TCS_USUARIO>).AsQueryable();
+                else return (toReturn as IEnumerable<TCS_USUARIO> ?? Enumerable.Empty<TCS_USUARIO>()).AsQueryable();
             }
             return null;
         }

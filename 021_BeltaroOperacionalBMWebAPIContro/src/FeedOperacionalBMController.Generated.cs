@@ -35,9 +35,8 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 // Anything that is not a single PRD_TABELA_PRECO_GRUPO is treated as a collection
                 // of them. A property of any other type makes this cast throw
-                // InvalidCastException. A null reference link passes the cast and then makes
-                // AsQueryable throw ArgumentNullException.
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_PRECO_GRUPO>)property).AsQueryable();
+                // InvalidCastException. A null reference link gives an empty sequence.
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_TABELA_PRECO_GRUPO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_TABELA_PRECO_GRUPO>()).AsQueryable();
             }
             // No parent row with this key gives null here, not an empty sequence. This differs
             // from the by-key getters below, which give an empty result.
@@ -63,7 +62,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
 
                 // A navigation that resolves to neither one LJV_LOJA nor a sequence of them fails
                 // at this cast.
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_LOJA>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -109,7 +108,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // As with the other links, the runtime type of the property decides between the
                 // single-item and the collection branch. The declared return type is the only type
                 // accepted.
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_OPERACAO_FINALIDADE>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LCF_OPERACAO_FINALIDADE>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.LCF_OPERACAO_FINALIDADE>()).AsQueryable();
             }
             return null;
         }
@@ -152,7 +151,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                 // A promotion group link stored as a collection is returned as a sequence of
                 // PRM_PROMOCAO_GRUPO. The list is already loaded, so AsQueryable runs over the
                 // in-memory list.
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_GRUPO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_GRUPO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_GRUPO>()).AsQueryable();
             }
             return null;
         }
@@ -174,7 +173,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.TBC_BANDEIRA_REDE)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.TBC_BANDEIRA_REDE>()).AsQueryable();
             }
             return null;
         }
@@ -194,7 +193,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_CAMPANHA_ACAO>()).AsQueryable();
             }
             return null;
         }
@@ -216,7 +215,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA_PROMOCAO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA_PROMOCAO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA_PROMOCAO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.CRM_CARGA_LOJA_VENDA_PROMOCAO>()).AsQueryable();
             }
             return null;
         }
@@ -236,7 +235,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO_ACAO_PROMOCAO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ACAO_PROMOCAO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ACAO_PROMOCAO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO_ACAO_PROMOCAO>()).AsQueryable();
             }
             return null;
         }
@@ -256,7 +255,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_ATENDIMENTO_DESCONTO>()).AsQueryable();
             }
             return null;
         }
@@ -276,7 +275,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.LJV_COMISSAO_REGRA_PROMOCAO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA_PROMOCAO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA_PROMOCAO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.LJV_COMISSAO_REGRA_PROMOCAO>()).AsQueryable();
             }
             return null;
         }
@@ -296,7 +295,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRD_REMARCACAO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_REMARCACAO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_REMARCACAO>()).AsQueryable();
             }
             return null;
         }
@@ -318,7 +317,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_LOJA>()).AsQueryable();
             }
             return null;
         }
@@ -338,7 +337,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_OPERACAO_VENDA)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_OPERACAO_VENDA>()).AsQueryable();
             }
             return null;
         }
@@ -358,7 +357,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_PRODUTO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_PRODUTO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_PRODUTO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_PRODUTO>()).AsQueryable();
             }
             return null;
         }
@@ -378,7 +377,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_TIPO_PGTO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_TIPO_PGTO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_TIPO_PGTO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_FILTRO_TIPO_PGTO>()).AsQueryable();
             }
             return null;
         }
@@ -398,7 +397,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_HIERARQUIA)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_HIERARQUIA>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_HIERARQUIA>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_HIERARQUIA>()).AsQueryable();
             }
             return null;
         }
@@ -422,7 +421,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_HORARIO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_HORARIO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_HORARIO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_HORARIO>()).AsQueryable();
             }
             return null;
         }
@@ -442,7 +441,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_TAG)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_TAG>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_TAG>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_TAG>()).AsQueryable();
             }
             return null;
         }
@@ -462,7 +461,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRM_PROMOCAO_TIPO_OFERTA)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_TIPO_OFERTA>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRM_PROMOCAO_TIPO_OFERTA>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRM_PROMOCAO_TIPO_OFERTA>()).AsQueryable();
             }
             return null;
         }
@@ -502,7 +501,7 @@ namespace Beltaro.Operacional.BM.WebAPI.Controllers
                     return new[] { (Beltaro.Operacional.BM.PRD_ARTIGO)property }.AsQueryable();
                 }
 
-                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)property).AsQueryable();
+                return ((System.Collections.Generic.IEnumerable<Beltaro.Operacional.BM.PRD_ARTIGO>)property ?? Enumerable.Empty<Beltaro.Operacional.BM.PRD_ARTIGO>()).AsQueryable();
             }
             return null;
         }
