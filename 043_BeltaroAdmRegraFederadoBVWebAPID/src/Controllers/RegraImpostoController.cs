@@ -65,6 +65,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
             BeltaroFederado beltaroFederado = new BeltaroFederado();
             var e = beltaroFederado.LCF_ENQUADRAMENTO_LEGAL.Where(f => f.ID_ENQUADRAMENTO_LEGAL == IdEnquadramentoLegal).FirstOrDefault();
             List<string> m = new List<string>();
+            if (e == null)
+                return m;
             m.Add(e.ID_ENQUADRAMENTO_LEGAL.ToString());
             m.Add(e.COD_ENQUADRAMENTO_LEGAL.ToString());
             m.Add(e.DESC_ENQUADRAMENTO_LEGAL.ToString());
