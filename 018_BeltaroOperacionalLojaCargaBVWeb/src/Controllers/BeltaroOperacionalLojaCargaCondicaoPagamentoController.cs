@@ -189,7 +189,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 				appRoot += Path.DirectorySeparatorChar;
 			// GetFullPath collapses any ".." segments first, so the prefix check below sees the
 			// real target.
-			var reportFullPath = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			var reportFullPath = ReportExport.GetReportTemplateFullPath(reportPath);
 			// This rejects any report path that resolves outside the application folder. The
 			// comparison ignores case, matching Windows file-system behaviour.
 			if (!reportFullPath.StartsWith(appRoot, StringComparison.OrdinalIgnoreCase))

@@ -121,7 +121,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
             // which will contain all files and assemblies needed. 
             var zipPerReport = new BeltaroZip();
 
-            var templatePath = HttpContext.Current.Server.MapPath("~/" + reportPath);
+            var templatePath = ReportExport.GetReportTemplateFullPath(reportPath);
             // Only a path ending in .trdx, in any letter case, is accepted; anything else returns
             // 400 before any file is read. The path is relative to the application root.
             if (!string.Equals(Path.GetExtension(templatePath), ".trdx", StringComparison.OrdinalIgnoreCase))

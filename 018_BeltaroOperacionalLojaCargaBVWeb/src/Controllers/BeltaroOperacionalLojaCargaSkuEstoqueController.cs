@@ -224,7 +224,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
             if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 basePath += Path.DirectorySeparatorChar;
 
-            var fullPath = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            var fullPath = ReportExport.GetReportTemplateFullPath(reportPath);
             // The comparison ignores case because Windows paths are not case-sensitive.
             if (!fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
                 throw new ArgumentException("Invalid report path.", nameof(reportPath));

@@ -130,7 +130,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.DS.Controllers
 		[HttpGet, Route("GetTemplateReport")]
 		public string GetTemplateReport(string reportPath)
 		{
-			string templatePath = System.Web.HttpContext.Current.Server.MapPath(@"~/" + reportPath);
+			string templatePath = ReportExport.GetReportTemplateFullPath(reportPath);
 
 			if (!string.Equals(System.IO.Path.GetExtension(templatePath), ".trdx", StringComparison.OrdinalIgnoreCase))
 			{
