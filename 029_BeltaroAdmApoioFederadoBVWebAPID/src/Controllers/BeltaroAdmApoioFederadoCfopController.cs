@@ -120,7 +120,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
         {
             var zip = new BeltaroZip();
 
-            zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.Reports.dll"));
             zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.dll"));
             return Convert.ToBase64String(zip.GetZipBytes());

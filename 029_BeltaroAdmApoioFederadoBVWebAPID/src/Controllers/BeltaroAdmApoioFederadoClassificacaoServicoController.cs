@@ -88,7 +88,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var report = new BeltaroZip();
-            report.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            report.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             report.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.Reports.dll"));
             report.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.dll"));
             return System.Convert.ToBase64String(report.GetZipBytes());

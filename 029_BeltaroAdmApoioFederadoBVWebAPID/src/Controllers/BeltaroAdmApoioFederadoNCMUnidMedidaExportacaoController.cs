@@ -128,7 +128,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip lZip = new BeltaroZip();
-			lZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			lZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			lZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.Reports.dll"));
 			lZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.dll"));
 			return Convert.ToBase64String(lZip.GetZipBytes());

@@ -116,7 +116,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             Beltaro.Tools.BeltaroZip lz = new Beltaro.Tools.BeltaroZip();
-            lz.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lz.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.Reports.dll"));
             lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.dll"));
             return System.Convert.ToBase64String(lz.GetZipBytes());

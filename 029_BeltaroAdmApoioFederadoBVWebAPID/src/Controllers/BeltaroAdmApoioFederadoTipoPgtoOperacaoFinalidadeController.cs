@@ -155,7 +155,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers {
         [HttpGet]
         public string GetTemplateReport(string reportPath) {
             BeltaroZip beltaroZip = new BeltaroZip();
-            beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.Reports.dll"));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.dll"));
             return Convert.ToBase64String(beltaroZip.GetZipBytes());

@@ -120,7 +120,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
         public String GetTemplateReport(String reportPath)
         {
             BeltaroZip lzip = new BeltaroZip();
-            lzip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath)); // Template Report 
+            lzip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath)); // Template Report 
             lzip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.Reports.dll")); // DataSource
             lzip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Apoio.Federado.BV.dll")); // Entities
             return Convert.ToBase64String(lzip.GetZipBytes());
