@@ -366,7 +366,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var lz = new BeltaroZip();
-            lz.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lz.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lz.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.Reports.dll"));
             lz.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.dll"));
             return Convert.ToBase64String(lz.GetZipBytes());

@@ -333,7 +333,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zipTemplate = new BeltaroZip();
-            zipTemplate.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipTemplate.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipTemplate.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.Reports.dll"));
             zipTemplate.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.dll"));
 

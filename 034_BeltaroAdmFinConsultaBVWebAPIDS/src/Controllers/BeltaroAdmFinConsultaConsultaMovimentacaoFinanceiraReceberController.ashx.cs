@@ -171,7 +171,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip file = new BeltaroZip();
-			file.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			file.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			file.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.Reports.dll"));
 			file.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.dll"));
 

@@ -97,7 +97,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers {
     public string GetTemplateReport(string reportPath) {
 
       var zipHelper = new BeltaroZip();
-      zipHelper.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+      zipHelper.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
       zipHelper.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.Reports.dll"));
       zipHelper.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.dll"));
 

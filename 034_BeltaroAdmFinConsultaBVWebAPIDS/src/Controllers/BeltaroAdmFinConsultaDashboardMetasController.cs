@@ -245,7 +245,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
         {
             BeltaroZip zipFile = new BeltaroZip();
 
-            zipFile.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.Reports.dll"));
             zipFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.dll"));
 

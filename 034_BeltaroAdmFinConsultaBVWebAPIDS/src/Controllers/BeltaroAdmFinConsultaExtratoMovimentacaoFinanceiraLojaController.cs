@@ -128,7 +128,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
         {
             BeltaroZip myZipClass = new BeltaroZip();
 
-            myZipClass.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            myZipClass.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             myZipClass.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.Reports.dll"));
             myZipClass.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Fin.Consulta.BV.dll"));
             return Convert.ToBase64String(myZipClass.GetZipBytes());
