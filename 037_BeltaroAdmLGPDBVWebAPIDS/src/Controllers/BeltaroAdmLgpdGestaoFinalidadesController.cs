@@ -414,7 +414,7 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.LGPD.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.LGPD.BV.dll"));
             return Convert.ToBase64String(zip.GetZipBytes());

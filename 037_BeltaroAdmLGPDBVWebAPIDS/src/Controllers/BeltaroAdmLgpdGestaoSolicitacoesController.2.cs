@@ -233,7 +233,7 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var reportFile = new BeltaroZip();
-            reportFile.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            reportFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             reportFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.LGPD.BV.Reports.dll"));
             reportFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.LGPD.BV.dll"));
             return Convert.ToBase64String(reportFile.GetZipBytes());
