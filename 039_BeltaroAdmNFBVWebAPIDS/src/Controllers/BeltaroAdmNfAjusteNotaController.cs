@@ -130,7 +130,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
 		{
 			var compactedFiles = new BeltaroZip();
-			compactedFiles.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			compactedFiles.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			compactedFiles.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"));
 			compactedFiles.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));
 			return Convert.ToBase64String(compactedFiles.GetZipBytes());

@@ -154,7 +154,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 		{
 			BeltaroZip zipFile = new BeltaroZip();
 
-			zipFile.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			zipFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			zipFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"));
 			zipFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));
 

@@ -443,7 +443,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip z = new BeltaroZip();
-			z.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			z.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			z.AddFile(HttpContext.Current.Server.MapPath("~/bin/" + "Beltaro.Adm.NF.BV.Reports.dll"));
 			z.AddFile(HttpContext.Current.Server.MapPath("~/bin/" + "Beltaro.Adm.NF.BV.dll"));
 

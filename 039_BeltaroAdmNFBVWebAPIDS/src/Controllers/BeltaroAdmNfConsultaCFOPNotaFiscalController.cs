@@ -130,7 +130,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var lz = new BeltaroZip();
-            lz.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lz.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"));
             lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));
 

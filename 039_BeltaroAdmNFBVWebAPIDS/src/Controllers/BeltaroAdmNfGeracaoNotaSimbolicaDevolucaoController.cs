@@ -166,7 +166,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
             var zip = new BeltaroZip();
 
             var appRoot = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/")).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            var reportFile = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            var reportFile = ReportExport.GetReportTemplateFullPath(reportPath);
             if (!reportFile.StartsWith(appRoot, StringComparison.OrdinalIgnoreCase))
                 throw new HttpException(400, "Caminho de relatório inválido.");
 

@@ -402,7 +402,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip oBeltaroZip = new BeltaroZip();
-            oBeltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            oBeltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             oBeltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"));
             oBeltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));
             return Convert.ToBase64String(oBeltaroZip.GetZipBytes());

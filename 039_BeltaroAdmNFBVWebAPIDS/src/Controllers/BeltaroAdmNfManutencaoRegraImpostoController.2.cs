@@ -163,7 +163,7 @@ public string[] GetSecurityInfo()
         public string GetTemplateReport(string reportPath)
         {
             var beltaroZip = new BeltaroZip();
-            beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));
             return Convert.ToBase64String(beltaroZip.GetZipBytes());

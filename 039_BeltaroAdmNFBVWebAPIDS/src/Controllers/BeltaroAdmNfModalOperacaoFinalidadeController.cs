@@ -139,7 +139,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         {
             var lz = new BeltaroZip();
 
-            lz.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lz.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lz.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"));
             lz.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));
 

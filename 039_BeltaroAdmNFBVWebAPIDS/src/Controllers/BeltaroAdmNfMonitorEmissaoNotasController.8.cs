@@ -74,7 +74,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 		{
 			BeltaroZip beltaroZip = new BeltaroZip();
 			// Arquivo de apoio
-			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			// Dlls
 			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"));
 			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));

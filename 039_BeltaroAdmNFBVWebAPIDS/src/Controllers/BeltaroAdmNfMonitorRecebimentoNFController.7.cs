@@ -99,7 +99,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip beltaroZip = new BeltaroZip();
-            beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath($"~/{reportPath}"));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));
             return Convert.ToBase64String(beltaroZip.GetZipBytes());

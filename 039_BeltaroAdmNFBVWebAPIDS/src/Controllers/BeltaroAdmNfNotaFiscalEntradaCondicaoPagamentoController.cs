@@ -130,7 +130,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var zip = new BeltaroZip()
-                .AddFile(HttpContext.Current.Server.MapPath(string.Concat("~/", reportPath)))
+                .AddFile(ReportExport.GetReportTemplateFullPath(reportPath))
                 .AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll"))
                 .AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll"));
 

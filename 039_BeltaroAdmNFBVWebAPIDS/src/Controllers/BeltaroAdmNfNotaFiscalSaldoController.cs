@@ -219,7 +219,7 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var zip = new Beltaro.Tools.BeltaroZip();
-			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath)); //Template rdl
+			zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath)); //Template rdl
 			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.Reports.dll")); //Datasource
 			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.NF.BV.dll")); //Datasource
 
