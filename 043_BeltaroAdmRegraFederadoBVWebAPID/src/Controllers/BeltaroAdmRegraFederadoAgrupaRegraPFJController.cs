@@ -109,7 +109,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip templateReport = new BeltaroZip();
-			templateReport.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+			templateReport.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			templateReport.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
 			templateReport.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 			return System.Convert.ToBase64String(templateReport.GetZipBytes());

@@ -204,7 +204,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         {
             var retorno = new Beltaro.Tools.BeltaroZip();
 
-            retorno.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            retorno.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             retorno.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
             retorno.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 

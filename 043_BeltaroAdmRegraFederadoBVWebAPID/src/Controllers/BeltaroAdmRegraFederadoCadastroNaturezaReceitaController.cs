@@ -119,7 +119,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         {
             BeltaroZip beltaroZip = new BeltaroZip();
 
-            beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 

@@ -149,7 +149,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var lpResult = new BeltaroZip();
-			lpResult.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			lpResult.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			lpResult.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
 			lpResult.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 			return Convert.ToBase64String(lpResult.GetZipBytes());

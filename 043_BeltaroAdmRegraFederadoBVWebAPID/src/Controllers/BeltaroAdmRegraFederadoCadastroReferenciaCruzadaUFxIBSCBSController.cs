@@ -105,7 +105,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var zip = new Beltaro.Tools.BeltaroZip();
-			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+			zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
 			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 			return Convert.ToBase64String(zip.GetZipBytes());

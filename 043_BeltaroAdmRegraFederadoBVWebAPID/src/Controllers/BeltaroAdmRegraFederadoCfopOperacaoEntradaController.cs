@@ -121,7 +121,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var beltaroZip = new BeltaroZip();
-            beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 

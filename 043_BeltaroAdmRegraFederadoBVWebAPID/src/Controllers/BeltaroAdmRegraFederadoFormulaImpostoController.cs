@@ -165,7 +165,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         [Route("GetTemplateReport")]
         public string GetTemplateReport(string reportPath)
         {
-            var reportFile = HttpContext.Current.Server.MapPath("~/" + reportPath);
+            var reportFile = ReportExport.GetReportTemplateFullPath(reportPath);
             if (!string.Equals(Path.GetExtension(reportFile), ".trdx", StringComparison.OrdinalIgnoreCase))
             {
                 throw new ArgumentException("Invalid report path.", "reportPath");

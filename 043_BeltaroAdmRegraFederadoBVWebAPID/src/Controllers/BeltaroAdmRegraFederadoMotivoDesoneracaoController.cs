@@ -132,7 +132,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         {
             var result = new BeltaroZip();
 
-            result.AddFile(HttpContext.Current.Server.MapPath(string.Concat("~/", reportPath)));
+            result.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             result.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
             result.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 

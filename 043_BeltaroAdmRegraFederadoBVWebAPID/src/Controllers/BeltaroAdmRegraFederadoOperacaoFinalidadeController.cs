@@ -102,7 +102,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         public String GetTemplateReport(String reportPath)
         {
             var zipFile = new BeltaroZip();
-            zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
             zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
             return Convert.ToBase64String(zipFile.GetZipBytes());

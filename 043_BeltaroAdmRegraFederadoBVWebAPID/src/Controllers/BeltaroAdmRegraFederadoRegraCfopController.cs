@@ -126,7 +126,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
     {
       BeltaroZip zipFile = new BeltaroZip();
 
-      zipFile.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+      zipFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
       zipFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
       zipFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 

@@ -176,7 +176,7 @@ public string[] GetClientService(bool erp = false)
 		// from passing the StartsWith check.
 		if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
 			basePath += Path.DirectorySeparatorChar;
-		string templatePath = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/" + reportPath));
+		string templatePath = ReportExport.GetReportTemplateFullPath(reportPath);
 		// The comparison ignores case, matching how Windows file paths behave.
 		if (!templatePath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
 			throw new ArgumentException("Caminho de relatório inválido.", "reportPath");

@@ -203,7 +203,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip beltaroZip = new BeltaroZip();
-            beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.Reports.dll"));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Adm.Regra.Federado.BV.dll"));
 
