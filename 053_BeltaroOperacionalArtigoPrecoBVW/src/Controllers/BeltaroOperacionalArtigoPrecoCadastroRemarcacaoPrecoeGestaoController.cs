@@ -254,7 +254,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var lxZip = new BeltaroZip();
-			lxZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			lxZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			lxZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.Reports.dll"));
 			lxZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.dll"));
 			return Convert.ToBase64String(lxZip.GetZipBytes());

@@ -137,7 +137,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers {
         [Route("GetTemplateReport"), HttpGet()]
         public string GetTemplateReport(string reportPath) {
             BeltaroZip linxzip = new BeltaroZip();
-            linxzip.AddFile(HttpContext.Current.Server.MapPath(("~/" + reportPath)));
+            linxzip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             linxzip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.Reports.dll"));
             linxzip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.dll"));
             return System.Convert.ToBase64String(linxzip.GetZipBytes());

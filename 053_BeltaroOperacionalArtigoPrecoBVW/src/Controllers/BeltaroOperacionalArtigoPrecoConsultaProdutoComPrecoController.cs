@@ -114,7 +114,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip lfZip = new BeltaroZip();
-            lfZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lfZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lfZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.Reports.dll"));
             lfZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.dll"));
 

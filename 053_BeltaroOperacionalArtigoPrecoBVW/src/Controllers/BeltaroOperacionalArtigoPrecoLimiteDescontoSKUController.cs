@@ -229,7 +229,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var zip = new BeltaroZip();
-			zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.Reports.dll"));
 			zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.dll")); 
 			

@@ -110,7 +110,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var z = new BeltaroZip();
-            z.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            z.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             z.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.Reports.dll"));
             z.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.ArtigoPreco.BV.dll"));
             return Convert.ToBase64String(z.GetZipBytes());

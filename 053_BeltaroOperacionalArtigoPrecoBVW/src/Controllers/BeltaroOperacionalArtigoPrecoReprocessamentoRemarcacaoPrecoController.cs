@@ -155,7 +155,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 		[HttpGet]
 		public string GetTemplateReport(string reportPath)
 		{
-			string reportFilePath = System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath);
+			string reportFilePath = ReportExport.GetReportTemplateFullPath(reportPath);
 			if (!string.Equals(System.IO.Path.GetExtension(reportFilePath), ".trdx", StringComparison.OrdinalIgnoreCase))
 				throw new ArgumentException("O caminho informado não corresponde a um modelo de relatório.", "reportPath");
 
