@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         {
             BeltaroZip report = new BeltaroZip();
             // Report
-            report.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            report.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             // Datasource
             report.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
             // DomainService

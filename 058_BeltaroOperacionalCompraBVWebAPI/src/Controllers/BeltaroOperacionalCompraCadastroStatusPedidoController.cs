@@ -113,7 +113,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         {
             // ObtÃ©m os arquivos para serem enviados ao servidor do relatório.
             BeltaroZip zipToSend = new BeltaroZip();
-            zipToSend.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipToSend.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipToSend.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
             zipToSend.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.dll"));
 

@@ -118,7 +118,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var newZip = new BeltaroZip();
-            newZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            newZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             newZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
             newZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.dll"));
             return Convert.ToBase64String(newZip.GetZipBytes());

@@ -119,7 +119,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip lZip = new BeltaroZip();
-            lZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
             lZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.dll"));
             return Convert.ToBase64String(lZip.GetZipBytes());

@@ -204,7 +204,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
 		{
 			// Gera zip da pasta reports solução
 			BeltaroZip beltaroZip = new BeltaroZip();
-			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+			beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
 			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.dll"));
 

@@ -275,7 +275,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var result = new BeltaroZip();
-            result.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            result.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             result.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
             result.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.dll"));
             return Convert.ToBase64String(result.GetZipBytes());

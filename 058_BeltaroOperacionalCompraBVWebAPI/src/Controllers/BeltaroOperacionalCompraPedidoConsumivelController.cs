@@ -396,7 +396,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         public String GetTemplateReport(String reportPath)
         {
             BeltaroZip beltaroZip = new BeltaroZip();
-            beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
             beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.dll"));
 

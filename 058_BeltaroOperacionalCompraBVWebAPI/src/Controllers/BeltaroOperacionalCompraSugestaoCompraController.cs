@@ -103,7 +103,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip lret = new BeltaroZip();
-            lret.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lret.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lret.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
             lret.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.dll"));
             return Convert.ToBase64String(lret.GetZipBytes());

@@ -160,7 +160,7 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
         public String GetTemplateReport(string reportPath)
         {
             var zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Compra.BV.dll"));
             return Convert.ToBase64String(zip.GetZipBytes());
