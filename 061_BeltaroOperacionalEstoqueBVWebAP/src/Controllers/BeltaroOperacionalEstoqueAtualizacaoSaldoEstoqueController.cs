@@ -184,7 +184,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Estoque.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Estoque.BV.dll"));
             return Convert.ToBase64String(zip.GetZipBytes());

@@ -111,7 +111,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip beltaroZip = new BeltaroZip();
-			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Estoque.BV.Reports.dll"));
 			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Estoque.BV.dll"));
 			return Convert.ToBase64String(beltaroZip.GetZipBytes());

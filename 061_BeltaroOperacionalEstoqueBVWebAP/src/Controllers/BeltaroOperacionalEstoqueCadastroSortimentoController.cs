@@ -154,7 +154,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(String reportPath)
 		{
 			var zip = new BeltaroZip();
-			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+			zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Estoque.BV.Reports.dll"));
 			zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Estoque.BV.dll"));
 

@@ -102,7 +102,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers {
         public string GetTemplateReport(string reportPath) {
             var zip = new BeltaroZip();
 
-            zip.AddFile(System.Web.HttpContext.Current.Server.MapPath(string.Format("~/{0}", reportPath)));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(System.Web.HttpContext.Current.Server.MapPath(string.Format("~/bin/{0}.{1}", "Beltaro.Operacional.Estoque.BV", "Reports.dll")));
             zip.AddFile(System.Web.HttpContext.Current.Server.MapPath(string.Format("~/bin/{0}.dll", "Beltaro.Operacional.Estoque.BV")));
             return Convert.ToBase64String(zip.GetZipBytes());

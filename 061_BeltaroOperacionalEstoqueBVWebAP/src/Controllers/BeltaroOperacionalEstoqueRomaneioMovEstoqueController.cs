@@ -118,7 +118,7 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip packFile = new BeltaroZip();
-            packFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            packFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             packFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Estoque.BV.Reports.dll"));
             packFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Estoque.BV.dll"));
             return Convert.ToBase64String(packFile.GetZipBytes());
