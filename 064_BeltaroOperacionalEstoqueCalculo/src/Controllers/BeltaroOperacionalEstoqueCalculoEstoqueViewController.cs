@@ -118,7 +118,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip beltaroZip = new BeltaroZip();
-			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+			beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/" + "Beltaro.Operacional.Estoque.Calculo.BV.Reports" + ".dll"));
 
 			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/" + "Beltaro.Operacional.Estoque.Calculo.BV" + ".dll"));
