@@ -85,7 +85,7 @@ using Beltaro.Tools; using Breeze.WebApi2; using Breeze.ContextProvider; using B
         public string GetTemplateReport(string reportPath) {
 
             BeltaroZip _zip = new BeltaroZip();
-            _zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath)); // report individual
+            _zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath)); // report individual
             _zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.Reports.dll")); // report da Data Source default
             _zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.dll")); // vínculo das entity com as data sources
 		    return Convert.ToBase64String(_zip.GetZipBytes());

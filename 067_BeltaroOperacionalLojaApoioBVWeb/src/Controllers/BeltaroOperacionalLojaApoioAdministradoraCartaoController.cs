@@ -149,7 +149,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport (string reportPath)
 		{
 			var beltaroZip = new BeltaroZip ();
-			beltaroZip.AddFile (System.Web.HttpContext.Current.Server.MapPath ("~/" + reportPath));
+			beltaroZip.AddFile (ReportExport.GetReportTemplateFullPath (reportPath));
 			beltaroZip.AddFile (System.Web.HttpContext.Current.Server.MapPath ("~/bin/Beltaro.Operacional.Loja.Apoio.BV.Reports.dll"));
 			beltaroZip.AddFile (System.Web.HttpContext.Current.Server.MapPath ("~/bin/Beltaro.Operacional.Loja.Apoio.BV.dll"));
 			return Convert.ToBase64String(beltaroZip.GetZipBytes());

@@ -120,7 +120,7 @@ using Beltaro.Operacional.Loja.Apoio.BV.Domains;
         public string GetTemplateReport(string reportPath)
         {
             var zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 
             //Busca os 2 reports padrões
             zip.AddFile(HttpContext.Current.Server.MapPath("~/" + "bin/Beltaro.Operacional.Loja.Apoio.BV.Reports.dll"));

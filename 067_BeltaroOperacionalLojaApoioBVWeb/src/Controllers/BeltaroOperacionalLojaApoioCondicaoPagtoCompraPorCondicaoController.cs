@@ -182,7 +182,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zipHelper = new BeltaroZip();
-            zipHelper.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipHelper.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipHelper.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.Reports.dll"));
             zipHelper.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.dll"));
 

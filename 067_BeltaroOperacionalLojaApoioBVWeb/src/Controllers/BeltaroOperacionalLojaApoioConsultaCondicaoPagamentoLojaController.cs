@@ -97,7 +97,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers {
         public string GetTemplateReport(string reportPath) {
             var beltaroZip = new Beltaro.Tools.BeltaroZip();
 
-            beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.Reports.dll"));
             beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.dll"));
 

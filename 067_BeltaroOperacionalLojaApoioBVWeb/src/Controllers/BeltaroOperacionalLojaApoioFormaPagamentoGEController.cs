@@ -118,7 +118,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip zip = new Beltaro.Tools.BeltaroZip();
-			zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.Reports.dll"));
 			zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.dll"));
             return Convert.ToBase64String(zip.GetZipBytes());

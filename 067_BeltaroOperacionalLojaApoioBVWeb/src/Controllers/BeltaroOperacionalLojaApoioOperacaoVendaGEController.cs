@@ -142,7 +142,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip __zipBytes = new BeltaroZip();
-            __zipBytes.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            __zipBytes.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             __zipBytes.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.Reports.dll"));
             __zipBytes.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Apoio.BV.dll"));
             return Convert.ToBase64String(__zipBytes.GetZipBytes());
