@@ -127,7 +127,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
         {
             var fileZip = new BeltaroZip();
 
-            fileZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            fileZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 
             // todas as DLLS necessárias para processamento do relatório deverão ser inclusas na rotina abaixo
             fileZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.Reports.dll"));

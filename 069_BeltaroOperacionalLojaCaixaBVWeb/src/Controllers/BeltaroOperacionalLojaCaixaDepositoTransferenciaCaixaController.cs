@@ -258,7 +258,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
         public String GetTemplateReport(String reportPath)
         {
             BeltaroZip lZip = new BeltaroZip();
-            lZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.Reports.dll"));
             lZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.dll"));
             return Convert.ToBase64String(lZip.GetZipBytes());

@@ -120,7 +120,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var beltaroZip = new BeltaroZip();
-			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.Reports.dll"));
 			beltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.dll"));
 

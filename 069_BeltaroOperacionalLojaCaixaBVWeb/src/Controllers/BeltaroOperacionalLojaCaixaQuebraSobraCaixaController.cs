@@ -169,7 +169,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zipManager = new BeltaroZip();
-            zipManager.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipManager.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipManager.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.Reports.dll"));
             zipManager.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.dll"));
             return Convert.ToBase64String(zipManager.GetZipBytes());

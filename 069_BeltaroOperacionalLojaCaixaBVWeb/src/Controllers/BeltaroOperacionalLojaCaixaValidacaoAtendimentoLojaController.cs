@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
       public string GetTemplateReport(string reportPath)
       {
          BeltaroZip templateZip = new BeltaroZip();
-         templateZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+         templateZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
          templateZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.Reports.dll"));
          templateZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Caixa.BV.dll"));
          return Convert.ToBase64String(templateZip.GetZipBytes());
