@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zipFile = new BeltaroZip();
-            zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/" + "Beltaro.Operacional.Loja.Meta.BV.Reports.dll"));
             zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/" + "Beltaro.Operacional.Loja.Meta.BV.dll"));
 

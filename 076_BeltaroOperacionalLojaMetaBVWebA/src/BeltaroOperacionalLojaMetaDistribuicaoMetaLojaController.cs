@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zipFilesForReport = new BeltaroZip();
-            zipFilesForReport.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipFilesForReport.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipFilesForReport.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Meta.BV.Reports.dll"));
             zipFilesForReport.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Meta.BV.dll"));
             return Convert.ToBase64String(zipFilesForReport.GetZipBytes());

@@ -123,7 +123,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var zip = new BeltaroZip();
-			zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Meta.BV.Reports.dll"));
 			zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Meta.BV.dll"));
 			return Convert.ToBase64String(zip.GetZipBytes());
