@@ -420,7 +420,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath(@"~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Operacional.PedidoLoja.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Operacional.PedidoLoja.BV.dll"));
             return Convert.ToBase64String(zip.GetZipBytes());
