@@ -113,7 +113,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var zip = new BeltaroZip();
-            zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Consulta.BV.Reports.dll"));
             zip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Consulta.BV.dll"));
             return Convert.ToBase64String(zip.GetZipBytes());

@@ -189,7 +189,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip beltaroZip = new BeltaroZip();
-            var templatePath = System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath);
+            var templatePath = ReportExport.GetReportTemplateFullPath(reportPath);
             beltaroZip.AddFile(templatePath);
             var datasourceReportPath = System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Consulta.BV.Reports.dll");
             beltaroZip.AddFile(datasourceReportPath);

@@ -117,7 +117,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.Controllers
         // The trailing separator is forced onto the base so that a sibling folder whose name
         // merely starts with the root folder name cannot pass the prefix check.
         string basePath = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/")).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-        string templatePath = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/" + reportPath));
+        string templatePath = ReportExport.GetReportTemplateFullPath(reportPath);
 
         // Both paths are made absolute before comparing, so a reportPath containing ".." that
         // resolves outside the site root fails the prefix check and is rejected before any file is

@@ -205,7 +205,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.Controllers
         {
             var lzip = new BeltaroZip();
 
-            lzip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lzip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lzip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Consulta.BV.Reports.dll"));
             lzip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Consulta.BV.dll"));
 
