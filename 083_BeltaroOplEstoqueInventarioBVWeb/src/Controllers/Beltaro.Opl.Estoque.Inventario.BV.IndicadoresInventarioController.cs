@@ -134,7 +134,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			BeltaroZip beltaroZip = new BeltaroZip();
-			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath(@"~/" + reportPath));
+			beltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Opl.Estoque.Inventario.BV.Reports.dll"));
 			beltaroZip.AddFile(System.Web.HttpContext.Current.Server.MapPath(@"~/bin/Beltaro.Opl.Estoque.Inventario.BV.dll"));
 			return Convert.ToBase64String(beltaroZip.GetZipBytes());

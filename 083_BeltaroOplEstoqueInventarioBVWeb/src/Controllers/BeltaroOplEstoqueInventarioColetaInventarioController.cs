@@ -192,7 +192,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
         {
             BeltaroZip zip = new BeltaroZip();
 
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Inventario.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Inventario.BV.dll"));
 

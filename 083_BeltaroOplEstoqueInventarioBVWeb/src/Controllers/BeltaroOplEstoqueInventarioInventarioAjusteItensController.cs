@@ -109,7 +109,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
         public string GetTemplateReport(string reportPath) {
             var zipHelper = new Beltaro.Tools.BeltaroZip();
 
-            zipHelper.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipHelper.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipHelper.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Inventario.BV.Reports.dll"));
             zipHelper.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Inventario.BV.dll"));
 

@@ -163,7 +163,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers {
         [HttpGet]
         public string GetTemplateReport(string reportPath) {
             BeltaroZip gerar = new BeltaroZip();
-            gerar.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            gerar.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             gerar.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Inventario.BV.Reports.dll"));
             gerar.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Estoque.Inventario.BV.dll"));
             return Convert.ToBase64String(gerar.GetZipBytes());
