@@ -133,7 +133,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.WebAPI.DS.Controllers {
 		public string GetTemplateReport(string reportPath) {
 			var zip = new BeltaroZip();
 			//  Template do relatório
-			zip.AddFile(HttpContext.Current.Server.MapPath($"~/{reportPath}"));
+			zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			//  Assembly com o datasource do relatório
 			zip.AddFile(HttpContext.Current.Server.MapPath($"~/bin/Beltaro.Opl.Integracao.Zenratix.BV.Reports.dll"));
 			//  Assembly com os dados

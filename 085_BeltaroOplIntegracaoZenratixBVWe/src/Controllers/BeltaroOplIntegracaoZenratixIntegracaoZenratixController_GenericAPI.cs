@@ -114,7 +114,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Integracao.Zenratix.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Integracao.Zenratix.BV.dll"));
             return System.Convert.ToBase64String(zip.GetZipBytes());
