@@ -87,7 +87,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers {
         [HttpGetAttribute()]
         public string GetTemplateReport(string reportPath) {
             BeltaroZip files = new BeltaroZip();
-            files.AddFile(System.Web.HttpContext.Current.Server.MapPath(("~/" + reportPath)));
+            files.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             files.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.Reports.dll"));
             files.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.dll"));
             return Convert.ToBase64String(files.GetZipBytes());

@@ -121,7 +121,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
     public string GetTemplateReport(string reportPath)
     {
       BeltaroZip BeltaroZip = new BeltaroZip();
-      BeltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+      BeltaroZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
       BeltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.Reports.dll"));
       BeltaroZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.dll"));
       return Convert.ToBase64String(BeltaroZip.GetZipBytes());

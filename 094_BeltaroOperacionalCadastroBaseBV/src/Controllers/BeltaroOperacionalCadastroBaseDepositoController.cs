@@ -141,7 +141,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zipFile = new BeltaroZip();
-            zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.Reports.dll"));
             zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.dll"));
 

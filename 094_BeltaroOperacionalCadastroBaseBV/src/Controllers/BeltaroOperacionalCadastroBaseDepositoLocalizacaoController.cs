@@ -125,7 +125,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{		
 			BeltaroZip lz = new BeltaroZip();
-			lz.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			lz.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 
 			lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.Reports.dll"));
 			lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.dll"));

@@ -150,7 +150,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var reportPathZip = new BeltaroZip();
-            reportPathZip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            reportPathZip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             reportPathZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.Reports.dll"));
             reportPathZip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.CadastroBase.BV.dll"));
             return Convert.ToBase64String(reportPathZip.GetZipBytes());
