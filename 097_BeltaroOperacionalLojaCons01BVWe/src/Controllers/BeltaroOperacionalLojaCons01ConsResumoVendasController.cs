@@ -151,7 +151,7 @@ typeof(Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro),
 		public string GetTemplateReport(string reportPath)
 		{
 			var zipFile = new BeltaroZip();
-			zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+			zipFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Cons01.BV.Reports.dll"));
 			zipFile.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Cons01.BV.dll"));
 			return (Convert.ToBase64String(zipFile.GetZipBytes()));

@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 		{
 			var basePath = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/"));
 			basePath = basePath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-			var fullPath = Path.GetFullPath(HttpContext.Current.Server.MapPath("~/" + relativePath));
+			var fullPath = ReportExport.GetReportTemplateFullPath(relativePath);
 			if (!fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
 				throw new HttpResponseException(HttpStatusCode.BadRequest);
 			return fullPath;

@@ -201,7 +201,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 			var report = new BeltaroZip();
-			report.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+			report.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 			report.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Cons01.BV.Reports.dll"));
 			report.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Cons01.BV.dll"));
 			return System.Convert.ToBase64String(report.GetZipBytes());

@@ -131,7 +131,7 @@ typeof(global::Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimento
         public string GetTemplateReport(string reportPath)
         {
             var zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Cons01.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Cons01.BV.dll"));
 

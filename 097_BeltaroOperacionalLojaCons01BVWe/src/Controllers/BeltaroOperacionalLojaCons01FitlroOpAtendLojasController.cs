@@ -146,7 +146,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.WebAPI.DS.Controllers
 		public string GetTemplateReport(string reportPath)
 		{
 		  BeltaroZip zip = new BeltaroZip();
-		  zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+		  zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
 		  zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Cons01.BV.Reports.dll"));
 		  zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Operacional.Loja.Cons01.BV.dll"));
 		  return Convert.ToBase64String(zip.GetZipBytes());
