@@ -273,7 +273,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
             // Both paths are resolved to full form before comparing, so ".." segments in
             // reportPath are collapsed first. For example "../x.rdl" ends outside the base and is
             // rejected.
-            string reportFullPath = System.IO.Path.GetFullPath(server.MapPath("~/" + reportPath));
+            string reportFullPath = ReportExport.GetReportTemplateFullPath(reportPath);
             // The comparison ignores case, which matches how Windows compares paths.
             if (!reportFullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
                 throw new Exception("Caminho de relatório inválido.");

@@ -131,7 +131,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zip = new BeltaroZip();
-            zip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zip.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Artigo.BV.Reports.dll"));
             zip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Artigo.BV.dll"));
             return Convert.ToBase64String(zip.GetZipBytes());

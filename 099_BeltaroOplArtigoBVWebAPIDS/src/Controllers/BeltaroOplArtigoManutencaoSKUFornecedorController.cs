@@ -138,7 +138,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip lz = new BeltaroZip();
-            lz.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            lz.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Artigo.BV.Reports.dll"));
             lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Artigo.BV.dll"));
 

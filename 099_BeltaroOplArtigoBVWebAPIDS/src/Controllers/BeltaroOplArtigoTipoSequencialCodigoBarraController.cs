@@ -133,7 +133,7 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers {
         public string GetTemplateReport(string reportPath)
         {
             BeltaroZip zipFile = new BeltaroZip();
-            zipFile.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            zipFile.AddFile(ReportExport.GetReportTemplateFullPath(reportPath));
             zipFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Artigo.BV.Reports.dll"));
             zipFile.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.Opl.Artigo.BV.dll"));
             return Convert.ToBase64String(zipFile.GetZipBytes());
