@@ -22,6 +22,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		public ConsultaAgrupadaNotaFiscalImpostoDomainService _consultaAgrupadaNotaFiscalImpostoContext;
 
 		private String[] _detailsForLoading = null;
+		private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 		
 		public String[] DetailsForLoading
 		{
@@ -50,13 +51,13 @@ namespace Beltaro.Adm.NF.BV.Reports
 		        }
 		    }
 		
-	        string preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")) ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+	        string preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")) ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression")) ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression")) ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Adjacent groups are joined with " e " wherever ")(" appears; for example "(a)" +
-                // "(b)" becomes "(a e b)". This writes back into the report's parameters, so
-                // repeated calls on one report append again.
+                // "(b)" becomes "(a e b)". This writes back into the report's parameters, only
+                // when they define it and once per report, so repeated calls do not append again.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 		

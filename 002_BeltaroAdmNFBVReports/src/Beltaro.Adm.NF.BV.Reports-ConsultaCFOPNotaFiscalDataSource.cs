@@ -22,6 +22,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		public ConsultaCFOPNotaFiscalDomainService _consultaCFOPNotaFiscalContext;
 
 		private String[] _detailsForLoading = null;
+		private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 		
 		public String[] DetailsForLoading
 		{
@@ -48,13 +49,13 @@ namespace Beltaro.Adm.NF.BV.Reports
 		        }
 		    }
 		
-	        string preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")) ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+	        string preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")) ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression")) ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression")) ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // The merged text replaces ")(" with " e ", turning "(x)(y)" into "(x e y)". The
-                // parameter itself is overwritten, so every loader call on the same report appends
-                // the predefined part once more.
+                // parameter itself is overwritten when the report defines it, by the first loader
+                // call on the report only, so the predefined part is appended once.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 		

@@ -21,6 +21,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		public ConsultaGeralNotasFiscaisDomainService _consultaGeralNotasFiscaisContext;
 
 		private String[] _detailsForLoading = null;
+		private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 		
 		public String[] DetailsForLoading
 		{
@@ -47,12 +48,13 @@ namespace Beltaro.Adm.NF.BV.Reports
 		        }
 		    }
 		
-	        string preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")) ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+	        string preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")) ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression")) ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression")) ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Joins the two translated texts with " e " at ")(", for example "(p)(q)" to "(p e
-                // q)", and stores the result back, so each call adds the predefined part again.
+                // q)", and stores the result back, if the report defines that parameter, once per
+                // report, so later calls do not add the predefined part again.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 		

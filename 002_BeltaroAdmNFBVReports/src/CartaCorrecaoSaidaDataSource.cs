@@ -22,6 +22,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		
 	    
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		public string[] DetailsForLoading
 		{
 			get { return _detailsForLoading; }
@@ -51,11 +52,11 @@ namespace Beltaro.Adm.NF.BV.Reports
 			}
 			
 			// Pega a expressão do Jumper da Listagem e Relatorio para poder concatenar
-			string JQueryExpressionPreDefinidaTraduzida = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+			string JQueryExpressionPreDefinidaTraduzida = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-			if(!JQueryExpressionPreDefinidaTraduzida.IsNullOrEmpty())
+			if(!JQueryExpressionPreDefinidaTraduzida.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 			{
-				string _JqueryExpressionTraduzidaParaFiltros = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+				string _JqueryExpressionTraduzidaParaFiltros = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 				// Writes back into the report parameter; the two translated texts are joined, and
 				// each ")(" seam becomes " e ".
 				report.Parameters["TranslatedJqueryExpression"].Value = (_JqueryExpressionTraduzidaParaFiltros + JQueryExpressionPreDefinidaTraduzida).Replace(")(", " e ");

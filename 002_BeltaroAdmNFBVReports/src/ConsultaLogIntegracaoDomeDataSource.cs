@@ -24,6 +24,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         public ConsultaLogIntegracaoDomeDomainService _consultaLogIntegracaoDomeContext;
 
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get { return _detailsForLoading;}
@@ -50,13 +51,13 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
 
-            string preDefinedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedExpression.IsNullOrEmpty()) 
+            string preDefinedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report)) 
             {   
-                string tjExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string tjExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Appends the predefined text to the translated expression shown to the user, and
-                // every ")(" junction becomes " e ", so "(a)(b)" reads "(a e b)". This indexer
-                // assumes TranslatedJqueryExpression exists even when ContainsKey was false above.
+                // every ")(" junction becomes " e ", so "(a)(b)" reads "(a e b)". This runs only
+                // when TranslatedJqueryExpression exists, and only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (tjExpression + preDefinedExpression).Replace(")(", " e ");
             }
 

@@ -24,6 +24,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         public ControlePrazoNFeDomainService _controlePrazoNFeContext;
 
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get { return _detailsForLoading;}
@@ -47,12 +48,12 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
 
-            string preDefinedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedExpression.IsNullOrEmpty()) 
+            string preDefinedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report)) 
             {   
-                string tjExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string tjExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Merges the predefined translated text into TranslatedJqueryExpression, turning
-                // ")(" into " e "; that parameter must exist even if ContainsKey returned false.
+                // ")(" into " e "; only when that parameter exists, and only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (tjExpression + preDefinedExpression).Replace(")(", " e ");
             }
 

@@ -36,6 +36,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         /// loaders use them; the composition, invoice item and tax loaders ignore them.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         /// <summary>
         /// Custom tailored method to allow client to specify given detail properties loading.
@@ -64,16 +65,16 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
 
-            var expression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            var expression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!expression.IsNullOrEmpty())
+            if (!expression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
                 // Appending the predefined expression to the existing one leaves two groups
                 // touching as ")("; that joint becomes " e ". Example: "(A)" + "(B)" gives "(A e
-                // B)". This writes into "TranslatedJqueryExpression", so that parameter must exist
-                // even when the ContainsKey check above found it absent.
+                // B)". This writes into "TranslatedJqueryExpression" only when that parameter
+                // exists, and only once per report, so later data methods do not append it again.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + expression).Replace(")(", " e ");
             }
 

@@ -25,6 +25,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         /// </summary>
         public GeracaoNotaSimbolicaDevolucaoDomainService _geracaoNotaSimbolicaDevolucaoContext;
         string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return _detailsForLoading; } set { _detailsForLoading = value; } }
         private string url = "BeltaroAdmNfGeracaoNotaSimbolicaDevolucao/";
         /// <summary>
@@ -49,10 +50,10 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
             
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // The result is written back into the report parameter, so the report shows the
                 // user's filter text and the predefined one together. Adjacent groups ")(" are
                 // joined with " e ". For example, "(A)" plus "(B)" becomes "(A e B)".
@@ -197,6 +198,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         /// </summary>
         public ImportaXmlDomainService _importaXmlContext;
         string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return _detailsForLoading; } set { _detailsForLoading = value; } }
         private string url = "BeltaroAdmNfImportaXml/";
         /// <summary>
@@ -220,10 +222,10 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
             
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Same merge as in the other data source. The text is stored back on the report
                 // and adjacent groups are joined with " e ".
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");

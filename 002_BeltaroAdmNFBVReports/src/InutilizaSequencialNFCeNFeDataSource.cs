@@ -23,6 +23,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         string url = "BeltaroAdmNfInutilizaSequencialNFCeNFe/";
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// Defines which details should be loaded ["comp1", "comp2" ... "compN"]
         /// </summary>
@@ -51,10 +52,10 @@ namespace Beltaro.Adm.NF.BV.Reports
             }
 
             #region Concatenando o filtro pré definido traduzido para o JExpression
-            var expressao = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(expressao))
+            var expressao = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(expressao) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string jqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string jqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Joins the display text of both expressions and turns each ")(" seam into " e ",
                 // so "(A)(B)" reads "(A e B)". This only changes the parameter, not the query
                 // built below.

@@ -19,6 +19,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         public Beltaro.Adm.NF.BV.MonitorEmissaoNotas.MonitorEmissaoNotasDomainService _monitorEmissaoNotasContext;
 
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         public string[] DetailsForLoading
         {
@@ -59,13 +60,13 @@ namespace Beltaro.Adm.NF.BV.Reports
             }
 
             //Captura a expressão pré-definida vinda do acionador, traduzindo o mesmo para ser mostrado no report "PrintParameters"
-            string expressaoTraduzida = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (expressaoTraduzida.IsNullOrEmpty() == false)
+            string expressaoTraduzida = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (expressaoTraduzida.IsNullOrEmpty() == false && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string expressao = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string expressao = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Joining two bracketed expressions turns ")(" into " e ", so "(A)" + "(B)" is
-                // shown as "(A e B)". This throws if TranslatedJqueryExpression is not defined on
-                // the report.
+                // shown as "(A e B)". This is skipped if TranslatedJqueryExpression is not defined
+                // on the report, and runs only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (expressao + expressaoTraduzida).Replace(")(", " e ");
             }
 

@@ -26,6 +26,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         public MonitorRecebimentoNFDomainService _monitorRecebimentoNFContext;
 
         string[] _detailsForLoading;
+        private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 		/// <summary>
 		/// Names of the related details to load for each row. Null or empty means rows are returned
 		/// without details. Only invoices, invoice items and suppliers use this list.
@@ -64,14 +65,15 @@ namespace Beltaro.Adm.NF.BV.Reports
 
 			// An empty value means there is no pre-defined readable text, so the user's readable
 			// text is left as it is.
-			var translatedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+			var translatedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 			
-			if (!translatedExpression.IsNullOrEmpty())
+			if (!translatedExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 			{
-                var translatedJQuery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translatedJQuery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // The pre-defined readable text is appended to the user's readable text, and ")("
                 // is replaced with " e " so two joined groups read as one sentence. This writes
-                // back into the report parameter, so each call adds the text again.
+                // back into the report parameter, when the report defines it, once per report, so
+                // later calls do not add the text again.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJQuery + translatedExpression).Replace(")(", " e ");
             }
 

@@ -24,6 +24,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		/// </summary>
 		public Beltaro.Adm.NF.BV.NFRelacionada.NFRelacionadaDomainService _nFRelacionadaContext;
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		public string[] DetailsForLoading
 		{
 			get { return _detailsForLoading; }
@@ -49,13 +50,13 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
 
-			var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+			var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 				
 			// Only touches the display expression: the predefined part is appended, and each ")("
-			// join becomes " e ". For example, "(a)" + "(b)" gives "(a e b)". This throws if
-			// TranslatedJqueryExpression is not defined while the predefined one is.
-			if(!preDefinedTranslatedJqueryExpression.IsNullOrEmpty()) {
-				var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+			// join becomes " e ". For example, "(a)" + "(b)" gives "(a e b)". This is skipped if
+			// TranslatedJqueryExpression is not defined, and runs only once per report.
+			if(!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report)) {
+				var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 				report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
 			}
 

@@ -28,6 +28,7 @@ namespace Beltaro.Adm.NF.BV.Reports
 		/// </summary>
 		public Beltaro.Adm.NF.BV.NotaFiscalConsignado.NotaFiscalConsignadoDomainService _notaFiscalConsignadoContext;
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		public string[] DetailsForLoading
 		{
 			get { return _detailsForLoading; }
@@ -51,13 +52,13 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
 
-			var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+			var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 				
-			if(!preDefinedTranslatedJqueryExpression.IsNullOrEmpty()) {
-				var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+			if(!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report)) {
+				var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 				// Display-only text: the predefined expression is appended and each ")(" becomes "
-				// e ", so "(a)(b)" gives "(a e b)". This throws if TranslatedJqueryExpression is
-				// not defined.
+				// e ", so "(a)(b)" gives "(a e b)". This is skipped if TranslatedJqueryExpression
+				// is not defined, and runs only once per report.
 				report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
 			}
 

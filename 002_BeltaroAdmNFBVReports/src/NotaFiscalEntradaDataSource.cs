@@ -23,6 +23,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         public NotaFiscalEntradaDomainService _notaFiscalEntradaContext;
 
 		string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		/// <summary>
 		/// Names of the details to fill on the results of the three methods that call FillDetails.
 		/// A null or empty array skips filling.
@@ -62,10 +63,10 @@ namespace Beltaro.Adm.NF.BV.Reports
             
             // A missing parameter and an empty value are treated alike. In both cases the
             // translated-expression step is skipped.
-            string translatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!string.IsNullOrEmpty(translatedJqueryExpression))
+            string translatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!string.IsNullOrEmpty(translatedJqueryExpression) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpressionParameter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translatedJqueryExpressionParameter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // The predefined translated text is appended after whatever translated text the
                 // report already holds. Every ")(" seam is then joined with " e ". For example,
                 // "(A)" + "(B)" becomes "(A e B)". Any ")(" already inside either part is joined

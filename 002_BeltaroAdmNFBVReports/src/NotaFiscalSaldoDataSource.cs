@@ -29,6 +29,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         private string url = "BeltaroAdmNfNotaFiscalSaldo/";
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get => _detailsForLoading; set => _detailsForLoading = value; }
         /// <summary>
         /// Builds the search expression for one entity type. The predefined query expression is
@@ -50,12 +51,12 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
 
-            var preDefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedFilter.IsNullOrEmpty())
+            var preDefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedFilter.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var reportTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // Writes back into the report's TranslatedJqueryExpression, so that parameter must
-                // exist even when the ContainsKey check above finds it absent. Adjacent groups are
+                var reportTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Writes back into the report's TranslatedJqueryExpression only when that parameter
+                // exists, and only once per report. Adjacent groups are
                 // joined by turning ")(" into " e ": "(a)" + "(b)" becomes "(a e b)".
                 report.Parameters["TranslatedJqueryExpression"].Value = (reportTranslated + preDefinedFilter).Replace(")(", " e ");
             }

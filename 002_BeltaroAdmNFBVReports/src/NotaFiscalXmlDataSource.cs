@@ -29,6 +29,7 @@ namespace Beltaro.Adm.NF.BV.Reports
         private string url = "BeltaroAdmNfNotaFiscalXml/";
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get => _detailsForLoading; set => _detailsForLoading = value; }
         /// <summary>
         /// Builds the search expression for one entity type. The predefined query expression is
@@ -49,13 +50,12 @@ namespace Beltaro.Adm.NF.BV.Reports
                 }
             }
 
-            var preDefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedFilter.IsNullOrEmpty())
+            var preDefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedFilter.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var reportTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // Requires a TranslatedJqueryExpression parameter whenever a predefined filter is
-                // present, because the indexer here assigns into it; ")(" between groups becomes "
-                // e ".
+                var reportTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Runs only when the report defines a TranslatedJqueryExpression parameter, and
+                // only once per report, assigning into it; ")(" between groups becomes " e ".
                 report.Parameters["TranslatedJqueryExpression"].Value = (reportTranslated + preDefinedFilter).Replace(")(", " e ");
             }
 

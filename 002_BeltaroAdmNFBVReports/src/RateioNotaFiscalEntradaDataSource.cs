@@ -18,6 +18,7 @@ namespace Beltaro.Adm.NF.BV.Reports
     {
         public RateioNotaFiscalEntradaDomainService _rateioNotaFiscalEntradaContext;
         string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -55,12 +56,12 @@ namespace Beltaro.Adm.NF.BV.Reports
             // The predefined translated text is appended to the user's translated text, and each
             // ")(" join is turned into " e " so the two read as one clause. For example "(A)" +
             // "(B)" becomes "(A e B)".
-            var preDefinedTranslatedJquery = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : string.Empty;
-            if (!preDefinedTranslatedJquery.IsNullOrEmpty())
+            var preDefinedTranslatedJquery = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : string.Empty;
+            if (!preDefinedTranslatedJquery.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJquery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : string.Empty;
-                // This indexer assumes "TranslatedJqueryExpression" exists whenever the predefined
-                // one is set; ContainsKey above only guards the read.
+                var translatedJquery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : string.Empty;
+                // This write runs only when "TranslatedJqueryExpression" exists, and only once per
+                // report, so later data methods do not append the text again.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJquery + preDefinedTranslatedJquery).Replace(")(", " e ");
             }
 
