@@ -26,6 +26,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
         /// </summary>
         public ConsultaSKUInventariadoDomainService _consultaSKUInventariadoContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         /// <summary>
         /// Gets or sets the associations that will be loaded from service.
@@ -65,11 +66,11 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
             // When a predefined translated expression exists, it is appended to
             // TranslatedJqueryExpression, and each ")(" is turned into " e " so adjacent groups
             // read as one joined phrase. This writes back to the report parameter.
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var preExp = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var preExp = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (preExp + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 
