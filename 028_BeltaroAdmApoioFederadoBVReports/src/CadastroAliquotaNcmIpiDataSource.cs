@@ -25,6 +25,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 		#endregion
 		#region DetailsForLoading
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		public string[] DetailsForLoading
 		{
 			get
@@ -59,14 +60,14 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 				}
 			}
 
-			string predefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+			string predefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 			//Caso tenha um filtro prédefinido, adiciona-o à expressão traduzida do filtro
-			if (!predefinedFilter.IsNullOrEmpty())
+			if (!predefinedFilter.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 			{
-				string fullFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+				string fullFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 				// Joins adjacent groups with " e ". For example, "(A)" + "(B)" becomes "(A e B)".
-				// This writes to TranslatedJqueryExpression through the indexer, so that parameter
-				// must exist whenever a predefined filter is set.
+				// This writes to TranslatedJqueryExpression only when that parameter exists, and
+				// only once per report.
 				report.Parameters["TranslatedJqueryExpression"].Value = (fullFilter + predefinedFilter).Replace(")(", " e ");
 			}
 			string expression = Beltaro.Business.Tools.BeltaroReportHelper.ConvertFilterToJExpression(Filters, entityType);

@@ -25,6 +25,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 		#endregion
 		#region DetailsForLoading
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		public string[] DetailsForLoading
 		{
 			get
@@ -58,14 +59,14 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 				}
 			}
 
-			string predefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+			string predefinedFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 			//Caso tenha um filtro prédefinido, adiciona-o à expressão traduzida do filtro
-			if (!predefinedFilter.IsNullOrEmpty())
+			if (!predefinedFilter.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 			{
-				string fullFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+				string fullFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 				// Joins the translated and predefined filters and replaces ")(" with " e ". For
-				// example, "(A)(B)" becomes "(A e B)". TranslatedJqueryExpression must exist,
-				// because it is set through the indexer.
+				// example, "(A)(B)" becomes "(A e B)". TranslatedJqueryExpression is set only when
+				// it exists, and only once per report.
 				report.Parameters["TranslatedJqueryExpression"].Value = (fullFilter + predefinedFilter).Replace(")(", " e ");
 			}
 			string expression = Beltaro.Business.Tools.BeltaroReportHelper.ConvertFilterToJExpression(Filters, entityType);

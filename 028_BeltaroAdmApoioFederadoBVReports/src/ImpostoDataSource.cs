@@ -28,6 +28,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 		/// Obtem e define o detalhe a ser carregado na query (ex.: (x => x.<Detalhe>)).
 		/// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// When null or empty, no details are filled; only the LcfImposto loader reads it.
         /// </summary>
@@ -72,13 +73,13 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
             // Only when a restrictive predefined expression exists is the translated expression
             // extended; it is appended, and each ")(" seam becomes " e ", so "(a)" plus "(b)"
             // reads "(a e b)".
-            var queryExpressionRestritive = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            var queryExpressionRestritive = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!queryExpressionRestritive.IsNullOrEmpty())
+            if (!queryExpressionRestritive.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // This write requires a "TranslatedJqueryExpression" parameter to exist even when
-                // the read above fell back to an empty string.
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // This write runs only when a "TranslatedJqueryExpression" parameter exists, and
+                // only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + queryExpressionRestritive).Replace(")(", " e ");
             }
 			

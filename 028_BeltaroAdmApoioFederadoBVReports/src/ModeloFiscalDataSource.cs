@@ -27,6 +27,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 		/// Obtem e define o detalhe a ser carregado na query (ex.: (x => x.<Detalhe>)).
 		/// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// Stored but not read by the loader shown here, so no details are filled.
         /// </summary>
@@ -64,13 +65,13 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
                 }
             }
 
-            var queryExpressionRestritive = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            var queryExpressionRestritive = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!queryExpressionRestritive.IsNullOrEmpty())
+            if (!queryExpressionRestritive.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // The restrictive expression is appended with ")(" joined as " e "; needs a
-                // "TranslatedJqueryExpression" parameter.
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // The restrictive expression is appended with ")(" joined as " e "; only when a
+                // "TranslatedJqueryExpression" parameter exists, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + queryExpressionRestritive).Replace(")(", " e ");
             }
 			
