@@ -20,6 +20,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
     {
         public GrupoEconomicoAdmDomainService _grupoEconomicoAdmContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get { return _detailsForLoading; }
@@ -46,10 +47,10 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 
             // The predefined translated text is appended to the user's translated text, and each
             // ")(" join becomes " e ". This only changes the displayed parameter, not the query.
-            var txtPreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!txtPreDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            var txtPreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!txtPreDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var tmpExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var tmpExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (tmpExpression + txtPreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

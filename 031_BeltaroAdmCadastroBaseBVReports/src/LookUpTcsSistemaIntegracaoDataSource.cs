@@ -20,6 +20,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
     {
         public LookUpTcsSistemaIntegracaoDomainService _lookUpTcsSistemaIntegracaoContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get { return _detailsForLoading; }
@@ -44,12 +45,12 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
                 }
             }
 
-            var txtPreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!txtPreDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            var txtPreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!txtPreDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var tmpExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // The combined text overwrites TranslatedJqueryExpression. This assumes that
-                // parameter exists even when ContainsKey returned false above.
+                var tmpExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // The combined text overwrites TranslatedJqueryExpression, only when that parameter
+                // exists and only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (tmpExpression + txtPreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

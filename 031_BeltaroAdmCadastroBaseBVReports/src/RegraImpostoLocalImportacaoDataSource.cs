@@ -20,6 +20,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 		#region Methods
 		public RegraImpostoLocalImportacaoDomainService _regraImpostoLocalImportacaoContext;
 		private string[] _detailsForLoading;
+		private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 		public string[] DetailsForLoading 
 		{
 			get 
@@ -54,14 +55,13 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
                 }
             }
 
-            var preDefinedQueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedQueryExpression.IsNullOrEmpty())
+            var preDefinedQueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedQueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string queryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string queryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Joining with ")(" replaced by " e " turns two bracketed groups into one
-                // conjunction: "(A)" + "(B)" becomes "(A e B)". This assumes the
-                // TranslatedJqueryExpression parameter exists, since the indexer is used without a
-                // check.
+                // conjunction: "(A)" + "(B)" becomes "(A e B)". This runs only when the
+                // TranslatedJqueryExpression parameter exists, and only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (queryExpression + preDefinedQueryExpression).Replace(")(", " e ");
             }
 

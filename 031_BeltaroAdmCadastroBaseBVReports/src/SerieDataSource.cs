@@ -20,6 +20,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 		#region Methods
 		public SerieDomainService _serieContext;
 		private string[] _detailsForLoading;
+		private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 		public string[] DetailsForLoading 
 		{
 			get 
@@ -52,12 +53,12 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
                 }
             }
 
-            var preDefinedQueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedQueryExpression.IsNullOrEmpty())
+            var preDefinedQueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedQueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string queryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // Adjacent groups "(A)(B)" become "(A e B)". The indexer assumes
-                // TranslatedJqueryExpression exists even when ContainsKey was false above.
+                string queryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Adjacent groups "(A)(B)" become "(A e B)". Written only when
+                // TranslatedJqueryExpression exists, and only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (queryExpression + preDefinedQueryExpression).Replace(")(", " e ");
             }
 

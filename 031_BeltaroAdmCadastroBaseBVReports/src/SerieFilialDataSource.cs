@@ -20,6 +20,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
 		#region Methods
 		public SerieFilialDomainService _serieFilialContext;
 		private string[] _detailsForLoading;
+		private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 		public string[] DetailsForLoading 
 		{
 			get 
@@ -52,12 +53,12 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
                 }
             }
 
-            var preDefinedQueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedQueryExpression.IsNullOrEmpty())
+            var preDefinedQueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedQueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string queryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // "(A)" + "(B)" becomes "(A e B)"; this fails if TranslatedJqueryExpression is
-                // absent, since only the read was guarded.
+                string queryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // "(A)" + "(B)" becomes "(A e B)"; this is skipped if TranslatedJqueryExpression is
+                // absent, and runs only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (queryExpression + preDefinedQueryExpression).Replace(")(", " e ");
             }
 
