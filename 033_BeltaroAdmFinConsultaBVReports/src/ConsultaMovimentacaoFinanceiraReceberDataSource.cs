@@ -15,6 +15,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
     {
         public Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber.ConsultaMovimentacaoFinanceiraReceberDomainService _consultaMovimentacaoFinanceiraReceberContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         public string[] DetailsForLoading
         {
@@ -38,11 +39,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 
             // The predefined translated expression is appended to TranslatedJqueryExpression, and
             // ")(" is joined as " e ". For example, "(a)(b)" becomes "(a e b)".
-            var expressionTranslatedJquery = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")) ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            var expressionTranslatedJquery = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")) ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!expressionTranslatedJquery.IsNullOrEmpty())
+            if (!expressionTranslatedJquery.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var parameterTranslatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression")) ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var parameterTranslatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression")) ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = ((parameterTranslatedJqueryExpression) + expressionTranslatedJquery).Replace(")(", " e ");
             }
 

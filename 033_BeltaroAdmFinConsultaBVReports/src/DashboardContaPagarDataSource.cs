@@ -22,6 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 		/// </summary>
 		public Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.DashboardContaPagarDomainService _dashboardContaPagarContext;
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		public string[] DetailsForLoading
 		{
 			get
@@ -58,27 +59,26 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 			string predefinedTranslatedJqueryExpression;
             if (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression"))
             {
-                predefinedTranslatedJqueryExpression = report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString();
+                predefinedTranslatedJqueryExpression = Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value);
             }
             else
             {
                 predefinedTranslatedJqueryExpression = "";
             }
-			if(!predefinedTranslatedJqueryExpression.IsNullOrEmpty())
+			if(!predefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 			{
 				String jsonResolver;
 				if(report.Parameters.ContainsKey("TranslatedJqueryExpression"))
 				{
-					jsonResolver = report.Parameters["TranslatedJqueryExpression"].Value.ToString();
+					jsonResolver = Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value);
 				}
 				else
 				{
 					jsonResolver = "";
 				}				
 				// The predefined translated expression is appended after any existing one, and
-				// every ")(" boundary becomes " e ", so "(a)(b)" yields "(a e b)". This indexer
-				// needs the "TranslatedJqueryExpression" parameter to exist even when the check
-				// above found it missing.
+				// every ")(" boundary becomes " e ", so "(a)(b)" yields "(a e b)". This runs only
+				// when the "TranslatedJqueryExpression" parameter exists, and only once per report.
 				report.Parameters["TranslatedJqueryExpression"].Value = (jsonResolver + predefinedTranslatedJqueryExpression).Replace(")(" , " e ");
 			}
 			string filter = BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);

@@ -22,6 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 		/// </summary>
 		public Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService _dashboardMetasContext;
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		public string[] DetailsForLoading
 		{
 			get
@@ -57,26 +58,26 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 			string predefinedTranslatedJqueryExpression;
             if (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression"))
             {
-                predefinedTranslatedJqueryExpression = report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString();
+                predefinedTranslatedJqueryExpression = Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value);
             }
             else
             {
                 predefinedTranslatedJqueryExpression = "";
             }
-			if(!predefinedTranslatedJqueryExpression.IsNullOrEmpty())
+			if(!predefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 			{
 				String jsonResolver;
 				if(report.Parameters.ContainsKey("TranslatedJqueryExpression"))
 				{
-					jsonResolver = report.Parameters["TranslatedJqueryExpression"].Value.ToString();
+					jsonResolver = Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value);
 				}
 				else
 				{
 					jsonResolver = "";
 				}				
 				// Appends the predefined translated expression and merges groups with " e ", as
-				// "(a)(b)" to "(a e b)". Writing here needs the TranslatedJqueryExpression
-				// parameter to be defined.
+				// "(a)(b)" to "(a e b)". This writes only when the TranslatedJqueryExpression
+				// parameter is defined, and only once per report.
 				report.Parameters["TranslatedJqueryExpression"].Value = (jsonResolver + predefinedTranslatedJqueryExpression).Replace(")(" , " e ");
 			}
 			string filter = BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);

@@ -25,6 +25,7 @@ public class DashboardTesourariaDataSource
     public Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.DashboardTesourariaDomainService _dashboardTesourariaContext;
 
     private String[] _detailsForLoading;
+    private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
     public String[] DetailsForLoading
     {
         get { return _detailsForLoading; }
@@ -49,14 +50,13 @@ public class DashboardTesourariaDataSource
             }
         }
 
-        var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-        if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+        var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+        if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
         {
-            var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+            var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Joining two parenthesised parts on ")(" turns them into one "a e b" conjunction,
-                // e.g. "(x)(y)" becomes "(x e y)". This indexer assumes
-                // "TranslatedJqueryExpression" exists even when the earlier check found it
-                // missing.
+                // e.g. "(x)(y)" becomes "(x e y)". This runs only when
+                // "TranslatedJqueryExpression" exists, and only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
         }
 

@@ -25,6 +25,7 @@ public class DocumentoDetalheDataSource
     public Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalheDomainService _documentoDetalheContext;
 
     private String[] _detailsForLoading;
+    private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
     /// <summary>
     /// Names of detail collections to load for each document; null or empty skips detail loading
     /// entirely.
@@ -51,12 +52,13 @@ public class DocumentoDetalheDataSource
             }
         }
 
-        var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-        if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+        var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+        if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
         {
-            var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+            var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Adjacent parenthesised groups are merged with " e ", e.g. "(a)(b)" becomes "(a e
-                // b)"; the indexer assumes the "TranslatedJqueryExpression" parameter exists.
+                // b)"; this runs only when the "TranslatedJqueryExpression" parameter exists, and
+                // only once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
         }
 
