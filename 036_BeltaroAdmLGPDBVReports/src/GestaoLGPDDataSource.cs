@@ -23,6 +23,7 @@ namespace Beltaro.Adm.LGPD.BV.Reports
         public Beltaro.Adm.LGPD.BV.GestaoLGPD.GestaoLGPDDomainService _gestaoLGPDContext;
 		
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		public string[] DetailsForLoading
 		{
 			get { return this._detailsForLoading; }
@@ -78,10 +79,10 @@ namespace Beltaro.Adm.LGPD.BV.Reports
 			//Concatena a expressão pré definida com a expression de tradução. Aqui já ocorre a substituição do campo id pelo campo de nome do objeto passado pré definido na action
 			//Troca a forma de busca da expressão pré definida, diretamente pelo endpoint da aplicação, Utilizando o Expression Parse, source(Beltaro.Tools.EntitySearch.ParseFromJEntitySearch method)
 		    //a expression pré definida terá como padrão utilizar o helper para poder obter o campo translate, e passar para o parse fazer o expression de busca com parenteses aninhados
-			string predefinedExpressionTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-		    if (!predefinedExpressionTranslated.IsNullOrEmpty())
+			string predefinedExpressionTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+		    if (!predefinedExpressionTranslated.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 		    {
-		        string translated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+		        string translated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Existing readable text goes first; every ")(" between adjacent groups becomes "
                 // e ", so "(A)" and "(B)" yield "(A e B)".
                 report.Parameters["TranslatedJqueryExpression"].Value = (translated + predefinedExpressionTranslated).Replace(")(", " e ");
