@@ -19,6 +19,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
         private string url = "BeltaroAdmRegraFederadoAgrupaRegraFilial/";
         
         private string[] _detailsForLoading;
+        private readonly System.Collections.Generic.HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new System.Collections.Generic.HashSet<Telerik.Reporting.Processing.Report>();
         
         public string[] DetailsForLoading
         {
@@ -57,10 +58,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             }
 
             // Verifica se existe o parametro PreDefinedTranslatedJqueryExpression
-            var filterTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!filterTranslated.IsNullOrEmpty())
+            var filterTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!filterTranslated.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Adjacent groups are merged: "(A)(B)" becomes "(A e B)".
                 report.Parameters["TranslatedJqueryExpression"].Value = (translated + filterTranslated).Replace(")(", " e ");
             }

@@ -25,6 +25,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
         private string url = "BeltaroAdmRegraFederadoAgrupaRegraPFJ/";
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         
         public string[] DetailsForLoading
         {
@@ -64,10 +65,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
             }
 
             // Verifica se existe o parametro PreDefinedTranslatedJqueryExpression
-            var filterTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!filterTranslated.IsNullOrEmpty())
+            var filterTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!filterTranslated.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Concatenated groups are joined with " e ": "(A)" + "(B)" gives "(A e B)".
                 report.Parameters["TranslatedJqueryExpression"].Value = (translated + filterTranslated).Replace(")(", " e ");
             }

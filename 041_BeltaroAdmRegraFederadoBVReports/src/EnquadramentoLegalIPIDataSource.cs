@@ -28,6 +28,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
         /// Names of the details to load. No query in this class reads this value.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return _detailsForLoading; } set { _detailsForLoading = value; } }
         
         /// <summary>
@@ -49,13 +50,13 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
                     filter.Value = report.Parameters[filterValue].Value.ToString(); 
                 }
             }
-            var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : String.Empty;
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : String.Empty;
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : String.Empty;
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : String.Empty;
                 // Adjacent groups are joined with " e ", so "(a)(b)" becomes "(a e b)". The
-                // parameter is overwritten in place, so each call appends the predefined text
-                // again.
+                // parameter is overwritten in place once per report, so a later call does not
+                // append the predefined text again.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
             string filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);

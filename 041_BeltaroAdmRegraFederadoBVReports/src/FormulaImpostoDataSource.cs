@@ -29,6 +29,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
         /// details are loaded.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return _detailsForLoading; } set { _detailsForLoading = value; } }
         
         /// <summary>
@@ -48,12 +49,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
                     filter.Value = report.Parameters[filterValue].Value.ToString(); 
                 }
             }
-            var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : String.Empty;
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : String.Empty;
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : String.Empty;
-                // Joins groups as in "(a)(b)" to "(a e b)". This writes back into the parameter,
-                // so repeated calls append the predefined text again.
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : String.Empty;
+                // Joins groups as in "(a)(b)" to "(a e b)". This writes back into the parameter
+                // once per report, so repeated calls do not append the predefined text again.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
             string filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);
@@ -122,8 +123,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 				_formulaImpostoContext = new FormulaImposto.FormulaImpostoDomainService(linxheader) { IsSecure = true };
 
 			string filterExpressionTranslated = string.Empty;	
-			// Runs the same filter pipeline, so TranslatedJqueryExpression is extended again when
-			// both queries run for one report.
+			// Runs the same filter pipeline; TranslatedJqueryExpression is still extended only
+			// once when both queries run for one report.
 			string filterExpression = GetFilterExpression(report, typeof(Beltaro.Adm.Regra.Federado.BV.FormulaImposto.LcfFormula), new string[] { });
 			if (!filterExpression.IsNullOrEmpty())
 			{

@@ -21,6 +21,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
     {
         public OperacaoFinalidadeDomainService _operacaoFinalidadeContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return this._detailsForLoading; } set { this._detailsForLoading = value; } }
         private string url = "BeltaroAdmRegraFederadoOperacaoFinalidade/";
         public OperacaoFinalidadeDataSource()
@@ -46,12 +47,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
                     f.Value = report.Parameters[parameter].Value.ToString();
                 }
             }
-            var jqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!jqueryExpression.IsNullOrEmpty())
+            var jqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!jqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var jqueryExpressionTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // Writes back into the report parameter, so each call appends the predefined text
-                // again; ")(" between joined groups becomes " e ".
+                var jqueryExpressionTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Writes back into the report parameter once per report, so a later call does not
+                // append the predefined text again; ")(" between joined groups becomes " e ".
                 report.Parameters["TranslatedJqueryExpression"].Value = (jqueryExpressionTranslated + jqueryExpression).Replace(@")(", " e ");
             }
             string filterExpression = report.ConvertFilterToJExpression(filters, entityType);

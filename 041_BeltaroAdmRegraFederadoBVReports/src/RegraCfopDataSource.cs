@@ -20,6 +20,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
     {
         public RegraCfopDomainService _regraCfopContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return this._detailsForLoading; } set { this._detailsForLoading = value; } }
         private string url = "BeltaroAdmRegraFederadoRegraCfop/";
         public RegraCfopDataSource()
@@ -42,12 +43,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
                     f.Value = report.Parameters[parameter].Value.ToString();
                 }
             }
-            var jqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!jqueryExpression.IsNullOrEmpty())
+            var jqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!jqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var jqueryExpressionTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // Appends to the report parameter itself, so a repeated call adds the predefined
-                // text again; ")(" becomes " e ".
+                var jqueryExpressionTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Appends to the report parameter itself, once per report, so a repeated call does
+                // not add the predefined text again; ")(" becomes " e ".
                 report.Parameters["TranslatedJqueryExpression"].Value = (jqueryExpressionTranslated + jqueryExpression).Replace(@")(", " e ");
             }
             string filterExpression = report.ConvertFilterToJExpression(filters, entityType);

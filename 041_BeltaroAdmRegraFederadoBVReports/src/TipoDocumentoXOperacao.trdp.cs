@@ -15,6 +15,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
         /// Definition for which data will be loaded using details methods
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly System.Collections.Generic.HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new System.Collections.Generic.HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -43,11 +44,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
                 }
             }
 
-            string translatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string translatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? System.Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!translatedJqueryExpression.IsNullOrEmpty())
+            if (!translatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string tjexp = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string tjexp = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? System.Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (tjexp + translatedJqueryExpression).Replace(")(", " e ");
             }
 

@@ -16,6 +16,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
         public CadastroNaturezaReceitaDomainService _cadastroNaturezaReceitaContext;
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         
         public string[] DetailsForLoading
         {
@@ -52,13 +53,13 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
             // The preset translated text is appended after the user's translated text. Every ")("
             // where two groups meet becomes " e ", which joins them into one readable condition.
-            string predefTranslatedQ = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string predefTranslatedQ = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!predefTranslatedQ.IsNullOrEmpty())
+            if (!predefTranslatedQ.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string transQ = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // This writes back into the report parameter. It runs whenever a preset translated
-                // text exists, even if TranslatedJqueryExpression was not present before.
+                string transQ = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // This writes back into the report parameter. It runs once per report, when a preset
+                // translated text exists and the report defines TranslatedJqueryExpression.
                 report.Parameters["TranslatedJqueryExpression"].Value = (transQ + predefTranslatedQ).Replace(")(", " e ");
             }
 

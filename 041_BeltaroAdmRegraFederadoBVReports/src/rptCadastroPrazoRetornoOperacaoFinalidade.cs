@@ -16,6 +16,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
         public CadastroPrazoRetornoOperacaoFinalidadeDomainService _cadastroPrazoRetornoOperacaoFinalidadeContext;
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         
         public string[] DetailsForLoading
         {
@@ -51,11 +52,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
             // The preset translated text goes after the user's translated text. The ")(" where two
             // groups meet is turned into " e ", so the report shows one joined condition.
-            string predefTranslatedQ = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string predefTranslatedQ = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!predefTranslatedQ.IsNullOrEmpty())
+            if (!predefTranslatedQ.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string transQ = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string transQ = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // This overwrites the report parameter itself, so the caption reflects the
                 // combined condition.
                 report.Parameters["TranslatedJqueryExpression"].Value = (transQ + predefTranslatedQ).Replace(")(", " e ");

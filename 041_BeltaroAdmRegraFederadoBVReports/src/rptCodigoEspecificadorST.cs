@@ -16,6 +16,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
         public CodigoEspecificadorSTDomainService _codigoEspecificadorSTContext;
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         
         public string[] DetailsForLoading
         {
@@ -50,11 +51,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
 
             // The preset translated text is appended to the user's text. Each ")(" where two
             // groups meet becomes " e ", so the two read as one condition.
-            string predefTranslatedQ = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string predefTranslatedQ = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!predefTranslatedQ.IsNullOrEmpty())
+            if (!predefTranslatedQ.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string transQ = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string transQ = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // This updates the report parameter in place.
                 report.Parameters["TranslatedJqueryExpression"].Value = (transQ + predefTranslatedQ).Replace(")(", " e ");
             }
