@@ -25,6 +25,7 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
         public CondicaoPagamentoRetaguardaDomainService _condicaoPagamentoRetaguardaContext;
 
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         /// <summary>
         /// When non-empty, each loaded payment term gets these details filled after the search; the
@@ -60,12 +61,11 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
 
             // The translated text is only for display; appending the predefined part joins
             // adjacent groups with " e ", so "(a)" + "(b)" becomes "(a e b)".
-            var condition = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!condition.IsNullOrEmpty())
+            var condition = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!condition.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var condition2 = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // This indexer is used even if the ContainsKey check above found no such
-                // parameter.
+                var condition2 = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Reached only when the report defines this parameter, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (condition2 + condition).Replace(")(", " e ");
             }
 

@@ -24,6 +24,7 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
         public ConsultaCondicaoPagamentoRetaguardaDomainService _consultaCondicaoPagamentoRetaguardaContext;
 
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         /// <summary>
         /// Stored but not read by the loader in this class.
@@ -55,10 +56,10 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
 
             // The display text gets the predefined part appended, with adjacent groups joined by "
             // e ".
-            var condition = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!condition.IsNullOrEmpty())
+            var condition = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!condition.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var condition2 = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var condition2 = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (condition2 + condition).Replace(")(", " e ");
             }
 
