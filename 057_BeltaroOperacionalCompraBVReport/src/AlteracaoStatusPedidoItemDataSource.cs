@@ -25,6 +25,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
         /// means no details are loaded.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return _detailsForLoading; } set { _detailsForLoading = value; } }
         string url = "BeltaroOperacionalCompraAlteracaoStatusPedidoItem/";
 
@@ -47,13 +48,13 @@ namespace Beltaro.Operacional.Compra.BV.Reports
                     f.Value = report.Parameters[parameterName].Value.ToString();
                 }
             }
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
             // The predefined translated text is added to any TranslatedJqueryExpression, and ")("
-            // is joined with " e ". This changes the report's parameter, and the
-            // "TranslatedJqueryExpression" indexer needs that parameter to exist.
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            // is joined with " e ". This changes the report's parameter, only where the report
+            // defines "TranslatedJqueryExpression", and once per report.
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
             string filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(oReportFilters, entityType);

@@ -24,6 +24,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
         /// Names of related details to load. Null or empty means none.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return _detailsForLoading; } set { _detailsForLoading = value; } }
         string url = "BeltaroOperacionalCompraCadastroStatusPedido/";
 
@@ -45,12 +46,12 @@ namespace Beltaro.Operacional.Compra.BV.Reports
                     f.Value = report.Parameters[parameterName].Value.ToString();
                 }
             }
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
             // The predefined translated text is appended to TranslatedJqueryExpression, with ")("
             // turned into " e ". The report parameter itself is overwritten.
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
             string filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(oReportFilters, entityType);

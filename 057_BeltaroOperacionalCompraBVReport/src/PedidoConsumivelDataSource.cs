@@ -29,6 +29,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
         /// empty skips that step.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -61,10 +62,10 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             }
             // A predefined translated expression is appended to the existing one, and every ")("
             // join becomes " e ", so "(A)" plus "(B)" reads "(A e B)".
-            string translatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!translatedJqueryExpression.IsNullOrEmpty())
+            string translatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!translatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string _translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string _translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (_translatedJqueryExpression + translatedJqueryExpression).Replace(")(", " e ");
             }
             string result = BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);

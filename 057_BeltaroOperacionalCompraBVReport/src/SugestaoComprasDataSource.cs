@@ -27,6 +27,7 @@ namespace Beltaro.Operacional.Compra.BV.Reports
         /// Applies only to SKU records; SKU filter records never have details loaded.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -58,10 +59,10 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             }
             // A non-empty predefined translated expression is appended to the current one, with
             // ")(" turned into " e " to join the groups.
-            string translatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!translatedJqueryExpression.IsNullOrEmpty())
+            string translatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!translatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string _translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string _translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (_translatedJqueryExpression + translatedJqueryExpression).Replace(")(", " e ");
             }
             string result = BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);
