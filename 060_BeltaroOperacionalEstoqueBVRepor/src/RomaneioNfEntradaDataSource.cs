@@ -26,6 +26,7 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 		/// and StkRomaneioItem.
 		/// </summary>
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
 		/// <summary>
 		/// Property que indica os details que deverão ser carregados no DataSource.
@@ -67,10 +68,10 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 
             // When this parameter is missing, the value falls back to an empty string, and the
             // merge below is skipped.
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string currentTranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string currentTranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Adjacent parenthesised groups are joined with " e ". For example, "(A)" followed
                 // by "(B)" becomes "(A e B)", so the translated text reads as a single condition.
                 report.Parameters["TranslatedJqueryExpression"].Value = (currentTranslatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
