@@ -25,6 +25,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 		/// DetailsForLoading
 		/// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// DetailsForLoading
         /// </summary>
@@ -63,10 +64,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
 
             // A missing predefined parameter yields an empty string, and the merge below is
             // skipped.
-            string PreDefinedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString():"";
-            if(!PreDefinedJqueryExpression.IsNullOrEmpty())
+            string PreDefinedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value):"";
+            if(!PreDefinedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string actualJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string actualJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Appends the predefined text to the user's text and joins the adjoining groups
                 // with " e ". For example, "(A)" + "(B)" becomes "(A e B)". The merged text is
                 // stored back into the report parameter.
