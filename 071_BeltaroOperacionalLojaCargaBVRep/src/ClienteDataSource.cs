@@ -26,6 +26,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 		/// Holds relationship names to load; no method shown here reads it.
 		/// </summary>
 		string[] _detailsForLoading;
+		private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 
 		/// <summary>
 		/// Array de nomes de relacionamentos para serem carregados.
@@ -38,9 +39,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
         /// <summary>
         /// Builds the search expression for one entity type from the report's filters and
-        /// parameters. It changes the report's filter values and may change
-        /// "TranslatedJqueryExpression", so calling it twice for the same report runs those steps
-        /// again on already-changed values.
+        /// parameters. It changes the report's filter values, so calling it twice for the same
+        /// report runs those steps again on already-changed values; "TranslatedJqueryExpression"
+        /// is changed at most once per report.
         /// </summary>
         private string GetFilterExpression(Report report, System.Type entityType, string[] replacements)
         {
@@ -63,18 +64,17 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 
             //pega pre definição de trasnlate
             string predefinedTranslatedFilterExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression")
-                                    ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString()
+                                    ? System.Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value)
                                     : "";
 
             // The predefined translated text is appended to the user's translated text, and every
             // ")(" at the join becomes " e ", so "(A)" plus "(B)" reads "(A e B)". This writes to
-            // "TranslatedJqueryExpression", so that parameter must exist whenever the predefined
-            // one is set, even if the read above fell back to an empty string.
-            if (!predefinedTranslatedFilterExpression.IsNullOrEmpty())
+            // "TranslatedJqueryExpression" only where the report defines it, and once per report.
+            if (!predefinedTranslatedFilterExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
                 //pega translate do parametro
                 string jqueryTranslate = report.Parameters.ContainsKey("TranslatedJqueryExpression")
-                                        ? report.Parameters["TranslatedJqueryExpression"].Value.ToString()
+                                        ? System.Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value)
                                         : "";
 
                 //concatena 

@@ -26,6 +26,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 		public GradeDomainService _gradeContext;
 		string url = "BeltaroOperacionalLojaCargaGrade/";
 		string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         public string[] DetailsForLoading
         {
@@ -55,13 +56,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             }
             // When PreDefinedTranslatedJqueryExpression is present it is appended to
             // TranslatedJqueryExpression, and each ")(" becomes " e ". For example "(a)" + "(b)"
-            // gives "(a e b)". The indexer set throws if TranslatedJqueryExpression does not
-            // exist.
-            string predefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            // gives "(a e b)". This is written only where the report defines
+            // TranslatedJqueryExpression, and once per report.
+            string predefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!ObjectExtension.IsNullOrEmpty(predefinedTranslatedJqueryExpression))
+            if (!ObjectExtension.IsNullOrEmpty(predefinedTranslatedJqueryExpression) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + predefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 			string filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);

@@ -24,6 +24,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 		public IntermediadorDomainService _intermediadorContext;
 		string url = "BeltaroOperacionalLojaCargaIntermediador/";
 		string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         public string[] DetailsForLoading
         {
@@ -49,12 +50,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
                 }
             }
             // Joins the translated expressions, with ")(" turned into " e ". For example "(a)(b)"
-            // becomes "(a e b)". TranslatedJqueryExpression must exist for the assignment.
-            string predefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            // becomes "(a e b)". The assignment runs only where TranslatedJqueryExpression exists,
+            // and once per report.
+            string predefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!ObjectExtension.IsNullOrEmpty(predefinedTranslatedJqueryExpression))
+            if (!ObjectExtension.IsNullOrEmpty(predefinedTranslatedJqueryExpression) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + predefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 			string filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);

@@ -24,6 +24,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 		public LancamentoTipoDomainService _lancamentoTipoContext;
 		string url = "BeltaroOperacionalLojaCargaLancamentoTipo/";
 		string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         public string[] DetailsForLoading
         {
@@ -50,11 +51,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             }
             // Concatenates the two translated expressions and replaces ")(" with " e ", turning
             // "(a)(b)" into "(a e b)".
-            string predefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string predefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!ObjectExtension.IsNullOrEmpty(predefinedTranslatedJqueryExpression))
+            if (!ObjectExtension.IsNullOrEmpty(predefinedTranslatedJqueryExpression) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + predefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 			string filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);

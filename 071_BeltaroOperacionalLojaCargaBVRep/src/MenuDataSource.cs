@@ -23,6 +23,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         /// Relacionamentos para ser carregados pelo endpoint.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         public string[] DetailsForLoading
         {
@@ -50,15 +51,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
                 }
             }
 
-            string predefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string predefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!predefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (!predefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string expressaoConvertidaQuery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string expressaoConvertidaQuery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
                 // Joins the current and predefined translated expressions and turns each ")(" seam
-                // into " e ", so "(a)" plus "(b)" becomes "(a e b)"; this assumes a
-                // TranslatedJqueryExpression parameter exists, or the indexer fails.
+                // into " e ", so "(a)" plus "(b)" becomes "(a e b)"; this runs only where the
+                // report defines a TranslatedJqueryExpression parameter, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (expressaoConvertidaQuery + predefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

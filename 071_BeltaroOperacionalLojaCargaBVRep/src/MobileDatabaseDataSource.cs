@@ -26,6 +26,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         private string url = "BeltaroOperacionalLojaCargaMobileDatabase/";
 
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading { get { return _detailsForLoading; } set { _detailsForLoading = value; } }
 
         /// <summary>
@@ -55,16 +56,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             }
 
             // An absent parameter becomes an empty string, which skips the block below.
-            var PredefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!PredefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            var PredefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!PredefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                // A null TranslatedJqueryExpression value still throws on ToString even though its
-                // key exists.
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                // A null TranslatedJqueryExpression value reads as an empty string.
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Two parenthesised parts that meet, as in "(A)(B)", are joined into "(A e B)",
-                // where "e" is the Portuguese "and". This updates the report parameter itself, so
-                // running the method again for another entity type appends the predefined text a
-                // second time.
+                // where "e" is the Portuguese "and". This updates the report parameter itself, once
+                // per report, so running the method again for another entity type does not append
+                // the predefined text a second time.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + PredefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

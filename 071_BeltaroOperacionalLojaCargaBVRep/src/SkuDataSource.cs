@@ -26,6 +26,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
         /// </summary>
         public SkuDomainService _skuContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get{return _detailsForLoading;}
@@ -61,17 +62,16 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             }
 
             //2_OBTENDO EXPRESSÃO PREDEFINIDA E TRADUZINDO
-            String PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            String PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
             // TranslatedJqueryExpression is rewritten only when a predefined translated expression
             // exists. Otherwise it is left exactly as the report supplied it.
-            if (! PreDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (! PreDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                String TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                String TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // The two parenthesised groups are joined with " e ". For example, "(A)" + "(B)"
                 // becomes "(A e B)". Every ")(" in the combined text is replaced, not only the one
-                // at the seam. This step writes to the parameter by indexer, so the report must
-                // define TranslatedJqueryExpression even when the ContainsKey check above falls
-                // back to "".
+                // at the seam. This step runs only when the report defines
+                // TranslatedJqueryExpression, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (TranslatedJqueryExpression + PreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

@@ -30,6 +30,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 		#region [ Auxiliar ]
 
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
 		public string[] DetailsForLoading
 		{
@@ -66,15 +67,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			}
 
 			// TranslatedJqueryExpression
-			string predefTransla = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "");
+			string predefTransla = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "");
 
 			// Only when a predefined translated text exists is the visible
 			// TranslatedJqueryExpression rewritten; the " e " join turns "(a)(b)" into "(a e b)".
-			if (!predefTransla.IsNullOrEmpty())
+			if (!predefTransla.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 			{
-				string transla = (report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "");
-				// The indexer set here needs a TranslatedJqueryExpression parameter, even though
-				// the read above tolerates its absence.
+				string transla = (report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "");
+				// Set only when the report defines a TranslatedJqueryExpression parameter, and
+				// once per report.
 				report.Parameters["TranslatedJqueryExpression"].Value = (transla + predefTransla).Replace(")(", " e ");
 			}
 

@@ -29,6 +29,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 		#region [ Auxiliar ]
 
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
 		public string[] DetailsForLoading
 		{
@@ -62,13 +63,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			}
 
 			// TranslatedJqueryExpression
-			string predefTransla = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "");
+			string predefTransla = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "");
 
-			if (!predefTransla.IsNullOrEmpty())
+			if (!predefTransla.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 			{
-				string transla = (report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "");
-				// "(a)(b)" becomes "(a e b)"; the TranslatedJqueryExpression parameter must exist
-				// for this set.
+				string transla = (report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "");
+				// "(a)(b)" becomes "(a e b)"; this set runs only where the report defines
+				// TranslatedJqueryExpression, and once per report.
 				report.Parameters["TranslatedJqueryExpression"].Value = (transla + predefTransla).Replace(")(", " e ");
 			}
 

@@ -23,6 +23,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 		private string url = "BeltaroOperacionalLojaCargaVendedor/";
 
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		
 		/// <summary>
 		/// Stored only; nothing shown in this class reads it.
@@ -54,16 +55,16 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 				}
 			}
 		   var PreDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression"))?
-				report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString():"";
-		  	if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+				Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value):"";
+		  	if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
 		  	{
 				  var TranslatedJqueryExpression =  (report.Parameters.ContainsKey("TranslatedJqueryExpression"))?
-				report.Parameters["TranslatedJqueryExpression"].Value.ToString():"";
+				Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value):"";
 				// The predefined translated text is appended after the user's; where one
 				// parenthesized group meets the next, ")(" becomes " e ", joining them with the
 				// word used between conditions. Example: "(A)" + "(B)" gives "(A e B)". This
-				// assigns through the indexer, so the report must define a
-				// TranslatedJqueryExpression parameter whenever a predefined one is set.
+				// assignment runs only where the report defines a TranslatedJqueryExpression
+				// parameter, and once per report.
 				report.Parameters["TranslatedJqueryExpression"].Value = (TranslatedJqueryExpression + PreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
 		  	}
 
