@@ -18,6 +18,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
     public class CenarioMetaLojaDataSource
     {
         public CenarioMetaLojaDomainService _cenarioMetaLojaContext;
+        private readonly HashSet<Report> _reportsWithPreDefinedTranslation = new HashSet<Report>();
 
         /// <summary>
         /// Names of detail collections to fill on each result of the cenário, período and valor
@@ -28,7 +29,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
         /// <summary>
         /// Builds the filter string for one entity type from the report's filters and parameters.
         /// It mutates the filter objects and the TranslatedJqueryExpression parameter as side
-        /// effects, so calling it twice on one report may combine the predefined expression twice.
+        /// effects; the predefined expression is combined into that parameter once per report.
         /// </summary>
         private string GetFilterExpression(Report report, Type entityType, string[] replacements)
         {
@@ -48,14 +49,14 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             }
 
              //Parametro de sistema para filtro predefinido (preDefinedFilter).
-            var strPreDefinedRecordFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!strPreDefinedRecordFilter.IsNullOrEmpty())
+            var strPreDefinedRecordFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!strPreDefinedRecordFilter.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var strRecordFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var strRecordFilter = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Both translated expressions are joined, and the ")(" seam where two
                 // parenthesised groups meet becomes " e ". Example: "(A)" + "(B)" gives "(A e B)".
-                // This writes into TranslatedJqueryExpression even when the earlier lookup found
-                // no such key.
+                // This writes into TranslatedJqueryExpression only when the report defines that
+                // key, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (strRecordFilter + strPreDefinedRecordFilter).Replace(")(", " e ");
             }
 

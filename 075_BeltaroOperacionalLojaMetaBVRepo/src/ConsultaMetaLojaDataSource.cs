@@ -19,6 +19,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
 		/// Null or empty means records are returned without calling FillDetails.
 		/// </summary>
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         
 		public string[] DetailsForLoading
         {
@@ -56,15 +57,15 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             }
  
             // The translated expression is display text. Adjacent groups are joined with " e ", so
-            // "(a)(b)" becomes "(a e b)". This also rewrites the report parameter itself, so
-            // running this method twice on the same report appends the predefined part twice.
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if(!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(preDefinedTranslatedJqueryExpression))
+            // "(a)(b)" becomes "(a e b)". This also rewrites the report parameter itself, once per
+            // report, so running this method twice on the same report does not append the
+            // predefined part twice.
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if(!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(preDefinedTranslatedJqueryExpression) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
-                // This indexer assumes TranslatedJqueryExpression exists, even though the read
-                // above allows it to be missing.
+                // Reached only when the report defines TranslatedJqueryExpression.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

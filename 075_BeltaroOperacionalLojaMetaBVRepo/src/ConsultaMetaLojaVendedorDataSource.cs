@@ -16,6 +16,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
 		public Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.ConsultaMetaLojaVendedorDomainService _consultaMetaLojaVendedorContext;
 		
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         
 		public string[] DetailsForLoading
         {
@@ -48,14 +49,14 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
                 }
             }
  
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if(!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(preDefinedTranslatedJqueryExpression))
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if(!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(preDefinedTranslatedJqueryExpression) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
-                // Groups are joined with " e " in the parameter itself, so a second call on the
-                // same report duplicates the predefined part. The indexer here requires
-                // TranslatedJqueryExpression to exist.
+                // Groups are joined with " e " in the parameter itself, once per report, so a
+                // second call on the same report does not duplicate the predefined part. This runs
+                // only when the report defines TranslatedJqueryExpression.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

@@ -18,6 +18,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
 		/// This class never reads DetailsForLoading when fetching, so details are not loaded here.
 		/// </summary>
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         
 		public string[] DetailsForLoading
         {
@@ -51,13 +52,13 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
                 }
             }
  
-            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if(!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(preDefinedTranslatedJqueryExpression))
+            string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if(!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(preDefinedTranslatedJqueryExpression) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
                 // Rewrites the report's TranslatedJqueryExpression in place by joining groups with
-                // " e ". Repeated calls append again. The parameter must exist.
+                // " e ", once per report and only when the report defines that parameter.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

@@ -31,6 +31,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
         /// Names of related details to load after a query. Null or empty skips detail loading.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -70,15 +71,15 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
                 }
             }
 
-            string PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
             
-            if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Side effect: this writes back into the report's TranslatedJqueryExpression
                 // parameter, appending the predefined text and turning each ")(" junction into " e
-                // ". For example "(a)" + "(b)" becomes "(a e b)". The parameter itself must exist
-                // even when the read above falls back to "".
+                // ". For example "(a)" + "(b)" becomes "(a e b)". This runs only when the report
+                // defines the parameter, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (TranslatedJqueryExpression + PreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
             string filterExpression = Beltaro.Business.Tools.BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);

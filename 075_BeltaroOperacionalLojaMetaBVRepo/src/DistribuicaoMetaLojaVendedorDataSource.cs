@@ -32,6 +32,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
         /// null or empty skips loading.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -70,14 +71,14 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
                 }
             }
 
-            string PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
             
-            if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Writes back into the report's TranslatedJqueryExpression parameter, joining the
-                // texts so that "(a)" + "(b)" becomes "(a e b)". The parameter must exist even
-                // when the read above falls back to "".
+                // texts so that "(a)" + "(b)" becomes "(a e b)". This runs only when the report
+                // defines the parameter, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (TranslatedJqueryExpression + PreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
             string filterExpression = Beltaro.Business.Tools.BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);
