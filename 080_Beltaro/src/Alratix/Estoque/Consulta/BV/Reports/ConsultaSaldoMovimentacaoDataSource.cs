@@ -29,6 +29,7 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
 		#region Attributes
 
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
 		/// <summary>
 		/// Description: Domain Service for the following datasources: StkSaldoSku, StkRomaneioItemPendente, StkRomaneioItemData, StkRomaneioItemTipo, StkRomaneioItemTipoDetalhe
@@ -53,8 +54,8 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
 		#region Tooling Region
         /// <summary>
         /// Builds the query text for one entity type from the report's filters and parameters. It
-        /// also writes back into the filters and the TranslatedJqueryExpression parameter, so
-        /// calling it twice on one report appends the predefined text again.
+        /// also writes back into the filters and the TranslatedJqueryExpression parameter; the
+        /// predefined text is appended to that parameter once per report.
         /// </summary>
         private string GetFilterExpression(Telerik.Reporting.Processing.Report report, System.Type entityType, params string[] replacements)
         {
@@ -78,14 +79,13 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
             }
 
             // Verifica se existe a expressão pré-definida vinda dos parametros do EntitySearchFilter e a inseri na expression translated
-            var preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "");
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            var preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "");
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "");
+                var translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "");
                 // Adjacent groups like "(A)(B)" become "(A e B)"; this only changes the readable
                 // translated text, not the query that gets run. The "TranslatedJqueryExpression"
-                // parameter must exist, because it is assigned even when the lookup above fell
-                // back to "".
+                // parameter is assigned only when the report defines it, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = $"{translatedJqueryExpression}{preDefinedTranslatedJqueryExpression}".Replace(")(", " e ");
             }
  

@@ -28,6 +28,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 		#region Attributes
 
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
 		/// <summary>
 		/// Description: Domain Service for the following datasources: StkRomaneioItem, StkRomaneioItemDetalhes
@@ -68,12 +69,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
 
             // Verifica se existe a expressão pré-definida vinda dos parametros do EntitySearchFilter e a inseri na expression translated
-            var preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "");
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            var preDefinedTranslatedJqueryExpression = (report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "");
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "");
+                var translatedJqueryExpression = (report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "");
                 // "(A)(B)" becomes "(A e B)" for the readable text only; the
-                // "TranslatedJqueryExpression" parameter must exist because it is always assigned.
+                // "TranslatedJqueryExpression" parameter is assigned only when the report defines
+                // it, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = $"{translatedJqueryExpression}{preDefinedTranslatedJqueryExpression}".Replace(")(", " e ");
             }
  

@@ -21,6 +21,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 		public ConsultaEnvioRecebimentoLotesDomainService _consultaEnvioRecebimentoLotesContext;
 		
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		
 		/// <summary>
 		/// Sequência de details que serão carregados.
@@ -64,10 +65,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             // The predefined translated text is appended to TranslatedJqueryExpression, which
             // changes that report parameter as a side effect. Joined groups are merged, so "(A)" +
             // "(B)" becomes "(A e B)".
-            extraTranslatedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!extraTranslatedExpression.IsNullOrEmpty())
+            extraTranslatedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!extraTranslatedExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpressionFinal = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translatedJqueryExpressionFinal = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpressionFinal + extraTranslatedExpression).Replace(")(", " e ");
             }
 			var filterExpression = Beltaro.Business.Tools.BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);

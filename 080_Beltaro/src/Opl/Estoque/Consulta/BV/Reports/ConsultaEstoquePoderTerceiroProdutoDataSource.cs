@@ -22,6 +22,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
         /// List of fields that would be filled with the child properties.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// List of fields that would be filled with the child properties.
         /// </summary>
@@ -56,14 +57,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             // This only updates the TranslatedJqueryExpression parameter kept on the report. It
             // does not change the expression returned here.
-            var jqueryTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            var jqueryTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!jqueryTranslated.IsNullOrEmpty())
+            if (!jqueryTranslated.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var originalJquery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var originalJquery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // The two parts are appended and each ")(" seam becomes " e ", so "(a)" + "(b)"
-                // gives "(a e b)". When the pre-defined part is present, the report must define
-                // TranslatedJqueryExpression, because it is written through the indexer.
+                // gives "(a e b)". It is written only when the report defines
+                // TranslatedJqueryExpression, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (originalJquery + jqueryTranslated).Replace(")(", " e ");
             }
 

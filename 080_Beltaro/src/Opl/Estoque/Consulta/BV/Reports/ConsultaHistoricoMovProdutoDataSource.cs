@@ -22,6 +22,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
         /// List of fields that would be filled with the child properties.
         /// </summary>
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// List of fields that would be filled with the child properties.
         /// </summary>
@@ -55,14 +56,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             // This changes only the TranslatedJqueryExpression parameter kept on the report, not
             // the returned expression.
-            var jqueryTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            var jqueryTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!jqueryTranslated.IsNullOrEmpty())
+            if (!jqueryTranslated.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var originalJquery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // Joined groups are merged: "(a)" + "(b)" becomes "(a e b)". When the pre-defined
-                // part is present, TranslatedJqueryExpression must exist on the report, because it
-                // is set through the indexer.
+                var originalJquery = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Joined groups are merged: "(a)" + "(b)" becomes "(a e b)". It is set only when
+                // TranslatedJqueryExpression exists on the report, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (originalJquery + jqueryTranslated).Replace(")(", " e ");
             }
 

@@ -24,6 +24,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
         /// </summary>
         public ConsultaMovEstoqueValorizacao.ConsultaMovEstoqueValorizacaoDomainService _consultaMovEstoqueValorizacaoContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         /// <summary>
         /// Detail names passed to FillDetails on each StkRomaneioItem; when null or empty, no
@@ -64,12 +65,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             // Joins the predefined translated text to the translated parameter, turning ")(" into
             // " e ". For example "(a)" + "(b)" becomes "(a e b)".
-            var translated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!translated.IsNullOrEmpty())
+            var translated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!translated.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var jTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // Writing this back to the report changes the parameter, so running the method
-                // again appends the predefined text a second time.
+                var jTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Writing this back to the report changes the parameter, once per report, so
+                // running the method again does not append the predefined text a second time.
                 report.Parameters["TranslatedJqueryExpression"].Value = (jTranslated + translated).Replace(")(", " e ");
             }
 

@@ -23,6 +23,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
         /// </summary>
         public ConsultaSaldoEstoque.ConsultaSaldoEstoqueDomainService _consultaSaldoEstoqueContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 
         public string[] DetailsForLoading
         {
@@ -58,10 +59,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 
             // Joins the predefined translated text to the translated parameter and writes the
             // result back to the report, turning ")(" into " e ".
-            var translated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!translated.IsNullOrEmpty())
+            var translated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!translated.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var jTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var jTranslated = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (jTranslated + translated).Replace(")(", " e ");
             }
 

@@ -15,6 +15,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
         string url = "BeltaroOplEstoqueConsultaExportacaoInventarioDome/";
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -49,16 +50,16 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                     filter.Value = report.Parameters[paramName].Value.ToString();                    
                 }             
             }
-            var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
             
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
                 // Joins the existing translated expression with the predefined one and turns each
                 // ")(" seam into " e ". For example, "(a)" + "(b)" becomes "(a e b)". This writes
-                // to TranslatedJqueryExpression even if that key was absent from the check above,
-                // which assumes the parameter exists.
+                // to TranslatedJqueryExpression only when the report defines that key, and once
+                // per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

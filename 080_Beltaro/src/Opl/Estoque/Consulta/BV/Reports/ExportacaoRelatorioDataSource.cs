@@ -15,6 +15,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
         string url = "BeltaroOplEstoqueConsultaExportacaoRelatorio/";
         
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -48,15 +49,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                     filter.Value = report.Parameters[paramName].Value.ToString();                    
                 }             
             }
-            var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
             
-            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty())
+            if (!preDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                var translatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
                 // Concatenates the two translated expressions and joins adjacent groups with " e
-                // ", so "(a)(b)" becomes "(a e b)". The TranslatedJqueryExpression parameter is
-                // expected to exist.
+                // ", so "(a)(b)" becomes "(a e b)". This runs only when the report defines the
+                // TranslatedJqueryExpression parameter, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedJqueryExpression + preDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
 

@@ -32,6 +32,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
 		/// empty array as "load no details".
 		/// </summary>
 		string[] _detailsForLoading;
+		private readonly HashSet<ProcessingReport> _reportsWithPreDefinedTranslation = new HashSet<ProcessingReport>();
 		/// <summary>
 		/// Array utilizada pelo relatório para carregar os detalhes da entidade principal
         /// </summary>
@@ -79,17 +80,17 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
             }
                         
             //Ajusta a expressão de busca caso seja usada a pre-definição de queries
-            string preDefTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";         
+            string preDefTranslated = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";         
             // The translated text is only touched when a pre-defined translated expression was
             // supplied. Otherwise the parameter stays as the report sent it.
-            if (!preDefTranslated.IsNullOrEmpty())
+            if (!preDefTranslated.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string translatedExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string translatedExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // The two translated texts are joined and every ")(" becomes " e ", so separate
                 // groups read as one sentence. For example, "(A)" + "(B)" becomes "(A e B)". The
                 // user's own expression comes first and the pre-defined one follows. This branch
-                // needs "TranslatedJqueryExpression" to exist, because the assignment uses the
-                // indexer even when ContainsKey was false.
+                // runs only when the report defines "TranslatedJqueryExpression", and once per
+                // report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (translatedExpression + preDefTranslated).Replace(")(", " e ");
             }
 
