@@ -17,6 +17,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
         public Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.CadastroIntermediadorMarketplaceDomainService _cadastroIntermediadorMarketplaceContext;
         private string url = "BeltaroCadastroBaseCadastroIntermediadorMarketplace/";
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         
         public string[] DetailsForLoading {
             get {
@@ -44,12 +45,11 @@ namespace Beltaro.CadastroBase.BV.Reports {
                     filter.Value = report.Parameters[splittedValue].Value.ToString();
                 }
             }
-            PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-            if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty()) {
-                string TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                // Joins the translated texts so "(a)(b)" reads "(a e b)"; this assumes the
-                // TranslatedJqueryExpression parameter exists, even when the ContainsKey check
-                // above found it missing.
+            PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+            if (!PreDefinedTranslatedJqueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report)) {
+                string TranslatedJqueryExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
+                // Joins the translated texts so "(a)(b)" reads "(a e b)"; this runs only when the
+                // report defines the TranslatedJqueryExpression parameter, and once per report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (TranslatedJqueryExpression + PreDefinedTranslatedJqueryExpression).Replace(")(", " e ");
             }
             filterExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);

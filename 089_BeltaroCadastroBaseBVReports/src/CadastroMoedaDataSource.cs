@@ -26,6 +26,7 @@ namespace Beltaro.CadastroBase.BV.Reports
 	    public CadastroMoedaDomainService _cadastroMoedaContext;
     
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		
 		/// <summary>
 		/// Propriedade para obter ou definir os detalhes a carregar no DataSource.
@@ -64,13 +65,13 @@ namespace Beltaro.CadastroBase.BV.Reports
                 }                
             }
 			
-			string preTranslatedJExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-			if (!preTranslatedJExpression.IsNullOrEmpty()) 
+			string preTranslatedJExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+			if (!preTranslatedJExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report)) 
             {
-				var currTranslatedExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+				var currTranslatedExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
             	// The translated texts are joined and each ")(" seam becomes " e ", so "(A)" and
-            	// "(B)" turn into "(A e B)". This indexer assumes TranslatedJqueryExpression
-            	// exists even when ContainsKey was false.
+            	// "(B)" turn into "(A e B)". This runs only when the report defines
+            	// TranslatedJqueryExpression, and once per report.
             	report.Parameters["TranslatedJqueryExpression"].Value = (currTranslatedExpression + preTranslatedJExpression).Replace(")(", " e ");
 			}
 			

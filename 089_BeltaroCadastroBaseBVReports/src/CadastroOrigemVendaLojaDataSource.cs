@@ -26,6 +26,7 @@ namespace Beltaro.CadastroBase.BV.Reports
 	    public CadastroOrigemVendaLojaDomainService _cadastroOrigemVendaLojaContext;
     
 		private string[] _detailsForLoading;
+		private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
 		
 		/// <summary>
 		/// Propriedade para obter ou definir os detalhes a carregar no DataSource.
@@ -60,12 +61,13 @@ namespace Beltaro.CadastroBase.BV.Reports
                 }                
             }
 			
-			string preTranslatedJExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-			if (!preTranslatedJExpression.IsNullOrEmpty()) 
+			string preTranslatedJExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+			if (!preTranslatedJExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report)) 
             {
-				var currTranslatedExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+				var currTranslatedExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
             	// Concatenates current and predefined translated text, turning each ")(" boundary
-            	// into " e "; throws if TranslatedJqueryExpression is absent.
+            	// into " e "; skipped when TranslatedJqueryExpression is absent, and done once per
+            	// report.
             	report.Parameters["TranslatedJqueryExpression"].Value = (currTranslatedExpression + preTranslatedJExpression).Replace(")(", " e ");
 			}
 			

@@ -24,6 +24,7 @@ namespace Beltaro.CadastroBase.BV.Reports {
         /// </summary>
         public CadastroPfjDomainService _cadastroPfjContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         private string url = "BeltaroCadastroBaseCadastroPfj/";
         /// <summary>
         /// Names of related details to load for each fetched record. Null or an empty array skips
@@ -64,11 +65,11 @@ namespace Beltaro.CadastroBase.BV.Reports {
 			// part of the returned expression. Replacing ")(" with " e " fuses two parenthesised
 			// groups into one. For example, "(A)" + "(B)" gives "(A e B)". Every ")(" in either
 			// string is rewritten the same way.
-			string predefinedQueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
-			if (!predefinedQueryExpression.IsNullOrEmpty()) {
-				// When TranslatedJqueryExpression is absent, the predefined text stands alone. The
-				// assignment below still indexes that key.
-				string query = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+			string predefinedQueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
+			if (!predefinedQueryExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report)) {
+				// Reached only when the report defines TranslatedJqueryExpression, once per report;
+				// when its value is null, the predefined text stands alone.
+				string query = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 				report.Parameters["TranslatedJqueryExpression"].Value = (query + predefinedQueryExpression).Replace(")(", " e ");
 			}
             string fullExpression = BeltaroReportHelper.ConvertFilterToJExpression(importedFilters, entityType);

@@ -14,6 +14,7 @@ namespace Beltaro.CadastroBase.BV.Reports
     {
         public Beltaro.CadastroBase.BV.UnidadeMedida.UnidadeMedidaDomainService _unidadeMedidaContext;
         private String[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
     	public String[] DetailsForLoading { 
     		get { return _detailsForLoading; }
     		set { _detailsForLoading = value; }
@@ -41,15 +42,15 @@ namespace Beltaro.CadastroBase.BV.Reports
                 }
             }
 
-            string preFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string preFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
-            if (!preFilter.IsNullOrEmpty())
+            if (!preFilter.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                string queryString = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                string queryString = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
 
                 // Joins the two translated expressions by turning the ")(" seam into " e ". This
-                // indexer runs even when "TranslatedJqueryExpression" was absent, so that
-                // parameter must exist whenever a predefined expression is set.
+                // runs only when the report defines "TranslatedJqueryExpression", and once per
+                // report.
                 report.Parameters["TranslatedJqueryExpression"].Value = (queryString + preFilter).Replace(")(", " e ");
             }
 
