@@ -30,6 +30,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
         /// </summary>
         public  Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.ConsResumoVendasUpsellDomainService _consResumoVendasUpsellContext;
         private string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         /// <summary>
         /// Names of the detail sets that GetLocalVResumoVendasFiltro loads under each filter row.
         /// When it is null or empty, no details are loaded. The other loaders ignore it.
@@ -82,14 +83,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 
             // Missing or empty means there is no predefined text, and the translated expression is
             // left untouched.
-            string preDefinedTranslatedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            string preDefinedTranslatedExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
             // The predefined text is only appended when it is non-empty, so a report without it
             // keeps its own translated expression unchanged.
-            if (!preDefinedTranslatedExpression.IsNullOrEmpty())
+            if (!preDefinedTranslatedExpression.IsNullOrEmpty() && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
-                // Reads the current translated text. When the parameter is absent it is treated as
-                // empty.
-                string preDefinedTranslatedFilterExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                // Reads the current translated text; a null value is treated as empty. This block
+                // runs only when the report defines the parameter, and once per report.
+                string preDefinedTranslatedFilterExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 // Joins the two texts, and each ")(" at the seam, or anywhere inside them, becomes
                 // " e ". For example, "(Loja = 1)" + "(Ano = 2020)" gives "(Loja = 1 e Ano =
                 // 2020)". This value only changes the translated parameter. The filter expression

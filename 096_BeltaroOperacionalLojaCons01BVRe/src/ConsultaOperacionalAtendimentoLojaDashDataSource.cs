@@ -20,6 +20,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
         /// DetailsForLoading = new[]{ "EntityName1", "EntityName2" };
         /// </summary>
         string[] _detailsForLoading;
+        private readonly HashSet<Telerik.Reporting.Processing.Report> _reportsWithPreDefinedTranslation = new HashSet<Telerik.Reporting.Processing.Report>();
         public string[] DetailsForLoading
         {
             get
@@ -57,16 +58,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 
             // An absent PreDefinedTranslatedJqueryExpression parameter is treated as an empty
             // string, which skips the merge below.
-            lcRelatorioJqueryE = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? report.Parameters["PreDefinedTranslatedJqueryExpression"].Value.ToString() : "";
+            lcRelatorioJqueryE = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";
 
             //Montar Entitysearch Lx a partir do Parâmetro - Qualquer Filtro da Tela comumente o de data
-            if (lcRelatorioJqueryE.IsNullOrEmpty() == false)
+            if (lcRelatorioJqueryE.IsNullOrEmpty() == false && report.Parameters.ContainsKey("TranslatedJqueryExpression") && _reportsWithPreDefinedTranslation.Add(report))
             {
                 // The predefined translated text is appended to any existing
                 // TranslatedJqueryExpression, and each ")(" seam becomes " e ". For example "(A)"
-                // plus "(B)" gives "(A e B)". The write assumes TranslatedJqueryExpression exists
-                // even when the read found it absent.
-                lcLocal = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
+                // plus "(B)" gives "(A e B)". The write runs only when TranslatedJqueryExpression
+                // exists, and once per report.
+                lcLocal = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? Convert.ToString(report.Parameters["TranslatedJqueryExpression"].Value) : "";
                 report.Parameters["TranslatedJqueryExpression"].Value = (lcLocal + lcRelatorioJqueryE).Replace(")(", " e ");
             }
 
