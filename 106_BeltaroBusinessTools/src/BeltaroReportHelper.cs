@@ -28,10 +28,14 @@ namespace Beltaro.Business.Tools
             return headers;
         }
 
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Telerik.Reporting.Processing.Report, object> ReportsWithPreDefinedTranslation =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<Telerik.Reporting.Processing.Report, object>();
+
         /// <summary>
         /// The search of a report data source, as the module's data sources build it: the report's filters (a value
         /// "= Parameters.X" read from parameter X) as a client search, after PreDefinedQueryExpression and JqueryExpression;
-        /// a PreDefinedTranslatedJqueryExpression is joined to TranslatedJqueryExpression; each "Name{" of replacements
+        /// a PreDefinedTranslatedJqueryExpression is joined once per report to TranslatedJqueryExpression, where the report
+        /// defines it (several data members of one report read it); each "Name{" of replacements
         /// becomes the entity type's name.
         /// </summary>
         public static string GetFilterExpression(Telerik.Reporting.Processing.Report report, Type entityType, string[] replacements)
@@ -41,12 +45,11 @@ namespace Beltaro.Business.Tools
                 filter.Value = report.Parameters[filter.Value.Split('.')[1]].Value.ToString();
             Func<string, string> parameter = name => report.Parameters.ContainsKey(name) && report.Parameters[name].Value != null ? report.Parameters[name].Value.ToString() : "";
             var predefinedFilter = parameter("PreDefinedTranslatedJqueryExpression");
-            if (!string.IsNullOrEmpty(predefinedFilter))
+            object joined;
+            if (!string.IsNullOrEmpty(predefinedFilter) && report.Parameters.ContainsKey("TranslatedJqueryExpression") && !ReportsWithPreDefinedTranslation.TryGetValue(report, out joined))
             {
-                Telerik.Reporting.Processing.Parameter translated;
-                if (!report.Parameters.TryGetValue("TranslatedJqueryExpression", out translated))
-                    report.Parameters["TranslatedJqueryExpression"] = translated = new Telerik.Reporting.Processing.Parameter();
-                translated.Value = (parameter("TranslatedJqueryExpression") + predefinedFilter).Replace(")(", " e ");
+                ReportsWithPreDefinedTranslation.Add(report, predefinedFilter);
+                report.Parameters["TranslatedJqueryExpression"].Value = (parameter("TranslatedJqueryExpression") + predefinedFilter).Replace(")(", " e ");
             }
             var expression = parameter("JqueryExpression") + parameter("PreDefinedQueryExpression") + ConvertFilterToJExpression(filters, entityType);
             foreach (var replacement in string.IsNullOrEmpty(expression) ? new string[0] : replacements)

@@ -127,6 +127,23 @@ namespace Operacional.Apoio.Tests
         }
 
         [Test]
+        public void ThePredefinedSearchTextIsJoinedOncePerReportAndOnlyWhereTheReportShowsASearchText()
+        {
+            var dataSource = new CondicaoPagamentoRetaguardaDataSource();
+            var report = Report(null, new Dictionary<string, object>
+            {
+                { "JqueryExpression", "" }, { "TranslatedJqueryExpression", "(Código = C30)" }, { "PreDefinedTranslatedJqueryExpression", "(Status = Ativo)" }
+            });
+
+            Load(dataSource, "GetLocalLnfCondicaoPagamento", report);
+            Load(dataSource, "GetLocalLnfCondicaoPagamentoParcela", report);
+
+            Assert.AreEqual("(Código = C30 e Status = Ativo)", report.Parameters["TranslatedJqueryExpression"].Value);
+            var withoutText = Load(dataSource, "GetLocalLnfCondicaoPagamento", null, new Dictionary<string, object> { { "JqueryExpression", "" }, { "PreDefinedTranslatedJqueryExpression", "(Status = Ativo)" } });
+            Assert.AreEqual(new[] { C30, C60 }, Column(withoutText, "DescCondicaoPgto"));
+        }
+
+        [Test]
         public void DetailsForLoadingFillsOnlyTheNamedDetailOfEachTermWithItsOwnRows()
         {
             var dataSource = new CondicaoPagamentoRetaguardaDataSource { DetailsForLoading = new[] { "LnfCondicaoPagamentoParcela" } };
