@@ -14,30 +14,26 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
     public class ConferenciaCaixaLancamentoLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Set by Authorize or on first lookup and then reused for every later call on this
-        /// attribute instance.
+        /// Set by Authorize and used only when the check runs without an authorization context.
         /// </summary>
         private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService));
-            }
+            ConsultaIntegracaoCaixaLojaDomainService domainService = ((authorizationContext == null) ? this._domainService : (authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService));
             // Internal calls through a secure service bypass user permissions; a missing service
             // always goes to the permission check.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // The key points at the Filtro entity of this namespace, so this entity shares that
             // permission entry. The string is split in two but forms one key.
             return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro" +
-					".Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", ((this._domainService == null) 
+					".Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         /// <summary>
@@ -59,19 +55,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            ConsultaIntegracaoCaixaLojaDomainService domainService = ((authorizationContext == null) ? this._domainService : (authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService));
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro" +
-					".Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", ((this._domainService == null) 
+					".Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -90,19 +83,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            ConsultaIntegracaoCaixaLojaDomainService domainService = ((authorizationContext == null) ? this._domainService : (authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService));
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro" +
-					".Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", ((this._domainService == null) 
+					".Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
