@@ -244,14 +244,19 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
                 foreach (ConferenciaCaixasLoja movimento in item.ConferenciaCaixasLojaList)
                 {
-                    // Cash entries are narrowed only by store and date here, not by control, so
-                    // every session row starts from the whole day's entries. Only the terminal and
-                    // session filters below split them apart.
+                    // Cash entries are narrowed by store, date, control, terminal, session and the
+                    // session's opening and closing here, so every session row lists only the entries
+                    // behind its own totals.
                     List<LjvCaixaLancamentoLoja> lstLancamentos = lstMovimentos.Where(w => w.IdLoja == item.IdLoja
-                                                                                           && w.DataCtrl == item.Data).ToList();
+                                                                                           && w.DataCtrl == item.Data
+                                                                                           && w.IdControle == movimento.IdControle
+                                                                                           && w.IdTerminal == movimento.IdTerminal
+                                                                                           && w.IdCaixaCtrl == movimento.IdCaixaCtrl
+                                                                                           && w.DataHoraAbertura == movimento.DataHoraAbertura
+                                                                                           && w.DataHoraFechamento == movimento.DataHoraFechamento).ToList();
 
-                    // With both terminal and session null, the row lists every cash entry of the
-                    // store and day, including those of other controls.
+                    // A row with null terminal and session lists only the entries of its control and
+                    // till session that also have no terminal and session.
                     if (movimento.IdTerminal != null) lstLancamentos = lstLancamentos.Where(w => w.IdTerminal == movimento.IdTerminal).ToList();
                     if (movimento.IdCaixaCtrl != null) lstLancamentos = lstLancamentos.Where(w => w.IdCaixaCtrl == movimento.IdCaixaCtrl).ToList();
 
