@@ -15,8 +15,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
     public class LjvCtrlUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached on first use; once set it is never reset by IsAuthorized, so later calls on the
-        /// same attribute instance reuse the first service found.
+        /// Set by Authorize; IsAuthorized reads it but keeps a service found in the context local
+        /// to that call.
         /// </summary>
         private ConsultaIntegracaoLojaDomainService _domainService = null;
 
@@ -24,25 +24,26 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
         {
             // Only looked up when Authorize did not already supply a service, so an explicit
             // argument wins over the context.
-            if ((this._domainService == null))
+            ConsultaIntegracaoLojaDomainService domainService = this._domainService;
+            if ((domainService == null))
             {
-                // A null context, as passed by Authorize, leaves the field null; the "as" cast
+                // A null context, as passed by Authorize, leaves the service null; the "as" cast
                 // also yields null when the registered service has another type.
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
+                domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
             }
             // Calls from a service flagged IsSecure skip the permission check entirely; the "==
             // true" comparison keeps a nullable flag that is unset from counting as secure.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // The key names assembly, namespace and entity separated by "#"; it must match the key
             // the permissions are stored under. Headers come from the current HTTP request when no
             // service is known, otherwise from the service.
-            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         /// <summary>
@@ -51,8 +52,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
         /// </summary>
         public AuthorizationResult Authorize(ConsultaIntegracaoLojaDomainService domainService = null)
 		{
-            // Overwrites any service cached by an earlier call, so the outcome depends on this
-            // argument alone.
+            // The check runs without a context, so the outcome depends on this argument alone.
             this._domainService = domainService;
             return IsAuthorized(null, null);	 
 		}
