@@ -154,10 +154,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
                     dataCancelamentoInicial = es.GetExpressionValue("DataHoraCancelamento", 1) != null ? Convert.ToDateTime(es.GetExpressionValue("DataHoraCancelamento", 1)) : dataCancelamentoInicial;
                     dataCancelamentoFinal = es.GetExpressionValue("DataHoraCancelamento", 1) != null ? Convert.ToDateTime(es.GetExpressionValue("DataHoraCancelamento", 1)) : dataCancelamentoFinal;
                     dataLancamentoInicial = es.GetExpressionValue("DataHoraLancamento", 1) != null ? Convert.ToDateTime(es.GetExpressionValue("DataHoraLancamento", 1)) : dataLancamentoInicial;
-                    // The presence check reads expression value 1, but the final launch date is
-                    // taken from value 2, the upper bound of a range. The initial date on the line
+                    // The final launch date is checked and taken from value 2, the upper bound of
+                    // a range. The initial date on the line
                     // above is taken from value 1.
-                    dataLancamentoFinal = es.GetExpressionValue("DataHoraLancamento", 1) != null ? Convert.ToDateTime(es.GetExpressionValue("DataHoraLancamento", 2)) : dataLancamentoFinal;
+                    dataLancamentoFinal = es.GetExpressionValue("DataHoraLancamento", 2) != null ? Convert.ToDateTime(es.GetExpressionValue("DataHoraLancamento", 2)) : dataLancamentoFinal;
                     historico = es.GetExpressionValue("Historico", 1) != null ? es.GetExpressionValue("Historico", 1).ToString() : historico;
                     idCaixaLancamento = es.GetExpressionValue("IdCaixaLancamento", 1) != null ? Convert.ToInt32(es.GetExpressionValue("IdCaixaLancamento", 1).ToString()) : idCaixaLancamento;
                     idEcf = es.GetExpressionValue("IdEcf", 1) != null ? Convert.ToInt32(es.GetExpressionValue("IdEcf", 1).ToString()) : idEcf;
@@ -171,9 +171,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
                     idOperadorCaixa = es.GetExpressionValue("IdVendedor", 1) != null ? Convert.ToInt32(es.GetExpressionValue("IdVendedor", 1).ToString()) : idOperadorCaixa;
                     idTipoPgto = es.GetExpressionValue("LxIdTipoPgto", 1) != null ? Convert.ToInt32(es.GetExpressionValue("LxIdTipoPgto", 1).ToString()) : idTipoPgto;
                     nomeVendedor = es.GetExpressionValue("NomeVendedor", 1) != null ? es.GetExpressionValue("NomeVendedor", 1).ToString() : nomeVendedor;
-                    // The value is stored in a nullable decimal and later written into a DECIMAL
+                    // The value is stored in a nullable decimal and later written into the @valor
                     // declaration through ToString.
-                    valor = es.GetExpressionValue("Valor", 1) != null ? Convert.ToInt32(es.GetExpressionValue("Valor", 1).ToString()) : valor;
+                    valor = es.GetExpressionValue("Valor", 1) != null ? Convert.ToDecimal(es.GetExpressionValue("Valor", 1).ToString()) : valor;
                     // The opening and closing times are read from the search entries, but no slot
                     // in the SQL text uses them.
                     pDataHoraAbertura = es.GetExpressionValue("DataHoraAbertura", 1) != null ? Convert.ToDateTime(es.GetExpressionValue("DataHoraAbertura", 1)) : pDataHoraAbertura;
@@ -203,7 +203,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
                         DECLARE @idOperadorCaixa INT = {14}
                         DECLARE @idTipoPgto INT = {15}
                         DECLARE @nomeVendedor VARCHAR(MAX) = {16}
-                        DECLARE @valor DECIMAL =  {17}
+                        DECLARE @valor DECIMAL(14,2) =  {17}
                         DECLARE @idBeltaro INT = {18}
                         DECLARE @idGpecon INT = {19}   
 
@@ -288,7 +288,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
                         idOperadorCaixa != null ? idOperadorCaixa.ToString() : "null",
                         idTipoPgto != null ? idTipoPgto.ToString() : "null",
                         !string.IsNullOrEmpty(nomeVendedor) ? "@pNomeVendedor" : "null",
-                        valor != null ? valor.ToString() : "null",
+                        valor != null ? valor.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : "null",
                         idBeltaro,
                         idGpecon
 
