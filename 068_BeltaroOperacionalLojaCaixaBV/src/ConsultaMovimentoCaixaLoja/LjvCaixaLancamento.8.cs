@@ -13,25 +13,25 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
 		private ConsultaMovimentoCaixaLojaDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is looked up only while the field is null, so a service set earlier by
-			// Authorize or by a previous call is kept and reused. With a null context the ?.
-			// leaves the field null.
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovimentoCaixaLojaDomainService)) as ConsultaMovimentoCaixaLojaDomainService;
+			// With a context the service is looked up from it on every call, so nothing from an
+			// earlier request is reused. With a null context (as from Authorize) the service
+			// held in the field is used.
+			var domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaMovimentoCaixaLojaDomainService)) as ConsultaMovimentoCaixaLojaDomainService : _domainService;
 			// A secure service is allowed without calling the permission service. Otherwise,
 			// headers come from the domain service, or from the current HTTP request when no
 			// service was found. The resource key is the same in all four attributes; only the
 			// AuthorizationType differs.
 			return
-				(_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-				Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja.LjvCaixaLancamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				(domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+				Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja.LjvCaixaLancamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(ConsultaMovimentoCaixaLojaDomainService domainService = null)
 		{
-			// The field is overwritten here, so passing null drops any service kept from earlier,
-			// and the check then falls back to the HTTP request headers.
+			// Passing null leaves the check without a service, so it falls back to the HTTP
+			// request headers.
 			_domainService = domainService;
 			// Principal and context are unused when a service is given, because the lookup above
-			// is skipped once the field is set.
+			// is skipped when the context is null.
 			return IsAuthorized(null, null);
 		}
 	}
@@ -44,10 +44,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
 		private ConsultaMovimentoCaixaLojaDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovimentoCaixaLojaDomainService)) as ConsultaMovimentoCaixaLojaDomainService;
+			var domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaMovimentoCaixaLojaDomainService)) as ConsultaMovimentoCaixaLojaDomainService : _domainService;
 			return
-				(_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-				Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja.LjvCaixaLancamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				(domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+				Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja.LjvCaixaLancamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(ConsultaMovimentoCaixaLojaDomainService domainService = null)
 		{
@@ -64,10 +64,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
 		private ConsultaMovimentoCaixaLojaDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovimentoCaixaLojaDomainService)) as ConsultaMovimentoCaixaLojaDomainService;
+			var domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaMovimentoCaixaLojaDomainService)) as ConsultaMovimentoCaixaLojaDomainService : _domainService;
 			return
-				(_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-				Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja.LjvCaixaLancamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				(domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+				Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja.LjvCaixaLancamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(ConsultaMovimentoCaixaLojaDomainService domainService = null)
 		{
@@ -84,10 +84,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja
 		private ConsultaMovimentoCaixaLojaDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovimentoCaixaLojaDomainService)) as ConsultaMovimentoCaixaLojaDomainService;
+			var domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaMovimentoCaixaLojaDomainService)) as ConsultaMovimentoCaixaLojaDomainService : _domainService;
 			return
-				(_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed :
-				Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja.LjvCaixaLancamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				(domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed :
+				Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaMovimentoCaixaLoja.LjvCaixaLancamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(ConsultaMovimentoCaixaLojaDomainService domainService = null)
 		{
