@@ -15,19 +15,20 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // The service is taken from the context only when none was set, so a service passed to
-            // Authorize takes priority. The field remains on the attribute instance, so later
-            // calls reuse whichever service was resolved first.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DepositoTransferenciaCaixaDomainService)) as DepositoTransferenciaCaixaDomainService;
+            // Authorize takes priority. A service resolved from the context is kept in a local,
+            // so each call resolves its own.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DepositoTransferenciaCaixaDomainService)) as DepositoTransferenciaCaixaDomainService;
 
             // IsSecure skips the permission check entirely, including the header validation.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key joins assembly, namespace and full type name with '#'; it must
             // match the key the permission check expects. Without a service, the headers of the
             // current HTTP request are used instead of the service headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -51,13 +52,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DepositoTransferenciaCaixaDomainService)) as DepositoTransferenciaCaixaDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DepositoTransferenciaCaixaDomainService)) as DepositoTransferenciaCaixaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DepositoTransferenciaCaixaDomainService domainService = null)
@@ -77,13 +79,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DepositoTransferenciaCaixaDomainService)) as DepositoTransferenciaCaixaDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DepositoTransferenciaCaixaDomainService)) as DepositoTransferenciaCaixaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DepositoTransferenciaCaixaDomainService domainService = null)
@@ -103,18 +106,19 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DepositoTransferenciaCaixaDomainService)) as DepositoTransferenciaCaixaDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DepositoTransferenciaCaixaDomainService)) as DepositoTransferenciaCaixaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa.ContaMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DepositoTransferenciaCaixaDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier pipeline call, so later
+            // This overwrites any service set by an earlier Authorize call, so later
             // IsAuthorized calls on this instance use this service or none.
             _domainService = domainService;
             return IsAuthorized(null, null);
