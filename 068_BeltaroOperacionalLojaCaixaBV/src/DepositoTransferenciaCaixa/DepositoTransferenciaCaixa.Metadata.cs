@@ -418,7 +418,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
         /// fixed dd/MM/yyyy used by DataMov.
         /// </summary>
         [DataMember(EmitDefaultValue=true, Name="DataReferencia")]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name="Data de Competência", Description="", GroupName="", Order=6, AutoGenerateField=true)]
         [Editable(true)]
         [BeltaroPublicationField(EdmKey="FIN_CONTA_MOV.DATA_REFERENCIA", IsSuggestion=false,LookUpInfo="")]
@@ -783,7 +783,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.DepositoTransferenciaCaixa
         /// It has no FIN_CONTA_MOV column path (EdmKey "null") and is excluded as a filter.
         /// </summary>
         [DataMember(IsRequired=true, EmitDefaultValue=true, Name="DataSaida")]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name="Data Saída", Description="", GroupName="", Order=0, AutoGenerateField=true)]
         [Editable(true)]
         [FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[System.DateTime.Now];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[null];IsMeasure[false]")]
