@@ -45,11 +45,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Infrastructure.Data
         {
             try
             {
-                var query = @"SELECT * FROM LX_TCS.TCS_PARAMETRO_AUTORIZACAO (NOLOCK)
-                                WHERE TITULO_PARAMETRO in @tituloParametro
+                var parametros = tituloParametro.Select((t, i) => (object)new SqlParameter("@tituloParametro" + i, (object)t ?? string.Empty)).ToList();
+                var nomes = string.Join(", ", tituloParametro.Select((t, i) => "@tituloParametro" + i));
+                parametros.Add(new SqlParameter("@aplicativoId", (object)aplicativoId));
+                var query = @"SELECT ID_PARAMETRO FROM LX_TCS.TCS_PARAMETRO_AUTORIZACAO (NOLOCK)
+                                WHERE TITULO_PARAMETRO in (" + nomes + @")
                                 and ID_TCS_APLICATIVO = @aplicativoId
                             ";
-                var id = DatabasePortal.SqlQuery<long>(query, new { tituloParametro = tituloParametro, aplicativoId = aplicativoId }).ToList();
+                var id = DatabasePortal.SqlQuery<long>(query, parametros.ToArray()).ToList();
 
                 return id;
             }
