@@ -66,9 +66,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.Infrastructure.Data
             {
                 var tcsParametroValor = new List<TCSParametroValor>();
 
-                var query = string.Format(@"SELECT VALOR_PARAMETRO FROM LX_TCS.TCS_PARAMETRO_VALOR (NOLOCK) WHERE ID_PARAMETRO IN {0} and ID_BELTARO = isnull(@idBeltaro, {1})", idParametro, idBeltaro);
+                var parametros = idParametro.Select((id, i) => (object)new SqlParameter("@idParametro" + i, id)).ToList();
+                parametros.Add(new SqlParameter("@idBeltaro", System.Data.SqlDbType.Int) { Value = (object)idBeltaro ?? DBNull.Value });
+                var query = @"SELECT VALOR_PARAMETRO FROM LX_TCS.TCS_PARAMETRO_VALOR (NOLOCK) WHERE ID_PARAMETRO IN (" + string.Join(", ", idParametro.Select((id, i) => "@idParametro" + i)) + ") and ID_BELTARO = isnull(@idBeltaro, ID_BELTARO)";
 
-                var valorParametro = DatabaseOpl.SqlQuery<List<string>>(query).ToList();
+                var valorParametro = DatabaseOpl.SqlQuery<string>(query, parametros.ToArray()).ToList();
 
                 return tcsParametroValor;
             }
