@@ -27,12 +27,13 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
            // A service set earlier through Authorize is kept. The authorization context is only
            // asked for one when none is held, so a service passed in directly takes precedence
            // over the context.
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           var domainService = _domainService;
+           if (domainService == null) 
+           	 domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
            // With no domain service, the headers come from the current HTTP request. With one,
            // they come from its Headers property. Every class in this file checks against the same
            // LjvCtrl key string, so the two entity groups share one permission entry per action.
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
