@@ -98,7 +98,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
         /// </summary>
         [DataMember]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement]
         [Editable(true)]
         [Display(Name = "ID Operacao Finalidade",
         Description = "",
