@@ -93,7 +93,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
         /// </summary>
         [DataMember]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Lx Id Tipo Pgto",
         Description = "",
