@@ -34,18 +34,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa
         /// <returns>Resultado da autorização</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so an instance given through
-            // Authorize is kept over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(QuebraSobraCaixaDomainService)) as QuebraSobraCaixaDomainService;
+            // The service comes from the context when one is given; otherwise the instance set
+            // through Authorize is used.
+            QuebraSobraCaixaDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(QuebraSobraCaixaDomainService)) as QuebraSobraCaixaDomainService;
 
             // A secure service instance skips the check. Otherwise an Update on the ContaMov
             // resource key is validated with the service headers, or the current HTTP headers when
             // no service is found.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -76,16 +75,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa
         /// <returns>Resultado da autorização</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so an instance given through
-            // Authorize is kept over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(QuebraSobraCaixaDomainService)) as QuebraSobraCaixaDomainService;
+            // The service comes from the context when one is given; otherwise the instance set
+            // through Authorize is used.
+            QuebraSobraCaixaDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(QuebraSobraCaixaDomainService)) as QuebraSobraCaixaDomainService;
 
             // Same rule as the ContaMov update filter, checked as an Insert.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -116,16 +114,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa
         /// <returns>Resultado da autorização</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so an instance given through
-            // Authorize is kept over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(QuebraSobraCaixaDomainService)) as QuebraSobraCaixaDomainService;
+            // The service comes from the context when one is given; otherwise the instance set
+            // through Authorize is used.
+            QuebraSobraCaixaDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(QuebraSobraCaixaDomainService)) as QuebraSobraCaixaDomainService;
 
             // Same rule as the ContaMov update filter, checked as a Delete.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -156,16 +153,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa
         /// <returns>Resultado da autorização</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so an instance given through
-            // Authorize is kept over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(QuebraSobraCaixaDomainService)) as QuebraSobraCaixaDomainService;
+            // The service comes from the context when one is given; otherwise the instance set
+            // through Authorize is used.
+            QuebraSobraCaixaDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(QuebraSobraCaixaDomainService)) as QuebraSobraCaixaDomainService;
 
             // Same rule as the ContaMov update filter, checked as a Query.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa#Beltaro.Operacional.Loja.Caixa.BV.QuebraSobraCaixa.ContaMov", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
