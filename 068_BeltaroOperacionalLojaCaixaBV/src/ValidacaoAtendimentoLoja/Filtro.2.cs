@@ -52,9 +52,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
 			var atendimentosPdvTefComQuebraPgto = atendimentosPdvTef.Where(w => w.c.DATA_CTRL >= dataInicial && w.c.DATA_CTRL <= dataFinal
 																				&& lstIdLoja.Contains(w.a.ID_LOJA)
 																				&& lstTipoPgto.Contains((int)w.ap.LX_ID_TIPO_PGTO)
-																				&& w.ap.ID_ADM_CARTAO == w.conf.ID_ADM_CARTAO
-																				&& w.ap.ID_BANDEIRA_TEF.Trim() == w.conf.ID_COD_TEF_BANDEIRA.Trim()
-																				&& w.ap.LX_COD_TEF_REDE.Trim() == w.conf.LX_COD_TEF_REDE.Trim()
+																				&& (w.conf == null
+																					|| (w.ap.ID_ADM_CARTAO == w.conf.ID_ADM_CARTAO
+																						&& w.ap.ID_BANDEIRA_TEF.Trim() == w.conf.ID_COD_TEF_BANDEIRA.Trim()
+																						&& w.ap.LX_COD_TEF_REDE.Trim() == w.conf.LX_COD_TEF_REDE.Trim()))
 																				&& (w.cc.ID_CAIXA_CTRL == w.conf.ID_CAIXA_CTRL || w.conf.ID_CAIXA_CTRL == null)
 																				&& (w.cc.ID_TERMINAL == w.conf.ID_TERMINAL || w.conf.ID_TERMINAL == null));
 
