@@ -45,7 +45,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
 		
 		    // An empty code or description matches every store through Contains, so when neither
 		    // is given every store id is collected.
-		    if (idLoja == 0 && (!string.IsNullOrEmpty(codLoja) || string.IsNullOrEmpty(descLoja))) { idsLoja = contexto.LJV_LOJA.Where(w => (w.COD_LOJA.Contains(codLoja) || codLoja == null) && (w.DESC_LOJA.Contains(descLoja) || descLoja == null)).Select(s => s.ID_LOJA).ToList(); }
+		    if (idLoja == 0) { idsLoja = contexto.LJV_LOJA.Where(w => (w.COD_LOJA.Contains(codLoja) || codLoja == null) && (w.DESC_LOJA.Contains(descLoja) || descLoja == null)).Select(s => s.ID_LOJA).ToList(); }
 		    else { idsLoja.Add(idLoja); }
 		
 		    List<Atendimentos> atendimentos = new List<Atendimentos>();
