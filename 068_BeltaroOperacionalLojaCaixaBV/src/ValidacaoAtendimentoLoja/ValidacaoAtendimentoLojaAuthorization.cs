@@ -8,8 +8,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
     public class AtendimentosUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls on the same attribute instance; once set, later IsAuthorized calls
-        /// reuse it instead of asking the authorization context again.
+        /// Holds the service passed to Authorize; IsAuthorized reads it only when no authorization
+        /// context is given.
         /// </summary>
         private ValidacaoAtendimentoLojaDomainService _domainService = null;
 
@@ -21,19 +21,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>AuthorizationResult</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved only when none is cached, so a service passed to Authorize
-            // takes precedence over the one in the authorization context; a null context leaves
-            // the field null here.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
+            // The service comes from the authorization context when one is given; a null context,
+            // as from Authorize, uses the service passed there.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
             // A secure service context short-circuits the permission check entirely; IsSecure must
             // be exactly true, and a missing service never grants access by this path.
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // Without a service, headers come from the current HTTP request via ServiceHelper;
             // with one, the service's own Headers are sent, so the permission lookup depends on
             // which path resolved the service.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -43,8 +41,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>AuthorizationResult</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ValidacaoAtendimentoLojaDomainService domainService = null)
         {
-            // Overwrites any cached service, including with null, so each Authorize call decides
-            // for itself whether the secure shortcut and the service headers apply.
+            // Each Authorize call decides from its own argument, which may be null, whether the
+            // secure shortcut and the service headers apply.
             this._domainService = domainService as ValidacaoAtendimentoLojaDomainService;
             // Principal and context are passed as null; the principal is never read, and the null
             // context means the service comes only from the argument.
@@ -67,16 +65,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>AuthorizationResult</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Same resolution rule as the Update attribute: a cached or passed service wins over
-            // the authorization context.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            // Same resolution rule as the Update attribute: the context's service when a context
+            // is given, else the one passed to Authorize.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
+            if (domainService != null && domainService.IsSecure == true)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // The resource key is identical for all four operations; only the AuthorizationType
             // differs, so changing the key in one class without the others splits the permission
             // set.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -86,7 +83,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>AuthorizationResult</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ValidacaoAtendimentoLojaDomainService domainService = null)
         {
-            // Resets the cached service on every call, as in the Update attribute.
+            // Each call decides from its own argument, as in the Update attribute.
             this._domainService = domainService as ValidacaoAtendimentoLojaDomainService;
             return this.IsAuthorized(principal: null, authorizationContext: null);
         }
@@ -107,15 +104,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>AuthorizationResult</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Same resolution rule as the Update attribute: a cached or passed service wins over
-            // the authorization context.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            // Same resolution rule as the Update attribute: the context's service when a context
+            // is given, else the one passed to Authorize.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
+            if (domainService != null && domainService.IsSecure == true)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // Delete shares the resource key with Query, Insert and Update and differs only in
             // AuthorizationType.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -125,7 +121,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>AuthorizationResult</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ValidacaoAtendimentoLojaDomainService domainService = null)
         {
-            // Resets the cached service on every call, as in the Update attribute.
+            // Each call decides from its own argument, as in the Update attribute.
             this._domainService = domainService as ValidacaoAtendimentoLojaDomainService;
             return this.IsAuthorized(principal: null, authorizationContext: null);
         }
@@ -146,15 +142,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>AuthorizationResult</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Same resolution rule as the Update attribute: a cached or passed service wins over
-            // the authorization context.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            // Same resolution rule as the Update attribute: the context's service when a context
+            // is given, else the one passed to Authorize.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
+            if (domainService != null && domainService.IsSecure == true)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // Query shares the resource key with the other operations and differs only in
             // AuthorizationType.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -164,7 +159,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>AuthorizationResult</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ValidacaoAtendimentoLojaDomainService domainService = null)
         {
-            // Resets the cached service on every call, as in the Update attribute.
+            // Each call decides from its own argument, as in the Update attribute.
             this._domainService = domainService as ValidacaoAtendimentoLojaDomainService;
             return this.IsAuthorized(principal: null, authorizationContext: null);
         }
