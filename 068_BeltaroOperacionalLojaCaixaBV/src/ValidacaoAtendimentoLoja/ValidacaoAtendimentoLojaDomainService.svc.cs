@@ -38,18 +38,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>Resultado da autorização</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so an instance given through
-            // Authorize is kept over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
+            // The service is looked up in the context on each call; without a context the instance
+            // given through Authorize is used.
+            ValidacaoAtendimentoLojaDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
 
             // A secure service instance skips the permission check. Otherwise the check runs with
             // the service headers, or with the current HTTP request headers when no service is
             // available.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -81,17 +80,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>Resultado da autorização</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so an instance given through
-            // Authorize is kept over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
+            // The service is looked up in the context on each call; without a context the instance
+            // given through Authorize is used.
+            ValidacaoAtendimentoLojaDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
 
             // Same rule as the update filter, but checked as an Insert on the same Filtro resource
             // key.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -122,17 +120,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>Resultado da autorização</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so an instance given through
-            // Authorize is kept over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
+            // The service is looked up in the context on each call; without a context the instance
+            // given through Authorize is used.
+            ValidacaoAtendimentoLojaDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
 
             // Same rule as the update filter, but checked as a Delete on the same Filtro resource
             // key.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -163,17 +160,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja
         /// <returns>Resultado da autorização</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so an instance given through
-            // Authorize is kept over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
+            // The service is looked up in the context on each call; without a context the instance
+            // given through Authorize is used.
+            ValidacaoAtendimentoLojaDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ValidacaoAtendimentoLojaDomainService)) as ValidacaoAtendimentoLojaDomainService;
 
             // Same rule as the update filter, but checked as a Query on the same Filtro resource
             // key.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja#Beltaro.Operacional.Loja.Caixa.BV.ValidacaoAtendimentoLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
