@@ -47,7 +47,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                                 gj => new { gj.IdControle, ldi = (int)gj.LxIdTipoPgto },
                                 ctp => new { ctp.IdControle, ldi = (int)(ctp.LxIdTipoPgto ?? 0) },
                                 (gj, cto) => new { gj, cto })
-                                .SelectMany(sm => sm.cto.DefaultIfEmpty(), (sm, cto) => new { sm.gj, cto })
+                                .Select(sm => new { sm.gj, cto = sm.cto.FirstOrDefault() })
                            group s by new
                            {
                                // Conferido and Selecionar are part of the group key, so one day,
