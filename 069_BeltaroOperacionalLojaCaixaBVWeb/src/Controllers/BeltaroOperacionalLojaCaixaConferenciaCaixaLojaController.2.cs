@@ -186,19 +186,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                         {
                             if (parametro.lstCaixaCtrl.Any())
                             {
-                                // The session filter compares against the review row's
-                                // ID_CAIXA_CTRL, not the entry's own session; the cast throws when
-                                // that review row has a null session.
-                                ltsMovimento.AddRange(vListaRetorno.Where(w => w.IdLoja == parametro.IdLoja && w.DataCtrl == data && parametro.lstCaixaCtrl.Contains((long)w.IdCaixaCtrl)));
+                                // The session filter compares against the entry's own
+                                // ID_CAIXA_CTRL, not the review row's session.
+                                ltsMovimento.AddRange(vListaRetorno.Where(w => w.IdLoja == parametro.IdLoja && w.DataCtrl == data && ctx.LJV_CAIXA_LANCAMENTO.Any(a => a.ID_CAIXA_LANCAMENTO == w.IdCaixaLancamento && parametro.lstCaixaCtrl.Contains(a.ID_CAIXA_CTRL))));
                             }
                             else
                             {
                                 if (parametro.lstTerminais.Any())
                                 {
-                                    // The cast to int throws for an entry whose review row has a
-                                    // null terminal, so a parameter that filters by terminal fails
-                                    // on such rows instead of skipping them.
-                                    ltsMovimento.AddRange(vListaRetorno.Where(w => w.IdLoja == parametro.IdLoja && w.DataCtrl == data && parametro.lstTerminais.Contains((int)w.IdTerminal)));
+                                    // The terminal filter compares against the entry's own
+                                    // terminal, not the review row's terminal.
+                                    ltsMovimento.AddRange(vListaRetorno.Where(w => w.IdLoja == parametro.IdLoja && w.DataCtrl == data && parametro.lstTerminais.Contains((int)w.IdTerminalCaixaLancamento)));
                                 }
                                 else
                                 {
