@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
             var atendimentos = GetAtendimentosPgto(lstParametros);
             var movimentos = GetMovimentosCaixa(lstParametros);
 
-            // These status values are read but not used later in this method.
+            // The first of these status values stands in when a conference status is still null.
             var statusConferenciaNaoAplicaNaoConferido = Convert.ToByte(Domains.LX_STATUS_CONFERENCIA_CTRL.NaoAplicaNaoConferido.Value);
             var statusConferenciaDivergencia = Convert.ToByte(Domains.LX_STATUS_CONFERENCIA_CTRL.Divergencia.Value);
             var statusConferenciaIntegrado = Convert.ToByte(Domains.LX_STATUS_CONFERENCIA_CTRL.Integrado.Value);
@@ -99,7 +99,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                 // Grouping runs down to terminal, register control, conference control and TEF
                 // brand/network. Any difference in these fields gives a separate line. The
                 // observation texts are not in the key; Max picks one of them for the line.
-                // LxStatusConferenciaCtrl.Value throws when a group's status is null.
+                // A null LxStatusConferenciaCtrl is shown as NaoAplicaNaoConferido.
                 item.ConferenciaVendasLojaList = atendimentos.Where(w => w.IdLoja == item.IdLoja && w.DataCtrl == item.Data).GroupBy(gb => new { gb.IdLoja, gb.DataCtrl, gb.LxIdTipoPgto, gb.DescTipoPgto, gb.IdAdmCartao, gb.DescAdmCartao, gb.IdControle, gb.IdTerminal, gb.IdCaixaCtrl, gb.DescTerminal, gb.DataHoraAbertura, gb.DataHoraFechamento, gb.IdCtrlConferencia, gb.IdBeltaroConf, gb.LxStatusConferenciaCtrl, gb.IdBandeiraTef, gb.LxCodTefRede }).Select(s =>
                            new ConferenciaVendasLoja()
                            {
@@ -121,7 +121,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                                ValorTotal = s.Sum(sm => sm.AtendimentoCancelado ? 0 : sm.Valor),
                                ValorTotalCancelado = s.Sum(sm => sm.AtendimentoCancelado ? sm.Valor : 0),
                                QtdeDocumentos = s.Count(),
-                               LxStatusConferencia = s.Key.LxStatusConferenciaCtrl.Value,
+                               LxStatusConferencia = s.Key.LxStatusConferenciaCtrl ?? statusConferenciaNaoAplicaNaoConferido,
                                IdCtrlConferencia = s.Key.IdCtrlConferencia,
                                ObsConferencia = s.Max(m => m.ObsConferencia),
                                ObsIntegracao = s.Max(m => m.ObsIntegracao),
@@ -138,12 +138,13 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                     var vendasAtendimentos = atendimentos.Where(w => w.IdLoja == venda.IdLoja
                     && w.DataCtrl == item.Data && w.LxIdTipoPgto == venda.LxIdTipoPgto
                     && w.IdAdmCartao == venda.IdAdmCartao && w.IdControle == venda.IdControle
-                    && w.IdBandeiraTef == venda.IdBandeiraTef && w.LxCodTefRede == venda.LxCodTefRede).ToList();
+                    && w.IdBandeiraTef == venda.IdBandeiraTef && w.LxCodTefRede == venda.LxCodTefRede
+                    && w.IdTerminal == venda.IdTerminal && w.IdCaixaCtrl == venda.IdCaixaCtrl
+                    && w.IdCtrlConferencia == venda.IdCtrlConferencia).ToList();
 
-                    // Terminal and register are matched only when the line has them. A line with a
-                    // null IdTerminal or IdCaixaCtrl keeps payments whatever their terminal or
-                    // register, so they can also appear under other lines of the same payment type
-                    // and control.
+                    // Terminal, register and conference control are already matched in the filter
+                    // above, null included, so a payment falls under only one line of the same
+                    // payment type and control.
                     if (venda.IdTerminal != null) vendasAtendimentos = vendasAtendimentos.Where(w => w.IdTerminal == venda.IdTerminal).ToList();
                     if (venda.IdCaixaCtrl != null) vendasAtendimentos = vendasAtendimentos.Where(w => w.IdCaixaCtrl == venda.IdCaixaCtrl).ToList();
 
@@ -210,7 +211,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 
                 // Register lines here also carry ObsConferencia and ObsIntegracao in the grouping
                 // key, unlike the sales lines above. Entries with different observation text
-                // therefore form separate lines. A null LxStatusConferenciaCtrl throws on .Value.
+                // therefore form separate lines. A null LxStatusConferenciaCtrl is shown as NaoAplicaNaoConferido.
                 item.ConferenciaCaixasLojaList = movimentos.Where(w => w.IdLoja == item.IdLoja && w.DataCtrl == item.Data).GroupBy(gb => new { gb.IdLoja, gb.DataCtrl, gb.IdControle, gb.IdTerminal, gb.DescTerminal, gb.DataHoraAbertura, gb.DataHoraFechamento, gb.IdCaixaCtrl, gb.IdCtrlConferencia, gb.IdBeltaroConf, gb.ObsConferencia, gb.ObsIntegracao, gb.LxStatusConferenciaCtrl }).Select(s =>
                            new ConferenciaCaixasLoja()
                            {
@@ -225,7 +226,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                                DataHoraFechamento = s.Key.DataHoraFechamento,
                                TotalCredito = s.Sum(sm => sm.IndicaSaida ? 0 : sm.Valor),
                                TotalDebito = s.Sum(sm => sm.IndicaSaida ? sm.Valor : 0),
-                               LxStatusConferencia = s.Key.LxStatusConferenciaCtrl.Value,
+                               LxStatusConferencia = s.Key.LxStatusConferenciaCtrl ?? statusConferenciaNaoAplicaNaoConferido,
                                IdCtrlConferencia = s.Key.IdCtrlConferencia,
                                ObsConferencia = s.Key.ObsConferencia,
                                ObsIntegracao = s.Key.ObsIntegracao,
@@ -234,11 +235,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 
                 foreach (ConferenciaCaixasLoja movimento in item.ConferenciaCaixasLojaList)
                 {
-                    // Entries are matched by store, date and control only, then narrowed below by
-                    // terminal and register when present. Lines that differ only in observation
-                    // text or status therefore list the same entries.
+                    // Entries are matched by store, date and control together with terminal,
+                    // register, conference control, observation text and status, as in the
+                    // grouping key above, so each entry belongs to one line.
                     var movimentoLancamentos = movimentos.Where(w => w.IdLoja == item.IdLoja
-                    && w.DataCtrl == item.Data && w.IdControle == movimento.IdControle).ToList();
+                    && w.DataCtrl == item.Data && w.IdControle == movimento.IdControle
+                    && w.IdTerminal == movimento.IdTerminal && w.IdCaixaCtrl == movimento.IdCaixaCtrl
+                    && w.IdCtrlConferencia == movimento.IdCtrlConferencia && w.ObsConferencia == movimento.ObsConferencia
+                    && w.ObsIntegracao == movimento.ObsIntegracao
+                    && (w.LxStatusConferenciaCtrl ?? statusConferenciaNaoAplicaNaoConferido) == movimento.LxStatusConferencia).ToList();
 
                     if (movimento.IdTerminal != null) movimentoLancamentos = movimentoLancamentos.Where(w => w.IdTerminal == movimento.IdTerminal).ToList();
                     if (movimento.IdCaixaCtrl != null) movimentoLancamentos = movimentoLancamentos.Where(w => w.IdCaixaCtrl == movimento.IdCaixaCtrl).ToList();
