@@ -157,17 +157,20 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                             conf.ID_BELTARO_CONF = parametro.IdBeltaroConf;
                             conf.ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia;
                             conf.ID_CONTROLE = parametro.IdControle;
-                            // lxIdTipoPgtoNovo, dataVencimento and idAdmCartao hold the values of
-                            // the last alteration saved in the first loop, across all parameters
-                            // and not only this one. A zero type or card operator and a null due
-                            // date fall back to the parameter's own values.
-                            conf.LX_ID_TIPO_PGTO = lxIdTipoPgtoNovo == 0 ? parametro.LxIdTipoPgto : lxIdTipoPgtoNovo;
+                            // The new type, due date and card operator come from the last
+                            // alteration of this parameter. A zero type or card operator and a
+                            // null due date fall back to the parameter's own values.
+                            var ultimaAlt = parametro.lstAtendimentoPgtoAlteracao.Last();
+                            byte? lxIdTipoPgtoNovoParam = (byte)ultimaAlt.LxIdTipoPgtoNovo;
+                            DateTime? dataVencimentoParam = ultimaAlt.Vencimento;
+                            short? idAdmCartaoParam = (short)ultimaAlt.IdAdmCartao;
+                            conf.LX_ID_TIPO_PGTO = lxIdTipoPgtoNovoParam == 0 ? parametro.LxIdTipoPgto : lxIdTipoPgtoNovoParam;
                             // When an alteration carries a due date, that date replaces the
                             // movement date, so the group is posted under the due date instead of
                             // parametro.Data.
-                            conf.DATA_MOV = dataVencimento == null ? parametro.Data : dataVencimento;
+                            conf.DATA_MOV = dataVencimentoParam == null ? parametro.Data : dataVencimentoParam;
                             conf.ID_LOJA = parametro.IdLoja;
-                            conf.ID_ADM_CARTAO = idAdmCartao == 0 ? (short?)parametro.IdAdmCartao : idAdmCartao;
+                            conf.ID_ADM_CARTAO = idAdmCartaoParam == 0 ? (short?)parametro.IdAdmCartao : idAdmCartaoParam;
                             conf.Atendimento_LISTA = parametro.lstAtendimentoPgto.Where(w => !w.Cancelado && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Conferido.Value)).Select(s => new Contracts.Atendimento { ID_Atendimento = s.IdAtendimentoPgto, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia }).ToList();
                             conf.AtendimentoItem_LISTA = parametro.lstAtendimentoItem.Where(w => !w.Cancelado && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Conferido.Value)).Select(s => new Contracts.AtendimentoItem { ID_AtendimentoItem = s.IdAtendimentoItem, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia }).ToList();
                             conf.LancamentoCaixa_LISTA = parametro.lstCaixaLancamento.Where(w => !w.Cancelado && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Conferido.Value)).Select(s => new Contracts.LancamentoCaixa { ID_LancamentoCaixa = s.IdCaixaLancamento, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia }).ToList();
@@ -213,10 +216,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 
                     byte statusDivergencia = Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Divergencia.Value);
 
-                    // The payment type is read with FirstOrDefault and dereferenced at once, so a
-                    // payment type code with no LJV_TIPO_PGTO row throws here, inside the catch
-                    // block, and that exception leaves the method.
-                    var tipoPgto = context.LJV_TIPO_PGTO.Where(w => w.LX_ID_TIPO_PGTO == conferencia.LX_ID_TIPO_PGTO).FirstOrDefault().DESC_TIPO_PGTO;
+                    // The payment type description is null when no LJV_TIPO_PGTO row matches.
+                    var tipoPgto = context.LJV_TIPO_PGTO.Where(w => w.LX_ID_TIPO_PGTO == conferencia.LX_ID_TIPO_PGTO).Select(s => s.DESC_TIPO_PGTO).FirstOrDefault();
                     // The heading is added only when the text is still empty. If the alteration
                     // step already wrote an error, the payment type names follow that error with
                     // no heading.
