@@ -98,10 +98,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                             beltaroOperacionalLoja.LJV_ATENDIMENTO_PGTO_ALTERACAO.Add(AtendimentoPgtoAlteracao);
                         }
 
-                        // These values keep only the last alteration of the last store processed
-                        // and carry over into the grouping below. Any new grouped entry takes its
-                        // payment type, date and card administrator from them, not from its own
-                        // store's alteration.
+                        // These values keep only the last alteration of the last store processed.
+                        // The grouping below sets them again from each store's own last
+                        // alteration before any new grouped entry takes its payment type, date
+                        // and card administrator from them.
                         lxIdTipoPgtoNovo = (byte)pgtoAlteracao.LxIdTipoPgtoNovo;
                         vencimento = pgtoAlteracao.Vencimento;
                         IdAdmCartao = (short)pgtoAlteracao.IdAdmCartao;
@@ -143,23 +143,31 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 
                     if (parametro.lstAtendimentoPgtoAlteracao.Any())
                     {
-                        // Only the first alteration of the store is used for the grouping key.
+                        // The grouping key takes the new payment type of the store's first alteration.
                         var pagamentoAlt = parametro.lstAtendimentoPgtoAlteracao.FirstOrDefault();
+                        // A new entry takes its values from the store's own last alteration, as
+                        // IntegracaoFinanceira posts them.
+                        var ultimaAlt = parametro.lstAtendimentoPgtoAlteracao.Last();
+                        lxIdTipoPgtoNovo = (byte)ultimaAlt.LxIdTipoPgtoNovo;
+                        vencimento = ultimaAlt.Vencimento;
+                        IdAdmCartao = (short)ultimaAlt.IdAdmCartao;
 
                         // Stores that share new payment type, reconciliation control, control and
                         // date are merged into one entry, so the finance module gets one reversal
                         // per group.
-                        if (conferencias.Where(w => (int?)w.LX_ID_TIPO_PGTO == pagamentoAlt.LxIdTipoPgtoNovo && w.ID_CTRL_CONFERENCIA == parametro.IdCtrlConferencia && w.ID_CONTROLE == parametro.IdControle && w.DATA_MOV == parametro.Data).Any())
+                        if (conferencias.Where(w => (int?)w.LX_ID_TIPO_PGTO == pagamentoAlt.LxIdTipoPgtoNovo && w.ID_CTRL_CONFERENCIA == parametro.IdCtrlConferencia && w.ID_CONTROLE == parametro.IdControle && w.DATA_MOV == (vencimento ?? parametro.Data)).Any())
                         {
-                            foreach (Conferencia item in conferencias.Where(w => (int?)w.LX_ID_TIPO_PGTO == pagamentoAlt.LxIdTipoPgtoNovo && w.ID_CTRL_CONFERENCIA == parametro.IdCtrlConferencia && w.ID_CONTROLE == parametro.IdControle && w.DATA_MOV == parametro.Data))
+                            foreach (Conferencia item in conferencias.Where(w => (int?)w.LX_ID_TIPO_PGTO == pagamentoAlt.LxIdTipoPgtoNovo && w.ID_CTRL_CONFERENCIA == parametro.IdCtrlConferencia && w.ID_CONTROLE == parametro.IdControle && w.DATA_MOV == (vencimento ?? parametro.Data)))
                             {
                                 //Add na lista Atendimento_lista dos Atendimentos do Tipo Pagamento
                                 List<Atendimento> novosAtendimentos = item.Atendimento_LISTA.ToList();
-                                // Payments are matched on their conferred status here, and the
+                                // Payments are matched on their unconferred status here, and the
                                 // result is deduplicated.
-                                novosAtendimentos.AddRange(parametro.lstAtendimentoPgto.Where(w => w.Cancelado == false && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Conferido.Value)).Select(s => new Beltaro.Financeiro.BM.Contracts.Atendimento { ID_Atendimento = s.IdAtendimentoPgto, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia }).ToList());
+                                novosAtendimentos.AddRange(parametro.lstAtendimentoPgto.Where(w => w.Cancelado == false && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.NaoAplicaNaoConferido.Value)).Select(s => new Beltaro.Financeiro.BM.Contracts.Atendimento { ID_Atendimento = s.IdAtendimentoPgto, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia }).ToList());
 
                                 item.Atendimento_LISTA = novosAtendimentos.Distinct().ToList();
+                                item.AtendimentoItem_LISTA = item.AtendimentoItem_LISTA.Concat(parametro.lstAtendimentoItem.Where(w => w.Cancelado == false && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.NaoAplicaNaoConferido.Value)).Select(s => new Beltaro.Financeiro.BM.Contracts.AtendimentoItem { ID_AtendimentoItem = s.IdAtendimentoItem, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia })).ToList();
+                                item.LancamentoCaixa_LISTA = item.LancamentoCaixa_LISTA.Concat(parametro.lstCaixaLancamento.Where(w => w.Cancelado == false && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.NaoAplicaNaoConferido.Value)).Select(s => new Beltaro.Financeiro.BM.Contracts.LancamentoCaixa { ID_LancamentoCaixa = s.IdCaixaLancamento, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia })).ToList();
                             }
                         }
                         else
@@ -251,7 +259,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                     // update below then keeps these movements closed.
                     byte lxStatusIntegrado = Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Integrado.Value);
                     
-                    string tipoPgtoDesc = beltaroOperacionalLoja.LJV_TIPO_PGTO.Where(w => w.LX_ID_TIPO_PGTO == conferencia.LX_ID_TIPO_PGTO).FirstOrDefault().DESC_TIPO_PGTO;
+                    string tipoPgtoDesc = beltaroOperacionalLoja.LJV_TIPO_PGTO.Where(w => w.LX_ID_TIPO_PGTO == conferencia.LX_ID_TIPO_PGTO).Select(s => s.DESC_TIPO_PGTO).FirstOrDefault();
 
                     // The header is written only once, and only when no earlier error text exists.
                     // After a save error the payment type names follow that error instead.
