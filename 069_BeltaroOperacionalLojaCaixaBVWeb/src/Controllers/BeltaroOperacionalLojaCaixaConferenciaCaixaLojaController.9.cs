@@ -401,9 +401,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
             var entitiesPropertiesOnExport = jEntitiesPropertiesOnExport.ConvertToDictionary(",", "[", ":", "]");
 
             var sEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(ConferenciaCaixaLancamentoLoja), entityName, false, false, false);
-            // DataLancamento alone may not be unique, so the order among rows that share a date is
-            // left to the database.
-            var queryable = repository.Context.GetConferenciaCaixaLancamentoLojaByEntitySearchNoAssociations(sEntitySearch, entityName).AsQueryable<ConferenciaCaixaLancamentoLoja>().OrderBy("DataLancamento asc");
+            // DataLancamento alone may not be unique, so IdCaixaLancamento breaks ties among rows
+            // that share a date and keeps the order stable across pages.
+            var queryable = repository.Context.GetConferenciaCaixaLancamentoLojaByEntitySearchNoAssociations(sEntitySearch, entityName).AsQueryable<ConferenciaCaixaLancamentoLoja>().OrderBy("DataLancamento asc, IdCaixaLancamento asc");
 
 
             List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.ConferenciaCaixaLancamentoLoja", false, false);
