@@ -171,9 +171,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                     if (string.IsNullOrEmpty(erro)) erro += "Ocorreu um erro ao reabrir movimento do(s) tipo de pagamento(s) abaixo, favor conferir os movimentos novamente para verificar as observações de integração.\n";
                     erro += "\n" + descFormula;
 
-                    // Add throws if two groups share the same ID_CTRL_CONFERENCIA. That can happen
-                    // when the grouping key splits one settlement by payment type or card data.
-                    erros.Add(conferencia.ID_CTRL_CONFERENCIA, erro);
+                    // Two groups can share the same ID_CTRL_CONFERENCIA when the grouping key
+                    // splits one settlement by payment type or card data; their errors are joined.
+                    erros[conferencia.ID_CTRL_CONFERENCIA] = erros.ContainsKey(conferencia.ID_CTRL_CONFERENCIA) ? erros[conferencia.ID_CTRL_CONFERENCIA] + "\n" + erro : erro;
                 }
             }
             //*******************************************************************************
