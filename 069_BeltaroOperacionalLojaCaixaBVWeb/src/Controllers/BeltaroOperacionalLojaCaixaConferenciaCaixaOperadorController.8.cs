@@ -284,8 +284,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                                    t4.UF == "SE" ? t2.Valor * 0.12m : 0m), 2, MidpointRounding.AwayFromZero) : t2.Valor,
 
                                   valorDiferenca = t3.StandardCode == 2 || t3.StandardCode == 7 ?
-                                   t1.valorFinalizador != null ? Math.Round((decimal)t1.valorFinalizador + (decimal)(t4.UF == "BA" ? t1.valorFinalizador * 0.20m :
-                                   t4.UF == "SE" ? t1.valorFinalizador * 0.12m : 0m), 2, MidpointRounding.AwayFromZero) : 0 : t1.valorFinalizador,
+                                   t1.valorDiferenca != null ? Math.Round((decimal)t1.valorDiferenca + (decimal)(t4.UF == "BA" ? t1.valorDiferenca * 0.20m :
+                                   t4.UF == "SE" ? t1.valorDiferenca * 0.12m : 0m), 2, MidpointRounding.AwayFromZero) : 0 : t1.valorDiferenca,
 
                               };
 
@@ -460,6 +460,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 
                         DtEmi = (DateTime)conferenciaCharep.DataMov
                     });
+
+                this.Context.SaveChanges();
             }
             else
             {
