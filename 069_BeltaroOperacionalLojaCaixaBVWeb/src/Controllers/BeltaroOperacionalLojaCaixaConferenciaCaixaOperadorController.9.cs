@@ -83,11 +83,12 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                                                                     w.conf.ID_BELTARO == s.Key.ID_BELTARO_CONF &&
                                                                     w.conf.ID_CTRL_CONFERENCIA == s.Key.ID_CTRL_CONFERENCIA &&
                                                                     w.c.ID_CONTROLE == s.Key.ID_CONTROLE &&
+                                                                    w.a.DATA_MOV_ORIGEM == s.Key.DATA_MOV &&
                                                                     (w.pa == null ? (w.a.ATENDIMENTO_GERA && w.ap.LX_ID_TIPO_PGTO == 3 ? (byte?)8 : w.ap.LX_ID_TIPO_PGTO) : (w.a.ATENDIMENTO_GERA && w.pa.LX_ID_TIPO_PGTO_NOVO == 3 ? (byte?)8 : w.pa.LX_ID_TIPO_PGTO_NOVO)) == s.Key.LX_ID_TIPO_PGTO &&
                                                                     w.l.ID_LOJA == s.Key.ID_LOJA &&
-                                                                    ((s.Key.LX_COD_TEF_REDE == null || w.ap.LX_COD_TEF_REDE?.Trim() == s.Key.LX_COD_TEF_REDE?.Trim()) &&
-                                                                    (s.Key.ID_COD_TEF_BANDEIRA == null || w.ap.ID_BANDEIRA_TEF?.Trim() == s.Key.ID_COD_TEF_BANDEIRA?.Trim()) &&
-                                                                    (w.ap.ID_ADM_CARTAO != null ? w.ap.ID_ADM_CARTAO == s.Key.ID_ADM_CARTAO : true)) && !w.a.ATENDIMENTO_CANCELADO).Select(s2 => new Atendimento
+                                                                    (w.ap.LX_COD_TEF_REDE?.Trim() == s.Key.LX_COD_TEF_REDE &&
+                                                                    w.ap.ID_BANDEIRA_TEF?.Trim() == s.Key.ID_COD_TEF_BANDEIRA &&
+                                                                    w.ap.ID_ADM_CARTAO == s.Key.ID_ADM_CARTAO) && !w.a.ATENDIMENTO_CANCELADO).Select(s2 => new Atendimento
                                                                     {
                                                                         ID_Atendimento = s2.ap.ID_ATENDIMENTO_PGTO,
                                                                         ID_CTRL_CONFERENCIA = s2.conf.ID_CTRL_CONFERENCIA
@@ -182,7 +183,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                                                                                                      w.ID_ADM_CARTAO == conferencia.ID_ADM_CARTAO &&
                                                                                                      w.ID_LOJA == conferencia.ID_LOJA &&
                                                                                                      w.ID_CTRL_CONF == conferencia.ID_CTRL_CONFERENCIA &&
-                                                                                                     w.LX_ID_TIPO_PGTO == conferencia.LX_ID_TIPO_PGTO);
+                                                                                                     w.LX_ID_TIPO_PGTO == conferencia.LX_ID_TIPO_PGTO &&
+                                                                                                     w.CTRL_FINANCEIRO != 0 &&
+                                                                                                     (InformacoesUsuario.Item1 || w.URG == InformacoesUsuario.Item3));
                 }
                 else
                 {
