@@ -49,15 +49,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
         /// Property to indicate if current user has permission to change data that are from Gpecon.
         /// </summary>
         public bool HasGpeconControl {
-            get { return _hasGpeconControl; }
+            get {
+                BeltaroOperacional ctx = DbContext;
+                _hasGpeconControl = (!ctx.IsUserMultiGpecon || ctx.IdGpecon != ctx.IdBeltaro) && (ctx.IdGpecon > 0);
+                return _hasGpeconControl;
+            }
         }
         /// <summary>
         /// Get the 'BeltaroOperacional' dbcontext
         /// </summary>
         protected BeltaroOperacional DbContext {
-            // The context is created lazily on first use. HasGpeconControl is only computed at
-            // that moment, so it reads false until DbContext has been read. When a context is
-            // passed to the constructor this block never runs, and the flag stays false.
+            // The context is created lazily on first use. HasGpeconControl is also computed from
+            // the context whenever it is read, so it does not depend on this block having run.
             get {
                 if (_dbContext == null) {
                     _dbContext = new BeltaroOperacional(connectionString, Headers);
