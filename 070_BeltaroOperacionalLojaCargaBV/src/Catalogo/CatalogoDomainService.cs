@@ -1293,10 +1293,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Catalogo
                     IndicaCatalogoLook = entity0.INDICA_CATALOGO_LOOK, 
                     Obs = entity0.OBS
                 }
-            ).Skip(skip).Take(take);
+            );
 
             // Set BusinessFilter to query
             SetCatCatalogoBusinessFilter(ref result, entitySearchList);
+
+            result = result.Skip(skip).Take(take);
 
             return result;
         }
@@ -1323,10 +1325,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Catalogo
 
             // The count uses only the serialized search, because this method takes no
             // jEntitySearch argument.
-            var result = (
-                from entity in query
-                select 1
-            ).Count();
+            IQueryable<CatCatalogo> filtered = (
+                from entity0 in query
+                select new CatCatalogo
+                {
+                    IdColecaoAtributo = entity0.ID_COLECAO_ATRIBUTO
+                }
+            );
+
+            // Set BusinessFilter to query
+            SetCatCatalogoBusinessFilter(ref filtered, entitySearchList);
+
+            var result = filtered.Count();
 
             return result;
         }
