@@ -13,21 +13,20 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
     public class LjvBlocoxCertificadoDigitalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached once resolved: IsAuthorized only looks the service up while this field is null,
-        /// so whatever Authorize last assigned is kept for later checks on the same attribute
-        /// instance.
+        /// Set by Authorize: IsAuthorized reads it only when no authorization context is given,
+        /// and otherwise resolves the service from that request's context without storing it.
         /// </summary>
         private CertificadoDigitalDomainService _domainService = null;
 
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // With a null context, as Authorize passes it, no lookup happens and the field stays
+            // With a null context, as Authorize passes it, no lookup happens and the field is used
             // as Authorize left it.
-            if (this._domainService == default(CertificadoDigitalDomainService)) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
+            CertificadoDigitalDomainService domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
             // Without a domain service, IsSecure cannot be read and the headers come from
             // ServiceHelper.GetHttpHeaders() instead of the service's own Headers, so the central
             // check still runs.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         
@@ -37,8 +36,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
         /// ServiceHelper.GetHttpHeaders().
         /// </summary>
         public global::System.ComponentModel.DataAnnotations.AuthorizationResult Authorize ( CertificadoDigitalDomainService domainService = null ) {
-            // Overwrites any service cached by an earlier call, so this call's argument alone
-            // decides whether secure mode applies.
+            // This call's argument alone decides whether secure mode applies.
             _domainService = domainService;
             // Principal and context are null here, so the result rests only on the assigned
             // service and the headers.
