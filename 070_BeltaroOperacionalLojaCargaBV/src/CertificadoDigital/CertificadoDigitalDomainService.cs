@@ -1177,6 +1177,13 @@ private List<string> GetExcludedFilters()
         [Ignore]
         public int GetLjvLoteBancoLojaCounting(string serializedEntitySearch)
         {
+            if(!IsSecure){
+                var autorizationResult = new LjvLoteBancoLojaQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if(autorizationResult != AuthorizationResult.Allowed)
+                    throw new DomainException(autorizationResult.ErrorMessage);
+                IsSecure = true;
+            }
+
             List<EntitySearch> listOfSearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
             string rawQueryExpression = string.Empty;
