@@ -1902,8 +1902,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Grade
                     
             	 ;
             
+            SetPrdGradeBusinessFilter(ref resultQuery, entitySearchList);
             resultQuery = resultQuery.Skip(skip).Take(take);
-            SetPrdGradeBusinessFilter(ref resultQuery, entitySearchList);                
             return resultQuery;
         }
 
@@ -1927,11 +1927,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Grade
             if (queryExpression.IsNullOrEmpty())
                 queryExpression = "true";
             
-            // This counts the rows that match the text filter. Selecting 1 keeps the projection
-            // out of the count query.
-            return  (from entity in DbContext.PRD_GRADE.Where(queryExpression, param.ToArray())
-                    select 1)
-                    .Count(); 
+            // This counts the rows that match the text filter and the business filter, as the
+            // paged query does.
+            IQueryable<PrdGrade> countQuery =
+            from entity0 in DbContext.PRD_GRADE.Where(queryExpression, param.ToArray())
+            select new PrdGrade()
+                   {
+                       DescGrade = entity0.DESC_GRADE,
+                       IdAtributoDefinicao = entity0.ID_ATRIBUTO_DEFINICAO,
+                       IdGrade = entity0.ID_GRADE
+                   };
+            SetPrdGradeBusinessFilter(ref countQuery, entitySearchList);
+            return countQuery.Count();
         }
 
         /// <summary>
@@ -1977,8 +1984,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Grade
                     
             	 ;
             
+            SetPrdGradePosicaoBusinessFilter(ref resultQuery, entitySearchList);
             resultQuery = resultQuery.Skip(skip).Take(take);
-            SetPrdGradePosicaoBusinessFilter(ref resultQuery, entitySearchList);                
             return resultQuery;
         }
 
