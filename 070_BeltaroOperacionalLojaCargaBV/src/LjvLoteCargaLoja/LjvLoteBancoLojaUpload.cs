@@ -14,12 +14,12 @@ using System.Xml.Serialization;
 namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
 {
     /// <summary>
-    /// The view is published with IsUpdatable set to false. Its primary key string, the
+    /// The view is published with IsUpdatable set to true. Its primary key string, the
     /// TemporaryKeyName in the functional point and the key mapping in CreateMetaDataMaps all name
     /// the same identifier.
     /// </summary>
     [BeltaroPublicationView(PrimaryKeys = "LJV_LOTE_BANCO_LOJA_UPLOAD.ID_LJV_LOTE_BANCO_LOJA_UPLOAD",
-                         IsUpdatable = false,
+                         IsUpdatable = true,
                          EdmName = "Beltaro.Operacional.Loja.Carga.BM.BeltaroOperacionalLojaCarga")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LjvLoteBancoLojaUpload];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdLjvLoteBancoLojaUpload];ReadOnly[false];Entities[LJV_LOTE_BANCO_LOJA_UPLOAD:IdLjvLoteBancoLojaUpload];SubQueryInfo[];EdmEntityName[LJV_LOTE_BANCO_LOJA_UPLOAD];EntityRelations[LJV_TERMINAL(LJV_TERMINAL)#LJV_LOJA(LJV_LOJA)];EdmParentEntityName[];IsIQueryable[true]")]
     [Serializable]
