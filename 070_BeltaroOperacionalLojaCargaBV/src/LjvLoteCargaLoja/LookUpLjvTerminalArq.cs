@@ -101,7 +101,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja
         private Nullable<Int32> _IdTerminal;
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Terminal", Description = "", Order = 3, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_TERMINAL.ID_TERMINAL]")]
