@@ -1564,6 +1564,16 @@ excludedFilters.Add("TcsTransacaoMenuAutorizacao|TCS_TRANSACAO_MENU_AUTORIZACAO.
         [Ignore]
         public int GetTcsModuloAutorizacaoCounting(string serializedEntitySearch)
         {
+            if (!this.IsSecure)
+            {
+                AuthorizationResult authResult = new TcsModuloAutorizacaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+
+                if (authResult != AuthorizationResult.Allowed)
+                    throw new DomainException(authResult.ErrorMessage);
+
+                IsSecure = true;
+            }
+
             List<EntitySearch> listEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string entityQueryExpression = string.Empty;
 
@@ -1575,8 +1585,8 @@ excludedFilters.Add("TcsTransacaoMenuAutorizacao|TCS_TRANSACAO_MENU_AUTORIZACAO.
 
             DbContextExtensions.GetEntityQueryExpression(newList, ref entityQueryExpression, parameters);
 
-            // Unlike the query methods, the count runs no authorization check and ignores any
-            // extra expression, so its filter can differ from the paged query's.
+            // Unlike the query methods, the count ignores any extra expression, so its filter can
+            // differ from the paged query's.
             if (entityQueryExpression.IsNullOrEmpty()) entityQueryExpression = "true";
 
             return DbContext.TCS_MODULO_AUTORIZACAO
