@@ -15,13 +15,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            // The context lookup runs only while no service is held. A null context, or a service
-            // of another type, leaves the field null.
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            // The context lookup runs whenever a context is given; a null context uses the service
+            // set by Authorize. A service of another type leaves the value null.
+            var domainService = authorizationContext is null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
             // The check passes only when a service is present and IsSecure is true. In every other
             // case, permission is decided by the headers.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key names the LjvMotivoDevolucaoBandeira type, so permissions granted on
@@ -30,18 +30,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Once filled, this field is reused by later checks on this attribute instance until
-        /// Authorize replaces it.
+        /// Holds the service given to Authorize; it is read only by checks run without a
+        /// context.
         /// </summary>
         private MotivoDevolucaoDomainService _domainService = null;
 
         /// <summary>
-        /// Sets the service and runs the check at once. Passing nothing clears the service, so the
-        /// check falls back to the context lookup and the HTTP request headers.
+        /// Sets the service and runs the check at once. Passing nothing leaves the check without a
+        /// service, so it falls back to the HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(MotivoDevolucaoDomainService domainService = null)
         {
@@ -61,15 +61,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext is null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -90,15 +90,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext is null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -119,15 +119,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext is null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
