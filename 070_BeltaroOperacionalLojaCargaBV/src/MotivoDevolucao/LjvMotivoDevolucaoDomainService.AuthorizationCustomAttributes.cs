@@ -15,13 +15,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            // Looks up the service only when the field is still null. A service given to Authorize
-            // takes precedence, and a null context leaves the field null.
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            // Looks up the service from the context on every call. A null context uses the
+            // service given to Authorize.
+            var domainService = authorizationContext is null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
             // An IsSecure service skips the permission check entirely. Every other path, including
             // a missing service, goes on to ValidateAuthorization.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key ends in the LjvMotivoDevolucao type name. It must match the name under which
@@ -29,11 +29,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucao",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Stays set between calls on the same attribute instance until Authorize overwrites it.
+        /// Set by Authorize and read by IsAuthorized only when it is called without a context.
         /// </summary>
         private MotivoDevolucaoDomainService _domainService = null;
 
@@ -60,15 +60,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext is null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucao",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -90,15 +90,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext is null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucao",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -120,15 +120,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext is null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao.LjvMotivoDevolucao",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
