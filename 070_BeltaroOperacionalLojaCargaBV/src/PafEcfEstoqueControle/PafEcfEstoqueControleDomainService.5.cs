@@ -345,19 +345,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
         /// <returns>Retorna o status de autorização da requisição.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is taken from the authorization context only when Authorize has
-            // not set it. A null context leaves it null.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            // The domain service is taken from the authorization context when one is given.
+            // A null context uses the instance set by Authorize.
+            PafEcfEstoqueControleDomainService domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
             // Once the service instance has been secured, the check passes without validating
             // again.
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Without a service instance, headers come from the current HTTP request. With one,
             // they come from the headers the service holds.
-            Dictionary<string, string> dicHeaders = this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            Dictionary<string, string> dicHeaders = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // The resource key joins assembly, namespace and type with "#". It must match the key
             // the authorization store expects for this entity and the Update type.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja", dicHeaders);
@@ -370,7 +369,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
         /// <returns>Retorna o status da autorização.</returns>
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
         {
-            // The given service replaces any instance cached by an earlier call, including null.
+            // The check below uses the given service, or none when null is passed.
             this._domainService = domainService;
             // No principal or context is passed, so the result depends only on the stored service
             // and the request headers.
@@ -397,18 +396,17 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
         /// <returns>Retorna o status de autorização da requisição.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is resolved from the context only when it has not been set
-            // already.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            // The domain service is resolved from the context when one is given, and otherwise
+            // taken from the instance set by Authorize.
+            PafEcfEstoqueControleDomainService domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
             // A secured service instance skips validation.
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Headers come from the request when there is no service instance, and from the
             // service otherwise.
-            Dictionary<string, string> dicHeaders = this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            Dictionary<string, string> dicHeaders = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // This uses the same resource key as Update, checked with the Insert authorization
             // type.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja", dicHeaders);
@@ -421,7 +419,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
         /// <returns>Retorna o status da autorização.</returns>
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
         {
-            // The given service overwrites the cached instance, even when it is null.
+            // The check below uses the given service, or none when null is passed.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
