@@ -24,7 +24,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.SkuEstoque
 		    // A null or empty search string becomes an empty filter list rather than a
 		    // deserialization attempt.
 		    List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : (List<EntitySearch>)SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-			var fieldsFields = "IdArtigo#IdArtigo;IdClassifFiscal#IdClassifFiscal;IdFinalidade#IdFinalidade;IdGpecon#IdGpecon;IdLoja#IdLoja;IdSku#IdSku;IdStatus#IdStatus;InativoArtigo#InativoArtigo;InativoSku#InativoSku;IndicaSkuVenda#IndicaSkuVenda;QtdeEstoque#QtdeEstoque";
+			var fieldsFields = "IdArtigo#IdArtigo;IdBandeiraRede#IdBandeiraRede;IdClassifFiscal#IdClassifFiscal;IdFinalidade#IdFinalidade;IdGpecon#IdGpecon;IdLjvCanalVenda#IdLjvCanalVenda;IdLoja#IdLoja;IdSku#IdSku;IdStatus#IdStatus;InativoArtigo#InativoArtigo;InativoSku#InativoSku;IndicaSkuVenda#IndicaSkuVenda;QtdeEstoque#QtdeEstoque";
 
             // Each source gets only the filters on its own fields, so a filter on banner or
             // channel narrows that source and reaches the stock rows only through the joins.
