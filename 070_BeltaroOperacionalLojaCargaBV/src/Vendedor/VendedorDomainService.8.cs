@@ -87,10 +87,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Vendedor {
 				NomeVendedor = vendedorLoja.entity0Al1.NOME_VENDEDOR,
 				Senha = vendedorLoja.entity0Al1.SENHA,
 				VendedorApelido = vendedorLoja.entity0Al1.VENDEDOR_APELIDO,
-			}).Skip(skip).Take(take);
-			// The business filter runs on the already paged query, so a page can come back with
-			// fewer than take rows. It reads the deserialized list, not the key-replaced copy.
+			});
+			// The business filter runs before paging, so each page is taken from the filtered
+			// rows. It reads the deserialized list, not the key-replaced copy.
 			SetCatVendedorBusinessFilter(ref pagedEntity, entitySearchList);
+			pagedEntity = pagedEntity.Skip(skip).Take(take);
 			return pagedEntity;
 		}
 	}
