@@ -57,7 +57,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
                     String PName = filter.Value.Split('.').GetValue(1).ToString();
                     // The filter now carries the parameter's current value as text instead of the
                     // expression, which is what ConvertFilterToJExpression below reads.
-                    filter.Value = report.Parameters[PName].Value.ToString();
+                    // A parameter left empty gives empty text, and a multi-value one its values
+                    // joined with "," (the list an In filter reads).
+                    object PValue = report.Parameters[PName].Value;
+                    filter.Value = PValue is System.Collections.IEnumerable && !(PValue is string) ? String.Join(",", ((System.Collections.IEnumerable)PValue).Cast<object>()) : Convert.ToString(PValue);
                 }
             }
 
