@@ -118,7 +118,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Storage
         public void DeleteAllContainers()
         {
 
-            // Only containers whose names start with "request-{IdBeltaro}-{IdLoja}" are listed, so
+            // Only containers whose names start with "request-{IdBeltaro}-{IdLoja}-" are listed, so
             // other stores' requests are untouched.
             foreach (CloudBlobContainer c in BlobClient.ListContainers(Context.LeasingPrefix))
             {

@@ -34,7 +34,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Storage
             {
                 // Shared start of every container name of one store, used to find leftovers from
                 // all of its requests.
-                return String.Format("request-{0}-{1}", IdBeltaro, IdLoja);
+                return String.Format("request-{0}-{1}-", IdBeltaro, IdLoja);
             }
         }
         #endregion
