@@ -63,7 +63,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Storage
                 FilesProcess.Add(new FileProcess()
                 {
                     NameFile = fileName,
-                    URI = String.Format(@"{0}\{1}", Context.PathFiles, fileName),
+                    URI = String.Format(@"{0}\{1}", _PathContainer, fileName),
                     Length = sw.BaseStream.Length,
                     LastWriteTime = DateTime.Now
                 });
