@@ -235,7 +235,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                 // Longer names first so a name like @Id does not replace the start of @IdLoja.
                 foreach (var parameter in instance.Parameters.OfType<DbParameter>().OrderByDescending(it => it.ParameterName.Length))
                 {
-                    if (parameter.Value == null)
+                    if (parameter.Value == null || parameter.Value == DBNull.Value)
                     {
                         sql = sql.Replace(parameter.ParameterName, "NULL");
                     }
@@ -265,7 +265,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                                 parmValue = "'" + ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss").Replace("'", "''") + "'";
                                 break;
                             case DbType.DateTimeOffset:
-                                parmValue = "'" + ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff").Replace("'", "''") + "'";
+                                parmValue = "'" + (parameter.Value is DateTimeOffset ? ((DateTimeOffset)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff") : ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff")).Replace("'", "''") + "'";
                                 break;
                             case DbType.Boolean:
                                 parmValue = ((bool)parameter.Value ? "1" : "0");
@@ -278,7 +278,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                                 parmValue = ((double)parameter.Value).ToString(CultureInfo.InvariantCulture);
                                 break;
                             default:
-                                parmValue = parameter.Value.ToString().Replace("'", "''");
+                                parmValue = Convert.ToString(parameter.Value, CultureInfo.InvariantCulture).Replace("'", "''");
                                 break;
                         }
 
@@ -300,6 +300,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                             sql = sql.Replace(" = " + parameter.ParameterName, " = " + parmValue);
                         else
                             sql = sql.Replace(parameter.ParameterName, parmValue);
+
+                        // Occurrences in other contexts are replaced as plain text.
+                        sql = sql.Replace(parameter.ParameterName, parmValue);
                     }
                 }
             }
@@ -357,7 +360,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                     parmValue = "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss").Replace("'", "''") + "'";
                     break;
                 case DbType.DateTimeOffset:
-                    parmValue = "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.fffffff").Replace("'", "''") + "'";
+                    parmValue = "'" + (value is DateTimeOffset ? ((DateTimeOffset)value).ToString("yyyy-MM-dd HH:mm:ss.fffffff") : ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.fffffff")).Replace("'", "''") + "'";
                     break;
                 case DbType.Boolean:
                     parmValue = ((bool)value ? "1" : "0");
@@ -370,7 +373,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                     parmValue = ((double)value).ToString(CultureInfo.InvariantCulture);
                     break;
                 default:
-                    parmValue = value.ToString().Replace("'", "''");
+                    parmValue = Convert.ToString(value, CultureInfo.InvariantCulture).Replace("'", "''");
                     break;
             }
 
