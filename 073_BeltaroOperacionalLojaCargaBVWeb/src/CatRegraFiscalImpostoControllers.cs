@@ -50,8 +50,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
 				}
 			}
 			
-			// The feature columns take indexes 13 to 16. Those indexes assume the two versioned
-			// columns were added first; if they were not, the list is shorter than these indexes.
+			// The feature columns take indexes 13 to 16 when the two versioned columns were added,
+			// and indexes 11 to 14 when they were not.
 			if(DatabaseWebAPI.HabilitaFeature)
 			{
 				Columns.Add(new ColumnBase{ ColumnName = "COD_CLASS_TRIB", IsPrimaryKey = false });	
@@ -77,6 +77,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
 			cmd.Parameters[8].Value = DatabaseWebAPI.NullOrTrimEnd(entity.Texto_Legal);
 			cmd.Parameters[9].Value = entity.ID_Unidade_Tributavel;
 			cmd.Parameters[10].Value = entity.Fator_Unidade_Tributavel;
+			int feature = 11;
 			var version = DatabaseWebAPI.VersionPosServiceValidate("CAT_REGRA_FISCAL_IMPOSTO_V1");
 			// The same null checks and version gate as SetColumns must apply here, so that indexes
 			// 11 and 12 exist.
@@ -86,17 +87,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
 				{
 					cmd.Parameters[11].Value = entity.Cod_Beneficio_Fiscal;
 					cmd.Parameters[12].Value = entity.ID_ImpostoRegra;
+					feature = 13;
 				}
 			}
 			
 			// HabilitaFeature is read again here and must give the same value as when the columns
-			// were built, otherwise indexes 13 to 16 will not match.
+			// were built, otherwise the feature indexes will not match.
 			if(DatabaseWebAPI.HabilitaFeature)
 			{
-				cmd.Parameters[13].Value = entity.Cod_Class_Trib;
-				cmd.Parameters[14].Value = entity.Cod_Credito_Presumido;
-				cmd.Parameters[15].Value = entity.Desc_Imposto;
-				cmd.Parameters[16].Value = entity.Porc_Reducao_Aliquota;
+				cmd.Parameters[feature].Value = entity.Cod_Class_Trib;
+				cmd.Parameters[feature + 1].Value = entity.Cod_Credito_Presumido;
+				cmd.Parameters[feature + 2].Value = entity.Desc_Imposto;
+				cmd.Parameters[feature + 3].Value = entity.Porc_Reducao_Aliquota;
 			}
 		}
     }
