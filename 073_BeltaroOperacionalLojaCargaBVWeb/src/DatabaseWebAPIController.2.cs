@@ -522,7 +522,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                     {
                         var parameterValue = GetDatabaseVersion(storeId, currentVersion);
 
-                        SetDatabaseVersion(parameterValue);
+                        if (!parameterValue.IsNullOrEmpty())
+                            parameterValue.ValorParametro = currentVersion.ToString();
+
+                        result = SetDatabaseVersion(parameterValue);
                     }
                 }
             }
