@@ -113,6 +113,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
         /// </summary>
         /// <returns>Retorna o resultado da validação</returns>
         [Route("ClearDatabase")]
+        [DatabaseWebAPIControllerAuthorize]
         [HttpGet]
         public DatabaseResult ClearDatabase()
         {
@@ -216,7 +217,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
         }
         private string GetPropertyText(Type propertyType, object value)
         {
-            if (value == null)
+            if (value == null || value == DBNull.Value)
                 return (value ?? "").ToString();
             else if (propertyType.InList(typeof(bool), typeof(bool?)))
                 return ((bool)(value ?? false)) ? "1" : "0";
