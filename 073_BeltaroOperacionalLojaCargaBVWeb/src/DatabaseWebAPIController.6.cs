@@ -10,7 +10,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
     {
 		protected override bool IsAuthorized(System.Web.Http.Controllers.HttpActionContext actionContext)
         {
-            return true;
+            return Beltaro.Business.Tools.BeltaroAutorization.CheckAuthorization(actionContext, string.Format("{0}#{1}#{1}/{2}", "Beltaro.Operacional.Loja.Carga.BV", "DatabaseWebAPI", actionContext.ActionDescriptor.ActionName));
         }
     }
 }
