@@ -145,7 +145,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
             PaginaAtual = 0;
             bool utilizaDescricaoFiscalSku;
             // Read with no filter, so the value is not per store.
-            bool.TryParse(BeltaroParameters.GetParameter<string>("UTILIZA_DESCRICAO_FISCAL_SKU ", (Dictionary<string, string>)null), out utilizaDescricaoFiscalSku);
+            bool.TryParse(BeltaroParameters.GetParameter<string>("UTILIZA_DESCRICAO_FISCAL_SKU", (Dictionary<string, string>)null), out utilizaDescricaoFiscalSku);
             UtilizaDescricaoFiscalSku = utilizaDescricaoFiscalSku;
             filtros = new Dictionary<string, string>();
             filtros.Add("LJV_LOJA", storeId.ToString());
