@@ -15,7 +15,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
             {
                 foreach (var parameter in instance.Parameters.OfType<DbParameter>().OrderByDescending(it => it.ParameterName.Length))
                 {
-                    if (parameter.Value == null)
+                    if (parameter.Value == null || parameter.Value == DBNull.Value)
                     {
                         value = value.Replace(parameter.ParameterName, "NULL");
                         continue;
