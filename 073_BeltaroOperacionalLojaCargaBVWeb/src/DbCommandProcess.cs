@@ -37,9 +37,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
 
             _DbParameters.ForEach(parameter =>
             {
-                // Only a CLR null becomes NULL; DBNull.Value goes through the switch and is
-                // written from its ToString.
-                if (parameter.Value == null)
+                // A CLR null or DBNull.Value becomes NULL.
+                if (parameter.Value == null || parameter.Value is DBNull)
                 {
                     _ParsedCommand = _ParsedCommand.Replace(parameter.ParameterName, "NULL");
                 }
