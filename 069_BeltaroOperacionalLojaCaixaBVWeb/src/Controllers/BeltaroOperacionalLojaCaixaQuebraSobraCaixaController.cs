@@ -31,7 +31,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
     {
         private const int maxObjectExcelReturned = 2300000;
 
-        [Route("SalvaMov"), HttpPost]
+        [BeltaroOperacionalLojaCaixaQuebraSobraCaixaControllerAuthorize(), Route("SalvaMov"), HttpPost]
         public object SalvaMov(QuebraSobraCaixa.ContaMov[] LstContaMov)
         {
             BeltaroFinanceiro beltaroFinanceiro = new BeltaroFinanceiro();
