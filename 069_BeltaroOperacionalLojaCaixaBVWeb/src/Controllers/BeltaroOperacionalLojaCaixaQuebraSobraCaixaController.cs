@@ -16,6 +16,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Transactions;
 using System.Web;
 using System.Web.Http;
 
@@ -44,6 +45,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 
             try
             {
+                using (TransactionScope scope = new TransactionScope())
+                {
                 movimento.DATA_MOVIMENTO = DateTime.Today;
                 movimento.DATA_DIGITACAO = LstContaMov[0].DataMov;
                 movimento.INDICA_MOV_AUTOMATICO = true;
@@ -83,8 +86,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                 beltaroFinanceiro.FIN_CONTA_MOV.Add(contaMov);
                 beltaroFinanceiro.SaveChanges();
 
+                scope.Complete();
 
                 return true;
+                }
             }
             catch (Exception ex)
             {
