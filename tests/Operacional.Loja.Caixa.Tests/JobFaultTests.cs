@@ -83,5 +83,44 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new object[] { "1.01", "Caixa Loja Centro", "1.02", "Banco Itau", 7 },
                 new object[] { (string)row["ContaFinanceira"], (string)row["DescContaFinanceira"], (string)row["ContaFinanceiraRecDesp"], (string)row["DescContaFinanceiraRecDesp"], (int)row["IdOperacaoFinalidade"] });
         }
+
+        private static string QuebraSobra(string historico, string valor, int conta = 1) =>
+            "[{\"IdContaFinanceira\":" + conta + ",\"IdContaFinanceiraRecDesp\":2,\"IdCentroResultado\":3,\"IdFilialPfj\":10,\"IdOperacao\":1,\"IdOperacaoFinalidade\":9,\"IdDocumentoTipo\":1,\"IdTipoValor\":1," +
+            "\"TipoQuebraSobra\":1,\"DataMov\":\"2024-03-04T00:00:00\",\"Historico\":\"" + historico + "\",\"DebitoMov\":" + valor + ",\"CreditoMov\":0,\"ValorMov\":" + valor + "}]";
+
+        /// <summary>rui holds no permission on the Loja.Caixa screens: posting a shortage is refused and writes nothing.</summary>
+        [Test]
+        public void QuebraSobraCaixaRefusesToPostAMovementForAUserWithoutTheScreen()
+        {
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaCaixaQuebraSobraCaixa/SalvaMov", "rui", "pw2", new StringContent(QuebraSobra("Quebra sem permissao", "4"), System.Text.Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.Unauthorized, response.StatusCode);
+
+            using (var fin = new Fin.BeltaroFinanceiro())
+                Assert.IsFalse(fin.FIN_CONTA_MOV.Any(m => m.HISTORICO == "Quebra sem permissao"));
+        }
+
+        /// <summary>
+        /// The account movement, the last of the three saves, names an account that does not exist, which SQL Server's foreign key
+        /// refuses (a trigger stands in for it here): the document and its summary line are not kept either.
+        /// </summary>
+        [Test]
+        public void QuebraSobraCaixaKeepsNoDocumentWhenTheAccountMovementFails()
+        {
+            using (var fin = new Fin.BeltaroFinanceiro())
+                fin.Database.ExecuteSqlCommand("CREATE TRIGGER FK_FIN_CONTA_MOV_CONTA BEFORE INSERT ON FIN_CONTA_MOV WHEN NOT EXISTS (SELECT 1 FROM FIN_CONTA WHERE ID_CONTA_FINANCEIRA = NEW.ID_CONTA_FINANCEIRA) BEGIN SELECT RAISE(ABORT, 'FK_FIN_CONTA_MOV_CONTA'); END");
+            try
+            {
+                using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaCaixaQuebraSobraCaixa/SalvaMov", "ana", "pw1", new StringContent(QuebraSobra("Quebra conta inexistente", "6.5", 999), System.Text.Encoding.UTF8, "application/json")))
+                    Assert.AreNotEqual("true", response.Content.ReadAsStringAsync().Result);
+
+                using (var fin = new Fin.BeltaroFinanceiro())
+                    Assert.IsFalse(fin.MVD_DOCUMENTO_MOV_RESUMO.Any(r => r.VALOR_MOV_RESUMO_PADRAO == 6.5m));
+            }
+            finally
+            {
+                using (var fin = new Fin.BeltaroFinanceiro())
+                    fin.Database.ExecuteSqlCommand("DROP TRIGGER FK_FIN_CONTA_MOV_CONTA");
+            }
+        }
     }
 }
