@@ -65,7 +65,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                             _ParmValue = "'" + ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss").Replace("'", "''") + "'";
                             break;
                         case DbType.DateTimeOffset:
-                            _ParmValue = "'" + ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff").Replace("'", "''") + "'";
+                            _ParmValue = "'" + (parameter.Value is DateTimeOffset ? ((DateTimeOffset)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff") : ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff")).Replace("'", "''") + "'";
                             break;
                         case DbType.Boolean:
                             _ParmValue = ((bool)parameter.Value ? "1" : "0");
@@ -80,7 +80,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                             _ParmValue = ((double)parameter.Value).ToString(CultureInfo.InvariantCulture);
                             break;
                         default:
-                            _ParmValue = parameter.Value.ToString().Replace("'", "''");
+                            _ParmValue = Convert.ToString(parameter.Value, CultureInfo.InvariantCulture).Replace("'", "''");
                             break;
                     }
 
@@ -88,9 +88,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                     // line of the script.
                     _ParmValue = _ParmValue.Replace(((char)10).ToString(), " ").Replace(((char)13).ToString(), " ");
 
-                    // Context-specific patterns are tried first; only the first that matches is
-                    // replaced, and IndexOf greater than 0 ignores a match at the very start of
-                    // the text.
+                    // Context-specific patterns are tried first, and IndexOf greater than 0
+                    // ignores a match at the very start of the text; occurrences in other
+                    // contexts are then replaced as plain text.
                     if (_ParsedCommand.IndexOf(parameter.ParameterName + ",") > 0)
                         _ParsedCommand = _ParsedCommand.Replace(parameter.ParameterName + ",", _ParmValue + ",");
                     else if (_ParsedCommand.IndexOf(parameter.ParameterName + ")") > 0)
@@ -103,6 +103,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                         _ParsedCommand = _ParsedCommand.Replace(" = " + parameter.ParameterName, " = " + _ParmValue);
                     else
                         _ParsedCommand = _ParsedCommand.Replace(parameter.ParameterName, _ParmValue);
+
+                    _ParsedCommand = _ParsedCommand.Replace(parameter.ParameterName, _ParmValue);
                 }
             });
 
