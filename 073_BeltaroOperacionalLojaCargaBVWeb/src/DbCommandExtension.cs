@@ -43,7 +43,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                             formattedValue = "'" + ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss").Replace("'", "''") + "'";
                             break;
                         case DbType.DateTimeOffset:
-                            formattedValue = "'" + ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff").Replace("'", "''") + "'";
+                            formattedValue = "'" + (parameter.Value is DateTimeOffset ? ((DateTimeOffset)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff") : ((DateTime)parameter.Value).ToString("yyyy-MM-dd HH:mm:ss.fffffff")).Replace("'", "''") + "'";
                             break;
                         case DbType.Boolean:
                             formattedValue = (bool)parameter.Value == true ? "1" : "0";
@@ -56,7 +56,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                             formattedValue = ((double)parameter.Value).ToString(CultureInfo.InvariantCulture);
                             break;
                         default:
-                            formattedValue = parameter.Value.ToString().Replace("'", "''");
+                            formattedValue = Convert.ToString(parameter.Value, CultureInfo.InvariantCulture).Replace("'", "''");
                             break;
                     }
 
@@ -86,6 +86,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                     {
                         value = value.Replace(parameter.ParameterName, formattedValue);
                     }
+
+                    value = value.Replace(parameter.ParameterName, formattedValue);
                 }
             }
             catch
