@@ -58,7 +58,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
                 if (filterExpression.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var parameterValueName = filterExpression.Value.Split('.').GetValue(1).ToString();
-                    filterExpression.Value = report.Parameters[parameterValueName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterValueName].Value;
+                    filterExpression.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? System.String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : System.Convert.ToString(parameterValue);
                 }
             }
 

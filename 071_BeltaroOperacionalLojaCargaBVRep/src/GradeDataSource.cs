@@ -46,12 +46,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             foreach (Telerik.Reporting.Filter filter in filters)
             {
                 // A filter value written as "= Parameters.Name" is replaced by the current value
-                // of parameter Name before conversion. Any text after a second dot is dropped, and
-                // a parameter with a null value throws.
+                // of parameter Name before conversion (a null value as empty text, a multi-value
+                // one joined with ","). Any text after a second dot is dropped.
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameterName = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             // When PreDefinedTranslatedJqueryExpression is present it is appended to

@@ -42,11 +42,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
             foreach (Telerik.Reporting.Filter filter in filters)
             {
                 // Resolves "= Parameters.Name" filters to the parameter's current value. A null
-                // value throws.
+                // value gives empty text, a multi-value one its values joined with ",".
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameterName = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             // Joins the translated expressions, with ")(" turned into " e ". For example "(a)(b)"

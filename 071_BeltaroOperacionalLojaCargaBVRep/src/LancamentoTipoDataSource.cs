@@ -41,12 +41,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			List<Telerik.Reporting.Filter> filters = BeltaroReportHelper.GetReportFilters(report);     
             foreach (Telerik.Reporting.Filter filter in filters)
             {
-                // "= Parameters.Name" becomes the parameter's value as text. A missing parameter
-                // or a null value throws.
+                // "= Parameters.Name" becomes the parameter's value as text (a null value empty,
+                // a multi-value one joined with ","). A missing parameter throws.
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameterName = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             // Concatenates the two translated expressions and replaces ")(" with " e ", turning

@@ -47,7 +47,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
                     // A filter whose value reads "= Parameters.X" is replaced in place by the
                     // value of report parameter X, so the filter list handed on below carries
                     // literal values; a value with no "." leaves index 1 absent and throws here.
-                    reportFilter.Value = report.Parameters[reportParameter].Value.ToString();
+                    object parameterValue = report.Parameters[reportParameter].Value;
+                    reportFilter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

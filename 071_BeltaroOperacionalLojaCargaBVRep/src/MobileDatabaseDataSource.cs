@@ -49,9 +49,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
                 {
                     var paramKey = filter.Value.Split('.').GetValue(1).ToString();
                     // This overwrites the filter's value, so the rest of the method sees the
-                    // resolved value and not the reference. It throws if the key is missing or the
-                    // parameter value is null.
-                    filter.Value = report.Parameters[paramKey].Value.ToString();
+                    // resolved value and not the reference. It throws if the key is missing; a null
+                    // value gives empty text, a multi-value one its values joined with ",".
+                    object parameterValue = report.Parameters[paramKey].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -60,9 +60,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 				if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
 				{
 					string paramName = filter.Value.Split('.').GetValue(1).ToString();
-					// This throws if the named parameter is absent or its value is null, so every
-					// parameter named in a filter must exist and carry a value.
-					filter.Value = report.Parameters[paramName].Value.ToString();
+					// This throws if the named parameter is absent, so every parameter named in a
+					// filter must exist; a null value gives empty text, a multi-value one its values
+					// joined with ",".
+					object parameterValue = report.Parameters[paramName].Value;
+					filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
 				}
 			}
 

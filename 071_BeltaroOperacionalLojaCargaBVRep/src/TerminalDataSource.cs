@@ -55,11 +55,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			foreach (var filter in filters)
 			{
 				// "= Parameters.Name" is resolved to the value of parameter Name; a missing
-				// parameter or a null value throws.
+				// parameter throws, a null value gives empty text.
 				if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
 				{
 					string paramName = filter.Value.Split('.').GetValue(1).ToString();
-					filter.Value = report.Parameters[paramName].Value.ToString();
+					object parameterValue = report.Parameters[paramName].Value;
+					filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
 				}
 			}
 

@@ -54,11 +54,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 			foreach (var filter in filters)
 			{
 				// A value such as "= Parameters.Tipo" is replaced by the value of parameter Tipo;
-				// an absent parameter or a null value throws.
+				// an absent parameter throws, a null value gives empty text.
 				if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
 				{
 					string paramName = filter.Value.Split('.').GetValue(1).ToString();
-					filter.Value = report.Parameters[paramName].Value.ToString();
+					object parameterValue = report.Parameters[paramName].Value;
+					filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
 				}
 			}
 

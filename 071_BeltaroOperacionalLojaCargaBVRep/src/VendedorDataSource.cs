@@ -50,7 +50,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Reports
 				{	
 					var FilterValue = f.Value.Split('.').GetValue(1).ToString();
 
-					f.Value = report.Parameters[FilterValue].Value.ToString();
+					object parameterValue = report.Parameters[FilterValue].Value;
+					f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
 					 
 				}
 			}
