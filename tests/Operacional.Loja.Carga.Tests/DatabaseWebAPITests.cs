@@ -12,6 +12,8 @@ using System.Threading;
 using Beltaro.Framework.BV.Parametro;
 using Beltaro.Framework.BV.ParametroAutorizacao;
 using Beltaro.Operacional.BM;
+using Beltaro.Operacional.Loja.Carga.BV.MobileDatabase;
+using Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers;
 using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
@@ -140,6 +142,49 @@ namespace Operacional.Loja.Carga.Tests
                 Assert.AreEqual(new Guid("513CBC3E-FF6A-4B56-BCC5-350C63BF902F"), batch.UidTabela);
                 Assert.IsTrue(batch.PossuiVariacao);
             }
+        }
+
+        [Test]
+        public void SetCurrentDatabaseVersionChangesTheBatchOfAStoreThatHasOne()
+        {
+            Assert.IsTrue((bool)Get("api/DatabaseWebAPI/SetCurrentDatabaseVersion?storeId=556&currentVersion=7")["Resultado"]);
+            var reply = Get("api/DatabaseWebAPI/SetCurrentDatabaseVersion?storeId=556&currentVersion=9");
+            Assert.IsTrue((bool)reply["Resultado"], (string)reply["MensagemErro"]);
+
+            using (var db = new ParametroVariacaoContext())
+                Assert.AreEqual("9", db.TCS_PARAMETRO_VALOR_VARIACAO.Single(v => v.ChaveSelecao == "556").ValorParametro);
+        }
+
+        [TestCase("api/DatabaseWebAPI/GetProcessStatus?requestId=00000000-0000-0000-0000-000000000001")]
+        [TestCase("api/DatabaseWebAPI/ClearDatabase")]
+        public void TheStoreLoadRefusesAUserWithoutItsRight(string path)
+        {
+            using (var refused = Program.Host.Send(HttpMethod.Get, path, "rui", "pw2"))
+                Assert.AreEqual(HttpStatusCode.Unauthorized, refused.StatusCode);
+        }
+
+        /// <summary>The tax rules' writer as the changes' thread runs it, for a store whose service predates the versioned columns.</summary>
+        [Test]
+        public void TheTaxRuleWriterFillsTheFeatureColumnsOfAnOlderService()
+        {
+            var controller = new DatabaseWebAPIController { HabilitaFeature = true, DataBaseParameters = new DatabaseParameters { VersionPosService = new ApplicationVersion { Major = 1 } } };
+            var writer = new CatRegraFiscalImpostoControllers(controller, null, new SQLiteCommand(), new SQLiteCommand(), new SQLiteCommand(), new SQLiteCommand());
+            writer.Changeset();
+            writer.SetParametersValue(writer.CmdInsert, new Beltaro.Administrativo.BM.ImpostoRegra { UID_ImpostoRegra = Guid.NewGuid(), LxTipoRegra = 1, Cod_Class_Trib = "000001", Desc_Imposto = "ICMS" });
+
+            Assert.AreEqual("000001", writer.CmdInsert.Parameters["@COD_CLASS_TRIB"].Value);
+            Assert.AreEqual("ICMS", writer.CmdInsert.Parameters["@DESC_IMPOSTO"].Value);
+        }
+
+        /// <summary>A line of the changes' script as Arquivo.WriteLine writes it.</summary>
+        [Test]
+        public void TheScriptWritesADatabaseNullAsNull()
+        {
+            var command = new SQLiteCommand("UPDATE LJV_LANCAMENTO_TIPO SET DESC_NAO_FISCAL = @DESC_NAO_FISCAL WHERE ID_LANCAMENTO_TIPO = @ID_LANCAMENTO_TIPO");
+            command.Parameters.Add(new SQLiteParameter("@DESC_NAO_FISCAL", DBNull.Value));
+            command.Parameters.Add(new SQLiteParameter("@ID_LANCAMENTO_TIPO", 5));
+
+            Assert.AreEqual("UPDATE LJV_LANCAMENTO_TIPO SET DESC_NAO_FISCAL = NULL WHERE ID_LANCAMENTO_TIPO = 5", new DbCommandProcess().ExecuteParseCommand(command));
         }
 
         [Test]

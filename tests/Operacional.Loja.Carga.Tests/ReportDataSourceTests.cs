@@ -40,6 +40,21 @@ namespace Operacional.Loja.Carga.Tests
         }
 
         [Test]
+        public void DataSourceFiltersByTheValuesOfAMultiValueParameter()
+        {
+            var definition = new Telerik.Reporting.Report();
+            definition.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "JqueryExpression", Value = "" });
+            definition.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "AuthorizationToken", Value = Program.Headers()["Authorization"] });
+            definition.ReportParameters.Add(new Telerik.Reporting.ReportParameter { Name = "Tipos", Value = new object[] { "TO1", "TO9" } });
+            definition.Filters.Add(new Telerik.Reporting.Filter("= Fields.CodTipoOferta", Telerik.Reporting.FilterOperator.In, "= Parameters.Tipos"));
+            var report = new Telerik.Reporting.Processing.Report(definition, null);
+            var method = typeof(TipoOfertaDataSource).GetMethod("GetLocalPrmTipoOferta", BindingFlags.NonPublic | BindingFlags.Instance);
+            var rows = ((IEnumerable)method.Invoke(new TipoOfertaDataSource(), new object[] { report })).Cast<object>();
+
+            Assert.That(rows.Select(r => ((string)JObject.FromObject(r)["CodTipoOferta"]).Trim()).ToArray(), Is.EqualTo(new[] { "TO1" }));
+        }
+
+        [Test]
         public void ReportExportNamesADataSourceThatFeedsTheSearchedRowsOfTheCallersTenant()
         {
             using (var db = new BeltaroOperacional())
