@@ -152,21 +152,20 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
                 foreach (ConferenciaVendasLoja venda in item.ConferenciaVendasLojaList)
                 {
                     // Payments here must match the breakdown row on store, date, payment type,
-                    // card operator, control, card brand and network, so each row lists only its
-                    // own payments.
+                    // card operator, control, card brand, network, terminal, session and the
+                    // session's opening and closing, so each row lists only its own payments, also
+                    // when its terminal and session are null.
                     var lstAtendimentos = lstVendasLoja.Where(w => w.IdLoja == venda.IdLoja
                                                                    && w.DataCtrl == item.Data
                                                                    && w.LxIdTipoPgto == venda.LxIdTipoPgto
                                                                    && w.IdAdmCartao == venda.IdAdmCartao
                                                                    && w.IdControle == venda.IdControle
                                                                    && w.IdBandeiraTef == venda.IdBandeiraTef
-                                                                   && w.LxCodTefRede == venda.LxCodTefRede).ToList();
-
-                    // A null terminal or session on the row means no narrowing on that field, so a
-                    // row without a terminal or session lists every payment matching the other
-                    // keys.
-                    if (venda.IdTerminal != null) lstAtendimentos = lstAtendimentos.Where(w => w.IdTerminal == venda.IdTerminal).ToList();
-                    if (venda.IdCaixaCtrl != null) lstAtendimentos = lstAtendimentos.Where(w => w.IdCaixaCtrl == venda.IdCaixaCtrl).ToList();
+                                                                   && w.LxCodTefRede == venda.LxCodTefRede
+                                                                   && w.IdTerminal == venda.IdTerminal
+                                                                   && w.IdCaixaCtrl == venda.IdCaixaCtrl
+                                                                   && w.DataHoraAbertura == venda.DataHoraAbertura
+                                                                   && w.DataHoraFechamento == venda.DataHoraFechamento).ToList();
 
                     // The list is assigned as a deferred query over the filtered copy. It is
                     // enumerated each time it is read, not copied here.
