@@ -175,6 +175,67 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { "Lanc 0 50" }, caixa.ConferenciaCaixaLancamentoLojaList.Select(l => l.Historico + " " + l.Debito.Value.ToString("0")).ToArray());
         }
 
+        private static readonly DateTime DiaDoisCaixas = new DateTime(2024, 4, 10);
+
+        /// <summary>
+        /// Day control 80 on a day of its own, checked as a whole (its cash and sales checks name no terminal nor till session),
+        /// with two till sessions (800 in the morning, 801 in the afternoon), each with a withdrawal (10, 15) and a sale paid in cash (40, 25).
+        /// </summary>
+        private static void InsereControleDeDuasSessoes(Beltaro.Operacional.BM.BeltaroOperacional db)
+        {
+            var gerente = db.LJV_VENDEDOR.Single(v => v.COD_VENDEDOR == "G1").ID_VENDEDOR;
+            var terminal = db.LJV_TERMINAL.Single(t => t.COD_TERMINAL == "T1").ID_TERMINAL;
+            var tipo = db.LJV_LANCAMENTO_TIPO.Single(t => t.DESC_LANCAMENTO == "Sangria").ID_LANCAMENTO_TIPO;
+            db.LJV_CTRL.Add(new Beltaro.Operacional.BM.LJV_CTRL { ID_BELTARO = 1, ID_GPECON = 1, ID_CONTROLE = 80, ID_FILIAL_PFJ = 10, ID_LOJA = Program.IdLoja, ID_GERENTE_LOJA = gerente, DATA_CTRL = DiaDoisCaixas, LX_STATUS_OPERACAO = 1 });
+            for (int i = 0; i < 2; i++)
+            {
+                db.LJV_CAIXA_CTRL.Add(new Beltaro.Operacional.BM.LJV_CAIXA_CTRL { ID_BELTARO = 1, ID_CAIXA_CTRL = 800 + i, ID_CONTROLE = 80, ID_TERMINAL = terminal, ID_GERENTE_PERIODO = gerente, ID_OPERADOR_CAIXA = gerente, DATA_HORA_ABERTURA = DiaDoisCaixas.AddHours(8 + 5 * i), DATA_HORA_FECHAMENTO = DiaDoisCaixas.AddHours(12 + 6 * i) });
+                db.LJV_CAIXA_LANCAMENTO.Add(new Beltaro.Operacional.BM.LJV_CAIXA_LANCAMENTO { ID_BELTARO = 1, ID_CAIXA_LANCAMENTO = 8000 + i, ID_CAIXA_CTRL = 800 + i, ID_LANCAMENTO_TIPO = tipo, LX_ID_TIPO_PGTO = 1, DATA_HORA_LANCAMENTO = DiaDoisCaixas.AddHours(10 + 5 * i), VALOR = 10 + 5 * i, HISTORICO = "Sessao " + i });
+                db.LJV_ATENDIMENTO.Add(new Beltaro.Operacional.BM.LJV_ATENDIMENTO { ID_BELTARO = 1, ID_GPECON = 1, ID_ATENDIMENTO = 8000 + i, ID_CAIXA_CTRL = 800 + i, ID_LOJA = Program.IdLoja, NUMERO_ATENDIMENTO = "S" + i, DATA_ATENDIMENTO = DiaDoisCaixas });
+                db.LJV_ATENDIMENTO_PGTO.Add(new Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO { ID_BELTARO = 1, ID_ATENDIMENTO_PGTO = 8000 + i, ID_ATENDIMENTO = 8000 + i, LX_ID_TIPO_PGTO = 1, PARCELA = 1, VENCIMENTO = DiaDoisCaixas, VALOR = 40 - 15 * i });
+                db.LJV_CTRL_CONFERENCIA.Add(new Beltaro.Operacional.BM.LJV_CTRL_CONFERENCIA { ID_BELTARO = 1, ID_CONTROLE = 80, LX_ID_TIPO_PGTO = 1, DATA_MOV = DiaDoisCaixas, LX_TIPO_CTRL_TIPO_PGTO = (byte)(2 - i), LX_STATUS_CONFERENCIA = 1, LX_TIPO_CONFERENCIA = 1 });
+            }
+            db.SaveChanges();
+        }
+
+        private static void RemoveControleDeDuasSessoes()
+        {
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                db.LJV_CTRL_CONFERENCIA.RemoveRange(db.LJV_CTRL_CONFERENCIA.Where(c => c.ID_CONTROLE == 80));
+                db.LJV_ATENDIMENTO_PGTO.RemoveRange(db.LJV_ATENDIMENTO_PGTO.Where(p => p.ID_ATENDIMENTO == 8000 || p.ID_ATENDIMENTO == 8001));
+                db.LJV_ATENDIMENTO.RemoveRange(db.LJV_ATENDIMENTO.Where(a => a.ID_CAIXA_CTRL == 800 || a.ID_CAIXA_CTRL == 801));
+                db.LJV_CAIXA_LANCAMENTO.RemoveRange(db.LJV_CAIXA_LANCAMENTO.Where(l => l.ID_CAIXA_CTRL == 800 || l.ID_CAIXA_CTRL == 801));
+                db.LJV_CAIXA_CTRL.RemoveRange(db.LJV_CAIXA_CTRL.Where(c => c.ID_CONTROLE == 80));
+                db.LJV_CTRL.RemoveRange(db.LJV_CTRL.Where(c => c.ID_CONTROLE == 80));
+                db.SaveChanges();
+            }
+        }
+
+        private static IntegracaoCaixa.ConferenciaTotais TotaisDoDiaDeDuasSessoes()
+        {
+            var json = "[{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataInicial\",\"Value\":\"2024-04-10\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-04-10\"}]";
+            try
+            {
+                using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                    InsereControleDeDuasSessoes(db);
+                return new IntegracaoCaixa.ConsultaIntegracaoCaixaLojaDomainService(Program.Headers()).GetFiltroByEntitySearch(Search(typeof(IntegracaoCaixa.Filtro), json)).Single().ConferenciaTotaisList.Single();
+            }
+            finally
+            {
+                RemoveControleDeDuasSessoes();
+            }
+        }
+
+        /// <summary>A control checked as a whole: each till session's cash row lists its own entry, the one its total counts.</summary>
+        [Test]
+        public void ConsultaIntegracaoCaixaLojaListsEachTillSessionsOwnCashEntries()
+        {
+            var caixas = TotaisDoDiaDeDuasSessoes().ConferenciaCaixasLojaList.OrderBy(c => c.DataHoraAbertura).ToList();
+
+            Assert.AreEqual(new[] { "10: Sessao 0", "15: Sessao 1" }, caixas.Select(c => c.TotalDebito.Value.ToString("0") + ": " + string.Join(", ", c.ConferenciaCaixaLancamentoLojaList.Select(l => l.Historico))).ToArray());
+        }
+
         /// <summary>The period's checks not yet posted give the store to choose, with its days and payment types.</summary>
         [Test]
         public void ConferenciaCaixaLojaOffersTheStoresDaysAndPaymentTypesToCheck()
