@@ -236,6 +236,15 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { "10: Sessao 0", "15: Sessao 1" }, caixas.Select(c => c.TotalDebito.Value.ToString("0") + ": " + string.Join(", ", c.ConferenciaCaixaLancamentoLojaList.Select(l => l.Historico))).ToArray());
         }
 
+        /// <summary>A control checked as a whole: each till session's sales row lists its own payment, the one its total counts.</summary>
+        [Test]
+        public void ConsultaIntegracaoCaixaLojaListsEachTillSessionsOwnPayments()
+        {
+            var vendas = TotaisDoDiaDeDuasSessoes().ConferenciaVendasLojaList.OrderBy(v => v.DataHoraAbertura).ToList();
+
+            Assert.AreEqual(new[] { "1: S0", "1: S1" }, vendas.Select(v => v.QtdeDocumentos + ": " + string.Join(", ", v.ConferenciaVendaAtendimentoLojaList.Select(a => a.NumeroAtendimento))).ToArray());
+        }
+
         /// <summary>The period's checks not yet posted give the store to choose, with its days and payment types.</summary>
         [Test]
         public void ConferenciaCaixaLojaOffersTheStoresDaysAndPaymentTypesToCheck()
