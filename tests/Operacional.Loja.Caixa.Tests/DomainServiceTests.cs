@@ -245,6 +245,37 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { "1: S0", "1: S1" }, vendas.Select(v => v.QtdeDocumentos + ": " + string.Join(", ", v.ConferenciaVendaAtendimentoLojaList.Select(a => a.NumeroAtendimento))).ToArray());
         }
 
+        /// <summary>A card payment of a day that nobody has checked yet is listed as not checked.</summary>
+        [Test]
+        public void ValidacaoAtendimentoLojaListsAnUncheckedCardPaymentAsNotChecked()
+        {
+            var json = "[{\"Field\":\"IdLoja\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataInicial\",\"Value\":\"2024-03-05\"},{\"Field\":\"DataFinal\",\"Value\":\"2024-03-05\"}]";
+            Validacao.Filtro filtro;
+            try
+            {
+                using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                {
+                    db.LJV_TIPO_PGTO.Add(new Beltaro.Operacional.BM.LJV_TIPO_PGTO { LX_ID_TIPO_PGTO = 4, SIGLA_TIPO_PGTO = "CC", DESC_TIPO_PGTO = "Cartao de Credito" });
+                    db.LJV_ATENDIMENTO.Add(new Beltaro.Operacional.BM.LJV_ATENDIMENTO { ID_BELTARO = 1, ID_GPECON = 1, ID_ATENDIMENTO = 1002, ID_CAIXA_CTRL = 20, ID_LOJA = Program.IdLoja, NUMERO_ATENDIMENTO = "A2", DATA_ATENDIMENTO = Program.Day2 });
+                    db.LJV_ATENDIMENTO_PGTO.Add(new Beltaro.Operacional.BM.LJV_ATENDIMENTO_PGTO { ID_BELTARO = 1, ID_ATENDIMENTO_PGTO = 5002, ID_ATENDIMENTO = 1002, LX_ID_TIPO_PGTO = 4, PARCELA = 1, VENCIMENTO = Program.Day2, VALOR = 60, ID_BANDEIRA_TEF = "01" });
+                    db.SaveChanges();
+                }
+                filtro = new Validacao.ValidacaoAtendimentoLojaDomainService(Program.Headers()).GetFiltroByEntitySearch(Search(typeof(Validacao.Filtro), json)).Single();
+            }
+            finally
+            {
+                using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                {
+                    db.LJV_ATENDIMENTO_PGTO.RemoveRange(db.LJV_ATENDIMENTO_PGTO.Where(p => p.ID_ATENDIMENTO_PGTO == 5002));
+                    db.LJV_ATENDIMENTO.RemoveRange(db.LJV_ATENDIMENTO.Where(a => a.ID_ATENDIMENTO == 1002));
+                    db.LJV_TIPO_PGTO.RemoveRange(db.LJV_TIPO_PGTO.Where(t => t.LX_ID_TIPO_PGTO == 4));
+                    db.SaveChanges();
+                }
+            }
+
+            Assert.AreEqual(new[] { "Cartao de Credito False 01" }, filtro.AtendimentosList.Where(a => a.LxTipoPagamento != "Movimento de Caixa").Select(a => a.LxTipoPagamento + " " + a.StatusAtendimento + " " + a.BandeiraTef.Trim()).ToArray());
+        }
+
         /// <summary>The period's checks not yet posted give the store to choose, with its days and payment types.</summary>
         [Test]
         public void ConferenciaCaixaLojaOffersTheStoresDaysAndPaymentTypesToCheck()
