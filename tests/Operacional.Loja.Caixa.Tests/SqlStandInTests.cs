@@ -98,5 +98,25 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { 100L }, rows.Select(r => (long)r["IdCaixaLancamento"]).ToArray());
             Assert.AreEqual(50m, (decimal)rows[0]["Valor"]);
         }
+
+        /// <summary>A launch date given as a lower bound alone: the store's entries from that day on, Day1's left out.</summary>
+        [Test]
+        public void ConsultaMovimentoCaixaLojaSearchesTheCashEntriesFromALaunchDateOn()
+        {
+            var search = "[{\"Field\":\"IdLojaCaixaControleTerminal\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"DataHoraLancamento\",\"Operator\":\">=\",\"Value\":\"2024-03-05\"}]";
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroOperacionalLojaCaixaConsultaMovimentoCaixaLoja/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Uri.EscapeDataString(search)));
+
+            Assert.That(rows.Select(r => (long)r["IdCaixaLancamento"]), Does.Contain(200L).And.No.Member(100L));
+        }
+
+        /// <summary>An amount with cents finds the entry of that amount (Day2's 20.5).</summary>
+        [Test]
+        public void ConsultaMovimentoCaixaLojaSearchesTheCashEntriesOfAnAmountWithCents()
+        {
+            var search = "[{\"Field\":\"IdLojaCaixaControleTerminal\",\"Value\":" + Program.IdLoja + "},{\"Field\":\"Valor\",\"Value\":20.5}]";
+            var rows = JArray.Parse(Send(HttpMethod.Get, "BeltaroOperacionalLojaCaixaConsultaMovimentoCaixaLoja/GetLjvCaixaLancamentoByEntitySearch?jEntitySearch=" + Uri.EscapeDataString(search)));
+
+            Assert.AreEqual(new[] { 200L }, rows.Select(r => (long)r["IdCaixaLancamento"]).ToArray());
+        }
     }
 }
