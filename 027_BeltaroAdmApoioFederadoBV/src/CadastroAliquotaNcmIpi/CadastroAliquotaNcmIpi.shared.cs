@@ -17,8 +17,7 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
     public class LcfNcmIpiUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached for the life of this attribute instance. Once set by Authorize or resolved from a
-        /// context, later checks reuse it instead of looking it up again.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private CadastroAliquotaNcmIpiDomainService _domainService = null;
 
@@ -31,18 +30,17 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Get the domain service instance from the context
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(CadastroAliquotaNcmIpiDomainService)) as CadastroAliquotaNcmIpiDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroAliquotaNcmIpiDomainService)) as CadastroAliquotaNcmIpiDomainService;
 
 			// If it's secure, allow action.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Reached only when no domain service was found or it is not marked secure. The action
 			// passed here is what separates the four attribute classes; the resource key string is
 			// the same in all of them. Headers come from the domain service when one is known,
 			// otherwise from the current HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -52,12 +50,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
 		/// <returns></returns>
 		public AuthorizationResult Authorize(CadastroAliquotaNcmIpiDomainService domainService = null)
 		{
-			// Overwrites any cached service, including with null; a null argument makes the check
-			// fall back to the current request headers.
 			_domainService = domainService;
-			// Both arguments are null, so the context lookup yields null and only the service
-			// passed in (or one cached earlier) is used. Principal is never read, so rights depend
-			// solely on the headers.
+			// Principal is never read, so rights depend solely on the headers.
 			return IsAuthorized(null, null);
 		}
     }
@@ -68,7 +62,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
     public class LcfNcmIpiInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the edit attribute: kept across calls once set.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CadastroAliquotaNcmIpiDomainService _domainService = null;
 
@@ -81,16 +76,15 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Get the domain service instance from the context
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(CadastroAliquotaNcmIpiDomainService)) as CadastroAliquotaNcmIpiDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroAliquotaNcmIpiDomainService)) as CadastroAliquotaNcmIpiDomainService;
 
 			// If it's secure, allow action.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Checks the add right on the same resource key used by the edit, delete and view
 			// attributes.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -100,8 +94,6 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
 		/// <returns></returns>
 		public AuthorizationResult Authorize(CadastroAliquotaNcmIpiDomainService domainService = null)
 		{
-			// A null argument clears any cached service, so the check falls back to the request
-			// headers.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -113,7 +105,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
     public class LcfNcmIpiDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the edit attribute: kept across calls once set.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CadastroAliquotaNcmIpiDomainService _domainService = null;
 
@@ -126,15 +119,14 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Get the domain service instance from the context
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(CadastroAliquotaNcmIpiDomainService)) as CadastroAliquotaNcmIpiDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroAliquotaNcmIpiDomainService)) as CadastroAliquotaNcmIpiDomainService;
 
 			// If it's secure, allow action.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Checks the delete right on the same resource key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -155,7 +147,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
     public class LcfNcmIpiQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the edit attribute: kept across calls once set.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CadastroAliquotaNcmIpiDomainService _domainService = null;
 
@@ -168,16 +161,15 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Get the domain service instance from the context
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(CadastroAliquotaNcmIpiDomainService)) as CadastroAliquotaNcmIpiDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroAliquotaNcmIpiDomainService)) as CadastroAliquotaNcmIpiDomainService;
 
 			// If it's secure, allow action.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Checks the view right; queries use this one, so reads are gated the same way as
 			// writes.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi#Beltaro.Adm.Apoio.Federado.BV.CadastroAliquotaNcmIpi.LcfNcmIpi", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>

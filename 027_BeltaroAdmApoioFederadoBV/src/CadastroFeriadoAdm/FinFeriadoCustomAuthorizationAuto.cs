@@ -15,13 +15,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroFeriadoAdmDomainService)) as CadastroFeriadoAdmDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroFeriadoAdmDomainService)) as CadastroFeriadoAdmDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroFeriadoAdmDomainService domainService = null)
@@ -41,13 +40,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroFeriadoAdmDomainService)) as CadastroFeriadoAdmDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroFeriadoAdmDomainService)) as CadastroFeriadoAdmDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroFeriadoAdmDomainService domainService = null)
@@ -67,13 +65,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroFeriadoAdmDomainService)) as CadastroFeriadoAdmDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroFeriadoAdmDomainService)) as CadastroFeriadoAdmDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroFeriadoAdmDomainService domainService = null)
@@ -93,13 +90,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroFeriadoAdmDomainService)) as CadastroFeriadoAdmDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroFeriadoAdmDomainService)) as CadastroFeriadoAdmDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm#Beltaro.Adm.Apoio.Federado.BV.CadastroFeriadoAdm.FinFeriado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroFeriadoAdmDomainService domainService = null)

@@ -21,24 +21,22 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only while the field is still null, so a service passed to
-            // Authorize takes precedence. A null context or a failed cast leaves the field null.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService))) as CadastroReferenciaCruzadaUfIcmsDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService)) as CadastroReferenciaCruzadaUfIcmsDomainService;
 
             // A secure service skips the permission lookup entirely. A null service always falls
             // through to the lookup.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Without a service, the headers come from the current HTTP request through
             // ServiceHelper. Otherwise the headers the service carries are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Direct entry point for code that is not going through the attribute pipeline. The
-        /// argument replaces any service cached by an earlier call, including with null.
+        /// Direct entry point for code that is not going through the attribute pipeline.
         /// </summary>
         public AuthorizationResult Authorize(CadastroReferenciaCruzadaUfIcmsDomainService domainService = null)
         {
@@ -59,21 +57,18 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when no service was supplied through Authorize.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService))) as CadastroReferenciaCruzadaUfIcmsDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService)) as CadastroReferenciaCruzadaUfIcmsDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Only the right differs from the other attributes: Add. The resource key and the
             // header source are the same.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites any cached service, even with null, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroReferenciaCruzadaUfIcmsDomainService domainService = null)
         {
             _domainService = domainService;
@@ -91,19 +86,15 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService))) as CadastroReferenciaCruzadaUfIcmsDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService)) as CadastroReferenciaCruzadaUfIcmsDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Delete maps to AuthorizationType.Remove.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites any cached service, even with null, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroReferenciaCruzadaUfIcmsDomainService domainService = null)
         {
             _domainService = domainService;
@@ -121,19 +112,15 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService))) as CadastroReferenciaCruzadaUfIcmsDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService)) as CadastroReferenciaCruzadaUfIcmsDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // A null service makes the check read headers from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites any cached service, even with null, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroReferenciaCruzadaUfIcmsDomainService domainService = null)
         {
             _domainService = domainService;

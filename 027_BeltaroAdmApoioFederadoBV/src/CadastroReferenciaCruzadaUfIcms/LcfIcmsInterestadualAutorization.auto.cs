@@ -16,22 +16,18 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service given to Authorize wins; otherwise it is looked up in the authorization
-            // context.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService))) as CadastroReferenciaCruzadaUfIcmsDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService)) as CadastroReferenciaCruzadaUfIcmsDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The principal is ignored. The outcome depends on the right, the resource key and the
             // headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites any cached service, even with null, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroReferenciaCruzadaUfIcmsDomainService domainService = null)
         {
             _domainService = domainService;
@@ -49,14 +45,13 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService))) as CadastroReferenciaCruzadaUfIcmsDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService)) as CadastroReferenciaCruzadaUfIcmsDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Add right. With a null service, the headers come from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroReferenciaCruzadaUfIcmsDomainService domainService = null)
@@ -75,14 +70,13 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService))) as CadastroReferenciaCruzadaUfIcmsDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService)) as CadastroReferenciaCruzadaUfIcmsDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Delete maps to AuthorizationType.Remove.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroReferenciaCruzadaUfIcmsDomainService domainService = null)
@@ -101,19 +95,15 @@ namespace Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService))) as CadastroReferenciaCruzadaUfIcmsDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroReferenciaCruzadaUfIcmsDomainService)) as CadastroReferenciaCruzadaUfIcmsDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Query right. A secure service never reaches this line.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms#Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.GeoUnidadeFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites any cached service, even with null, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroReferenciaCruzadaUfIcmsDomainService domainService = null)
         {
             _domainService = domainService;

@@ -38,11 +38,10 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Cfop
         {
             #region Auto generated
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CfopDomainService)) as CfopDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CfopDomainService)) as CfopDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateForm, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Cfop#Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateForm, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Cfop#Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -79,11 +78,10 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Cfop
         {
             #region Auto generated
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CfopDomainService)) as CfopDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CfopDomainService)) as CfopDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertForm, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Cfop#Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertForm, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Cfop#Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -120,11 +118,10 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Cfop
         {
             #region Auto generated
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CfopDomainService)) as CfopDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CfopDomainService)) as CfopDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteForm, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Cfop#Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteForm, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Cfop#Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }
@@ -161,11 +158,10 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Cfop
         {
             #region Auto generated
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CfopDomainService)) as CfopDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CfopDomainService)) as CfopDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryForm, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Cfop#Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryForm, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.Cfop#Beltaro.Adm.Apoio.Federado.BV.Cfop.LcfCodigoFiscalOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             #endregion
         }

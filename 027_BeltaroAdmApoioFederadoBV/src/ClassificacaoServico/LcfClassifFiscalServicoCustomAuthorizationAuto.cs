@@ -15,13 +15,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ClassificacaoServicoDomainService)) as ClassificacaoServicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ClassificacaoServicoDomainService)) as ClassificacaoServicoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ClassificacaoServicoDomainService domainService = null)
@@ -41,13 +40,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ClassificacaoServicoDomainService)) as ClassificacaoServicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ClassificacaoServicoDomainService)) as ClassificacaoServicoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ClassificacaoServicoDomainService domainService = null)
@@ -67,13 +65,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ClassificacaoServicoDomainService)) as ClassificacaoServicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ClassificacaoServicoDomainService)) as ClassificacaoServicoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ClassificacaoServicoDomainService domainService = null)
@@ -93,13 +90,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ClassificacaoServicoDomainService)) as ClassificacaoServicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ClassificacaoServicoDomainService)) as ClassificacaoServicoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico#Beltaro.Adm.Apoio.Federado.BV.ClassificacaoServico.LcfClassifFiscalServico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ClassificacaoServicoDomainService domainService = null)

@@ -21,15 +21,14 @@ namespace Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
     	{
-    		// The context is null when the check comes through Authorize, so the service is only
-    		// looked up here if none was given. A service stored in the field is reused on later
-    		// calls.
-    		if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(IndicadorFiscalPfjDomainService)) as IndicadorFiscalPfjDomainService;
+    		// The service comes from this check's own context; without a context (as from
+    		// Authorize) the one Authorize stored is used.
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(IndicadorFiscalPfjDomainService)) as IndicadorFiscalPfjDomainService;
                     
             // The resource key joins namespace, namespace and type name with '#'. Rights are
             // checked against the domain service headers if a service is known, otherwise against
             // the current HTTP request headers.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
     	
     	/// <summary>
@@ -54,9 +53,9 @@ namespace Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
     	{
-    		if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(IndicadorFiscalPfjDomainService)) as IndicadorFiscalPfjDomainService;
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(IndicadorFiscalPfjDomainService)) as IndicadorFiscalPfjDomainService;
                     
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
     	
     	public AuthorizationResult Authorize(IndicadorFiscalPfjDomainService domainService = null) 
@@ -76,9 +75,9 @@ namespace Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
     	{
-    		if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(IndicadorFiscalPfjDomainService)) as IndicadorFiscalPfjDomainService;
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(IndicadorFiscalPfjDomainService)) as IndicadorFiscalPfjDomainService;
                     
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
     	
     	public AuthorizationResult Authorize(IndicadorFiscalPfjDomainService domainService = null) 
@@ -98,9 +97,9 @@ namespace Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
     	{
-    		if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(IndicadorFiscalPfjDomainService)) as IndicadorFiscalPfjDomainService;
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(IndicadorFiscalPfjDomainService)) as IndicadorFiscalPfjDomainService;
                     
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj#Beltaro.Adm.Apoio.Federado.BV.IndicadorFiscalPfj.LcfIndicadorFiscalPfj", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
     	
     	public AuthorizationResult Authorize(IndicadorFiscalPfjDomainService domainService = null) 

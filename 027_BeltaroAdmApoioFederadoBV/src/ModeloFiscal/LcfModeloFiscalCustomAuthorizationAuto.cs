@@ -10,24 +10,19 @@ namespace Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal
 	/// </summary>
 	public class LcfModeloFiscalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
-		/// <summary>
-		/// The service is looked up from the request context only while none is set, so a service
-		/// handed to Authorize takes precedence over the context.
-		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ModeloFiscalDomainService)) as ModeloFiscalDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ModeloFiscalDomainService)) as ModeloFiscalDomainService;
 
 			// A domain service flagged IsSecure skips the permission check entirely and the update
 			// is allowed.
-			if (this._domainService != null && this._domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Otherwise the update right is checked for this entity path. Without a domain
 			// service, the current HTTP request headers identify the caller; with one, its own
 			// Headers do.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -56,13 +51,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ModeloFiscalDomainService)) as ModeloFiscalDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ModeloFiscalDomainService)) as ModeloFiscalDomainService;
 
-			if (this._domainService != null && this._domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ModeloFiscalDomainService domainService = null)
@@ -87,13 +81,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ModeloFiscalDomainService)) as ModeloFiscalDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ModeloFiscalDomainService)) as ModeloFiscalDomainService;
 
-			if (this._domainService != null && this._domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ModeloFiscalDomainService domainService = null)
@@ -118,13 +111,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ModeloFiscalDomainService)) as ModeloFiscalDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ModeloFiscalDomainService)) as ModeloFiscalDomainService;
 
-			if (this._domainService != null && this._domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal#Beltaro.Adm.Apoio.Federado.BV.ModeloFiscal.LcfModeloFiscal", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ModeloFiscalDomainService domainService = null)

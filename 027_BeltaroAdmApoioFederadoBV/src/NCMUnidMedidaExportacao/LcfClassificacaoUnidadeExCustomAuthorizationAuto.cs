@@ -15,13 +15,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NCMUnidMedidaExportacaoDomainService)) as NCMUnidMedidaExportacaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NCMUnidMedidaExportacaoDomainService)) as NCMUnidMedidaExportacaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(NCMUnidMedidaExportacaoDomainService domainService = null)
@@ -41,13 +40,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NCMUnidMedidaExportacaoDomainService)) as NCMUnidMedidaExportacaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NCMUnidMedidaExportacaoDomainService)) as NCMUnidMedidaExportacaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(NCMUnidMedidaExportacaoDomainService domainService = null)
@@ -67,13 +65,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NCMUnidMedidaExportacaoDomainService)) as NCMUnidMedidaExportacaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NCMUnidMedidaExportacaoDomainService)) as NCMUnidMedidaExportacaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(NCMUnidMedidaExportacaoDomainService domainService = null)
@@ -93,13 +90,12 @@ namespace Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NCMUnidMedidaExportacaoDomainService)) as NCMUnidMedidaExportacaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NCMUnidMedidaExportacaoDomainService)) as NCMUnidMedidaExportacaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao#Beltaro.Adm.Apoio.Federado.BV.NCMUnidMedidaExportacao.LcfClassificacaoUnidadeEx", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(NCMUnidMedidaExportacaoDomainService domainService = null)

@@ -23,23 +23,20 @@ namespace Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service found here is kept in the field, so later calls on this instance reuse
-            // it and never look at the context again.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OrigemMercadoriaDomainService)) as OrigemMercadoriaDomainService;   
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OrigemMercadoriaDomainService)) as OrigemMercadoriaDomainService;   
 
             // A service flagged IsSecure is allowed without any permission lookup. Otherwise the
             // check uses the service's Headers when a service is known, and the current HTTP
             // request headers when it is not. All four checks share this resource key and differ
             // only in the AuthorizationType.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         // Segunda sobrecarga com os parâmetros do método.
         public AuthorizationResult Authorize(OrigemMercadoriaDomainService domainService = null)
         {
-            // This overwrites any cached service, so passing null makes the check fall back to the
-            // HTTP request headers.
             _domainService = domainService;
 
             // The principal is not used. With a null context, the service comes only from the
@@ -64,11 +61,10 @@ namespace Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OrigemMercadoriaDomainService)) as OrigemMercadoriaDomainService;   
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OrigemMercadoriaDomainService)) as OrigemMercadoriaDomainService;   
 
             // Same rule as the update check, with AuthorizationType.Insert.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         // Segunda sobrecarga com os parâmetros do método.
@@ -96,11 +92,10 @@ namespace Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OrigemMercadoriaDomainService)) as OrigemMercadoriaDomainService;   
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OrigemMercadoriaDomainService)) as OrigemMercadoriaDomainService;   
 
             // Same rule as the update check, with AuthorizationType.Delete.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         // Segunda sobrecarga com os parâmetros do método.
@@ -128,11 +123,10 @@ namespace Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OrigemMercadoriaDomainService)) as OrigemMercadoriaDomainService;   
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OrigemMercadoriaDomainService)) as OrigemMercadoriaDomainService;   
 
             // Same rule as the update check, with AuthorizationType.Query.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : (BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria#Beltaro.Adm.Apoio.Federado.BV.OrigemMercadoria.LcfOrigemMercadoria", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         // Segunda sobrecarga com os parâmetros do método.

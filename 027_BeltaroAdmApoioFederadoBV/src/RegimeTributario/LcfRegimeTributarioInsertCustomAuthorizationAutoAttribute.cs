@@ -21,21 +21,18 @@ namespace Beltaro.Adm.Apoio.Federado.BV.RegimeTributario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service is looked up from the context only while none is cached on this attribute
-			// instance. After the first lookup, or after an Authorize call with a service, that
-			// service keeps being reused.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegimeTributarioDomainService)) as RegimeTributarioDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegimeTributarioDomainService)) as RegimeTributarioDomainService;
 
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.RegimeTributario#Beltaro.Adm.Apoio.Federado.BV.RegimeTributario.LcfRegimeTributario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.RegimeTributario#Beltaro.Adm.Apoio.Federado.BV.RegimeTributario.LcfRegimeTributario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(RegimeTributarioDomainService domainService = null)
 		{
-			// Passing null clears the cache and forces the header-based check.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}

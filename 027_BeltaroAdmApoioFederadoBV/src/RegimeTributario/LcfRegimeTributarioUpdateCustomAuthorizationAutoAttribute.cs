@@ -23,19 +23,16 @@ namespace Beltaro.Adm.Apoio.Federado.BV.RegimeTributario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegimeTributarioDomainService)) as RegimeTributarioDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegimeTributarioDomainService)) as RegimeTributarioDomainService;
 
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.RegimeTributario#Beltaro.Adm.Apoio.Federado.BV.RegimeTributario.LcfRegimeTributario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.RegimeTributario#Beltaro.Adm.Apoio.Federado.BV.RegimeTributario.LcfRegimeTributario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(RegimeTributarioDomainService domainService = null)
 		{
-			// Passing null clears any cached service, so the check then falls back to the current
-			// HTTP headers.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}

@@ -14,25 +14,19 @@ namespace Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade {
     public class LcfTipoPgtoOperacaoFinalidadeUpdateCustomAuthorizationAutoAttribute: AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
                                                             AuthorizationContext authorizationContext) {
-	        // A service already held, from Authorize or an earlier call, is kept. Only when none
-	        // is held is it taken from the context, and a null context leaves it null.
-	        if (_domainService == null)
-	            _domainService =
-	                authorizationContext == null
-		                ? null
-		                : authorizationContext.GetService(typeof(TipoPgtoOperacaoFinalidadeDomainService)) as
-		                  TipoPgtoOperacaoFinalidadeDomainService;
+	        // The service comes from this check's own context; without a context (as from
+	        // Authorize) the one Authorize stored is used.
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoPgtoOperacaoFinalidadeDomainService)) as TipoPgtoOperacaoFinalidadeDomainService;
 
 
             // With no service held, the headers come from the current HTTP request, so the check
             // can still run outside a domain service call.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-	            Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+	            Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
-        /// This stays on the attribute instance between calls, so a service found once is reused
-        /// until Authorize replaces it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private TipoPgtoOperacaoFinalidadeDomainService _domainService = null;
         
@@ -53,16 +47,11 @@ namespace Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade {
     public class LcfTipoPgtoOperacaoFinalidadeInsertCustomAuthorizationAutoAttribute: AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
                                                             AuthorizationContext authorizationContext) {
-	        if (_domainService == null)
-	            _domainService =
-	                authorizationContext == null
-		                ? null
-		                : authorizationContext.GetService(typeof(TipoPgtoOperacaoFinalidadeDomainService)) as
-		                  TipoPgtoOperacaoFinalidadeDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoPgtoOperacaoFinalidadeDomainService)) as TipoPgtoOperacaoFinalidadeDomainService;
 
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-	            Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+	            Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         private TipoPgtoOperacaoFinalidadeDomainService _domainService = null;
@@ -80,16 +69,11 @@ namespace Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade {
     public class LcfTipoPgtoOperacaoFinalidadeDeleteCustomAuthorizationAutoAttribute: AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
                                                             AuthorizationContext authorizationContext) {
-	        if (_domainService == null)
-	            _domainService =
-	                authorizationContext == null
-		                ? null
-		                : authorizationContext.GetService(typeof(TipoPgtoOperacaoFinalidadeDomainService)) as
-		                  TipoPgtoOperacaoFinalidadeDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoPgtoOperacaoFinalidadeDomainService)) as TipoPgtoOperacaoFinalidadeDomainService;
 
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-	            Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+	            Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         private TipoPgtoOperacaoFinalidadeDomainService _domainService = null;
@@ -107,16 +91,11 @@ namespace Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade {
     public class LcfTipoPgtoOperacaoFinalidadeQueryCustomAuthorizationAutoAttribute: AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
                                                             AuthorizationContext authorizationContext) {
-	        if (_domainService == null)
-	            _domainService =
-	                authorizationContext == null
-		                ? null
-		                : authorizationContext.GetService(typeof(TipoPgtoOperacaoFinalidadeDomainService)) as
-		                  TipoPgtoOperacaoFinalidadeDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoPgtoOperacaoFinalidadeDomainService)) as TipoPgtoOperacaoFinalidadeDomainService;
 
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-	            Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+	            Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Apoio.Federado.BV#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade#Beltaro.Adm.Apoio.Federado.BV.TipoPgtoOperacaoFinalidade.LcfTipoPgtoOperacaoFinalidade", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         private TipoPgtoOperacaoFinalidadeDomainService _domainService = null;
