@@ -15,16 +15,14 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The context is only consulted while no domain service is held. Once a service is
-            // stored, either from here or from Authorize, later calls on this attribute instance
-            // keep using it. When called through Authorize the context is null, so the field stays
-            // as Authorize left it.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FiltroOperacaoFinalidadeDomainService)) as FiltroOperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FiltroOperacaoFinalidadeDomainService)) as FiltroOperacaoFinalidadeDomainService;
             // A missing service counts as not secure. It falls through to validation against the
             // current HTTP headers from ServiceHelper rather than the service's own Headers.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed
-                : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// método público que faz a autorização para updates.
@@ -38,8 +36,6 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(FiltroOperacaoFinalidadeDomainService domainService = null)
         {
-            // This replaces whatever service an earlier call cached, including with null. That
-            // null lets the context lookup run again on the next framework call.
             _domainService = domainService;
             // Principal and context are passed as null on purpose. The decision rests only on the
             // stored service or the request headers, never on the principal.
@@ -59,12 +55,12 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Reuses any service already stored on this instance and only asks the context when
-            // none is held.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FiltroOperacaoFinalidadeDomainService)) as FiltroOperacaoFinalidadeDomainService;
-            return _domainService != null && _domainService.IsSecure
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FiltroOperacaoFinalidadeDomainService)) as FiltroOperacaoFinalidadeDomainService;
+            return domainService != null && domainService.IsSecure
                 ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed
-                : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// método público que faz a autorização para inserts.
@@ -77,7 +73,6 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(FiltroOperacaoFinalidadeDomainService domainService = null)
         {
-            // Overwrites the cached service, null included.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -95,12 +90,12 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Reuses any service already stored on this instance and only asks the context when
-            // none is held.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FiltroOperacaoFinalidadeDomainService)) as FiltroOperacaoFinalidadeDomainService;
-            return _domainService != null && _domainService.IsSecure
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FiltroOperacaoFinalidadeDomainService)) as FiltroOperacaoFinalidadeDomainService;
+            return domainService != null && domainService.IsSecure
                 ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed
-                : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// método público que faz a autorização para deletes.
@@ -113,7 +108,6 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(FiltroOperacaoFinalidadeDomainService domainService = null)
         {
-            // Overwrites the cached service, null included.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -131,12 +125,12 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Reuses any service already stored on this instance and only asks the context when
-            // none is held.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FiltroOperacaoFinalidadeDomainService)) as FiltroOperacaoFinalidadeDomainService;
-            return _domainService != null && _domainService.IsSecure
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FiltroOperacaoFinalidadeDomainService)) as FiltroOperacaoFinalidadeDomainService;
+            return domainService != null && domainService.IsSecure
                 ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed
-                : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade#Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade.LnfOperacaoFiltroW", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// método público que faz a autorização para queries.
@@ -149,7 +143,6 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(FiltroOperacaoFinalidadeDomainService domainService = null)
         {
-            // Overwrites the cached service, null included.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

@@ -22,16 +22,15 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // pega a instância do serviço
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FinalidadeOpGrupoEconomicoDomainService)) as FinalidadeOpGrupoEconomicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FinalidadeOpGrupoEconomicoDomainService)) as FinalidadeOpGrupoEconomicoDomainService;
 
             // se o serviço é seguro, utiliza a autorização apenas do host
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // verifica a permissão
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico#Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -41,9 +40,9 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
 		/// <returns>AuthorizationResult.</returns>
 		public AuthorizationResult Authorize(FinalidadeOpGrupoEconomicoDomainService domainService = null)
         {
-            // Overwrites any service kept from an earlier call, including with null. When null is
-            // passed, the context below is also null, so no service can be resolved and the check
-            // reads the headers of the current HTTP request instead of the service's own.
+            // When null is passed, the context below is also null, so no service can be resolved
+            // and the check reads the headers of the current HTTP request instead of the
+            // service's own.
             _domainService = domainService;
             // Principal and context are both null because this check never reads the principal.
             // The null-conditional lookup then yields no service. A kept service that reports

@@ -22,16 +22,15 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // pega a instância do serviço
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FinalidadeOpGrupoEconomicoDomainService)) as FinalidadeOpGrupoEconomicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FinalidadeOpGrupoEconomicoDomainService)) as FinalidadeOpGrupoEconomicoDomainService;
 
             // se o serviço é seguro, utiliza a autorização apenas do host
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // verifica a permissão
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico#Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico.TbcGrupoEconomico",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -41,9 +40,8 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
 		/// <returns>AuthorizationResult.</returns>
 		public AuthorizationResult Authorize(FinalidadeOpGrupoEconomicoDomainService domainService = null)
         {
-            // Overwrites any service kept from an earlier call, including with null. A null
-            // service leaves nothing to resolve from the null context below, so the check falls
-            // back to the current HTTP request headers.
+            // A null service leaves nothing to resolve from the null context below, so the
+            // check falls back to the current HTTP request headers.
             _domainService = domainService;
             // The principal is never read, so null is passed. A kept service with IsSecure set
             // returns Allowed without checking the key; otherwise the Insert permission is

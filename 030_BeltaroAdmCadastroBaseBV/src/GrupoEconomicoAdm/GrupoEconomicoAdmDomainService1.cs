@@ -110,29 +110,23 @@ namespace Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             #region Verificacao da autenticacao de acordo com a necessidade de configuracao (DomainService)
-            // The domain service is looked up only while the field is still null, so a service set
-            // by Authorize or an earlier call stays in use for later checks on this same attribute
-            // instance.
-            if (null == _domainService)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GrupoEconomicoAdmDomainService)) as GrupoEconomicoAdmDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GrupoEconomicoAdmDomainService)) as GrupoEconomicoAdmDomainService;
 
             // When the resolved domain service reports IsSecure, the check returns Allowed at once
             // and ValidateAuthorization is never called.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             #endregion
 
             // Headers come from the domain service when one was resolved, otherwise from the
             // current HTTP request; the resource key names the assembly, namespace and entity
             // joined by '#'.
-            AuthorizationResult autorizacao = BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateAuthorized, @"Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm.TbcGrupoEconomico", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            AuthorizationResult autorizacao = BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateAuthorized, @"Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm.TbcGrupoEconomico", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return autorizacao;
 
         }
-        /// <summary>
-        /// Lets code outside the RIA pipeline run the same update check; passing null leaves the
-        /// field unchanged, so a service cached earlier is still used.
-        /// </summary>
         public AuthorizationResult Authorize(GrupoEconomicoAdmDomainService domainService = null)
         {
             _domainService = domainService;
@@ -148,21 +142,17 @@ namespace Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             #region Verificacao da autenticacao de acordo com a necessidade de configuracao (DomainService)
-            if (null == _domainService)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GrupoEconomicoAdmDomainService)) as GrupoEconomicoAdmDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GrupoEconomicoAdmDomainService)) as GrupoEconomicoAdmDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             #endregion
 
             // Same resource key as the update check; only the InsertAuthorized type differs.
-            AuthorizationResult autorizacao = BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertAuthorized, @"Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm.TbcGrupoEconomico", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            AuthorizationResult autorizacao = BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertAuthorized, @"Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm.TbcGrupoEconomico", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return autorizacao;
 
         }
-        /// <summary>
-        /// Passing null leaves any cached domain service in place, as in the update attribute.
-        /// </summary>
         public AuthorizationResult Authorize(GrupoEconomicoAdmDomainService domainService = null)
         {
             _domainService = domainService;
@@ -176,21 +166,17 @@ namespace Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             #region Verificacao da autenticacao de acordo com a necessidade de configuracao (DomainService)
-            if (null == _domainService)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GrupoEconomicoAdmDomainService)) as GrupoEconomicoAdmDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GrupoEconomicoAdmDomainService)) as GrupoEconomicoAdmDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             #endregion
 
             // Same resource key as the update check; only the DeleteAuthorized type differs.
-            AuthorizationResult autorizacao = BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteAuthorized, @"Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm.TbcGrupoEconomico", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            AuthorizationResult autorizacao = BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteAuthorized, @"Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm.TbcGrupoEconomico", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return autorizacao;
 
         }
-        /// <summary>
-        /// Passing null leaves any cached domain service in place, as in the update attribute.
-        /// </summary>
         public AuthorizationResult Authorize(GrupoEconomicoAdmDomainService domainService = null)
         {
             _domainService = domainService;
@@ -204,21 +190,17 @@ namespace Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             #region Verificacao da autenticacao de acordo com a necessidade de configuracao (DomainService)
-            if (null == _domainService)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GrupoEconomicoAdmDomainService)) as GrupoEconomicoAdmDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GrupoEconomicoAdmDomainService)) as GrupoEconomicoAdmDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             #endregion
 
             // Same resource key as the update check; only the QueryAuthorized type differs.
-            AuthorizationResult autorizacao = BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryAuthorized, @"Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm.TbcGrupoEconomico", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            AuthorizationResult autorizacao = BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryAuthorized, @"Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm#Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm.TbcGrupoEconomico", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             return autorizacao;
 
         }
-        /// <summary>
-        /// Passing null leaves any cached domain service in place, as in the update attribute.
-        /// </summary>
         public AuthorizationResult Authorize(GrupoEconomicoAdmDomainService domainService = null)
         {
             _domainService = domainService;

@@ -11,9 +11,9 @@ namespace Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LookUpTcsSistemaIntegracaoDomainService)) as LookUpTcsSistemaIntegracaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LookUpTcsSistemaIntegracaoDomainService)) as LookUpTcsSistemaIntegracaoDomainService;
             // A secure service leaves the check to the host; otherwise Query on the screen's root entity is asked for.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao#Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao.TcsSistemaIntegracao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao#Beltaro.Adm.CadastroBase.BV.LookUpTcsSistemaIntegracao.TcsSistemaIntegracao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LookUpTcsSistemaIntegracaoDomainService domainService = null)

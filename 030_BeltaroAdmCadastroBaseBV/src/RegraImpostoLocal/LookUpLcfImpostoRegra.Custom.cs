@@ -22,21 +22,19 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // When the resolved domain service reports IsSecure, the request is allowed without
             // any permission lookup, so every operation guarded by this attribute follows that
             // flag first.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // Permission is checked against one fixed resource path for the LcfImpostoRegra
             // entity, so rule, location, product-code and operation links all share the same
             // grants per operation type. Headers come from the domain service when one was
             // resolved, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // This overwrites any service cached by an earlier call, including with null, which
-            // makes the check fall back to HTTP headers and skip the IsSecure shortcut.
             _domainService = domainService;
             // Both arguments are null on purpose: the principal is never read, and a null context
             // keeps the already assigned service instead of resolving one.
@@ -54,17 +52,15 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows deletion without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // Delete permission on the shared LcfImpostoRegra resource path decides the result
             // when the service is not secure or could not be resolved.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // Passing null here clears the cached service, so the check uses request headers and
-            // never takes the IsSecure shortcut.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -80,16 +76,14 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the query without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // Query permission maps to AuthorizationType.Select, not a separate query type.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one for every later call on this attribute
-            // instance.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -105,15 +99,14 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the update without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // Uses AuthorizationType.Update on the shared rule resource path.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one; null forces the header-based check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -129,15 +122,14 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the insert without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // Insert rights on the rule resource path decide this result.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one for later calls too.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -152,14 +144,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the deletion without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one; null forces the header-based check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -174,14 +165,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the query without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one for later calls too.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -197,14 +187,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the update without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one; null forces the header-based check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -219,14 +208,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the insert without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one for later calls too.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -241,14 +229,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the deletion without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one; null forces the header-based check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -263,14 +250,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the query without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one for later calls too.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -285,14 +271,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the update without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one; null forces the header-based check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -307,14 +292,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the insert without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one for later calls too.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -329,14 +313,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the deletion without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one; null forces the header-based check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -351,14 +334,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal {
         private RegraImpostoLocalDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             // Evite reescrever as linhas abaixo, elas garantem a leitura correta das confiugurações de serviço seguro
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;                // Herda propriedade IsSecure do serviço de dados ou tabela
             // An IsSecure service allows the query without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         // Evite reescrever essa sobrecarga de método sempre que deseja autorizar manualmente
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null) {
-            // The given service replaces any cached one for later calls too.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

@@ -573,20 +573,19 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved once from the authorization context and cached in the
-            // attribute instance, so later calls reuse it; with no context it stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
             // A service flagged IsSecure bypasses the permission check entirely and is allowed at
             // once.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key is assembly#namespace#type joined with '#'; it must match the key
             // the permission store uses. Without a service, the current HTTP headers identify the
             // caller.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -609,13 +608,12 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null)
@@ -634,13 +632,12 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null)
@@ -659,13 +656,12 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null)

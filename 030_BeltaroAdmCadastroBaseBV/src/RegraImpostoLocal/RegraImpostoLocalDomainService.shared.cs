@@ -453,28 +453,26 @@ using Beltaro.Business.Tools;
 	public class LcfImpostoRegraUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// This holds the service whose IsSecure flag and headers drive the check. Once set, it is
-        /// reused on later calls.
+        /// This holds the service whose IsSecure flag and headers drive the check.
         /// </summary>
         private RegraImpostoLocalDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the authorization context only if none was supplied.
             // Authorize passes a null context, so there the supplied service is used as given.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
             // A service that has already passed a check is allowed without asking again.
-            if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
             // The resource key names the rule type as assembly#namespace#type. With no service
             // available, the headers come from the current HTTP request instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
-		/// This runs the check outside the framework pipeline. It replaces any cached service, and
-		/// a null argument makes the check fall back to request headers.
+		/// This runs the check outside the framework pipeline.
 		/// </summary>
 		public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null)
         {
@@ -491,13 +489,12 @@ using Beltaro.Business.Tools;
         private RegraImpostoLocalDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
             // The resource key is the same as for update; only the right checked differs.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null)
@@ -515,12 +512,11 @@ using Beltaro.Business.Tools;
         private RegraImpostoLocalDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null)
@@ -538,12 +534,11 @@ using Beltaro.Business.Tools;
         private RegraImpostoLocalDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null)
@@ -583,19 +578,14 @@ using Beltaro.Business.Tools;
         private RegraImpostoLocalDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RegraImpostoLocalDomainService)) as RegraImpostoLocalDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
             // The resource key names the parent rule type, not the sub-record type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
-		/// <summary>
-		/// This behaves like the other Authorize methods and replaces any cached service before
-		/// checking.
-		/// </summary>
 		public AuthorizationResult Authorize(RegraImpostoLocalDomainService domainService = null)
         {
             this._domainService = domainService;

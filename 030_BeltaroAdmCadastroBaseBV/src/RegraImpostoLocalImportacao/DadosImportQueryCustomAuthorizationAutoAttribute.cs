@@ -24,17 +24,12 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service found on the first call is kept in the field, so later calls on the same
-            // attribute instance reuse it.
-            if (_domainService == null)
-            {
-                // The null-conditional operator covers Authorize, which passes a null context; the
-                // domain service then stays null.
-                _domainService = authorizationContext?.GetService(typeof(RegraImpostoLocalImportacaoDomainService)) as RegraImpostoLocalImportacaoDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalImportacaoDomainService)) as RegraImpostoLocalImportacaoDomainService;
 
             // Caso tenha selecionado a opção de não usar autorização, apenas valida se está logado;
-            if (_domainService != null && _domainService.IsSecure == false)
+            if (domainService != null && domainService.IsSecure == false)
             {
                 // With IsSecure off, the permission lookup is skipped and any caller may read the
                 // rules.
@@ -44,7 +39,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
             // them. Without a service, the headers come from ServiceHelper.
             return 
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA", 
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -56,8 +51,6 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
         /// </returns>
         public AuthorizationResult Authorize(RegraImpostoLocalImportacaoDomainService domainService = null)
         {
-            // This overwrites any cached service, including with null, which makes the check fall
-            // back to ServiceHelper headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

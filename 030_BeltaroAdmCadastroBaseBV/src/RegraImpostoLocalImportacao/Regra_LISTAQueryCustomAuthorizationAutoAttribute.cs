@@ -14,18 +14,17 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(RegraImpostoLocalImportacaoDomainService)) as RegraImpostoLocalImportacaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoLocalImportacaoDomainService)) as RegraImpostoLocalImportacaoDomainService;
 
             // Se o domain service existir e for seguro, permite acesso
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
 			// The permission key joins assembly, namespace and full type name with '#'. With no
 			// domain service, the current HTTP headers are used instead of the service's.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Entity, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Entity, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao#Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao.Regra_LISTA", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -37,8 +36,6 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocalImportacao
         /// <returns>Retorna se usuário possui ou não permissão</returns>
         public AuthorizationResult Authorize(RegraImpostoLocalImportacaoDomainService domainService = null)
         {
-            // The service is kept in a field, so a later attribute run reuses it and skips the
-            // GetService lookup.
             _domainService = domainService;
             // Null principal and context are fine here, because the lookup is skipped when the
             // context is null.

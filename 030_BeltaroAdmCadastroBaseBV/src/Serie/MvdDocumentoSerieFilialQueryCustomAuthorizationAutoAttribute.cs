@@ -24,17 +24,12 @@ namespace Beltaro.Adm.CadastroBase.BV.Serie
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service found on the first call is kept in the field, so later calls on the same
-            // attribute instance reuse it instead of asking the context again.
-            if (_domainService == null)
-            {
-                // The null-conditional operator lets this run from Authorize, which passes a null
-                // context; the domain service then stays null.
-                _domainService = authorizationContext?.GetService(typeof(SerieDomainService)) as SerieDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SerieDomainService)) as SerieDomainService;
 
             // Caso tenha selecionado a opção de não usar autorização, apenas valida se está logado;
-            if (_domainService != null && _domainService.IsSecure == false)
+            if (domainService != null && domainService.IsSecure == false)
             {
                 // With IsSecure off, the permission lookup is skipped entirely and any caller is
                 // allowed.
@@ -45,7 +40,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Serie
             // checked for Query.
             return 
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.Serie#Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie", 
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -57,8 +52,6 @@ namespace Beltaro.Adm.CadastroBase.BV.Serie
         /// </returns>
         public AuthorizationResult Authorize(SerieDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call, including with null, so
-            // passing nothing forces the header fallback.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

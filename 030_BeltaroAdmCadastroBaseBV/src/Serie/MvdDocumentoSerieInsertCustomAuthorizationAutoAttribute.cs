@@ -11,9 +11,9 @@ namespace Beltaro.Adm.CadastroBase.BV.Serie
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(SerieDomainService)) as SerieDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SerieDomainService)) as SerieDomainService;
             // A secure service leaves the check to the host; otherwise Insert on the screen's root entity is asked for.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.Serie#Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.Serie#Beltaro.Adm.CadastroBase.BV.Serie.MvdDocumentoSerie", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(SerieDomainService domainService = null)

@@ -11,9 +11,9 @@ namespace Beltaro.Adm.CadastroBase.BV.SerieFilial
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(SerieFilialDomainService)) as SerieFilialDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SerieFilialDomainService)) as SerieFilialDomainService;
             // A secure service leaves the check to the host; otherwise Insert on the screen's root entity is asked for.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.SerieFilial#Beltaro.Adm.CadastroBase.BV.SerieFilial.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.CadastroBase.BV#Beltaro.Adm.CadastroBase.BV.SerieFilial#Beltaro.Adm.CadastroBase.BV.SerieFilial.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(SerieFilialDomainService domainService = null)
