@@ -128,9 +128,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaAnaliticaContaReceberDomainService)) as ConsultaAnaliticaContaReceberDomainService;
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber#Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.FinReceberAnalitico", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaAnaliticaContaReceberDomainService)) as ConsultaAnaliticaContaReceberDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber#Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber.FinReceberAnalitico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaAnaliticaContaReceberDomainService domainService = null)

@@ -506,9 +506,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaAnaliticaContasPagarDomainService)) as ConsultaAnaliticaContasPagarDomainService;
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar#Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar.FinPagarAnalitico", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaAnaliticaContasPagarDomainService)) as ConsultaAnaliticaContasPagarDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar#Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar.FinPagarAnalitico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaAnaliticaContasPagarDomainService domainService = null)

@@ -47,9 +47,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaMovimentacaoFinanceiraReceberDomainService)) as ConsultaMovimentacaoFinanceiraReceberDomainService;
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber#Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber.FinMovimentacaoFinanceiraReceber", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMovimentacaoFinanceiraReceberDomainService)) as ConsultaMovimentacaoFinanceiraReceberDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber#Beltaro.Adm.Fin.Consulta.BV.ConsultaMovimentacaoFinanceiraReceber.FinMovimentacaoFinanceiraReceber", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaMovimentacaoFinanceiraReceberDomainService domainService = null)

@@ -119,24 +119,19 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Dashboard
     {
         private DashboardDomainService _domainService = null;
         
-        /// <summary>
-        /// Finds the domain service from the authorization context when none was passed in. Once
-        /// found, it is kept for later calls on this same attribute instance.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardDomainService)) as DashboardDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DashboardDomainService)) as DashboardDomainService;
 
             // If this service already passed a check, it is allowed without a second lookup.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Permission is looked up by operation type and this fixed resource path. Headers come
             // from the domain service when known, otherwise from the current HTTP request.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                 "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.Dashboard#Beltaro.Adm.Fin.Consulta.BV.Dashboard.FinReceberAnalitico",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -159,15 +154,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Dashboard
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardDomainService)) as DashboardDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DashboardDomainService)) as DashboardDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                 "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.Dashboard#Beltaro.Adm.Fin.Consulta.BV.Dashboard.FinReceberAnalitico",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DashboardDomainService domainService = null)
@@ -186,15 +180,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Dashboard
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardDomainService)) as DashboardDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DashboardDomainService)) as DashboardDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                 "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.Dashboard#Beltaro.Adm.Fin.Consulta.BV.Dashboard.FinReceberAnalitico",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DashboardDomainService domainService = null)
@@ -218,15 +211,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Dashboard
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardDomainService)) as DashboardDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DashboardDomainService)) as DashboardDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                 "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.Dashboard#Beltaro.Adm.Fin.Consulta.BV.Dashboard.FinReceberAnalitico",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DashboardDomainService domainService = null)

@@ -13,21 +13,19 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar
     public class FinPagarAnaliticoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// The cached service stays on this attribute instance after the first lookup, so later
-        /// checks reuse it instead of asking the context again.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private DashboardContaPagarDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the context only when none is cached; a null context
-            // leaves it null.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardContaPagarDomainService)) as DashboardContaPagarDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DashboardContaPagarDomainService)) as DashboardContaPagarDomainService;
             // A service with IsSecure set is allowed at once. Otherwise the permission string is
             // checked with the service's headers, or with the current HTTP headers when there is
             // no service.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -50,9 +48,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardContaPagarDomainService)) as DashboardContaPagarDomainService;
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DashboardContaPagarDomainService)) as DashboardContaPagarDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(DashboardContaPagarDomainService domainService = null)
@@ -71,9 +68,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardContaPagarDomainService)) as DashboardContaPagarDomainService;
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DashboardContaPagarDomainService)) as DashboardContaPagarDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(DashboardContaPagarDomainService domainService = null)
@@ -92,11 +88,10 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardContaPagarDomainService)) as DashboardContaPagarDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DashboardContaPagarDomainService)) as DashboardContaPagarDomainService;
             // IsSecure set by an earlier write check on the same service instance also lets
             // queries through.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar#Beltaro.Adm.Fin.Consulta.BV.DashboardContaPagar.FinPagarAnalitico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(DashboardContaPagarDomainService domainService = null)

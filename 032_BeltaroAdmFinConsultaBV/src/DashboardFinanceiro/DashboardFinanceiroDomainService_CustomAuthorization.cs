@@ -13,28 +13,22 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro
 	{
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service cached by an earlier call is kept; only when none is set is one looked up
-            // from the context, and a null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardFinanceiroDomainService)) as DashboardFinanceiroDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DashboardFinanceiroDomainService)) as DashboardFinanceiroDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // With no service, headers come from ServiceHelper.GetHttpHeaders() instead of the
             // service's Headers, so the check still runs outside a service call.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Set by Authorize and reused by IsAuthorized, so it lives on the attribute instance
-        /// between calls.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         DashboardFinanceiroDomainService _domainService;
-        /// <summary>
-        /// Direct entry point outside the framework pipeline; passing null clears any cached
-        /// service, forcing the context lookup and then the HTTP header fallback.
-        /// </summary>
         public AuthorizationResult Authorize(DashboardFinanceiroDomainService domainService = null)
         {
             _domainService = domainService;
@@ -50,13 +44,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro
 	{
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardFinanceiroDomainService)) as DashboardFinanceiroDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DashboardFinanceiroDomainService)) as DashboardFinanceiroDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         DashboardFinanceiroDomainService _domainService;
@@ -73,13 +66,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro
 	{
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardFinanceiroDomainService)) as DashboardFinanceiroDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DashboardFinanceiroDomainService)) as DashboardFinanceiroDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         DashboardFinanceiroDomainService _domainService;
@@ -96,13 +88,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro
 	{
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DashboardFinanceiroDomainService)) as DashboardFinanceiroDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DashboardFinanceiroDomainService)) as DashboardFinanceiroDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro#Beltaro.Adm.Fin.Consulta.BV.DashboardFinanceiro.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         DashboardFinanceiroDomainService _domainService;

@@ -18,20 +18,16 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardMetas
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while the field is null; once a service is found it stays
-			// cached on this instance.
-			if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService)) as Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService : null;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService)) as Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService;
 
 			// A service marked IsSecure allows the call without consulting permissions.
-			if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardMetas#Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.WFinMetas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardMetas#Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.WFinMetas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		//Authorize Auto Methods
 		private DashboardMetasDomainService _domainService = null;
-		/// <summary>
-		/// Direct entry point; the passed service overwrites the cached one before the check runs
-		/// with null arguments.
-		/// </summary>
 		public AuthorizationResult Authorize(DashboardMetasDomainService domainService = null)
 		{
 			this._domainService = domainService;

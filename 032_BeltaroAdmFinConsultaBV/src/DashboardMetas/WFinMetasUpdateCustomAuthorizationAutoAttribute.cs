@@ -18,15 +18,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardMetas
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved once and kept in the field, so later calls on the same
-			// attribute instance reuse it and never look it up again.
-			if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService)) as Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService : null;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService)) as Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.DashboardMetasDomainService;
 
 			// A service marked IsSecure skips the permission lookup entirely and allows the call.
-			if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// Without a domain service, headers come from the current HTTP request; otherwise the
 			// service's own headers are used.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardMetas#Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.WFinMetas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardMetas#Beltaro.Adm.Fin.Consulta.BV.DashboardMetas.WFinMetas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		//Authorize Auto Methods
 		private DashboardMetasDomainService _domainService = null;
@@ -36,7 +36,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardMetas
 		/// </summary>
 		public AuthorizationResult Authorize(DashboardMetasDomainService domainService = null)
 		{
-			// Replaces any service cached by an earlier call, so a null here also clears it.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
 		}

@@ -14,8 +14,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria {
     public class TesourariaTotaisQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
         /// <summary>
-        /// Kept after Authorize returns, so a later IsAuthorized call on this same instance reuses
-        /// this service instead of resolving one from its context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.DashboardTesourariaDomainService _domainService = null;
         
@@ -25,20 +24,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria {
         }
         
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((this._domainService == null)) {
-                this._domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.DashboardTesourariaDomainService)) as Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.DashboardTesourariaDomainService : null);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.DashboardTesourariaDomainService)) as Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.DashboardTesourariaDomainService;
             // The service's own IsSecure flag grants access outright; only when the service is
             // missing or not secure does the request go to central authorization.
-            if ((((this._domainService != null) 
-                        && this._domainService.IsSecure) 
+            if ((((domainService != null) 
+                        && domainService.IsSecure) 
                         == true)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             else {
                 // Without a service, headers come from the current HTTP request rather than from
                 // the service.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Mutation, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.TesourariaTotais", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Mutation, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.TesourariaTotais", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
             }
         }
     }

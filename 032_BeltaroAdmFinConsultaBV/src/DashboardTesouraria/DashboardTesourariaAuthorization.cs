@@ -20,11 +20,10 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DashboardTesourariaDomainService)) as DashboardTesourariaDomainService : null;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DashboardTesourariaDomainService)) as DashboardTesourariaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.TbcFilial", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     }
 
@@ -41,11 +40,10 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DashboardTesourariaDomainService)) as DashboardTesourariaDomainService : null;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DashboardTesourariaDomainService)) as DashboardTesourariaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.TesourariaContaCorrenteCaixa", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.TesourariaContaCorrenteCaixa", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     }
 
@@ -62,11 +60,10 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DashboardTesourariaDomainService)) as DashboardTesourariaDomainService : null;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DashboardTesourariaDomainService)) as DashboardTesourariaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.TesourariaReceitaDespesa", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria#Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria.TesourariaReceitaDespesa", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     }
 }

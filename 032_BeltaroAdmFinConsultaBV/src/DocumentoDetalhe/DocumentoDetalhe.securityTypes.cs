@@ -15,19 +15,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service set earlier by Authorize or a previous call is kept; the context lookup
-			// runs only while the field is still null.
-			if(_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
 			// A domain service flagged IsSecure marks an internal call, so it is allowed without
 			// checking the caller's rights.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
 			// Rights are checked for Update on this entity key. Headers come from the domain
 			// service when one is known, otherwise from the current HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -36,10 +35,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
 		/// </summary>
 		public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
 		{
-			// This overwrites any service cached from an earlier call, including with null.
 			_domainService = domainService;
-			// A null context is fine because the lookup uses ?. and never runs once a service is
-			// set.
 			return IsAuthorized((System.Security.Principal.IPrincipal)null, (AuthorizationContext)null);
 		}
 		
@@ -49,15 +45,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
 			// Same bypass for internal calls as the update check.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
 			// Same as the update check, but validates Insert rights on the same entity key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
@@ -72,14 +67,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			if (domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
 			// Validates Delete rights on the same entity key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
@@ -94,15 +88,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			if (domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
 			// Validates Query rights on the same entity key. An internal service skips this step
 			// as in the other checks.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)

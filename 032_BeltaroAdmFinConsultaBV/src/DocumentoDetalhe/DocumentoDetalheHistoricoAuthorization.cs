@@ -18,20 +18,19 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached only once: after a first non-null value, later contexts never
-            // replace it, so one attribute instance keeps the first service it saw.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
 			// A secure service skips header validation entirely, so IsSecure must be true only for
 			// trusted in-process callers.
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// With no service, headers come from the current HTTP request; otherwise the service's
 			// own headers are used, so a direct call needs no HTTP context.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
-        /// Direct entry point for code outside the RIA pipeline. Passing null clears any cached
-        /// service, so the check falls back to the request headers.
+        /// Direct entry point for code outside the RIA pipeline.
         /// </summary>
         public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
         {   
@@ -51,9 +50,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
@@ -72,9 +71,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)
@@ -93,9 +92,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null)

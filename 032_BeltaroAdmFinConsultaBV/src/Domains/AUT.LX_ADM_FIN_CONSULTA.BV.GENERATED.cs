@@ -367,8 +367,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
     /// </summary>
     public class DocumentoDetalheUpdateCustomAuthorizationAutoAttribute: AuthorizationAttribute {
         /// <summary>
-        /// Resolved lazily from the authorization context or set through Authorize. It stays null
-        /// when neither supplies a DocumentoDetalheDomainService.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private DocumentoDetalheDomainService _domainService = null;
 
@@ -379,21 +378,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
         /// <param name="authorizationContext"> Contexto de autorização (em caso de ações em lote) </param>
         /// <returns> Resultado da autorização (binário) </returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            // Once a domain service has been resolved or passed to Authorize, this field is kept
-            // and reused on later calls to this attribute instance. The lookup through the context
-            // runs only while the field is still null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
             // A domain service that reports IsSecure is allowed without consulting
-            // BeltaroAutorization at all. When no service can be resolved, the check always falls
-            // through to the validation below.
-            if (_domainService != null && _domainService.IsSecure)
+            // BeltaroAutorization at all.
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // The resource key joins assembly, namespace and entity type with '#'. Headers come
             // from the domain service when one is known, otherwise from the current HTTP request
             // through ServiceHelper. So a call with neither a service nor a request context
             // depends on what GetHttpHeaders returns there.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -402,9 +398,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
         /// <param name="domainService">Serviço de domínio</param>
         /// <returns> Resultado da autorização </returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null) {
-            // This replaces any service cached by earlier calls, including with null. With null,
-            // IsAuthorized then tries the context, which is also null, so the check runs against
-            // the HTTP headers.
+            // With null, IsAuthorized then tries the context, which is also null, so the check
+            // runs against the HTTP headers.
             _domainService = domainService;
             // The principal is passed as null. The decision here rests only on IsSecure and on the
             // headers handed to ValidateAuthorization, never on the principal.
@@ -417,7 +412,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
     /// </summary>
     public class DocumentoDetalheInsertCustomAuthorizationAutoAttribute: AuthorizationAttribute {
         /// <summary>
-        /// Resolved lazily from the authorization context or set through Authorize.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private DocumentoDetalheDomainService _domainService = null;
 
@@ -428,16 +424,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
         /// <param name="authorizationContext"> Contexto de autorização (em caso de ações em lote) </param>
         /// <returns> Resultado da autorização (binário) </returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            // Same rule as the update attribute: a service already cached is reused, and the
-            // context is asked only while none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
             // In secure mode the insert is allowed with no permission lookup.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // AuthorizationType.Insert is checked against the same resource key used by the
             // update, delete and query attributes. Only the type argument differs among the four.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -446,8 +441,6 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
         /// <param name="domainService">Serviço de domínio</param>
         /// <returns> Resultado da autorização </returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DocumentoDetalheDomainService domainService = null) {
-            // Overwrites the cached service, so a later framework call on this same instance uses
-            // the service given here.
             _domainService = domainService;
             // The principal and context are both null, so the decision depends only on the service
             // given here or on the ambient HTTP headers.
@@ -460,7 +453,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
     /// </summary>
     public class DocumentoDetalheDeleteCustomAuthorizationAutoAttribute: AuthorizationAttribute {
         /// <summary>
-        /// Resolved lazily from the authorization context or set through Authorize.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private DocumentoDetalheDomainService _domainService = null;
 
@@ -471,15 +465,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
         /// <param name="authorizationContext"> Contexto de autorização (em caso de ações em lote) </param>
         /// <returns> Resultado da autorização (binário) </returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            // A cached service is reused; the context is queried only while none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
             // In secure mode the delete is allowed without a permission lookup.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // Delete permission is validated for the same entity key as the other operations,
             // using the service's headers when one is known.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -501,7 +495,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
     /// </summary>
     public class DocumentoDetalheQueryCustomAuthorizationAutoAttribute: AuthorizationAttribute {
         /// <summary>
-        /// Resolved lazily from the authorization context or set through Authorize.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private DocumentoDetalheDomainService _domainService = null;
 
@@ -512,15 +507,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
         /// <param name="authorizationContext"> Contexto de autorização (em caso de ações em lote) </param>
         /// <returns> Resultado da autorização (binário) </returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            // A cached service is reused; the context is queried only while none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DocumentoDetalheDomainService)) as DocumentoDetalheDomainService;
             // In secure mode reads are allowed without a permission lookup.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // Query permission uses the same three-part key as the write operations, with
             // AuthorizationType.Query.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe#Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe.DocumentoDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

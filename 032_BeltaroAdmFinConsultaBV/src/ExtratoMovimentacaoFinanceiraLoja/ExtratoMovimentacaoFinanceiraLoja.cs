@@ -18,14 +18,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is read only while no service is held. Once a service has been stored,
-            // later calls reuse it and ignore the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoFinanceiraLojaDomainService)) as ExtratoMovimentacaoFinanceiraLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoFinanceiraLojaDomainService)) as ExtratoMovimentacaoFinanceiraLojaDomainService;
 
             // A service in secure mode skips the per-user rights check entirely, so IsSecure must
             // be true only for trusted internal callers.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -33,13 +32,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja
             // The '#'-separated path of assembly, screen and entity names selects which rights
             // entry is checked. It must match the entity's registered name exactly. Without a
             // service, the headers come from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
         /// <summary>
-        /// Holds the service across calls, so an instance that Authorize has set keeps that service
-        /// for later checks.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ExtratoMovimentacaoFinanceiraLojaDomainService _domainService = null;
 
@@ -64,15 +62,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoFinanceiraLojaDomainService)) as ExtratoMovimentacaoFinanceiraLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoFinanceiraLojaDomainService)) as ExtratoMovimentacaoFinanceiraLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.New, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.New, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
@@ -93,15 +90,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoFinanceiraLojaDomainService)) as ExtratoMovimentacaoFinanceiraLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoFinanceiraLojaDomainService)) as ExtratoMovimentacaoFinanceiraLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
@@ -122,15 +118,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoFinanceiraLojaDomainService)) as ExtratoMovimentacaoFinanceiraLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoFinanceiraLojaDomainService)) as ExtratoMovimentacaoFinanceiraLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Fin.Consulta.BV#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja#Beltaro.Adm.Fin.Consulta.BV.ExtratoMovimentacaoFinanceiraLoja.FinMovimentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
