@@ -16,23 +16,21 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 	public class EmptyFilterUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// The domain service is read from the authorization context only when Authorize has not
-		/// already set one. A null context leaves it null.
+		/// A null context leaves it null.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GestaoFinalidadesDomainService)) as GestaoFinalidadesDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GestaoFinalidadesDomainService)) as GestaoFinalidadesDomainService;
 
 			// IsSecure short-circuits the lookup completely, so no headers are read and no
 			// permission is checked.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 		
 			// Headers come from the domain service when one is known, else from the current HTTP
 			// request. All four attributes use the same '#'-separated path, so they guard one
 			// resource and differ only in operation.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoFinalidades#Beltaro.Adm.LGPD.BV.GestaoFinalidades.EmptyFilter", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoFinalidades#Beltaro.Adm.LGPD.BV.GestaoFinalidades.EmptyFilter", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -46,8 +44,7 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 		}
 
 		/// <summary>
-		/// Kept on the attribute instance, so a service set by Authorize or found once in a context
-		/// stays in use for later checks on the same object.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private GestaoFinalidadesDomainService _domainService = null;
 	}
@@ -59,13 +56,12 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GestaoFinalidadesDomainService)) as GestaoFinalidadesDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GestaoFinalidadesDomainService)) as GestaoFinalidadesDomainService;
 
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoFinalidades#Beltaro.Adm.LGPD.BV.GestaoFinalidades.EmptyFilter", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoFinalidades#Beltaro.Adm.LGPD.BV.GestaoFinalidades.EmptyFilter", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(GestaoFinalidadesDomainService domainService = null)
@@ -84,13 +80,12 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GestaoFinalidadesDomainService)) as GestaoFinalidadesDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GestaoFinalidadesDomainService)) as GestaoFinalidadesDomainService;
 
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoFinalidades#Beltaro.Adm.LGPD.BV.GestaoFinalidades.EmptyFilter", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoFinalidades#Beltaro.Adm.LGPD.BV.GestaoFinalidades.EmptyFilter", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(GestaoFinalidadesDomainService domainService = null)
@@ -109,13 +104,12 @@ namespace Beltaro.Adm.LGPD.BV.GestaoFinalidades
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GestaoFinalidadesDomainService)) as GestaoFinalidadesDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GestaoFinalidadesDomainService)) as GestaoFinalidadesDomainService;
 
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoFinalidades#Beltaro.Adm.LGPD.BV.GestaoFinalidades.EmptyFilter", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoFinalidades#Beltaro.Adm.LGPD.BV.GestaoFinalidades.EmptyFilter", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(GestaoFinalidadesDomainService domainService = null)

@@ -11,20 +11,19 @@ namespace Beltaro.Adm.LGPD.BV.GestaoLGPD
         /// <param name="authorizationContext">Contexto da operação atual</param>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still empty. Once it is set, later
-            // calls reuse it and ignore any new authorization context.
-            if (_domainService == null) { _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GestaoLGPDDomainService)) as GestaoLGPDDomainService; }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GestaoLGPDDomainService)) as GestaoLGPDDomainService;
             // The functional point key names module, domain service and entity, separated by '#'.
             // Only the AuthorizationType argument differs among the four EmptyFilter attributes.
-            return !(_domainService == null || !_domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoLGPD#Beltaro.Adm.LGPD.BV.GestaoLGPD.EmptyFilter", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoLGPD#Beltaro.Adm.LGPD.BV.GestaoLGPD.EmptyFilter", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>Classe de autorização gerada automaticamente para o ponto de funcionalidade GestaoLGPD.EmptyFilter</summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(GestaoLGPDDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call. Passing null makes the
-            // null-context lookup below return null, so the headers then come from
-            // ServiceHelper.GetHttpHeaders().
+            // Passing null makes the null-context lookup below return null, so the headers
+            // then come from ServiceHelper.GetHttpHeaders().
             _domainService = domainService;
             // Principal and context are passed as null, so the only service used is the one stored
             // just above.
@@ -42,9 +41,9 @@ namespace Beltaro.Adm.LGPD.BV.GestaoLGPD
         /// <param name="authorizationContext">Contexto da operação atual</param>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) { _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GestaoLGPDDomainService)) as GestaoLGPDDomainService; }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GestaoLGPDDomainService)) as GestaoLGPDDomainService;
             // This is the same check as the update attribute, but with AuthorizationType.Insert.
-            return !(_domainService == null || !_domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoLGPD#Beltaro.Adm.LGPD.BV.GestaoLGPD.EmptyFilter", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoLGPD#Beltaro.Adm.LGPD.BV.GestaoLGPD.EmptyFilter", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>Classe de autorização gerada automaticamente para o ponto de funcionalidade GestaoLGPD.EmptyFilter</summary>
@@ -65,9 +64,9 @@ namespace Beltaro.Adm.LGPD.BV.GestaoLGPD
         /// <param name="authorizationContext">Contexto da operação atual</param>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) { _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GestaoLGPDDomainService)) as GestaoLGPDDomainService; }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GestaoLGPDDomainService)) as GestaoLGPDDomainService;
             // This is the same check as the update attribute, but with AuthorizationType.Delete.
-            return !(_domainService == null || !_domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoLGPD#Beltaro.Adm.LGPD.BV.GestaoLGPD.EmptyFilter", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoLGPD#Beltaro.Adm.LGPD.BV.GestaoLGPD.EmptyFilter", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>Classe de autorização gerada automaticamente para o ponto de funcionalidade GestaoLGPD.EmptyFilter</summary>
@@ -88,9 +87,9 @@ namespace Beltaro.Adm.LGPD.BV.GestaoLGPD
         /// <param name="authorizationContext">Contexto da operação atual</param>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) { _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GestaoLGPDDomainService)) as GestaoLGPDDomainService; }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GestaoLGPDDomainService)) as GestaoLGPDDomainService;
             // This is the same check as the update attribute, but with AuthorizationType.Query.
-            return !(_domainService == null || !_domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoLGPD#Beltaro.Adm.LGPD.BV.GestaoLGPD.EmptyFilter", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.GestaoLGPD#Beltaro.Adm.LGPD.BV.GestaoLGPD.EmptyFilter", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>Classe de autorização gerada automaticamente para o ponto de funcionalidade GestaoLGPD.EmptyFilter</summary>

@@ -12,11 +12,11 @@ namespace Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Se tivemos sucesso ao obter o objeto de dados se recorre a ele, caso contrario utiliza o fallback
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ManutencaoRegraLgpdDomainService)) as ManutencaoRegraLgpdDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ManutencaoRegraLgpdDomainService)) as ManutencaoRegraLgpdDomainService;
             // Allows at once when the domain service reports IsSecure; otherwise asks
             // BeltaroAutorization for Update on this entity path, using the service headers or,
             // with no service, the current HTTP headers.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd#Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd.EmptyFilterManutencaoLgpd", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.LGPD.BV#Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd#Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd.EmptyFilterManutencaoLgpd", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 	    /// <summary>
@@ -25,7 +25,6 @@ namespace Beltaro.Adm.LGPD.BV.ManutencaoRegraLgpd
 	    /// </summary>
 	    public AuthorizationResult Authorize(ManutencaoRegraLgpdDomainService domainService = null)
 	    {
-		    // Overwrites any cached service, so an earlier value never leaks into this check.
 		    _domainService = domainService;
 		    return IsAuthorized(null, null);
 	    }
