@@ -12,23 +12,21 @@ namespace Beltaro.Adm.NF.BV.AjusteNota {
         private AjusteNotaDomainService _domainService = null;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            // The service is cached after the first lookup; a null context leaves it null and
-            // falls through to the header check.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AjusteNotaDomainService)) as AjusteNotaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(AjusteNotaDomainService)) as AjusteNotaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure) {
+            if (domainService != null && domainService.IsSecure) {
                 return AuthorizationResult.Allowed;
             }
 
             // The permission key names assembly, namespace and entity separated by '#'; it must
             // match the registered permission exactly.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.AjusteNota#Beltaro.Adm.NF.BV.AjusteNota.LnfNotaFiscalSaida",this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.AjusteNota#Beltaro.Adm.NF.BV.AjusteNota.LnfNotaFiscalSaida",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(AjusteNotaDomainService domainService = null) {
             this._domainService = domainService;
-            // Passing no service clears the cached one, forcing the HTTP header path.
             return this.IsAuthorized(null, null);
         }
     }    

@@ -19,17 +19,14 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         // Verifica se o usuário autenticado possui autorização para alteração da entidade LnfNotaFiscalEvento.
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only once per attribute instance. When the context is null,
-            // as in Authorize, the service passed in is kept, or it stays null.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            // If the service has already passed a check, any later check returns Allowed without
-            // asking the permission store again.
-            if ((this._domainService != null) && this._domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            if ((domainService != null) && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The resource key has the form assembly#namespace#entity type. Headers come from the
             // domain service when one is known, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -39,7 +36,6 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         /// </summary>
         public AuthorizationResult Authorize(CadastroEventoNfeDomainService domainService=null)
         {
-           // This overwrites any service cached by an earlier pipeline call on the same instance.
            this._domainService = domainService;
            return IsAuthorized(null, null);
         }
@@ -52,12 +48,11 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         // Verifica se o usuário autenticado possui autorização para inclusão em LnfNotaFiscalEvento.
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            if ((this._domainService != null) && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            if ((domainService != null) && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Same check as for update, but for the Insert permission type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroEventoNfeDomainService domainService=null)
@@ -74,12 +69,11 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         // Verifica se o usuário autenticado possui autorização para remoção da entidade LnfNotaFiscalEvento.
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            if ((this._domainService != null) && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            if ((domainService != null) && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Same check as for update, but for the Delete permission type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroEventoNfeDomainService domainService=null)
@@ -96,12 +90,11 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         // Verifica se o usuário autenticado possui autorização para consulta da entidade LnfNotaFiscalEvento.
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            if ((this._domainService != null) && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            if ((domainService != null) && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Query permission on the event, with the same IsSecure shortcut as the write checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroEventoNfeDomainService domainService=null)
@@ -118,13 +111,12 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         // Verifica se o usuário autenticado possui autorização para alteração da entidade LnfNotaFiscalItemEvento.
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            if ((this._domainService != null) && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            if ((domainService != null) && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The item's update permission is checked against the LnfNotaFiscalEvento resource
             // key, so a user's rights over events also govern their items.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroEventoNfeDomainService domainService=null)
@@ -141,12 +133,11 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         // Verifica se o usuário autenticado possui autorização para inclusão em LnfNotaFiscalItemEvento.
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            if ((this._domainService != null) && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            if ((domainService != null) && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The item's insert permission is likewise checked against the event resource key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroEventoNfeDomainService domainService=null)

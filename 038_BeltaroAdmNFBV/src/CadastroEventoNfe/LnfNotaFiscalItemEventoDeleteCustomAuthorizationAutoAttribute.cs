@@ -16,18 +16,18 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is looked up only once. Later calls reuse the stored instance.
-            // With no context there is nothing to look it up from, so the field stays null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
             // A secure domain service skips the rights check entirely. Without a service, the
             // rights check reads the headers of the current HTTP request instead of the service's
             // headers.
-            return _domainService != null && (_domainService.IsSecure)
+            return domainService != null && (domainService.IsSecure)
                 ? AuthorizationResult.Allowed 
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Delete, 
                     "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", 
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public new AuthorizationResult Authorize(CadastroEventoNfeDomainService domainService = null)

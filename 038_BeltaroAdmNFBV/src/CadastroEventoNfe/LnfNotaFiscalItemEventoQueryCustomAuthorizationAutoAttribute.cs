@@ -16,15 +16,16 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Null context, or a service of another type, leaves the field null. The headers then
-            // come from the current HTTP request.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            return _domainService != null && (_domainService.IsSecure)
+            // The headers then come from the current HTTP request. The service comes from this
+            // check's own context; without a context (as from Authorize) the one Authorize stored
+            // is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            return domainService != null && (domainService.IsSecure)
                 ? AuthorizationResult.Allowed 
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Query, 
                     "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", 
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>

@@ -16,15 +16,15 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps a service already set by Authorize. The framework context is consulted only
-            // while the field is null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            return _domainService != null && (_domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            return domainService != null && (domainService.IsSecure)
                 ? AuthorizationResult.Allowed 
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Insert, 
                     "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", 
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>

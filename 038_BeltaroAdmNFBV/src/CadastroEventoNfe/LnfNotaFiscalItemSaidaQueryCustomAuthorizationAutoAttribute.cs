@@ -18,13 +18,13 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         {
             // Casting with "as" yields null for an unexpected service type. That case is treated
             // the same as having no service.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
-            return _domainService != null && (_domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            return domainService != null && (domainService.IsSecure)
                 ? AuthorizationResult.Allowed 
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Query, 
                     "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", 
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>

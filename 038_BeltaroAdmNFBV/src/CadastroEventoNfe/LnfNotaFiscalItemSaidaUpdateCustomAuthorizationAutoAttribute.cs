@@ -16,15 +16,15 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroEventoNfeDomainService)) as CadastroEventoNfeDomainService;
             // The resource key passed here names the event entity. Rights granted on that entity
             // decide this outcome.
-            return _domainService != null && (_domainService.IsSecure)
+            return domainService != null && (domainService.IsSecure)
                 ? AuthorizationResult.Allowed 
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Change, 
                     "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CadastroEventoNfe#Beltaro.Adm.NF.BV.CadastroEventoNfe.LnfNotaFiscalEvento", 
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>

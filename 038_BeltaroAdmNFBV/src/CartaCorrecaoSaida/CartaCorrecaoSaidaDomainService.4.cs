@@ -82,13 +82,12 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service handed in through Authorize takes precedence; otherwise it is looked up
-            // from the authorization context, and stays null when neither supplies one.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CartaCorrecaoSaidaDomainService))) as CartaCorrecaoSaidaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CartaCorrecaoSaidaDomainService)) as CartaCorrecaoSaidaDomainService;
 
             #region Implementação CustomAttribute
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -96,7 +95,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
             // Headers come from the service when one is known, otherwise from the current HTTP
             // request. The resource key joins namespace, sub-namespace and entity with "#"; it
             // must match the key the validator expects for this entity.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CartaCorrecaoSaida#Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CartaCorrecaoSaida#Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -120,16 +119,15 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
         {
             // Same resolution and IsSecure short-circuit as the Update attribute, validated for
             // Insert.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CartaCorrecaoSaidaDomainService))) as CartaCorrecaoSaidaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CartaCorrecaoSaidaDomainService)) as CartaCorrecaoSaidaDomainService;
 
             #region Implementação CustomAttribute
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             #endregion
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CartaCorrecaoSaida#Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CartaCorrecaoSaida#Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CartaCorrecaoSaidaDomainService domainService = null)
@@ -149,16 +147,15 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
         {
             // Same resolution and IsSecure short-circuit as the Update attribute, validated for
             // Delete.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CartaCorrecaoSaidaDomainService))) as CartaCorrecaoSaidaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CartaCorrecaoSaidaDomainService)) as CartaCorrecaoSaidaDomainService;
 
             #region Implementação CustomAttribute
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             #endregion
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CartaCorrecaoSaida#Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CartaCorrecaoSaida#Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CartaCorrecaoSaidaDomainService domainService = null)

@@ -203,11 +203,10 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CartaCorrecaoSaidaDomainService))) as CartaCorrecaoSaidaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CartaCorrecaoSaidaDomainService)) as CartaCorrecaoSaidaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CartaCorrecaoSaida#Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.CartaCorrecaoSaida#Beltaro.Adm.NF.BV.CartaCorrecaoSaida.LnfNotaFiscalCc", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CartaCorrecaoSaidaDomainService domainService = null)

@@ -410,8 +410,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
     public class WLnfNotaFiscalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the service set by Authorize or resolved from the authorization context. Once set,
-        /// it is reused by later IsAuthorized calls on this attribute instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaAgrupadaNotaFiscalDomainService _domainService = null;
 
@@ -421,19 +420,18 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the authorization context only when none was supplied.
-            // When Authorize passes a null context, it stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaAgrupadaNotaFiscalDomainService)) as ConsultaAgrupadaNotaFiscalDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAgrupadaNotaFiscalDomainService)) as ConsultaAgrupadaNotaFiscalDomainService;
 
             // A service that has already passed a check is allowed immediately, whatever the
             // requested operation type.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The resource key joins assembly, namespace and type with '#'. Headers come from the
             // service when one is known, and otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -442,8 +440,6 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.ConsultaAgrupadaNotaFiscalDomainService domainService = null)
         {
-            // This replaces any service cached by an earlier call, so every Authorize call decides
-            // on the service it is given.
             _domainService = domainService;
 
             // Both arguments are null. The result therefore depends only on the service set just
@@ -458,27 +454,26 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
     public class WLnfNotaFiscalInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the service set by Authorize or resolved from the authorization context.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private ConsultaAgrupadaNotaFiscalDomainService _domainService = null;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only when none was supplied. A null context
-            // leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaAgrupadaNotaFiscalDomainService)) as ConsultaAgrupadaNotaFiscalDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAgrupadaNotaFiscalDomainService)) as ConsultaAgrupadaNotaFiscalDomainService;
 
             // A service already marked IsSecure is allowed without checking the insert permission.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.ConsultaAgrupadaNotaFiscalDomainService domainService = null)
         {
-            // This replaces any previously cached service.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -491,27 +486,26 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
     public class WLnfNotaFiscalDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the service set by Authorize or resolved from the authorization context.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private ConsultaAgrupadaNotaFiscalDomainService _domainService = null;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only when none was supplied. A null context
-            // leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaAgrupadaNotaFiscalDomainService)) as ConsultaAgrupadaNotaFiscalDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAgrupadaNotaFiscalDomainService)) as ConsultaAgrupadaNotaFiscalDomainService;
 
             // A service already marked IsSecure is allowed without checking the delete permission.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.ConsultaAgrupadaNotaFiscalDomainService domainService = null)
         {
-            // This replaces any previously cached service.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -524,27 +518,26 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
     public class WLnfNotaFiscalQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the service set by Authorize or resolved from the authorization context.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private ConsultaAgrupadaNotaFiscalDomainService _domainService = null;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only when none was supplied. A null context
-            // leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaAgrupadaNotaFiscalDomainService)) as ConsultaAgrupadaNotaFiscalDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAgrupadaNotaFiscalDomainService)) as ConsultaAgrupadaNotaFiscalDomainService;
 
             // A service already marked IsSecure is allowed without checking the query permission.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal#Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.WLnfNotaFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal.ConsultaAgrupadaNotaFiscalDomainService domainService = null)
         {
-            // This replaces any previously cached service.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);

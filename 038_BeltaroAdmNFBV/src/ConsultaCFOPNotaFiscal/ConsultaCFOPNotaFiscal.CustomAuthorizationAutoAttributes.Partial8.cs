@@ -15,16 +15,14 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once and cached, so later contexts do not replace the service.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaCFOPNotaFiscalDomainService)) as ConsultaCFOPNotaFiscalDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaCFOPNotaFiscalDomainService)) as ConsultaCFOPNotaFiscalDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // Falls back to the current request's HTTP headers when no domain service exists.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal.LnfNotaFiscal", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal.LnfNotaFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// The argument overwrites the cached service; null makes the check read request headers.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaCFOPNotaFiscalDomainService domainService = null)
         {
             this._domainService = domainService;

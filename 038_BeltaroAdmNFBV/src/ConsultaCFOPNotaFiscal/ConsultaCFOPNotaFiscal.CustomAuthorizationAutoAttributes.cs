@@ -16,19 +16,15 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached on first resolve, so later calls on the same attribute
-            // instance reuse it and ignore any new context.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaCFOPNotaFiscalDomainService)) as ConsultaCFOPNotaFiscalDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaCFOPNotaFiscalDomainService)) as ConsultaCFOPNotaFiscalDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // With no domain service the headers come from the current HTTP request instead of the
             // service's own copy.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal.LnfNotaFiscal", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal#Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal.LnfNotaFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Lets code check rights directly: the given service replaces any cached one, and passing
-        /// null falls back to request headers.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaCFOPNotaFiscalDomainService domainService = null)
         {
             this._domainService = domainService;

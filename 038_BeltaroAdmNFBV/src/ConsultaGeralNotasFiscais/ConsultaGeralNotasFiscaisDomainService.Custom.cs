@@ -20,25 +20,25 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is taken from the context only when none is cached. Once resolved, it
-            // stays in the field for later calls on this attribute instance.
-            if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService : null;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService;
 
             // A service marked IsSecure is allowed without a rights lookup. Otherwise headers come
             // from the service, or from the current HTTP request when no service is known.
-            return this._domainService != null && this._domainService.IsSecure
+            return domainService != null && domainService.IsSecure
             ? AuthorizationResult.Allowed
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Holds the last service given to Authorize or resolved from a context.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private ConsultaGeralNotasFiscaisDomainService _domainService = null;
 
         /// <summary>
-        /// This is the entry point for code that runs the check itself. Passing null clears any
-        /// cached service, so the check falls back to the HTTP request headers.
+        /// This is the entry point for code that runs the check itself.
         /// </summary>
         public AuthorizationResult Authorize(ConsultaGeralNotasFiscaisDomainService domainService = null)
         {
@@ -57,18 +57,15 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService : null;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService;
 
-            return this._domainService != null && this._domainService.IsSecure
+            return domainService != null && domainService.IsSecure
             ? AuthorizationResult.Allowed
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConsultaGeralNotasFiscaisDomainService _domainService = null;
 
-        /// <summary>
-        /// Replaces any service cached from an earlier context.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaGeralNotasFiscaisDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -83,11 +80,11 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService : null;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService;
 
-            return this._domainService != null && this._domainService.IsSecure
+            return domainService != null && domainService.IsSecure
             ? AuthorizationResult.Allowed
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConsultaGeralNotasFiscaisDomainService _domainService = null;
@@ -106,11 +103,11 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService : null;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService;
 
-            return this._domainService != null && this._domainService.IsSecure
+            return domainService != null && domainService.IsSecure
             ? AuthorizationResult.Allowed
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConsultaGeralNotasFiscaisDomainService _domainService = null;
@@ -130,11 +127,11 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService : null;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService;
 
-            return this._domainService != null && this._domainService.IsSecure
+            return domainService != null && domainService.IsSecure
             ? AuthorizationResult.Allowed
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConsultaGeralNotasFiscaisDomainService _domainService = null;
@@ -153,11 +150,11 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService : null;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService;
 
-            return this._domainService != null && this._domainService.IsSecure
+            return domainService != null && domainService.IsSecure
             ? AuthorizationResult.Allowed
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConsultaGeralNotasFiscaisDomainService _domainService = null;
@@ -169,18 +166,15 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
         }
     }
 
-    /// <summary>
-    /// Checks the Delete right, with the same caching and header fallback.
-    /// </summary>
     public class WGeralNotasEInutilizacoesDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService : null;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService;
 
-            return this._domainService != null && this._domainService.IsSecure
+            return domainService != null && domainService.IsSecure
             ? AuthorizationResult.Allowed
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConsultaGeralNotasFiscaisDomainService _domainService = null;
@@ -192,18 +186,15 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
         }
     }
 
-    /// <summary>
-    /// Checks the Query right, with the same caching and header fallback.
-    /// </summary>
     public class WGeralNotasEInutilizacoesQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService : null;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaGeralNotasFiscaisDomainService)) as ConsultaGeralNotasFiscaisDomainService;
 
-            return this._domainService != null && this._domainService.IsSecure
+            return domainService != null && domainService.IsSecure
             ? AuthorizationResult.Allowed
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais#Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais.WGeralNotasEInutilizacoes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConsultaGeralNotasFiscaisDomainService _domainService = null;

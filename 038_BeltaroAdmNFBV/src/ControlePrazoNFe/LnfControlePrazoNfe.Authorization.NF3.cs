@@ -15,14 +15,13 @@ namespace Beltaro.Adm.NF.BV.ControlePrazoNFe
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ControlePrazoNFeDomainService))) as ControlePrazoNFeDomainService;
-			if (this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ControlePrazoNFeDomainService)) as ControlePrazoNFeDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				AuthorizationType.Update,
 				"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ControlePrazoNFe#Beltaro.Adm.NF.BV.ControlePrazoNFe.LnfControlePrazoNfe",
-				this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ControlePrazoNFeDomainService domainService = null)
@@ -42,14 +41,13 @@ namespace Beltaro.Adm.NF.BV.ControlePrazoNFe
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ControlePrazoNFeDomainService))) as ControlePrazoNFeDomainService;
-			if (this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ControlePrazoNFeDomainService)) as ControlePrazoNFeDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				AuthorizationType.Insert,
 				"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ControlePrazoNFe#Beltaro.Adm.NF.BV.ControlePrazoNFe.LnfControlePrazoNfe",
-				this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ControlePrazoNFeDomainService domainService = null)
@@ -69,14 +67,13 @@ namespace Beltaro.Adm.NF.BV.ControlePrazoNFe
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ControlePrazoNFeDomainService))) as ControlePrazoNFeDomainService;
-			if (this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ControlePrazoNFeDomainService)) as ControlePrazoNFeDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				AuthorizationType.Delete,
 				"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ControlePrazoNFe#Beltaro.Adm.NF.BV.ControlePrazoNFe.LnfControlePrazoNfe",
-				this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ControlePrazoNFeDomainService domainService = null)
@@ -96,14 +93,13 @@ namespace Beltaro.Adm.NF.BV.ControlePrazoNFe
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ControlePrazoNFeDomainService))) as ControlePrazoNFeDomainService;
-			if (this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ControlePrazoNFeDomainService)) as ControlePrazoNFeDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				AuthorizationType.Query,
 				"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ControlePrazoNFe#Beltaro.Adm.NF.BV.ControlePrazoNFe.LnfControlePrazoNfe",
-				this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ControlePrazoNFeDomainService domainService = null)

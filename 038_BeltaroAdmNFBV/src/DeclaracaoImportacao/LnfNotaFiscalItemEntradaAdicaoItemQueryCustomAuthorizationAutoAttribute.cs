@@ -15,25 +15,20 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only once and reused, so a value set earlier by Authorize
-            // is kept instead of being replaced from the context.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
 
             // A null service never short-circuits here; it falls through to the permission check.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // With no domain service the headers come from the current HTTP request; with one they
             // come from the service's own Headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null
-                ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null
+                ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Passing null clears any service cached earlier, so the next check reads headers from the
-        /// HTTP request.
-        /// </summary>
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
         {
             _domainService = domainService;

@@ -13,29 +13,26 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
     public class LnfDiAdicaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept on the instance between calls. Once set, later checks through IsAuthorized reuse it
-        /// and do not look it up again from their context. Only Authorize replaces or clears it.
+        /// Only Authorize replaces or clears it.
         /// </summary>
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is held. It leaves the field null when the
-            // context is null or returns something other than a DeclaracaoImportacaoDomainService.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
             // A secure domain service, meaning an internal service call, passes without asking the
             // authorization component. The principal argument is never consulted, here or below.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // With no domain service, the headers come from the current HTTP request. With one,
             // they come from the service, so a call made for another request carries that
             // request's headers. The result of ValidateAuthorization is returned unchanged.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Lets code outside the RIA pipeline run the same check. Passing null clears any service
-        /// held from an earlier call, so the check falls back to the current HTTP request headers.
+        /// Lets code outside the RIA pipeline run the same check.
         /// </summary>
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
         {
@@ -57,11 +54,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -79,11 +75,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -102,11 +97,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -125,11 +119,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -147,11 +140,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -169,11 +161,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -191,11 +182,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -214,11 +204,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -236,11 +225,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -258,11 +246,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -280,11 +267,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -304,11 +290,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -326,11 +311,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -349,11 +333,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -371,11 +354,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -394,11 +376,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -417,11 +398,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)
@@ -440,11 +420,10 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         private DeclaracaoImportacaoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DeclaracaoImportacaoDomainService)) as DeclaracaoImportacaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.DeclaracaoImportacao#Beltaro.Adm.NF.BV.DeclaracaoImportacao.LnfDiDeclaracaoImportacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DeclaracaoImportacaoDomainService domainService = null)

@@ -12,12 +12,11 @@ namespace Beltaro.Adm.NF.BV.GeracaoNotaSimbolicaDevolucao
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(GeracaoNotaSimbolicaDevolucaoDomainService)) as GeracaoNotaSimbolicaDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GeracaoNotaSimbolicaDevolucaoDomainService)) as GeracaoNotaSimbolicaDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.GeracaoNotaSimbolicaDevolucao#Beltaro.Adm.NF.BV.GeracaoNotaSimbolicaDevolucao.FiltroNotaSimbolica", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.GeracaoNotaSimbolicaDevolucao#Beltaro.Adm.NF.BV.GeracaoNotaSimbolicaDevolucao.FiltroNotaSimbolica", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(GeracaoNotaSimbolicaDevolucaoDomainService domainService = null)

@@ -10,13 +10,13 @@ namespace Beltaro.Adm.NF.BV.ImportaXml
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is looked up only while the field is empty, so one set by Authorize or
-			// found earlier is reused.
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ImportaXmlDomainService)) as ImportaXmlDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ImportaXmlDomainService)) as ImportaXmlDomainService;
 
 			// Allowed unchecked only if a service exists and IsSecure is true. Otherwise Query is
 			// validated with the service's headers, or the HTTP headers when there is no service.
-			return !((_domainService == null) || !_domainService.IsSecure) ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ImportaXml#Beltaro.Adm.NF.BV.ImportaXml.LnfNotaFiscalXmlImpDireta", (_domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers));;
+			return !((domainService == null) || !domainService.IsSecure) ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ImportaXml#Beltaro.Adm.NF.BV.ImportaXml.LnfNotaFiscalXmlImpDireta", (domainService == null ?  ServiceHelper.GetHttpHeaders() : domainService.Headers));;
 			}
 		private ImportaXmlDomainService _domainService = null;
 		/// <summary>

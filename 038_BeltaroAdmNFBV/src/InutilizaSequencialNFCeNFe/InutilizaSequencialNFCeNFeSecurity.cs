@@ -11,9 +11,7 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
     public class LnfInutilizacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose IsSecure and Headers drive the check. Once set, it stays
-        /// set on this attribute instance for later calls, so a later IsAuthorized call reuses it
-        /// instead of asking the authorization context again.
+        /// Holds the domain service whose IsSecure and Headers drive the check.
         /// </summary>
         private InutilizaSequencialNFCeNFeDomainService _domainService = null;
 
@@ -24,25 +22,23 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Asks the context for the domain service only if none is cached. A null context,
-            // which Authorize always passes, leaves the field null unless Authorize set it.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
             // A service with IsSecure false bypasses the permission check entirely. With no
             // service, this line is skipped and the check always runs.
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key is assembly#namespace#entity, joined by '#'. Headers come from the
             // domain service when present, otherwise from ServiceHelper.GetHttpHeaders for the
             // current request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Lets code run the same Update check directly, outside attribute evaluation. Passing null
-        /// clears any cached service, so the check then uses the request headers.
+        /// Lets code run the same Update check directly, outside attribute evaluation.
         /// </summary>
         public AuthorizationResult Authorize(InutilizaSequencialNFCeNFeDomainService domainService = null)
         {
@@ -59,21 +55,16 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
     {
         private InutilizaSequencialNFCeNFeDomainService _domainService = null;
 
-        /// <summary>
-        /// Same flow as the Update attribute: the cached or context-supplied service, then the
-        /// IsSecure bypass, then the permission check.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Create right on the same LnfInutilizacao resource key used by every
             // attribute in this file.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(InutilizaSequencialNFCeNFeDomainService domainService = null)
@@ -94,14 +85,13 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Delete right on the LnfInutilizacao resource key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(InutilizaSequencialNFCeNFeDomainService domainService = null)
@@ -123,14 +113,13 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Query right on the LnfInutilizacao resource key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(InutilizaSequencialNFCeNFeDomainService domainService = null)
@@ -152,15 +141,14 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key passed here ends in .LnfInutilizacao, so the Update right for
             // LnfInutilizacao also grants it here.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(InutilizaSequencialNFCeNFeDomainService domainService = null)
@@ -181,14 +169,13 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Create right against the .LnfInutilizacao key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(InutilizaSequencialNFCeNFeDomainService domainService = null)
@@ -209,14 +196,13 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Delete right against the .LnfInutilizacao key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(InutilizaSequencialNFCeNFeDomainService domainService = null)
@@ -237,14 +223,13 @@ namespace Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InutilizaSequencialNFCeNFeDomainService)) as InutilizaSequencialNFCeNFeDomainService;
 
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the Query right against the .LnfInutilizacao key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe#Beltaro.Adm.NF.BV.InutilizaSequencialNFCeNFe.LnfInutilizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(InutilizaSequencialNFCeNFeDomainService domainService = null)

@@ -15,14 +15,13 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ManutencaoRegraImpostoDomainService))) as ManutencaoRegraImpostoDomainService;
-			if (this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoRegraImpostoDomainService)) as ManutencaoRegraImpostoDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				AuthorizationType.Update,
 				"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ManutencaoRegraImposto#Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza",
-				this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ManutencaoRegraImpostoDomainService domainService = null)
@@ -42,14 +41,13 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ManutencaoRegraImpostoDomainService))) as ManutencaoRegraImpostoDomainService;
-			if (this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoRegraImpostoDomainService)) as ManutencaoRegraImpostoDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				AuthorizationType.Insert,
 				"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ManutencaoRegraImposto#Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza",
-				this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ManutencaoRegraImpostoDomainService domainService = null)
@@ -69,14 +67,13 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ManutencaoRegraImpostoDomainService))) as ManutencaoRegraImpostoDomainService;
-			if (this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoRegraImpostoDomainService)) as ManutencaoRegraImpostoDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				AuthorizationType.Delete,
 				"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ManutencaoRegraImposto#Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza",
-				this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ManutencaoRegraImpostoDomainService domainService = null)
@@ -96,14 +93,13 @@ namespace Beltaro.Adm.NF.BV.ManutencaoRegraImposto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
-				this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ManutencaoRegraImpostoDomainService))) as ManutencaoRegraImpostoDomainService;
-			if (this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoRegraImpostoDomainService)) as ManutencaoRegraImpostoDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				AuthorizationType.Query,
 				"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ManutencaoRegraImposto#Beltaro.Adm.NF.BV.ManutencaoRegraImposto.LcfImpostoRegraAutoriza",
-				this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ManutencaoRegraImpostoDomainService domainService = null)

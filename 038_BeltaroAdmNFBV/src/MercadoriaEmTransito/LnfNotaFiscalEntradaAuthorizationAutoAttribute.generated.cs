@@ -12,18 +12,16 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is looked up only while the field is empty, so one set through Authorize
-			// takes precedence over the context. The ?. allows the null context that Authorize
-			// passes.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MercadoriaEmTransitoDomainService)) as MercadoriaEmTransitoDomainService;			
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MercadoriaEmTransitoDomainService)) as MercadoriaEmTransitoDomainService;			
 
 			// A secure domain service is allowed without the permission check.
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
 			// With no domain service, the headers come from the current HTTP request. The key
 			// string is identical in all four attributes.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MercadoriaEmTransito#Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MercadoriaEmTransito#Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -36,7 +34,8 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
 			return IsAuthorized(null, null);
 		}
 		/// <summary>
-		/// Persists across calls on the same attribute instance.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private MercadoriaEmTransitoDomainService _domainService = null;
 	}
@@ -48,12 +47,11 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MercadoriaEmTransitoDomainService)) as MercadoriaEmTransitoDomainService;			
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MercadoriaEmTransitoDomainService)) as MercadoriaEmTransitoDomainService;			
 
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MercadoriaEmTransito#Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MercadoriaEmTransito#Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(MercadoriaEmTransitoDomainService domainService = null)
@@ -71,12 +69,11 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MercadoriaEmTransitoDomainService)) as MercadoriaEmTransitoDomainService;			
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MercadoriaEmTransitoDomainService)) as MercadoriaEmTransitoDomainService;			
 
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MercadoriaEmTransito#Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MercadoriaEmTransito#Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(MercadoriaEmTransitoDomainService domainService = null)
@@ -94,12 +91,11 @@ namespace Beltaro.Adm.NF.BV.MercadoriaEmTransito
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MercadoriaEmTransitoDomainService)) as MercadoriaEmTransitoDomainService;			
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MercadoriaEmTransitoDomainService)) as MercadoriaEmTransitoDomainService;			
 
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MercadoriaEmTransito#Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MercadoriaEmTransito#Beltaro.Adm.NF.BV.MercadoriaEmTransito.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(MercadoriaEmTransitoDomainService domainService = null)

@@ -17,22 +17,19 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
     public class GalralioPedidoUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Resolves the domain service from the authorization context only when Authorize has not
-        /// already supplied one. A null context leaves it null, and the check then uses the current
-        /// HTTP request headers.
+        /// A null context leaves it null, and the check then uses the current HTTP request headers.
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService)) as Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService)) as Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService;
             // A domain service flagged IsSecure is allowed straight away, and no permission lookup
             // is made.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // The resource key is the assembly, namespace and full type name joined by '#'. It has
             // to match the key under which the GalralioPedido permissions are registered, or the check
             // will not find them.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Lets server code run the same check directly, outside the RIA pipeline. The principal
@@ -41,13 +38,11 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService domainService = null)
         {
-            // Overwrites any service cached by an earlier call on this attribute instance.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
         /// <summary>
-        /// Set either by Authorize or by the first IsAuthorized call that can resolve it from its
-        /// context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService _domainService = null;
     }
@@ -59,12 +54,11 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService)) as Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService)) as Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // Only the AuthorizationType.Insert argument differs from the update check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null makes the check use the current HTTP request headers.
@@ -84,12 +78,11 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService)) as Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService)) as Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // Only the AuthorizationType.Delete argument differs from the update check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null makes the check use the current HTTP request headers.
@@ -109,12 +102,11 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService)) as Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService)) as Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.ModalBuscaPedidosVinculoNFDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // Only the AuthorizationType.Query argument differs from the update check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF#Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF.GalralioPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null makes the check use the current HTTP request headers.

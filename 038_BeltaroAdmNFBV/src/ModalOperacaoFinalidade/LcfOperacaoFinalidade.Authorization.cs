@@ -28,19 +28,13 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 		/// <returns>true, if the user has authorization; otherwise, false.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   // The resolved service is kept in a field, so a later call with a null context reuses
-		   // it and its IsSecure flag instead of looking it up again.
-		   if (this._domainService == null)
-           {
-               // The context is null when entered through Authorize, and GetService yields null if
-               // no ModalOperacaoFinalidadeDomainService is registered; either way the field stays
-               // null.
-               this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ModalOperacaoFinalidadeDomainService))) as ModalOperacaoFinalidadeDomainService;
-           }
+		   // The service comes from this check's own context; without a context (as from
+		   // Authorize) the one Authorize stored is used.
+		   var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ModalOperacaoFinalidadeDomainService)) as ModalOperacaoFinalidadeDomainService;
            // A domain service flagged IsSecure skips the permission service entirely and the call
            // is allowed; every other case, including a missing service, falls through to the
            // remote check.
-           if (this._domainService != null && this._domainService.IsSecure)
+           if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }		
@@ -50,7 +44,7 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization( 
 			AuthorizationType.Update, 
 			"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalOperacaoFinalidade#Beltaro.Adm.NF.BV.ModalOperacaoFinalidade.LcfOperacaoFinalidade",
-			this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -60,8 +54,6 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 		/// <returns>true, if the user has authorization; otherwise, false.</returns>
 		public AuthorizationResult Authorize(ModalOperacaoFinalidadeDomainService domainService = null)
 		{
-            // Passing null here clears any cached service, so the check then uses the current
-            // request's HTTP headers rather than a service's stored headers.
             this._domainService = domainService;
 		    // Principal and context are both null on this path; the principal is never read, and
 		    // the null context keeps the lookup from running, so only the service given here
@@ -76,8 +68,7 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 	public class LcfOperacaoFinalidadeInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Holds the service found or passed in for the insert check; the same resolve, trust and
-		/// header rules as the update check apply.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ModalOperacaoFinalidadeDomainService _domainService = null;
 		
@@ -89,19 +80,16 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 		/// <returns>true, if the user has authorization; otherwise, false.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (this._domainService == null)
-           {
-               this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ModalOperacaoFinalidadeDomainService))) as ModalOperacaoFinalidadeDomainService;
-           }
+		   var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ModalOperacaoFinalidadeDomainService)) as ModalOperacaoFinalidadeDomainService;
            // Trusted calls are allowed for insert without asking the permission service.
-           if (this._domainService != null && this._domainService.IsSecure)
+           if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }		
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization( 
 			AuthorizationType.Insert, 
 			"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalOperacaoFinalidade#Beltaro.Adm.NF.BV.ModalOperacaoFinalidade.LcfOperacaoFinalidade",
-			this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -111,7 +99,6 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 		/// <returns>true, if the user has authorization; otherwise, false.</returns>
 		public AuthorizationResult Authorize(ModalOperacaoFinalidadeDomainService domainService = null)
 		{
-            // Replaces any cached service, including with null.
             this._domainService = domainService;
 		    return this.IsAuthorized(null, null);
 		}
@@ -136,19 +123,16 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 		/// <returns>true, if the user has authorization; otherwise, false.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (this._domainService == null)
-           {
-               this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ModalOperacaoFinalidadeDomainService))) as ModalOperacaoFinalidadeDomainService;
-           }
+		   var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ModalOperacaoFinalidadeDomainService)) as ModalOperacaoFinalidadeDomainService;
            // Trusted calls are allowed for delete without asking the permission service.
-           if (this._domainService != null && this._domainService.IsSecure)
+           if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }		
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization( 
 			AuthorizationType.Delete, 
 			"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalOperacaoFinalidade#Beltaro.Adm.NF.BV.ModalOperacaoFinalidade.LcfOperacaoFinalidade",
-			this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -158,7 +142,6 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 		/// <returns>true, if the user has authorization; otherwise, false.</returns>
 		public AuthorizationResult Authorize(ModalOperacaoFinalidadeDomainService domainService = null)
 		{
-            // Replaces any cached service, including with null.
             this._domainService = domainService;
 		    return this.IsAuthorized(null, null);
 		}
@@ -183,13 +166,10 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 		/// <returns>true, if the user has authorization; otherwise, false.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-		   if (this._domainService == null)
-           {
-               this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ModalOperacaoFinalidadeDomainService))) as ModalOperacaoFinalidadeDomainService;
-           }
+		   var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ModalOperacaoFinalidadeDomainService)) as ModalOperacaoFinalidadeDomainService;
            // Trusted calls are allowed for every read and count operation without asking the
            // permission service.
-           if (this._domainService != null && this._domainService.IsSecure)
+           if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }		
@@ -198,7 +178,7 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization( 
 			AuthorizationType.Query, 
 			"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.ModalOperacaoFinalidade#Beltaro.Adm.NF.BV.ModalOperacaoFinalidade.LcfOperacaoFinalidade",
-			this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -208,7 +188,6 @@ namespace Beltaro.Adm.NF.BV.ModalOperacaoFinalidade
 		/// <returns>true, if the user has authorization; otherwise, false.</returns>
 		public AuthorizationResult Authorize(ModalOperacaoFinalidadeDomainService domainService = null)
 		{
-            // Replaces any cached service, including with null.
             this._domainService = domainService;
 		    return this.IsAuthorized(null, null);
 		}

@@ -14,8 +14,8 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 	public class LnfNotaFiscalLogUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// The service is cached across calls on this attribute instance. Once set, later
-		/// IsAuthorized calls reuse it and never look in the context again.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private MonitorEmissaoNotasDomainService _domainService = null;
 
@@ -26,18 +26,16 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Recuperando o service do contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
 			//Caso o service seja seguro
 
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Runs the same check from code outside the RIA pipeline. Passing null clears any cached
-		/// service, so the check falls back to ServiceHelper.GetHttpHeaders().
+		/// Runs the same check from code outside the RIA pipeline.
 		/// </summary>
 		public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
 		{
@@ -56,26 +54,22 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 	public class LnfNotaFiscalLogInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Kept between calls, like the other attributes. A stored service is reused until
-		/// Authorize replaces it.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private MonitorEmissaoNotasDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Recuperando o service do contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
 			//Caso o service seja seguro
 
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
-		/// <summary>
-		/// Overwrites the cached service, even with null, before checking.
-		/// </summary>
 		public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
 		{
 			_domainService = domainService;
@@ -93,18 +87,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Recuperando o service do contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
 			//Caso o service seja seguro
 
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
-		/// <summary>
-		/// Overwrites the cached service, even with null, before checking.
-		/// </summary>
 		public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
 		{
 			_domainService = domainService;
@@ -122,18 +112,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Recuperando o service do contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
 			//Caso o service seja seguro
 
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.View, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.View, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
-		/// <summary>
-		/// Overwrites the cached service, even with null, before checking.
-		/// </summary>
 		public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
 		{
 			_domainService = domainService;
@@ -151,18 +137,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Recuperando o service do contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
 			//Caso o service seja seguro
 
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
-		/// <summary>
-		/// Overwrites the cached service, even with null, before checking.
-		/// </summary>
 		public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
 		{
 			_domainService = domainService;
@@ -181,18 +163,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Recuperando o service do contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
 			//Caso o service seja seguro
 
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
-		/// <summary>
-		/// Overwrites the cached service, even with null, before checking.
-		/// </summary>
 		public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
 		{
 			_domainService = domainService;
@@ -210,18 +188,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Recuperando o service do contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
 			//Caso o service seja seguro
 
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
-		/// <summary>
-		/// Overwrites the cached service, even with null, before checking.
-		/// </summary>
 		public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
 		{
 			_domainService = domainService;
@@ -239,18 +213,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Recuperando o service do contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
 			//Caso o service seja seguro
 
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.View, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.View, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.LnfNotaFiscalXml",
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
-		/// <summary>
-		/// Overwrites the cached service, even with null, before checking.
-		/// </summary>
 		public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
 		{
 			_domainService = domainService;

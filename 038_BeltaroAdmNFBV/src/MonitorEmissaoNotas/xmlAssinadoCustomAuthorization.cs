@@ -11,7 +11,8 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
     public class xmlAssinadoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance and reused until Authorize replaces it.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private MonitorEmissaoNotasDomainService _domainService = null;
 
@@ -22,18 +23,16 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recuperando o service do contexto
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
             //Caso o service seja seguro
 
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado",
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// For direct calls. Passing null clears the cached service, so the current HTTP headers
-        /// are used instead.
+        /// For direct calls.
         /// </summary>
         public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
         {
@@ -52,18 +51,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recuperando o service do contexto
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
             //Caso o service seja seguro
 
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado",
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service, even with null, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
         {
             _domainService = domainService;
@@ -81,18 +76,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recuperando o service do contexto
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
             //Caso o service seja seguro
 
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado",
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service, even with null, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
         {
             _domainService = domainService;
@@ -110,18 +101,14 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recuperando o service do contexto
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorEmissaoNotasDomainService)) as MonitorEmissaoNotasDomainService;
 
             //Caso o service seja seguro
 
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.View, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.View, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorEmissaoNotas#Beltaro.Adm.NF.BV.MonitorEmissaoNotas.xmlAssinado",
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service, even with null, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(MonitorEmissaoNotasDomainService domainService = null)
         {
             _domainService = domainService;

@@ -14,29 +14,25 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only once per attribute instance. If a service is already
-            // held, whether from an earlier call here or set by Authorize, it is reused and the
-            // context is not asked again. A null context leaves the field null.
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
             // A domain service flagged IsSecure skips the header check entirely. This test must
             // stay ahead of ValidateAuthorization, or secure services would be held to the
             // caller's rights.
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key has three '#'-separated names and ends in the full type name
             // LnfNotaFiscalEntrada. Every attribute in this file passes this same key, so rights
             // granted on it govern all of them. With no domain service, the headers come from the
             // current HTTP request; with one, they come from the headers the service carries.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         /// <summary>
-        /// Lets server code run the Delete check outside the RIA Services pipeline. Passing null
-        /// replaces any service held from an earlier call, so the check then uses the current
-        /// request's headers.
+        /// Lets server code run the Delete check outside the RIA Services pipeline.
         /// </summary>
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
@@ -47,7 +43,8 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         }
 
         /// <summary>
-        /// Null until it is resolved from the context or supplied through Authorize.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService _domainService = null;
     }
@@ -63,15 +60,14 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Read access uses the same key as the write operations, only with
             // AuthorizationType.Query.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         /// <summary>
@@ -97,21 +93,16 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Update rights are checked against the shared LnfNotaFiscalEntrada key, not a key of
             // their own.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
-        /// <summary>
-        /// Whatever is passed here replaces any service cached earlier on this instance, including
-        /// with null.
-        /// </summary>
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
@@ -130,13 +121,12 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         /// <summary>
@@ -161,13 +151,12 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         /// <summary>
@@ -192,14 +181,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
             // A secure service returns Allowed before any header is read.
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
@@ -221,14 +209,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Without a domain service, the rights come only from the current request's headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
@@ -249,13 +236,12 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         /// <summary>
@@ -279,18 +265,14 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
-        /// <summary>
-        /// Passing null replaces any service held from an earlier call on this instance.
-        /// </summary>
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
@@ -310,14 +292,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Query on receipt slips is validated against the same key as the other checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
@@ -339,15 +320,14 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Update rights are looked up under the shared key, with the headers of the service if
             // one is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
@@ -368,15 +348,14 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Insert is the only value that differs from the Update and Delete attributes beside
             // it.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
@@ -397,19 +376,14 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
-        /// <summary>
-        /// The service argument is stored before the check, and it stays on the instance for later
-        /// calls.
-        /// </summary>
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
         {
             _domainService = domainService;
@@ -429,15 +403,14 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
             // Secure services bypass the header check, so they read these records without any
             // rights lookup.
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
@@ -460,14 +433,13 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // A log update needs the same Update right as any other record in this file.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
@@ -488,13 +460,12 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         /// <summary>
@@ -519,15 +490,14 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Delete rights come from the service's headers when a service is held, otherwise from
             // the current request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService domainService = null)
@@ -549,15 +519,14 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService)) as Beltaro.Adm.NF.BV.MonitorRecebimentoNF.MonitorRecebimentoNFDomainService;
 
             // This secure-service test runs before ValidateAuthorization, the same order as in
             // every attribute here.
-            if(this._domainService != null && this._domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
 
         /// <summary>

@@ -13,21 +13,20 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached in the field. A value already set through Authorize is kept,
-            // and the context is not asked again. When called through Authorize, both arguments
-            // are null, so the null-conditional leaves the field as it was given.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // IsSecure true short-circuits to Allowed with no permission lookup. Otherwise the
             // check uses the service's own headers, or the current HTTP request's headers when no
             // service is available.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
         {
-            // This assignment always replaces the cached service. Passing null makes the check
-            // below read headers from ServiceHelper instead of from a service instance.
+            // Passing null makes the check below read headers from ServiceHelper instead of
+            // from a service instance.
             _domainService = domainService;
 
             // Principal and context are passed as null. The decision therefore rests only on the
@@ -42,10 +41,10 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // Same pattern as the Update attribute above, checking Insert permission.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
@@ -62,10 +61,10 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // Same pattern, checking Delete permission.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
@@ -82,10 +81,10 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // Same pattern, checking Query permission.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
@@ -102,11 +101,11 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // The per-supplier variant also uses the invoice resource key. It is granted or denied
             // exactly like LnfNotaFiscalEntrada Update.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
@@ -123,10 +122,10 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // Like the plain invoice attribute, this checks the invoice resource key with Insert.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
@@ -143,10 +142,10 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // This checks the invoice resource key with Delete.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
@@ -163,10 +162,10 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // This checks the invoice resource key with Query.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
@@ -183,11 +182,11 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // This item-level attribute validates against the same resource key as the invoice
             // entity. An item update therefore needs the invoice's Update permission.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)
@@ -204,11 +203,11 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
 
             // Item inserts check the Insert permission on the invoice resource key, not on a key
             // of their own.
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MonitorRecebimentoNFDomainService domainService = null)

@@ -11,15 +11,15 @@ namespace Beltaro.Adm.NF.BV.MonitorRecebimentoNF
         private MonitorRecebimentoNFDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only once and kept on the attribute instance. Later calls
-            // reuse it even if a different context is passed.
-            if (_domainService == null) _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) : null) as MonitorRecebimentoNFDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MonitorRecebimentoNFDomainService)) as MonitorRecebimentoNFDomainService;
             // When the domain service reports IsSecure, access is allowed without asking the
             // permission check.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.MonitorRecebimentoNF#Beltaro.Adm.NF.BV.MonitorRecebimentoNF.LnfNotaFiscalEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>

@@ -20,17 +20,16 @@ namespace Beltaro.Adm.NF.BV.NFRelacionada
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once and kept in the field. Later calls on the same instance reuse it
-            // rather than asking the context again.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(NFRelacionadaDomainService)) as NFRelacionadaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NFRelacionadaDomainService)) as NFRelacionadaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // With no domain service, the headers are taken from the current HTTP request through
             // ServiceHelper.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NFRelacionada#Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NFRelacionada#Beltaro.Adm.NF.BV.NFRelacionada.LnfNotaFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
     public class ListaNotasEmitidasUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// The service is resolved lazily on the first call and only replaced through Authorize.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private NotaFiscalConsignadoDomainService _domainService = null;
 
@@ -36,19 +36,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service handed in through Authorize takes precedence over the one in the context.
-            // Once stored, it is reused by every later call on this same attribute instance. With
-            // a null context the ?. yields null, and "as" also yields null when the registered
-            // service is of another type. In both cases the check below takes its headers from
-            // ServiceHelper.GetHttpHeaders().
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
             // A service flagged IsSecure is allowed outright and no permission lookup runs.
             // Otherwise the Update right is checked against the '#'-separated resource key. The
             // principal argument is not read in either branch. Headers come from the service when
             // one is known, and from ServiceHelper otherwise.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         /// <summary>
@@ -76,10 +73,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -99,10 +96,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -122,10 +119,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -145,10 +142,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -167,10 +164,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -189,10 +186,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -211,10 +208,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.ListaNotasEmitidas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -234,10 +231,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -256,10 +253,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -278,10 +275,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -300,10 +297,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -322,10 +319,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -344,10 +341,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -366,10 +363,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -388,10 +385,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -411,10 +408,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService?.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService?.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)

@@ -13,21 +13,19 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once a service is held it is kept, and the context is read only while the field is
-            // null. The ?. lets Authorize pass a null context.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
         {
-            // Overwrites any cached service, even with null, so each direct call starts from the
-            // given argument.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -41,11 +39,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Deletar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Deletar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)
@@ -63,11 +61,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalConsignado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalConsignadoDomainService)) as NotaFiscalConsignadoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalConsignado#Beltaro.Adm.NF.BV.NotaFiscalConsignado.LnfNotaFiscalItemEntradaTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(NotaFiscalConsignadoDomainService domainService = null)

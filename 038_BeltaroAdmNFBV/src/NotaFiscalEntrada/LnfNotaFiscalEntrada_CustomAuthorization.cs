@@ -14,18 +14,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// IsSecure flag and on the headers handed to the rights check.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            // The service is looked up only when none is held. A service passed to Authorize, or
-            // one found on an earlier call of this same instance, is kept. The null-conditional
-            // lets Authorize pass a null context. A missing or differently typed service leaves
-            // the field null.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
             // With IsSecure set, access is granted here and the user's rights are never consulted.
             // Without a service this branch cannot be taken, so the rights check always runs.
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
             // Read rights are checked against the key of the whole incoming invoice, not of the
             // item kind. Anyone who may read the invoice may therefore read these items. Headers
             // come from the held service when there is one, otherwise from ServiceHelper.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Lets code outside the RIA request pipeline run the same check directly. Passing no
@@ -33,11 +31,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// headers from ServiceHelper.
         /// </summary>
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
-            // This overwrites whatever an earlier call left in the field, so an explicit call
-            // always decides from the service given here.
             _domainService = domainService;
-            // Null principal and context are accepted. The principal is ignored and the context is
-            // only reached through the null-conditional lookup.
+            // Null principal and context are accepted.
             return this.IsAuthorized(null, null);
         } private Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService _domainService = null;
     }
@@ -52,9 +47,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// vehicles.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// A null service drops any held one, and the check then uses ServiceHelper headers.
@@ -74,9 +69,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// may also add vehicles to them.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -93,9 +88,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// deleting the other item kinds here.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -112,9 +107,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// checks always give the same answer for a given caller.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -131,9 +126,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// that covers vehicles, cost splits and linked invoices.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -150,9 +145,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// for tax notes in these checks.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -168,9 +163,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// Removing an item's tax note needs Delete on the invoice-wide key.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -187,9 +182,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// read check in this file.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -206,9 +201,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// invoice may therefore change how its costs are split.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -224,9 +219,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// Adding a cost split needs Create on the invoice-wide key.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -242,9 +237,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// Removing a cost split needs Delete on the invoice-wide key.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -260,9 +255,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// Reading cost splits needs Read on the invoice-wide key.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -279,9 +274,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// No right on the linked invoice itself is checked here.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -298,9 +293,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// linked is not checked separately.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -316,9 +311,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// Removing a linked invoice needs Delete on the incoming invoice's key.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -334,9 +329,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// Reading linked invoices needs Read on the incoming invoice's key.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -353,9 +348,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// Update rights on either level therefore mean rights on both.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -372,9 +367,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
         /// item-level insert check.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;

@@ -8,9 +8,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
     // LnfNotaFiscalEntrada_CustomAuthorization.cs: each child of the invoice is checked on the invoice-wide key.
     public class LnfNotaFiscalRelacionadaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -20,9 +20,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRelacionadaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -32,9 +32,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRelacionadaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -44,9 +44,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRelacionadaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -56,9 +56,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRelacionadaItensQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -68,9 +68,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRelacionadaItensInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -80,9 +80,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRelacionadaItensUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -92,9 +92,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRelacionadaItensDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -104,9 +104,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalObsFiscoContQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -116,9 +116,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalObsFiscoContDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -128,9 +128,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRateioInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -140,9 +140,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRateioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -152,9 +152,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRateioDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -164,9 +164,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalPagamentoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -176,9 +176,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalPagamentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -188,9 +188,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalPagamentoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -200,9 +200,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalRateioQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;
@@ -212,9 +212,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada {
 
     public class LnfNotaFiscalPagamentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
-            if ((_domainService != null && _domainService.IsSecure)) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService)) as Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService;
+            if ((domainService != null && domainService.IsSecure)) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Adm.NF.BV.NotaFiscalEntrada.NotaFiscalEntradaDomainService domainService = null) {
             _domainService = domainService;

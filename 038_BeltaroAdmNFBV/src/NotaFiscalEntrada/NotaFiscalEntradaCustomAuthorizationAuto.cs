@@ -5,8 +5,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     public class CodigoFiscalOperacaoUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// This holds the domain service used for IsSecure and Headers. It stays null when neither
-        /// the context nor Authorize supplies one.
+        /// This holds the domain service used for IsSecure and Headers.
         /// </summary>
         private NotaFiscalEntradaDomainService _domainService = null;
         /// <summary>
@@ -16,18 +15,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still null. A value set earlier by
-            // Authorize, or found on an earlier call to this same attribute instance, is reused,
-            // and the context is not consulted again.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
             // A service flagged IsSecure counts as a trusted internal call and is allowed with no
             // rights check. Without a resolved service, or with IsSecure false, the call always
             // goes to the rights check below.
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CodigoFiscalOperacao", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CodigoFiscalOperacao", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -37,7 +34,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService = null)
         {
-            // This overwrites any service kept from an earlier call, so passing null clears it.
             // The check then falls back to the current HTTP request headers.
             _domainService = domainService;
             // With a null context, IsAuthorized does no service lookup and relies only on the
@@ -51,8 +47,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     public class CodigoFiscalOperacaoInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// This holds the domain service for the CodigoFiscalOperacao Create check. It stays null
-        /// when neither the context nor Authorize supplies one.
+        /// This holds the domain service for the CodigoFiscalOperacao Create check.
         /// </summary>
         private NotaFiscalEntradaDomainService _domainService = null;
         /// <summary>
@@ -61,12 +56,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if(_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CodigoFiscalOperacao", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CodigoFiscalOperacao", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -83,8 +77,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     public class CodigoFiscalOperacaoDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// This holds the domain service for the CodigoFiscalOperacao Delete check. It stays null
-        /// when neither the context nor Authorize supplies one.
+        /// This holds the domain service for the CodigoFiscalOperacao Delete check.
         /// </summary>
         private NotaFiscalEntradaDomainService _domainService = null;
         /// <summary>
@@ -93,12 +86,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if(_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CodigoFiscalOperacao", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CodigoFiscalOperacao", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -115,8 +107,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     public class CodigoFiscalOperacaoQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// This holds the domain service for the CodigoFiscalOperacao Query check. It stays null
-        /// when neither the context nor Authorize supplies one.
+        /// This holds the domain service for the CodigoFiscalOperacao Query check.
         /// </summary>
         private NotaFiscalEntradaDomainService _domainService = null;
         /// <summary>
@@ -125,12 +116,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if(_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CodigoFiscalOperacao", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CodigoFiscalOperacao", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -147,8 +137,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     public class CondicaoPgtoUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// This holds the domain service for the CondicaoPgto Update check. It stays null when
-        /// neither the context nor Authorize supplies one.
+        /// This holds the domain service for the CondicaoPgto Update check.
         /// </summary>
         private NotaFiscalEntradaDomainService _domainService = null;
         /// <summary>
@@ -157,12 +146,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if(_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CondicaoPgto", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CondicaoPgto", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -185,12 +173,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if(_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CondicaoPgto", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CondicaoPgto", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -213,12 +200,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if(_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CondicaoPgto", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CondicaoPgto", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -241,12 +227,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if(_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CondicaoPgto", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.CondicaoPgto", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>

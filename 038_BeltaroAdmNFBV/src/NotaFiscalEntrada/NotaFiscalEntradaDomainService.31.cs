@@ -18,24 +18,22 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 	public class OperacaoFinalidadeUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
 		/// <summary>
-		/// Cached after the first resolution so that a service set by Authorize is not replaced by
-		/// a lookup from the authorization context; the cache lives as long as this attribute
-		/// instance.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private NotaFiscalEntradaDomainService _domainService = null;
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			// The service is looked up only while none is cached, and a null context leaves it
-			// null, which makes the permission check fall back to the current HTTP headers.
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
             // A secure domain service bypasses the permission check entirely, so any operation
             // running under IsSecure is allowed whatever the user's rights.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // The resource key joins assembly, namespace and entity with '#'; it must match the
             // key the permission store uses for OperacaoFinalidade, or the update check will not
             // find the user's rights.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.OperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);        
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.OperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);        
         }
 
 		/// <summary>
@@ -44,8 +42,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		/// </summary>
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService = null)
         {
-			// Overwrites any service cached by an earlier call, so a later null argument clears it
-			// and the check falls back to HTTP headers.
 			_domainService = domainService;
             // Both arguments are null because the decision depends only on the service set above
             // and on request headers, never on the principal.
@@ -61,14 +57,14 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		private NotaFiscalEntradaDomainService _domainService = null;
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			// Same resolution rule as the update check: a cached service wins and a null context
-			// leaves it unset.
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // The insert check uses the same resource key as update, query and delete; only the
             // authorization type differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.OperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);        
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.OperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);        
         }
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService = null)
@@ -86,13 +82,13 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		private NotaFiscalEntradaDomainService _domainService = null;
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			// Same resolution rule as the update check: a cached service wins and a null context
-			// leaves it unset.
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // The delete check uses the same resource key; only the authorization type differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.OperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);        
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.OperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);        
         }
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService = null)
@@ -110,13 +106,13 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 		private NotaFiscalEntradaDomainService _domainService = null;
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-			// Same resolution rule as the update check: a cached service wins and a null context
-			// leaves it unset.
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             // The query check uses the same resource key; only the authorization type differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.OperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);        
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.OperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);        
         }
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService = null)

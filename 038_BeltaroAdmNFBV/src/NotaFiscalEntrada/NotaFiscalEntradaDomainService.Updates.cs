@@ -28,23 +28,20 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
     public class LnfNotaFiscalCupomReferenciadoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the service between calls on this attribute instance. It stays null until the
-        /// first lookup or Authorize call sets it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private NotaFiscalEntradaDomainService _domainService = null;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still null. Once set, by this
-            // lookup or by Authorize, later calls on the same attribute instance reuse it and do
-            // not consult the new context. The null-conditional lets Authorize pass a null context
-            // without throwing; the lookup then yields null.
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
             // The check is skipped only when a service instance was found and its IsSecure is
             // true. In every other case, including when no service could be resolved, the screen
             // permission is checked. Reversing the negation would let a missing service skip the
             // check.
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -54,7 +51,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
         {
-            // Assigning here replaces any service cached by an earlier call, including with null.
             // A null argument makes IsAuthorized try the context lookup, which finds nothing with
             // a null context. The permission check then runs on the headers from ServiceHelper.
             this._domainService = domainService;
@@ -76,11 +72,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
             // The headers that carry the caller's identity come from the service when one is
             // known, otherwise from ServiceHelper. So the same attribute works both inside a
             // domain-service request and when called directly.
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -100,8 +96,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -119,10 +115,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         private NotaFiscalEntradaDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
             // Only the operation type differs between these attributes. Keep the secure-mode test
             // and the header choice in step with the other classes when editing one of them.
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -143,11 +139,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
             // Permission key format is assembly, namespace and full type name, separated by '#'.
             // It must match the key registered for the invoice screen, or ValidateAuthorization
             // checks a different permission.
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -167,8 +163,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -188,8 +184,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -207,8 +203,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         private NotaFiscalEntradaDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -229,8 +225,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -250,8 +246,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -271,8 +267,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -290,8 +286,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         private NotaFiscalEntradaDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -312,8 +308,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -333,8 +329,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -354,8 +350,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)
@@ -373,8 +369,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntrada
         private NotaFiscalEntradaDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)  { this._domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService; }
-            return !(this._domainService == null || !this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaDomainService)) as NotaFiscalEntradaDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntrada#Beltaro.Adm.NF.BV.NotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalEntradaDomainService domainService=null)

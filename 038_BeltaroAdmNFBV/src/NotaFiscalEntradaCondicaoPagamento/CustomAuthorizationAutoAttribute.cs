@@ -13,33 +13,30 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
     public class CondicaoNotaFiscalEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached for the life of the attribute instance. Once set, whether by Authorize or from
-        /// the context, it is never replaced by a later context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private NotaFiscalEntradaCondicaoPagamentoDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looks up the service only when none is cached yet. A null context, as passed by
-            // Authorize, skips the lookup because of the ?. operator.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaCondicaoPagamentoDomainService)) as NotaFiscalEntradaCondicaoPagamentoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaCondicaoPagamentoDomainService)) as NotaFiscalEntradaCondicaoPagamentoDomainService;
 
             // A resolved service with IsSecure set allows the call without checking permissions.
             // Otherwise the check goes to BeltaroAutorization. It uses the service's headers when
             // a service exists, and the current HTTP headers when it does not.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
 
         /// <summary>
-        /// Lets code run the check directly instead of through the attribute pipeline. Passing null
-        /// means the HTTP headers are used, unless a service was already cached.
+        /// Lets code run the check directly instead of through the attribute pipeline.
         /// </summary>
         public AuthorizationResult Authorize(NotaFiscalEntradaCondicaoPagamentoDomainService domainService = null)
         {
-            // Overwrites any cached service, including with null.
             _domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -55,11 +52,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaCondicaoPagamentoDomainService)) as NotaFiscalEntradaCondicaoPagamentoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaCondicaoPagamentoDomainService)) as NotaFiscalEntradaCondicaoPagamentoDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
 
@@ -80,11 +77,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaCondicaoPagamentoDomainService)) as NotaFiscalEntradaCondicaoPagamentoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaCondicaoPagamentoDomainService)) as NotaFiscalEntradaCondicaoPagamentoDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
 
@@ -105,11 +102,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(NotaFiscalEntradaCondicaoPagamentoDomainService)) as NotaFiscalEntradaCondicaoPagamentoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalEntradaCondicaoPagamentoDomainService)) as NotaFiscalEntradaCondicaoPagamentoDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento#Beltaro.Adm.NF.BV.NotaFiscalEntradaCondicaoPagamento.CondicaoNotaFiscalEntrada", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
 

@@ -19,22 +19,19 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// Giving one class a key of its own would split its rights from the rest.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			// The service is looked up only while the field is still empty. A service set earlier,
-			// by Authorize or by an earlier call on this same instance, is kept, and the context
-			// is not asked again. A null context, or a service of another type, leaves the field
-			// null, and the check falls through to the user's rights.
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
 			// A service whose IsSecure is true is allowed without looking at the user's rights.
 			// IsSecure is read on every call, so one held service can pass on one call and be
 			// checked on the next. Otherwise the Update right on the outgoing-invoice screen
 			// decides. Headers come from the service when one is known, or from
 			// ServiceHelper.GetHttpHeaders when not.
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
-		/// Holds the service across calls on this instance. IsAuthorized fills it only when it is
-		/// empty, while Authorize always overwrites it, even with null.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private NotaFiscalSaidaDomainService _domainService = null;
 		/// <summary>
@@ -59,15 +56,11 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// Insert right on the invoice screen.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
-		/// <summary>
-		/// Passing null clears the held service, so a later framework call looks it up again from
-		/// its context.
-		/// </summary>
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
 			_domainService = domainService;
 			return this.IsAuthorized(null, null);
@@ -83,9 +76,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -103,9 +96,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// so a user who cannot read invoices cannot read these either.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -124,9 +117,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// against the LnfNotaFiscalSaida screen, like the rest of the file.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -144,9 +137,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -164,9 +157,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -184,9 +177,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -205,9 +198,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// a key tied to LnfNotaFiscalRelacionada, so both follow the same rights.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -225,9 +218,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -245,9 +238,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -265,9 +258,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -286,9 +279,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// this file checks, so changing it here without the others would let them diverge.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -306,9 +299,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -326,9 +319,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -346,9 +339,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -367,9 +360,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// invoice screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -387,9 +380,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {
@@ -407,9 +400,9 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida {
 		/// screen unless the service is trusted.
 		/// </summary>
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
-			if (_domainService != null && _domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+			if (domainService != null && domainService.IsSecure) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			else return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		private NotaFiscalSaidaDomainService _domainService = null;
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null) {

@@ -23,24 +23,22 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is kept on the attribute instance. Once found, later checks on
-            // the same instance reuse it and ignore the context.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalSaidaDomainService)) as NotaFiscalSaidaDomainService;
 
             // A secure domain service marks a trusted internal call, so no permission lookup is
             // made.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Without a domain service, the caller's identity comes from the current HTTP request
             // headers. Otherwise it comes from the headers the domain service carries.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Retrieve, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Retrieve, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaida#Beltaro.Adm.NF.BV.NotaFiscalSaida.LnfNotaFiscalSaida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Entry point for calling the check directly rather than as an attribute. Passing null
-        /// clears any cached service, so the check falls back to the request headers.
+        /// Entry point for calling the check directly rather than as an attribute.
         /// </summary>
         public AuthorizationResult Authorize(NotaFiscalSaidaDomainService domainService = null)
         {

@@ -17,24 +17,21 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved once and cached in the field, so later calls on the same
-			// attribute instance reuse it and never look it up again from a new context.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
             // A null service is treated like a secure one, so a missing context leads to the check
             // rather than to Allowed. Headers then come from ServiceHelper.GetHttpHeaders()
             // instead of the service.
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
 		
 		/// <summary>
-		/// Lets code outside the RIA pipeline run the same check. Passing null clears any cached
-		/// service, so the call resolves nothing and always goes to the header-based validation.
+		/// Lets code outside the RIA pipeline run the same check.
 		/// </summary>
 		public AuthorizationResult Authorize(NotaFiscalSaldoDomainService domainService = null)
 		{
@@ -46,26 +43,22 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 		}
 
 		/// <summary>
-		/// Per-instance cache shared by IsAuthorized and Authorize; Authorize overwrites it on
-		/// every call, including with null.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private NotaFiscalSaldoDomainService _domainService = null;
 	}
 
 	/// <summary>
-	/// Insert counterpart of the update attribute. It follows the same resolve, cache and
-	/// secure-or-null rule, and only the AuthorizationType differs.
+	/// Insert counterpart of the update attribute.
 	/// </summary>
 	public class LnfNotaFiscalStSaldoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -88,12 +81,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -116,12 +107,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -144,12 +133,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -171,12 +158,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -198,12 +183,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -225,12 +208,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -253,12 +234,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -281,12 +260,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -309,12 +286,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}
@@ -337,12 +312,10 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalSaldo
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService))
-                    as NotaFiscalSaldoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Adm.NF.BV.NotaFiscalSaldo.NotaFiscalSaldoDomainService)) as NotaFiscalSaldoDomainService;
 
-            if (_domainService == null || _domainService.IsSecure)
-				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            if (domainService == null || domainService.IsSecure)
+				return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalSaldo#Beltaro.Adm.NF.BV.NotaFiscalSaldo.LnfNotaFiscalStSaldo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			else
 				return AuthorizationResult.Allowed;
 		}

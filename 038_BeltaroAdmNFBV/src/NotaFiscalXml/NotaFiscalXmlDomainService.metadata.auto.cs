@@ -23,19 +23,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is null. Once it is set, later checks
-            // on this same attribute instance reuse it and never ask the context again. The 'as'
-            // cast gives null when the context returns nothing or an object of another type, and a
-            // null context gives null as well; in those cases the check falls back to the request
-            // headers.
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            // The 'as' cast gives null when the context returns nothing or an object of another
+            // type, and a null context gives null as well; in those cases the check falls back to
+            // the request headers. The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
             // When the service reports IsSecure, Allowed is returned with no rights lookup, so
             // neither the operation type nor the headers are read on this path. A null service
             // never takes this path and always reaches the rights check below.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -46,7 +43,7 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             // entity type name. Every attribute in this file passes this same string, so editing
             // it in one place changes the rule for only that one operation. Headers come from the
             // service when one was found, else from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -55,9 +52,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
         /// <param name="domainService">Representa a classe de serviço (Domain Service Context)</param>
         public AuthorizationResult Authorize(NotaFiscalXmlDomainService domainService = null)
         {
-            // This overwrites any service kept from an earlier check, even with null. With null,
-            // the lookup in IsAuthorized finds nothing because the context passed is null, so the
-            // check uses the HTTP request headers.
+            // With null, the lookup in IsAuthorized finds nothing because the context passed is
+            // null, so the check uses the HTTP request headers.
             _domainService = domainService;
             // Both the principal and the context are null here. IsAuthorized never reads the
             // principal, so the user is identified only through the headers.
@@ -65,8 +61,8 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
         }
 
         /// <summary>
-        /// Holds the service between calls. It is set either by Authorize or by the first
-        /// successful context lookup, and it lives as long as this attribute instance.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private NotaFiscalXmlDomainService _domainService = null;
     }
@@ -90,18 +86,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Checked as Insert against the invoice XML entity key, so inserting an item requires
             // the invoice Insert right.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -136,18 +130,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Checked as Delete against the invoice XML entity key, so removing an item requires
             // the invoice Delete right.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -182,18 +174,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Reading items is checked as Query against the invoice XML entity key, so the invoice
             // read right governs item reads.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -228,18 +218,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Tax updates are checked as Update against the invoice XML entity key, the same key
             // used for the items.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -273,18 +261,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Checked as Insert against the invoice XML entity key, so adding a tax requires the
             // invoice Insert right.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -318,17 +304,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Checked as Delete against the invoice XML entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -362,17 +346,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Reading taxes is checked as Query against the invoice XML entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -407,17 +389,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // SKU updates are checked as Update against the invoice XML entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -451,17 +431,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Checked as Insert against the invoice XML entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -495,17 +473,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Checked as Delete against the invoice XML entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -539,17 +515,15 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Reading SKUs is checked as Query against the invoice XML entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -584,18 +558,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Because the item, tax and SKU attributes pass this same key, granting or revoking
             // the invoice Update right also changes what those Update operations allow.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -630,18 +602,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Because the item, tax and SKU attributes pass this same key, the invoice Insert
             // right also decides their Insert checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -676,18 +646,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Because the item, tax and SKU attributes pass this same key, the invoice Delete
             // right also decides their Delete checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -722,18 +690,16 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
             global::System.Security.Principal.IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof (NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(NotaFiscalXmlDomainService)) as NotaFiscalXmlDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Because the item, tax and SKU attributes pass this same key, the invoice Query right
             // also decides their Query checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.NotaFiscalXml#Beltaro.Adm.NF.BV.NotaFiscalXml.LnfNotaFiscalXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -742,8 +708,6 @@ namespace Beltaro.Adm.NF.BV.NotaFiscalXml
         /// <param name="domainService">Representa a classe de serviço (Domain Service Context)</param>
         public AuthorizationResult Authorize(NotaFiscalXmlDomainService domainService = null)
         {
-            // As in every attribute here, this replaces the kept service, so a later framework
-            // call on this instance reuses whatever was passed in.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

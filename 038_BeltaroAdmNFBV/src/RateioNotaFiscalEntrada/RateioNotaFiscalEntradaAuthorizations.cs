@@ -12,19 +12,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     /// </summary>
     public class LnfNotaFiscalEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
-        /// <summary>
-        /// The domain service is cached in a field after the first lookup, so one attribute
-        /// instance keeps the first service it resolved for every later call.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is null when reached through Authorize, so the null-conditional call
-            // leaves the field at whatever Authorize stored.
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
             // A secure domain service skips the permission check entirely, which is how trusted
             // internal calls bypass user rights.
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -32,11 +28,11 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
             // The resource key names the invoice entity. Headers come from the domain service when
             // one is known and from the current HTTP request otherwise, so the check needs one of
             // the two to carry the caller's identity.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
-        /// Set either by Authorize or by the first service lookup, and never reset afterwards.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private RateioNotaFiscalEntradaDomainService _domainService = null;
     
@@ -56,8 +52,7 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
         /// <returns>An <see cref="AuthorizationResult" /> containing the results of the authorization check.</returns>
         public AuthorizationResult Authorize(RateioNotaFiscalEntradaDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call, including with null. Passing
-            // null makes the check read the current HTTP request headers.
+            // Passing null makes the check read the current HTTP request headers.
             _domainService = domainService;
             // Both arguments are null because IsAuthorized reads neither the principal nor the
             // context beyond the optional service lookup.
@@ -73,16 +68,16 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Insert rights are checked against the same invoice resource key used by the other
             // operations.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -116,15 +111,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Delete rights are checked against the invoice resource key.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -158,15 +153,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Read rights are checked against the invoice resource key.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -200,16 +195,16 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Items share the invoice resource key, so granting update on invoices also grants it
             // on their items.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -242,15 +237,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an item-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -283,15 +278,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an item-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -324,15 +319,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an item-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -365,15 +360,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Apportionment rights are taken from the invoice resource key.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -406,15 +401,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an apportionment-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -447,15 +442,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an apportionment-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -488,15 +483,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an apportionment-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -529,15 +524,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an apportionment-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -570,15 +565,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an apportionment-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -611,15 +606,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an apportionment-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Delete, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;
@@ -652,15 +647,15 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalEntradaDomainService)) as RateioNotaFiscalEntradaDomainService;
 
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             // Invoice key, not an apportionment-specific one.
-            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization((AuthorizationType) AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada#Beltaro.Adm.NF.BV.RateioNotaFiscalEntrada.LnfNotaFiscalEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         private RateioNotaFiscalEntradaDomainService _domainService = null;

@@ -22,12 +22,11 @@ namespace Beltaro.Adm.NF.BV.RateioNotaFiscalSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(RateioNotaFiscalSaidaDomainService))) as RateioNotaFiscalSaidaDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RateioNotaFiscalSaidaDomainService)) as RateioNotaFiscalSaidaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(this._operation, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.RateioNotaFiscalSaida#Beltaro.Adm.NF.BV.RateioNotaFiscalSaida.LnfNotaFiscalSaida",
-                this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>Checks the caller for the service's own operations (domainService null: the current request's headers).</summary>

@@ -24,14 +24,14 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looked up only while no service is cached; with a null context the field stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService;
 
             // Secure mode allows the insert at once; otherwise insert rights on the
             // LcfImpostoRegraAutoriza key decide, with service headers preferred over HTTP
             // headers.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegraAutoriza", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegraAutoriza", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         #endregion
@@ -44,7 +44,6 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
         public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
         {
-            // Any earlier cached service is discarded here, even when the argument is null.
             _domainService = domainService;
             // Nulls are fine because only the stored service or HTTP headers feed the decision.
             return IsAuthorized(null, null);

@@ -24,13 +24,13 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is fetched only once per attribute instance and reused afterwards.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService;
 
             // Secure mode allows reads; otherwise query rights on the LcfImpostoRegraAutoriza key
             // decide, with HTTP headers used when no service is known.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegraAutoriza", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegraAutoriza", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         #endregion
@@ -43,7 +43,6 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
         public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
         {
-            // Resets the cached service to the argument, null included.
             _domainService = domainService;
             // Both arguments are null because only the stored service and headers matter.
             return IsAuthorized(null, null);

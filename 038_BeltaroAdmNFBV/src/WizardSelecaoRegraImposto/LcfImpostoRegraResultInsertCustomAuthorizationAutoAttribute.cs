@@ -24,13 +24,13 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still null.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService;
 
             // Secure mode allows the insert; otherwise insert rights on the LcfImpostoRegra key
             // decide.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         #endregion
@@ -43,7 +43,6 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
         public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
         {
-            // Overwrites any earlier service, so the next check sees only this argument.
             _domainService = domainService;
             // The check reads neither argument, so both are null.
             return IsAuthorized(null, null);

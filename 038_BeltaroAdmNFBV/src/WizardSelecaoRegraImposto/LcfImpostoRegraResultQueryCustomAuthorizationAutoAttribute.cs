@@ -24,12 +24,12 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once from the context and then reused by this instance.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService;
 
             // Same key and query right as the rule query attribute; secure mode skips the check.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         #endregion
@@ -42,7 +42,6 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
         public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
         {
-            // Replaces the cached service, including with null.
             _domainService = domainService;
             // Null arguments suffice because the principal is not consulted.
             return IsAuthorized(null, null);

@@ -24,14 +24,13 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Kept once found; if the context is null the service stays null and HTTP headers are
-            // used.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService : null;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(WizardSelecaoRegraImpostoDomainService)) as WizardSelecaoRegraImpostoDomainService;
 
             // This result attribute checks update rights on the LcfImpostoRegra key, the same key
             // as the rule query check.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.NF.BV#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto#Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto.LcfImpostoRegra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         #endregion
@@ -44,7 +43,6 @@ namespace Beltaro.Adm.NF.BV.WizardSelecaoRegraImposto
         /// <param name="domainService">Instancia do Domain Service para a autorização personalizada.</param>
         public AuthorizationResult Authorize(WizardSelecaoRegraImpostoDomainService domainService = null)
         {
-            // Replaces the cache, so a null argument clears any service found before.
             _domainService = domainService;
             // Nulls are passed since the principal plays no part in the decision.
             return IsAuthorized(null, null);
