@@ -11,20 +11,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial {
     /// all four.
     /// </summary>
     public class LcfAgrupadorRegraFilialUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
-        /// <summary>
-        /// The domain service is looked up from the context only while the field is still null.
-        /// Once set, it is reused on every later call on this instance.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof (AgrupaRegraFilialDomainService)) as AgrupaRegraFilialDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupaRegraFilialDomainService)) as AgrupaRegraFilialDomainService;
             // A secure domain service marks an internal call, which is allowed without any
             // permission lookup.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Headers come from the domain service when there is one, and otherwise from the
             // current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         private AgrupaRegraFilialDomainService _domainService = null;
@@ -32,8 +27,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial {
 
         /// <summary>
         /// Direct entry point for code outside the RIA pipeline. The context is null here, so the
-        /// service passed in is the only one considered. Passing null clears any cached service and
-        /// falls back to the HTTP headers.
+        /// service passed in is the only one considered.
         /// </summary>
         public AuthorizationResult Authorize(AgrupaRegraFilialDomainService domainService = null) {
             _domainService = domainService;
@@ -46,11 +40,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial {
     /// </summary>
     public class LcfAgrupadorRegraFilialInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof (AgrupaRegraFilialDomainService)) as AgrupaRegraFilialDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupaRegraFilialDomainService)) as AgrupaRegraFilialDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         private AgrupaRegraFilialDomainService _domainService = null;
@@ -67,11 +60,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial {
     /// </summary>
     public class LcfAgrupadorRegraFilialDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof (AgrupaRegraFilialDomainService)) as AgrupaRegraFilialDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupaRegraFilialDomainService)) as AgrupaRegraFilialDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         private AgrupaRegraFilialDomainService _domainService = null;
@@ -88,11 +80,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial {
     /// </summary>
     public class LcfAgrupadorRegraFilialQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof (AgrupaRegraFilialDomainService)) as AgrupaRegraFilialDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupaRegraFilialDomainService)) as AgrupaRegraFilialDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraFilial.LcfAgrupadorRegraFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         private AgrupaRegraFilialDomainService _domainService = null;

@@ -14,13 +14,13 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ
 		private AgrupaRegraPFJDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service found first is kept in the field, so later calls do not ask the context
-            // again.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AgrupaRegraPFJDomainService)) as AgrupaRegraPFJDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupaRegraPFJDomainService)) as AgrupaRegraPFJDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // With no domain service, the current HTTP request headers decide.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ.LcfAgrupadorRegraPfj", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ#Beltaro.Adm.Regra.Federado.BV.AgrupaRegraPFJ.LcfAgrupadorRegraPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
          }
          /// <summary>
          /// Direct call path: a null service means the HTTP request headers decide.

@@ -19,17 +19,11 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                // Resolved only while the field is null. A service cached by an earlier call or by
-                // Authorize stays in use for later calls on this same instance. The as cast leaves
-                // null when the context has no service of this type.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AgrupadorProdutosRegrasDomainService)) as AgrupadorProdutosRegrasDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorProdutosRegrasDomainService)) as AgrupadorProdutosRegrasDomainService;
 
             // A domain service marked secure allows the operation without calling
             // ValidateAuthorization at all.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -38,14 +32,14 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras
                 // The resource key joins assembly, namespace and entity type with '#'. Without a
                 // domain service, the headers come from ServiceHelper.GetHttpHeaders instead of
                 // the service.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
         /// <summary>
-        /// Entry point for explicit checks. Passing null clears any cached service. With no context
-        /// the lookup above cannot run, so a null argument always goes to ValidateAuthorization
-        /// with ServiceHelper headers and never passes through IsSecure.
+        /// Entry point for explicit checks. With no context the lookup above cannot run, so a null
+        /// argument always goes to ValidateAuthorization with ServiceHelper headers and never
+        /// passes through IsSecure.
         /// </summary>
         public AuthorizationResult Authorize(AgrupadorProdutosRegrasDomainService domainService = null)
         {
@@ -66,14 +60,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                // Same caching rule as the Update check. A cached service survives later calls on
-                // this instance.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AgrupadorProdutosRegrasDomainService)) as AgrupadorProdutosRegrasDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorProdutosRegrasDomainService)) as AgrupadorProdutosRegrasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -81,14 +70,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras
             {
                 // Same resource key as the Update check. Only the Create type differs, so a key
                 // change must be made in all four attributes.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
-        /// <summary>
-        /// A null argument clears the cached service and forces the header check, as in the Update
-        /// check.
-        /// </summary>
         public AuthorizationResult Authorize(AgrupadorProdutosRegrasDomainService domainService = null)
         {
             _domainService = domainService;
@@ -108,26 +93,19 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                // Same caching rule as the Update check.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AgrupadorProdutosRegrasDomainService)) as AgrupadorProdutosRegrasDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorProdutosRegrasDomainService)) as AgrupadorProdutosRegrasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             else
             {
                 // Same resource key as the other checks, validated for Destroy.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Destroy, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Destroy, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
-        /// <summary>
-        /// A null argument clears the cached service and forces the header check.
-        /// </summary>
         public AuthorizationResult Authorize(AgrupadorProdutosRegrasDomainService domainService = null)
         {
             _domainService = domainService;
@@ -147,26 +125,19 @@ namespace Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                // Same caching rule as the Update check.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AgrupadorProdutosRegrasDomainService)) as AgrupadorProdutosRegrasDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorProdutosRegrasDomainService)) as AgrupadorProdutosRegrasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             else
             {
                 // Same resource key as the other checks, validated for Query.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras#Beltaro.Adm.Regra.Federado.BV.AgrupadorProdutosRegras.LcfAgrupadorRegraProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
-        /// <summary>
-        /// A null argument clears the cached service and forces the header check.
-        /// </summary>
         public AuthorizationResult Authorize(AgrupadorProdutosRegrasDomainService domainService = null)
         {
             _domainService = domainService;

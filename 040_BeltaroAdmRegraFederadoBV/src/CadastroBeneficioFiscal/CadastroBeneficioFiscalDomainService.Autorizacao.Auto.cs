@@ -23,32 +23,29 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal
 				#region Membros de AuthorizationAttribute
 				
 				/// <summary>
-				/// Once set, this field is reused by every later check on this attribute instance.
-				/// Only Authorize replaces it, so the context lookup below runs only while it is
-				/// still null.
+				/// Set by Authorize; read only when the check runs without an authorization
+				/// context.
 				/// </summary>
 				CadastroBeneficioFiscalDomainService _domainService = null;
 				protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		        {
-					// A null context, or a context without a CadastroBeneficioFiscalDomainService,
-					// leaves the field null.
-					if (_domainService == null)
-						_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroBeneficioFiscalDomainService)) as CadastroBeneficioFiscalDomainService;
+					// The service comes from this check's own context; without a context (as from
+					// Authorize) the one Authorize stored is used.
+					var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroBeneficioFiscalDomainService)) as CadastroBeneficioFiscalDomainService;
 	
 					// The permission key has three parts joined by '#': the assembly, the
 					// namespace and the full entity type name. With no domain service, headers
 					// come from ServiceHelper.GetHttpHeaders() instead of the service's own
 					// Headers.
-					return !(_domainService == null || _domainService.IsSecure == false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal",
-		                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+					return !(domainService == null || domainService.IsSecure == false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal",
+		                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 					
 				}
 				#endregion
 				
 	
 				/// <summary>
-				/// Lets code call the check directly, outside the attribute pipeline. The given
-				/// service replaces any cached one, and passing null clears it.
+				/// Lets code call the check directly, outside the attribute pipeline.
 				/// </summary>
 				public AuthorizationResult Authorize(CadastroBeneficioFiscalDomainService domainService = null)
 				{
@@ -68,28 +65,23 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal
 				#region Membros de AuthorizationAttribute
 				
 				/// <summary>
-				/// Same caching rule as the Update attribute: reused once set, replaced only
-				/// through Authorize.
+				/// Set by Authorize; read only when the check runs without an authorization
+				/// context.
 				/// </summary>
 				CadastroBeneficioFiscalDomainService _domainService = null;
 				protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		        {
-					if (_domainService == null)
-						_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroBeneficioFiscalDomainService)) as CadastroBeneficioFiscalDomainService;
+					var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroBeneficioFiscalDomainService)) as CadastroBeneficioFiscalDomainService;
 	
 					// Same key as the other three attributes. Only AuthorizationType.Insert tells
 					// this check apart.
-					return !(_domainService == null || _domainService.IsSecure == false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal",
-		                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+					return !(domainService == null || domainService.IsSecure == false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal",
+		                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 					
 				}
 				#endregion
 				
 	
-				/// <summary>
-				/// A null argument clears the cached service, so the check falls back to
-				/// ServiceHelper.GetHttpHeaders().
-				/// </summary>
 				public AuthorizationResult Authorize(CadastroBeneficioFiscalDomainService domainService = null)
 				{
 					this._domainService = domainService;
@@ -106,28 +98,23 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal
 				#region Membros de AuthorizationAttribute
 				
 				/// <summary>
-				/// Same caching rule as the Update attribute: reused once set, replaced only
-				/// through Authorize.
+				/// Set by Authorize; read only when the check runs without an authorization
+				/// context.
 				/// </summary>
 				CadastroBeneficioFiscalDomainService _domainService = null;
 				protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		        {
-					if (_domainService == null)
-						_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroBeneficioFiscalDomainService)) as CadastroBeneficioFiscalDomainService;
+					var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroBeneficioFiscalDomainService)) as CadastroBeneficioFiscalDomainService;
 	
 					// Same key as the other three attributes. Only AuthorizationType.Delete tells
 					// this check apart.
-					return !(_domainService == null || _domainService.IsSecure == false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal",
-		                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+					return !(domainService == null || domainService.IsSecure == false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal",
+		                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 					
 				}
 				#endregion
 				
 	
-				/// <summary>
-				/// A null argument clears the cached service, so the check falls back to
-				/// ServiceHelper.GetHttpHeaders().
-				/// </summary>
 				public AuthorizationResult Authorize(CadastroBeneficioFiscalDomainService domainService = null)
 				{
 					this._domainService = domainService;
@@ -144,28 +131,23 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal
 				#region Membros de AuthorizationAttribute
 				
 				/// <summary>
-				/// Same caching rule as the Update attribute: reused once set, replaced only
-				/// through Authorize.
+				/// Set by Authorize; read only when the check runs without an authorization
+				/// context.
 				/// </summary>
 				CadastroBeneficioFiscalDomainService _domainService = null;
 				protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		        {
-					if (_domainService == null)
-						_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroBeneficioFiscalDomainService)) as CadastroBeneficioFiscalDomainService;
+					var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroBeneficioFiscalDomainService)) as CadastroBeneficioFiscalDomainService;
 	
 					// Same key as the other three attributes. Only AuthorizationType.Query tells
 					// this check apart.
-					return !(_domainService == null || _domainService.IsSecure == false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal",
-		                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+					return !(domainService == null || domainService.IsSecure == false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal#Beltaro.Adm.Regra.Federado.BV.CadastroBeneficioFiscal.LcfCodigoBeneficioFiscal",
+		                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 					
 				}
 				#endregion
 				
 	
-				/// <summary>
-				/// A null argument clears the cached service, so the check falls back to
-				/// ServiceHelper.GetHttpHeaders().
-				/// </summary>
 				public AuthorizationResult Authorize(CadastroBeneficioFiscalDomainService domainService = null)
 				{
 					this._domainService = domainService;

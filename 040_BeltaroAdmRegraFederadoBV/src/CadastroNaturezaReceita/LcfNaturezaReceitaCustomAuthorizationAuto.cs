@@ -23,20 +23,18 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
         /// <returns>Estado da autorização verdadeiro para quando autorizado e falso quando não autorizado.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is cached in a field, and only the first call resolves it.
-            // Because the attribute instance persists, a later call never looks up the context
-            // again while the field is non-null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
 
             // Authorization is skipped only when a domain service was found and reports it is not
             // secure. With no service, the central check always runs.
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // When no domain service is available, the request's HTTP headers are passed instead.
             // The resource key names the assembly, namespace and entity separated by '#', so it
             // must match how the central checker maps LcfNaturezaReceita.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -45,9 +43,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
         /// <returns>Estado da autorização verdadeiro para quando autorizado e falso quando não autorizado.</returns>
         public AuthorizationResult Authorize(CadastroNaturezaReceitaDomainService domainService = null)
         {
-            // This overwrites the cached service, including with null. A null argument makes
-            // IsAuthorized try the context, which is also null here, so the check falls back to
-            // HTTP headers and always runs.
+            // A null argument makes IsAuthorized try the context, which is also null here, so
+            // the check falls back to HTTP headers and always runs.
             _domainService = domainService;
             // The principal and context are null outside the WCF RIA Services pipeline. Only the
             // domain service argument or the HTTP headers feed the decision.
@@ -74,19 +71,18 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
         /// <returns>Estado da autorização verdadeiro para quando autorizado e falso quando não autorizado.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is cached after the first resolution. A stale value from an
-            // earlier Authorize call is kept until Authorize replaces it.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
 
             // A missing domain service is treated as secured, so the insert check is never skipped
             // unless a service explicitly reports IsSecure as false.
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // This checks the Insert right against the same resource key used by the update,
             // delete and query checks. Only the AuthorizationType differs between the four
             // attributes.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -95,8 +91,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
         /// <returns>Estado da autorização verdadeiro para quando autorizado e falso quando não autorizado.</returns>
         public AuthorizationResult Authorize(CadastroNaturezaReceitaDomainService domainService = null)
         {
-            // Passing null clears any cached service, which forces the header-based path on the
-            // next check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -121,18 +115,17 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
         /// <returns>Estado da autorização verdadeiro para quando autorizado e falso quando não autorizado.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only while the field is empty. A context
-            // without this service type leaves it null, because the "as" cast yields null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
 
             // Deletes bypass the central checker only for a service that is present and not
             // secure.
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // This checks the Delete right. Headers come from the domain service when one is
             // known, otherwise from the current HTTP request.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -141,7 +134,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
         /// <returns>Estado da autorização verdadeiro para quando autorizado e falso quando não autorizado.</returns>
         public AuthorizationResult Authorize(CadastroNaturezaReceitaDomainService domainService = null)
         {
-            // Calling this directly replaces whatever service a previous pipeline call cached.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -166,17 +158,16 @@ namespace Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita
         /// <returns>Estado da autorização verdadeiro para quando autorizado e falso quando não autorizado.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Queries share this caching rule. The first non-null service found stays in the field
-            // for later calls on the same attribute instance.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroNaturezaReceitaDomainService)) as CadastroNaturezaReceitaDomainService;
 
             // Reads are allowed without a check only when the service is present and reports it is
             // not secure.
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // This checks the Query right on the same resource key as the write operations.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita#Beltaro.Adm.Regra.Federado.BV.CadastroNaturezaReceita.LcfNaturezaReceita", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

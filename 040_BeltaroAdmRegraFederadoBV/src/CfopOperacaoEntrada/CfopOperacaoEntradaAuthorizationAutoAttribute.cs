@@ -5,8 +5,7 @@ using Beltaro.Tools;
 namespace Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada
 {
     /// <summary>
-    /// Decides whether the caller may update input-operation CFOP rules. The domain service is
-    /// cached in a field, so later calls reuse the first one resolved.
+    /// Decides whether the caller may update input-operation CFOP rules.
     /// </summary>
     public class LcfCfopOperacaoEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -14,23 +13,21 @@ namespace Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // The context is asked for the domain service only while no service is held yet. A
-            // null context leaves the field null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CfopOperacaoEntradaDomainService)) as CfopOperacaoEntradaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CfopOperacaoEntradaDomainService)) as CfopOperacaoEntradaDomainService;
 
             // A resolved service with IsSecure true returns Allowed with no further check. In
             // every other case, including when no service is found, the decision goes to
             // ValidateAuthorization. Headers come from the service, or from the current HTTP
             // request when no service exists.
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed :
-            BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada.LcfCfopOperacaoEntrada", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed :
+            BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada.LcfCfopOperacaoEntrada", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
         }
         /// <summary>
-        /// Direct entry point outside attribute evaluation. It overwrites any cached service, even
-        /// with null, then evaluates with no principal or context. With a null argument, the
-        /// service field stays null and the HTTP headers are used.
+        /// Direct entry point outside attribute evaluation. With a null argument, the service
+        /// field stays null and the HTTP headers are used.
         /// </summary>
         public AuthorizationResult Authorize(CfopOperacaoEntradaDomainService domainService = null)
         {
@@ -48,11 +45,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CfopOperacaoEntradaDomainService)) as CfopOperacaoEntradaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CfopOperacaoEntradaDomainService)) as CfopOperacaoEntradaDomainService;
 
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed :
-             BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada.LcfCfopOperacaoEntrada", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed :
+             BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada.LcfCfopOperacaoEntrada", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
 
         }
@@ -72,11 +68,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CfopOperacaoEntradaDomainService)) as CfopOperacaoEntradaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CfopOperacaoEntradaDomainService)) as CfopOperacaoEntradaDomainService;
 
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed :
-             BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada.LcfCfopOperacaoEntrada", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed :
+             BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada.LcfCfopOperacaoEntrada", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
 
         }
@@ -96,11 +91,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CfopOperacaoEntradaDomainService)) as CfopOperacaoEntradaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CfopOperacaoEntradaDomainService)) as CfopOperacaoEntradaDomainService;
 
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed :
-             BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada.LcfCfopOperacaoEntrada", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed :
+             BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada#Beltaro.Adm.Regra.Federado.BV.CfopOperacaoEntrada.LcfCfopOperacaoEntrada", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
 
         }

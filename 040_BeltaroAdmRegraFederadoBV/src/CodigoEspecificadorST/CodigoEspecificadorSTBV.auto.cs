@@ -11,8 +11,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST
 	public class LcfCodEspecificadorStUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Stays null until Authorize sets it or the authorization context supplies it, and it
-		/// keeps that value for later checks on the same instance.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private CodigoEspecificadorSTDomainService _domainService = null;
 
@@ -28,17 +27,16 @@ namespace Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST
 			AuthorizationResult result;
 
 			// Se o domain client call não for fornecido, tenta busca-lo via contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(CodigoEspecificadorSTDomainService)) as CodigoEspecificadorSTDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CodigoEspecificadorSTDomainService)) as CodigoEspecificadorSTDomainService;
 
 			// Verifica se a esquema está ativo, se for verdadeiro não estão executados os procedimentos regulares de verificação
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The key joins assembly, namespace and entity type with '#', and all four operations
 			// share it, so only the AuthorizationType tells them apart. Headers come from the
 			// domain service when one was found, otherwise from the current HTTP request.
-			result = Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST.LcfCodEspecificadorSt", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			result = Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST.LcfCodEspecificadorSt", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
 			return result;
 		}
@@ -50,9 +48,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST
 		/// <returns></returns>
 		public AuthorizationResult Authorize(CodigoEspecificadorSTDomainService domainService = null)
 		{
-			// An explicit call replaces whatever service an earlier call stored, and passing null
-			// clears it. The context lookup can then run again but finds nothing, because no
-			// context is passed.
+			// The context lookup can then run again but finds nothing, because no context is
+			// passed.
 			_domainService = domainService;
 			// Both arguments are null, so the service given here is the only source of the
 			// IsSecure flag and the headers.
@@ -82,16 +79,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST
 			AuthorizationResult result;
 
 			// Se o domain client call não for fornecido, tenta busca-lo via contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(CodigoEspecificadorSTDomainService)) as CodigoEspecificadorSTDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CodigoEspecificadorSTDomainService)) as CodigoEspecificadorSTDomainService;
 
 			// Verifica se a esquema está ativo, se for verdadeiro não estão executados os procedimentos regulares de verificação
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The Insert check uses the same resource key as Update, Delete and Query, so any
 			// change to the key must be made in all four classes.
-			result = Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST.LcfCodEspecificadorSt", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			result = Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST.LcfCodEspecificadorSt", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
 			return result;
 		}
@@ -134,16 +130,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST
 			AuthorizationResult result;
 
 			// Se o domain client call não for fornecido, tenta busca-lo via contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(CodigoEspecificadorSTDomainService)) as CodigoEspecificadorSTDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CodigoEspecificadorSTDomainService)) as CodigoEspecificadorSTDomainService;
 
 			// Verifica se a esquema está ativo, se for verdadeiro não estão executados os procedimentos regulares de verificação
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The Delete check has the same header rule: a missing service falls back to the
 			// ambient request headers, never to an empty set.
-			result = Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST.LcfCodEspecificadorSt", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			result = Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST.LcfCodEspecificadorSt", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
 			return result;
 		}
@@ -155,8 +150,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST
 		/// <returns></returns>
 		public AuthorizationResult Authorize(CodigoEspecificadorSTDomainService domainService = null)
 		{
-			// The service stored here is reused by later IsAuthorized calls on the same attribute
-			// instance.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -184,16 +177,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST
 			AuthorizationResult result;
 
 			// Se o domain client call não for fornecido, tenta busca-lo via contexto
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(CodigoEspecificadorSTDomainService)) as CodigoEspecificadorSTDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CodigoEspecificadorSTDomainService)) as CodigoEspecificadorSTDomainService;
 
 			// Verifica se a esquema está ativo, se for verdadeiro não estão executados os procedimentos regulares de verificação
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The Query check behaves like the others: the shared helper's result is returned as
 			// is, with no further check here.
-			result = Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST.LcfCodEspecificadorSt", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			result = Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST#Beltaro.Adm.Regra.Federado.BV.CodigoEspecificadorST.LcfCodEspecificadorSt", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
 			return result;
 		}

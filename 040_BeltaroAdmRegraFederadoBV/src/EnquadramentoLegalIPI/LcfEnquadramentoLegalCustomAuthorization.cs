@@ -10,8 +10,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI
     #region - Authorizations -
 
     /// <summary>
-    /// Authorizes updates of LcfEnquadramentoLegal records. The attribute caches the domain service
-    /// in a field, so once set it is reused by later checks on the same attribute instance.
+    /// Authorizes updates of LcfEnquadramentoLegal records.
     /// </summary>
     public class LcfEnquadramentoLegalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -19,23 +18,21 @@ namespace Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolve the domain service from the context only when none is cached yet. A null
-            // context, as passed by Authorize, leaves the field null.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService : null;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService;
 
             // A domain service flagged IsSecure skips the permission check entirely. Otherwise the
             // check goes to BeltaroAutorization, using the service's headers when a service is
             // known and the current HTTP headers when not.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
-        /// Lets code outside the attribute pipeline run the same check. Passing null clears any
-        /// cached service, so the check falls back to the current HTTP headers.
+        /// Lets code outside the attribute pipeline run the same check.
         /// </summary>
         public AuthorizationResult Authorize(EnquadramentoLegalIPIDomainService domainService = null)
         {
@@ -53,14 +50,14 @@ namespace Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only the first successful lookup is kept; later calls reuse it.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService : null;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(EnquadramentoLegalIPIDomainService domainService = null)
@@ -79,14 +76,14 @@ namespace Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only the first successful lookup is kept; later calls reuse it.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService : null;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(EnquadramentoLegalIPIDomainService domainService = null)
@@ -105,14 +102,14 @@ namespace Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only the first successful lookup is kept; later calls reuse it.
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService : null;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EnquadramentoLegalIPIDomainService)) as EnquadramentoLegalIPIDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI#Beltaro.Adm.Regra.Federado.BV.EnquadramentoLegalIPI.LcfEnquadramentoLegal", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(EnquadramentoLegalIPIDomainService domainService = null)

@@ -12,8 +12,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
     public class LcfFormulaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached between calls, so once set, a later check reuses this service instead of
-        /// resolving one from the context.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private FormulaImpostoDomainService _domainService = null;
     
@@ -23,27 +23,21 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only resolved from the context when no service was set or cached; with a null
-            // context the null-conditional leaves the field null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
             // A secure service skips the permission check entirely, so IsSecure must only be true
             // for requests that need no user check.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The key has three parts joined by "#": assembly namespace, module namespace and type
             // name, built with nameof so renames stay in step. Without a service the current HTTP
             // headers are used instead of the service's own.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaUpdate, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaUpdate, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
-        /// <summary>
-        /// Entry point for code calls outside the attribute pipeline; passing null forces the
-        /// header fallback unless a service was cached earlier.
-        /// </summary>
         public AuthorizationResult Authorize(FormulaImpostoDomainService domainService = null)
         {
-            // Overwrites any cached service, including with null, before the check runs.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -56,17 +50,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
     {
         private FormulaImpostoDomainService _domainService = null;
     
-        /// <summary>
-        /// Same flow as the update check: cached or resolved service, secure bypass, then the
-        /// permission call.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaInsert, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaInsert, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(FormulaImpostoDomainService domainService = null)
@@ -85,11 +74,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaDelete, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaDelete, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(FormulaImpostoDomainService domainService = null)
@@ -109,11 +97,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(FormulaImpostoDomainService domainService = null)
@@ -133,13 +120,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The key deliberately ends in LcfFormula, not the line type, tying line rights to the
             // parent screen.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaUpdate, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaUpdate, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(FormulaImpostoDomainService domainService = null)
@@ -158,11 +144,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaInsert, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaInsert, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(FormulaImpostoDomainService domainService = null)
@@ -181,11 +166,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaDelete, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.TelaDelete, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(FormulaImpostoDomainService domainService = null)
@@ -204,11 +188,10 @@ namespace Beltaro.Adm.Regra.Federado.BV.FormulaImposto
     
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FormulaImpostoDomainService)) as FormulaImpostoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, nameof(Beltaro) + "."+nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "#" + nameof(Beltaro) + "." + nameof(Adm) + "." + nameof(Regra) + "." + nameof(Federado) + "." + nameof(BV) + "." + nameof(FormulaImposto) + "." + nameof(LcfFormula), (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(FormulaImpostoDomainService domainService = null)

@@ -26,21 +26,17 @@ namespace Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolve the domain service
-            if (this._domainService == null)
-            {
-                // A null context, as when called through Authorize(null), leaves the field null so
-                // the check below falls back to the HTTP request headers.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MotivoDesoneracaoDomainService)) as MotivoDesoneracaoDomainService;
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(MotivoDesoneracaoDomainService)) as MotivoDesoneracaoDomainService;
 
             // Calls from a secure domain service are allowed
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Calls that are not from a secure service are checked as Update against the fully
             // qualified entity key, using the service's headers when a service is known.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao." + "LcfMotivoDesoneracao", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao." + "LcfMotivoDesoneracao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -71,20 +67,16 @@ namespace Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolve the domain service
-            if (this._domainService == null)
-            {
-                // The field keeps a service set by Authorize, so the context is consulted only
-                // when no service was supplied.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MotivoDesoneracaoDomainService)) as MotivoDesoneracaoDomainService;
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(MotivoDesoneracaoDomainService)) as MotivoDesoneracaoDomainService;
 
             // Calls from a secure domain service are allowed
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Same entity key as the other attributes; only the Insert authorization type differs.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao." + "LcfMotivoDesoneracao", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao." + "LcfMotivoDesoneracao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -94,8 +86,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao
         {
             // Set domain service
             this._domainService = domainService;
-            // The supplied service replaces any one cached by an earlier call on this attribute
-            // instance.
             return this.IsAuthorized(null, null);
         }
     }
@@ -115,19 +105,16 @@ namespace Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolve the domain service
-            if (this._domainService == null)
-            {
-                // Resolution from the context happens once; later calls reuse the cached service.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MotivoDesoneracaoDomainService)) as MotivoDesoneracaoDomainService;
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(MotivoDesoneracaoDomainService)) as MotivoDesoneracaoDomainService;
 
             // Calls from a secure domain service are allowed
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Same entity key as the other attributes; only the Delete authorization type differs.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao." + "LcfMotivoDesoneracao", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao." + "LcfMotivoDesoneracao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -137,8 +124,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao
         {
             // Set domain service
             this._domainService = domainService;
-            // With no argument, the field is reset to null, so a later framework call resolves the
-            // service from its context again.
             return this.IsAuthorized(null, null);
         }
     }
@@ -158,20 +143,16 @@ namespace Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolve the domain service
-            if (this._domainService == null)
-            {
-                // A context without this service type yields null through the as cast, and the
-                // check falls back to the HTTP headers.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MotivoDesoneracaoDomainService)) as MotivoDesoneracaoDomainService;
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(MotivoDesoneracaoDomainService)) as MotivoDesoneracaoDomainService;
 
             // Calls from a secure domain service are allowed
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Same entity key as the other attributes; only the Query authorization type differs.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao." + "LcfMotivoDesoneracao", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao#Beltaro.Adm.Regra.Federado.BV.MotivoDesoneracao." + "LcfMotivoDesoneracao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

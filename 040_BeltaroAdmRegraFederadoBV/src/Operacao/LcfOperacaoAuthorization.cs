@@ -16,17 +16,16 @@ namespace Beltaro.Adm.Regra.Federado.BV.Operacao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 
-			// The service is looked up only while the field is still null. Once found or injected,
-			// it is kept for later calls, and any later context is ignored.
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoDomainService)) as OperacaoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoDomainService)) as OperacaoDomainService;
 
             // A domain service marked IsSecure skips the permission check entirely and allows the
             // update.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.Operacao#Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.Operacao#Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private OperacaoDomainService _domainService = null;
@@ -54,15 +53,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.Operacao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 
-			// Same caching as for update: the first service found or injected is kept and reused.
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoDomainService)) as OperacaoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoDomainService)) as OperacaoDomainService;
 
             // An IsSecure service allows the insert without a permission check.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.Operacao#Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.Operacao#Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private OperacaoDomainService _domainService = null;
@@ -88,16 +87,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.Operacao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 
-			// Same caching rule: a service that is already set is never replaced by one from the
-			// context.
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoDomainService)) as OperacaoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoDomainService)) as OperacaoDomainService;
 
             // An IsSecure service allows the delete without a permission check.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.Operacao#Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.Operacao#Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private OperacaoDomainService _domainService = null;
@@ -123,15 +121,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.Operacao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 
-			// Same caching rule: once set, the service is reused for later queries.
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoDomainService)) as OperacaoDomainService;
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoDomainService)) as OperacaoDomainService;
 
             // An IsSecure service allows the query without a permission check.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.Operacao#Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.Operacao#Beltaro.Adm.Regra.Federado.BV.Operacao.LcfOperacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private OperacaoDomainService _domainService = null;

@@ -12,8 +12,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
     public class LcfOperacaoFinalidadeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is kept between calls on the same attribute instance. Whatever service was
-        /// last stored decides both the IsSecure bypass and which headers are sent.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private OperacaoFinalidadeDomainService _domainService = null;
 
@@ -25,20 +24,18 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com o resultado da validação.</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still null. A service set by
-            // Authorize, or found on an earlier call, is reused and never looked up again. When
-            // authorizationContext is null, as it is from Authorize, the field stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
 
             // When the domain service is present and IsSecure is true, the call is allowed without
             // consulting the central permission service. Any other case, including a missing
             // service, goes to ValidateAuthorization with the Update type, this entity's key
             // string, and the service's headers, or the current HTTP request headers when there is
             // no service.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                         ? AuthorizationResult.Allowed
-                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -48,8 +45,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com os dados da autorização.</returns>
         public AuthorizationResult Authorize(OperacaoFinalidadeDomainService domainService = null)
         {
-            // This overwrites any service kept from an earlier call. Passing null clears it, so
-            // IsAuthorized then falls back to the HTTP request headers.
+            // Passing null clears it, so IsAuthorized then falls back to the HTTP request
+            // headers.
             this._domainService = domainService;
             // Both principal and context are null here. The outcome therefore depends only on the
             // service just stored, never on the principal.
@@ -72,17 +69,16 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com o resultado da validação.</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null, so a service that is already stored
-            // wins over the context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
 
             // The rule is the same as the Update check, but it asks for Insert on the same entity
             // key. It is allowed without a permission-service call only when the service is
             // present and IsSecure.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                         ? AuthorizationResult.Allowed
-                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -114,15 +110,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com o resultado da validação.</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null. A null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
 
             // The rule is the same as the other checks, but it asks for Delete. Without a secure
             // service, the permission service decides.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                         ? AuthorizationResult.Allowed
-                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -154,15 +150,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com o resultado da validação.</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null. A null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
 
             // The rule is the same as the other checks, but it asks for Query. Without a secure
             // service, the permission service decides.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                         ? AuthorizationResult.Allowed
-                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -194,17 +190,16 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com o resultado da validação.</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null. A service that is already stored is
-            // reused.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
 
             // This asks for Update with the same entity key string used by the
             // LcfOperacaoFinalidade checks. A permission granted for that key therefore decides
             // this check too.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                         ? AuthorizationResult.Allowed
-                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -236,15 +231,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com o resultado da validação.</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null. A null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
 
             // This asks for Insert with the same entity key string used by the
             // LcfOperacaoFinalidade checks.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                         ? AuthorizationResult.Allowed
-                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -276,15 +271,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com o resultado da validação.</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null. A null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
 
             // This asks for Delete with the same entity key string used by the
             // LcfOperacaoFinalidade checks.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                         ? AuthorizationResult.Allowed
-                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -316,15 +311,15 @@ namespace Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade
         /// <returns>Objeto com o resultado da validação.</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while the field is null. A null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoFinalidadeDomainService)) as OperacaoFinalidadeDomainService;
 
             // This asks for Query with the same entity key string used by the
             // LcfOperacaoFinalidade checks.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                         ? AuthorizationResult.Allowed
-                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade#Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

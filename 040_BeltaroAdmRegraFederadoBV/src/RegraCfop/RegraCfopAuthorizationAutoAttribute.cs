@@ -13,20 +13,18 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraCfop
     {
          protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
          {
-            // The service is resolved from the context only once and then kept in the field, so
-            // later calls reuse whatever instance was cached first.
-            if(_domainService == null)
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (RegraCfopDomainService)) as RegraCfopDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraCfopDomainService)) as RegraCfopDomainService;
             
             // The string names assembly, namespace and entity separated by '#'. If the class is
             // moved or renamed, the permission key no longer matches. Headers come from the
             // service when one exists, otherwise from the current HTTP request.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraCfop#Beltaro.Adm.Regra.Federado.BV.RegraCfop.LcfRegraCfop", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraCfop#Beltaro.Adm.Regra.Federado.BV.RegraCfop.LcfRegraCfop", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
          }
          private RegraCfopDomainService _domainService = null;
          /// <summary>
-         /// Direct entry point for code outside the RIA pipeline. It overwrites the cached service,
-         /// and passing null forces a check against the HTTP headers.
+         /// Direct entry point for code outside the RIA pipeline.
          /// </summary>
          public AuthorizationResult Authorize(RegraCfopDomainService domainService = null)
         {
@@ -44,10 +42,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraCfop
     {
          protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
          {
-            if(_domainService == null)
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (RegraCfopDomainService)) as RegraCfopDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraCfopDomainService)) as RegraCfopDomainService;
             
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraCfop#Beltaro.Adm.Regra.Federado.BV.RegraCfop.LcfRegraCfop", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraCfop#Beltaro.Adm.Regra.Federado.BV.RegraCfop.LcfRegraCfop", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
          }
          private RegraCfopDomainService _domainService = null;
          public AuthorizationResult Authorize(RegraCfopDomainService domainService = null)
@@ -64,10 +61,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraCfop
     {
          protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
          {
-            if(_domainService == null)
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (RegraCfopDomainService)) as RegraCfopDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraCfopDomainService)) as RegraCfopDomainService;
             
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraCfop#Beltaro.Adm.Regra.Federado.BV.RegraCfop.LcfRegraCfop", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraCfop#Beltaro.Adm.Regra.Federado.BV.RegraCfop.LcfRegraCfop", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
          }
          private RegraCfopDomainService _domainService = null;
          public AuthorizationResult Authorize(RegraCfopDomainService domainService = null)
@@ -84,10 +80,9 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraCfop
     {
          protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
          {
-            if(_domainService == null)
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (RegraCfopDomainService)) as RegraCfopDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraCfopDomainService)) as RegraCfopDomainService;
             
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraCfop#Beltaro.Adm.Regra.Federado.BV.RegraCfop.LcfRegraCfop", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraCfop#Beltaro.Adm.Regra.Federado.BV.RegraCfop.LcfRegraCfop", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
          }
          private RegraCfopDomainService _domainService = null;
          public AuthorizationResult Authorize(RegraCfopDomainService domainService = null)

@@ -29,33 +29,28 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is resolved once and cached on the attribute, so later calls
-            // reuse it even if a different authorization context is passed.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoDomainService))
-                as RegraImpostoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoDomainService)) as RegraImpostoDomainService;
             // When the domain service reports IsSecure the check is skipped and Allowed is
             // returned; otherwise a Read check runs against the tax rule entity, using the service
             // headers or, with no service, the current HTTP headers.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
                 BeltaroAutorization
-                    .ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraImposto#Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    .ValidateAuthorization(AuthorizationType.Read, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraImposto#Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Set either by Authorize or by the first context lookup; once non-null it is only
-        /// replaced through Authorize.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         RegraImpostoDomainService _domainService = null;
 
         /// <summary>
-        /// Direct entry point for code outside the RIA pipeline. Passing null clears the cached
-        /// service, so the check falls back to HTTP headers.
+        /// Direct entry point for code outside the RIA pipeline.
         /// </summary>
         public AuthorizationResult Authorize(RegraImpostoDomainService domainService = null)
         {
-            // Overwrites any service cached by an earlier call, so each Authorize call decides
-            // from its own argument.
             _domainService = domainService;
             // Both arguments are null, so the check relies solely on the service just stored,
             // never on a context lookup.

@@ -26,22 +26,18 @@ namespace Beltaro.Adm.Regra.Federado.BV.RegraImposto
         protected override AuthorizationResult
         IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached on first use, so later calls ignore the context passed in.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RegraImpostoDomainService))
-                as RegraImpostoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RegraImpostoDomainService)) as RegraImpostoDomainService;
             // A secure service allows without checking; otherwise an Edit permission check runs on
             // the tax rule entity, using service headers or, with no service, the HTTP headers.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
                 BeltaroAutorization
-                    .ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraImposto#Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    .ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.RegraImposto#Beltaro.Adm.Regra.Federado.BV.RegraImposto.LcfImpostoRegra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         RegraImpostoDomainService _domainService = null;
 
-        /// <summary>
-        /// Passing null clears the cached service and makes the check use the current HTTP headers.
-        /// </summary>
         public AuthorizationResult Authorize(RegraImpostoDomainService domainService = null)
         {
             _domainService = domainService;

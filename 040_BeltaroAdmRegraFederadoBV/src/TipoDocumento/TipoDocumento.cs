@@ -146,8 +146,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
     public class MvdDocumentoTipoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// The cached service both decides the secure bypass and supplies the headers for the
-        /// permission check.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private TipoDocumentoDomainService _domainService = null;
         
@@ -158,13 +157,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is only looked up while the field is still null, so a service set by
-            // Authorize or found on an earlier call is kept. With a null context the lookup yields
-            // null and the field stays as it was.
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(TipoDocumentoDomainService))) as TipoDocumentoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoDocumentoDomainService)) as TipoDocumentoDomainService;
             
             // Verifica se a classe e de seguranca
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 // A secure domain service grants access outright; no permission check runs and no
                 // headers are read.
@@ -172,14 +170,13 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
             }
             
             // Validar autorizacao.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumento#Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumento#Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         /// <summary>
-        /// Runs the check directly, outside the attribute pipeline. It replaces any cached service,
-        /// even with null, then passes a null principal and context. The argument alone then
-        /// decides whether IsSecure applies and where headers come from. Passing null falls back to
-        /// the current HTTP headers.
+        /// Runs the check directly, outside the attribute pipeline. The argument alone then decides
+        /// whether IsSecure applies and where headers come from. Passing null falls back to the
+        /// current HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(TipoDocumentoDomainService domainService = null)
         {
@@ -198,21 +195,18 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(TipoDocumentoDomainService))) as TipoDocumentoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoDocumentoDomainService)) as TipoDocumentoDomainService;
             
             // Verifica se a classe e de seguranca
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             
             // Validar autorizacao.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumento#Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumento#Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
-        /// <summary>
-        /// Same as the Update attribute's Authorize; the given service replaces any cached one.
-        /// </summary>
         public AuthorizationResult Authorize(TipoDocumentoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -230,21 +224,18 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(TipoDocumentoDomainService))) as TipoDocumentoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoDocumentoDomainService)) as TipoDocumentoDomainService;
             
             // Verifica se a classe e de seguranca
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             
             // Validar autorizacao.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumento#Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumento#Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
-        /// <summary>
-        /// Same as the Update attribute's Authorize; the given service replaces any cached one.
-        /// </summary>
         public AuthorizationResult Authorize(TipoDocumentoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -262,21 +253,18 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(TipoDocumentoDomainService))) as TipoDocumentoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoDocumentoDomainService)) as TipoDocumentoDomainService;
             
             // Verifica se a classe e de seguranca
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             
             // Validar autorizacao.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumento#Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumento#Beltaro.Adm.Regra.Federado.BV.TipoDocumento.MvdDocumentoTipo", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
-        /// <summary>
-        /// Same as the Update attribute's Authorize; the given service replaces any cached one.
-        /// </summary>
         public AuthorizationResult Authorize(TipoDocumentoDomainService domainService = null)
         {
             _domainService = domainService;

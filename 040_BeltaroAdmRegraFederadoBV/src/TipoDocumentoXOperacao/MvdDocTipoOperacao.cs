@@ -23,12 +23,12 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-		    // The domain service is resolved once and cached in the field. Once it is set, later
-		    // calls reuse it, even when they bring a different authorization context.
-		    if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TipoDocumentoXOperacaoDomainService)) as TipoDocumentoXOperacaoDomainService;
+		    // The service comes from this check's own context; without a context (as from
+		    // Authorize) the one Authorize stored is used.
+		    var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoDocumentoXOperacaoDomainService)) as TipoDocumentoXOperacaoDomainService;
             // When the service runs in secure mode, access is allowed without looking at the
             // headers.
-            if ((_domainService != null && _domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
             {
                return AuthorizationResult.Allowed;
             }
@@ -36,7 +36,7 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao
             #region Recupera HttpHeaders da instância de DomainService
             // When no domain service is available, for example if Authorize was called with null,
             // the headers come from ServiceHelper instead of the service instance.
-            var headers = (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             #endregion
 
             // The resource string joins the assembly, namespace and full type name with '#'. It
@@ -53,9 +53,6 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao
         /// </summary>
         public AuthorizationResult Authorize(TipoDocumentoXOperacaoDomainService domainService = null)
         {
-            // This overwrites any cached service, and with null the check falls back to
-            // ServiceHelper headers. The field lives on the attribute instance, so concurrent
-            // callers sharing that instance see each other's service.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -65,16 +62,17 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-		    // Same caching as in the update attribute. Only the AuthorizationType differs, which
-		    // is Insert here.
-		    if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TipoDocumentoXOperacaoDomainService)) as TipoDocumentoXOperacaoDomainService;
-            if ((_domainService != null && _domainService.IsSecure))
+		    // Only the AuthorizationType differs, which is Insert here. The service comes from
+		    // this check's own context; without a context (as from Authorize) the one Authorize
+		    // stored is used.
+		    var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoDocumentoXOperacaoDomainService)) as TipoDocumentoXOperacaoDomainService;
+            if ((domainService != null && domainService.IsSecure))
             {
                return AuthorizationResult.Allowed;
             }
 
             #region Recupera HttpHeaders da instância de DomainService
-            var headers = (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             #endregion
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao#Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao.MvdDocTipoOperacao", headers);
@@ -93,16 +91,17 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-		    // Same caching as in the update attribute. Only the AuthorizationType differs, which
-		    // is Delete here.
-		    if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TipoDocumentoXOperacaoDomainService)) as TipoDocumentoXOperacaoDomainService;
-            if ((_domainService != null && _domainService.IsSecure))
+		    // Only the AuthorizationType differs, which is Delete here. The service comes from
+		    // this check's own context; without a context (as from Authorize) the one Authorize
+		    // stored is used.
+		    var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoDocumentoXOperacaoDomainService)) as TipoDocumentoXOperacaoDomainService;
+            if ((domainService != null && domainService.IsSecure))
             {
                return AuthorizationResult.Allowed;
             }
 
             #region Recupera HttpHeaders da instância de DomainService
-            var headers = (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             #endregion
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao#Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao.MvdDocTipoOperacao", headers);
@@ -122,16 +121,17 @@ namespace Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-		    // Same caching as in the update attribute. Only the AuthorizationType differs, which
-		    // is Query here.
-		    if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TipoDocumentoXOperacaoDomainService)) as TipoDocumentoXOperacaoDomainService;
-            if ((_domainService != null && _domainService.IsSecure))
+		    // Only the AuthorizationType differs, which is Query here. The service comes from
+		    // this check's own context; without a context (as from Authorize) the one Authorize
+		    // stored is used.
+		    var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoDocumentoXOperacaoDomainService)) as TipoDocumentoXOperacaoDomainService;
+            if ((domainService != null && domainService.IsSecure))
             {
                return AuthorizationResult.Allowed;
             }
 
             #region Recupera HttpHeaders da instância de DomainService
-            var headers = (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             #endregion
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Adm.Regra.Federado.BV#Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao#Beltaro.Adm.Regra.Federado.BV.TipoDocumentoXOperacao.MvdDocTipoOperacao", headers);
