@@ -21,16 +21,16 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is only asked for the domain service while the field is still null. Once
-            // the field is set, that instance is reused on every later call.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
             // A domain service that reports IsSecure skips the permission check entirely and is
             // always allowed.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // Without a domain service, the headers come from ServiceHelper.GetHttpHeaders.
             // Otherwise they come from the service's own Headers, so the service's headers take
             // precedence when one is present.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -40,13 +40,13 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
         /// </summary>
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call, including with null.
             _domainService = domainService; 
             return IsAuthorized(null, null);
         }
 
         /// <summary>
-        /// This state is held on the attribute instance and persists between calls.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         CondicaoPagamentoFranqueadoDomainService _domainService = null;
     }
@@ -58,9 +58,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -79,9 +79,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -100,9 +100,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -122,9 +122,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -144,9 +144,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -166,9 +166,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -187,9 +187,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -209,9 +209,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -231,9 +231,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -253,9 +253,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)
@@ -275,9 +275,9 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoFranqueadoDomainService)) as CondicaoPagamentoFranqueadoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoFranqueado.LnfCondicaoPagamento", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CondicaoPagamentoFranqueadoDomainService domainService = null)

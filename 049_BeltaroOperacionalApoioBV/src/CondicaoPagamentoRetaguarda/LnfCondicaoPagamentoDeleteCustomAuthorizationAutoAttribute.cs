@@ -15,18 +15,17 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once and then kept in the field; later calls reuse it instead of asking the
-            // context again.
-            if (_domainService == null)
-                _domainService = (authorizationContext) != null ? authorizationContext.GetService(typeof(CondicaoPagamentoRetaguardaDomainService)) as CondicaoPagamentoRetaguardaDomainService : null;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagamentoRetaguardaDomainService)) as CondicaoPagamentoRetaguardaDomainService;
             // A secure domain service always gets Allowed here.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
               AuthorizationType.Delete,
               "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda#Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda.LnfCondicaoPagamento",
-              (_domainService) == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+              (domainService) == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
@@ -34,8 +33,7 @@ namespace Beltaro.Operacional.Apoio.BV.CondicaoPagamentoRetaguarda
         AuthorizationResult
         Authorize(CondicaoPagamentoRetaguardaDomainService domainService = null)
         {
-            // Overwrites any service kept from an earlier call. Passing null makes the check fall
-            // back to the HTTP request headers.
+            // Passing null makes the check fall back to the HTTP request headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

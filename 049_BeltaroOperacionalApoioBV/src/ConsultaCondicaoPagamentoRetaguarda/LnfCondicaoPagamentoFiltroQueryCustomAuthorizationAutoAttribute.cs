@@ -7,15 +7,15 @@ namespace Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Context lookup happens only when no service is held, so a service given to Authorize
-            // takes precedence.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda.ConsultaCondicaoPagamentoRetaguardaDomainService)) as Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda.ConsultaCondicaoPagamentoRetaguardaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda.ConsultaCondicaoPagamentoRetaguardaDomainService)) as Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda.ConsultaCondicaoPagamentoRetaguardaDomainService;
             
             // A secure service skips the external authorization call.
-            if (_domainService?.IsSecure == true) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed; 
+            if (domainService?.IsSecure == true) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed; 
             // Query check for the filter key; with no domain service the current HTTP request
             // headers are sent.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda#Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda.LnfCondicaoPagamentoFiltro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Apoio.BV#Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda#Beltaro.Operacional.Apoio.BV.ConsultaCondicaoPagamentoRetaguarda.LnfCondicaoPagamentoFiltro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
