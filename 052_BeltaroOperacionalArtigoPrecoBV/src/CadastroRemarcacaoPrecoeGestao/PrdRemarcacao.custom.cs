@@ -12,8 +12,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
     {
 
         /// <summary>
-        /// Cached per attribute instance. Once set, it is not resolved again from a later context,
-        /// because the lookup below only runs while the field is null.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         CadastroRemarcacaoPrecoeGestaoDomainService _domainService = null;
 
@@ -25,27 +24,24 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // With a null context, or a service of another type, the field stays null and the
-            // headers come from the current HTTP request instead.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
             // The resource key is the same PrdRemarcacao string in every attribute in this file.
             // Only the AuthorizationType differs, so Filial and Sku item rights follow the
             // markdown's rights.
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
         /// <summary>
-        /// Entry point for calling the check from code rather than through the framework. Passing
-        /// null clears any cached service, so the check falls back to the request HTTP headers.
+        /// Entry point for calling the check from code rather than through the framework.
         /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
-            // Overwrites whatever service an earlier call cached, including with null.
             _domainService = domainService;
             // Null principal and context are passed on purpose. Only the service set just above,
             // or the HTTP headers, decide the result.
@@ -70,19 +66,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -107,19 +98,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -144,19 +130,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -181,19 +162,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -218,19 +194,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -255,19 +226,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -292,19 +258,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -328,19 +289,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -364,19 +320,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -400,19 +351,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -436,19 +382,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroRemarcacaoPrecoeGestaoDomainService)) as CadastroRemarcacaoPrecoeGestaoDomainService;
 
-            return (_domainService != null && _domainService.IsSecure) ?
+            return (domainService != null && domainService.IsSecure) ?
                    AuthorizationResult.Allowed :
-                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                   BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao#Beltaro.Operacional.ArtigoPreco.BV.CadastroRemarcacaoPrecoeGestao.PrdRemarcacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 
-        /// <summary>
-        /// Replaces the cached service, so a null argument forces the check to use the HTTP request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroRemarcacaoPrecoeGestaoDomainService domainService = null)
         {
             _domainService = domainService;

@@ -14,20 +14,18 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so once set it stays for
-            // every later call on this attribute instance. A null context or a context without the
-            // service leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaHistoricoPrecoDataDomainService)) as ConsultaHistoricoPrecoDataDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoPrecoDataDomainService)) as ConsultaHistoricoPrecoDataDomainService;
 
             // A service marked IsSecure skips the header check entirely. This test must stay
             // before the ValidateAuthorization call for that bypass to hold.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The resource key has three '#'-separated parts: assembly, namespace and entity type
             // name. Without a domain service, the headers come from the current HTTP request.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -35,8 +33,7 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaHistoricoPrecoDataDomainService domainService = null)
         {
-            // Whatever was cached before is replaced, including with null. With null, the check
-            // falls back to the current HTTP request headers.
+            // With null, the check falls back to the current HTTP request headers.
             _domainService = domainService;
 
             // Both arguments are null because the outcome depends only on the service set above,
@@ -57,18 +54,17 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so once set it stays for
-            // every later call on this attribute instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaHistoricoPrecoDataDomainService)) as ConsultaHistoricoPrecoDataDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoPrecoDataDomainService)) as ConsultaHistoricoPrecoDataDomainService;
 
             // A service marked IsSecure skips the header check before any headers are read.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // This uses the same resource key as the other three checks; only the Insert operation
             // type differs.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -76,8 +72,6 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaHistoricoPrecoDataDomainService domainService = null)
         {
-            // Whatever was cached before is replaced, including with null, which selects the HTTP
-            // request headers.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -96,18 +90,17 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so once set it stays for
-            // every later call on this attribute instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaHistoricoPrecoDataDomainService)) as ConsultaHistoricoPrecoDataDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoPrecoDataDomainService)) as ConsultaHistoricoPrecoDataDomainService;
 
             // A service marked IsSecure skips the header check before any headers are read.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // This uses the same resource key as the other three checks; only the Delete operation
             // type differs.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -115,8 +108,6 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaHistoricoPrecoDataDomainService domainService = null)
         {
-            // Whatever was cached before is replaced, including with null, which selects the HTTP
-            // request headers.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -135,18 +126,17 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so once set it stays for
-            // every later call on this attribute instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaHistoricoPrecoDataDomainService)) as ConsultaHistoricoPrecoDataDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoPrecoDataDomainService)) as ConsultaHistoricoPrecoDataDomainService;
 
             // A service marked IsSecure skips the header check before any headers are read.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // This uses the same resource key as the other three checks; only the Query operation
             // type differs.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData#Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData.PrdSkuPrecoHistoricoAgrupado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -154,8 +144,6 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.ConsultaHistoricoPrecoData
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaHistoricoPrecoDataDomainService domainService = null)
         {
-            // Whatever was cached before is replaced, including with null, which selects the HTTP
-            // request headers.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);

@@ -12,20 +12,18 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
     public class PrdSkuRemarcacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls on the same attribute instance. Once set, a later context's service
-        /// is never looked up again.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private RemarcacaoItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only when none is cached. A null context leaves it null,
-            // which later sends the header lookup to ServiceHelper.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService)) as Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService)) as Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService;
 
             // A service marked IsSecure skips the permission check entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key is assembly#namespace#type. It must match the name registered for
@@ -33,12 +31,11 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
             return BeltaroAutorization.ValidateAuthorization(
                AuthorizationType.Update,
                @"Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens#Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.PrdSkuRemarcacao",
-                ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
-        /// Direct entry point. The argument replaces the cached service, so passing null drops the
-        /// earlier one and falls back to the ambient HTTP headers.
+        /// Direct entry point.
         /// </summary>
         public AuthorizationResult Authorize(RemarcacaoItensDomainService domainService = null)
         {
@@ -50,9 +47,6 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
         }
     }
 
-    /// <summary>
-    /// Insert counterpart of the Update attribute, with the same caching and IsSecure bypass.
-    /// </summary>
     public class PrdSkuRemarcacaoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         private RemarcacaoItensDomainService _domainService = null;
@@ -62,21 +56,17 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService)) as Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService)) as Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                AuthorizationType.Insert,
                @"Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens#Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.PrdSkuRemarcacao",
-                ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Overwrites the cached service before checking, as in the Update attribute.
-        /// </summary>
         public AuthorizationResult Authorize(RemarcacaoItensDomainService domainService = null)
         {
             _domainService = domainService;
@@ -97,16 +87,15 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService)) as Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService)) as Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                AuthorizationType.Delete,
                @"Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens#Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.PrdSkuRemarcacao",
-                ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -132,21 +121,17 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService)) as Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService)) as Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.RemarcacaoItensDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                AuthorizationType.Query,
                @"Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens#Beltaro.Operacional.ArtigoPreco.BV.RemarcacaoItens.PrdSkuRemarcacao",
-                ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Replaces any cached service, then evaluates.
-        /// </summary>
         public AuthorizationResult Authorize(RemarcacaoItensDomainService domainService = null)
         {
             _domainService = domainService;

@@ -21,27 +21,22 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is resolved at most once per attribute instance. After that the
-            // cached field wins over any later context, and a null stays null only while
-            // GetService keeps returning nothing.
-            if ((_domainService == null))
-            {_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService);}
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService;
             // An IsSecure service bypasses the permission check and is always allowed.
-            if (((_domainService != null) 
-                        && (_domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {return AuthorizationResult.Allowed;}
             // Without a domain service, headers come from the current HTTP request through
             // ServiceHelper. With one, its own Headers are used, so a caller outside an HTTP
             // request must pass a service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((_domainService == null) 
-                        ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((domainService == null) 
+                        ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         /// <summary>
-        /// Direct entry point for code that checks permission outside the RIA pipeline. It
-        /// overwrites the cached service, so passing null makes the next check fall back to HTTP
-        /// headers. Because the field is shared, concurrent calls on one instance can see each
-        /// other's service.
+        /// Direct entry point for code that checks permission outside the RIA pipeline.
         /// </summary>
         public AuthorizationResult Authorize(TabelaPrecoGrupoDomainService domainService = null)
         {
@@ -67,13 +62,12 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService);}
-            if (((_domainService != null) 
-                        && (_domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {return AuthorizationResult.Allowed;}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((_domainService == null) 
-                        ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((domainService == null) 
+                        ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(TabelaPrecoGrupoDomainService domainService = null)
@@ -99,13 +93,12 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService);}
-            if (((_domainService != null) 
-                        && (_domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {return AuthorizationResult.Allowed;}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((_domainService == null) 
-                        ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((domainService == null) 
+                        ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(TabelaPrecoGrupoDomainService domainService = null)
@@ -131,13 +124,12 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService);}
-            if (((_domainService != null) 
-                        && (_domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {return AuthorizationResult.Allowed;}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((_domainService == null) 
-                        ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((domainService == null) 
+                        ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(TabelaPrecoGrupoDomainService domainService = null)
@@ -164,15 +156,14 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService);}
-            if (((_domainService != null) 
-                        && (_domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {return AuthorizationResult.Allowed;}
             // The resource path names PrdTabelaPrecoGrupo, not a store entity. A user's update
             // rights on groups therefore decide store updates too.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((_domainService == null) 
-                        ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((domainService == null) 
+                        ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(TabelaPrecoGrupoDomainService domainService = null)
@@ -199,13 +190,12 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService);}
-            if (((_domainService != null) 
-                        && (_domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {return AuthorizationResult.Allowed;}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((_domainService == null) 
-                        ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((domainService == null) 
+                        ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(TabelaPrecoGrupoDomainService domainService = null)
@@ -232,13 +222,12 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService);}
-            if (((_domainService != null) 
-                        && (_domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {return AuthorizationResult.Allowed;}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((_domainService == null) 
-                        ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((domainService == null) 
+                        ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(TabelaPrecoGrupoDomainService domainService = null)
@@ -265,13 +254,12 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService);}
-            if (((_domainService != null) 
-                        && (_domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.TabelaPrecoGrupoDomainService)) as TabelaPrecoGrupoDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {return AuthorizationResult.Allowed;}
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((_domainService == null) 
-                        ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.ArtigoPreco.BV#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo#Beltaro.Operacional.ArtigoPreco.BV.TabelaPrecoGrupo.PrdTabelaPrecoGrupo", ((domainService == null) 
+                        ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(TabelaPrecoGrupoDomainService domainService = null)
