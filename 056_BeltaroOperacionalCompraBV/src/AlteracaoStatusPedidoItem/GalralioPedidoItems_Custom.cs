@@ -18,20 +18,20 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only when none is stored yet. A service
-            // passed earlier through Authorize is therefore kept. When Authorize calls this
-            // method, the context is null, so nothing is resolved here.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
+            // A service passed earlier through Authorize is therefore kept. The service comes
+            // from this check's own context; without a context (as from Authorize) the one
+            // Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
 
             // IsSecure short-circuits everything else: no headers are read and
             // ValidateAuthorization is not called.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The key string joins assembly, namespace and entity type with '#'. It has to match
             // the key the authorization store holds for GalralioPedidoItem. Headers come from the
             // service when there is one, otherwise from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.GalralioPedidoItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.GalralioPedidoItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -48,8 +48,7 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
         }
 
         /// <summary>
-        /// The service stays on the attribute instance after the call ends, and later calls through
-        /// IsAuthorized reuse it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService _domainService = null;
     }
@@ -62,12 +61,12 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.GalralioPedidoItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.GalralioPedidoItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -90,12 +89,12 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.GalralioPedidoItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.GalralioPedidoItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -118,12 +117,12 @@ namespace Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService)) as Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.AlteracaoStatusPedidoItemDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.GalralioPedidoItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem#Beltaro.Operacional.Compra.BV.AlteracaoStatusPedidoItem.GalralioPedidoItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

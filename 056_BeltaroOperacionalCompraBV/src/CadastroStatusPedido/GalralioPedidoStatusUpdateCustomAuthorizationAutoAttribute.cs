@@ -15,14 +15,13 @@ namespace Beltaro.Operacional.Compra.BV.CadastroStatusPedido
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still null; a null context leaves
-            // it null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroStatusPedidoDomainService)) as CadastroStatusPedidoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroStatusPedidoDomainService)) as CadastroStatusPedidoDomainService;
 
             // A secure service is allowed outright. Otherwise Update is validated against the
             // service's headers, or the current HTTP headers when no service was found.
-            return null != _domainService &&  _domainService.IsSecure ? AuthorizationResult.Allowed : Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.CadastroStatusPedido#Beltaro.Operacional.Compra.BV.CadastroStatusPedido.GalralioPedidoStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return null != domainService &&  domainService.IsSecure ? AuthorizationResult.Allowed : Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.CadastroStatusPedido#Beltaro.Operacional.Compra.BV.CadastroStatusPedido.GalralioPedidoStatus", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         } 
         
         public AuthorizationResult Authorize(CadastroStatusPedidoDomainService domainService = null)

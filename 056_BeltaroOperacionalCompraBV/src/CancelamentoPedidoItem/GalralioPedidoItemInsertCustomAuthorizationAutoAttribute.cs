@@ -11,27 +11,25 @@ namespace Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem
     public class GalralioPedidoItemInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Stays null when the context is null or offers no CancelamentoPedidoItemDomainService.
-        /// Once set, later checks on this instance skip the lookup.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private CancelamentoPedidoItemDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get the current domain service instance.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CancelamentoPedidoItemDomainService)) as CancelamentoPedidoItemDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CancelamentoPedidoItemDomainService)) as CancelamentoPedidoItemDomainService;
 
             // This runs after the lookup so that an IsSecure service obtained from the context
             // counts. A missing service never takes this shortcut.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Use the default authorization service.
             return BeltaroAutorization.ValidateAuthorization(
                        AuthorizationType.Insert,
                        @"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem#Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem.GalralioPedidoItem",
-                       (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                       (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
         }
 
@@ -39,8 +37,7 @@ namespace Beltaro.Operacional.Compra.BV.CancelamentoPedidoItem
         // Method used in the authorization process of the unit test.
         public AuthorizationResult Authorize(CancelamentoPedidoItemDomainService domainService = null)
         {
-            // Overwrites the cached service even with null. A null argument therefore forces the
-            // ServiceHelper.GetHttpHeaders() path.
+            // A null argument therefore forces the ServiceHelper.GetHttpHeaders() path.
             _domainService = domainService;
 
             return IsAuthorized(null, null);

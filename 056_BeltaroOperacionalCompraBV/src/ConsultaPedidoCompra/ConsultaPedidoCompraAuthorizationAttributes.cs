@@ -13,8 +13,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
     public class GalralioPedidoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Authorize overwrites this on every call. The framework path through IsAuthorized only
-        /// fills it while it is still null, so a reused instance keeps the service it first found.
+        /// Authorize overwrites this on every call.
         /// </summary>
         private ConsultaPedidoCompraDomainService _domainService = null;
 
@@ -35,19 +34,18 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context lookup gives null when there is no context or when the registered
-            // service is not a ConsultaPedidoCompraDomainService, because "as" does not throw.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
 
             // Secure mode skips the central check entirely. The principal argument is never read
             // on any path.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // With a service, its own Headers are sent. Without one, the headers of the current
             // HTTP request are used instead.
-            var headers = _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // The resource name is assembly, namespace and entity joined by '#'. It must match the
             // name the central authorization component registers for this entity.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedido", headers);
@@ -74,13 +72,12 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            var headers = _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedido", headers);
         }
     }
@@ -105,13 +102,12 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            var headers = _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedido", headers);
         }
     }
@@ -136,13 +132,12 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            var headers = _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedido", headers);
         }
     }
@@ -167,13 +162,12 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            var headers = _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedido", headers);
         }
     }
@@ -198,13 +192,12 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            var headers = _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedido", headers);
         }
     }
@@ -229,13 +222,12 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            var headers = _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedido", headers);
         }
     }
@@ -260,13 +252,12 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            var headers = _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra#Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedido", headers);
         }
     }

@@ -20,8 +20,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
 	public class StkRomaneioItemUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{
 		/// <summary>
-		/// This holds the service found on an earlier call or set by Authorize, and it is reused on
-		/// later calls to this instance.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ConsultaProdutosCompradosRecebidosDomainService _domainService = null;
 
@@ -29,29 +28,26 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
 			System.Security.Principal.IPrincipal principal, 
 			System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// The service is looked up only while the field is null, so a value already set by
-			// Authorize or by an earlier call is kept. The null-conditional lets a null context
-			// pass through and leave the field null.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
 
 			// A domain service marked IsSecure is allowed without any central check. Otherwise the
 			// central check is asked about the update on this resource key. It uses the service's
 			// own headers when a service is known, and falls back to
 			// ServiceHelper.GetHttpHeaders() when none was found.
-			return _domainService != null && _domainService.IsSecure
+			return domainService != null && domainService.IsSecure
 					? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed
 					: Business.Tools.BeltaroAutorization.ValidateAuthorization(
 							AuthorizationType.Update,
 							"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos.GalralioPedidoItem",
-							_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+							domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaProdutosCompradosRecebidosDomainService domainService = null)
 		{
-			// This overwrites any cached service, including with null. A null argument makes the
-			// following call use the request headers from ServiceHelper instead of service
-			// headers.
+			// A null argument makes the following call use the request headers from
+			// ServiceHelper instead of service headers.
 			this._domainService = domainService;
 			// Both arguments are null, so only the field set above decides whether the IsSecure
 			// shortcut or the service headers apply.
@@ -73,25 +69,23 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
 			System.Security.Principal.IPrincipal principal, 
 			System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// This is only looked up when the field is still null. A null context leaves the field
-			// null.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
 
 			// Same rule as the update check, but the central check is asked with
 			// AuthorizationType.Insert.
-			return _domainService != null && _domainService.IsSecure
+			return domainService != null && domainService.IsSecure
 					? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed
 					: Business.Tools.BeltaroAutorization.ValidateAuthorization(
 							AuthorizationType.Insert,
 							"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos.GalralioPedidoItem",
-							_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+							domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaProdutosCompradosRecebidosDomainService domainService = null)
 		{
-			// This replaces the cached service, even with null. With null, the check falls back to
-			// ServiceHelper headers.
+			// With null, the check falls back to ServiceHelper headers.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
 		}    
@@ -111,24 +105,22 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
 			System.Security.Principal.IPrincipal principal, 
 			System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// This is only looked up when the field is still null. A null context leaves the field
-			// null.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
 
 			// Same rule as the other checks, but with AuthorizationType.Delete.
-			return _domainService != null && _domainService.IsSecure
+			return domainService != null && domainService.IsSecure
 					? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed
 					: Business.Tools.BeltaroAutorization.ValidateAuthorization(
 							AuthorizationType.Delete,
 							"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos.GalralioPedidoItem",
-							_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+							domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaProdutosCompradosRecebidosDomainService domainService = null)
 		{
-			// This replaces the cached service, even with null. With null, the check falls back to
-			// ServiceHelper headers.
+			// With null, the check falls back to ServiceHelper headers.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
 		}    
@@ -148,25 +140,23 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
 			System.Security.Principal.IPrincipal principal, 
 			System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// This is only looked up when the field is still null. A null context leaves the field
-			// null.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
 
 			// Same rule as the other checks, but with AuthorizationType.Query. It covers reads of
 			// the report.
-			return _domainService != null && _domainService.IsSecure
+			return domainService != null && domainService.IsSecure
 					? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed
 					: Business.Tools.BeltaroAutorization.ValidateAuthorization(
 							AuthorizationType.Query,
 							"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos.GalralioPedidoItem",
-							_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+							domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaProdutosCompradosRecebidosDomainService domainService = null)
 		{
-			// This replaces the cached service, even with null. With null, the check falls back to
-			// ServiceHelper headers.
+			// With null, the check falls back to ServiceHelper headers.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
 		}    

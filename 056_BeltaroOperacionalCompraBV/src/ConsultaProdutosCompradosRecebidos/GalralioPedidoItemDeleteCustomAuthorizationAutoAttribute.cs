@@ -11,27 +11,25 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
     public class GalralioPedidoItemDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Caches the domain service found in the context. Checks made later by the same attribute
-        /// instance use this value instead of the new context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaProdutosCompradosRecebidosDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get the current domain service instance.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
 
             // A service flagged IsSecure is allowed to delete without a permission lookup. Without
             // a service, permission is always looked up.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Use the default authorization service.
             return BeltaroAutorization.ValidateAuthorization(
                        AuthorizationType.Delete,
                        @"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos.GalralioPedidoItem",
-                       (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                       (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
 

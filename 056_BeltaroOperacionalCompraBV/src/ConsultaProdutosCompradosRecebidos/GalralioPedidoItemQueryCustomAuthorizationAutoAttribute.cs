@@ -11,27 +11,25 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
     public class GalralioPedidoItemQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this service is kept for later checks. Only Authorize can replace it or clear
-        /// it.
+        /// Only Authorize can replace it or clear it.
         /// </summary>
         private ConsultaProdutosCompradosRecebidosDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get the current domain service instance.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
 
             // The query is allowed straight away when the service is flagged IsSecure. Otherwise
             // permission is looked up under AuthorizationType.Query.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Use the default authorization service.
             return BeltaroAutorization.ValidateAuthorization(
                        AuthorizationType.Query,
                        @"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos.GalralioPedidoItem",
-                       (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                       (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
 

@@ -11,8 +11,7 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
     public class GalralioPedidoItemUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Filled from the authorization context on the first check, then reused by this attribute
-        /// instance on later checks. Authorize replaces it.
+        /// Authorize replaces it.
         /// </summary>
         private ConsultaProdutosCompradosRecebidosDomainService _domainService = null;
 
@@ -23,26 +22,24 @@ namespace Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Get the current domain service instance.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaProdutosCompradosRecebidosDomainService)) as ConsultaProdutosCompradosRecebidosDomainService;
 
             // A domain service flagged IsSecure is allowed without asking BeltaroAutorization.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Use the default authorization service.
             return BeltaroAutorization.ValidateAuthorization(
                        AuthorizationType.Update,
                        @"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos#Beltaro.Operacional.Compra.BV.ConsultaProdutosCompradosRecebidos.GalralioPedidoItem",
-                       (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                       (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
 
         // Method used in the authorization process of the unit test.
         public AuthorizationResult Authorize(ConsultaProdutosCompradosRecebidosDomainService domainService = null)
         {
-            // Passing null clears any cached service. With no context, the headers then come from
-            // ServiceHelper.GetHttpHeaders().
+            // With no context, the headers then come from ServiceHelper.GetHttpHeaders().
             _domainService = domainService;
 
             return IsAuthorized(null, null);

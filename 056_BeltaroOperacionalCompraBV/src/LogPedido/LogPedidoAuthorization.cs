@@ -13,8 +13,7 @@ namespace Beltaro.Operacional.Compra.BV.LogPedido
 	public class AdtLogOcorrenciaDetalheUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Cached per attribute instance; after the first lookup, later calls reuse it rather than
-        /// asking the context again.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private LogPedidoDomainService _domainService = null;
         /// <summary>
@@ -23,24 +22,16 @@ namespace Beltaro.Operacional.Compra.BV.LogPedido
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                // Without a context the service stays null and the check reads headers from the
-                // current HTTP request.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
-            }
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // The key ends in the log detail entity, so rights on the order entity above do not
             // grant this.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.LogPedido#Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
-		/// <summary>
-		/// Direct Update check; the argument replaces the cached service even when null.
-		/// </summary>
 		public AuthorizationResult Authorize(LogPedidoDomainService domainService = null)
 		{
 			_domainService = domainService; 
@@ -56,18 +47,15 @@ namespace Beltaro.Operacional.Compra.BV.LogPedido
         private LogPedidoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
             // The secure flag is checked before headers are read, so trusted calls need no user
             // rights.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.LogPedido#Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		/// <summary>
 		/// Direct Insert check; a null argument makes the decision depend on the current HTTP
@@ -88,17 +76,14 @@ namespace Beltaro.Operacional.Compra.BV.LogPedido
         private LogPedidoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
             // The secure service bypass applies to Delete the same way as to the other operations.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.LogPedido#Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		/// <summary>
 		/// Direct Delete check on the log detail entity.
@@ -118,17 +103,14 @@ namespace Beltaro.Operacional.Compra.BV.LogPedido
         private LogPedidoDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LogPedidoDomainService)) as LogPedidoDomainService;
             // Viewing the change log from a secure service skips the user's rights.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.LogPedido#Beltaro.Operacional.Compra.BV.LogPedido.AdtLogOcorrenciaDetalhe",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		/// <summary>
 		/// Direct Query check; without a service, headers come from the current HTTP request.

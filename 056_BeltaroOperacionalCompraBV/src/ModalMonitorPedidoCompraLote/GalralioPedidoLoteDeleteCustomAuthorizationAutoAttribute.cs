@@ -10,15 +10,14 @@ namespace Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is null. After that, the one held on
-            // this instance is reused.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ModalMonitorPedidoCompraLoteDomainService)) as ModalMonitorPedidoCompraLoteDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ModalMonitorPedidoCompraLoteDomainService)) as ModalMonitorPedidoCompraLoteDomainService;
 
             // A service marked IsSecure is allowed without a remote check. Otherwise the Delete
             // check uses the service's headers, or the current HTTP headers when there is no
             // service.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote#Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote.GalralioPedidoLote", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote#Beltaro.Operacional.Compra.BV.ModalMonitorPedidoCompraLote.GalralioPedidoLote", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ModalMonitorPedidoCompraLoteDomainService domainService = null)

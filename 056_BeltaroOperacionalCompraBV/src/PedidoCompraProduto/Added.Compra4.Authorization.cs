@@ -22,14 +22,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
 
-			return _domainService != null && _domainService.IsSecure
+			return domainService != null && domainService.IsSecure
 				? AuthorizationResult.Allowed
 				: BeltaroAutorization.ValidateAuthorization(_authorizationType,
 				"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>Direct entry point; with no service the HTTP headers are used.</summary>

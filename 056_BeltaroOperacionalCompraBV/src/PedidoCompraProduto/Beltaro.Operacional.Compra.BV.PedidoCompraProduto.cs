@@ -643,13 +643,12 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved only while this field is still null. After the first lookup,
-			// or after Authorize assigns it, later calls on the same attribute object reuse that
-			// instance. With a null context the field stays null.
-			if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
 			// IsSecure short-circuits the check, so ValidateAuthorization is never reached. The
 			// principal argument is not read anywhere in this method.
-			if(this._domainService != null && this._domainService.IsSecure)
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
@@ -657,14 +656,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 			// delete attributes use the same key and differ only in AuthorizationType. Headers
 			// come from the domain service when one is known, otherwise from the current HTTP
 			// request.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 	
 		/// <summary>
-		/// Runs the check from code instead of through the attribute pipeline. Passing null
-		/// replaces any previously cached service with null, so the check runs against the HTTP
-		/// headers. Passing a service whose IsSecure is true returns Allowed.
+		/// Runs the check from code instead of through the attribute pipeline. Passing a
+		/// service whose IsSecure is true returns Allowed.
 		/// </summary>
 		public AuthorizationResult Authorize(PedidoCompraProdutoDomainService domainService = null)
 		{
@@ -684,18 +682,15 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
-			if(this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 	
-		/// <summary>
-		/// Passing null replaces any cached service, as in the update attribute.
-		/// </summary>
 		public AuthorizationResult Authorize(PedidoCompraProdutoDomainService domainService = null)
 		{
 		    _domainService = domainService;
@@ -712,18 +707,15 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
-			if(this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 	
-		/// <summary>
-		/// Passing null replaces any cached service, as in the update attribute.
-		/// </summary>
 		public AuthorizationResult Authorize(PedidoCompraProdutoDomainService domainService = null)
 		{
 		    _domainService = domainService;

@@ -16,18 +16,17 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context lookup runs only while no service is stored. A null context leaves the
-			// field null.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
 
-			return _domainService != null && _domainService.IsSecure
+			return domainService != null && domainService.IsSecure
 				? AuthorizationResult.Allowed
 				: BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
 				"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido",
-				_domainService == null ?
+				domainService == null ?
 											ServiceHelper.GetHttpHeaders() :
-											_domainService.Headers);
+											domainService.Headers);
 		}
 
 		/// <summary>

@@ -16,18 +16,17 @@ namespace Beltaro.Operacional.Compra.BV.PedidoCompraProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Reuses a stored service. Otherwise it takes one from the context, and the as-cast
-			// yields null for another type.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoCompraProdutoDomainService)) as PedidoCompraProdutoDomainService;
 
-			return _domainService != null && _domainService.IsSecure
+			return domainService != null && domainService.IsSecure
 				? AuthorizationResult.Allowed
 				: BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
 				"Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoCompraProduto#Beltaro.Operacional.Compra.BV.PedidoCompraProduto.GalralioPedido",
-				_domainService == null ?
+				domainService == null ?
 											ServiceHelper.GetHttpHeaders() :
-											_domainService.Headers);
+											domainService.Headers);
 		}
 
 		/// <summary>

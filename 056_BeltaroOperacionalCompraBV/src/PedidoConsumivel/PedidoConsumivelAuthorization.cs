@@ -12,30 +12,27 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
 	public class PedidoConsumivelUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// The service is cached on the attribute instance. Once set, later IsAuthorized calls keep
-		/// using it instead of the one from the context. Authorize overwrites it on every call.
+		/// Authorize overwrites it on every call.
 		/// </summary>
 		private PedidoConsumivelDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved from the context only when nothing is cached. With a null
-			// context it stays null.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
 
 			// A domain service with IsSecure true skips the permission check entirely. A null
 			// service, or IsSecure false, falls through to the check.
-			if (_domainService?.IsSecure == true) return AuthorizationResult.Allowed;
+			if (domainService?.IsSecure == true) return AuthorizationResult.Allowed;
 
 			// The permission key joins module, namespace and entity with '#'. Without a domain
 			// service, the headers come from the current HTTP request instead of the service.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Runs the check from server code outside the attribute pipeline. Passing null clears any
-		/// cached service, so the check then falls back to the current request's headers.
+		/// Runs the check from server code outside the attribute pipeline.
 		/// </summary>
 		public AuthorizationResult Authorize(PedidoConsumivelDomainService domainService = null)
 		{
@@ -54,13 +51,12 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
 
-			if (_domainService?.IsSecure == true) return AuthorizationResult.Allowed;
+			if (domainService?.IsSecure == true) return AuthorizationResult.Allowed;
 
 			// Same flow as the Update check, with AuthorizationType.Insert.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(PedidoConsumivelDomainService domainService = null)
@@ -78,13 +74,12 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
 
-			if (_domainService?.IsSecure == true) return AuthorizationResult.Allowed;
+			if (domainService?.IsSecure == true) return AuthorizationResult.Allowed;
 
 			// Same flow as the Update check, with AuthorizationType.Delete.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(PedidoConsumivelDomainService domainService = null)
@@ -102,13 +97,12 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
 
-			if (_domainService?.IsSecure == true) return AuthorizationResult.Allowed;
+			if (domainService?.IsSecure == true) return AuthorizationResult.Allowed;
 
 			// Same flow as the Update check, with AuthorizationType.Query.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(PedidoConsumivelDomainService domainService = null)
@@ -126,14 +120,13 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
 
-			if (_domainService?.IsSecure == true) return AuthorizationResult.Allowed;
+			if (domainService?.IsSecure == true) return AuthorizationResult.Allowed;
 
 			// Line operations are checked against the order's permission key, not a separate
 			// PedidoConsumivelItens key. Rights on the order therefore govern its lines.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(PedidoConsumivelDomainService domainService = null)
@@ -151,13 +144,12 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
 
-			if (_domainService?.IsSecure == true) return AuthorizationResult.Allowed;
+			if (domainService?.IsSecure == true) return AuthorizationResult.Allowed;
 
 			// Inserting a line requires the Insert right on the order's key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(PedidoConsumivelDomainService domainService = null)
@@ -175,13 +167,12 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
 
-			if (_domainService?.IsSecure == true) return AuthorizationResult.Allowed;
+			if (domainService?.IsSecure == true) return AuthorizationResult.Allowed;
 
 			// Deleting a line requires the Delete right on the order's key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(PedidoConsumivelDomainService domainService = null)
@@ -199,13 +190,12 @@ namespace Beltaro.Operacional.Compra.BV.PedidoConsumivel
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoConsumivelDomainService)) as PedidoConsumivelDomainService;
 
-			if (_domainService?.IsSecure == true) return AuthorizationResult.Allowed;
+			if (domainService?.IsSecure == true) return AuthorizationResult.Allowed;
 
 			// Reading lines requires the Query right on the order's key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#Beltaro.Operacional.Compra.BV.PedidoConsumivel#Beltaro.Operacional.Compra.BV.PedidoConsumivel.PedidoConsumivel", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(PedidoConsumivelDomainService domainService = null)

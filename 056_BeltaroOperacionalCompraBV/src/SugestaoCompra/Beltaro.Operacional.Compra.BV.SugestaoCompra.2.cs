@@ -168,8 +168,7 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
         #region Private Fields
 
         /// <summary>
-        /// Cached per attribute instance between calls. It is set either by Authorize or by the
-        /// first context lookup that finds a SugestaoCompraDomainService.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private SugestaoCompraDomainService _domainService = null;
 
@@ -184,12 +183,9 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the authorization context only while the field is
-            // empty. Once it is set, every later call on this attribute instance reuses it and
-            // ignores the context passed in. With a null context, as Authorize passes, the lookup
-            // yields null and the field stays empty.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
 
             // Access is granted without asking the central authorization system only when a domain
             // service was found and its IsSecure is exactly true. A null service or IsSecure false
@@ -198,18 +194,17 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
             // the insert, delete and query checks, so only AuthorizationType tells them apart.
             // Headers come from the domain service when there is one; otherwise they come from
             // ServiceHelper.GetHttpHeaders for the current request.
-            var result = _domainService?.IsSecure == true
+            var result = domainService?.IsSecure == true
                         ? AuthorizationResult.Allowed
-                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
 
         /// <summary>
-        /// Lets code call the check directly, outside the RIA pipeline. Whatever is passed replaces
-        /// any cached service, including null. With null, the check falls back to the current
-        /// request's HTTP headers and the central validation, because no context is available to
-        /// find a service.
+        /// Lets code call the check directly, outside the RIA pipeline. With null, the check falls
+        /// back to the current request's HTTP headers and the central validation, because no
+        /// context is available to find a service.
         /// </summary>
         public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
         {
@@ -241,13 +236,13 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Cached after the first lookup that succeeds, exactly as in the update check.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
 
-            var result = _domainService?.IsSecure == true
+            var result = domainService?.IsSecure == true
                         ? AuthorizationResult.Allowed
-                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -255,8 +250,6 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
         public AuthorizationResult Authorize(SugestaoCompraDomainService domainService = null)
         {
             _domainService = domainService;
-            // Passing null clears any cached service before checking, so headers come from the
-            // current HTTP request.
             return this.IsAuthorized(null, null);
         }
         #endregion
@@ -277,12 +270,11 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
 
-            var result = _domainService?.IsSecure == true
+            var result = domainService?.IsSecure == true
                         ? AuthorizationResult.Allowed
-                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -311,12 +303,11 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
 
-            var result = _domainService?.IsSecure == true
+            var result = domainService?.IsSecure == true
                         ? AuthorizationResult.Allowed
-                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -345,12 +336,11 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
 
-            var result = _domainService?.IsSecure == true
+            var result = domainService?.IsSecure == true
                         ? AuthorizationResult.Allowed
-                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -382,12 +372,11 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
 
-            var result = _domainService?.IsSecure == true
+            var result = domainService?.IsSecure == true
                         ? AuthorizationResult.Allowed
-                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -415,12 +404,11 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
 
-            var result = _domainService?.IsSecure == true
+            var result = domainService?.IsSecure == true
                         ? AuthorizationResult.Allowed
-                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -449,12 +437,11 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoCompraDomainService)) as SugestaoCompraDomainService;
 
-            var result = _domainService?.IsSecure == true
+            var result = domainService?.IsSecure == true
                         ? AuthorizationResult.Allowed
-                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                        : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompra.StkLojaSortimento", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }

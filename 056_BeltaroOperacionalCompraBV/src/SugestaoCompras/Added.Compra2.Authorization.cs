@@ -21,12 +21,11 @@ namespace Beltaro.Operacional.Compra.BV.SugestaoCompras
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(SugestaoComprasDomainService)) as SugestaoComprasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(SugestaoComprasDomainService)) as SugestaoComprasDomainService;
 
-            return _domainService?.IsSecure == true
+            return domainService?.IsSecure == true
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(_type, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompras" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompras.StkLojaSortimentoSku", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : BeltaroAutorization.ValidateAuthorization(_type, "Beltaro.Operacional.Compra.BV#" + "Beltaro.Operacional.Compra.BV.SugestaoCompras" + "#" + "Beltaro.Operacional.Compra.BV.SugestaoCompras.StkLojaSortimentoSku", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(SugestaoComprasDomainService domainService = null)
