@@ -12,22 +12,22 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
     public class StkSaldoSkuUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 	    /// <summary>
-	    /// Once set, IsAuthorized keeps using this instance and never re-resolves it; only
-	    /// Authorize replaces it.
+	    /// Set by Authorize; read only when the check runs without an authorization
+	    /// context.
 	    /// </summary>
 	    private AtualizacaoSaldoEstoqueDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the authorization context only while nothing is cached. A null
-            // context, as passed by Authorize, leaves it null.
-            if (_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AtualizacaoSaldoEstoqueDomainService)) as AtualizacaoSaldoEstoqueDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AtualizacaoSaldoEstoqueDomainService)) as AtualizacaoSaldoEstoqueDomainService;
             // IsSecure short-circuits: no permission lookup and no header read happen.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // The resource key is assembly#namespace#type and is identical across the four
             // attributes; only AuthorizationType differs. Headers come from the domain service
             // when present, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateOperation, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateOperation, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -35,8 +35,6 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
 		/// </summary>
         public AuthorizationResult Authorize(AtualizacaoSaldoEstoqueDomainService domainService = null)
         {
-            // Passing null clears any cached service, so the check falls back to
-            // ServiceHelper.GetHttpHeaders().
             _domainService = domainService;
             // The principal is never read; authorization depends only on IsSecure and the headers.
             return this.IsAuthorized(null, null);
@@ -52,9 +50,9 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AtualizacaoSaldoEstoqueDomainService)) as AtualizacaoSaldoEstoqueDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertOperation, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AtualizacaoSaldoEstoqueDomainService)) as AtualizacaoSaldoEstoqueDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertOperation, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -76,9 +74,9 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AtualizacaoSaldoEstoqueDomainService)) as AtualizacaoSaldoEstoqueDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteOperation, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AtualizacaoSaldoEstoqueDomainService)) as AtualizacaoSaldoEstoqueDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteOperation, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -100,9 +98,9 @@ namespace Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AtualizacaoSaldoEstoqueDomainService)) as AtualizacaoSaldoEstoqueDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryOperation, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AtualizacaoSaldoEstoqueDomainService)) as AtualizacaoSaldoEstoqueDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryOperation, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque#Beltaro.Operacional.Estoque.BV.AtualizacaoSaldoEstoque.StkSaldoSku", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

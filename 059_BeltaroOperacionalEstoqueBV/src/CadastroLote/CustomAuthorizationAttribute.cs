@@ -17,20 +17,19 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroLote
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        // The cached service is reused on later calls, so a service set by Authorize or found
-	        // once in a context is kept and the context is not asked again.
-	        if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroLoteDomainService)) as CadastroLoteDomainService;
+	        // The service comes from this check's own context; without a context (as from
+	        // Authorize) the one Authorize stored is used.
+	        var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroLoteDomainService)) as CadastroLoteDomainService;
 			// A service marked IsSecure skips the central check entirely; without a service, every
 			// call goes to the central check.
-			if (this._domainService != null)
-				if (this._domainService.IsSecure)
+			if (domainService != null)
+				if (domainService.IsSecure)
 					return AuthorizationResult.Allowed;
 
 			// The resource key joins assembly, namespace and entity type with '#'; it must match
 			// the key the central authorization component uses for batch records, so the same
 			// string appears in all four checks.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroLote#Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroLote#Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
         private CadastroLoteDomainService _domainService = null;
 
@@ -38,8 +37,6 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroLote
 
 		public AuthorizationResult Authorize(CadastroLoteDomainService domainService = null)
 		{
-			// This overwrites any cached service, so passing null lets the next IsAuthorized call
-			// look it up again from its context.
 			this._domainService = domainService;
 			// With a null context no service is looked up here, so the check relies on the service
 			// passed in or on the current request headers.
@@ -59,13 +56,12 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroLote
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroLoteDomainService)) as CadastroLoteDomainService;
-			if (this._domainService != null)
-				if (this._domainService.IsSecure)
+	        var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroLoteDomainService)) as CadastroLoteDomainService;
+			if (domainService != null)
+				if (domainService.IsSecure)
 					return AuthorizationResult.Allowed;
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroLote#Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroLote#Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
         private CadastroLoteDomainService _domainService = null;
 
@@ -90,13 +86,12 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroLote
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroLoteDomainService)) as CadastroLoteDomainService;
-			if (this._domainService != null)
-				if (this._domainService.IsSecure)
+	        var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroLoteDomainService)) as CadastroLoteDomainService;
+			if (domainService != null)
+				if (domainService.IsSecure)
 					return AuthorizationResult.Allowed;
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroLote#Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroLote#Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
         private CadastroLoteDomainService _domainService = null;
 
@@ -121,13 +116,12 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroLote
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroLoteDomainService)) as CadastroLoteDomainService;
-			if (this._domainService != null)
-				if (this._domainService.IsSecure)
+	        var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroLoteDomainService)) as CadastroLoteDomainService;
+			if (domainService != null)
+				if (domainService.IsSecure)
 					return AuthorizationResult.Allowed;
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroLote#Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroLote#Beltaro.Operacional.Estoque.BV.CadastroLote.StkLote", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
         private CadastroLoteDomainService _domainService = null;
 

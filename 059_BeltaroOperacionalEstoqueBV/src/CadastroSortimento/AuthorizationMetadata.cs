@@ -18,14 +18,13 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only while none is cached. Once found or passed to
-            // Authorize, the same instance is reused by every later call on this attribute object.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed :
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed :
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                 "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroSortimento#Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Entry point for code that checks permission directly instead of through the RIA
@@ -51,21 +50,19 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only a missing cached service triggers the lookup, so a service given earlier to
-            // Authorize stays in use.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed :
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed :
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                 "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroSortimento#Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null makes the check read the HTTP headers of the current request.
         /// </summary>
         public AuthorizationResult Authorize(CadastroSortimentoDomainService domainService = null)
         {
-            // Stored first because IsAuthorized below receives no context to find a service.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -82,13 +79,13 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The resolved service is cached on the attribute and not looked up again.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed :
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed :
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                 "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroSortimento#Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Direct check for callers outside the RIA pipeline; null means request headers are used.
@@ -111,17 +108,14 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Lookup runs only while no service is cached.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed :
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed :
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                 "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroSortimento#Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
-        /// <summary>
-        /// Direct check; the argument replaces any service cached by an earlier call.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroSortimentoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -144,13 +138,13 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once and cached for later calls on this instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed :
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed :
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                 "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroSortimento#Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Direct check; null falls back to the current HTTP request headers.
@@ -173,16 +167,12 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed :
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed :
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                 "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroSortimento#Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
-        /// <summary>
-        /// Direct check; the given service overwrites any cached one.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroSortimentoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -200,12 +190,11 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed :
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed :
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                 "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroSortimento#Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Direct check; null means the request headers decide.
@@ -228,16 +217,12 @@ namespace Beltaro.Operacional.Estoque.BV.CadastroSortimento
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
-            return _domainService?.IsSecure == true ? AuthorizationResult.Allowed :
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroSortimentoDomainService)) as CadastroSortimentoDomainService;
+            return domainService?.IsSecure == true ? AuthorizationResult.Allowed :
                 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                 "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.CadastroSortimento#Beltaro.Operacional.Estoque.BV.CadastroSortimento.StkLojaSortimento",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
-        /// <summary>
-        /// Direct check; the argument replaces any service cached by an earlier call.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroSortimentoDomainService domainService = null)
         {
             _domainService = domainService;

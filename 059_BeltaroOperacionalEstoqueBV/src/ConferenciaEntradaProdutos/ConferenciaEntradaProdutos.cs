@@ -553,17 +553,16 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
         /// <returns>Allowed se o usuário for válido, caso contrário o resultado da validação</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {					
-			// The service is resolved from the authorization context only while the field is still
-			// empty. A service already set by Authorize is kept.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
 				
 			// A domain service flagged IsSecure skips the rights check entirely. Only calls
 			// without such a service reach ValidateAuthorization.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private ConferenciaEntradaProdutosDomainService _domainService = null;
@@ -595,17 +594,16 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
         /// <returns>Allowed se o usuário for válido, caso contrário o resultado da validação</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {					
-			// The service is resolved from the authorization context only while the field is still
-			// empty. A service already set by Authorize is kept.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
 				
 			// A domain service flagged IsSecure skips the insert check entirely. Only calls
 			// without such a service reach ValidateAuthorization.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private ConferenciaEntradaProdutosDomainService _domainService = null;
@@ -635,17 +633,16 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
         /// <returns>Allowed se o usuário for válido, caso contrário o resultado da validação</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {					
-			// The service is resolved from the authorization context only while the field is still
-			// empty. A service already set by Authorize is kept.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
 				
 			// A domain service flagged IsSecure skips the delete check entirely. Only calls
 			// without such a service reach ValidateAuthorization.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private ConferenciaEntradaProdutosDomainService _domainService = null;
@@ -675,17 +672,16 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
         /// <returns>Allowed se o usuário for válido, caso contrário o resultado da validação</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {					
-			// The service is resolved from the authorization context only while the field is still
-			// empty. A service already set by Authorize is kept.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
 				
 			// A domain service flagged IsSecure skips the query check entirely. Only calls without
 			// such a service reach ValidateAuthorization.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private ConferenciaEntradaProdutosDomainService _domainService = null;
@@ -715,17 +711,16 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
         /// <returns>Allowed se o usuário for válido, caso contrário o resultado da validação</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {					
-			// The service is resolved from the authorization context only while the field is still
-			// empty. A service already set by Authorize is kept.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
 				
 			// A domain service flagged IsSecure skips the update check entirely. Only calls
 			// without such a service reach ValidateAuthorization.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private ConferenciaEntradaProdutosDomainService _domainService = null;
@@ -755,17 +750,16 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
         /// <returns>Allowed se o usuário for válido, caso contrário o resultado da validação</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {					
-			// The service is resolved from the authorization context only while the field is still
-			// empty. A service already set by Authorize is kept.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
 				
 			// A domain service flagged IsSecure skips the insert check entirely. Only calls
 			// without such a service reach ValidateAuthorization.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private ConferenciaEntradaProdutosDomainService _domainService = null;
@@ -795,17 +789,16 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
         /// <returns>Allowed se o usuário for válido, caso contrário o resultado da validação</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {					
-			// The service is resolved from the authorization context only while the field is still
-			// empty. A service already set by Authorize is kept.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
 				
 			// A domain service flagged IsSecure skips the delete check entirely. Only calls
 			// without such a service reach ValidateAuthorization.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private ConferenciaEntradaProdutosDomainService _domainService = null;
@@ -835,17 +828,16 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos
         /// <returns>Allowed se o usuário for válido, caso contrário o resultado da validação</returns>
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {					
-			// The service is resolved from the authorization context only while the field is still
-			// empty. A service already set by Authorize is kept.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaEntradaProdutosDomainService)) as ConferenciaEntradaProdutosDomainService;
 				
 			// A domain service flagged IsSecure skips the query check entirely. Only calls without
 			// such a service reach ValidateAuthorization.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			else
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos#Beltaro.Operacional.Estoque.BV.ConferenciaEntradaProdutos.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		private ConferenciaEntradaProdutosDomainService _domainService = null;

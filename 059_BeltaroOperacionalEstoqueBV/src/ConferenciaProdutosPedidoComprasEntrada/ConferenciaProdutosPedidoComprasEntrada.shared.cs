@@ -415,10 +415,10 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaProdutosPedidoComprasEntradaDomainService domainService = null)
@@ -438,10 +438,10 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaProdutosPedidoComprasEntradaDomainService domainService = null)
@@ -461,10 +461,10 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaProdutosPedidoComprasEntradaDomainService domainService = null)
@@ -484,10 +484,10 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaProdutosPedidoComprasEntradaDomainService domainService = null)
@@ -507,10 +507,10 @@ namespace Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaProdutosPedidoComprasEntradaDomainService)) as ConferenciaProdutosPedidoComprasEntradaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada#Beltaro.Operacional.Estoque.BV.ConferenciaProdutosPedidoComprasEntrada.GalralioPedidoConferencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaProdutosPedidoComprasEntradaDomainService domainService = null)

@@ -12,25 +12,23 @@ namespace Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only while the field is null, so a service set earlier
-            // (through Authorize or a previous call) is kept and the context lookup is skipped.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LokupStkRomaneioSaidaDomainService)) as LokupStkRomaneioSaidaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LokupStkRomaneioSaidaDomainService)) as LokupStkRomaneioSaidaDomainService;
 
             // A secure service is allowed without checking the query permission.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             string nomeFuncao = "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida#Beltaro.Operacional.Estoque.BV.LokupStkRomaneioSaida.StkRomaneio";
 
             // With no service found, the query permission is checked against the current HTTP
             // headers instead.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, nomeFuncao, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, nomeFuncao, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LokupStkRomaneioSaidaDomainService domainService = null)
         {
-            // Passing null clears any cached service, so the check falls back to the HTTP headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

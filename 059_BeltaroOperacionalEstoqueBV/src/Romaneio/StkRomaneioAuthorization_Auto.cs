@@ -15,12 +15,12 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
     {
         protected  override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only while the field is null, so a service set by Authorize
-            // or by an earlier call is kept and the context is not asked again.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
             // Without a domain service the check falls back to the current HTTP headers; with one,
             // the service's own headers are passed to the central rule.
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Entry point for calls made outside the attribute pipeline; with no argument the field is
@@ -34,7 +34,7 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         }
 
         /// <summary>
-        /// Kept across calls, so one attribute instance reuses the first service it resolves.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         RomaneioDomainService _domainService = null;
     } 
@@ -46,8 +46,8 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
     {
         protected  override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDomainService domainService = null)
         {
@@ -65,8 +65,8 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
     {
         protected  override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDomainService domainService = null)
         {
@@ -83,8 +83,8 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
     {
         protected  override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDomainService domainService = null)
         {
@@ -101,8 +101,8 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
     {
         protected  override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
-            return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
+            return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDomainService domainService = null)
         {

@@ -16,20 +16,19 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is fetched from the context only when none is stored yet. Once found, it
-            // stays in the field, and later calls on this instance reuse it.
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
            
             // When IsSecure is true, ValidateAuthorization is never consulted and the request is
             // allowed.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The permission key joins assembly, namespace and type with '#', so editing the
             // string changes which permission is checked. Headers come from the stored service
             // when there is one, and otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -55,13 +54,12 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
            
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioDomainService domainService = null)
@@ -83,13 +81,12 @@ namespace Beltaro.Operacional.Estoque.BV.Romaneio
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDomainService)) as RomaneioDomainService;
            
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.Romaneio#Beltaro.Operacional.Estoque.BV.Romaneio.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioDomainService domainService = null)

@@ -275,17 +275,16 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only when none is stored. A service stored by Authorize or
-            // found on an earlier call is reused, and the context is then not consulted. With a
-            // null context the field stays null.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
             // A service with IsSecure set returns Allowed without any permission check. Otherwise
             // the Update right is checked against a '#'-joined string: namespace, module namespace
             // and full entity type name. Headers come from the service when there is one, else
             // from ServiceHelper.GetHttpHeaders().
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                        ? AuthorizationResult.Allowed
-                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -304,8 +303,8 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
     
 
         /// <summary>
-        /// This is per-instance state. The outcome of IsAuthorized depends on what the last
-        /// Authorize call or context lookup left here.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private RomaneioConsultaDomainService _domainService = null;
     }
@@ -320,14 +319,14 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup and caching rules are the same as for the Update attribute. A service
-            // already stored is kept.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
             // An IsSecure service is allowed outright. Otherwise the Insert right is checked
             // against the StkRomaneio permission string.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                        ? AuthorizationResult.Allowed
-                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -355,13 +354,14 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup and caching rules are the same as for the Update attribute.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
             // An IsSecure service is allowed outright. Otherwise the Delete right is checked
             // against the StkRomaneio permission string.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                        ? AuthorizationResult.Allowed
-                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -389,13 +389,14 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup and caching rules are the same as for the Update attribute.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
             // An IsSecure service is allowed outright. Otherwise the Query right is checked
             // against the StkRomaneio permission string.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                        ? AuthorizationResult.Allowed
-                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -427,14 +428,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup and caching rules are the same as for the StkRomaneio attributes.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
             // An IsSecure service is allowed outright. Otherwise the Update right is checked. The
             // permission string is the StkRomaneio one, so item updates are governed by the
             // packing-list entry.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                        ? AuthorizationResult.Allowed
-                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -462,13 +464,14 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup and caching rules are the same as for the StkRomaneio attributes.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
             // An IsSecure service is allowed outright. Otherwise the Insert right is checked
             // against the StkRomaneio permission string, the same entry used for packing lists.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                        ? AuthorizationResult.Allowed
-                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -496,13 +499,14 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup and caching rules are the same as for the StkRomaneio attributes.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
             // An IsSecure service is allowed outright. Otherwise the Delete right is checked
             // against the StkRomaneio permission string, the same entry used for packing lists.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                        ? AuthorizationResult.Allowed
-                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -530,13 +534,14 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
         /// </summary>      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup and caching rules are the same as for the StkRomaneio attributes.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioConsultaDomainService)) as RomaneioConsultaDomainService;
             // An IsSecure service is allowed outright. Otherwise the Query right is checked
             // against the StkRomaneio permission string, the same entry used for packing lists.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                        ? AuthorizationResult.Allowed
-                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioConsulta#Beltaro.Operacional.Estoque.BV.RomaneioConsulta.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -552,8 +557,7 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioConsulta
     
 
         /// <summary>
-        /// This is per-instance state, as in the other attributes. The stored service decides both
-        /// the IsSecure shortcut and which headers are checked.
+        /// The stored service decides both the IsSecure shortcut and which headers are checked.
         /// </summary>
         private RomaneioConsultaDomainService _domainService = null;
     }

@@ -14,24 +14,20 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the context only while no instance is held. Once it is
-            // set, here or through Authorize, later checks on this attribute instance reuse it and
-            // ignore the context's service.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
             // A service running in trusted mode is allowed without consulting request headers or
             // calling ValidateAuthorization.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read
                                     , "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao.StkRomaneio"
-                                    , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                    , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDevolucaoDomainService domainService = null)
         {
-            // Overwrites any service held from an earlier call, including with null. A null
-            // argument makes the next check fall back to the context lookup.
             _domainService = domainService;
             // Passes no principal and no context. With a null context the null-conditional lookup
             // yields null, so a null argument leads to a check against the HTTP request headers.
@@ -51,15 +47,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // As in the read check, a cached service takes precedence over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update
                                     , "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao.StkRomaneio"
-                                    , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                    , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDevolucaoDomainService domainService = null)
         {
@@ -80,15 +76,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // As in the read check, a cached service takes precedence over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert
                                     , "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao.StkRomaneio"
-                                    , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                    , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDevolucaoDomainService domainService = null)
         {
@@ -109,15 +105,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // As in the read check, a cached service takes precedence over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete
                                     , "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao.StkRomaneio"
-                                    , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                    , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDevolucaoDomainService domainService = null)
         {
@@ -138,15 +134,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioDevolucao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // As in the read check, a cached service takes precedence over the one in the context.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioDevolucaoDomainService)) as RomaneioDevolucaoDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read
                                     , "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao#Beltaro.Operacional.Estoque.BV.RomaneioDevolucao.StkRomaneio"
-                                    , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                    , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioDevolucaoDomainService domainService = null)
         {

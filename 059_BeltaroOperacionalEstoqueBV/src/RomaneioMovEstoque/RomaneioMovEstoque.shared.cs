@@ -567,18 +567,18 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque {
     public class StkRomaneioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         
         /// <summary>
-        /// Starts null and is filled lazily on the first check; see IsAuthorized.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private RomaneioMovEstoqueDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            // The service is looked up from the context only while none is cached. Once set, it is
-            // reused by every later call on this attribute instance, whatever context that call
-            // brings, until Authorize overwrites it.
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService));
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService;
             // Allow unauthenticated calls for domain services that are not secured
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == false))) {
+            if (((domainService != null) 
+                        && (domainService.IsSecure == false))) {
                 return AuthorizationResult.Allowed;
             }
             // Reached when the service is secure or could not be resolved, so a missing service
@@ -586,15 +586,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque {
             // from the current HTTP request. The principal argument is never read. The resource
             // string has three '#'-separated segments, ending in the full type name of
             // StkRomaneio.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((domainService == null) 
                             ? ServiceHelper.GetHttpHeaders()
-                            : this._domainService.Headers));
+                            : domainService.Headers));
         }
         
         /// <summary>
-        /// Runs the same check from code, outside the attribute pipeline. It always overwrites the
-        /// cached service. Passing null clears it, and because the context is then null too, the
-        /// unsecured bypass cannot apply: the check runs against the current HTTP request headers.
+        /// Runs the same check from code, outside the attribute pipeline. Passing null clears it,
+        /// and because the context is then null too, the unsecured bypass cannot apply: the check
+        /// runs against the current HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(RomaneioMovEstoqueDomainService domainService = null) {
             _domainService = domainService;
@@ -605,22 +605,23 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque {
     public class StkRomaneioInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         
         /// <summary>
-        /// Same caching rule as in the Update attribute above.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private RomaneioMovEstoqueDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             // Same flow as StkRomaneioUpdateCustomAuthorizationAutoAttribute; only the
             // AuthorizationType passed below differs (Insert).
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService;
             // Allow unauthenticated calls for domain services that are not secured
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == false))) {
+            if (((domainService != null) 
+                        && (domainService.IsSecure == false))) {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((domainService == null) 
                             ? ServiceHelper.GetHttpHeaders()
-                            : this._domainService.Headers));
+                            : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(RomaneioMovEstoqueDomainService domainService = null) {
@@ -635,15 +636,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque {
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             // Same flow as StkRomaneioUpdateCustomAuthorizationAutoAttribute, checked as Delete.
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService;
             // Allow unauthenticated calls for domain services that are not secured
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == false))) {
+            if (((domainService != null) 
+                        && (domainService.IsSecure == false))) {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((domainService == null) 
                             ? ServiceHelper.GetHttpHeaders()
-                            : this._domainService.Headers));
+                            : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(RomaneioMovEstoqueDomainService domainService = null) {
@@ -655,21 +656,22 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque {
     public class StkRomaneioQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         
         /// <summary>
-        /// Same caching rule as in the Update attribute above.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private RomaneioMovEstoqueDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             // Same flow as StkRomaneioUpdateCustomAuthorizationAutoAttribute, checked as Query.
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService;
             // Allow unauthenticated calls for domain services that are not secured
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == false))) {
+            if (((domainService != null) 
+                        && (domainService.IsSecure == false))) {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((domainService == null) 
                             ? ServiceHelper.GetHttpHeaders()
-                            : this._domainService.Headers));
+                            : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(RomaneioMovEstoqueDomainService domainService = null) {
@@ -685,15 +687,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             // Same flow as the slip Update check. The item checks pass the same resource string as
             // the slip checks, so a permission granted on that string covers both.
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService;
             // Allow unauthenticated calls for domain services that are not secured
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == false))) {
+            if (((domainService != null) 
+                        && (domainService.IsSecure == false))) {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((domainService == null) 
                             ? ServiceHelper.GetHttpHeaders()
-                            : this._domainService.Headers));
+                            : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(RomaneioMovEstoqueDomainService domainService = null) {
@@ -709,15 +711,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             // Same flow as the item Update check, checked as Insert against the same resource
             // string.
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService;
             // Allow unauthenticated calls for domain services that are not secured
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == false))) {
+            if (((domainService != null) 
+                        && (domainService.IsSecure == false))) {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((domainService == null) 
                             ? ServiceHelper.GetHttpHeaders()
-                            : this._domainService.Headers));
+                            : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(RomaneioMovEstoqueDomainService domainService = null) {
@@ -733,15 +735,15 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             // Same flow as the item Update check, checked as Delete against the same resource
             // string.
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(RomaneioMovEstoqueDomainService)) as RomaneioMovEstoqueDomainService;
             // Allow unauthenticated calls for domain services that are not secured
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == false))) {
+            if (((domainService != null) 
+                        && (domainService.IsSecure == false))) {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque#Beltaro.Operacional.Estoque.BV.RomaneioMovEstoque.StkRomaneio", ((domainService == null) 
                             ? ServiceHelper.GetHttpHeaders()
-                            : this._domainService.Headers));
+                            : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(RomaneioMovEstoqueDomainService domainService = null) {

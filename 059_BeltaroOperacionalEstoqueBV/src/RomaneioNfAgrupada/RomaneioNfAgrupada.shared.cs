@@ -589,10 +589,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfAgrupada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(RomaneioNfAgrupadaDomainService)) as RomaneioNfAgrupadaDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfAgrupadaDomainService)) as RomaneioNfAgrupadaDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfAgrupada#Beltaro.Operacional.Estoque.BV.RomaneioNfAgrupada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfAgrupada#Beltaro.Operacional.Estoque.BV.RomaneioNfAgrupada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfAgrupadaDomainService domainService = null)

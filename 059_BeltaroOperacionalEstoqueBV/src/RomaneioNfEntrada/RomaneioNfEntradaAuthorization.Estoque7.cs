@@ -16,10 +16,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -35,10 +34,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -54,10 +52,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -73,10 +70,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -92,10 +88,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -111,10 +106,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -130,10 +124,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -149,10 +142,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -168,10 +160,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -187,10 +178,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -206,10 +196,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -225,10 +214,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -244,10 +232,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -263,10 +250,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -282,10 +268,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -301,10 +286,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -320,10 +304,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -339,10 +322,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -358,10 +340,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
@@ -377,10 +358,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)

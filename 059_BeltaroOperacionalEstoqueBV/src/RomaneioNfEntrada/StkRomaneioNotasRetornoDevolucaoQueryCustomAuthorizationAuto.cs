@@ -17,16 +17,16 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is cached in a field, so once set it is reused on every later
-            // call to this attribute instance and never looked up again from the context.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
             // A domain service marked IsSecure is allowed without consulting the permission
             // service.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
             // With no domain service, the headers come from the current HTTP request; otherwise
             // the domain service's own Headers are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Entry point for calling the check from code rather than through the attribute pipeline;
@@ -51,10 +51,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
         {
@@ -72,10 +72,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
         {
@@ -93,10 +93,10 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfEntradaDomainService)) as RomaneioNfEntradaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada#Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(RomaneioNfEntradaDomainService domainService = null)
         {

@@ -16,10 +16,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -35,10 +34,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -54,10 +52,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -73,10 +70,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -92,10 +88,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -111,10 +106,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -130,10 +124,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -149,10 +142,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -168,10 +160,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -187,10 +178,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -206,10 +196,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -225,10 +214,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -244,10 +232,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -263,10 +250,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -282,10 +268,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -301,10 +286,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -320,10 +304,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -339,10 +322,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -358,10 +340,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -377,10 +358,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -396,10 +376,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -415,10 +394,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -434,10 +412,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -453,10 +430,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -472,10 +448,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -490,10 +465,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -509,10 +483,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -528,10 +501,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -547,10 +519,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemCriticas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -566,10 +537,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -585,10 +555,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)
@@ -604,10 +573,9 @@ namespace Beltaro.Operacional.Estoque.BV.RomaneioNfSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(RomaneioNfSaidaDomainService)) as RomaneioNfSaidaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida#Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNfPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(object domainService = null)

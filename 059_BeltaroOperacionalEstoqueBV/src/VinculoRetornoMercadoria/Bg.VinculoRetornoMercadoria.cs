@@ -18,21 +18,17 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 	{
 		private VinculoRetornoMercadoriaDomainService _domainService = null;
 		
-		/// <summary>
-		/// Resolves the domain service once and keeps it in the field, so later checks on this
-		/// attribute instance reuse it instead of asking the context again.
-		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 			// A domain service flagged IsSecure skips the permission lookup entirely and allows
 			// the update.
-			if((_domainService != null) && _domainService.IsSecure)
+			if((domainService != null) && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 			// Without a domain service, permission is checked against the current HTTP headers;
 			// with one, against the headers it carries. The resource key is shared by all eight
 			// attributes in this file, so only the operation type differs.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -40,8 +36,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		/// </summary>
 		public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
 		{
-			// Overwrites any cached service, including with null, so the headers used below always
-			// match this call's argument.
 			_domainService = domainService;
 			// A null context makes IsAuthorized rely only on the field just set; the principal is
 			// not used by the check.
@@ -59,15 +53,15 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Reuses a cached service first; when both it and the context are null, the check
-			// falls back to HTTP headers.
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 			// IsSecure services bypass the create permission check.
-			if((_domainService != null) && _domainService.IsSecure)
+			if((domainService != null) && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 			// Same resource key as the other panels; only AuthorizationType.Create distinguishes
 			// this check.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -75,7 +69,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		/// </summary>
 		public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
 		{
-			// Replaces the cached service so a null argument forces the HTTP-header path.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -91,14 +84,15 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context lookup only runs while no service is cached on this instance.
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 			// IsSecure services bypass the delete permission check.
-			if((_domainService != null) && _domainService.IsSecure)
+			if((domainService != null) && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 			// Delete permission is checked against the shared resource key with either the
 			// service's headers or the request headers.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -106,7 +100,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		/// </summary>
 		public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
 		{
-			// A caller-supplied service, or null, replaces whatever an earlier call cached.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -122,14 +115,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Caches the service from the context on first use; a context without it leaves the
-			// field null.
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 			// IsSecure services bypass the query permission check.
-			if((_domainService != null) && _domainService.IsSecure)
+			if((domainService != null) && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 			// Query permission is checked against the shared resource key.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -137,8 +130,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		/// </summary>
 		public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
 		{
-			// Resets the cached service to the argument before checking, so a previous call's
-			// service does not leak in.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -155,15 +146,15 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup is the same as in the related-invoices attributes; the returned-goods
-			// panel uses the same cache rule.
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 			// IsSecure services bypass the update check for returned-goods invoices as well.
-			if((_domainService != null) && _domainService.IsSecure)
+			if((domainService != null) && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 			// Uses the same resource key as the related-invoices panel, so one permission grant
 			// covers both.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -187,12 +178,13 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Keeps any service already cached on this attribute instance.
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
-			if((_domainService != null) && _domainService.IsSecure)
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+			if((domainService != null) && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 			// Create permission is checked against the same shared resource key.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -200,7 +192,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		/// </summary>
 		public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
 		{
-			// The argument replaces the cached service before the check runs.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -216,12 +207,13 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Context lookup only happens while nothing is cached.
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
-			if((_domainService != null) && _domainService.IsSecure)
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+			if((domainService != null) && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 			// Delete permission is checked against the same shared resource key.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -229,7 +221,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		/// </summary>
 		public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
 		{
-			// Replaces the cached service so this call's headers are used.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -245,12 +236,13 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Caches the context's service on first resolution.
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
-			if((_domainService != null) && _domainService.IsSecure)
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+			if((domainService != null) && domainService.IsSecure)
 			    return AuthorizationResult.Allowed;
 			// Query permission is checked against the same shared resource key.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -258,7 +250,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
 		/// </summary>
 		public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
 		{
-			// Resets the cached service to the argument, null included.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}

@@ -24,19 +24,17 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// <returns>Retorna Sucesso (true) ou Falha (false)</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only while the field is null. Once set, it is reused by
-            // every later call on this attribute instance. A failed "as" cast leaves it null,
-            // which leads to the header fallback below.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
             // A service flagged IsSecure is allowed without any permission check. Otherwise the
             // Update right on the StkRomaneio key is validated against the service's headers, or
             // against the current HTTP request's headers when no service was found.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : 
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : 
                                                                        BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                                                                                                               "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio",
-                                                                                                              _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                                                              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -46,8 +44,8 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// <returns>Retorna Sucesso (true) ou Falha (false)</returns>
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
         {
-            // Overwrites the cached service. Passing null clears it, so the check falls back to
-            // the current request's HTTP headers.
+            // Passing null clears it, so the check falls back to the current request's HTTP
+            // headers.
             _domainService = domainService;
             // With a null context, IsAuthorized cannot look up a service, so the outcome depends
             // only on the argument given here.
@@ -75,16 +73,16 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// <returns>Retorna Sucesso (true) ou Falha (false)</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance and then kept, as in the Update attribute.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
             // Same rule as the Update attribute, validating the Insert right: an IsSecure service
             // is allowed without a check.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : 
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : 
                                                                        BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                                                                                                               "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio",
-                                                                                                              _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                                                              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -94,8 +92,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// <returns>Retorna Sucesso (true) ou Falha (false)</returns>
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
         {
-            // Replaces any service cached by an earlier call; null forces the HTTP header
-            // fallback.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -121,15 +117,15 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// <returns>Retorna Sucesso (true) ou Falha (false)</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Kept after the first successful lookup; a later context is not consulted.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
             // Same rule, validating the Delete right; an IsSecure service skips the check.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : 
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : 
                                                                        BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                                                                               "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio",
-                                                                                                              _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                                                              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -139,7 +135,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// <returns>Retorna Sucesso (true) ou Falha (false)</returns>
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
         {
-            // Replaces any cached service; null forces the HTTP header fallback.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -165,15 +160,15 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// <returns>Retorna Sucesso (true) ou Falha (false)</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Kept after the first successful lookup; a later context is not consulted.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
             // Same rule, validating the Query right; an IsSecure service skips the check.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : 
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : 
                                                                        BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                                                                                               "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio",
-                                                                                                              _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                                                              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -183,7 +178,6 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         /// <returns>Retorna Sucesso (true) ou Falha (false)</returns>
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
         {
-            // Replaces any cached service; null forces the HTTP header fallback.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

@@ -14,28 +14,25 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
     public class StkRomaneioItemUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Domain service whose IsSecure flag and Headers drive the check. Once set, it stays on
-        /// this attribute instance and later calls reuse it.
+        /// Domain service whose IsSecure flag and Headers drive the check.
         /// </summary>
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context lookup runs only while no service is stored, so a service handed to
-            // Authorize takes precedence over the context. With a null context, as Authorize
-            // passes, the field stays null unless a service was given.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
             // In secure mode the operation is allowed without consulting the central check and
             // without reading any headers.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Headers come from the domain service when one is known. Without one they are taken
             // from the current HTTP request through ServiceHelper. Updates require WriteOrModify
             // on the shared StkRomaneio key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.WriteOrModify,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         /// <summary>
@@ -59,15 +56,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Inserts require Write rather than WriteOrModify.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Write,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -84,15 +80,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Deletes require Delete on the shared key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Delete,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -109,15 +104,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Reads require only ReadOnly on the shared key.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.ReadOnly,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -135,15 +129,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Updates require WriteOrModify, matching StkRomaneioItem updates.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.WriteOrModify,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -160,15 +153,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Inserts require Write.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Write,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -185,15 +177,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Deletes require Delete.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Delete,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -210,15 +201,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Reads require ReadOnly.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.ReadOnly,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -236,15 +226,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Updates require WriteOrModify.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.WriteOrModify,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -261,15 +250,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Inserts require Write.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Write,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -286,15 +274,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Deletes require Delete.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Delete,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
@@ -311,15 +298,14 @@ namespace Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria
         private VinculoRetornoMercadoriaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(VinculoRetornoMercadoriaDomainService)) as VinculoRetornoMercadoriaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Reads require ReadOnly.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.ReadOnly,
-                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Estoque.BV#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria#Beltaro.Operacional.Estoque.BV.VinculoRetornoMercadoria.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
         public AuthorizationResult Authorize(VinculoRetornoMercadoriaDomainService domainService = null)
