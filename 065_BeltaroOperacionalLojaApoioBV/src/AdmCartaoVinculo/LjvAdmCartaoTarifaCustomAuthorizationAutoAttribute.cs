@@ -18,17 +18,16 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo
     public class LjvAdmCartaoTarifaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
     {        
         /// <summary>
-        /// Cached across calls: once set, the service from a later AuthorizationContext is ignored
-        /// because of the ?? below.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         AdmCartaoVinculoDomainService _domainService = null;
     
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps any service already stored, including one passed to Authorize; only falls back
-            // to the context when none is held and a context exists.
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(AdmCartaoVinculoDomainService)) as AdmCartaoVinculoDomainService);
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdmCartaoVinculoDomainService)) as AdmCartaoVinculoDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -37,13 +36,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo
             // path needs an ambient request.
             return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update
                 , "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo#Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo.LjvAdmCartaoTarifa"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
-        /// <summary>
-        /// For checks made in code rather than by the framework; passing null clears the cached
-        /// service so the header fallback applies.
-        /// </summary>
         public AuthorizationResult Authorize(AdmCartaoVinculoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -63,21 +58,19 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo
     
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // An earlier cached service wins over the one in this context.
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(AdmCartaoVinculoDomainService)) as AdmCartaoVinculoDomainService);
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdmCartaoVinculoDomainService)) as AdmCartaoVinculoDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert
                 , "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo#Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo.LjvAdmCartaoTarifa"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
-        /// <summary>
-        /// Overwrites the cached service, even with null, before evaluating.
-        /// </summary>
         public AuthorizationResult Authorize(AdmCartaoVinculoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -95,21 +88,19 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo
     
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // An earlier cached service wins over the one in this context.
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(AdmCartaoVinculoDomainService)) as AdmCartaoVinculoDomainService);
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdmCartaoVinculoDomainService)) as AdmCartaoVinculoDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete
                 , "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo#Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo.LjvAdmCartaoTarifa"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
-        /// <summary>
-        /// Overwrites the cached service, even with null, before evaluating.
-        /// </summary>
         public AuthorizationResult Authorize(AdmCartaoVinculoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -127,21 +118,19 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo
     
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // An earlier cached service wins over the one in this context.
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(AdmCartaoVinculoDomainService)) as AdmCartaoVinculoDomainService);
-            if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdmCartaoVinculoDomainService)) as AdmCartaoVinculoDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query
                 , "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo#Beltaro.Operacional.Loja.Apoio.BV.AdmCartaoVinculo.LjvAdmCartaoTarifa"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
-        /// <summary>
-        /// Overwrites the cached service, even with null, before evaluating.
-        /// </summary>
         public AuthorizationResult Authorize(AdmCartaoVinculoDomainService domainService = null)
         {
             _domainService = domainService;

@@ -22,17 +22,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Caso o service não tenha sido inicializado, tenta encontrar o service nas informações do contexto.
-            if (_domainService == null)
-            {
-                // This lookup only runs when no service is stored yet. On the Authorize path the
-                // context is null, so the service stays null and the check falls back to the
-                // current HTTP request headers.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
 
             // Serviços que derivam de BeltaroService nunca serão acionados por esse método, pois tem a autorização tratada no submit.
             // Caso esse método seja chamado pelo RIApoio (source do Framework2), a chamada não será bloqueada.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 // This returns before any permission lookup, so a service with IsSecure set is
                 // allowed every operation here without a check.
@@ -40,12 +34,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
             }
 
             //Verifica se o usuário possui as permissões necessárias para executar a operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// The stored service outlives a single call. Once it is set, later IsAuthorized calls on
-        /// this instance reuse it and never take the service from their own context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private AdministradoraCartaoDomainService _domainService = null;
         /// <summary>
@@ -71,20 +64,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Caso o service não tenha sido inicializado, tenta encontrar o service nas informações do contexto.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
 
             // Serviços que derivam de BeltaroService nunca serão acionados por esse método, pois tem a autorização tratada no submit.
             // Caso esse método seja chamado pelo RIApoio (source do Framework2), a chamada não será bloqueada.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             //Verifica se o usuário possui as permissões necessárias para executar a operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AdministradoraCartaoDomainService _domainService = null;
@@ -109,20 +99,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Caso o service não tenha sido inicializado, tenta encontrar o service nas informações do contexto.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
 
             // Serviços que derivam de BeltaroService nunca serão acionados por esse método, pois tem a autorização tratada no submit.
             // Caso esse método seja chamado pelo RIApoio (source do Framework2), a chamada não será bloqueada.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             //Verifica se o usuário possui as permissões necessárias para executar a operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AdministradoraCartaoDomainService _domainService = null;
@@ -143,20 +130,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Caso o service não tenha sido inicializado, tenta encontrar o service nas informações do contexto.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
 
             // Serviços que derivam de BeltaroService nunca serão acionados por esse método, pois tem a autorização tratada no submit.
             // Caso esse método seja chamado pelo RIApoio (source do Framework2), a chamada não será bloqueada.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             //Verifica se o usuário possui as permissões necessárias para executar a operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AdministradoraCartaoDomainService _domainService = null;
@@ -178,20 +162,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Caso o service não tenha sido inicializado, tenta encontrar o service nas informações do contexto.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
 
             // Serviços que derivam de BeltaroService nunca serão acionados por esse método, pois tem a autorização tratada no submit.
             // Caso esse método seja chamado pelo RIApoio (source do Framework2), a chamada não será bloqueada.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             //Verifica se o usuário possui as permissões necessárias para executar a operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AdministradoraCartaoDomainService _domainService = null;
@@ -212,20 +193,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Caso o service não tenha sido inicializado, tenta encontrar o service nas informações do contexto.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
 
             // Serviços que derivam de BeltaroService nunca serão acionados por esse método, pois tem a autorização tratada no submit.
             // Caso esse método seja chamado pelo RIApoio (source do Framework2), a chamada não será bloqueada.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             //Verifica se o usuário possui as permissões necessárias para executar a operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AdministradoraCartaoDomainService _domainService = null;
@@ -246,20 +224,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Caso o service não tenha sido inicializado, tenta encontrar o service nas informações do contexto.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
 
             // Serviços que derivam de BeltaroService nunca serão acionados por esse método, pois tem a autorização tratada no submit.
             // Caso esse método seja chamado pelo RIApoio (source do Framework2), a chamada não será bloqueada.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             //Verifica se o usuário possui as permissões necessárias para executar a operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AdministradoraCartaoDomainService _domainService = null;
@@ -280,20 +255,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Caso o service não tenha sido inicializado, tenta encontrar o service nas informações do contexto.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AdministradoraCartaoDomainService)) as AdministradoraCartaoDomainService;
 
             // Serviços que derivam de BeltaroService nunca serão acionados por esse método, pois tem a autorização tratada no submit.
             // Caso esse método seja chamado pelo RIApoio (source do Framework2), a chamada não será bloqueada.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
             //Verifica se o usuário possui as permissões necessárias para executar a operação.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao#Beltaro.Operacional.Loja.Apoio.BV.AdministradoraCartao.LjvAdmCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AdministradoraCartaoDomainService _domainService = null;

@@ -15,18 +15,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service already held is reused, whether it was passed to Authorize or found on an
-            // earlier call. The context is consulted only when no service is held.
-            if (_domainService == null)
-            {
-                // With no context, as when called through Authorize, the service stays null. The
-                // as-cast also leaves it null when the context returns some other type.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
 
             // IsSecure is read only from a resolved service. With no service, the permission check
             // always runs.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -34,7 +29,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
             {
                 // The check sends the held service's headers, or the current HTTP request's
                 // headers from ServiceHelper when no service is held.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
@@ -65,18 +60,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             else
             {
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
@@ -100,18 +92,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             else
             {
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
@@ -135,18 +124,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             else
             {
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 

@@ -15,17 +15,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service is resolved only when none is held, so one passed to Authorize or found on
-            // an earlier call is kept.
-            if (_domainService == null)
-            {
-                // A null context, or a service of another type, leaves the field null.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
 
             // Without a resolved service IsSecure cannot apply, so the permission check always
             // runs.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -33,13 +29,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
             {
                 // Headers come from the held service, or from the current HTTP request when there
                 // is none.
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
         /// <summary>
-        /// Direct entry point. It overwrites the held service, so calling it with null drops one
-        /// kept from an earlier call and falls back to request headers.
+        /// Direct entry point.
         /// </summary>
         public AuthorizationResult Authorize(CadastroCondicaoPagamentoCompraDomainService domainService = null)
         {
@@ -63,18 +58,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             else
             {
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
@@ -98,18 +90,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             else
             {
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 
@@ -133,18 +122,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
-            }
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroCondicaoPagamentoCompraDomainService)) as CadastroCondicaoPagamentoCompraDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             else
             {
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra#Beltaro.Operacional.Loja.Apoio.BV.CadastroCondicaoPagamentoCompra.LjvLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
         }
 

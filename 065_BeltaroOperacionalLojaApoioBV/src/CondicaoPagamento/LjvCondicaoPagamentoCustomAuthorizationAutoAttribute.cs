@@ -13,34 +13,28 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 	public class LjvCondicaoPagamentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Order matters: the domain service is resolved first so that IsSecure and the service's
-		/// own headers can be used. Without a service, the headers come from
-		/// ServiceHelper.GetHttpHeaders instead.
+		/// Without a service, the headers come from ServiceHelper.GetHttpHeaders instead.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			// Caches the service on first use. A service set earlier through Authorize is kept and
-			// not replaced by the one from the context, so one instance reused across calls keeps
-			// its first service.
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
 			// Trusted internal calls return Allowed before any header or permission lookup
 			// happens.
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// The resource key is the assembly, namespace and entity joined by '#'. Only the
 			// AuthorizationType differs between the Update, Insert, Delete and Query variants of
 			// this entity.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Shared by IsAuthorized and Authorize. It stays set after a call, so it carries over to
-		/// later checks on the same attribute instance.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
 		
 		/// <summary>
-		/// Lets code call the check directly, outside the framework pipeline. Passing null clears
-		/// the cached service, so IsAuthorized falls back to the HTTP headers, because principal
-		/// and context are both null here.
+		/// Lets code call the check directly, outside the framework pipeline.
 		/// </summary>
 		public AuthorizationResult Authorize(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService domainService = null) {
 			_domainService = domainService;
@@ -57,13 +51,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Kept across calls on this instance; Authorize overwrites it, even with null.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
 		
@@ -85,13 +80,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Kept across calls on this instance; Authorize overwrites it, even with null.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
 		
@@ -113,13 +109,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Kept across calls on this instance; Authorize overwrites it, even with null.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
 		
@@ -142,11 +139,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// Uses the same resource string as LjvCondicaoPagamento; only the operation type tells
 			// these checks apart.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -166,9 +163,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -188,9 +185,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -210,9 +207,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -233,9 +230,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -255,9 +252,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -277,9 +274,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -299,9 +296,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -322,9 +319,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -344,9 +341,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -366,9 +363,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;
@@ -388,9 +385,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento
 		/// Resolve the service first so IsSecure can short-circuit before headers are read.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
-			if(_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService)) as global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService;
+			if(domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, @"Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.LjvCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		private global::Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagamento.CondicaoPagamentoDomainService _domainService = null;

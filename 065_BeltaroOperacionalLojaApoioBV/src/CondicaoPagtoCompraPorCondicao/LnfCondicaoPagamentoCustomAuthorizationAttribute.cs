@@ -13,8 +13,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 	public class LnfCondicaoPagamentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held between calls. Authorize sets it directly, and IsAuthorized fills it from the
-		/// authorization context only while it is still null.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private CondicaoPagtoCompraPorCondicaoDomainService _domainService = null;
 	
@@ -22,16 +21,16 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 		{
 			// The context is null when the call comes through Authorize, so then only the service
 			// passed there is used.
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
 
             // Secure internal calls are allowed before any rights check, so they never need the
             // user's rights or request headers.
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The resource key joins the assembly, namespace and entity type with '#'. Without a
             // domain service, the headers come from the current HTTP request instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -57,13 +56,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 	
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Only the AuthorizationType differs from the update attribute's call.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(CondicaoPagtoCompraPorCondicaoDomainService domainService = null)
@@ -82,12 +81,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 	
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(CondicaoPagtoCompraPorCondicaoDomainService domainService = null)
@@ -106,12 +105,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 	
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(CondicaoPagtoCompraPorCondicaoDomainService domainService = null)
@@ -131,12 +130,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 	
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(CondicaoPagtoCompraPorCondicaoDomainService domainService = null)
@@ -155,12 +154,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 	
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(CondicaoPagtoCompraPorCondicaoDomainService domainService = null)
@@ -179,12 +178,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 	
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(CondicaoPagtoCompraPorCondicaoDomainService domainService = null)
@@ -203,12 +202,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao
 	
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CondicaoPagtoCompraPorCondicaoDomainService)) as CondicaoPagtoCompraPorCondicaoDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao#Beltaro.Operacional.Loja.Apoio.BV.CondicaoPagtoCompraPorCondicao.LnfCondicaoPagamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(CondicaoPagtoCompraPorCondicaoDomainService domainService = null)

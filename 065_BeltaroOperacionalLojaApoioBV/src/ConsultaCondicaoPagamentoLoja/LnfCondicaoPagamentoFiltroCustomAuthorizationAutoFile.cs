@@ -18,15 +18,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service found earlier on this instance is kept; the context is asked only when the
-            // field is null. A null context or a service of another type leaves it null.
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaCondicaoPagamentoLojaDomainService)) as ConsultaCondicaoPagamentoLojaDomainService);
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaCondicaoPagamentoLojaDomainService)) as ConsultaCondicaoPagamentoLojaDomainService;
             // A service in trusted mode passes without asking the central authorization. With no
             // service, the check falls back to the current HTTP request's headers; otherwise the
             // service's own headers are sent.
-            return _domainService != null && _domainService.IsSecure ?
+            return domainService != null && domainService.IsSecure ?
                 AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -35,8 +35,6 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja
         /// </summary>
         public AuthorizationResult Authorize(ConsultaCondicaoPagamentoLojaDomainService domainService = null)
         {
-            // Overwrites the stored service, so this call is not affected by one stored by an
-            // earlier call.
             this._domainService = domainService;
             // A null principal and context are enough, because the decision uses only the service
             // or the HTTP headers.
@@ -54,10 +52,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaCondicaoPagamentoLojaDomainService)) as ConsultaCondicaoPagamentoLojaDomainService);
-            return _domainService != null && _domainService.IsSecure ?
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaCondicaoPagamentoLojaDomainService)) as ConsultaCondicaoPagamentoLojaDomainService;
+            return domainService != null && domainService.IsSecure ?
                 AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaCondicaoPagamentoLojaDomainService domainService = null)
@@ -77,10 +75,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaCondicaoPagamentoLojaDomainService)) as ConsultaCondicaoPagamentoLojaDomainService);
-            return _domainService != null && _domainService.IsSecure ?
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaCondicaoPagamentoLojaDomainService)) as ConsultaCondicaoPagamentoLojaDomainService;
+            return domainService != null && domainService.IsSecure ?
                 AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaCondicaoPagamentoLojaDomainService domainService = null)
@@ -100,10 +98,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaCondicaoPagamentoLojaDomainService)) as ConsultaCondicaoPagamentoLojaDomainService);
-            return _domainService != null && _domainService.IsSecure ?
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaCondicaoPagamentoLojaDomainService)) as ConsultaCondicaoPagamentoLojaDomainService;
+            return domainService != null && domainService.IsSecure ?
                 AuthorizationResult.Allowed : 
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja#Beltaro.Operacional.Loja.Apoio.BV.ConsultaCondicaoPagamentoLoja.LnfCondicaoPagamentoFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaCondicaoPagamentoLojaDomainService domainService = null)

@@ -12,19 +12,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is only looked up from the context while the field is empty, so a
-			// service passed to Authorize is used in preference to the one the context supplies.
-			// With a null context the conditional access yields null and the field keeps whatever
-			// Authorize stored.
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(EcfDomainService)) as EcfDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EcfDomainService)) as EcfDomainService;
 			// An internal caller whose service reports IsSecure skips the permission check
 			// entirely. This happens before any headers are read, so no request headers are needed
 			// on that path.
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// The permission check runs against the resource key for LjvEcf with the Update right.
 			// Headers come from the service when one is known, and otherwise from the current HTTP
 			// request through ServiceHelper.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
 		/// Entry point for calling the check directly from code rather than through the RIA
@@ -45,12 +43,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Same lookup rule as the update check: a service already stored by Authorize is not
-			// replaced.
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(EcfDomainService)) as EcfDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EcfDomainService)) as EcfDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// Uses the Insert right on the same LjvEcf resource key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(EcfDomainService domainService = null)
 		{
@@ -63,10 +61,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(EcfDomainService)) as EcfDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EcfDomainService)) as EcfDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// Uses the Delete right on the same LjvEcf resource key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(EcfDomainService domainService = null)
 		{
@@ -79,10 +77,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(EcfDomainService)) as EcfDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EcfDomainService)) as EcfDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// Uses the Query right on the same LjvEcf resource key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(EcfDomainService domainService = null)
 		{
@@ -95,11 +93,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(EcfDomainService)) as EcfDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EcfDomainService)) as EcfDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// The configuration checks use the LjvEcf resource key too, so a caller granted the
 			// Update right on LjvEcf also passes this check.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(EcfDomainService domainService = null)
 		{
@@ -112,10 +110,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(EcfDomainService)) as EcfDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EcfDomainService)) as EcfDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// Uses the Insert right on the LjvEcf resource key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(EcfDomainService domainService = null)
 		{
@@ -128,10 +126,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(EcfDomainService)) as EcfDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EcfDomainService)) as EcfDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// Uses the Delete right on the LjvEcf resource key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(EcfDomainService domainService = null)
 		{
@@ -144,10 +142,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Ecf
 	{
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(EcfDomainService)) as EcfDomainService;
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(EcfDomainService)) as EcfDomainService;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 			// Uses the Query right on the LjvEcf resource key.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.Ecf#Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(EcfDomainService domainService = null)
 		{

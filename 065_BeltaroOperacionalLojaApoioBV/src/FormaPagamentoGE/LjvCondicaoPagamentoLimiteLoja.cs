@@ -24,16 +24,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A domain service stored earlier, by Authorize or by a previous call, is kept. The
-            // context is consulted only while the field is still null.
-            if (this._domainService == null)
-            {
-                // A null context, as passed by Authorize, leaves the field null instead of
-                // throwing.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FormaPagamentoGEDomainService)) as FormaPagamentoGEDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(FormaPagamentoGEDomainService)) as FormaPagamentoGEDomainService;
             // A service flagged IsSecure skips the permission lookup entirely and is allowed.
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -41,7 +36,7 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
             // It is identical in all four attributes, so every operation is checked against the
             // same permission entry. Without a domain service, the headers come from the current
             // HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -50,8 +45,6 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
         /// </summary>
         public AuthorizationResult Authorize(FormaPagamentoGEDomainService domainService = null)
         {
-            // Assigned unconditionally, so the outcome depends on this argument and not on a
-            // service stored by an earlier call.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -66,15 +59,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-            {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FormaPagamentoGEDomainService)) as FormaPagamentoGEDomainService;
-            }
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(FormaPagamentoGEDomainService)) as FormaPagamentoGEDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(FormaPagamentoGEDomainService domainService = null)
@@ -93,15 +83,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-            {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FormaPagamentoGEDomainService)) as FormaPagamentoGEDomainService;
-            }
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(FormaPagamentoGEDomainService)) as FormaPagamentoGEDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(FormaPagamentoGEDomainService domainService = null)
@@ -121,15 +108,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-            {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FormaPagamentoGEDomainService)) as FormaPagamentoGEDomainService;
-            }
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(FormaPagamentoGEDomainService)) as FormaPagamentoGEDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE#Beltaro.Operacional.Loja.Apoio.BV.FormaPagamentoGE.LjvCondicaoPagamentoLimiteLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(FormaPagamentoGEDomainService domainService = null)

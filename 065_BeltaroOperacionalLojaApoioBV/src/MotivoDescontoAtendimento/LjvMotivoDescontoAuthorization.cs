@@ -13,19 +13,19 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento {
 		private MotivoDescontoAtendimentoDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			// A service is looked up only when none is held. A null context leaves it null through
-			// the null-conditional call.
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof (MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
 
 			// A trusted service skips the central check entirely, so no headers are read on this
 			// path.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The key names the module, the namespace and the entity, separated by '#'. It is the
 			// same in all four attributes; only the AuthorizationType differs. Without a service,
 			// headers come from the current HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -46,12 +46,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento {
 		private MotivoDescontoAtendimentoDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof (MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
 
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(MotivoDescontoAtendimentoDomainService domainService = null) {
@@ -68,12 +68,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento {
 		private MotivoDescontoAtendimentoDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof (MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
 
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(MotivoDescontoAtendimentoDomainService domainService = null) {
@@ -90,12 +90,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento {
 		private MotivoDescontoAtendimentoDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof (MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
 
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(MotivoDescontoAtendimentoDomainService domainService = null) {

@@ -12,19 +12,19 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Keeps a service already stored here and only then asks the context. A null context,
-			// or a context without this service, leaves the field null.
-			this._domainService = this._domainService ?? authorizationContext?.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
 			// A service in trusted mode passes at once, so the central component is never called
 			// and no headers are read.
-			if(this._domainService != null && this._domainService.IsSecure)
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
 			// Headers come from the domain service when one is known, and from the current HTTP
 			// request otherwise. All four checks pass the same resource key and differ only in the
 			// AuthorizationType.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
 		/// Lets code outside the framework pipeline run the update check directly.
@@ -50,12 +50,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			this._domainService = this._domainService ?? authorizationContext?.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
-			if(this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(MotivoDescontoAtendimentoDomainService domainService = null)
 		{
@@ -74,12 +74,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			this._domainService = this._domainService ?? authorizationContext?.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
-			if(this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(MotivoDescontoAtendimentoDomainService domainService = null)
 		{
@@ -98,12 +98,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			this._domainService = this._domainService ?? authorizationContext?.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
-			if(this._domainService != null && this._domainService.IsSecure)
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(MotivoDescontoAtendimentoDomainService)) as MotivoDescontoAtendimentoDomainService;
+			if(domainService != null && domainService.IsSecure)
 			{
 				return AuthorizationResult.Allowed;
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento#Beltaro.Operacional.Loja.Apoio.BV.MotivoDescontoAtendimento.LjvMotivoDesconto", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(MotivoDescontoAtendimentoDomainService domainService = null)
 		{

@@ -15,13 +15,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            // Looks up the domain service only when none is held yet, so a service passed to
-            // Authorize is used instead of this lookup. A null context leaves the field null.
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
             // A domain service flagged IsSecure is let through without checking any headers.
             // Without a domain service, the permission check always runs.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key is the assembly, namespace and entity type name joined by '#'. With
@@ -30,19 +30,17 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvLoteBancoLoja",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Set either by the lookup in IsAuthorized or by Authorize. Once set, it stays in place
-        /// for later calls on the same attribute instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private MotivoDevolucaoDomainService _domainService = null;
 
         /// <summary>
         /// Lets code call the check directly with a known service instead of going through the RIA
-        /// pipeline. Passing null clears any held service, so the next check falls back to the
-        /// context lookup and the HTTP request headers.
+        /// pipeline.
         /// </summary>
         public AuthorizationResult Authorize(MotivoDevolucaoDomainService domainService = null)
         {
@@ -62,15 +60,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvLoteBancoLoja",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -91,15 +89,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvLoteBancoLoja",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -120,15 +118,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvLoteBancoLoja",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;

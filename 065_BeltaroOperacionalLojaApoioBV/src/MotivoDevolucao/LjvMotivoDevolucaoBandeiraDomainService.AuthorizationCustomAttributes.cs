@@ -15,13 +15,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            // The context lookup runs only while no service is held. A null context, or a service
-            // of another type, leaves the field null.
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
             // The check passes only when a service is present and IsSecure is true. In every other
             // case, permission is decided by the headers.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key names the LjvMotivoDevolucaoBandeira type, so permissions granted on
@@ -30,12 +30,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Once filled, this field is reused by later checks on this attribute instance until
-        /// Authorize replaces it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private MotivoDevolucaoDomainService _domainService = null;
 
@@ -61,15 +60,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -90,15 +89,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -119,15 +118,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucaoBandeira",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;

@@ -15,13 +15,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            // Looks up the service only when the field is still null. A service given to Authorize
-            // takes precedence, and a null context leaves the field null.
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
             // An IsSecure service skips the permission check entirely. Every other path, including
             // a missing service, goes on to ValidateAuthorization.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key ends in the LjvMotivoDevolucao type name. It must match the name under which
@@ -29,11 +29,11 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucao",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Stays set between calls on the same attribute instance until Authorize overwrites it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private MotivoDevolucaoDomainService _domainService = null;
 
@@ -60,15 +60,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucao",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -90,15 +90,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucao",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;
@@ -120,15 +120,15 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 #pragma warning restore IDE0060
         {
-            if (_domainService is null) _domainService = authorizationContext?.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(MotivoDevolucaoDomainService)) as MotivoDevolucaoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao#Beltaro.Operacional.Loja.Apoio.BV.MotivoDevolucao.LjvMotivoDevolucao",
-                _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService is null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private MotivoDevolucaoDomainService _domainService = null;

@@ -24,13 +24,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -50,13 +49,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -76,13 +74,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -102,13 +99,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -128,13 +124,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -154,13 +149,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -180,13 +174,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -206,13 +199,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -232,13 +224,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -258,13 +249,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -284,13 +274,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -310,13 +299,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -336,13 +324,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -362,13 +349,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -388,13 +374,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 
@@ -414,13 +399,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda
         {
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(OperacaoVendaDomainService)) as OperacaoVendaDomainService;
 
-                if (_domainService != null && _domainService.IsSecure)
+                if (domainService != null && domainService.IsSecure)
                     return AuthorizationResult.Allowed;
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda#Beltaro.Operacional.Loja.Apoio.BV.OperacaoVenda.LjvOperacaoVenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
             private OperacaoVendaDomainService _domainService = null;
 

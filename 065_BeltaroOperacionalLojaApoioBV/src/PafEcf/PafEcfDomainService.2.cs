@@ -11,23 +11,21 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.PafEcf
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // A service cached by an earlier call or by Authorize takes precedence over the one in
-            // the context, which is consulted only while the field is null. Without a context, the
-            // field stays null.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(PafEcfDomainService)) as PafEcfDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfDomainService)) as PafEcfDomainService;
             // A secure (internal) service skips the permission rules entirely, so no headers are
             // read for it.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
             // The resource key is the assembly, namespace and entity type joined by '#'. It must
             // match how the permission rules name the entity; the other three checks use the same
             // key and differ only in the action. With no service, the headers come from the
             // current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.PafEcf#Beltaro.Operacional.Loja.Apoio.BV.PafEcf.LjvIdPafEcf", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.PafEcf#Beltaro.Operacional.Loja.Apoio.BV.PafEcf.LjvIdPafEcf", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Runs the check outside the attribute pipeline. The argument always replaces the cached
-        /// service, and passing null clears it so the headers come from the HTTP request.
+        /// Runs the check outside the attribute pipeline.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(PafEcfDomainService domainService = null)
         {
@@ -46,9 +44,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.PafEcf
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(PafEcfDomainService)) as PafEcfDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.PafEcf#Beltaro.Operacional.Loja.Apoio.BV.PafEcf.LjvIdPafEcf", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfDomainService)) as PafEcfDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.PafEcf#Beltaro.Operacional.Loja.Apoio.BV.PafEcf.LjvIdPafEcf", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(PafEcfDomainService domainService = null)
@@ -66,9 +64,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.PafEcf
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(PafEcfDomainService)) as PafEcfDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.PafEcf#Beltaro.Operacional.Loja.Apoio.BV.PafEcf.LjvIdPafEcf", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfDomainService)) as PafEcfDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.PafEcf#Beltaro.Operacional.Loja.Apoio.BV.PafEcf.LjvIdPafEcf", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(PafEcfDomainService domainService = null)
@@ -86,9 +84,9 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.PafEcf
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(PafEcfDomainService)) as PafEcfDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.PafEcf#Beltaro.Operacional.Loja.Apoio.BV.PafEcf.LjvIdPafEcf", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfDomainService)) as PafEcfDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.PafEcf#Beltaro.Operacional.Loja.Apoio.BV.PafEcf.LjvIdPafEcf", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(PafEcfDomainService domainService = null)

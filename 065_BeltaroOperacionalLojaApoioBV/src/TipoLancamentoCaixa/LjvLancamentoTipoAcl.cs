@@ -11,21 +11,16 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     /// </summary>
     public class LjvLancamentoTipoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
-        /// <summary>
-        /// Reuses a domain service already stored in the field before looking one up in the
-        /// context, so a service passed to Authorize takes precedence.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService))) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService)) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
 
             // A secure domain service bypasses the permission check entirely; otherwise the update
             // right is validated against the LjvLancamentoTipo resource key.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Lets code call the check directly without an AuthorizationContext; with no service
@@ -33,8 +28,6 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
         /// </summary>
         public AuthorizationResult Authorize(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService domainService = null)
         {
-            // The service is kept in the field, so later IsAuthorized calls on this same attribute
-            // instance reuse it.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -49,15 +42,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService))) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService)) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
 
             // A secure service is allowed through without checking; otherwise headers come from
             // the service, or from the HTTP request when no service exists.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// With a null argument the stored service is cleared, so the check falls back to the
@@ -78,14 +70,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService))) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService)) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
 
             // A secure service allows the call; otherwise the delete right is validated.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService domainService = null)
         {
@@ -102,15 +93,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService))) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService)) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
 
             // A secure service allows the call; otherwise the query right is validated with the
             // same resource key.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService domainService = null)
         {

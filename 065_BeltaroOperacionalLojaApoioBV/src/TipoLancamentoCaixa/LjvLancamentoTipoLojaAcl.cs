@@ -13,17 +13,16 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service stored by Authorize is kept; the context is only looked at when the field
-            // is null.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService))) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService)) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
 
             // A secure service skips validation; otherwise the update right on LjvLancamentoTipo
             // is checked.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Direct entry point with no principal or context; passing null makes the check fall back
@@ -44,14 +43,13 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService))) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService)) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
 
             // The secure-service bypass applies here exactly as in the entry-type checks.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(TipoLancamentoCaixaDomainService domainService = null)
         {
@@ -68,13 +66,12 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService))) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService)) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
 
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(TipoLancamentoCaixaDomainService domainService = null)
         {
@@ -91,15 +88,14 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService))) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService)) as Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.TipoLancamentoCaixaDomainService;
 
             // Without a domain service, the headers are read through ServiceHelper from the
             // current request.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return AuthorizationResult.Allowed;
             else
-                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Apoio.BV#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa#Beltaro.Operacional.Loja.Apoio.BV.TipoLancamentoCaixa.LjvLancamentoTipo", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(TipoLancamentoCaixaDomainService domainService = null)
         {
