@@ -11,30 +11,26 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
     /// </summary>
     public class LjvAtendimentoPgtoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         /// <summary>
-        /// Cached on the attribute instance after the first lookup. Once it is set, later calls
-        /// reuse it and never query the authorization context again.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConferenciaAjusteTipoPagtoDomainService _domainService = null;
 
         //O ServiceContext não trabalha com Atributo Dynamic. Desta forma, é necessária a indicação do domínio
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            // Resolve the service only when none is cached. A null context, as passed by
-            // Authorize, leaves it null, and the headers then come from
-            // ServiceHelper.GetHttpHeaders.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
             // The secure flag allows access at once, so the Update check and the headers are
             // skipped entirely.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
             // The key joins the assembly, namespace and entity names with '#'. Every attribute in
             // this file passes the same key, so only the AuthorizationType differs between them.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
-        /// Entry point for callers outside the attribute pipeline. A null argument clears any
-        /// cached service, so the next call falls back to the context lookup and then to the HTTP
-        /// headers.
+        /// Entry point for callers outside the attribute pipeline.
         /// </summary>
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null) {            
             _domainService = domainService;
@@ -52,10 +48,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
 
         //O ServiceContext não trabalha com Atributo Dynamic. Desta forma, é necessária a indicação do domínio
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null) {            
@@ -72,10 +68,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
 
         //O ServiceContext não trabalha com Atributo Dynamic. Desta forma, é necessária a indicação do domínio
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null) {            
@@ -92,10 +88,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
 
         //O ServiceContext não trabalha com Atributo Dynamic. Desta forma, é necessária a indicação do domínio
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null) {            
@@ -113,10 +109,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
 
         //O ServiceContext não trabalha com Atributo Dynamic. Desta forma, é necessária a indicação do domínio
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null) {            
@@ -133,10 +129,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
 
         //O ServiceContext não trabalha com Atributo Dynamic. Desta forma, é necessária a indicação do domínio
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null) {            
@@ -153,10 +149,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
 
         //O ServiceContext não trabalha com Atributo Dynamic. Desta forma, é necessária a indicação do domínio
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null) {            
@@ -173,10 +169,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto {
 
         //O ServiceContext não trabalha com Atributo Dynamic. Desta forma, é necessária a indicação do domínio
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null) {            

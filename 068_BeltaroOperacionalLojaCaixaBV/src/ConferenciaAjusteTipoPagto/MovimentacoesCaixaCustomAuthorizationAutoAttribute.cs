@@ -15,27 +15,23 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto
     public class MovimentacoesCaixaUpdateCustomAuthorizationAutoAttribute: AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this field is kept, so later calls skip the lookup through the authorization
-        /// context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConferenciaAjusteTipoPagtoDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only when no service is cached; a null context leaves the
-            // field null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
 
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Lets code check the permission directly. The given service replaces the cached one, and
-        /// the null context means no lookup, so passing null checks against the HTTP request
-        /// headers.
+        /// Lets code check the permission directly.
         /// </summary>
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null)
         {
@@ -54,10 +50,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null)
@@ -77,10 +72,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null)
@@ -100,10 +94,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAjusteTipoPagtoDomainService)) as ConferenciaAjusteTipoPagtoDomainService;
 
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAjusteTipoPagto.LjvAtendimentoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaAjusteTipoPagtoDomainService domainService = null)

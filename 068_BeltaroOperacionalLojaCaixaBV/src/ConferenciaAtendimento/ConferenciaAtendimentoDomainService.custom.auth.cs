@@ -22,23 +22,19 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is cached on the instance after the first lookup, so later calls
-            // reuse it and skip the context lookup even when a different context is passed. With
-            // no context, and nothing set through Authorize, it stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAtendimentoDomainService)) as ConferenciaAtendimentoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAtendimentoDomainService)) as ConferenciaAtendimentoDomainService;
             // When the bound service reports IsSecure, the request is allowed at once and the
             // header check is skipped. A null service always falls through to the header check.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento.LjvAtendimentoPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento.LjvAtendimentoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// This field is set by Authorize or by the first context lookup. Because it is shared by
-        /// every call on this attribute instance, the service bound by one call carries over to the
-        /// next.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConferenciaAtendimentoDomainService _domainService = null;
 
@@ -49,8 +45,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// <returns>Authorization results</returns>
         public AuthorizationResult Authorize(ConferenciaAtendimentoDomainService domainService = null)
         {
-            // This overwrites any service cached earlier, including with null. A null argument
-            // makes IsAuthorized check the headers of the current HTTP request instead.
+            // A null argument makes IsAuthorized check the headers of the current HTTP request
+            // instead.
             _domainService = domainService;
             // No principal or context is passed, so the decision rests only on the bound service
             // or on the current HTTP headers.
@@ -73,16 +69,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The first lookup result is cached on this instance. Later calls keep it and ignore
-            // the context they are given.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAtendimentoDomainService)) as ConferenciaAtendimentoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAtendimentoDomainService)) as ConferenciaAtendimentoDomainService;
             // A bound service marked IsSecure bypasses the Insert header check. With no service,
             // the headers come from the current HTTP request.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento.LjvAtendimentoPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento.LjvAtendimentoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConferenciaAtendimentoDomainService _domainService = null;
@@ -94,8 +89,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// <returns>Authorization results</returns>
         public AuthorizationResult Authorize(ConferenciaAtendimentoDomainService domainService = null)
         {
-            // Passing null clears the cached service, so the check falls back to the current HTTP
-            // headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -116,16 +109,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The first lookup result is cached on this instance. Later calls keep it and ignore
-            // the context they are given.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAtendimentoDomainService)) as ConferenciaAtendimentoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAtendimentoDomainService)) as ConferenciaAtendimentoDomainService;
             // A bound service marked IsSecure bypasses the Delete header check. With no service,
             // the headers come from the current HTTP request.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento.LjvAtendimentoPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento.LjvAtendimentoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConferenciaAtendimentoDomainService _domainService = null;
@@ -137,8 +129,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// <returns>Authorization results</returns>
         public AuthorizationResult Authorize(ConferenciaAtendimentoDomainService domainService = null)
         {
-            // Passing null clears the cached service, so the check falls back to the current HTTP
-            // headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -159,16 +149,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The first lookup result is cached on this instance. Later calls keep it and ignore
-            // the context they are given.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaAtendimentoDomainService)) as ConferenciaAtendimentoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaAtendimentoDomainService)) as ConferenciaAtendimentoDomainService;
             // A bound service marked IsSecure bypasses the Query header check. With no service,
             // the headers come from the current HTTP request.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento.LjvAtendimentoPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento.LjvAtendimentoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ConferenciaAtendimentoDomainService _domainService = null;
@@ -180,8 +169,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaAtendimento
         /// <returns>Authorization results</returns>
         public AuthorizationResult Authorize(ConferenciaAtendimentoDomainService domainService = null)
         {
-            // Passing null clears the cached service, so the check falls back to the current HTTP
-            // headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

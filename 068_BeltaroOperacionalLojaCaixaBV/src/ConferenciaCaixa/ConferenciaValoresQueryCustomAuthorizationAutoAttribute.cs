@@ -13,20 +13,18 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa
     public class ConferenciaValoresQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls; once set, IsAuthorized never looks it up from the context again,
-        /// and Authorize overwrites it, even with null.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConferenciaCaixaDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaDomainService)) as ConferenciaCaixaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaDomainService)) as ConferenciaCaixaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
              else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Funcionalidade, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Funcionalidade, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixa.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaCaixaDomainService domainService = null)

@@ -27,18 +27,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service handed in through Authorize is kept. The context is asked for one only
-			// while none is held.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// A secure service grants access before any right or header is read.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The key is a literal, so renaming LjvAtendimentoPgtoLoja leaves it unchanged.
 			// Without a service, headers come from ServiceHelper.GetHttpHeaders().
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.LjvAtendimentoPgtoLoja", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.LjvAtendimentoPgtoLoja", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -78,18 +77,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A null context, or one that holds no ConferenciaCaixaLojaDomainService, leaves the
-			// field null.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// A secure service skips the Remove right entirely.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Remove is checked against the same key as the insert and query checks for this
 			// entity.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.LjvAtendimentoPgtoLoja", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.LjvAtendimentoPgtoLoja", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -99,7 +97,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
 		{
-			// A null argument discards any service kept from an earlier call.
 			_domainService = domainService;
 			// The principal is never read, so passing null loses nothing.
 			return IsAuthorized(null, null);
@@ -131,16 +128,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		{
 			// A context service of another type becomes null through the as cast and counts as no
 			// service.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// Query access is open to any secure service, whatever the user.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// This checks the Query right on LjvAtendimentoPgtoLoja. Headers fall back as in the
 			// other checks.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.LjvAtendimentoPgtoLoja", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.LjvAtendimentoPgtoLoja", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>

@@ -13,8 +13,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	public class ConferenciaVendaAtendimentoLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Once this field is set, IsAuthorized reuses it and never asks the authorization context
-		/// again, because the lookup only runs while the field is null.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ConferenciaCaixaLojaDomainService _domainService = null;
 
@@ -27,16 +26,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Get the DomainService
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			//Check if DomainService was loaded and it is secure
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// A service flagged IsSecure never reaches this line. Otherwise an update is checked
 			// as a Change right on the reconciliation filter screen. The headers come from the
 			// service when one is present, else from the current HTTP request.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Change, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Change, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -46,8 +45,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
 		{
-			// Assigning here replaces any service kept from an earlier call. Passing null clears
-			// it, so the check below falls back to the current HTTP request headers.
+			// Passing null clears it, so the check below falls back to the current HTTP request
+			// headers.
 			_domainService = domainService;
 			// The principal is never read by IsAuthorized. A null context means no service lookup,
 			// so only the instance assigned above decides whether the check is skipped.
@@ -64,8 +63,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	public class ConferenciaVendaAtendimentoLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Same caching rule as the other attributes: after the first non-null value, the context
-		/// is no longer consulted for the service.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ConferenciaCaixaLojaDomainService _domainService = null;
 
@@ -78,15 +76,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Get the DomainService
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			//Check if DomainService was loaded and it is secure
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Inserts are checked as an Include right against the same filter screen key used by
 			// every operation in this file.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Include, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Include, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -113,7 +111,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	public class ConferenciaVendaAtendimentoLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Held between calls; only filled from the context while still null.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ConferenciaCaixaLojaDomainService _domainService = null;
 
@@ -126,15 +125,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Get the DomainService
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			//Check if DomainService was loaded and it is secure
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Deletes map to the Exclude right. With no service, the request's HTTP headers carry
 			// the user's identity to the check.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Exclude, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Exclude, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -162,7 +161,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	public class ConferenciaVendaAtendimentoLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Reused across calls once set; the context lookup happens only while it is null.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ConferenciaCaixaLojaDomainService _domainService = null;
 
@@ -175,15 +175,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Get the DomainService
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			//Check if DomainService was loaded and it is secure
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Reads are checked as a Consultation right. All eight attributes share one screen key
 			// and differ only in the right requested.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Consultation, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Consultation, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -209,8 +209,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	public class ConferenciaVendasLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Kept between calls like the attendance-sale attributes; the context is consulted only
-		/// while this is null.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ConferenciaCaixaLojaDomainService _domainService = null;
 
@@ -223,15 +222,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Get the DomainService
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			//Check if DomainService was loaded and it is secure
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Store-sale updates use the same Change right and screen key as attendance-sale
 			// updates, so one permission covers both.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Change, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Change, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -258,7 +257,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	public class ConferenciaVendasLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Filled from the context only while still null, then reused.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ConferenciaCaixaLojaDomainService _domainService = null;
 
@@ -271,14 +271,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Get the DomainService
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			//Check if DomainService was loaded and it is secure
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Store-sale inserts require the Include right on the shared filter screen key.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Include, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Include, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -305,7 +305,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	public class ConferenciaVendasLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached after the first non-null lookup.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ConferenciaCaixaLojaDomainService _domainService = null;
 
@@ -318,15 +319,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Get the DomainService
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			//Check if DomainService was loaded and it is secure
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Store-sale deletes require the Exclude right; the headers fall back to the current
 			// request when no service is held.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Exclude, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Exclude, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -352,7 +353,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	public class ConferenciaVendasLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Reused once set; the context lookup runs only while the field is null.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ConferenciaCaixaLojaDomainService _domainService = null;
 
@@ -365,14 +367,14 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Get the DomainService
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			//Check if DomainService was loaded and it is secure
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Store-sale reads require the Consultation right on the shared screen key.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Consultation, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Consultation, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>

@@ -22,20 +22,19 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	// Only a ConferenciaCaixaLojaDomainService is looked up. An operator service in the
-        	// context casts to null and never gets the IsSecure shortcut here. This lookup must
-        	// run before the IsSecure test and the header choice, since both read the field it
-        	// fills. While the field is already set, the context is not consulted at all.
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	// An operator service in the context casts to null and never gets the IsSecure
+        	// shortcut here. The service comes from this check's own context; without a context
+        	// (as from Authorize) the one Authorize stored is used.
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
 			// The key names the ConferenciaCaixaLoja namespace, not the operator one. All three
 			// entities in this file pass this same key. A user allowed Alterar here may therefore
 			// update ConferenciaCaixaLancamentoLoja, ConferenciaCaixasLoja and ConferenciaTotais
 			// alike. The headers come from the current HTTP request only when no service is
 			// stored.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	/// <summary>
     	/// Runs the check directly, outside the attribute pipeline. The result depends on whether a
@@ -43,15 +42,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
     	/// </summary>
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
-        	// Assigning null clears a service kept from an earlier call. The following check then
-        	// ignores IsSecure and uses the current request's headers.
+        	// The following check then ignores IsSecure and uses the current request's headers.
         	this._domainService = domainService;
         	// A null context means the lookup above finds nothing, so only the argument given to
         	// Authorize counts.
         	return IsAuthorized(null, null);
     	}
     	/// <summary>
-    	/// Persists across calls on this instance until Authorize replaces it.
+    	/// Set by Authorize; read only when the check runs without an
+    	/// authorization context.
     	/// </summary>
     	private ConferenciaCaixaLojaDomainService _domainService = null;
 	}
@@ -64,11 +63,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -85,11 +84,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -106,11 +105,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -134,11 +133,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -155,11 +154,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -176,11 +175,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -197,11 +196,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -225,11 +224,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -246,11 +245,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -267,11 +266,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{
@@ -288,11 +287,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
     	{

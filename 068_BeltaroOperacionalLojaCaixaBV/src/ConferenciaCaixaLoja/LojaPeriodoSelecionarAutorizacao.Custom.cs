@@ -27,18 +27,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service set by Authorize is kept. The context is asked for one only while none is
-			// held.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// A secure service allows the update before any right or header is read.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The key names Filtro, not LojaPeriodoSelecionar. LojasDataSelecionar and
 			// LojasSelecionar use the same key, so one Update right on Filtro governs all three.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -78,18 +77,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A null context, or one without a ConferenciaCaixaLojaDomainService, leaves the field
-			// null.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// A secure service may insert without the Insert right being checked.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// This is the shared Filtro key. Granting or withdrawing Insert on it also affects the
 			// LojasDataSelecionar and LojasSelecionar checks.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -99,7 +97,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
 		{
-			// A null argument discards any service kept from an earlier call.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -127,16 +124,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only when no service was handed in through Authorize.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// A secure service skips the Remove right entirely.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Remove is checked on Filtro, the same key used by every check in this file.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -176,16 +173,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// A context service of another type becomes null through the as cast.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// Query access is open to any secure service, whatever the user.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The Query right on Filtro decides reads here, as it does for the other two
 			// Selecionar entities.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>

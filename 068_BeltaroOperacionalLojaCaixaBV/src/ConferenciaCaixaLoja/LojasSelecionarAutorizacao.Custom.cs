@@ -27,18 +27,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service set by Authorize takes precedence. The context is asked only while the
-			// field is null.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// A secure service allows the update before any right or header is read.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// The key names Filtro, not LojasSelecionar, and is shared with LojaPeriodoSelecionar
 			// and LojasDataSelecionar.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -78,17 +77,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A null context, or one holding no ConferenciaCaixaLojaDomainService, leaves the
-			// field null.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// A secure service may insert without the Insert right being checked.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Insert on the shared Filtro key also governs the other Selecionar entities.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -98,7 +96,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		public AuthorizationResult Authorize(ConferenciaCaixaLojaDomainService domainService = null)
 		{
-			// A null argument discards any service kept from an earlier call.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -126,16 +123,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja
 		/// <returns></returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only when no service was handed in.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService : null;
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaLojaDomainService)) as ConferenciaCaixaLojaDomainService;
 
 			// A secure service skips the Remove right entirely.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 
 			// Remove is checked on Filtro, the key used by every check in this file.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaLoja.Filtro", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>

@@ -8,16 +8,16 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still null, so a service stored by
-            // an earlier call or by Authorize is reused and the context is not consulted again.
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
             // When a domain service is present but reports IsSecure as false, every caller is
             // allowed and ValidateAuthorization is never reached.
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			// The resource key ends in ".Filtro", so this check asks for the Edit right on the
 			// Filtro entry rather than an entry of its own. Headers come from the domain service
 			// when one is known, otherwise from the current HTTP request.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -26,8 +26,6 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
         {
-            // This overwrites any cached service, including with null, so each direct call decides
-            // afresh which headers are used.
             this._domainService = domainService;
             // Both arguments are null, so the GetService lookup is skipped and only the service
             // passed in here, if any, is used.
@@ -35,8 +33,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         }
 
         /// <summary>
-        /// Holds the service found on the first lookup or given to Authorize, and it persists for
-        /// the life of this attribute instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService _domainService = null;
     }
@@ -49,9 +46,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
  
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -71,9 +68,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -93,9 +90,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -115,9 +112,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -137,9 +134,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
  
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -159,9 +156,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -181,9 +178,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -203,9 +200,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -224,9 +221,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
  
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -245,9 +242,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -266,9 +263,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consult, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService domainService = null)
@@ -626,12 +623,12 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     {
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null)) this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService))) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService)) as Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService;
             // Same bypass as above: a service that is not secure allows the update with no
             // permission check.
-            if (((this._domainService != null) && !this._domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+            if (((domainService != null) && !domainService.IsSecure)) return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			// The same Edit right on Filtro that governs Filtro and both statement updates.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -644,8 +641,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         }
 
         /// <summary>
-        /// Holds the service found on the first lookup or given to Authorize, and it persists for
-        /// the life of this attribute instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.ConferenciaCaixaOperadorDomainService _domainService = null;
     }

@@ -22,19 +22,18 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	// The lookup runs only while the field is null, so a service set by Authorize or found
-        	// on an earlier call on this instance is kept. The `as` cast gives null when the
-        	// context holds no ConferenciaCaixaOperadorDomainService. The null-conditional call
-        	// also gives null when the context is null, as it always is from Authorize.
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        	// The `as` cast gives null when the context holds no
+        	// ConferenciaCaixaOperadorDomainService. The service comes from this check's own
+        	// context; without a context (as from Authorize) the one Authorize stored is used.
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
 			// Reached only when no service with IsSecure set was found. With no service, the
 			// headers come from the current HTTP request; otherwise the service's own Headers are
 			// used. Every class in this file passes the same key, so Pagamentos_Detalhes and
 			// Pesquisa share one permission set and differ only by AuthorizationType.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	/// <summary>
     	/// Lets code run the check without the attribute pipeline. It always overwrites the stored
@@ -49,8 +48,7 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
         	return IsAuthorized(null, null);
     	}
     	/// <summary>
-    	/// Kept between calls on this attribute instance; it is replaced only by Authorize or by
-    	/// the lookup while it is null.
+    	/// Set by Authorize; read only when the check runs without an authorization context.
     	/// </summary>
     	private ConferenciaCaixaOperadorDomainService _domainService = null;
 	}
@@ -63,11 +61,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
     	{
@@ -84,11 +82,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
     	{
@@ -112,11 +110,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
     	{
@@ -134,11 +132,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
     	{
@@ -155,11 +153,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
     	{
@@ -176,11 +174,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador
 	{
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+        	var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
 			// Caso a execução esteta sendo chamada pela dll do DomainService, retornar autorizado
-    		if (this._domainService != null && this._domainService.IsSecure) return AuthorizationResult.Allowed;
+    		if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisar, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
     	public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null)
     	{

@@ -13,25 +13,23 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador {
     /// </summary>
     public class DetalhesUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            // The domain service is cached in a field, so once it is set it is reused and the
-            // context is not consulted again on later calls through this instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
             // A secure domain service skips the permission check entirely; every other request
             // goes through ValidateAuthorization.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The permission key is the review's filter screen, not the details, so details access
             // follows the rights on that screen.
             string tType = "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro";
             // Without a domain service, the headers come from the current web request instead of
             // the service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, tType, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, tType, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Lets code outside the RIA pipeline run the same check. Passing null clears the cached
-        /// service, so the check falls back to the web request's headers.
+        /// Lets code outside the RIA pipeline run the same check.
         /// </summary>
         public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null) {
             _domainService = domainService;
@@ -51,12 +49,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador {
     /// </summary>
     public class DetalhesInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             string tType = "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro";
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, tType, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, tType, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null) {
@@ -75,12 +72,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador {
     /// </summary>
     public class DetalhesDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             string tType = "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro";
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, tType, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, tType, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null) {
@@ -99,12 +95,11 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador {
     /// </summary>
     public class DetalhesQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConferenciaCaixaOperadorDomainService)) as ConferenciaCaixaOperadorDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             string tType = "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador#Beltaro.Operacional.Loja.Caixa.BV.ConferenciaCaixaOperador.Filtro";
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, tType, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, tType, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConferenciaCaixaOperadorDomainService domainService = null) {

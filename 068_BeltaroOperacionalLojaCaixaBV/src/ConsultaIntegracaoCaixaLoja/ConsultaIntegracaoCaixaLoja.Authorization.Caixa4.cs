@@ -13,9 +13,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -34,9 +34,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -55,9 +55,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -76,9 +76,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -97,9 +97,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixasLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixasLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -118,9 +118,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixasLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixasLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -139,9 +139,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixasLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixasLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -160,9 +160,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixasLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixasLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -181,9 +181,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixaLancamentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaCaixaLancamentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -202,9 +202,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendasLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendasLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -223,9 +223,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendasLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendasLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -244,9 +244,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendasLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendasLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -265,9 +265,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendasLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendasLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -286,9 +286,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendaAtendimentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendaAtendimentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -307,9 +307,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendaAtendimentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendaAtendimentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -328,9 +328,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendaAtendimentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendaAtendimentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -349,9 +349,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendaAtendimentoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.ConferenciaVendaAtendimentoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)

@@ -241,24 +241,22 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
     public class FiltroUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// The service is cached on the attribute instance. After the first lookup, later calls
-		/// reuse it instead of resolving it again from the context.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// The service is resolved from the authorization context only when none is cached. A
-			// null context leaves it null, and the check then falls back to the HTTP headers.
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // A secure service allows the call at once. Otherwise the permission is checked for
             // the resource path, whose parts are separated by '#'. The headers come from the
             // service when one exists, and from the current HTTP request when it does not.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
-		/// Entry point for a direct check from code. It sets the cached service, replacing any
-		/// earlier one, even with null.
+		/// Entry point for a direct check from code.
 		/// </summary>
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
         {
@@ -274,9 +272,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // Same rule as the update filter, checked for Insert.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -291,9 +289,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // Same rule, checked for Delete.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -308,9 +306,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // Same rule, checked for Query.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -329,10 +327,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // The resource path passed here decides which permission entry is looked up for
             // payment-change updates.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -347,9 +345,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // Resource path for payment-change inserts, checked for Insert.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -364,9 +362,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // Resource path for payment-change deletes, checked for Delete.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -381,8 +379,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.Filtro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -397,10 +395,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // The resource path here names store payment records, so store payment permissions are
             // checked apart from the others.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.LjvAtendimentoPgtoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.LjvAtendimentoPgtoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)
@@ -415,9 +413,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja
 		private ConsultaIntegracaoCaixaLojaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			_domainService = _domainService ?? authorizationContext?.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoCaixaLojaDomainService)) as ConsultaIntegracaoCaixaLojaDomainService;
             // Same store payment resource, checked for Insert.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.LjvAtendimentoPgtoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoCaixaLoja.LjvAtendimentoPgtoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(ConsultaIntegracaoCaixaLojaDomainService domainService = null)

@@ -67,20 +67,17 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // Identical key to the update check; only the AuthorizationType differs between these
             // LjvCtrl attributes.
-            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoLojaDomainService domainService = null)
@@ -99,18 +96,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoLojaDomainService domainService = null)
@@ -129,18 +123,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoLojaDomainService domainService = null)
@@ -160,18 +151,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoLojaDomainService domainService = null)
@@ -190,18 +178,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoLojaDomainService domainService = null)
@@ -220,18 +205,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoLojaDomainService domainService = null)
@@ -250,18 +232,15 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService));
-            }
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaIntegracaoLojaDomainService)) as ConsultaIntegracaoLojaDomainService;
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((this._domainService == null) 
+            return BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja#Beltaro.Operacional.Loja.Caixa.BV.ConsultaIntegracaoLoja.LjvCtrl", ((domainService == null) 
 					? ServiceHelper.GetHttpHeaders() 
-					: this._domainService.Headers));;
+					: domainService.Headers));;
         }
 
         public AuthorizationResult Authorize(ConsultaIntegracaoLojaDomainService domainService = null)

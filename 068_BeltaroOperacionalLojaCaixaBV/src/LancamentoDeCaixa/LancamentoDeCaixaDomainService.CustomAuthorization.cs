@@ -65,9 +65,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -88,9 +87,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -111,9 +109,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -135,11 +132,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
            // The permission key has three segments joined by '#'. Changing one string here without
            // the others would split entry rights away from control rights.
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -160,9 +156,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -183,9 +178,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -206,9 +200,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -229,9 +222,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -252,9 +244,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -275,9 +266,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
@@ -298,9 +288,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-           if (_domainService == null) 
-           	 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
-           return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LancamentoDeCaixaDomainService)) as LancamentoDeCaixaDomainService;
+           return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta,"Beltaro.Operacional.Loja.Caixa.BV#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa#Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCtrl", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LancamentoDeCaixaDomainService _domainService = null;
