@@ -53,10 +53,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(CertificadoDigitalDomainService)) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
             // The entity key has the form module#namespace#full type name; it must match the
             // entries the central permission check holds, or the check will not match this entity.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         
@@ -78,10 +78,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(CertificadoDigitalDomainService)) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
             // Only the AuthorizationType differs from the other checks on this entity; the entity
             // key must stay the same.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         
@@ -103,10 +103,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(CertificadoDigitalDomainService)) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
             // Secure mode allows every operation, reads included, without consulting the central
             // check.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvBlocoxCertificadoDigital", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         
@@ -129,10 +129,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(CertificadoDigitalDomainService)) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
             // The key ends in LjvLoteBancoLoja, so permissions for store bank batches are granted
             // separately from those for certificates.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvLoteBancoLoja", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvLoteBancoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         
@@ -154,8 +154,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(CertificadoDigitalDomainService)) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvLoteBancoLoja", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvLoteBancoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         
@@ -177,8 +177,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(CertificadoDigitalDomainService)) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvLoteBancoLoja", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvLoteBancoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         
@@ -200,8 +200,8 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital
 
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == default(CertificadoDigitalDomainService)) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvLoteBancoLoja", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CertificadoDigitalDomainService)) as CertificadoDigitalDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital#Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.LjvLoteBancoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         

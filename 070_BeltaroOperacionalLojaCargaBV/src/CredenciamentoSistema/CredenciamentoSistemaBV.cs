@@ -21,22 +21,20 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is resolved once and cached on this instance, so a service set by
-            // Authorize, or found by an earlier call, is never replaced by one from a later
-            // context.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
 
             // A domain service flagged IsSecure is allowed with no permission lookup, so
             // everything below runs only for a null service or one that is not secure.
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // The resource key joins assembly, namespace and full type name with '#'; a class that
             // is renamed or moved would have to change this text to keep the same permission. With
             // no domain service the headers come from the current HTTP request, otherwise from the
             // service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -45,8 +43,6 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
         /// </summary>
         public AuthorizationResult Authorize(CredenciamentoSistemaDomainService domainService = null)
         {
-            // Passing null clears any service cached by an earlier call, so the next check falls
-            // back to the HTTP headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -62,13 +58,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CredenciamentoSistemaDomainService domainService = null)
@@ -88,13 +83,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CredenciamentoSistemaDomainService domainService = null)
@@ -113,13 +107,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LcfCredenciamentoSistemaUf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CredenciamentoSistemaDomainService domainService = null)
@@ -140,15 +133,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // The key differs from the LcfCredenciamentoSistemaUf attributes only in its last
             // segment, so the two entities are granted separately.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CredenciamentoSistemaDomainService domainService = null)
@@ -167,13 +159,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CredenciamentoSistemaDomainService domainService = null)
@@ -192,13 +183,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CredenciamentoSistemaDomainService domainService = null)
@@ -217,13 +207,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CredenciamentoSistemaDomainService)) as CredenciamentoSistemaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, @"Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema#Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema.LjvLoteBancoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CredenciamentoSistemaDomainService domainService = null)

@@ -8,23 +8,21 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
     public class TcsModuloAutorizacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
     { 
         /// <summary>
-        /// Holds the service between calls. Once set, later checks reuse it and skip the context
-        /// lookup, so only Authorize replaces it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private MenuDomainService _domainService = null; 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
             // A service whose IsSecure is false skips the central check entirely. Without any
             // service, the check always runs.
-            if (_domainService != null && !_domainService.IsSecure) 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // The key is assembly, namespace and type joined by '#', and changing any part changes
             // which permission is asked for. Headers come from the current HTTP request only when
             // no service is known.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         /// <summary>
         /// Entry point for code outside the attribute pipeline. Passing null clears any stored
@@ -48,12 +46,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Same as the Update check, but asks for Insert rights on the same key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 
@@ -71,12 +68,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Asks for Delete rights on the same key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 
@@ -94,12 +90,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Asks for Query rights. With IsSecure false, reads are allowed without any check.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 

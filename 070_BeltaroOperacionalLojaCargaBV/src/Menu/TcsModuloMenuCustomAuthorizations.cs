@@ -8,8 +8,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
     public class TcsModuloMenuAutorizacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
     { 
         /// <summary>
-        /// Caches the service found on the first call. It is replaced only through Authorize, never
-        /// by a later context lookup.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private MenuDomainService _domainService = null; 
         /// <summary>
@@ -19,15 +18,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
             // Only an unsecured service short-circuits to Allowed. A missing service still sends
             // the request to the central check.
-            if (_domainService != null && !_domainService.IsSecure) 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // The key ends in TcsModuloMenuAutorizacao and differs from the module key only in its
             // last part, so menu-link rights are asked under their own key, not the module's.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         /// <summary>
         /// Lets callers run the check by hand. The argument overwrites the stored service, null
@@ -51,12 +49,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Insert rights, with the same key and the same secured/unsecured rule as Update.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 
@@ -74,12 +71,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Delete rights under the menu-link key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 
@@ -97,13 +93,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
-            // Query rights under the menu-link key. A stored service keeps supplying its headers
-            // to every later check on this instance.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            // Query rights under the menu-link key.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsModuloMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 

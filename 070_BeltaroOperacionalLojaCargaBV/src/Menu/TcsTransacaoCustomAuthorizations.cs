@@ -8,8 +8,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
     public class TcsTransacaoAutorizacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
     { 
         /// <summary>
-        /// The field survives between calls. The first service found, or the one given to
-        /// Authorize, decides IsSecure and the headers for every later call on this instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private MenuDomainService _domainService = null; 
         /// <summary>
@@ -18,15 +17,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
             // A service marked as not secured allows everything at once, without reaching access
             // control.
-            if (_domainService != null && !_domainService.IsSecure) 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // The key ends in TcsTransacaoAutorizacao. The service's own headers take priority,
             // and the request's headers are used only when no service is known.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         /// <summary>
         /// Direct check for code running outside the attribute pipeline. Pass the current service
@@ -49,12 +47,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Insert rights on the transaction key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 
@@ -72,12 +69,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Delete rights on the transaction key. Unsecured services skip it, like the others.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 
@@ -95,12 +91,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Query rights on the transaction key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 

@@ -8,22 +8,20 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
     public class TcsTransacaoMenuAutorizacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
     { 
         /// <summary>
-        /// Starts null. It is filled from the context on the first framework call or set by
-        /// Authorize, and kept afterwards.
+        /// Starts null.
         /// </summary>
         private MenuDomainService _domainService = null; 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
             // Access control is skipped only when a service is known and not secured. Both other
             // cases call ValidateAuthorization.
-            if (_domainService != null && !_domainService.IsSecure) 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // The key ends in TcsTransacaoMenuAutorizacao. It spells out the assembly and
             // namespace as plain text, so renaming either leaves the key unchanged.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         /// <summary>
         /// Overwrites the stored service with the argument, even null, before checking.
@@ -46,12 +44,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Insert rights on the transaction-menu key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 
@@ -69,12 +66,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Delete rights on the transaction-menu key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 
@@ -92,12 +88,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Menu
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         { 
             // se existe domainService = tem aplicacao do this.Authorize()
-            if (_domainService == null) 
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService : null; 
-            if (_domainService != null && !_domainService.IsSecure) 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Menu.MenuDomainService)) as Menu.MenuDomainService; 
+            if (domainService != null && !domainService.IsSecure) 
                 return AuthorizationResult.Allowed; 
             // Query rights on the transaction-menu key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.Menu#Beltaro.Operacional.Loja.Carga.BV.Menu.TcsTransacaoMenuAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         } 
         public AuthorizationResult Authorize(MenuDomainService domainService = null) 
         { 

@@ -19,21 +19,20 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty. A value left by an earlier
-            // call or by Authorize is reused, so the lookup in the context never replaces it.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
             // A secure service skips the central rules entirely. Without a service this step is
             // skipped and the rules always run.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key is assembly name, '#', namespace, '#', full type name. It must match the
             // entry the central rules hold for LjvLoteBancoLoja, or the Delete check runs against
             // some other entry. Headers come from the domain service when there is one, and
             // otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -62,14 +61,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Same key as the LjvLoteBancoLoja Delete check. Only the operation type differs.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.LjvLoteBancoLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
@@ -89,15 +87,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // An update maps to AuthorizationType.Change. The key names StkPafEcfEstoqueControle,
             // not its item type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Change, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Change, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
@@ -117,14 +114,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // An insert maps to AuthorizationType.Create.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
@@ -144,13 +140,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
@@ -170,13 +165,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControle", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
@@ -197,15 +191,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key ends in StkPafEcfEstoqueControleItens. It must stay distinct from the
             // parent's key so the two can be granted separately.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Change, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Change, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
@@ -225,13 +218,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
@@ -251,13 +243,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
@@ -277,15 +268,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PafEcfEstoqueControleDomainService)) as PafEcfEstoqueControleDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // A Query right on items is checked apart from the Query right on
             // StkPafEcfEstoqueControle.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Carga.BV#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle#Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle.StkPafEcfEstoqueControleItens", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(PafEcfEstoqueControleDomainService domainService = null)
