@@ -22,25 +22,18 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The field is filled only while it is still null, so a service found on an earlier
-            // call stays in use and later contexts are not asked again. Authorize overwrites the
-            // field before checking, which resets this for direct calls.
-            if ((_domainService == null))
-            {
-                // A null context, which is what Authorize passes, leaves the field null. The cast
-                // also yields null when the context offers no CenarioMetaLojaDomainService.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // This is the only bypass. It needs a resolved service whose IsSecure is true, so a
             // missing service never skips the check.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // The resource key joins module, service and entity names with '#'. When no service
             // was resolved, the request headers come from ServiceHelper instead of the service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -50,9 +43,6 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         public AuthorizationResult Authorize(CenarioMetaLojaDomainService domainService = null)
         {
-            // Setting the field first means a null argument clears any service kept from an
-            // earlier call. That forces the header fallback unless the context lookup fills the
-            // field.
             _domainService = domainService;
             // Both arguments are null because the decision here rests only on the stored service
             // and its headers, not on the principal.
@@ -60,8 +50,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This is per-instance state read and written by both entry points, so the result depends
-        /// on which service was last stored.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }
@@ -82,22 +71,17 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved once and then reused until Authorize replaces it. A service
-            // resolved for one context is kept for later ones.
-            if ((_domainService == null))
-            {
-                // This yields null when the context is null or does not provide this service type.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Insert checks are skipped only for a resolved service marked secure.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // The check is for the Insert action on the scenario resource key, with headers from
             // the service or, lacking one, from ServiceHelper.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -115,7 +99,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This field is shared by IsAuthorized and Authorize on this instance.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }
@@ -136,24 +121,18 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is stored, so an earlier result is kept across
-            // calls.
-            if ((_domainService == null))
-            {
-                // This falls back to null when there is no context or the service is not
-                // registered in it.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Delete is allowed without the check only when the service exists and IsSecure is
             // true.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // The check is for the Delete action on the scenario resource key. Header source
             // follows whether a service was resolved.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -191,23 +170,17 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The stored service is reused once found, and the context is consulted only when none
-            // is held.
-            if ((_domainService == null))
-            {
-                // This is null when the context is absent or holds no
-                // CenarioMetaLojaDomainService.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Queries skip the check only for a secure, resolved service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // The check is for the Query action on the scenario resource key, using service
             // headers or ServiceHelper headers when there is no service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -224,7 +197,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This service is held on the attribute instance between calls.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }
@@ -245,22 +219,17 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Same lazy resolution as the scenario attributes: the field is set only once until
-            // Authorize changes it.
-            if ((_domainService == null))
-            {
-                // This is null when there is no context or the service type is not available.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Period updates bypass the check only for a secure, resolved service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Period updates are checked against the same resource key as the scenario attributes,
             // with the Update action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -298,20 +267,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while no service is held.
-            if ((_domainService == null))
-            {
-                // This is null for a missing context or an unregistered service type.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Period inserts skip the check only when the resolved service is secure.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Period inserts use the scenario resource key with the Insert action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -328,7 +293,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This is per-instance state shared by both methods.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }
@@ -349,20 +315,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // This keeps the first service resolved until Authorize replaces it.
-            if ((_domainService == null))
-            {
-                // Falls back to null when the context cannot supply the service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a context
+            // (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Period deletes skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Period deletes use the scenario resource key with the Delete action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -400,20 +362,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved once, then reused on later calls.
-            if ((_domainService == null))
-            {
-                // This is null without a context or a matching service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Period queries skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Period queries use the scenario resource key with the Query action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -430,7 +388,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This is state kept between calls on this instance.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }
@@ -451,20 +410,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // This keeps an already resolved service and does not look it up again.
-            if ((_domainService == null))
-            {
-                // This is null when no context is given or the service is absent.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a context
+            // (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Value updates skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Value updates use the scenario resource key with the Update action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -502,20 +457,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved only while the field is null.
-            if ((_domainService == null))
-            {
-                // This is null for a missing context or service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Value inserts skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Value inserts use the scenario resource key with the Insert action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -532,7 +483,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This is per-instance state.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }
@@ -553,20 +505,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Keeps the first resolved service.
-            if ((_domainService == null))
-            {
-                // This is null when the context cannot provide the service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Value deletes skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Value deletes use the scenario resource key with the Delete action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -604,20 +552,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved lazily and reused afterwards.
-            if ((_domainService == null))
-            {
-                // This is null without a context or a matching service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Value queries skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Value queries use the scenario resource key with the Query action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -634,7 +578,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This is state kept between calls.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }
@@ -655,20 +600,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Keeps an existing service and does not resolve it again.
-            if ((_domainService == null))
-            {
-                // This is null for a missing context or service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Salesperson-goal updates skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Salesperson-goal updates use the scenario resource key with the Update action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -706,20 +647,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved only while the field is null.
-            if ((_domainService == null))
-            {
-                // This is null when the context cannot supply the service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Salesperson-goal inserts skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Salesperson-goal inserts use the scenario resource key with the Insert action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -736,7 +673,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This is per-instance state.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }
@@ -757,20 +695,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Keeps the first resolved service.
-            if ((_domainService == null))
-            {
-                // This is null without a context or a matching service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Salesperson-goal deletes skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Salesperson-goal deletes use the scenario resource key with the Delete action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -808,20 +742,16 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         /// <returns>Indicates whether the Method is successfully validated.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved lazily and reused afterwards.
-            if ((_domainService == null))
-            {
-                // This is null when the context is absent or lacks the service.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
-
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CenarioMetaLojaDomainService)) as CenarioMetaLojaDomainService;
             // Salesperson-goal queries skip the check only for a secure service.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Salesperson-goal queries use the scenario resource key with the Query action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja#Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja.LjvMetaCenario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -838,7 +768,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
         }
 
         /// <summary>
-        /// This is state kept between calls on this instance.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private CenarioMetaLojaDomainService _domainService = null;
     }

@@ -442,15 +442,13 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
         private ConsultaMetaLojaDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Looks up the domain service from the authorization context only when none is held
-            // yet; a service already stored, including one passed to Authorize, is kept. With a
-            // null context the lookup yields null, and the headers then come from
-            // ServiceHelper.GetHttpHeaders.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMetaLojaDomainService)) as ConsultaMetaLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaDomainService)) as ConsultaMetaLojaDomainService;
             // Allows without any further check when a domain service is known and its IsSecure is
             // true; otherwise the decision goes to ValidateAuthorization with the Edit type, and
             // the result it returns is passed back unchanged.
-            return (_domainService != null && _domainService.IsSecure ) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure ) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Entry point for calling the same check outside attribute evaluation. The given service
@@ -473,13 +471,13 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
         private ConsultaMetaLojaDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The cached service is only replaced when the field is null, so a later context is
-            // not consulted once a service is held.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMetaLojaDomainService)) as ConsultaMetaLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaDomainService)) as ConsultaMetaLojaDomainService;
             // Same rule as the update check but with the New type: IsSecure on a known service
             // allows at once, otherwise ValidateAuthorization decides using the service headers
             // or, with no service, the HTTP headers.
-            return (_domainService != null && _domainService.IsSecure ) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.New, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure ) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.New, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Stores the given service, possibly null, before checking, so a call without an argument
@@ -502,10 +500,10 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja
         {
             // With no context and no stored service, the header fallback below is what supplies
             // the caller identity.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMetaLojaDomainService)) as ConsultaMetaLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaDomainService)) as ConsultaMetaLojaDomainService;
             // Delete follows the same pattern with the Delete type. The resource string is the
             // same in all three attributes, so only the authorization type tells them apart.
-            return (_domainService != null && _domainService.IsSecure ) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLoja", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (domainService != null && domainService.IsSecure ) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLoja.WLjvMetaComparaLoja", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Replaces the stored service with the argument and runs the check with no principal and

@@ -438,9 +438,7 @@ using Beltaro.Business.Tools;
     }
 
     /// <summary>
-    /// Update check for the store-versus-salesperson goal comparison. The domain service, once
-    /// found, stays cached on this attribute instance, so later checks on the same instance reuse
-    /// it and do not look it up again from the context.
+    /// Update check for the store-versus-salesperson goal comparison.
     /// </summary>
     public class WLjvMetaComparaLojaVendedorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -448,32 +446,22 @@ using Beltaro.Business.Tools;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the authorization context only while no service is
-            // cached. A null context, or a context that holds no
-            // ConsultaMetaLojaVendedorDomainService, leaves the field null.
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null)
-                            ? null
-                            : (authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService));
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService;
             // A service that reports IsSecure bypasses the central check completely. Only an exact
             // true allows this, because of the == true comparison.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
-            // Request headers come from the cached service when there is one. Otherwise they are
-            // read from the current HTTP call through ServiceHelper, so a call with no service
-            // depends on being inside a request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
-        /// Entry point for code-driven checks. It replaces any cached service with the argument, so
-        /// passing null clears it, and it passes a null principal and a null context. The decision
-        /// therefore depends only on the given service or the current HTTP headers.
+        /// Entry point for code-driven checks. The decision therefore depends only on the given
+        /// service or the current HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(ConsultaMetaLojaVendedorDomainService domainService = null)
         {
@@ -483,8 +471,7 @@ using Beltaro.Business.Tools;
     }
 
     /// <summary>
-    /// Insert check. It follows the same sequence as the Update attribute: resolve and cache the
-    /// service, allow a secure service, then defer with AuthorizationType.Insert.
+    /// Insert check.
     /// </summary>
     public class WLjvMetaComparaLojaVendedorInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -492,28 +479,20 @@ using Beltaro.Business.Tools;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only if Authorize or an earlier call has not already set it.
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null)
-                            ? null
-                            : (authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService));
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService;
             // A secure calling service is allowed without consulting the central authorization.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // The resource string names the entity, and the AuthorizationType picks the operation
             // being checked.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Overwrites the cached service, including with null, before running the check without a
-        /// context.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaMetaLojaVendedorDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -530,27 +509,19 @@ using Beltaro.Business.Tools;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only when none is cached.
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null)
-                            ? null
-                            : (authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService));
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService;
             // A secure service short-circuits to Allowed.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // Headers come from the service if present, or else from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Overwrites the cached service with the argument, then checks without a principal or
-        /// context.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaMetaLojaVendedorDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -567,27 +538,19 @@ using Beltaro.Business.Tools;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only when none is cached.
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null)
-                            ? null
-                            : (authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService));
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService;
             // A secure service short-circuits to Allowed.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // Headers come from the service if present, or else from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Overwrites the cached service with the argument, then checks without a principal or
-        /// context.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaMetaLojaVendedorDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -605,27 +568,19 @@ using Beltaro.Business.Tools;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only when none is cached.
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null)
-                            ? null
-                            : (authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService));
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService;
             // A secure service short-circuits to Allowed.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // Headers come from the service if present, or else from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Overwrites the cached service with the argument, then checks without a principal or
-        /// context.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaMetaLojaVendedorDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -643,27 +598,19 @@ using Beltaro.Business.Tools;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only when none is cached.
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null)
-                            ? null
-                            : (authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService));
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService;
             // A secure service short-circuits to Allowed.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // Headers come from the service if present, or else from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Overwrites the cached service with the argument, then checks without a principal or
-        /// context.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaMetaLojaVendedorDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -681,27 +628,19 @@ using Beltaro.Business.Tools;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only when none is cached.
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null)
-                            ? null
-                            : (authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService));
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService;
             // A secure service short-circuits to Allowed.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // Headers come from the service if present, or else from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Overwrites the cached service with the argument, then checks without a principal or
-        /// context.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaMetaLojaVendedorDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -719,27 +658,19 @@ using Beltaro.Business.Tools;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the service only when none is cached.
-            if ((this._domainService == null))
-            {
-                this._domainService = ((authorizationContext == null)
-                            ? null
-                            : (authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService));
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaMetaLojaVendedorDomainService)) as ConsultaMetaLojaVendedorDomainService;
             // A secure service short-circuits to Allowed.
-            if (((this._domainService != null) 
-                        && (this._domainService.IsSecure == true)))
+            if (((domainService != null) 
+                        && (domainService.IsSecure == true)))
             {
                 return AuthorizationResult.Allowed;
             }
             // Headers come from the service if present, or else from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.ConsultaMetaLojaVendedor.WLjvMetaComparaLojaVendedor", ((domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
-        /// <summary>
-        /// Overwrites the cached service with the argument, then checks without a principal or
-        /// context.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaMetaLojaVendedorDomainService domainService = null)
         {
             this._domainService = domainService;

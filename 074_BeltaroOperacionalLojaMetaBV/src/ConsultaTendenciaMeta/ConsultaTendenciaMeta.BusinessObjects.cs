@@ -507,17 +507,14 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
         /// <summary>No documentation available.</summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is cached in a field on the attribute instance, so once set it is reused
-            // by later checks on the same instance, even when a different authorization context is
-            // passed. The null-conditional call lets Authorize pass a null context without
-            // throwing; the service then stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaTendenciaMetaDomainService)) as ConsultaTendenciaMetaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaTendenciaMetaDomainService)) as ConsultaTendenciaMetaDomainService;
 
             // Secure mode short-circuits the check: every record update is allowed without
             // consulting BeltaroAutorization. The order matters, because the service must be
             // resolved before IsSecure can be read.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Reached only when the service is not in secure mode or none was found. The resource
@@ -525,18 +522,13 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
             // by '#'; renaming that type or namespace without updating this string changes which
             // permission is checked. Headers come from the domain service when one is known,
             // otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.RecordUpdate, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta.WLjvMetaComparaLojaVendedor", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.RecordUpdate, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta.WLjvMetaComparaLojaVendedor", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         /// <summary>
         /// Entry point for calling the check from code rather than through the attribute pipeline.
-        /// Passing null clears any previously cached service, so the check then falls back to the
-        /// context lookup (which gets a null context) and finally to the HTTP headers of the
-        /// current request.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaTendenciaMetaDomainService domainService = null)
         {
-            // Assigned unconditionally, overwriting whatever an earlier IsAuthorized call cached;
-            // this is why the caller's argument always wins over the cached value.
             _domainService = domainService;
             // Principal and context are both null here, so the result depends only on the service
             // just stored and the authorization type.
@@ -551,22 +543,20 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
         /// <summary>No documentation available.</summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The resolved service is cached on the instance and reused by later calls, as in the
-            // update attribute.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaTendenciaMetaDomainService)) as ConsultaTendenciaMetaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaTendenciaMetaDomainService)) as ConsultaTendenciaMetaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Same flow as the update attribute, checked against RecordInsert for the same
             // resource string; the skip for secure mode and the fallback to HTTP headers behave
             // identically.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.RecordInsert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta.WLjvMetaComparaLojaVendedor", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.RecordInsert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta.WLjvMetaComparaLojaVendedor", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaTendenciaMetaDomainService domainService = null)
         {
-            // Overwrites the cached service, including with null, before checking.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -579,20 +569,19 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
         /// <summary>No documentation available.</summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Cached on the instance once resolved; a null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaTendenciaMetaDomainService)) as ConsultaTendenciaMetaDomainService;
+            // The service comes from this check's own context; without a context
+            // (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaTendenciaMetaDomainService)) as ConsultaTendenciaMetaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Same flow as the update attribute, checked against RecordDelete; in secure mode
             // deletes are allowed without this call.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.RecordDelete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta.WLjvMetaComparaLojaVendedor", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.RecordDelete, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta.WLjvMetaComparaLojaVendedor", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaTendenciaMetaDomainService domainService = null)
         {
-            // Overwrites the cached service, including with null, before checking.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -605,20 +594,19 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
         /// <summary>No documentation available.</summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Cached on the instance once resolved; a null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaTendenciaMetaDomainService)) as ConsultaTendenciaMetaDomainService;
+            // The service comes from this check's own context; without a context
+            // (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaTendenciaMetaDomainService)) as ConsultaTendenciaMetaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Same flow as the update attribute, checked against RecordQuery; queries in secure
             // mode never reach this call.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.RecordQuery, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta.WLjvMetaComparaLojaVendedor", (_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.RecordQuery, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta#Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta.WLjvMetaComparaLojaVendedor", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsultaTendenciaMetaDomainService domainService = null)
         {
-            // Overwrites the cached service, including with null, before checking.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }

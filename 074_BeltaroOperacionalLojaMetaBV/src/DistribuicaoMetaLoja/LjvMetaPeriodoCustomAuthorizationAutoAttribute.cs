@@ -13,9 +13,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
     public class LjvMetaPeriodoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Set by Authorize or taken from the authorization context. The lookup below runs only
-        /// while this is null, so a service already stored here is used instead of the one in the
-        /// context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private DistribuicaoMetaLojaDomainService _domainService = null;
 
@@ -25,19 +23,14 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         /// <returns>Status de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-             // Authorize passes a null context, so the ?. keeps the lookup from throwing. The
-             // result stays null unless a service was already stored.
-             if (_domainService == null)
-            {
-                // The as cast yields null when the context does not provide a
-                // DistribuicaoMetaLojaDomainService, and the code below handles null.
-                _domainService = authorizationContext?.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
-            }
+             // The service comes from this check's own context; without a context (as from
+             // Authorize) the one Authorize stored is used.
+             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
                 // When IsSecure is true, no rights check is made and no headers are read.
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
@@ -45,7 +38,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
             // The resource key is assembly, namespace and full type name joined by '#'. Without a
             // service, headers come from the current HTTP request through ServiceHelper; with one,
             // they come from the service's Headers.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -53,8 +46,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         /// </summary>
         public AuthorizationResult Authorize(DistribuicaoMetaLojaDomainService domainService = null)
         {
-            // Overwrites whatever service an earlier call left here. Passing null makes the check
-            // fall back to the context lookup, which cannot succeed with a null context.
+            // Passing null makes the check fall back to the context lookup, which cannot succeed
+            // with a null context.
             _domainService = domainService;
             // Principal and context are both null here, so the result depends only on the stored
             // service and the headers.
@@ -75,21 +68,18 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
              // Reached with a null context when called through Authorize.
-             if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
-            }
+             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
             }
             // AuthorizationType.Insert is checked against the same LjvMetaPeriodo resource key
             // used by the other checks.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -115,22 +105,20 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         /// <returns>Status de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-             // The lookup only runs while no service is stored.
-             if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
-            }
+             // The service comes from this check's own context; without a
+             // context (as from Authorize) the one Authorize stored is used.
+             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
             }
             // Remove rights on the LjvMetaPeriodo key decide the result when the service is absent
             // or IsSecure is false.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Remove, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Remove, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -156,22 +144,20 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         /// <returns>Status de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-             // The lookup only runs while no service is stored.
-             if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
-            }
+             // The service comes from this check's own context; without a
+             // context (as from Authorize) the one Authorize stored is used.
+             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
             }
             // Query rights on the LjvMetaPeriodo key decide the result when there is no IsSecure
             // shortcut.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -198,21 +184,19 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         /// <returns>Status de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-             // The lookup only runs while no service is stored.
-             if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
-            }
+             // The service comes from this check's own context; without a
+             // context (as from Authorize) the one Authorize stored is used.
+             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
             }
             // Uses AuthorizationType.Update with the resource key written here.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -238,21 +222,19 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         /// <returns>Status de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-             // The lookup only runs while no service is stored.
-             if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
-            }
+             // The service comes from this check's own context; without a
+             // context (as from Authorize) the one Authorize stored is used.
+             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
             }
             // Uses AuthorizationType.Insert with the resource key written here.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -277,21 +259,19 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         /// <returns>Status de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-             // The lookup only runs while no service is stored.
-             if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
-            }
+             // The service comes from this check's own context; without a
+             // context (as from Authorize) the one Authorize stored is used.
+             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
             }
             // Uses AuthorizationType.Remove with the resource key written here.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Remove, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Remove, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -316,21 +296,19 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja
         /// <returns>Status de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-             // The lookup only runs while no service is stored.
-             if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
-            }
+             // The service comes from this check's own context; without a
+             // context (as from Authorize) the one Authorize stored is used.
+             var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaDomainService)) as DistribuicaoMetaLojaDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
             }
             // Uses AuthorizationType.Query with the resource key written here.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaPeriodo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

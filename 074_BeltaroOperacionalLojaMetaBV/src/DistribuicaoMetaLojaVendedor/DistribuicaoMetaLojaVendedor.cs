@@ -23,22 +23,20 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
     public class LjvMetaValorUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// This field is per attribute instance and is kept between calls. Authorize replaces it on
-        /// every call.
+        /// Authorize replaces it on every call.
         /// </summary>
         DistribuicaoMetaLojaVendedorDomainService _domainService = null;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The field is only filled when still null, so a service resolved once stays on this
-            // attribute instance and is reused by later calls. A null context or a service of
-            // another type leaves it null, which forces the full permission check below.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
             // When the domain service reports IsSecure, the call is allowed with no permission
             // lookup at all. Otherwise the check is for the Alteração right on the resource path
             // string, and it uses the service's headers or, with no service, the headers of the
             // current HTTP request.
-            return (this._domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
+            return (domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
         }
         /// <summary>
         /// Lets server code run the same insert, update, delete or query check outside the RIA
@@ -46,9 +44,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DistribuicaoMetaLojaVendedorDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call, including with null. With no
-            // argument, the check always falls back to the current HTTP headers and never takes
-            // the IsSecure shortcut.
+            // With no argument, the check always falls back to the current HTTP headers and never
+            // takes the IsSecure shortcut.
             this._domainService = domainService;
             // The principal and context are passed as null because the decision rests only on the
             // service field and the headers. The base AuthorizationAttribute.Authorize path is
@@ -63,9 +60,9 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
             // This is the same rule as the update check, but it requests the Inserção right.
-            return (this._domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserção, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
+            return (domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserção, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DistribuicaoMetaLojaVendedorDomainService domainService = null)
         {
@@ -80,9 +77,9 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
             // This is the same rule as the update check, but it requests the Exclusão right.
-            return (this._domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
+            return (domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DistribuicaoMetaLojaVendedorDomainService domainService = null)
         {
@@ -97,10 +94,10 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
             // This is the same rule as the update check, but it requests the Pesquisa right.
             // Without IsSecure, a query is refused unless the user holds that right.
-            return (this._domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisa, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
+            return (domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisa, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DistribuicaoMetaLojaVendedorDomainService domainService = null)
         {
@@ -120,10 +117,10 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
             // IsSecure bypasses the check here too. Otherwise the Alteração right on the given
             // resource path decides.
-            return (this._domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
+            return (domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alteração, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DistribuicaoMetaLojaVendedorDomainService domainService = null)
         {
@@ -138,9 +135,9 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
             // With no secure service, the Inserção right on the given resource path decides.
-            return (this._domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserção, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
+            return (domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserção, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DistribuicaoMetaLojaVendedorDomainService domainService = null)
         {
@@ -155,9 +152,9 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
             // With no secure service, the Exclusão right on the given resource path decides.
-            return (this._domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
+            return (domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusão, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DistribuicaoMetaLojaVendedorDomainService domainService = null)
         {
@@ -172,9 +169,9 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DistribuicaoMetaLojaVendedorDomainService)) as DistribuicaoMetaLojaVendedorDomainService;
             // With no secure service, the Pesquisa right on the given resource path decides.
-            return (this._domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisa, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", _domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
+            return (domainService?.IsSecure ?? false) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Pesquisa, "Beltaro.Operacional.Loja.Meta.BV#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor#Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLojaVendedor.LjvMetaValor", domainService?.Headers ?? ServiceHelper.GetHttpHeaders());
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DistribuicaoMetaLojaVendedorDomainService domainService = null)
         {
