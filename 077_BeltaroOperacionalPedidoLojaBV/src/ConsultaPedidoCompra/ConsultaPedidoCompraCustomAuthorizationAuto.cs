@@ -13,12 +13,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedido", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -36,12 +35,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedido", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -59,12 +57,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -82,12 +79,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -105,12 +101,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -128,12 +123,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -151,12 +145,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoEntrega", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoEntrega", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -174,12 +167,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoEntrega", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoEntrega", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -197,12 +189,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoEntrega", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoEntrega", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -220,12 +211,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoEntrega", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoEntrega", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -243,12 +233,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoLog", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -266,12 +255,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoLog", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -289,12 +277,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoLog", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -312,12 +299,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoLog", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -335,12 +321,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoPgto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -358,12 +343,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoPgto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -381,12 +365,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoPgto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
@@ -404,12 +387,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
-            if (this._domainService != null && this._domainService.IsSecure)
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoPgto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedidoPgto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)

@@ -433,26 +433,23 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         public LjvPedidoUpdateCustomAuthorizationAutoAttribute() : base() { }
 
         /// <summary>
-        /// This field holds state between calls, so each Authorize call overwrites it with the
-        /// service passed in, or with null.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached on first use. The explicit Authorize call sets it beforehand,
-            // so the lookup through the context runs only when the framework calls this attribute
-            // itself.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
             // Once the service has passed any permission check, this returns Allowed without
             // checking the permission again. Every later operation in the same service instance
             // then skips the lookup.
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // With no service available, the HTTP headers are read from the current request
             // instead of from the service.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedido", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -475,26 +472,22 @@ namespace Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra
         public LjvPedidoInsertCustomAuthorizationAutoAttribute() : base() { }
 
         /// <summary>
-        /// This field holds state between calls, so each Authorize call overwrites it with the
-        /// service passed in, or with null.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         ConsultaPedidoCompraDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaPedidoCompraDomainService)) as ConsultaPedidoCompraDomainService;
             // Once the service has passed any permission check, this returns Allowed without
             // checking the insert permission again.
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
-                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedido", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                                              "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra#Beltaro.Operacional.PedidoLoja.BV.ConsultaPedidoCompra.LjvPedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaPedidoCompraDomainService domainService = null)
         {
-            // Passing null clears the cached service, so the check falls back to the context
-            // lookup and then to the request headers.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }

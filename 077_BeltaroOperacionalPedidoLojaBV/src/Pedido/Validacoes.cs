@@ -14,32 +14,27 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Pedido
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            // The cached service is reused across calls, so once set it is not looked up again
-            // from a later context.
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(PedidoDomainService)) as PedidoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoDomainService)) as PedidoDomainService;
 
             // A service flagged IsSecure is allowed without any permission lookup; every other
             // caller is checked for update rights on the GalralioPedido entity key below.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Atualizar,
                     "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.Pedido#Beltaro.Operacional.PedidoLoja.BV.Pedido.GalralioPedido",
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Shared state on the attribute instance, so concurrent calls on one instance can see each
-        /// other's service.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private PedidoDomainService _domainService = null;
 
         public AuthorizationResult Authorize(PedidoDomainService domainService = null)
         {
-            // Passing null clears any service cached by an earlier call, so the check then falls
-            // back to the current HTTP headers.
             _domainService = domainService;
             // Principal and context are both null here; the context lookup is skipped by the
             // null-conditional call, leaving only the service passed in.
@@ -55,16 +50,14 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Pedido
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(PedidoDomainService)) as PedidoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoDomainService)) as PedidoDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Inserir,
                     "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.Pedido#Beltaro.Operacional.PedidoLoja.BV.Pedido.GalralioPedido",
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private PedidoDomainService _domainService = null;
@@ -84,16 +77,14 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Pedido
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(PedidoDomainService)) as PedidoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoDomainService)) as PedidoDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Deletar,
                     "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.Pedido#Beltaro.Operacional.PedidoLoja.BV.Pedido.GalralioPedido",
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private PedidoDomainService _domainService = null;
@@ -113,16 +104,14 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Pedido
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(PedidoDomainService)) as PedidoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(PedidoDomainService)) as PedidoDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : BeltaroAutorization.ValidateAuthorization(
                     AuthorizationType.Consultar,
                     "Beltaro.Operacional.PedidoLoja.BV#Beltaro.Operacional.PedidoLoja.BV.Pedido#Beltaro.Operacional.PedidoLoja.BV.Pedido.GalralioPedido",
-                    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private PedidoDomainService _domainService = null;
