@@ -13,8 +13,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
     public class StkSaldoLoteExternoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// The service is cached on the attribute instance. After it is set once, later calls reuse
-        /// it and ignore the service from any new authorization context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaEnvioRecebimentoLotesDomainService _domainService = null;
 
@@ -30,19 +29,18 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only while nothing is cached yet. With a
-            // null context it stays null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
 
             // A domain service flagged IsSecure is allowed without any user check. The principal
             // parameter is never consulted.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key is "assembly#namespace#type". When there is no domain service, the
             // headers come from the current HTTP request instead of the service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -79,15 +77,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // This is the same flow as the Update attribute, but the request is checked as Insert
             // against the StkSaldoLoteExterno key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -120,14 +117,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Delete permission is checked against the StkSaldoLoteExterno resource key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -160,15 +156,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Query permission is checked against the StkSaldoLoteExterno resource key. The
             // IsSecure bypass still comes first.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -188,8 +183,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
     public class StkSaldoLoteItemExternoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Like the other StkSaldoLoteItemExterno attributes, this one caches its domain service on
-        /// the instance after the first resolution.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaEnvioRecebimentoLotesDomainService _domainService = null;
 
@@ -205,15 +199,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The Item attributes check the same StkSaldoLoteExterno resource key as the lot
             // attributes. Only the operation type differs.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -246,15 +239,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            // This checks Insert permission on the StkSaldoLoteExterno key. Headers come from the
-            // domain service when one is cached.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            // This checks Insert permission on the StkSaldoLoteExterno key.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -287,14 +278,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // This checks Delete permission on the StkSaldoLoteExterno key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -327,20 +317,18 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEnvioRecebimentoLotesDomainService)) as ConsultaEnvioRecebimentoLotesDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // This checks Query permission on the StkSaldoLoteExterno key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes.StkSaldoLoteExterno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
         public AuthorizationResult Authorize(ConsultaEnvioRecebimentoLotesDomainService domainService = null)
         {
-            // Assigning null here clears any service cached by an earlier call.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

@@ -24,16 +24,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A stored service is kept across calls. The context is asked only when none is
-            // stored, so a service passed to Authorize takes precedence.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEstoqueDataDomainService)) as ConsultaEstoqueDataDomainService;
-            } 
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEstoqueDataDomainService)) as ConsultaEstoqueDataDomainService; 
 
             // IsSecure skips the header check entirely, whatever the headers hold.
-            if (_domainService != null &&
-                _domainService.IsSecure)
+            if (domainService != null &&
+                domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -41,7 +38,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
             // The permission key joins assembly, namespace and full type name with '#'. All four
             // attributes use this same key and differ only in AuthorizationType. With no service,
             // the headers come from the current HTTP request through ServiceHelper.
-            var validateAuthorization = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var validateAuthorization = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return validateAuthorization;
 
@@ -59,8 +56,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
             return IsAuthorized(null, null);
         }
 
-        // this code field stores the domain service instance used in the IsAuthorized method 
-        //  call to enable security and/or client services
+        // Set by Authorize; read only when the check runs without an authorization context.
         private ConsultaEstoqueDataDomainService _domainService = null;
     }
 
@@ -75,18 +71,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEstoqueDataDomainService)) as ConsultaEstoqueDataDomainService;
-            } 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEstoqueDataDomainService)) as ConsultaEstoqueDataDomainService; 
 
-            if (_domainService != null &&
-                _domainService.IsSecure)
+            if (domainService != null &&
+                domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            var validateAuthorization = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var validateAuthorization = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return validateAuthorization;
 
@@ -102,8 +95,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
             return IsAuthorized(null, null);
         }
 
-        // this code field stores the domain service instance used in the IsAuthorized method 
-        //  call to enable security and/or client services
+        // Set by Authorize; read only when the check runs without an authorization context.
         private ConsultaEstoqueDataDomainService _domainService = null;
     }
 
@@ -118,18 +110,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEstoqueDataDomainService)) as ConsultaEstoqueDataDomainService;
-            } 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEstoqueDataDomainService)) as ConsultaEstoqueDataDomainService; 
 
-            if (_domainService != null &&
-                _domainService.IsSecure)
+            if (domainService != null &&
+                domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            var validateAuthorization = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var validateAuthorization = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return validateAuthorization;
 
@@ -145,8 +134,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
             return IsAuthorized(null, null);
         }
 
-        // this code field stores the domain service instance used in the IsAuthorized method 
-        //  call to enable security and/or client services
+        // Set by Authorize; read only when the check runs without an authorization context.
         private ConsultaEstoqueDataDomainService _domainService = null;
     }
 
@@ -161,18 +149,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaEstoqueDataDomainService)) as ConsultaEstoqueDataDomainService;
-            } 
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaEstoqueDataDomainService)) as ConsultaEstoqueDataDomainService; 
 
-            if (_domainService != null &&
-                _domainService.IsSecure)
+            if (domainService != null &&
+                domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
 
-            var validateAuthorization = BeltaroAutorization.ValidateAuthorization(AuthorizationType.List, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var validateAuthorization = BeltaroAutorization.ValidateAuthorization(AuthorizationType.List, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData.EstoqueNaData", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return validateAuthorization;
 
@@ -188,8 +173,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
             return IsAuthorized(null, null);
         }
 
-        // this code field stores the domain service instance used in the IsAuthorized method 
-        //  call to enable security and/or client services
+        // Set by Authorize; read only when the check runs without an authorization context.
         private ConsultaEstoqueDataDomainService _domainService = null;
     }
 }

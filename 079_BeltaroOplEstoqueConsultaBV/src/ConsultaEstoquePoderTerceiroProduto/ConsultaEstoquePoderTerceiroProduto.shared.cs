@@ -444,30 +444,22 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
         
         private ConsultaEstoquePoderTerceiroProdutoDomainService _domainService = null;
         
-        /// <summary>
-        /// The domain service is resolved once and then reused, so later calls on the same
-        /// attribute instance skip the lookup and keep whichever service was found first.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is only looked up while none is held. A context with no registered
-            // service leaves the field null, and the next call tries the lookup again.
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService : null);
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
             // When the domain service reports IsSecure, the update is allowed without calling
             // ValidateAuthorization. Otherwise the result depends only on the Update type, the
             // resource path and the headers. The principal argument is never read.
-            return (((this._domainService != null) 
-                        && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", (this._domainService != null) ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()));
+            return (((domainService != null) 
+                        && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders()));
         }
         
         /// <summary>
-        /// This lets code call the check directly instead of through the attribute pipeline. It
-        /// replaces any cached service, including with null. With null, IsAuthorized gets a null
-        /// context, so it falls back to ServiceHelper.GetHttpHeaders() and the IsSecure shortcut
-        /// cannot apply.
+        /// This lets code call the check directly instead of through the attribute pipeline.
+        /// With null, IsAuthorized gets a null context, so it falls back to
+        /// ServiceHelper.GetHttpHeaders() and the IsSecure shortcut cannot apply.
         /// </summary>
         public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
         {
@@ -500,21 +492,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is held, so the first service found stays for
-            // the life of this instance.
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService : null);
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
             // IsSecure skips the Insert check entirely. Without a service, the headers come from
             // ServiceHelper instead of the domain service.
-            return (((this._domainService != null) 
-                        && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", (this._domainService != null) ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()));
+            return (((domainService != null) 
+                        && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders()));
         }
         
-        /// <summary>
-        /// A null argument clears any cached service and forces the header fallback on this call.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -544,22 +530,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is held, so a service found once is reused for
-            // every later call.
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService : null);
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
             // IsSecure skips the Delete check. Otherwise the outcome comes from
             // ValidateAuthorization with the chosen headers.
-            return (((this._domainService != null) 
-                        && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", (this._domainService != null) ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()));
+            return (((domainService != null) 
+                        && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders()));
         }
         
-        /// <summary>
-        /// A null argument clears the cached service, so the call falls back to ServiceHelper
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
         {
             this._domainService = domainService;

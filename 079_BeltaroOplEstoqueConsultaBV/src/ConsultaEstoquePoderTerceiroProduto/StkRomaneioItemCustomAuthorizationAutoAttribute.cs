@@ -15,8 +15,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
     public class StkRomaneioItemQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This field is kept on the attribute instance between calls. Once it is set, later checks
-		/// reuse it and skip the context lookup.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ConsultaEstoquePoderTerceiroProdutoDomainService _domainService = null;
 
@@ -26,22 +25,20 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is held. When Authorize passes null,
-            // authorizationContext is also null, so the null-conditional leaves the field null and
-            // no exception is thrown.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
             // The && is evaluated before the ?:, so IsSecure is read only when a service exists.
             // Without a service, the headers come from the current HTTP request rather than from
             // the service. The resource key has three parts separated by '#'.
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
 		/// This is an entry point for calling the same check from code instead of through the
-		/// attribute pipeline. Any service passed here replaces one cached by an earlier call.
+		/// attribute pipeline.
 		/// </summary>
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
 		{
@@ -65,12 +62,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This is the same one-time lookup. The cached service is reused on later calls.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
@@ -91,11 +88,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
@@ -116,11 +112,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
@@ -141,11 +136,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
@@ -166,13 +160,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
             // Only the AuthorizationType differs from the item checks. The permission set
             // consulted is the StkRomaneioItem one.
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
@@ -193,11 +186,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
@@ -218,11 +210,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
@@ -243,16 +234,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaEstoquePoderTerceiroProdutoDomainService)) as ConsultaEstoquePoderTerceiroProdutoDomainService;
 
-            return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null) && domainService.IsSecure ? AuthorizationResult.Allowed :
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoquePoderTerceiroProduto.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// As in the other classes, this overwrites the cached service. Passing null makes the
-		/// check rely on the HTTP request headers.
+		/// Passing null makes the check rely on the HTTP request headers.
 		/// </summary>
 		public AuthorizationResult Authorize(ConsultaEstoquePoderTerceiroProdutoDomainService domainService = null)
 		{

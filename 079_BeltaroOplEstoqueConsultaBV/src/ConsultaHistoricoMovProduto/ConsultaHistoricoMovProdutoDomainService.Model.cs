@@ -340,26 +340,23 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is looked up only while the field is empty. Once it is set, by
-            // Authorize or by an earlier call on this same attribute instance, later calls reuse
-            // it and do not ask the context again. With a null context the ?. yields null instead
-            // of throwing.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
             // Only a service whose IsSecure equals true skips the permission check. A null
             // service, or any other IsSecure value, falls through to the check below.
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Update permission on the StkRomaneioItemDetalhe resource key. Headers come
             // from the domain service when one is known; otherwise they come from the current HTTP
             // request through ServiceHelper.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Per-instance cache of the domain service, written by Authorize and by the context lookup
-        /// above. It lives as long as the attribute instance does.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
 
@@ -370,8 +367,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Overwrites any cached service. Passing null clears the cache, so the check resolves
-            // again from the context, which is null here, and then falls back to request headers.
             _domainService = domainService;
             // Principal and context are passed as null, so the decision rests only on the service
             // flag and the headers, never on the principal.
@@ -392,15 +387,16 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same flow as the Update check for data items. The cached service is reused once set.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // Same flow as the Update check for data items. The service comes from this check's
+            // own context; without a context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Create permission on the same StkRomaneioItemDetalhe key used by every
             // attribute in this file. Only the AuthorizationType differs.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -412,7 +408,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service; null makes the check fall back to request headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -431,14 +426,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same cached lookup as above; a null context leaves the field empty.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a context
+            // (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Delete permission on the shared StkRomaneioItemDetalhe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -450,7 +446,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service before the check runs with a null principal and context.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -469,14 +464,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same cached lookup; an IsSecure service skips the check below.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Query permission on the shared StkRomaneioItemDetalhe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -488,7 +484,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service; null means headers come from the current HTTP request.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -522,16 +517,16 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Detail-item Update check. It follows the same flow and caching as the data-item
-            // attributes above.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // Detail-item Update check. The service comes from this check's own context;
+            // without a context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Update permission on the StkRomaneioItemDetalhe key, with headers from the
             // service or else from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -543,7 +538,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service; null clears it.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -562,14 +556,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Detail-item Create check with the same lookup and caching.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Create permission on the StkRomaneioItemDetalhe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -581,7 +576,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service before the check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -600,14 +594,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Detail-item Delete check with the same lookup and caching.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Delete permission on the StkRomaneioItemDetalhe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -619,7 +614,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service before the check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -638,14 +632,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Detail-item Query check with the same lookup and caching.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Query permission on the StkRomaneioItemDetalhe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -657,7 +652,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service before the check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -676,16 +670,16 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Operation-item Update check with the same lookup and caching as the attributes
-            // above.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Uses the StkRomaneioItemDetalhe key as well, so permission here follows the detail
             // resource, not a separate operation resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -697,7 +691,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service; null clears it.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -716,14 +709,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Operation-item Create check with the same lookup and caching.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Create permission on the StkRomaneioItemDetalhe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -735,7 +729,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service before the check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -754,14 +747,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Operation-item Delete check with the same lookup and caching.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Delete permission on the StkRomaneioItemDetalhe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -773,7 +767,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service before the check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -792,14 +785,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Operation-item Query check with the same lookup and caching.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
-            if (_domainService != null && _domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Asks for Query permission on the StkRomaneioItemDetalhe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         ConsultaHistoricoMovProdutoDomainService _domainService = null;
@@ -811,7 +805,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // Replaces the cached service before the check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

@@ -30,24 +30,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns>The authorization result.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty. Once it is set, either here
-            // or through Authorize, later calls on this attribute instance reuse it.
-            if (this._domainService == null)
-            {
-                // With no authorization context, or when the context cannot supply this domain
-                // service type, the field stays null. That null makes the check use the HTTP
-                // headers and never takes the IsSecure shortcut.
-                this._domainService = authorizationContext == null
-                                      ? null
-                                      : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as
-                                        ConsultaHistoricoMovProdutoDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
             // A service flagged IsSecure is let through without any rights lookup. Every other
             // call is checked for Update rights against the resource key below. The headers come
             // from the domain service when one is known, and from the current HTTP request
             // otherwise.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -83,20 +74,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns>The authorization result.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is stored, so an instance given through
-            // Authorize is never overwritten here.
-            if (this._domainService == null)
-            {
-                this._domainService = authorizationContext == null
-                                      ? null
-                                      : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as
-                                        ConsultaHistoricoMovProdutoDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
             // This is the same rule as the Update check, but it asks for Insert rights. The
             // resource key is identical in all four attributes, so only the AuthorizationType
             // tells them apart.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -106,8 +91,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns>The authorization result.</returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // This lets code call the check directly, outside the attribute pipeline. Passing null
-            // clears any service stored by an earlier call.
+            // This lets code call the check directly, outside the attribute pipeline.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -131,20 +115,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns>The authorization result.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is stored, so an instance given through
-            // Authorize is never overwritten here.
-            if (this._domainService == null)
-            {
-                this._domainService = authorizationContext == null
-                                      ? null
-                                      : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as
-                                        ConsultaHistoricoMovProdutoDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
             // A secure service skips the check. Otherwise Delete rights are checked against the
             // shared resource key, with the service's headers or, lacking a service, the HTTP
             // request headers.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -154,8 +132,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns>The authorization result.</returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // The given instance, or null, replaces whatever an earlier call stored before the
-            // check runs.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -179,20 +155,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns>The authorization result.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is stored, so an instance given through
-            // Authorize is never overwritten here.
-            if (this._domainService == null)
-            {
-                this._domainService = authorizationContext == null
-                                      ? null
-                                      : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as
-                                        ConsultaHistoricoMovProdutoDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaHistoricoMovProdutoDomainService)) as ConsultaHistoricoMovProdutoDomainService;
 
             // A secure service skips the check. Otherwise Query rights are checked against the
             // shared resource key, with the service's headers or, lacking a service, the HTTP
             // request headers.
-            return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed :  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto#Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto.StkRomaneioItemDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -202,8 +172,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
         /// <returns>The authorization result.</returns>
         public AuthorizationResult Authorize(ConsultaHistoricoMovProdutoDomainService domainService = null)
         {
-            // The given instance, or null, replaces whatever an earlier call stored before the
-            // check runs.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }

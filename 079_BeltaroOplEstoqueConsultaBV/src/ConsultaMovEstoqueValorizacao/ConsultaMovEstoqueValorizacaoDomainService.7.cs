@@ -213,36 +213,31 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        // The service is looked up only while the field is null. Once a service is cached on
-	        // this attribute instance, later checks reuse it and do not consult the context again.
-	        // A null context leaves the field null, because the null-conditional call yields null
-	        // and the "as" cast keeps it so.
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        // The service comes from this check's own context; without a context (as from
+	        // Authorize) the one Authorize stored is used.
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // A resolved service whose IsSecure is true is allowed at once, with no call to the
 	        // permission service. Every other case goes to ValidateAuthorization with the Update
 	        // right on the StkRomaneioItem resource path. Headers come from the service when one
 	        // is known, otherwise from the current HTTP request through ServiceHelper.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         /// <summary>
-        /// Entry point for checking rights outside the RIA pipeline. Passing no service clears any
-        /// cached one, so the check then runs with the request headers. If the service given is not
+        /// Entry point for checking rights outside the RIA pipeline. If the service given is not
         /// secure, its headers are used.
         /// </summary>
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
         {
-            // This assignment always replaces the cached service, including with null. The null
-            // check in IsAuthorized therefore falls through to the context lookup, which finds
-            // nothing because the context is null.
+            // The null check in IsAuthorized therefore falls through to the context lookup,
+            // which finds nothing because the context is null.
             _domainService = domainService;
             // The principal is ignored by IsAuthorized, and the null context skips the service
             // lookup. The result therefore depends only on the service passed in and the headers.
             return IsAuthorized(null, null);
         }
 		/// <summary>
-		/// Per-instance cache shared by both entry points. Its value survives between calls on the
-		/// same attribute instance.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ConsultaMovEstoqueValorizacaoDomainService _domainService = null;
 	}
@@ -251,16 +246,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        // Same lookup and caching rule as the Update attribute above.
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        // The service comes from this check's own context; without a context
+	        // (as from Authorize) the one Authorize stored is used.
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Same flow as the Update check, but it asks for the Create right on the
 	        // StkRomaneioItem resource.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
-        /// <summary>
-        /// Replaces the cached service, or clears it when none is given, before checking.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -273,11 +266,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        // Same lookup and caching rule as the Update attribute above.
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        // The service comes from this check's own context; without a context
+	        // (as from Authorize) the one Authorize stored is used.
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Delete right on the StkRomaneioItem resource unless the service is
 	        // secure.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -292,11 +286,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        // Same lookup and caching rule as the Update attribute above.
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        // The service comes from this check's own context; without a context
+	        // (as from Authorize) the one Authorize stored is used.
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Query right on the StkRomaneioItem resource unless the service is
 	        // secure.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -315,10 +310,10 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Update right, with the same secure shortcut and header choice as the
 	        // StkRomaneioItem Update check.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -333,9 +328,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Create right on the StkRomaneioItem resource path.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -350,9 +345,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Delete right on the StkRomaneioItem resource path.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -367,9 +362,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Query right on the StkRomaneioItem resource path.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -388,9 +383,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Update right, with the same secure shortcut and header choice as above.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -405,9 +400,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Create right on the StkRomaneioItem resource path.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -422,9 +417,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Delete right on the StkRomaneioItem resource path.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
@@ -439,9 +434,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-	        if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
+	        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaMovEstoqueValorizacaoDomainService)) as ConsultaMovEstoqueValorizacaoDomainService;
 	        // Asks for the Query right on the StkRomaneioItem resource path.
-	        return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	        return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)

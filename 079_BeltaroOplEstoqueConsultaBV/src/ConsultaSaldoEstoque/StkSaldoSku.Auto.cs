@@ -16,22 +16,20 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             
-            // The service is looked up from the context only while no instance is cached. Once
-            // set, it stays for later calls on this attribute instance until Authorize replaces
-            // it.
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDomainService)) as ConsultaSaldoEstoqueDomainService);
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDomainService)) as ConsultaSaldoEstoqueDomainService;
             // A service flagged IsSecure grants the update without any external check. Otherwise
             // ValidateAuthorization decides, using the service's headers, or the current HTTP
             // headers when there is no service. The key joins assembly, namespace and type with
             // '#'.
-            return (_domainService != null && _domainService.IsSecure) ? 
+            return (domainService != null && domainService.IsSecure) ? 
                 AuthorizationResult.Allowed : 
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.StkSaldoSku", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.StkSaldoSku", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
-        /// This is filled either by Authorize or by the context lookup above. While null, the
-        /// permission check reads the current HTTP request headers.
+        /// While null, the permission check reads the current HTTP request headers.
         /// </summary>
         private ConsultaSaldoEstoqueDomainService _domainService = null;
         /// <summary>
@@ -42,8 +40,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(ConsultaSaldoEstoqueDomainService domainService = null) {
             
-            // Always overwrites the cached service, so calling with no argument clears one cached
-            // earlier and falls back to request headers.
             _domainService = domainService;
             // No principal or context is passed, so the result depends only on the service stored
             // just above.
@@ -60,13 +56,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             
-            // Same lazy lookup as for update. It runs only while no service is cached.
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDomainService)) as ConsultaSaldoEstoqueDomainService);
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDomainService)) as ConsultaSaldoEstoqueDomainService;
             // Same key as the other StkSaldoSku checks. Only AuthorizationType.Insert separates
             // this permission from them.
-            return (_domainService != null && _domainService.IsSecure) ? 
+            return (domainService != null && domainService.IsSecure) ? 
                 AuthorizationResult.Allowed : 
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.StkSaldoSku", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.StkSaldoSku", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         private ConsultaSaldoEstoqueDomainService _domainService = null;
@@ -78,7 +75,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(ConsultaSaldoEstoqueDomainService domainService = null) {
             
-            // Replaces any cached service, including with null.
             _domainService = domainService;
             // Relies on the stored field, since both arguments are null.
             return IsAuthorized(null, null);
@@ -94,13 +90,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             
-            // Same lazy lookup as for update. It runs only while no service is cached.
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDomainService)) as ConsultaSaldoEstoqueDomainService);
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDomainService)) as ConsultaSaldoEstoqueDomainService;
             // Checks AuthorizationType.Delete against the shared StkSaldoSku key unless the
             // service is IsSecure.
-            return (_domainService != null && _domainService.IsSecure) ? 
+            return (domainService != null && domainService.IsSecure) ? 
                 AuthorizationResult.Allowed : 
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.StkSaldoSku", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.StkSaldoSku", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         private ConsultaSaldoEstoqueDomainService _domainService = null;
@@ -112,7 +109,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(ConsultaSaldoEstoqueDomainService domainService = null) {
             
-            // Replaces any cached service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -126,13 +122,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque {
     public class StkSaldoSkuQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            // Same lazy lookup as for update. It runs only while no service is cached.
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDomainService)) as ConsultaSaldoEstoqueDomainService);
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDomainService)) as ConsultaSaldoEstoqueDomainService;
             // Checks AuthorizationType.Query against the shared StkSaldoSku key unless the service
             // is IsSecure.
-            return (_domainService != null && _domainService.IsSecure) ? 
+            return (domainService != null && domainService.IsSecure) ? 
                 AuthorizationResult.Allowed : 
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.StkSaldoSku", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoque.StkSaldoSku", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         private ConsultaSaldoEstoqueDomainService _domainService = null;

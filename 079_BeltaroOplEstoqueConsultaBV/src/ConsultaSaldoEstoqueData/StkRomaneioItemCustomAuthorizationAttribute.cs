@@ -16,28 +16,26 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData
         {
            
 
-            // Once found, the domain service is kept on the attribute instance and reused by later
-            // calls, which no longer ask the context. A null context leaves it null.
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDataDomainService)) as ConsultaSaldoEstoqueDataDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDataDomainService)) as ConsultaSaldoEstoqueDataDomainService;
 
             // When the service reports IsSecure, the permission check is skipped entirely and the
             // call is allowed.
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
             return AuthorizationResult.Allowed;
 
             // The resource string joins assembly, namespace and entity type with '#'. Headers come
             // from the domain service when one is known, otherwise from
             // ServiceHelper.GetHttpHeaders().
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         private ConsultaSaldoEstoqueDataDomainService _domainService = null;
 
         /// <summary>
-        /// Entry point for callers outside the RIA pipeline. It stores the given service,
-        /// overwriting any cached one even with null, then runs the same check with no principal
-        /// and no context. With null, headers come from ServiceHelper.
+        /// Entry point for callers outside the RIA pipeline. With null, headers come from
+        /// ServiceHelper.
         /// </summary>
         public AuthorizationResult Authorize(ConsultaSaldoEstoqueDataDomainService domainService = null)
         {
@@ -53,15 +51,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData
         {
            
 
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDataDomainService)) as ConsultaSaldoEstoqueDataDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDataDomainService)) as ConsultaSaldoEstoqueDataDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
             return AuthorizationResult.Allowed;
 
             // The same check as the update attribute, but asking for Create rights on
             // StkRomaneioItem.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         private ConsultaSaldoEstoqueDataDomainService _domainService = null;
@@ -80,14 +77,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData
         {
            
 
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDataDomainService)) as ConsultaSaldoEstoqueDataDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDataDomainService)) as ConsultaSaldoEstoqueDataDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
             return AuthorizationResult.Allowed;
 
             // The same check as the update attribute, but asking for Delete rights.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         private ConsultaSaldoEstoqueDataDomainService _domainService = null;
@@ -106,15 +102,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData
         {
            
 
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDataDomainService)) as ConsultaSaldoEstoqueDataDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoEstoqueDataDomainService)) as ConsultaSaldoEstoqueDataDomainService;
 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
             return AuthorizationResult.Allowed;
 
             // The same check as the update attribute, but asking for Query rights, which cover
             // reading packing-list items.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         private ConsultaSaldoEstoqueDataDomainService _domainService = null;

@@ -14,9 +14,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -32,9 +31,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -50,9 +48,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -68,9 +65,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -86,9 +82,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -104,9 +99,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -122,9 +116,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -140,9 +133,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -158,9 +150,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -176,9 +167,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
@@ -194,9 +184,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)

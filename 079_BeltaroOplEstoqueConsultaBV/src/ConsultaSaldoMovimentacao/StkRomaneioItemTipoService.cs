@@ -15,8 +15,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkRomaneioItemTipoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance. Once set, it is reused by later calls to
-    /// IsAuthorized on the same instance.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -24,13 +23,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma consulta e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while nothing is cached. A null context leaves it null, and
-      // the later steps must cope with that.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      // The service comes from this check's own context; without a context (as from Authorize)
+      // the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
       // Headers come from the domain service when there is one. Otherwise they come from the
       // current HTTP request through ServiceHelper.
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
@@ -39,11 +37,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {
-      // The cache is overwritten even with null. This keeps a service from an earlier call from
-      // deciding this one.
       _domainService = domainService;
-      // Null principal and context are passed on purpose, because only the cached service and the
-      // headers are used.
       return IsAuthorized(null, null);
     }
   }
@@ -55,7 +49,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkRomaneioItemTipoDetalheUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance and reused across calls to IsAuthorized.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -63,15 +57,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma atualização e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while the cache is empty. A null context yields null.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      // A null context yields null. The service comes from this check's own context;
+      // without a context (as from Authorize) the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// This is the entry point for explicit checks. It replaces the cached service before running
-    /// the check.
+    /// This is the entry point for explicit checks.
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {
@@ -86,7 +79,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkRomaneioItemTipoDetalheInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance and reused across calls to IsAuthorized.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -94,15 +87,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma inclusão e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while the cache is empty. A null context yields null.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      // A null context yields null. The service comes from this check's own context;
+      // without a context (as from Authorize) the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// This is the entry point for explicit checks. It replaces the cached service before running
-    /// the check.
+    /// This is the entry point for explicit checks.
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {
@@ -117,7 +109,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkRomaneioItemTipoDetalheDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance and reused across calls to IsAuthorized.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -125,15 +117,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma exclusão e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while the cache is empty. A null context yields null.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      // A null context yields null. The service comes from this check's own context;
+      // without a context (as from Authorize) the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// This is the entry point for explicit checks. It replaces the cached service before running
-    /// the check.
+    /// This is the entry point for explicit checks.
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {
@@ -149,7 +140,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkRomaneioItemTipoDetalheQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance and reused across calls to IsAuthorized.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -157,15 +148,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma consulta e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while the cache is empty. A null context yields null.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      // A null context yields null. The service comes from this check's own context;
+      // without a context (as from Authorize) the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// This is the entry point for explicit checks. It replaces the cached service before running
-    /// the check.
+    /// This is the entry point for explicit checks.
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {
@@ -180,7 +170,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkSaldoSkuUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance and reused across calls to IsAuthorized.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -188,15 +178,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma atualização e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while the cache is empty. A null context yields null.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      // A null context yields null. The service comes from this check's own context;
+      // without a context (as from Authorize) the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// This is the entry point for explicit checks. It replaces the cached service before running
-    /// the check.
+    /// This is the entry point for explicit checks.
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {
@@ -211,7 +200,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkSaldoSkuInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance and reused across calls to IsAuthorized.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -219,15 +208,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma inclusão e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while the cache is empty. A null context yields null.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      // A null context yields null. The service comes from this check's own context;
+      // without a context (as from Authorize) the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// This is the entry point for explicit checks. It replaces the cached service before running
-    /// the check.
+    /// This is the entry point for explicit checks.
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {
@@ -242,7 +230,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkSaldoSkuDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance and reused across calls to IsAuthorized.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -250,15 +238,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma exclusão e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while the cache is empty. A null context yields null.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      // A null context yields null. The service comes from this check's own context;
+      // without a context (as from Authorize) the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// This is the entry point for explicit checks. It replaces the cached service before running
-    /// the check.
+    /// This is the entry point for explicit checks.
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {
@@ -273,7 +260,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
   public class StkSaldoSkuQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
   {
     /// <summary>
-    /// This field is cached on the attribute instance and reused across calls to IsAuthorized.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaSaldoMovimentacaoDomainService _domainService = null;
 
@@ -281,15 +268,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
     /// Identifica se é uma consulta e verifica as restrições de autorização.
     /// </summary>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)      {
-      // The service is looked up only while the cache is empty. A null context yields null.
-      if (_domainService == null)
-        _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
-      return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      // A null context yields null. The service comes from this check's own context;
+      // without a context (as from Authorize) the one Authorize stored is used.
+      var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaSaldoMovimentacaoDomainService)) as ConsultaSaldoMovimentacaoDomainService;
+      return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.MethodInvoke, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao.StkSaldoSku", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// This is the entry point for explicit checks. It replaces the cached service before running
-    /// the check.
+    /// This is the entry point for explicit checks.
     /// </summary>
     public AuthorizationResult Authorize(ConsultaSaldoMovimentacaoDomainService domainService = null)
     {

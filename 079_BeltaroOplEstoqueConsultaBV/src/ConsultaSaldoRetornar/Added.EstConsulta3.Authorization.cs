@@ -17,8 +17,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoRetornarDomainService domainService = null)
@@ -34,8 +34,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoRetornarDomainService domainService = null)
@@ -51,8 +51,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoRetornarDomainService domainService = null)
@@ -68,8 +68,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoRetornarDomainService domainService = null)
@@ -85,8 +85,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoRetornarDomainService domainService = null)
@@ -102,8 +102,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSaldoRetornarDomainService)) as ConsultaSaldoRetornarDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar#Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar.StkRomaneioItemDetalhes", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ConsultaSaldoRetornarDomainService domainService = null)

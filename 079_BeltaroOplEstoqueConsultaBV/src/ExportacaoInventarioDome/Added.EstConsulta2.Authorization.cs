@@ -18,8 +18,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ExportacaoInventarioDomeDomainService domainService = null)
@@ -35,8 +35,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ExportacaoInventarioDomeDomainService domainService = null)
@@ -52,8 +52,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ExportacaoInventarioDomeDomainService domainService = null)
@@ -69,8 +69,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ExportacaoInventarioDomeDomainService domainService = null)
@@ -86,8 +86,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(ExportacaoInventarioDomeDomainService domainService = null)

@@ -15,24 +15,22 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
     public class StkInventarioDomeItemInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached after the first lookup, so a later call with a different context keeps using the
-        /// service found first.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ExportacaoInventarioDomeDomainService _domainService = null;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolve the domain service only once; with a null context it stays null and the
-            // header fallback below applies.
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService; }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService;
             // The resource key joins assembly, namespace and type with '#'. Without a domain
             // service, headers come from the current HTTP request instead of the service.
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
-        /// Lets code outside the attribute pipeline run the same check. Passing null clears any
-        /// cached service, so the check then uses the request headers.
+        /// Lets code outside the attribute pipeline run the same check.
         /// </summary>
         public AuthorizationResult Authorize( ExportacaoInventarioDomeDomainService domainService = null)
         {
@@ -49,8 +47,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize( ExportacaoInventarioDomeDomainService domainService = null)
@@ -68,8 +66,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) { this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService; }
-            return (this._domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ExportacaoInventarioDomeDomainService)) as ExportacaoInventarioDomeDomainService;
+            return (domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoInventarioDome.StkInventarioDome", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize( ExportacaoInventarioDomeDomainService domainService = null)

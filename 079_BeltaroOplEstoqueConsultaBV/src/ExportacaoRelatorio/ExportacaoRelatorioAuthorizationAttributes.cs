@@ -10,13 +10,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.Filtros", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ExportacaoRelatorioDomainService _domainService = null;
@@ -33,13 +32,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.Filtros", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ExportacaoRelatorioDomainService _domainService = null;
@@ -56,13 +54,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.Filtros", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ExportacaoRelatorioDomainService _domainService = null;
@@ -79,13 +76,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.Filtros", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.Filtros", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ExportacaoRelatorioDomainService _domainService = null;
@@ -102,13 +98,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.MovimentoItemPorPeriodoPreview", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.MovimentoItemPorPeriodoPreview", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ExportacaoRelatorioDomainService _domainService = null;
@@ -125,13 +120,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.MovimentoItemPorPeriodoPreview", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.MovimentoItemPorPeriodoPreview", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ExportacaoRelatorioDomainService _domainService = null;
@@ -148,13 +142,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.MovimentoItemPorPeriodoPreview", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.MovimentoItemPorPeriodoPreview", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ExportacaoRelatorioDomainService _domainService = null;
@@ -171,13 +164,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExportacaoRelatorioDomainService)) as ExportacaoRelatorioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.MovimentoItemPorPeriodoPreview", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio#Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio.MovimentoItemPorPeriodoPreview", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private ExportacaoRelatorioDomainService _domainService = null;

@@ -12,7 +12,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 	public class StkRomaneioExtratoConsolidadoDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{        
 		/// <summary>
-		/// Cached service reused by later calls to this attribute instance.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
 		
@@ -24,18 +25,18 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Fetched from the context only when not already held. The result is null if the
-			// context lacks the service or is null.
-			if ((_domainService == null))
-                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			// The result is null if the context lacks the service or is null. The service
+			// comes from this check's own context; without a context (as from Authorize) the
+			// one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService;
 			
 			// When the service is marked secure, removal is allowed with no further check.
-			if (((_domainService != null) 
-						&& (_domainService.IsSecure == true)))
+			if (((domainService != null) 
+						&& (domainService.IsSecure == true)))
                 return AuthorizationResult.Allowed;
 			// Asks for Remove rights on the StkSaldoSku resource key. The header source follows
 			// the same rule as the other operations.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>
@@ -45,7 +46,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
 		public AuthorizationResult Authorize(ExtratoMovimentacaoDomainService domainService = default(ExtratoMovimentacaoDomainService))
 		{
-			// Replaces the cached service, including with null, before evaluating.
 			_domainService = domainService;
 			// Passes null principal and context; only the stored service affects the outcome.
 			return IsAuthorized(null, null);

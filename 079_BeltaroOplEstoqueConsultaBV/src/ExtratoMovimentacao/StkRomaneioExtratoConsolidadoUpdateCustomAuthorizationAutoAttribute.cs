@@ -11,8 +11,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 	public class StkRomaneioExtratoConsolidadoUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{        
 		/// <summary>
-		/// Kept between calls. Once set by Authorize or resolved from a context, later checks reuse
-		/// it instead of looking the service up again.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
 		
@@ -24,20 +23,19 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Looks up the service only when none is held. With a null context, for example from
-			// Authorize, the field stays null.
-			if ((_domainService == null))
-                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService;
 			
 			// A service already flagged IsSecure skips the central check entirely. IsSecure ==
 			// true is the only path that allows without asking.
-			if (((_domainService != null) 
-						&& (_domainService.IsSecure == true)))
+			if (((domainService != null) 
+						&& (domainService.IsSecure == true)))
                 return AuthorizationResult.Allowed;
 			// Without a service, headers come from ServiceHelper for the current HTTP request;
 			// otherwise the service's Headers are forwarded. The resource key lists assembly,
 			// namespace and type separated by '#'.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>

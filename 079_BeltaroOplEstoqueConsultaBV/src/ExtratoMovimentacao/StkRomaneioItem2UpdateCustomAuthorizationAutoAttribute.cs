@@ -11,7 +11,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 	public class StkRomaneioItem2UpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{        
 		/// <summary>
-		/// Reused across calls once assigned.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
 		
@@ -23,17 +24,17 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Filled from the context only if empty and a context is present.
-			if ((_domainService == null))
-                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService;
 			
 			// A secure service allows the update without a central check.
-			if (((_domainService != null) 
-						&& (_domainService.IsSecure == true)))
+			if (((domainService != null) 
+						&& (domainService.IsSecure == true)))
                 return AuthorizationResult.Allowed;
 			// Update rights are checked on the StkSaldoSku key, using service headers or request
 			// headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>
@@ -43,7 +44,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
 		public AuthorizationResult Authorize(ExtratoMovimentacaoDomainService domainService = default(ExtratoMovimentacaoDomainService))
 		{
-			// Replaces any cached service with the argument, even null.
 			_domainService = domainService;
 			// Decides from the stored service alone, with null principal and context.
 			return IsAuthorized(null, null);

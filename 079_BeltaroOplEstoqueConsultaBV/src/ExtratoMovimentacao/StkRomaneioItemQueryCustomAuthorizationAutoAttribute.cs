@@ -11,7 +11,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 	public class StkRomaneioItemQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{        
 		/// <summary>
-		/// Cached after the first resolution for reuse by later calls.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
 		
@@ -23,17 +24,17 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Context lookup happens only when the field is null and a context exists.
-			if ((_domainService == null))
-                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService;
 			
 			// Queries pass immediately when the service reports IsSecure.
-			if (((_domainService != null) 
-						&& (_domainService.IsSecure == true)))
+			if (((domainService != null) 
+						&& (domainService.IsSecure == true)))
                 return AuthorizationResult.Allowed;
 			// Query rights are checked on the shared StkSaldoSku key, with headers from the
 			// service or the request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>

@@ -11,7 +11,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
 	public class StkRomaneioItemUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
 	{        
 		/// <summary>
-		/// Kept after the first resolution and reused by later calls on this instance.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private ExtratoMovimentacaoDomainService _domainService = default(ExtratoMovimentacaoDomainService);
 		
@@ -23,17 +24,17 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Only queried from the context when nothing is cached and a context exists.
-			if ((_domainService == null))
-                _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService);
+			// The service comes from this check's own context; without a context (as
+			// from Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ExtratoMovimentacaoDomainService)) as ExtratoMovimentacaoDomainService;
 			
 			// A secure service allows the update without any remote call.
-			if (((_domainService != null) 
-						&& (_domainService.IsSecure == true)))
+			if (((domainService != null) 
+						&& (domainService.IsSecure == true)))
                 return AuthorizationResult.Allowed;
 			// Update rights are checked against the StkSaldoSku resource key, not a key of its
 			// own. Headers come from the service or else the request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Consulta.BV#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao#Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao.StkSaldoSku", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>
@@ -43,7 +44,6 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ExtratoMovimentacao
         /// <returns>Returns AuthorizationResult.Allowed if the user passes authorization. Returns AuthorizationResult.Denied if the user fails authorization. Returns AuthorizationResult.Deferred if the authorizations cannot be immediately determined.</returns>
 		public AuthorizationResult Authorize(ExtratoMovimentacaoDomainService domainService = default(ExtratoMovimentacaoDomainService))
 		{
-			// Replaces the cached service with the argument, even when it is null.
 			_domainService = domainService;
 			// Evaluation uses only the stored service, since principal and context are null.
 			return IsAuthorized(null, null);
