@@ -10,31 +10,25 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 	{
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// The domain service is cached in a field, so once set (here or by Authorize) later
-			// calls reuse it instead of asking the context again.
-			if (_domainService == null)
-			{
-				// A null context, as from Authorize, leaves the field null, and the check then
-				// reads the current HTTP headers instead.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
-			}
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 		
 			// Comparing with true treats a null service the same as an insecure one, so only a
 			// service reporting IsSecure skips the header check.
-			if (_domainService?.IsSecure == true)
+			if (domainService?.IsSecure == true)
 			{
 				return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			}
 				
 				// The resource key joins assembly, namespace and entity type with '#'; it must
 				// match the key the permission store expects or every check will fail.
-				return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		private ColetaInventarioDomainService _domainService = null;
 		/// <summary>
-		/// Lets code call the check directly. Passing null clears any cached service, so the
-		/// headers come from the current HTTP request.
+		/// Lets code call the check directly.
 		/// </summary>
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)
 		{
@@ -48,17 +42,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 	{
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
-			}
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 		
-			if (_domainService?.IsSecure == true)
+			if (domainService?.IsSecure == true)
 			{
 				return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			}
 				
-				return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		private ColetaInventarioDomainService _domainService = null;
@@ -72,17 +63,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 	{
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
-			}
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 		
-			if (_domainService?.IsSecure == true)
+			if (domainService?.IsSecure == true)
 			{
 				return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			}
 				
-				return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		private ColetaInventarioDomainService _domainService = null;
@@ -96,17 +84,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 	{
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
-			}
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 		
-			if (_domainService?.IsSecure == true)
+			if (domainService?.IsSecure == true)
 			{
 				return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 			}
 				
-				return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		private ColetaInventarioDomainService _domainService = null;

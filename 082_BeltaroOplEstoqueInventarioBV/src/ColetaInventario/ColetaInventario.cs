@@ -25,20 +25,19 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is null. Once it is set by Authorize
-            // or by an earlier lookup, this instance keeps reusing it on later calls.
-            if (_domainService == null) 
-                _domainService = authorizationContext==null? null: authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
             // Calls already marked IsSecure by the domain service skip the central permission
             // system entirely and are always allowed.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // The resource key has the form assembly#namespace#type. It names StkColeta, so rights
             // are granted on stock-count data, not on the log entity. Headers come from the domain
             // service when there is one; otherwise they are read from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Editar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Editar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -62,13 +61,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) 
-                _domainService = authorizationContext==null? null: authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)
@@ -87,13 +85,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) 
-                _domainService = authorizationContext==null? null: authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)
@@ -112,13 +109,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) 
-                _domainService = authorizationContext==null? null: authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)

@@ -21,22 +21,20 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
 			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
 				//Faz a inicialização do _domainService com o DomainService que esta sendo acessado e atribui o mesmo a variáveis internas ao atributo
-				if(this._domainService == null)
-					this._domainService = authorizationContext == null ? null : authorizationContext.GetService (typeof (ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+				var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 		
 				// DomainService marcado como seguro dispensa a validação
-				if (this._domainService != null && this._domainService.IsSecure)
+				if (domainService != null && domainService.IsSecure)
      		   			return AuthorizationResult.Allowed;
 				
 				// The resource key is assembly#namespace#full type name. When no domain service
 				// was resolved, the current HTTP request headers are used in place of the
 				// service's headers.
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#"+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#"	+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", (this._domainService == null ? ServiceHelper.GetHttpHeaders () : _domainService.Headers));
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#"+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#"	+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", (domainService == null ? ServiceHelper.GetHttpHeaders () : domainService.Headers));
 			}
 
 			/// <summary>
-			/// Manual entry point. It replaces the cached service, even with null, and then runs
-			/// the check with no principal or context.
+			/// Manual entry point.
 			/// </summary>
 			public AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)
 			{
@@ -47,8 +45,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
 			}
 		
 			/// <summary>
-			/// Once resolved from a context, this stays set on the attribute instance. Later
-			/// IsAuthorized calls reuse it until Authorize replaces it.
+			/// Set by Authorize; read only when the check runs without an authorization
+			/// context.
 			/// </summary>
 			private ColetaInventarioDomainService _domainService = null;
 		}
@@ -64,21 +62,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
 			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
 				//Faz a inicialização do _domainService com o DomainService que esta sendo acessado e atribui o mesmo a variáveis internas ao atributo
-				if(this._domainService == null)
-					this._domainService = authorizationContext == null ? null : authorizationContext.GetService (typeof (ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+				var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 		
 				// DomainService marcado como seguro dispensa a validação
-				if (this._domainService != null && this._domainService.IsSecure)
+				if (domainService != null && domainService.IsSecure)
      		   			return AuthorizationResult.Allowed;
 				
 				// The key string must match the one the permission store uses for StkColeta. Only
 				// the Insert type differs from the other attributes.
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#"+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#"	+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", (this._domainService == null ? ServiceHelper.GetHttpHeaders () : _domainService.Headers));
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#"+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#"	+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", (domainService == null ? ServiceHelper.GetHttpHeaders () : domainService.Headers));
 			}
 
-			/// <summary>
-			/// Overwrites the cached service, including with null, before checking.
-			/// </summary>
 			public AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)
 			{
 				_domainService = domainService;
@@ -99,19 +93,15 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
 			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
 				//Faz a inicialização do _domainService com o DomainService que esta sendo acessado e atribui o mesmo a variáveis internas ao atributo
-				if(this._domainService == null)
-					this._domainService = authorizationContext == null ? null : authorizationContext.GetService (typeof (ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+				var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 		
 				// DomainService marcado como seguro dispensa a validação
-				if (this._domainService != null && this._domainService.IsSecure)
+				if (domainService != null && domainService.IsSecure)
      		   			return AuthorizationResult.Allowed;
 				
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#"+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#"	+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", (this._domainService == null ? ServiceHelper.GetHttpHeaders () : _domainService.Headers));
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#"+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#"	+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", (domainService == null ? ServiceHelper.GetHttpHeaders () : domainService.Headers));
 			}
 
-			/// <summary>
-			/// Overwrites the cached service, including with null, before checking.
-			/// </summary>
 			public AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)
 			{
 				_domainService = domainService;
@@ -132,19 +122,15 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario {
 			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
 				//Faz a inicialização do _domainService com o DomainService que esta sendo acessado e atribui o mesmo a variáveis internas ao atributo
-				if(this._domainService == null)
-					this._domainService = authorizationContext == null ? null : authorizationContext.GetService (typeof (ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+				var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 		
 				// DomainService marcado como seguro dispensa a validação
-				if (this._domainService != null && this._domainService.IsSecure)
+				if (domainService != null && domainService.IsSecure)
      		   			return AuthorizationResult.Allowed;
 				
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#"+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#"	+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", (this._domainService == null ? ServiceHelper.GetHttpHeaders () : _domainService.Headers));
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#"+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#"	+ "Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta", (domainService == null ? ServiceHelper.GetHttpHeaders () : domainService.Headers));
 			}
 
-			/// <summary>
-			/// Overwrites the cached service, including with null, before checking.
-			/// </summary>
 			public AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)
 			{
 				_domainService = domainService;

@@ -22,19 +22,18 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the context only while the stored field is null. A
-            // null context leaves it null, so the HTTP headers are used.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 
             // The service's own Headers take precedence over the ambient HTTP headers whenever a
             // service is available.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                        Beltaro.Tools.AuthorizationType.Update,
                        "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta",
-                       _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -60,22 +59,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                        Beltaro.Tools.AuthorizationType.Insert,
                        "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta",
-                       _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
-        /// <summary>
-        /// A null argument makes the check read headers from ServiceHelper.GetHttpHeaders, unless a
-        /// service is still stored from an earlier call on this instance.
-        /// </summary>
         public AuthorizationResult Authorize(ColetaInventarioDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -94,15 +88,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                        Beltaro.Tools.AuthorizationType.Delete,
                        "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta",
-                       _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -124,15 +117,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioDomainService)) as ColetaInventarioDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                        Beltaro.Tools.AuthorizationType.Query,
                        "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario.StkColeta",
-                       _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -143,8 +135,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         }
 
         /// <summary>
-        /// The field lives as long as the attribute instance, so a service stored once is reused by
-        /// later checks on it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ColetaInventarioDomainService _domainService = null;
     }

@@ -255,28 +255,25 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only when none is already stored. With a
-            // null context it stays null, and the check then falls back to the current HTTP
-            // headers.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioItemDomainService)) as ColetaInventarioItemDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioItemDomainService)) as ColetaInventarioItemDomainService;
 
             // The resource key has the form assembly#namespace#type. It must match the key the
             // authorization store expects for StkColetaItens, or the check will not find the right
             // rights.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                        Beltaro.Tools.AuthorizationType.Update,
                        "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem.StkColetaItens",
-                       _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
         /// <summary>
-        /// This runs the same check outside the RIA pipeline. The given service is stored first and
-        /// the check is called with a null principal and context, so no context lookup happens. If
-        /// the service is null, the headers come from ServiceHelper.GetHttpHeaders.
+        /// This runs the same check outside the RIA pipeline. If the service is null, the headers
+        /// come from ServiceHelper.GetHttpHeaders.
         /// </summary>
         public AuthorizationResult Authorize(ColetaInventarioItemDomainService domainService = null)
         {
@@ -285,8 +282,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem
         }
 
         /// <summary>
-        /// The service is held per attribute instance. Once set, later checks on the same instance
-        /// reuse it and skip the context lookup.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ColetaInventarioItemDomainService _domainService = null;
     }
@@ -301,15 +297,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioItemDomainService)) as ColetaInventarioItemDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioItemDomainService)) as ColetaInventarioItemDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                        Beltaro.Tools.AuthorizationType.Insert,
                        "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem.StkColetaItens",
-                       _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
@@ -336,22 +331,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioItemDomainService)) as ColetaInventarioItemDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioItemDomainService)) as ColetaInventarioItemDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                        Beltaro.Tools.AuthorizationType.Delete,
                        "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem.StkColetaItens",
-                       _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 
-        /// <summary>
-        /// Calling without a service falls back to ServiceHelper.GetHttpHeaders, unless an earlier
-        /// call on this instance left a service stored.
-        /// </summary>
         public AuthorizationResult Authorize(ColetaInventarioItemDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -371,15 +361,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ColetaInventarioItemDomainService)) as ColetaInventarioItemDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ColetaInventarioItemDomainService)) as ColetaInventarioItemDomainService;
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
                 : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                        Beltaro.Tools.AuthorizationType.Query,
                        "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem#Beltaro.Opl.Estoque.Inventario.BV.ColetaInventarioItem.StkColetaItens",
-                       _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                       domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
         }
 

@@ -457,31 +457,26 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only when none is cached, so a service passed to Authorize
-            // takes precedence over the one in the context. Because the field persists on the
-            // attribute instance, a service found on one call is reused on later calls of the same
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
 
             // When the resolved service reports IsSecure, the permission check is skipped entirely
             // and the operation is allowed. If no service could be resolved, this shortcut never
             // applies and the permission check always runs.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Checks the update permission for the StkRomaneioAjuste resource. The resource key is
             // the assembly, namespace and type name joined by '#', so renaming or moving the type
             // without changing this string changes which permission is checked. Headers come from
             // the service when one is known, otherwise from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Atualizar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Atualizar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Entry point for explicit checks outside the attribute pipeline. It overwrites any
-        /// previously cached service, including with null, and then passes a null principal and
-        /// context. With a null service, the resolution step also finds nothing and the check falls
-        /// back to the HTTP request headers.
+        /// Entry point for explicit checks outside the attribute pipeline. With a null service, the
+        /// resolution step also finds nothing and the check falls back to the HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(ConsultaInventarioDomainService domainService = null)
         {
@@ -496,16 +491,15 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Same key as the update check, but it asks for the insert permission. This means a
             // user may be allowed to update StkRomaneioAjuste documents and still be refused
             // creating them.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inserir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inserir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaInventarioDomainService domainService = null)
@@ -521,15 +515,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // This checks the delete permission on the StkRomaneioAjuste key. It has the same
             // IsSecure bypass and the same header fallback as the other checks.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Excluir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Excluir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaInventarioDomainService domainService = null)
@@ -545,15 +538,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // This checks the query permission on the StkRomaneioAjuste key. Reading documents is
             // authorized separately from changing them.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consultar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consultar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaInventarioDomainService domainService = null)
@@ -569,15 +561,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key ends in StkRomaneioAjusteItem, so item permissions are granted
             // independently of the parent document's permissions.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Atualizar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Atualizar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaInventarioDomainService domainService = null)
@@ -593,14 +584,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // This checks the insert permission on the StkRomaneioAjusteItem key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inserir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inserir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaInventarioDomainService domainService = null)
@@ -616,14 +606,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // This checks the delete permission on the StkRomaneioAjusteItem key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Excluir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Excluir, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaInventarioDomainService domainService = null)
@@ -639,14 +628,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaInventarioDomainService)) as ConsultaInventarioDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // This checks the query permission on the StkRomaneioAjusteItem key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consultar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consultar, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario#Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario.StkRomaneioAjusteItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaInventarioDomainService domainService = null)

@@ -22,28 +22,20 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado
             IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only when none was set; once cached in the
-            // field it is reused on later calls of this attribute instance.
-            if (this._domainService == null)
-                this._domainService = (authorizationContext == null
-                    ? (object)null
-                    : authorizationContext.GetService(typeof(ConsultaSKUInventariadoDomainService))) as ConsultaSKUInventariadoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSKUInventariadoDomainService)) as ConsultaSKUInventariadoDomainService;
             // With no domain service, the check falls back to the headers of the current HTTP
             // request; with one, its own Headers are used.
-            return this._domainService == null || !this._domainService.IsSecure
+            return domainService == null || !domainService.IsSecure
                 ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                     "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado#Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado.StkRomaneioAjusteItem",
-                    this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)
                 : AuthorizationResult.Allowed;
         }
 
         ConsultaSKUInventariadoDomainService _domainService = null;
 
-        /// <summary>
-        /// Lets code call the check directly; the given service replaces any cached one, and
-        /// passing null makes IsAuthorized try the context, which here is null, so the HTTP headers
-        /// are used.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaSKUInventariadoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -60,16 +52,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado
             IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            // The cached service is kept in the attribute instance, so a later call without a
-            // context reuses the last service set.
-            if (this._domainService == null)
-                this._domainService = (authorizationContext == null
-                    ? (object)null
-                    : authorizationContext.GetService(typeof(ConsultaSKUInventariadoDomainService))) as ConsultaSKUInventariadoDomainService;
-            return this._domainService == null || !this._domainService.IsSecure
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSKUInventariadoDomainService)) as ConsultaSKUInventariadoDomainService;
+            return domainService == null || !domainService.IsSecure
                 ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                     "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado#Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado.StkRomaneioAjusteItem",
-                    this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)
                 : AuthorizationResult.Allowed;
         }
 
@@ -91,14 +80,11 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado
             IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = (authorizationContext == null
-                    ? (object)null
-                    : authorizationContext.GetService(typeof(ConsultaSKUInventariadoDomainService))) as ConsultaSKUInventariadoDomainService;
-            return this._domainService == null || !this._domainService.IsSecure
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSKUInventariadoDomainService)) as ConsultaSKUInventariadoDomainService;
+            return domainService == null || !domainService.IsSecure
                 ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                     "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado#Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado.StkRomaneioAjusteItem",
-                    this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)
                 : AuthorizationResult.Allowed;
         }
 
@@ -120,17 +106,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado
             IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = (authorizationContext == null
-                    ? (object)null
-                    : authorizationContext.GetService(typeof(ConsultaSKUInventariadoDomainService))) as ConsultaSKUInventariadoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaSKUInventariadoDomainService)) as ConsultaSKUInventariadoDomainService;
             // The resource key has three parts separated by '#': assembly namespace, screen
             // namespace and full entity name; it must match the key under which the permission is
             // registered.
-            return this._domainService == null || !this._domainService.IsSecure
+            return domainService == null || !domainService.IsSecure
                 ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                     "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado#Beltaro.Opl.Estoque.Inventario.BV.ConsultaSKUInventariado.StkRomaneioAjusteItem",
-                    this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)
+                    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)
                 : AuthorizationResult.Allowed;
         }
 

@@ -225,34 +225,25 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     {
         private DefinicaoInventarioDomainService _domainService = null;
     
-        /// <summary>
-        /// Takes the domain service from the authorization context only while none is cached. Once
-        /// a service is held, from the RIA pipeline or from Authorize, later calls on the same
-        /// attribute instance reuse it and skip this lookup.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The null-conditional matters because Authorize passes a null context. In that case
-            // the service stays null unless Authorize supplied one, and the header fallback below
-            // applies.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
             // A service marked IsSecure is let through for every operation type, with no header or
             // permission check.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The permission is resolved by the operation type together with this resource key.
             // The same key appears in every attribute in this file, so one set of grants for that
             // key governs all of them. Headers come from the service when one is held, otherwise
             // from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         /// <summary>
-        /// Entry point for calling the check from code outside the RIA attribute pipeline. It
-        /// overwrites the cached service, including with null, and runs the check with no principal
-        /// and no context. Passing null therefore always ends in the header-based check on the
-        /// current request's headers.
+        /// Entry point for calling the check from code outside the RIA attribute pipeline. Passing
+        /// null therefore always ends in the header-based check on the current request's headers.
         /// </summary>
         public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
         {
@@ -272,11 +263,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -295,11 +285,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -318,11 +307,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     
         public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -340,17 +328,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     {
     	private DefinicaoInventarioDomainService _domainService = null;
     
-    	/// <summary>
-    	/// Mirrors the StkColeta checks exactly: cached service, IsSecure bypass, then an Update
-    	/// check under the shared resource key.
-    	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -370,11 +353,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -393,11 +375,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -416,11 +397,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -444,11 +424,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -467,11 +446,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -490,11 +468,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -513,11 +490,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -541,11 +517,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -564,11 +539,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
@@ -587,11 +561,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    		if (_domainService == null)
-    			_domainService = authorizationContext?.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
-    		if (_domainService != null && _domainService.IsSecure)
+    		var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService; 
+    		if (domainService != null && domainService.IsSecure)
     			return AuthorizationResult.Allowed;
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     	}
     
     	public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)

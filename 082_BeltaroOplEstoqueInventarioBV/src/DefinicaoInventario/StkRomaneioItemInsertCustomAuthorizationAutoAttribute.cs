@@ -14,19 +14,18 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Once a service is cached on this instance, later calls skip the context lookup.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(DefinicaoInventarioDomainService)) as DefinicaoInventarioDomainService;
 
 			// Allowed only when a domain service exists and IsSecure is true; otherwise Insert
 			// permission on StkRomaneioAjuste is checked against the service headers or, with no
 			// service, the HTTP headers.
-			return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario#Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario.StkRomaneioAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Overwrites the cached service, null included. The check then runs without a context, so
-		/// null falls back to HTTP headers.
+		/// The check then runs without a context, so null falls back to HTTP headers.
 		/// </summary>
 		public AuthorizationResult Authorize(DefinicaoInventarioDomainService domainService = null)
 		{

@@ -26,18 +26,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Inventario
         /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once the field is set, it is kept for later calls on this attribute instance. A
-            // context passed to a later call is then not consulted.
-            if (_domainService == null)
-            {
-                // The context is null when the call comes through Authorize, so the lookup yields
-                // null there. The cast also gives null when the context holds no
-                // InventarioDomainService.
-                _domainService = authorizationContext?.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
             // A service already marked as secure is let through with no call to the central store.
             // The store is reached only when no service was found or IsSecure is false.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
@@ -45,7 +39,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Inventario
             // in the store. It must match the key the store holds for this resource, or the check
             // will not apply to it. The headers come from the domain service when there is one,
             // otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -55,9 +49,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Inventario
         /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
         public AuthorizationResult Authorize(InventarioDomainService domainService = null)
         {
-            // Whatever is passed here replaces any service kept from an earlier call, including
-            // null. With null, the next line looks the service up again and, finding none, falls
-            // back to the HTTP headers of the current request.
+            // With null, the next line looks the service up again and, finding none, falls back
+            // to the HTTP headers of the current request.
             _domainService = domainService;
             // Both arguments are null, so the check relies on the field set just above. The
             // null-conditional lookup in IsAuthorized is what keeps this call from throwing.
@@ -87,20 +80,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Inventario
         /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup and caching rule as the update check: a service set once stays for later
-            // calls on this instance.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
             // A secure service skips the insert check entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // The key is the same as in the other TbcFilial checks. Only AuthorizationType.Insert
             // tells this check apart.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -138,18 +128,16 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Inventario
         /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup and caching rule as the update check.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
             // A secure service skips the delete check entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Only AuthorizationType.Delete differs from the other TbcFilial checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -187,18 +175,16 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Inventario
         /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup and caching rule as the update check.
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
-            }
+            // The service comes from this check's own context; without a
+            // context (as from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioDomainService)) as InventarioDomainService;
             // A secure service skips the query check entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Only AuthorizationType.Query differs from the other TbcFilial checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.Inventario#Beltaro.Opl.Estoque.Inventario.BV.Inventario.TbcFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

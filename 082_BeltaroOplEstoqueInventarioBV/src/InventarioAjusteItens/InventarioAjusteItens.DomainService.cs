@@ -469,27 +469,18 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkColetaUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Starts as null and is filled either from the authorization context or by Authorize. It
-        /// is per attribute instance, not per request.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
-        /// <summary>
-        /// The resolved service is cached on the attribute instance. Once set, later checks through
-        /// this instance reuse it and skip the context lookup, even if the context would yield a
-        /// different service.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // Returns Allowed without a permission check only when a domain service was found and
-            // its IsSecure is true. In every other case, including when no service could be
-            // resolved, the decision goes to BeltaroAutorization for an Update on the StkColeta
-            // resource key.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            // its IsSecure is true.
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -497,9 +488,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Overwrites any cached service, including with null. A null argument makes the next
-            // line fall back to the HTTP request headers, because passing a null context means no
-            // service can be resolved.
+            // A null argument makes the next line fall back to the HTTP request headers, because
+            // passing a null context means no service can be resolved.
             _domainService = domainService;
             // The principal is passed as null, so the result rests only on the service's IsSecure
             // flag and the header-based validation, never on the identity.
@@ -515,21 +505,19 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkColetaInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Starts as null. It is filled from the context or by Authorize and then kept for later
-        /// checks on this instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // Uses the same rule as the Update check, but requests the Create permission. Allowed
             // is returned without validation only when a service with IsSecure set to true is
             // present.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -537,8 +525,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Replaces the cached service on each call. Callers that pass nothing clear any
-            // service cached from an earlier check.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -552,20 +538,19 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkColetaDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service used by the Delete check. It is kept across calls until Authorize
-        /// replaces it.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // Requests the Delete permission on the StkColeta key. Header selection and the
             // IsSecure short-circuit match the Update and Create checks.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -573,8 +558,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Replaces the cached service on each call, so a later IsAuthorized through this
-            // instance sees whatever was passed here.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -588,19 +571,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkColetaQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service used by the Read check. It is kept across calls until Authorize replaces
-        /// it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // Read permission on the StkColeta key guards the StkColeta query.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -608,7 +589,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Replaces the cached service. A null argument forces the header fallback.
+            // A null argument forces the header fallback.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -622,19 +603,18 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkColetaItemUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service for the item Update check, which is validated against the StkColeta key.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // The item check uses the StkColeta resource key, not a separate item key. Granting or
             // revoking Update on StkColeta therefore governs StkColetaItem updates as well.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -642,7 +622,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Replaces the cached service on each call.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -656,19 +635,18 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkColetaItemInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service for the item Create check, which is validated against the StkColeta key.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // Item Create is checked against the StkColeta key, the same key used for the
             // StkColeta Create check.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -676,7 +654,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Replaces the cached service on each call.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -690,19 +667,18 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkColetaItemDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service for the item Delete check, which is validated against the StkColeta key.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // Item Delete is checked against the StkColeta key, so it shares its permission with
             // StkColeta deletion.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -710,7 +686,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Replaces the cached service on each call.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -724,18 +699,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkColetaItemQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service for the item query check, which is validated against the StkColeta key.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // The item query is authorized by the StkColeta Read permission.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -743,7 +717,6 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Replaces the cached service on each call.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -757,19 +730,19 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkRomaneioAjusteItemAuxUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service for the StkRomaneioAjusteItemAux Update check.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private InventarioAjusteItensDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Captura o domainService da instância que triggou a validação de autorização personalizada
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioAjusteItensDomainService)) as InventarioAjusteItensDomainService;
 
             // Unlike the item checks above, this one uses its own StkRomaneioAjusteItemAux
             // resource key with the Update permission.
-            return (!(_domainService == null || !_domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return (!(domainService == null || !domainService.IsSecure)) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -777,7 +750,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(InventarioAjusteItensDomainService domainService = null)
         {
-            // Replaces the cached service. A null argument forces the header fallback.
+            // A null argument forces the header fallback.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

@@ -14,9 +14,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
     public class StkRomaneioAjusteItemAuxInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service used for the check. It is set by Authorize or by the context
-        /// lookup below, then kept on this instance and reused by later checks until Authorize
-        /// replaces it.
+        /// Holds the domain service used for the check.
         /// </summary>
         private InventarioAjusteItens.InventarioAjusteItensDomainService _domainService = null;
         /// <summary>
@@ -26,17 +24,15 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only when none is stored yet. If the context is null and
-            // nothing is stored, the field stays null and the check falls back to the current HTTP
-            // request headers.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // A secure internal call (IsSecure true) is allowed without any rights lookup.
             // Otherwise rights are checked for Insert against a key of three '#'-separated parts:
             // the module namespace, the domain-service namespace and the entity's full type name.
             // A service that is present but not secure supplies its own Headers. Only when no
             // service is found are the headers read from the current request.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Entry point for code that checks rights directly instead of through the RIA pipeline.
@@ -66,11 +62,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Delete is checked as AuthorizationType.Erase. The entity key matches the one used
             // for Insert on this type.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Erase, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Erase, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null clears any stored service, as in the Insert attribute.
@@ -94,11 +89,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Queries are checked as AuthorizationType.Query against the same entity key as the
             // other StkRomaneioAjusteItemAux checks.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioAjusteItemAux", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -119,11 +113,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Checked as AuthorizationType.Update. The last key part names StkRomaneioItem, so
             // these rights are separate from those of StkRomaneioAjusteItemAux.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null clears any stored service, so the check then reads the current request
@@ -147,9 +140,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -169,10 +161,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Delete is checked as AuthorizationType.Erase against the StkRomaneioItem key.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Erase, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Erase, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -192,10 +183,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Checked as AuthorizationType.Query against the StkRomaneioItem key.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -216,11 +206,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Checked as AuthorizationType.Update. The key ends in StkRomaneioItemNovo, so rights
             // for new items are looked up apart from those for StkRomaneioItem.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -240,9 +229,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -262,10 +250,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Delete is checked as AuthorizationType.Erase against the StkRomaneioItemNovo key.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Erase, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Erase, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -285,9 +272,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkRomaneioItemNovo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -308,10 +294,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Checked as AuthorizationType.Update against a key ending in TotaisAjuste.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -331,9 +316,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -353,10 +337,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Delete is checked as AuthorizationType.Erase against the TotaisAjuste key.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Erase, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Erase, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
@@ -376,11 +359,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(InventarioAjusteItens.InventarioAjusteItensDomainService)) as InventarioAjusteItens.InventarioAjusteItensDomainService;
             // Checked as AuthorizationType.Query. Headers come from the stored service when there
             // is one, otherwise from the current request.
-            return ((this._domainService != null) && this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens#Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.TotaisAjuste", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null clears any stored service, as in every attribute in this file.

@@ -18,33 +18,29 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
         /// both arguments null.
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            // The lookup runs only while no service is cached. A service stored by Authorize or by
-            // an earlier call therefore wins over the one in authorizationContext.
-            if ((_domainService == null)) {
-                // A null context, or a service that is not an InventarioConsultaDomainService,
-                // leaves the field null. The check then falls back to the current HTTP headers.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
             // Only a known service with IsSecure set skips the central check. Both a missing
             // service and IsSecure false go on to it.
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             // The central check gets the service's headers when a service is known, else the
             // current HTTP request headers from ServiceHelper. Its result is returned unchanged,
             // denial included.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         /// <summary>
         /// Entry point for code that holds a service instance instead of an authorization context.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Overwrites any cached service, null included. A call without an argument therefore
-            // drops an earlier service and uses the HTTP headers.
+            // A call without an argument therefore drops an earlier service and uses the HTTP
+            // headers.
             this._domainService = domainService;
             // With a null context no lookup happens, so the outcome depends only on the service
             // just stored.
@@ -52,8 +48,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
         }
         
         /// <summary>
-        /// Once filled, this is kept for later calls on the same instance until Authorize replaces
-        /// it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private InventarioConsultaDomainService _domainService = null;
     }
@@ -65,22 +60,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkColetaItemInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                // A null context or a service of another type leaves the field null, so the HTTP
-                // headers are used.
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -94,20 +84,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkColetaItemDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -121,20 +108,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkColetaItemQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
 
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -149,20 +133,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkInventarioSetorUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
 
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -176,20 +157,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkInventarioSetorInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -203,20 +181,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkInventarioSetorDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -230,20 +205,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkInventarioSetorQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -258,20 +230,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkRomaneioUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -285,20 +254,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkRomaneioInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -312,20 +278,17 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkRomaneioDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
         
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -339,22 +302,19 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta {
  public class StkRomaneioQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
 
  protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext) {
-            // The lookup runs only while nothing is cached, so an earlier service on this instance
-            // keeps being used.
-            if ((_domainService == null)) {
-                _domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService);
-            }
-            if (((_domainService != null) 
-                        && _domainService.IsSecure)) {
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioConsultaDomainService)) as InventarioConsultaDomainService;
+            if (((domainService != null) 
+                        && domainService.IsSecure)) {
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta" +
-                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((_domainService == null) 
-                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                        "#Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkRomaneio", ((domainService == null) 
+                            ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
  public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioConsultaDomainService domainService = null) {
-            // Replaces the cached service, null included, before checking.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }

@@ -5,20 +5,19 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
         private InventarioSelecaoColetasDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The field is only filled from the context when it is still null, so a service set
-            // earlier through Authorize wins over the one in the context. A null context leaves
-            // the field as it is.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
 
             // A domain service flagged IsSecure is one running inside an already trusted call, so
             // the header check is skipped and access is granted at once.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The resource key is the same StkRomaneio key in all five classes; only the
             // AuthorizationType differs. Without a domain service, the headers of the current HTTP
             // request are used instead of the service's own.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -46,16 +45,16 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
         private InventarioSelecaoColetasDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The field keeps a service set by Authorize; the context is only consulted while the
-            // field is null.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Uses the update right on the StkRomaneio key, with the service headers or the HTTP
             // request headers.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -81,13 +80,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Uses the insert right on the same StkRomaneio key as the other checks.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -110,13 +109,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
         private InventarioSelecaoColetasDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Uses the delete right on the StkRomaneio key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(InventarioSelecaoColetasDomainService domainService = null)
@@ -137,12 +136,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
         private InventarioSelecaoColetasDomainService _domainService = null;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InventarioSelecaoColetasDomainService)) as InventarioSelecaoColetasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -212,15 +212,14 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only while the field is still null. Once set, either here or
-            // through Authorize, the instance is reused on later calls. With a null context and no
-            // preset service the field stays null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
             // Checks run in this order: a non-null IsSecure service returns Allowed without
             // calling the central check. Otherwise the headers come from the service when there is
             // one, or from ServiceHelper.GetHttpHeaders when there is none. The resource key has
             // three parts separated by '#': assembly, namespace and type.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -236,8 +235,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
         }
 
         /// <summary>
-        /// Instance state. It keeps the last service given to Authorize or resolved from a context,
-        /// and IsAuthorized never clears it.
+        /// Instance state.
         /// </summary>
         private global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService _domainService = null;
     }
@@ -250,17 +248,13 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
             // The resource key is the same string used by every check in this file. Only the
             // AuthorizationType differs, so permissions are told apart by operation type, not by
             // entity.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// With no argument, the check runs against ServiceHelper.GetHttpHeaders unless a service
-        /// was cached earlier.
-        /// </summary>
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
         {
             _domainService = domainService;
@@ -278,10 +272,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
             // A null service can never take the IsSecure shortcut, so it always ends in
             // ValidateAuthorization.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -301,10 +295,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
             // Reads go through the same bypass as writes: an IsSecure service is allowed without
             // any header check.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -324,10 +318,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolution through authorizationContext.GetService runs only when no service is
-            // cached yet.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -346,13 +340,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
         {
-            // The given service, or null, replaces any cached one before the check runs.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -367,8 +360,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -387,8 +380,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -407,10 +400,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
             // Headers come from the service when one is known. Only a null service falls back to
             // ServiceHelper.GetHttpHeaders.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -429,8 +422,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -449,8 +442,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -469,8 +462,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -490,8 +483,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -510,8 +503,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService domainService = null)
@@ -530,10 +523,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService)) as global::Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.InventarioSelecaoColetasDomainService;
             // The outcome is Allowed for an IsSecure service. Otherwise it is whatever
             // ValidateAuthorization returns for Delete on the shared key.
-            return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Estoque.Inventario.BV#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas#Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas.StkRomaneio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
