@@ -15,24 +15,16 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix
 	{
         private CadastroTenantZenratixDomainService _domainService = null;
 
-        /// <summary>
-        /// The service found on the first call is cached in the field, so later calls ignore the
-        /// context passed in.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// Only looked up when nothing is cached; a null context leaves the field null and the
-			// headers then come from ServiceHelper.
-			if(_domainService == null) _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(CadastroTenantZenratixDomainService))) as CadastroTenantZenratixDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroTenantZenratixDomainService)) as CadastroTenantZenratixDomainService;
             // The string key ties this check to the LjvZenratixTenant entity, so it must match the
             // entity's full path if that moves.
-            return ((_domainService != null) && (bool) _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix.LjvZenratixTenant", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return ((domainService != null) && (bool) domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix.LjvZenratixTenant", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Lets code outside the RIA pipeline run the same check, with no principal or context;
-        /// passing null clears any cached service.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroTenantZenratixDomainService domainService = null)
         {
             _domainService = domainService;
@@ -48,8 +40,8 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null) _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(CadastroTenantZenratixDomainService))) as CadastroTenantZenratixDomainService;
-            return ((_domainService != null) && (bool) _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix.LjvZenratixTenant", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroTenantZenratixDomainService)) as CadastroTenantZenratixDomainService;
+            return ((domainService != null) && (bool) domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix.LjvZenratixTenant", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroTenantZenratixDomainService domainService = null)
@@ -67,8 +59,8 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null) _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(CadastroTenantZenratixDomainService))) as CadastroTenantZenratixDomainService;
-            return ((_domainService != null) && (bool) _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix.LjvZenratixTenant", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroTenantZenratixDomainService)) as CadastroTenantZenratixDomainService;
+            return ((domainService != null) && (bool) domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix.LjvZenratixTenant", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroTenantZenratixDomainService domainService = null)
@@ -86,8 +78,8 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null) _domainService = ((authorizationContext == null) ? null : authorizationContext.GetService(typeof(CadastroTenantZenratixDomainService))) as CadastroTenantZenratixDomainService;
-            return ((_domainService != null) && (bool) _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix.LjvZenratixTenant", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroTenantZenratixDomainService)) as CadastroTenantZenratixDomainService;
+            return ((domainService != null) && (bool) domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.CadastroTenantZenratix.LjvZenratixTenant", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroTenantZenratixDomainService domainService = null)

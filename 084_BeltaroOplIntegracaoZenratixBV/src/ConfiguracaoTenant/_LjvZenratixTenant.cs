@@ -20,18 +20,17 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached in the field, so it is only looked up from the context while
-            // the field is null. With a null context, it stays null.
-            _domainService = _domainService ?? ((authorizationContext != null) ? authorizationContext.GetService(typeof(ConfiguracaoTenantDomainService)) as ConfiguracaoTenantDomainService : null);
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConfiguracaoTenantDomainService)) as ConfiguracaoTenantDomainService;
 
             // Without a domain service, the headers come from the current HTTP request. With one,
             // its own Headers are used.
-            return ((_domainService != null) && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Lets code call the check directly, outside the attribute pipeline. The service passed in
-        /// replaces any cached one, and null clears it.
+        /// Lets code call the check directly, outside the attribute pipeline.
         /// </summary>
         public AuthorizationResult Authorize(ConfiguracaoTenantDomainService domainService = null)
         {
@@ -51,11 +50,11 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached in the field and only looked up from the context while the
-            // field is null.
-            _domainService = _domainService ?? ((authorizationContext != null) ? authorizationContext.GetService(typeof(ConfiguracaoTenantDomainService)) as ConfiguracaoTenantDomainService : null);
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConfiguracaoTenantDomainService)) as ConfiguracaoTenantDomainService;
 
-            return ((_domainService != null) && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConfiguracaoTenantDomainService domainService = null)
@@ -74,11 +73,11 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached in the field and only looked up from the context while the
-            // field is null.
-            _domainService = _domainService ?? ((authorizationContext != null) ? authorizationContext.GetService(typeof(ConfiguracaoTenantDomainService)) as ConfiguracaoTenantDomainService : null);
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConfiguracaoTenantDomainService)) as ConfiguracaoTenantDomainService;
 
-            return ((_domainService != null) && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConfiguracaoTenantDomainService domainService = null)
@@ -97,11 +96,11 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached in the field and only looked up from the context while the
-            // field is null.
-            _domainService = _domainService ?? ((authorizationContext != null) ? authorizationContext.GetService(typeof(ConfiguracaoTenantDomainService)) as ConfiguracaoTenantDomainService : null);
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConfiguracaoTenantDomainService)) as ConfiguracaoTenantDomainService;
 
-            return ((_domainService != null) && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return ((domainService != null) && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant#Beltaro.Opl.Integracao.Zenratix.BV.ConfiguracaoTenant.LjvZenratixTenant", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConfiguracaoTenantDomainService domainService = null)

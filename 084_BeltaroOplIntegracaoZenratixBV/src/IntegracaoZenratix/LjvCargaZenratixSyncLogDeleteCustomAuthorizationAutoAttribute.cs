@@ -22,21 +22,17 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)             
-            {
-                // Resolved once and cached; a null context keeps it null.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
-            }
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
            
             // It's a security operation
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 // Secure operations may delete logs without a user permission.
                 return AuthorizationResult.Allowed;
             }
             
             // Rights are looked up by delete type plus the fully qualified entity key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         /// <summary>
@@ -44,7 +40,6 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         /// </summary>
         public AuthorizationResult Authorize(IntegracaoZenratixDomainService domainService = null)
         {          			
-			// Always replaces the cached service, including with null.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
         }

@@ -22,14 +22,10 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)             
-            {
-                // With no context and no cached service, the header fallback below is used.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
-            }
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
            
             // It's a security operation
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 // Secure service operations may insert logs without a user permission.
                 return AuthorizationResult.Allowed;
@@ -37,7 +33,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
             
             // Entity key must stay identical across the four sync log checks; only the
             // AuthorizationType differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         /// <summary>
@@ -45,7 +41,6 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         /// </summary>
         public AuthorizationResult Authorize(IntegracaoZenratixDomainService domainService = null)
         {          			
-			// Replaces the cached service so a previous caller's state is not reused.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
         }

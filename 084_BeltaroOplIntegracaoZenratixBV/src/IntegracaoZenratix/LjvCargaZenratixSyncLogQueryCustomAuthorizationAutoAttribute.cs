@@ -21,21 +21,17 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)             
-            {
-                // Cached for later calls on this attribute instance.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
-            }
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
            
             // It's a security operation
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 // Secure operations may read logs without a user permission.
                 return AuthorizationResult.Allowed;
             }
                         
             // Rights are looked up by query type against the same entity key as the write checks.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         /// <summary>
@@ -43,7 +39,6 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         /// </summary>
         public AuthorizationResult Authorize(IntegracaoZenratixDomainService domainService = null)
         {          			
-			// Replaces any cached service before evaluating.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
         }

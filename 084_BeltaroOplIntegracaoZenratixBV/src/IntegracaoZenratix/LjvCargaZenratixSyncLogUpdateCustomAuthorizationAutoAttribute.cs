@@ -15,8 +15,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
     public class LjvCargaZenratixSyncLogUpdateCustomAuthorizationAutoAttribute: AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls on this attribute instance; once set by Authorize or the context
-        /// lookup, later checks reuse it instead of resolving a new service.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private IntegracaoZenratixDomainService _domainService = null;
         
@@ -26,15 +25,10 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)             
-            {
-                // A null context leaves the service null, which makes the check fall back to the
-                // current HTTP request headers below.
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
-            }
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(IntegracaoZenratixDomainService)) as IntegracaoZenratixDomainService;
            
             // It's a security operation
-            if (this._domainService != null && this._domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
             {
                 // Secure service operations skip the per-user permission check entirely.
                 return AuthorizationResult.Allowed;
@@ -42,7 +36,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
                         
             // The key joins assembly, namespace and full type name with '#'; it must match the key
             // the validator stores permissions under.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix#Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix.LjvCargaZenratixSyncLog", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         /// <summary>
@@ -51,8 +45,6 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         /// </summary>
         public AuthorizationResult Authorize(IntegracaoZenratixDomainService domainService = null)
         {          			
-			// Overwrites any service cached by an earlier call, so the latest caller's headers and
-			// secure flag are the ones used.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
         }

@@ -14,9 +14,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 	public class LjvZenratixTenantAtributoDefinicao_LeituraInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// This field is kept between calls. Once it holds a domain service, IsAuthorized stops
-		/// looking one up from the context. Authorize replaces it with whatever it is given, even
-		/// null.
+		/// Authorize replaces it with whatever it is given, even null.
 		/// </summary>
 		private TenantZenratixDomainService _domainService = null;
 
@@ -26,15 +24,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			// The lookup runs only while nothing is cached. A null context, which Authorize always
- 			// passes, leaves the field null. So does a registered service that is not a
- 			// TenantZenratixDomainService, because of the 'as' cast.
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			// The service comes from this check's own context; without a context (as from
+ 			// Authorize) the one Authorize stored is used.
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
             // A secure domain service marks a trusted in-process call, which is allowed without
             // asking the central service. With no domain service this shortcut never applies.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			// The resource key has three '#'-separated parts: the assembly, the namespace and the
@@ -42,7 +38,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 			// asked about.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -52,8 +48,8 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 		/// </summary>
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
 		{
-			// This overwrites any service cached by an earlier check. Because the context passed
-			// below is null, no lookup replaces it, so the result depends only on this argument.
+			// Because the context passed below is null, no lookup replaces it, so the result
+			// depends only on this argument.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
 		}
@@ -69,17 +65,16 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			// DeleteValidation is asked about the same key as the Insert check above. A caller may
 			// therefore hold one right without the other.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -99,15 +94,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.SelectValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -135,17 +129,16 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			// UpdateValidation on the LjvZenratixTenantAutenticacao key. The three checks below use
 			// the same key, so only the action type differs.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAutenticacao", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -164,15 +157,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAutenticacao", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -191,15 +183,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAutenticacao", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -219,15 +210,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.SelectValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAutenticacao", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -252,15 +242,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantConexao", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -279,15 +268,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantConexao", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -306,15 +294,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantConexao", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -333,15 +320,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.SelectValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantConexao", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -365,15 +351,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantConfig", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -392,15 +377,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantConfig", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -419,15 +403,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantConfig", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -446,15 +429,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.SelectValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantConfig", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -478,17 +460,16 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			// The key text must match the one used by the main-record checks for both to share a
 			// right. Editing it here alone would split them.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -507,15 +488,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -534,15 +514,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)
@@ -562,15 +541,14 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
- 			if ( _domainService == null )
-            	_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+ 			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.SelectValidation, 
                                                      "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(TenantZenratixDomainService domainService = null)

@@ -15,17 +15,17 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 	
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only looked up when unset, so a service passed to Authorize takes priority over the
-            // context.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-		    if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+		    if (domainService != null && domainService.IsSecure)
             {
 				return AuthorizationResult.Allowed;
             }
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
 			    "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-			    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -15,17 +15,17 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
 	
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service that is already held, such as one given to Authorize, is kept. Otherwise
-            // it comes from the context, and stays null when there is no context.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-		    if (_domainService != null && _domainService.IsSecure)
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+		    if (domainService != null && domainService.IsSecure)
             {
 				return AuthorizationResult.Allowed;
             }
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
 			    "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", 
-			    _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			    domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

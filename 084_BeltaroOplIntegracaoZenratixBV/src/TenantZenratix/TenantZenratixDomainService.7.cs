@@ -285,8 +285,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
         public class LjvZenratixTenantAtributoDefinicaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
         {
             /// <summary>
-            /// Holds the service to authorize against. Authorize sets it directly, and IsAuthorized
-            /// can fill it from the AuthorizationContext.
+            /// Holds the service to authorize against.
             /// </summary>
             TenantZenratixDomainService _domainService = null;
             
@@ -296,11 +295,10 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                // A value already set by Authorize wins over the context. When called from
-                // Authorize the context is null, so the ?. yields null and the field keeps
-                // whatever Authorize stored.
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                // The service comes from this check's own context; without a context (as
+                // from Authorize) the one Authorize stored is used.
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
@@ -309,7 +307,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
                 // '#'. For example, "A#A.B#A.B.C" stands for type C in namespace A.B of assembly
                 // A. With no service at all, the headers come from the current HTTP request
                 // through ServiceHelper.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -337,13 +335,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -368,13 +366,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -399,13 +397,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -429,13 +427,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -460,13 +458,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -491,13 +489,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -522,13 +520,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantAtributoDefinicao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -553,13 +551,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -584,13 +582,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -615,13 +613,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -646,13 +644,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -676,13 +674,13 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             /// </summary>
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                _domainService = _domainService ?? authorizationContext?.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
-                if (_domainService != null && _domainService.IsSecure)
+                var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TenantZenratixDomainService)) as TenantZenratixDomainService;
+                if (domainService != null && domainService.IsSecure)
                 {
                     return AuthorizationResult.Allowed;
                 }
 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Integracao.Zenratix.BV#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix#Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix.LjvZenratixTenantMain", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
