@@ -14,8 +14,8 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
 	{
 		#region Private Variables
 		/// <summary>
-		/// Cached service state: once set, later calls without a service reuse it, since
-		/// IsAuthorized only refills it when null.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		CadastroClienteAtacadoDomainService _domainService = null;
 		#endregion
@@ -27,21 +27,19 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// Se o serviço não tiver sido passado no momento da execução do metodo, então o pega via authorizationContext
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroClienteAtacadoDomainService)) as CadastroClienteAtacadoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroClienteAtacadoDomainService)) as CadastroClienteAtacadoDomainService;
 			// A secure domain service bypasses the permission check entirely and always allows.
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
 			// The resource string is namespace-qualified, separated by '#'. Without a service the
 			// headers come from the current HTTP request; otherwise from the service.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteAtacado#Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteAtacado#Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		#endregion
 
 		#region Public Methods
 		/// <summary>
-		/// Manual entry point. Passing null clears any cached service, and because the context is
-		/// null the check falls back to the HTTP request headers.
+		/// Manual entry point.
 		/// </summary>
 		public AuthorizationResult Authorize(CadastroClienteAtacadoDomainService domainService = null)
 		{
@@ -67,12 +65,11 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// Se o serviço não tiver sido passado no momento da execução do metodo, então o pega via authorizationContext
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroClienteAtacadoDomainService)) as CadastroClienteAtacadoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroClienteAtacadoDomainService)) as CadastroClienteAtacadoDomainService;
 			// A secure domain service bypasses the permission check entirely and always allows.
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteAtacado#Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteAtacado#Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		#endregion
 
@@ -101,12 +98,11 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// Se o serviço não tiver sido passado no momento da execução do metodo, então o pega via authorizationContext
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroClienteAtacadoDomainService)) as CadastroClienteAtacadoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroClienteAtacadoDomainService)) as CadastroClienteAtacadoDomainService;
 			// A secure domain service bypasses the permission check entirely and always allows.
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteAtacado#Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteAtacado#Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		#endregion
 
@@ -135,12 +131,11 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// Se o serviço não tiver sido passado no momento da execução do metodo, então o pega via authorizationContext
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroClienteAtacadoDomainService)) as CadastroClienteAtacadoDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroClienteAtacadoDomainService)) as CadastroClienteAtacadoDomainService;
 			// A secure domain service bypasses the permission check entirely and always allows.
-			if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+			if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteAtacado#Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteAtacado#Beltaro.CadastroBase.BV.CadastroClienteAtacado.TbcPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		#endregion
 

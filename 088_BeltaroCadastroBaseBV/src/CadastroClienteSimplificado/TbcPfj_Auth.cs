@@ -28,19 +28,17 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
         /// <param name="authorizationContext">Contexto da autorização</param>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The resolved service is cached in the attribute. Once set, later calls reuse it and
-            // skip the context lookup, until Authorize replaces it.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(CadastroClienteSimplificadoDomainService)) as CadastroClienteSimplificadoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroClienteSimplificadoDomainService)) as CadastroClienteSimplificadoDomainService;
 
             // A service flagged IsSecure is allowed without calling ValidateAuthorization. Without
             // a service, the request HTTP headers are validated instead of the service headers.
-            return this._domainService != null && this._domainService.IsSecure ? 
-                AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteSimplificado#Beltaro.CadastroBase.BV.CadastroClienteSimplificado.TbcPfj", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? 
+                AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteSimplificado#Beltaro.CadastroBase.BV.CadastroClienteSimplificado.TbcPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
-        /// Lets callers check permission directly. The given service, or null, overwrites the
-        /// cached one before the check.
+        /// Lets callers check permission directly.
         /// </summary>
         public AuthorizationResult Authorize(CadastroClienteSimplificadoDomainService domainService = null)
         {
@@ -72,17 +70,13 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
         /// <param name="authorizationContext">Contexto da autorização</param>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(CadastroClienteSimplificadoDomainService)) as CadastroClienteSimplificadoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroClienteSimplificadoDomainService)) as CadastroClienteSimplificadoDomainService;
 
             // IsSecure bypasses the insert check entirely. Otherwise headers come from the service
             // or, without one, from the current HTTP request.
-            return this._domainService != null && this._domainService.IsSecure ? 
-                AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteSimplificado#Beltaro.CadastroBase.BV.CadastroClienteSimplificado.TbcPfj", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? 
+                AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteSimplificado#Beltaro.CadastroBase.BV.CadastroClienteSimplificado.TbcPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
-        /// <summary>
-        /// Replaces the cached service, even with null, before evaluating.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroClienteSimplificadoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -111,17 +105,13 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
         /// <param name="authorizationContext">Contexto da autorização</param>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(CadastroClienteSimplificadoDomainService)) as CadastroClienteSimplificadoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroClienteSimplificadoDomainService)) as CadastroClienteSimplificadoDomainService;
 
             // IsSecure bypasses the delete check. The resource key must stay identical across the
             // four attributes to address the same entity.
-            return this._domainService != null && this._domainService.IsSecure ? 
-                AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteSimplificado#Beltaro.CadastroBase.BV.CadastroClienteSimplificado.TbcPfj", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ? 
+                AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteSimplificado#Beltaro.CadastroBase.BV.CadastroClienteSimplificado.TbcPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
-        /// <summary>
-        /// Replaces the cached service, even with null, before evaluating.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroClienteSimplificadoDomainService domainService = null)
         {
             _domainService = domainService;
@@ -150,17 +140,13 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteSimplificado
         /// <param name="authorizationContext">Contexto da autorização</param>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(CadastroClienteSimplificadoDomainService)) as CadastroClienteSimplificadoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(CadastroClienteSimplificadoDomainService)) as CadastroClienteSimplificadoDomainService;
 
             // IsSecure bypasses the query check. Otherwise validation uses the service headers or
             // the request headers.
-            return this._domainService != null && this._domainService.IsSecure ?
-                AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteSimplificado#Beltaro.CadastroBase.BV.CadastroClienteSimplificado.TbcPfj", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return domainService != null && domainService.IsSecure ?
+                AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroClienteSimplificado#Beltaro.CadastroBase.BV.CadastroClienteSimplificado.TbcPfj", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
-        /// <summary>
-        /// Replaces the cached service, even with null, before evaluating.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroClienteSimplificadoDomainService domainService = null)
         {
             _domainService = domainService;

@@ -578,29 +578,26 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
         private CadastroIntermediadorMarketplaceDomainService _domainService = null;
 
         /// <summary>
-        /// Resolves the domain service lazily from the authorization context and keeps it in the
-        /// field, so later checks on the same attribute instance reuse it instead of asking the
-        /// context again. The context is null when the check comes through Authorize, which is why
-        /// the null-conditional lookup is needed.
+        /// The context is null when the check comes through Authorize, which is why the
+        /// null-conditional lookup is needed.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Skips the context lookup when a service is already held. After Authorize stores a
-            // non-null service, that instance is used until Authorize is called again.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
 
             // A service flagged IsSecure bypasses the permission lookup entirely and is allowed
             // for every operation. Any call path that sets IsSecure therefore carries full update
             // rights for TbcIntermediadorTransacao.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key is the assembly, namespace and full entity type name joined by '#'.
             // Headers come from the held domain service when there is one; otherwise the current
             // HTTP request headers are read, so a call with no service and no request context
             // depends on what GetHttpHeaders returns there.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -609,9 +606,6 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
         /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceDomainService domainService = null)
         {
-            // Overwrites whatever service was cached, including with null. Calling Authorize()
-            // with no argument clears the cached service and forces the HTTP header path for this
-            // and later checks.
             _domainService = domainService;
             // Both arguments are null on purpose: the service was just supplied through the field,
             // and IsAuthorized never reads the principal.
@@ -626,26 +620,16 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
     {
         private CadastroIntermediadorMarketplaceDomainService _domainService = null;
 
-        /// <summary>
-        /// Same flow as the update check but with AuthorizationType.Insert: cached or
-        /// context-resolved service, IsSecure bypass, then permission lookup with the service or
-        /// HTTP headers.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Replaces the cached service, or clears it when called with null, before running the
-        /// insert check.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceDomainService domainService = null)
         {
             _domainService = domainService;
@@ -666,19 +650,14 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Replaces the cached service, or clears it when called with null, before running the
-        /// delete check.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceDomainService domainService = null)
         {
             _domainService = domainService;
@@ -699,19 +678,14 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Replaces the cached service, or clears it when called with null, before running the
-        /// query check.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceDomainService domainService = null)
         {
             _domainService = domainService;
@@ -733,21 +707,16 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Resource key and headers follow the same rule as the other checks; only the
             // operation type Update distinguishes this call.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Replaces the cached service, or clears it when called with null, before running the
-        /// branch link update check.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceDomainService domainService = null)
         {
             _domainService = domainService;
@@ -768,19 +737,14 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Replaces the cached service, or clears it when called with null, before running the
-        /// branch link insert check.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceDomainService domainService = null)
         {
             _domainService = domainService;
@@ -800,19 +764,14 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Replaces the cached service, or clears it when called with null, before running the
-        /// branch link delete check.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceDomainService domainService = null)
         {
             _domainService = domainService;
@@ -833,19 +792,14 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceDomainService)) as CadastroIntermediadorMarketplaceDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Replaces the cached service, or clears it when called with null, before running the
-        /// branch link query check.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceDomainService domainService = null)
         {
             _domainService = domainService;

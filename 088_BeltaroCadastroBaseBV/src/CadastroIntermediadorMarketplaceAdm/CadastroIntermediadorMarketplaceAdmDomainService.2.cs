@@ -23,26 +23,24 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
     public class TbcIntermediadorTransacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// The domain service is cached in the attribute instance after the first lookup, so a
-        /// later check on the same instance reuses it and does not re-read the authorization
-        /// context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         CadastroIntermediadorMarketplaceAdmDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // When called through Authorize the context is null and no lookup happens; the cached
-            // service, if any, is whatever Authorize set.
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService))) as CadastroIntermediadorMarketplaceAdmDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
             // A domain service that reports IsSecure as false allows the operation with no
             // permission check at all.
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Without a domain service the headers come from the current HTTP request, so this
             // path depends on running inside a request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -51,8 +49,6 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
         /// </summary>
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceAdmDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call, so the instance reflects the
-            // last caller.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -64,12 +60,12 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService))) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (_domainService != null && !_domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
+            if (domainService != null && !domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceAdmDomainService domainService = null)
@@ -85,12 +81,12 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService))) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (_domainService != null && !_domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
+            if (domainService != null && !domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceAdmDomainService domainService = null)
@@ -106,12 +102,12 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService))) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (_domainService != null && !_domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
+            if (domainService != null && !domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceAdmDomainService domainService = null)
@@ -127,14 +123,14 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService))) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (_domainService != null && !_domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
+            if (domainService != null && !domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Update on a branch link checks Update permission on the intermediary key, not a
             // separate key for the link.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceAdmDomainService domainService = null)
@@ -150,13 +146,13 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService))) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (_domainService != null && !_domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
+            if (domainService != null && !domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Insert on a branch link is authorized as Insert on the intermediary key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceAdmDomainService domainService = null)
@@ -172,13 +168,13 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService))) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (_domainService != null && !_domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
+            if (domainService != null && !domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Delete on a branch link is authorized as Delete on the intermediary key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceAdmDomainService domainService = null)
@@ -194,14 +190,14 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService))) as CadastroIntermediadorMarketplaceAdmDomainService;
-            if (_domainService != null && !_domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroIntermediadorMarketplaceAdmDomainService)) as CadastroIntermediadorMarketplaceAdmDomainService;
+            if (domainService != null && !domainService.IsSecure)
             {
                 return AuthorizationResult.Allowed;
             }
             // Query on branch links is authorized as Query on the intermediary key, so a user who
             // can query intermediaries can also query their links.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm#Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm.TbcIntermediadorTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroIntermediadorMarketplaceAdmDomainService domainService = null)

@@ -30,18 +30,14 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recupera o domain service
-            if (_domainService == null)
-                _domainService = authorizationContext != null
-                                 ? authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as
-                                   CadastroMoedaDomainService
-                                 : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPD_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPD_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -77,18 +73,14 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recupera o domain service
-            if (_domainService == null)
-                _domainService = authorizationContext != null
-                                 ? authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as
-                                   CadastroMoedaDomainService
-                                 : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INS_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INS_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -121,24 +113,19 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recupera o domain service
-            if (_domainService == null)
-                _domainService = authorizationContext != null
-                                 ? authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as
-                                   CadastroMoedaDomainService
-                                 : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DEL_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DEL_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
-        /// Delete counterpart: the argument overwrites any service stored by an earlier call. A
-        /// null argument therefore drops a previously stored unsecured service and re-enables the
-        /// remote check.
+        /// A null argument therefore drops a previously stored unsecured service and re-enables
+        /// the remote check.
         /// </summary>
         public AuthorizationResult Authorize(CadastroMoedaDomainService domainService = null)
         {
@@ -165,18 +152,14 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recupera o domain service
-            if (_domainService == null)
-                _domainService = authorizationContext != null
-                                 ? authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as
-                                   CadastroMoedaDomainService
-                                 : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QRY_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QRY_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -208,18 +191,14 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recupera o domain service
-            if (_domainService == null)
-                _domainService = authorizationContext != null
-                                 ? authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as
-                                   CadastroMoedaDomainService
-                                 : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPD_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPD_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -252,18 +231,14 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recupera o domain service
-            if (_domainService == null)
-                _domainService = authorizationContext != null
-                                 ? authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as
-                                   CadastroMoedaDomainService
-                                 : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INS_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INS_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -294,18 +269,14 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recupera o domain service
-            if (_domainService == null)
-                _domainService = authorizationContext != null
-                                 ? authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as
-                                   CadastroMoedaDomainService
-                                 : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DEL_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DEL_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -337,18 +308,14 @@ namespace Beltaro.CadastroBase.BV.CadastroMoeda
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Recupera o domain service
-            if (_domainService == null)
-                _domainService = authorizationContext != null
-                                 ? authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as
-                                   CadastroMoedaDomainService
-                                 : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroMoedaDomainService)) as CadastroMoedaDomainService;
 
             // Desabilita a autorização
-            if (_domainService != null && !_domainService.IsSecure)
+            if (domainService != null && !domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             //Executa a verificação de autorização
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QRY_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QRY_CUSTOM, "Beltaro.CadastroBase.BV#" + "Beltaro.CadastroBase.BV.CadastroMoeda" + "#" + "Beltaro.CadastroBase.BV.CadastroMoeda.TcsMoedaIndicador", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>

@@ -15,8 +15,7 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
     public class LjvCanalVendaLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         /// <summary>
-        /// Cached across calls once resolved, so a service found on one call is reused on later
-        /// calls of the same attribute instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private CadastroOrigemVendaLojaDomainService _domainService = null;
 
@@ -27,21 +26,20 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             #region Codigo Auto-Gerado
 
-            // Only looked up when nothing is cached yet, so a service set through Authorize takes
-            // precedence over the one the context would supply.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
 
             // A service reporting IsSecure skips the permission lookup entirely and is always
             // allowed.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             #endregion Codigo Auto-Gerado
 
             // The path joins assembly, namespace and entity with '#'; when no domain service
             // exists the headers come from the current HTTP request instead of the service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -50,8 +48,6 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         /// headers.
         /// </summary>
         public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
-            // Overwrites any cached service, including with null, which makes the next
-            // IsAuthorized resolve the service again from its context.
             _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -67,15 +63,14 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             #region Codigo Auto-Gerado
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             #endregion Codigo Auto-Gerado
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
@@ -94,15 +89,14 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             #region Codigo Auto-Gerado
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             #endregion Codigo Auto-Gerado
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
@@ -122,15 +116,14 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             #region Codigo Auto-Gerado
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             #endregion Codigo Auto-Gerado
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
@@ -150,15 +143,14 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             #region Codigo Auto-Gerado
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             #endregion Codigo Auto-Gerado
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
@@ -178,15 +170,14 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             #region Codigo Auto-Gerado
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             #endregion Codigo Auto-Gerado
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
@@ -206,15 +197,14 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             #region Codigo Auto-Gerado
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             #endregion Codigo Auto-Gerado
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {
@@ -234,15 +224,14 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             #region Codigo Auto-Gerado
 
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroOrigemVendaLojaDomainService)) as CadastroOrigemVendaLojaDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             #endregion Codigo Auto-Gerado
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja#Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja.LjvCanalVendaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(CadastroOrigemVendaLojaDomainService domainService = null) {

@@ -305,19 +305,19 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // When the framework calls this, the service comes from the authorization context;
-            // when Authorize is used the field is already set and the lookup is skipped.
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
             // A service that has already passed one check allows the call outright; otherwise
             // permission is checked for an update on the TbcFilial resource, using the service's
             // headers, or the current HTTP headers when no service is known.
-            return ((_domainService != null) && (_domainService.IsSecure)
+            return ((domainService != null) && (domainService.IsSecure)
                         ? AuthorizationResult.Allowed
                         : BeltaroAutorization.ValidateAuthorization(
                                AuthorizationType.Update,
                                "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-                               (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                               (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -347,16 +347,16 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
             // Insert, delete and query for LjvLoja are all checked against the TbcFilial resource,
             // so one permission on that resource governs stores too.
-            return ((_domainService != null) && (_domainService.IsSecure)
+            return ((domainService != null) && (domainService.IsSecure)
                         ? AuthorizationResult.Allowed
                         : BeltaroAutorization.ValidateAuthorization(
                                AuthorizationType.Insert,
                                "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-                               (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                               (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -384,14 +384,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
-            return ((_domainService != null) && (_domainService.IsSecure)
+            return ((domainService != null) && (domainService.IsSecure)
                         ? AuthorizationResult.Allowed
                         : BeltaroAutorization.ValidateAuthorization(
                                AuthorizationType.Delete,
                                "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-                               (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                               (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -419,15 +419,15 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
             // The query check differs from the others only in the authorization type it requests.
-            return ((_domainService != null) && (_domainService.IsSecure)
+            return ((domainService != null) && (domainService.IsSecure)
                         ? AuthorizationResult.Allowed
                         : BeltaroAutorization.ValidateAuthorization(
                                AuthorizationType.Query,
                                "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-                               (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                               (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>

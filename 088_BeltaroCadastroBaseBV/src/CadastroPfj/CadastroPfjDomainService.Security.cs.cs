@@ -13,9 +13,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     public class TbcFilialIestUfUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field holds the domain service between calls. It is set either by Authorize or by
-        /// lookup from the authorization context, and once it is non-null it stays set for later
-        /// calls on the same attribute object.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private CadastroPfjDomainService _domainService = null;
         /// <summary>
@@ -26,16 +24,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still null. An instance stored by
-            // Authorize, or found by an earlier call on this attribute object, is reused without
-            // asking the context again. With a null context, which is the Authorize path, nothing
-            // is looked up and the field keeps whatever Authorize stored. The "as" cast gives null
-            // when the context returns no CadastroPfjDomainService.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            // The "as" cast gives null when the context returns no CadastroPfjDomainService. The
+            // service comes from this check's own context; without a context (as from Authorize)
+            // the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
             // A service flagged IsSecure skips the rights check entirely, and no headers are read.
             // The null test has to come first, since reading IsSecure on a null service would
             // throw.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
             // The resource key is three parts joined by '#': assembly name, namespace, then full
             // type name. For example, "Beltaro.CadastroBase.BV" + "#" +
@@ -44,7 +40,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             // service when one was found, otherwise from ServiceHelper.GetHttpHeaders(). A call
             // with neither a context nor a service therefore still has headers to check. The
             // result of ValidateAuthorization is returned unchanged.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -52,8 +48,8 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// <returns>The authorization result.</returns>
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
         {
-            // This overwrites any service kept from an earlier call, even with null. Passing null
-            // means this call reads its headers through ServiceHelper.GetHttpHeaders().
+            // Passing null means this call reads its headers through
+            // ServiceHelper.GetHttpHeaders().
             _domainService = domainService;
             // The principal is never read, so null is harmless there. A null context keeps the
             // service just stored from being replaced by a lookup.
@@ -69,10 +65,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -93,10 +89,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -117,10 +113,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -141,10 +137,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -165,10 +161,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -189,10 +185,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -213,10 +209,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -237,10 +233,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcPfj", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcPfj", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -261,10 +257,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcPfj", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcPfj", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -285,10 +281,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcPfj", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcPfj", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -309,10 +305,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcPfj", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcPfj", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -334,10 +330,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -359,10 +355,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -384,10 +380,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -409,10 +405,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -434,10 +430,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -459,10 +455,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -484,10 +480,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>
@@ -509,10 +505,10 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private CadastroPfjDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService; 
+            if (domainService != null && domainService.IsSecure)
                return AuthorizationResult.Allowed; 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", _domainService==null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor", domainService==null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
         }
         #region " Legacy compatibility "
         /// <summary>Performs custom authorization using a instance of the domain service.</summary>

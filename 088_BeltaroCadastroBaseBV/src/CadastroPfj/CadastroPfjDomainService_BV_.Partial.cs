@@ -26,26 +26,23 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // The resolved service is kept in the field, so a later call on the same instance
-            // reuses it and skips the lookup. When Authorize is called with null, the field is
-            // cleared and the lookup runs again, but a null context leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
 
 
             // Secure mode allows the request without asking the central checker. If no service is
             // found, the check always goes to the checker. The resource key has the form
             // assembly#namespace#full type name, split by '#'. Headers come from the domain
             // service when there is one, and otherwise from the current HTTP request.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Rule, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CaixaClienteInfo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Rule, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CaixaClienteInfo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Set either by Authorize or by the context lookup. It is stored state, not a per-call
-        /// local.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private CadastroPfjDomainService _domainService = null;
         /// <summary>
@@ -71,15 +68,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
 
 
             // Same flow as the update check, with Right as the permission type.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Right, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CaixaClienteInfo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Right, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CaixaClienteInfo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -99,15 +95,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
 
 
             // Same flow as the update check, with Execute as the permission type.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Execute, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CaixaClienteInfo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Execute, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CaixaClienteInfo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -127,15 +122,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
 
 
             // Same flow as the update check, with Query as the permission type.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CaixaClienteInfo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CaixaClienteInfo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -157,15 +151,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
 
 
             // Same flow as the CaixaClienteInfo update check, with this entity's resource key.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Rule, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CadastraFilialAdministrativoRetorno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Rule, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CadastraFilialAdministrativoRetorno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -185,15 +178,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
 
 
             // Same flow as the CaixaClienteInfo insert check, with this entity's resource key.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Right, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CadastraFilialAdministrativoRetorno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Right, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CadastraFilialAdministrativoRetorno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -213,15 +205,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
 
 
             // Same flow as the CaixaClienteInfo delete check, with this entity's resource key.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Execute, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CadastraFilialAdministrativoRetorno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Execute, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CadastraFilialAdministrativoRetorno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -241,15 +232,14 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService)) as Beltaro.CadastroBase.BV.CadastroPfj.CadastroPfjDomainService;
 
 
             // Same flow as the CaixaClienteInfo read check, with this entity's resource key.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CadastraFilialAdministrativoRetorno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.CadastraFilialAdministrativoRetorno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;

@@ -18,8 +18,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     public class StkDepositoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached on the first IsAuthorized call. Later calls reuse it unless Authorize replaces
-        /// it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private CadastroPfjDomainService _domainService = null;
 
@@ -29,14 +28,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolves the domain service only while none is cached. Once set, a later context is
-            // not consulted again, so the instance keeps the first service it found.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
             // A service flagged IsSecure has already been authorized, so the permission lookup is
             // bypassed entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Headers come from the domain service when one is known. Otherwise they are read from
@@ -44,13 +42,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.UPDATE,
             "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-            _domainService != null ? _domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+            domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
-        /// Entry point for code that authorizes by hand. It overwrites any cached service,
-        /// including with null, which forces a fresh context lookup that cannot happen because the
-        /// context passed is null.
+        /// Entry point for code that authorizes by hand.
         /// </summary>
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
         {
@@ -69,27 +65,21 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     {
         private CadastroPfjDomainService _domainService = null;
 
-        /// <summary>
-        /// With a null context and no cached service, authorization falls through to the
-        /// HTTP-header check.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.INSERT,
             "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-            _domainService != null ? _domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+            domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
-        /// Replaces the cached service before evaluating. Pass the active domain service so the
-        /// IsSecure shortcut and its headers apply.
+        /// Pass the active domain service so the IsSecure shortcut and its headers apply.
         /// </summary>
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
         {
@@ -108,23 +98,19 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The first successful lookup sticks for the life of this attribute instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.DELETE,
             "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-            _domainService != null ? _domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+            domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
         }
 
-        /// <summary>
-        /// Passing null clears the cached service, so the permission is checked against the request
-        /// headers.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -145,21 +131,17 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.QUERY,
             "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-            _domainService != null ? _domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+            domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
         }
 
-        /// <summary>
-        /// Replaces the cached service, then evaluates without a principal or context.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -176,17 +158,17 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The cached service survives between calls on the same attribute instance.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            // The service comes from this check's own context; without a context (as
+            // from Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.UPDATE,
             "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-            _domainService != null ? _domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+            domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
@@ -205,21 +187,17 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.INSERT,
             "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-            _domainService != null ? _domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+            domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
         }
 
-        /// <summary>
-        /// Replaces the cached service, then evaluates without a principal or context.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -236,21 +214,17 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.DELETE,
             "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-            _domainService != null ? _domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+            domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
         }
 
-        /// <summary>
-        /// Replaces the cached service, then evaluates without a principal or context.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -267,23 +241,19 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Without a context or a cached service, _domainService stays null and the header
-            // fallback is used.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
             AuthorizationType.QUERY,
             "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-            _domainService != null ? _domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+            domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
         }
 
-        /// <summary>
-        /// Replaces the cached service, then evaluates without a principal or context.
-        /// </summary>
         public AuthorizationResult Authorize(CadastroPfjDomainService domainService = null)
         {
             this._domainService = domainService;

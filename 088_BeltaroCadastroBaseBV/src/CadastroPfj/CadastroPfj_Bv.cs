@@ -13,20 +13,15 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                // The lookup runs only while no service is held. When called through Authorize the
-                // context is null, so the ?. leaves the field null rather than throwing.
-                _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-            }			
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;			
 
             // A service marked IsSecure is allowed with no permission lookup. Otherwise the
             // central check gets the operation, the resource key (assembly#namespace#type) and the
             // caller's headers. The headers come from the domain service when one is known, else
             // from the current HTTP request.
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -51,14 +46,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-            }			
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;			
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -77,14 +69,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-            }			
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;			
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;
@@ -103,14 +92,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-            }			
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;			
 
-            return _domainService != null && _domainService.IsSecure
+            return domainService != null && domainService.IsSecure
                 ? AuthorizationResult.Allowed
-                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private CadastroPfjDomainService _domainService = null;

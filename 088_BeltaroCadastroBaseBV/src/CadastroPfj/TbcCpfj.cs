@@ -18,14 +18,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Looks up a service only when none is held yet, so a service set earlier by Authorize
-			// or by a previous call stays in use. The null-conditional keeps the Authorize path,
-			// which passes a null context, from throwing here.
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
 			// A service marked IsSecure is allowed before any rights lookup, so no headers are
 			// read for it. Moving the lookup above this test would subject those internal calls to
 			// table rights.
-			if (_domainService != null && _domainService.IsSecure)
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			// The key has three parts joined by '#', and the last part names the table whose
 			// rights decide. Changing any part changes which rights entry is consulted. With no
@@ -35,7 +34,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -53,8 +52,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 		}
 
 		/// <summary>
-		/// Held per attribute instance and kept between calls. Once set, only Authorize replaces
-		/// it.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private CadastroPfjDomainService _domainService = null;
 	}
@@ -66,13 +64,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -95,13 +93,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -124,13 +122,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -153,13 +151,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -181,13 +179,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -209,13 +207,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -237,13 +235,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -266,13 +264,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -295,13 +293,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -324,13 +322,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -353,13 +351,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFilial",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -382,13 +380,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -410,13 +408,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -438,13 +436,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -466,13 +464,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcFornecedor",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -495,13 +493,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Update,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -523,13 +521,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Insert,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -551,13 +549,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Delete,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -579,13 +577,13 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
-			if (_domainService != null && _domainService.IsSecure)
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CadastroPfjDomainService)) as CadastroPfjDomainService;
+			if (domainService != null && domainService.IsSecure)
 				return AuthorizationResult.Allowed;
 			return BeltaroAutorization.ValidateAuthorization(
 				 Beltaro.Tools.AuthorizationType.Select,
 				 "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.CadastroPfj#"+"Beltaro.CadastroBase.BV.CadastroPfj.TbcTransportadora",
-				 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				 domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>

@@ -13,8 +13,7 @@ namespace Beltaro.CadastroBase.BV.UnidadeMedida
 	public class TbcUnidadeMedidaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached across calls once resolved, so a later call without a context keeps using the
-		/// service found earlier.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private UnidadeMedidaDomainService _domainService = null;
 
@@ -25,16 +24,15 @@ namespace Beltaro.CadastroBase.BV.UnidadeMedida
 		/// <param name="authorizationContext">Authorization context objects to give access to any service or information about the principal.</param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Only looked up when not already set, which lets Authorize inject the service and
-			// pass a null context.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(UnidadeMedidaDomainService)) as UnidadeMedidaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(UnidadeMedidaDomainService)) as UnidadeMedidaDomainService;
 
 			// A domain service flagged IsSecure bypasses the permission lookup entirely.
-			if ((_domainService != null) && (_domainService.IsSecure)) return AuthorizationResult.Allowed;			
+			if ((domainService != null) && (domainService.IsSecure)) return AuthorizationResult.Allowed;			
             // The resource key joins assembly, namespace and full type name with '#'; without a
             // domain service the headers come from the current HTTP request instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.UnidadeMedida#Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.UnidadeMedida#Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -44,8 +42,6 @@ namespace Beltaro.CadastroBase.BV.UnidadeMedida
         /// <returns>Allowed if access granted; otherwise, Denied includinga message specifying why access is denied.</returns>
 		public AuthorizationResult Authorize(global::Beltaro.CadastroBase.BV.UnidadeMedida.UnidadeMedidaDomainService domainService = null)
         {
-			// Overwrites any cached service, including with null, so the next check falls back to
-			// HTTP headers.
 			this._domainService = domainService;
             // Principal and context are both null here; the check relies only on the stored
             // service or request headers.
@@ -67,12 +63,11 @@ namespace Beltaro.CadastroBase.BV.UnidadeMedida
 		/// <param name="authorizationContext">Authorization context objects to give access to any service or information about the principal.</param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(UnidadeMedidaDomainService)) as UnidadeMedidaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(UnidadeMedidaDomainService)) as UnidadeMedidaDomainService;
 
 			// IsSecure skips validation for inserts too.
-			if ((_domainService != null) && (_domainService.IsSecure)) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.UnidadeMedida#Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			if ((domainService != null) && (domainService.IsSecure)) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.UnidadeMedida#Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -101,12 +96,11 @@ namespace Beltaro.CadastroBase.BV.UnidadeMedida
 		/// <param name="authorizationContext">Authorization context objects to give access to any service or information about the principal.</param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(UnidadeMedidaDomainService)) as UnidadeMedidaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(UnidadeMedidaDomainService)) as UnidadeMedidaDomainService;
 
 			// IsSecure skips validation for deletes too.
-			if ((_domainService != null) && (_domainService.IsSecure)) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.UnidadeMedida#Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			if ((domainService != null) && (domainService.IsSecure)) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.UnidadeMedida#Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -135,12 +129,11 @@ namespace Beltaro.CadastroBase.BV.UnidadeMedida
 		/// <param name="authorizationContext">Authorization context objects to give access to any service or information about the principal.</param>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(UnidadeMedidaDomainService)) as UnidadeMedidaDomainService;
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(UnidadeMedidaDomainService)) as UnidadeMedidaDomainService;
 
 			// IsSecure skips validation for queries too.
-			if ((_domainService != null) && (_domainService.IsSecure)) return AuthorizationResult.Allowed;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.UnidadeMedida#Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			if ((domainService != null) && (domainService.IsSecure)) return AuthorizationResult.Allowed;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.CadastroBase.BV#Beltaro.CadastroBase.BV.UnidadeMedida#Beltaro.CadastroBase.BV.UnidadeMedida.TbcUnidadeMedida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
