@@ -15,26 +15,20 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda
     public class LjvCanalVendaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance and reused on later calls, so once set it is not looked up
-        /// again from the context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private CanalVendaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // The context is null when called through Authorize, so the service comes only from
             // the argument in that path.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CanalVendaDomainService)) as CanalVendaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CanalVendaDomainService)) as CanalVendaDomainService;
             // A service flagged IsSecure skips the permission check entirely; otherwise the check
             // uses the service headers, or the current HTTP headers when there is no service.
-            return _domainService?.IsSecure == true
+            return domainService?.IsSecure == true
               ? AuthorizationResult.Allowed
-              : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.CanalVenda#Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+              : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.CanalVenda#Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
-        /// <summary>
-        /// Lets code call the check directly without a RIA context; passing null clears any cached
-        /// service, so the HTTP headers are used.
-        /// </summary>
         public AuthorizationResult Authorize(CanalVendaDomainService domainService = null)
         {
             _domainService = domainService;
@@ -54,11 +48,10 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda
         private CanalVendaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CanalVendaDomainService)) as CanalVendaDomainService;
-            return _domainService?.IsSecure == true
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CanalVendaDomainService)) as CanalVendaDomainService;
+            return domainService?.IsSecure == true
               ? AuthorizationResult.Allowed
-              : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.CanalVenda#Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+              : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.CanalVenda#Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(CanalVendaDomainService domainService = null)
         {
@@ -77,11 +70,10 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda
         private CanalVendaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CanalVendaDomainService)) as CanalVendaDomainService;
-            return _domainService?.IsSecure == true
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CanalVendaDomainService)) as CanalVendaDomainService;
+            return domainService?.IsSecure == true
               ? AuthorizationResult.Allowed
-              : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.CanalVenda#Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+              : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.CanalVenda#Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(CanalVendaDomainService domainService = null)
         {
@@ -100,11 +92,10 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda
         private CanalVendaDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(CanalVendaDomainService)) as CanalVendaDomainService;
-            return _domainService?.IsSecure == true
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(CanalVendaDomainService)) as CanalVendaDomainService;
+            return domainService?.IsSecure == true
               ? AuthorizationResult.Allowed
-              : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.CanalVenda#Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+              : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.CanalVenda#Beltaro.Operacional.CadastroBase.BV.CanalVenda.LjvCanalVenda", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(CanalVendaDomainService domainService = null)
         {

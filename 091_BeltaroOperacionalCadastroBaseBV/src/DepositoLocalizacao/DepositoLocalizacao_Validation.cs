@@ -11,8 +11,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao
     public class StkLocalizacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls on this attribute instance, so a service found once is reused until
-        /// Authorize replaces it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private DepositoLocalizacaoDomainService _domainService = null;
 
@@ -21,19 +20,18 @@ namespace Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only looks up the service when none is cached; a null authorizationContext leaves
-            // the field null without throwing.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DepositoLocalizacaoDomainService)) as DepositoLocalizacaoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DepositoLocalizacaoDomainService)) as DepositoLocalizacaoDomainService;
 
             // A domain service marked IsSecure skips the permission check entirely; a null service
             // never takes this path.
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // The resource key joins assembly, namespace and entity with '#'; headers come from
             // the service if present, otherwise from the current HTTP request.
-            return global::Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return global::Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
          /// <summary>
@@ -41,9 +39,6 @@ namespace Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao
         /// </summary>
         public AuthorizationResult Authorize(DepositoLocalizacaoDomainService domainService = null)
         {
-            // Overwrites the cached service, including with null, so calling with no argument
-            // forces the HTTP-header path unless the context lookup finds one, which it cannot
-            // here.
             this._domainService = domainService;
             // Passes null principal and context; the base class is bypassed, so only the service
             // or HTTP headers decide.
@@ -60,16 +55,15 @@ public class StkLocalizacaoInsertCustomAuthorizationAutoAttribute : Authorizatio
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DepositoLocalizacaoDomainService)) as DepositoLocalizacaoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DepositoLocalizacaoDomainService)) as DepositoLocalizacaoDomainService;
 
             // Trusted services are allowed to insert without consulting the permission store.
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Insert permission is checked against the same StkLocalizacao resource key as update,
             // delete and query.
-            return global::Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return global::Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
          /// <summary>
@@ -77,8 +71,6 @@ public class StkLocalizacaoInsertCustomAuthorizationAutoAttribute : Authorizatio
         /// </summary>
         public AuthorizationResult Authorize(DepositoLocalizacaoDomainService domainService = null)
         {
-            // Replaces any previously cached service before evaluating, so each call reflects the
-            // argument given.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -93,16 +85,15 @@ public class StkLocalizacaoDeleteCustomAuthorizationAutoAttribute : Authorizatio
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DepositoLocalizacaoDomainService)) as DepositoLocalizacaoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DepositoLocalizacaoDomainService)) as DepositoLocalizacaoDomainService;
 
             // Trusted services skip the delete permission check.
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Delete permission uses AuthorizationType.Delete on the shared StkLocalizacao
             // resource key.
-            return global::Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return global::Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
          /// <summary>
@@ -110,7 +101,6 @@ public class StkLocalizacaoDeleteCustomAuthorizationAutoAttribute : Authorizatio
         /// </summary>
         public AuthorizationResult Authorize(DepositoLocalizacaoDomainService domainService = null)
         {
-            // Passing null clears the cache and falls back to HTTP headers for this call.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -125,15 +115,14 @@ public class StkLocalizacaoQueryCustomAuthorizationAutoAttribute : Authorization
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DepositoLocalizacaoDomainService)) as DepositoLocalizacaoDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(DepositoLocalizacaoDomainService)) as DepositoLocalizacaoDomainService;
 
             // Trusted services may always query, regardless of user permissions.
-            if (this._domainService != null && this._domainService.IsSecure == true)
+            if (domainService != null && domainService.IsSecure == true)
                 return AuthorizationResult.Allowed;
 
             // Query permission governs viewing StkLocalizacao records.
-            return global::Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return global::Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao#Beltaro.Operacional.CadastroBase.BV.DepositoLocalizacao.StkLocalizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
          /// <summary>
@@ -141,7 +130,6 @@ public class StkLocalizacaoQueryCustomAuthorizationAutoAttribute : Authorization
         /// </summary>
         public AuthorizationResult Authorize(DepositoLocalizacaoDomainService domainService = null)
         {
-            // Overwrites the cached service before the check, as in the other three attributes.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }

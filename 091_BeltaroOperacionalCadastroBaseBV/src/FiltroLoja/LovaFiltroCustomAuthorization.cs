@@ -23,15 +23,13 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
         /// <returns>Informações sobre a autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is cached in the field, so once an instance has resolved it,
-            // later calls reuse it and never query the authorization context again, even if a
-            // different context is passed.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FiltroLojaDomainService)) as FiltroLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FiltroLojaDomainService)) as FiltroLojaDomainService;
 
             // A domain service flagged IsSecure bypasses the permission check entirely and grants
             // Update without consulting ValidateAuthorization.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key joins assembly, namespace and full type name with '#'; it must
@@ -40,7 +38,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.FiltroLoja#Beltaro.Operacional.CadastroBase.BV.FiltroLoja.LjvLovaFiltro",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -53,8 +51,6 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
         /// <returns>Informações sobre a autorização.</returns>
         public AuthorizationResult Authorize(FiltroLojaDomainService domainService = null)
         {
-            // The given service overwrites any cached one; passing null clears it, so the check
-            // falls back to the HTTP headers unless a later context supplies a service.
             _domainService = domainService;
             // Both arguments are null here, so the service can only come from the field just
             // assigned; the principal is never used by IsAuthorized.
@@ -80,13 +76,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
         /// <returns>Informações sobre a autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The resolved domain service is kept in the field, so later calls on the same
-            // attribute instance skip the context lookup.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FiltroLojaDomainService)) as FiltroLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FiltroLojaDomainService)) as FiltroLojaDomainService;
 
             // An IsSecure domain service is allowed to insert without any permission lookup.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Same resource key as the other three attributes; only the AuthorizationType differs,
@@ -94,7 +89,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.FiltroLoja#Beltaro.Operacional.CadastroBase.BV.FiltroLoja.LjvLovaFiltro",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -107,7 +102,6 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
         /// <returns>Informações sobre a autorização.</returns>
         public AuthorizationResult Authorize(FiltroLojaDomainService domainService = null)
         {
-            // Replaces the cached service, including with null, before delegating to IsAuthorized.
             _domainService = domainService;
             // This is the path for Insert, where the attribute arrives as a method parameter and
             // must be invoked explicitly rather than by the framework.
@@ -133,13 +127,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
         /// <returns>Informações sobre a autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolution happens once per attribute instance; a cached service wins over whatever
-            // context is passed later.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FiltroLojaDomainService)) as FiltroLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FiltroLojaDomainService)) as FiltroLojaDomainService;
 
             // IsSecure on the domain service short-circuits the Delete permission check.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // Without a domain service the headers are read from the current HTTP request through
@@ -147,7 +140,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.FiltroLoja#Beltaro.Operacional.CadastroBase.BV.FiltroLoja.LjvLovaFiltro",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -185,12 +178,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
         /// <returns>Informações sobre a autorização.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup through GetService is skipped once a service is cached in the field.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(FiltroLojaDomainService)) as FiltroLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FiltroLojaDomainService)) as FiltroLojaDomainService;
 
             // Queries through an IsSecure domain service are always allowed.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The Query check uses the same LjvLovaFiltro resource key with
@@ -198,7 +191,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.FiltroLoja#Beltaro.Operacional.CadastroBase.BV.FiltroLoja.LjvLovaFiltro",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -211,7 +204,6 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
         /// <returns>Informações sobre a autorização.</returns>
         public AuthorizationResult Authorize(FiltroLojaDomainService domainService = null)
         {
-            // The passed service, or null, replaces the cached one for this and later calls.
             _domainService = domainService;
             // Runs the same check the framework would, without needing a principal or context.
             return IsAuthorized(null, null);

@@ -21,23 +21,22 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up in the context only while no instance is held. Once set,
-            // through Authorize or an earlier call, it is reused and the context is ignored. A
-            // null context leaves it null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GrupoEconomicoDomainService)) as GrupoEconomicoDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GrupoEconomicoDomainService)) as GrupoEconomicoDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
                 // Server-side calls, marked by IsSecure, are allowed before any permission lookup,
                 // so no headers are needed for them.
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                     return AuthorizationResult.Allowed;//não aplica no acesso via servidor
             }
 
             // The resource string joins assembly, namespace and entity type with '#'. Without a
             // domain service, headers come from the current HTTP request through ServiceHelper;
             // otherwise the service's own Headers are used.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -46,8 +45,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
         /// <param name="domainService">Serviço de domínio usado na validação</param>
         public AuthorizationResult Authorize(GrupoEconomicoDomainService domainService = null)
         {
-            // This replaces any previously held service. Passing null makes the next check take
-            // headers from the current HTTP request.
+            // This replaces any previously held service.
             _domainService = domainService;
 
             // Both arguments are null because the service is already set here and the principal is
@@ -69,15 +67,15 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GrupoEconomicoDomainService)) as GrupoEconomicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GrupoEconomicoDomainService)) as GrupoEconomicoDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                     return AuthorizationResult.Allowed;//não aplica no acesso via servidor
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -105,15 +103,15 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GrupoEconomicoDomainService)) as GrupoEconomicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GrupoEconomicoDomainService)) as GrupoEconomicoDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                     return AuthorizationResult.Allowed;//não aplica no acesso via servidor
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -141,16 +139,16 @@ namespace Beltaro.Operacional.CadastroBase.BV.GrupoEconomico
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(GrupoEconomicoDomainService)) as GrupoEconomicoDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(GrupoEconomicoDomainService)) as GrupoEconomicoDomainService;
 
-            if (_domainService != null)
+            if (domainService != null)
             {
                 // As in the other checks, server-side access skips the user permission check.
-                if (_domainService.IsSecure)
+                if (domainService.IsSecure)
                     return AuthorizationResult.Allowed;//não aplica no acesso via servidor
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico.TbcGrupoEconomico", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico#Beltaro.Operacional.CadastroBase.BV.GrupoEconomico.TbcGrupoEconomico", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

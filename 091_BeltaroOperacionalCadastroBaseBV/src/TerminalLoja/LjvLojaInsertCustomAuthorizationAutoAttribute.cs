@@ -16,23 +16,16 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
 
 protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				if (this._domainService == null)
-				{
-					this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(TerminalLojaDomainService)) as TerminalLojaDomainService));
-				}
+				var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(TerminalLojaDomainService)) as TerminalLojaDomainService;
 				// A service marked IsSecure is let through without checking headers or permission
 				// rules.
-				if (this._domainService != null && this._domainService.IsSecure)
+				if (domainService != null && domainService.IsSecure)
 				{
 					return AuthorizationResult.Allowed;
 				}
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
-			/// <summary>
-			/// Passing null clears any cached service, so the check falls back to the current HTTP
-			/// headers.
-			/// </summary>
 			public AuthorizationResult Authorize(TerminalLojaDomainService domainService = null)
 			{
 				this._domainService = domainService;

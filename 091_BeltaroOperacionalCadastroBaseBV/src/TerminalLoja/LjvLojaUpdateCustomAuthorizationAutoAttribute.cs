@@ -16,25 +16,18 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
 
 protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				// The resolved service is kept in the field, so later calls reuse it and skip the
-				// context lookup.
-				if (this._domainService == null)
-				{
-					this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(TerminalLojaDomainService)) as TerminalLojaDomainService));
-				}
-				if (this._domainService != null && this._domainService.IsSecure)
+				// The service comes from this check's own context; without a context (as from
+				// Authorize) the one Authorize stored is used.
+				var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(TerminalLojaDomainService)) as TerminalLojaDomainService;
+				if (domainService != null && domainService.IsSecure)
 				{
 					return AuthorizationResult.Allowed;
 				}
 				// Without a domain service, the headers come from the current HTTP request
 				// instead.
-				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+				return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
-			/// <summary>
-			/// Direct entry for code outside the RIA pipeline; passing null clears any service kept
-			/// from an earlier call.
-			/// </summary>
 			public AuthorizationResult Authorize(TerminalLojaDomainService domainService = null)
 			{
 				this._domainService = domainService;

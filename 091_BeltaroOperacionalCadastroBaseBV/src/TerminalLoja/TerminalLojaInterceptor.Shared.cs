@@ -26,18 +26,17 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The null-conditional allows a null context. The service is resolved only while the
-            // field is empty, so once set it is reused by every later call on this instance.
-            if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
             // A secure domain service short-circuits to Allowed with no permission lookup.
             // Otherwise the resource key is validated for Delete, using the service's headers or,
             // without a service, the current HTTP request headers.
-            return (this._domainService != null && this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// State kept between Authorize and IsAuthorized. It holds whatever service was last
-        /// assigned or resolved.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService _domainService = null;
     }
@@ -56,12 +55,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved only when no service was supplied. A null context leaves the field null and
-            // forces the header-based path.
-            if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
             // A secure service bypasses validation. Otherwise the store resource key is checked
             // for Query rights.
-            return (this._domainService != null && this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService _domainService = null;
@@ -81,11 +80,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved only when no service was supplied. A null context leaves the field null.
-            if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
             // A secure service bypasses validation. Otherwise Update rights are checked against
             // the key shown, with service or request headers.
-            return (this._domainService != null && this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService _domainService = null;
@@ -104,11 +104,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved only when no service was supplied. A null context leaves the field null.
-            if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
             // A secure service bypasses validation. Otherwise Insert rights are checked with
             // service or request headers.
-            return (this._domainService != null && this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService _domainService = null;
@@ -127,11 +128,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved only when no service was supplied. A null context leaves the field null.
-            if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
             // A secure service bypasses validation. Otherwise Delete rights are checked with
             // service or request headers.
-            return (this._domainService != null && this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService _domainService = null;
@@ -150,11 +152,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Resolved only when no service was supplied. A null context leaves the field null.
-            if (this._domainService == null) this._domainService = authorizationContext?.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService)) as global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService;
             // A secure service bypasses validation. Otherwise Query rights are checked with
             // service or request headers.
-            return (this._domainService != null && this._domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return (domainService != null && domainService.IsSecure) ? System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed : Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.CadastroBase.BV#Beltaro.Operacional.CadastroBase.BV.TerminalLoja#Beltaro.Operacional.CadastroBase.BV.TerminalLoja.LjvLoja", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private global::Beltaro.Operacional.CadastroBase.BV.TerminalLoja.TerminalLojaDomainService _domainService = null;
