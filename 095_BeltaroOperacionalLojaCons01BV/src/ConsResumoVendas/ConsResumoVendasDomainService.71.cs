@@ -423,27 +423,23 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached in this field after the first lookup, so later calls on the
-            // same attribute instance reuse it without asking the context again. When it is still
-            // null, a null context also leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
             // A service flagged IsSecure is let through without any header-based check. This is
             // the only path that allows access without calling ValidateAuthorization.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
 
             // The key is the assembly, namespace and full type name of VResumoVendasFiltro joined
             // by '#'. It must match exactly, or the check is made against a different entry.
             // Headers come from the resolved service when there is one, and otherwise from the
             // current HTTP call.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders () : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders () : domainService.Headers);
         }
 
         /// <summary>
-        /// This entry point lets code outside the RIA pipeline run the same check. The given
-        /// service replaces any cached one, so passing null makes the check read the current HTTP
-        /// headers.
+        /// This entry point lets code outside the RIA pipeline run the same check.
         /// </summary>
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
         {

@@ -15,9 +15,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     public class VResumoVendas_KitQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
     	/// <summary>
-    	/// Holds the domain service used for the secure-mode check and as the header source. Once a
-    	/// non-null service is stored here, later IsAuthorized calls on the same instance reuse it
-    	/// and skip the context lookup. Authorize overwrites it on every call, including with null.
+    	/// Holds the domain service used for the secure-mode check and as the header source.
+    	/// Authorize overwrites it on every call, including with null.
     	/// </summary>
     	private ConsResumoVendasDomainService _domainService = null;
 
@@ -27,19 +26,18 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     	/// </summary>
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            // The context lookup runs only while no service is stored. A null context, as passed
-            // by Authorize, leaves the field null instead of throwing. The "as" cast also yields
-            // null when the context returns some other type, so that case takes the header
-            // fallback path as well.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            // The "as" cast also yields null when the context returns some other type, so that
+            // case takes the header fallback path as well. The service comes from this check's
+            // own context; without a context (as from Authorize) the one Authorize stored is
+            // used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
     		// The "&&" short-circuits, so IsSecure is read only on a non-null service. Secure mode
     		// returns Allowed without consulting any rights. Without a service, the headers come
     		// from ServiceHelper.GetHttpHeaders(), which ties the check to the ambient HTTP
     		// request. With a service, the check uses the service's own Headers, so it also works
     		// when no HTTP request is active.
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	/// <summary>
@@ -49,8 +47,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
     	{
 			// This assignment must come before IsAuthorized, because IsAuthorized looks up a
-			// service only while the field is null. Skipping it would reuse a service left by an
-			// earlier call.
+			// service only while the field is null.
 			this._domainService = domainService;
 			// Both arguments are null here. The principal is unused, and the null context stops
 			// the lookup from replacing the service just assigned.
@@ -68,12 +65,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            // Same caching rule as the other attributes: a stored service is reused, and only a
-            // null field triggers the context lookup.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -93,10 +89,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -116,10 +111,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -139,10 +133,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -162,10 +155,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -185,10 +177,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -208,10 +199,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -231,10 +221,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -295,10 +284,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -318,10 +306,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -341,10 +328,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -364,10 +350,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -387,10 +372,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -410,10 +394,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -433,10 +416,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -456,10 +438,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -479,18 +460,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
     	protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
     		// Changing this resource key affects only operator updates. Every other attribute here
     		// keeps its own copy of the key string.
-    		return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+    		return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
 
     	public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
     	{
-			// As in every Authorize here, the field is reset before the check, so a service from
-			// an earlier call does not leak into this one.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
     	}

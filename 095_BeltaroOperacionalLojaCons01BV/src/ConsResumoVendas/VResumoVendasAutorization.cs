@@ -12,39 +12,30 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
     public class VResumoVendas_DevolucaoPorDiaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is held on the attribute instance, not per call. Once set, later calls on the same
-        /// instance reuse it until Authorize overwrites it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsResumoVendasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            // The field is filled from the context only while it is still null. A service stored
-            // by Authorize, or by an earlier call on this same instance, therefore takes
-            // precedence over the one in the context. A null context, as Authorize passes, leaves
-            // the field null. So does a registered service of another type, because the "as" cast
-            // yields null.
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
             // A service flagged IsSecure is allowed at once, whatever the operation type, and no
             // headers are read. Only a missing or non-secure service reaches the rights check.
             // When the service is missing, headers come from ServiceHelper.GetHttpHeaders instead
             // of the service's Headers.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// This runs the same check outside the framework pipeline. The given service replaces any
-        /// cached one. Calling it with no argument clears the cache, so the check falls back to the
-        /// HTTP headers rather than a service.
+        /// This runs the same check outside the framework pipeline.
         /// </summary>
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
         {
@@ -66,17 +57,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -96,17 +84,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -126,17 +111,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -147,8 +129,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         }
     }
     /// <summary>
-    /// This authorizes Update on returns by operator. It keeps the same cache, secure shortcut and
-    /// header fallback as the returns-by-day checks.
+    /// This authorizes Update on returns by operator.
     /// </summary>
     public class VResumoVendas_DevolucaoPorOperadorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -156,17 +137,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -176,27 +154,20 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             return IsAuthorized(null, null);
         }
     }
-    /// <summary>
-    /// This authorizes Insert on returns by operator, with the same cache, secure shortcut and
-    /// header fallback.
-    /// </summary>
     public class VResumoVendas_DevolucaoPorOperadorInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         private ConsResumoVendasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -206,27 +177,20 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             return IsAuthorized(null, null);
         }
     }
-    /// <summary>
-    /// This authorizes Delete on returns by operator, with the same cache, secure shortcut and
-    /// header fallback.
-    /// </summary>
     public class VResumoVendas_DevolucaoPorOperadorDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         private ConsResumoVendasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -236,27 +200,20 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             return IsAuthorized(null, null);
         }
     }
-    /// <summary>
-    /// This authorizes Query on returns by operator, with the same cache, secure shortcut and
-    /// header fallback.
-    /// </summary>
     public class VResumoVendas_DevolucaoPorOperadorQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         private ConsResumoVendasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -276,17 +233,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -306,17 +260,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -336,17 +287,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -366,17 +314,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -396,17 +341,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -425,17 +367,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -454,17 +393,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -483,17 +419,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -504,8 +437,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         }
     }
     /// <summary>
-    /// This authorizes Update on the kits view. Calling Authorize with no argument resets the
-    /// cached service here as well.
+    /// This authorizes Update on the kits view.
     /// </summary>
     public class VResumoVendas_KitUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -513,17 +445,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -534,8 +463,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         }
     }
     /// <summary>
-    /// This authorizes Insert on the kits view. The cached service and the header fallback behave
-    /// as in the other classes.
+    /// This authorizes Insert on the kits view.
     /// </summary>
     public class VResumoVendas_KitInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -543,17 +471,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)
@@ -564,8 +489,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         }
     }
     /// <summary>
-    /// This authorizes Delete on the kits view. The cached service and the header fallback behave
-    /// as in the other classes.
+    /// This authorizes Delete on the kits view.
     /// </summary>
     public class VResumoVendas_KitDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -573,17 +497,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
         protected override AuthorizationResult IsAuthorized(IPrincipal principal,
             AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =
-                    authorizationContext?.GetService(typeof(ConsResumoVendasDomainService)) as
-                        ConsResumoVendasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasDomainService)) as ConsResumoVendasDomainService;
 
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             else
                 return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,
                     "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas.VResumoVendasFiltro",
-                    _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                    domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsResumoVendasDomainService domainService = null)

@@ -29,24 +29,18 @@ public class VResumoVendas_KitQueryCustomAuthorizationAutoAttribute : Authorizat
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      // The service is looked up only while the field is null. One passed to Authorize, or found
-      // on an earlier call on the same instance, is reused without a new lookup.
-      if (this._domainService == null)
-      {
-        // A null context, as Authorize passes, leaves the field null. So does a service that is
-        // missing or of another type, because GetService and the as cast yield null instead of
-        // throwing.
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
+      // The service comes from this check's own context; without a context (as from Authorize)
+      // the one Authorize stored is used.
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
       // The null test must come first, since IsSecure cannot be read through a null field. A
       // secure service skips the permission lookup entirely.
-      if (this._domainService != null && this._domainService.IsSecure)
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         // The key joins assembly, namespace and type name with '#'. Headers come from the domain
         // service when there is one, else from ServiceHelper.GetHttpHeaders.
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     /// <summary>
@@ -56,8 +50,6 @@ public class VResumoVendas_KitQueryCustomAuthorizationAutoAttribute : Authorizat
     public AuthorizationResult
     Authorize(ConsResumoVendasUpsellDomainService domainService = null)
     {
-      // Overwrites any service kept from an earlier call, null included, so the result depends
-      // only on the argument given here.
       this._domainService = domainService;
       // With a null context, the field set above is the only source of the domain service.
       return this.IsAuthorized(null, null);
@@ -78,15 +70,12 @@ public class VResumoVendas_KitSkuUpdateCustomAuthorizationAutoAttribute : Author
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Write,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -111,15 +100,12 @@ public class VResumoVendas_KitSkuInsertCustomAuthorizationAutoAttribute : Author
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -144,15 +130,12 @@ public class VResumoVendas_KitSkuDeleteCustomAuthorizationAutoAttribute : Author
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -177,15 +160,12 @@ public class VResumoVendas_KitSkuQueryCustomAuthorizationAutoAttribute : Authori
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -211,15 +191,12 @@ public class VResumoVendas_LojaUpdateCustomAuthorizationAutoAttribute : Authoriz
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Write,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -243,15 +220,12 @@ public class VResumoVendas_LojaInsertCustomAuthorizationAutoAttribute : Authoriz
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -275,15 +249,12 @@ public class VResumoVendas_LojaDeleteCustomAuthorizationAutoAttribute : Authoriz
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -307,15 +278,12 @@ public class VResumoVendas_LojaQueryCustomAuthorizationAutoAttribute : Authoriza
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -449,15 +417,12 @@ public class VResumoVendas_MesAnoUpdateCustomAuthorizationAutoAttribute : Author
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Write,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -481,15 +446,12 @@ public class VResumoVendas_MesAnoInsertCustomAuthorizationAutoAttribute : Author
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -513,15 +475,12 @@ public class VResumoVendas_MesAnoDeleteCustomAuthorizationAutoAttribute : Author
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -545,15 +504,12 @@ public class VResumoVendas_MesAnoQueryCustomAuthorizationAutoAttribute : Authori
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -577,15 +533,12 @@ public class VResumoVendas_OperacaoVendaUpdateCustomAuthorizationAutoAttribute :
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Write,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -609,15 +562,12 @@ public class VResumoVendas_OperacaoVendaInsertCustomAuthorizationAutoAttribute :
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -641,15 +591,12 @@ public class VResumoVendas_OperacaoVendaDeleteCustomAuthorizationAutoAttribute :
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult
@@ -673,15 +620,12 @@ public class VResumoVendas_OperacaoVendaQueryCustomAuthorizationAutoAttribute : 
     protected override AuthorizationResult
     IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if (this._domainService == null)
-      {
-        this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService : null;
-      }
-      if (this._domainService != null && this._domainService.IsSecure)
+      var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+      if (domainService != null && domainService.IsSecure)
         return AuthorizationResult.Allowed;
         return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read,
       "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro",
-      (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+      (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
     }
 
     public AuthorizationResult

@@ -336,22 +336,21 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				// The service is resolved from the authorization context only when no instance was
-				// cached; once set by Authorize or an earlier call it is reused, since the field
-				// is never reset to null here.
-				if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+				// The service comes from this check's own context; without a context (as from
+				// Authorize) the one Authorize stored is used.
+				var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
 	                // Only a service that reports IsSecure skips the central check and is allowed
 	                // outright; with no service, or one not marked secure, every request goes
 	                // through ValidateAuthorization.
-	                if (_domainService == null || !_domainService.IsSecure)
+	                if (domainService == null || !domainService.IsSecure)
 	                {
 		                // The resource key joins assembly namespace, service namespace and entity
 		                // as "namespace#service#service.VResumoVendasFiltro"; all three attributes
 		                // build the same key and differ only in the AuthorizationType, so a rename
 		                // must change all three. Headers come from the service when one is known,
 		                // otherwise from the current HTTP request.
-		                return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		                return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	                }
 	                else
 	                {
@@ -361,9 +360,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			public AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
 			{
-				// Assigns the argument even when it is null, which clears any cached service, so
-				// IsAuthorized then falls back to the context lookup; with a null context that
-				// lookup also yields null and the central check runs with request headers.
 				_domainService = domainService;
 				// Passing null principal and null context is allowed here because IsAuthorized
 				// never reads the principal and checks the context for null before using it.
@@ -383,15 +379,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				// Same lookup as the update rule: a cached service wins over the context, and a
-				// null context leaves the field null.
-				if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+				// The service comes from this check's own context; without a context (as from
+				// Authorize) the one Authorize stored is used.
+				var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
 	                // Insert is allowed without a central check only for a secure service
 	                // instance.
-	                if (_domainService == null || !_domainService.IsSecure)
+	                if (domainService == null || !domainService.IsSecure)
 	                {
-		                return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		                return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	                }
 	                else
 	                {
@@ -401,8 +397,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			public AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
 			{
-				// A null argument resets the cached service, forcing the central insert check on
-				// request headers.
 				_domainService = domainService;
 				return IsAuthorized(null, null);
 			}
@@ -420,15 +414,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				// Same lookup as the update rule; the cached instance persists across calls on
-				// this attribute instance.
-				if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+				// The service comes from this check's own context; without a context (as from
+				// Authorize) the one Authorize stored is used.
+				var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
 	                // Delete is allowed without a central check only for a secure service
 	                // instance.
-	                if (_domainService == null || !_domainService.IsSecure)
+	                if (domainService == null || !domainService.IsSecure)
 	                {
-		                return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		                return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	                }
 	                else
 	                {
@@ -438,8 +432,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			public AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
 			{
-				// A null argument resets the cached service, forcing the central delete check on
-				// request headers.
 				_domainService = domainService;
 				return IsAuthorized(null, null);
 			}

@@ -9,8 +9,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
     {
 
         /// <summary>
-        /// Holds the domain service that supplies IsSecure and Headers. It is null until
-        /// IsAuthorized resolves it from the context or Authorize sets it.
+        /// Holds the domain service that supplies IsSecure and Headers.
         /// </summary>
         private ConsResumoVendasUpsellDomainService _domainService = null;
 
@@ -23,22 +22,20 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // The resolved service is kept in a field, so later calls on the same attribute
-            // instance reuse it and skip the lookup. Whatever Authorize last stored wins over the
-            // context.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
             // A service marked IsSecure is allowed at once, without consulting the central rules
             // or reading any headers.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // The resource key joins three parts with "#", giving
             // "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro".
             // Every check in this file uses this same key, so the three entities are judged
             // against one resource and only the operation type differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -48,9 +45,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Overwrites any service cached by an earlier call. Passing null clears it, and
-            // because IsAuthorized then gets a null context, the lookup finds nothing and the
-            // check falls back to the current HTTP request headers.
+            // Passing null clears it, and because IsAuthorized then gets a null context, the
+            // lookup finds nothing and the check falls back to the current HTTP request
+            // headers.
             _domainService = domainService;
             // Principal and context are passed as null. The decision rests only on the stored
             // service and its headers, not on the caller identity.
@@ -76,17 +73,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // A null context is tolerated and leaves the field null, which sends the check to the
-            // HTTP header fallback below.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Same resource key as every other check here, with the operation type set to Query.
             // When no service can be resolved, the headers come from the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -96,8 +92,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Lets a caller supply a service whose Headers are used for the decision. Null clears
-            // the cached service, so the request headers are used instead.
+            // Lets a caller supply a service whose Headers are used for the decision.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -121,18 +116,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // Lookup runs only while no service is cached. A service stored by Authorize is kept
-            // even when a context is given.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
             // A secure service skips the central check for updates as well.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Update is checked against the shared VResumoVendasFiltro resource key, not against a
             // key named after VResumoVendas_Venda.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -142,8 +136,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Replaces any cached service before the check runs. Null means the request headers
-            // are used.
+            // Null means the request headers are used.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -169,18 +162,18 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // Lookup runs only while no service is cached. The as-cast yields null when the
-            // context holds no service of this type.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The as-cast yields null when the context holds no service of this type. The
+            // service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
             // A secure service bypasses the Insert check.
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Insert uses the shared resource key, and headers come from the service when present
             // and from the HTTP request otherwise.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -190,8 +183,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Replaces any cached service before the check runs. Null means the request headers
-            // are used.
+            // Null means the request headers are used.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -215,16 +207,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // Lookup runs only while no service is cached. A null context leaves the field null.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Delete on VResumoVendas_Venda resolves to the same key as Delete on the other
             // entities, so one grant covers all of them.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -234,8 +226,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Replaces any cached service before the check runs. Null means the request headers
-            // are used.
+            // Null means the request headers are used.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -259,16 +250,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // Lookup runs only while no service is cached. A null context leaves the field null.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Query on VResumoVendas_Venda is decided on the shared key, with service headers
             // taking priority over the HTTP request headers.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -278,8 +269,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Replaces any cached service before the check runs. Null means the request headers
-            // are used.
+            // Null means the request headers are used.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -303,15 +293,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // Lookup runs only while no service is cached. A null context leaves the field null.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Update on VResumoVendas_Vendedor is decided on the shared key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -321,8 +311,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Replaces any cached service before the check runs. Null means the request headers
-            // are used.
+            // Null means the request headers are used.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -348,15 +337,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // Lookup runs only while no service is cached. A null context leaves the field null.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Insert on VResumoVendas_Vendedor is decided on the shared key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -366,8 +355,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Replaces any cached service before the check runs. Null means the request headers
-            // are used.
+            // Null means the request headers are used.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -391,15 +379,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // Lookup runs only while no service is cached. A null context leaves the field null.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Delete on VResumoVendas_Vendedor is decided on the shared key.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -409,8 +397,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Replaces any cached service before the check runs. Null means the request headers
-            // are used.
+            // Null means the request headers are used.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -434,16 +421,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
 
-            // Lookup runs only while no service is cached. A null context leaves the field null.
-            if ( (_domainService == null ))
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if ((_domainService != null) && (_domainService.IsSecure))
+            if ((domainService != null) && (domainService.IsSecure))
                 return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
                 
             // Query on VResumoVendas_Vendedor is decided on the shared key. A secure service never
             // reaches this line.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell" + "#" + "Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell." + "VResumoVendasFiltro", (domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         /// <summary>
@@ -453,8 +440,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// <returns>Retorna a validação da autorização, requer o acesso ou não.</returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // Replaces any cached service before the check runs. Null means the request headers
-            // are used.
+            // Null means the request headers are used.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

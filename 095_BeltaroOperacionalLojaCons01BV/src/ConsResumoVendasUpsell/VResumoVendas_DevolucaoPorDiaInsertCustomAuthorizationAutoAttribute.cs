@@ -21,9 +21,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
     public class VResumoVendas_DevolucaoPorDiaInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service between calls. Once it is non-null it is never looked up again.
-        /// Later checks on this instance then read IsSecure and Headers from whichever service was
-        /// resolved or passed in first, until Authorize replaces it.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsResumoVendasUpsellDomainService _domainService = null;
 
@@ -33,16 +31,14 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only when none is held. Because of the
-            // null-conditional, the null context that Authorize passes yields null here instead of
-            // throwing. The as cast also yields null when the context returns a service of another
-            // type.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The as cast also yields null when the context returns a service of another type. The
+            // service comes from this check's own context; without a context (as from Authorize)
+            // the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
             // A domain service whose IsSecure is true is allowed at once, before any permission
             // key or header is looked at. With no domain service held, this branch never allows.
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The key names the VResumoVendasFiltro entry, not the returns-by-day view. Every
@@ -51,7 +47,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             // otherwise from the current request through GetHttpHeaders.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -61,7 +57,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
-            // The argument replaces the cached service, even when it is null.
             _domainService = domainService;
             // Both arguments are null. The principal is ignored, and the null context skips the
             // lookup, so the field set just above is the only source of the domain service.
@@ -78,22 +73,18 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Delete is judged against the same VResumoVendasFiltro key as every other view in
             // this file.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// A null argument here means the check reads the request headers, never a cached service.
-        /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
             _domainService = domainService;
@@ -111,17 +102,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The arguments match every other Query check in this file, so this call alone cannot
             // grant reading one view while refusing another.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -143,23 +133,18 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Only the action type marks this as an Update check. The key is the shared filter key
             // and does not name the operator view.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// The supplied service, or null, replaces whatever the earlier lookup cached on this
-        /// instance.
-        /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
             _domainService = domainService;
@@ -176,16 +161,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // This call matches the Insert check for returns by day argument for argument.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -207,16 +191,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The same Delete request against the shared key as for the day view.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
@@ -235,17 +218,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
             // When IsSecure is true, the headers are never read, not even from the domain service.
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Headers are taken from the held service in preference to the current HTTP request.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
@@ -264,23 +246,18 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The terminal view has no key of its own; the Update action against the shared filter
             // key decides the result.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// The held service stays set after this call, so a later pipeline call on the same
-        /// instance reuses it.
-        /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
             _domainService = domainService;
@@ -297,18 +274,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
             // The shortcut needs both a service and IsSecure true. A null service goes on to the
             // header check.
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The same Insert request as for the day and operator views.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
@@ -327,16 +303,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // Delete against the shared filter key, with headers picked as in every other check.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
@@ -355,18 +330,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // A pipeline call reaches this lookup only when no earlier call left a service on this
-            // instance.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The same Query request as for the day and operator views.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
@@ -385,17 +359,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The hourly view, like the others, is checked against the shared filter key; only
             // Update is specific here.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -417,16 +390,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The same Insert request as for the return views.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
@@ -445,18 +417,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
             // The order matters: IsSecure is tested before ValidateAuthorization, so a service
             // with it set never reaches the permission key.
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The same Delete request as for the other views.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
@@ -475,17 +446,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
-            // The same Query request as for the other views. Only the header source can differ
-            // between calls.
+            // The same Query request as for the other views.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -508,21 +477,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The kit view shares the filter key too; Update is the only part that varies.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Authorize leaves the new service cached on the attribute for the next call.
-        /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
         {
             _domainService = domainService;
@@ -539,16 +504,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The same Insert request as for every other view in this file.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(ConsResumoVendasUpsellDomainService domainService = null)
@@ -567,18 +531,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsResumoVendasUpsellDomainService)) as ConsResumoVendasUpsellDomainService;
 
             // A non-secure or absent service falls through to the header-based check below.
-            if (_domainService != null && _domainService.IsSecure) 
+            if (domainService != null && domainService.IsSecure) 
               return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
 
             // The same Delete request as for every other view. The headers come from the service
             // when one is held, and otherwise from GetHttpHeaders.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, 
                                                                               @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell#Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendasFiltro", 
-                                                                              _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                              domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -14,8 +14,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
     public class ConsultaAtendimentoLojaVendedorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This holds the caller's domain service between calls. It decides both the IsSecure
-        /// shortcut and where the headers are read.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaAtendimentoLojaVendedorDomainService _domainService = null;
     
@@ -27,21 +26,19 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so one set earlier through
-            // Authorize or an earlier check is kept and the context is not asked again. A null
-            // context, as Authorize passes, is skipped by the null-conditional and leaves the
-            // field null.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
             // A domain service flagged IsSecure is let through with no rights check and no header
             // read. Without a domain service this shortcut can never apply.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // The rights check runs for the Update operation against the screen key below, in
             // which '#' separates the assembly, the namespace and the filter type. The headers
             // come from the domain service when there is one and from the current HTTP request
             // otherwise, so a caller with no domain service must be inside a request.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
-                "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -51,8 +48,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
         /// <returns></returns>
         public AuthorizationResult Authorize(ConsultaAtendimentoLojaVendedorDomainService domainService = null)
         {
-            // This overwrites any service kept from an earlier check, including with null, so the
-            // next IsAuthorized acts on what was passed here.
             _domainService = domainService;
             // Both arguments are null because IsAuthorized reads only the domain service field and
             // the headers, not the principal.
@@ -75,15 +70,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup as the Update check: the context is asked only while the field is empty,
-            // and a null context leaves it null.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
             // A secure domain service skips the Insert rights check entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Same screen key as the other checks. Only the operation type, Insert, differs.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
-                "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -114,15 +109,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup as the Update check: the context is asked only while the field is empty,
-            // and a null context leaves it null.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
             // A secure domain service skips the Delete rights check entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Same screen key as the other checks. Only the operation type, Delete, differs.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
-                "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>
@@ -153,15 +148,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup as the Update check: the context is asked only while the field is empty,
-            // and a null context leaves it null.
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
             // A secure domain service skips the Query rights check entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // Same screen key as the other checks. Only the operation type, Query, differs.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
-                "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
     
         /// <summary>

@@ -14,13 +14,13 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
         private ConsultaAtendimentoLojaVendedorDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once a domain service is held, the context is not consulted again; a null context
-            // leaves the field null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaAtendimentoLojaVendedorDomainService)) as ConsultaAtendimentoLojaVendedorDomainService;
             // Only a held service with IsSecure set is allowed outright; otherwise the central
             // check runs, with request HTTP headers when no service is held.
-            return !(_domainService == null || !_domainService.IsSecure) ? AuthorizationResult.Allowed : 
-																						 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Fetch, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : 
+																						 BeltaroAutorization.ValidateAuthorization(AuthorizationType.Fetch, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor#Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor.ConsultaAtendimentoLojaVendedorFiltro", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Replaces any held service, so a null argument forces the HTTP-header path.

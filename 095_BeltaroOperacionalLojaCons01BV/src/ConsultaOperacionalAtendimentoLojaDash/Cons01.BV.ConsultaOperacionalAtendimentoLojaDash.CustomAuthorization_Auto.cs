@@ -15,20 +15,18 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is fetched only while the field is still null, so a service stored by an
-            // earlier call or by Authorize is reused and the context lookup is skipped. With no
-            // context, or a context that holds no such service, the field stays null and the
-            // header fallback below applies.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
             // Internal calls flagged IsSecure are allowed before any permission lookup, so no
             // headers are read for them. This order must stay: moving it below the validation
             // would make trusted calls depend on the request headers.
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
                 // Update maps to AuthorizationType.Edit. The key is the '#'-joined path down to
                 // the dashboard view, and all eight attributes share it, so cancellations and
                 // returns are governed by one set of view permissions. Headers come from the
                 // domain service when one is known, else from the current HTTP request.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -38,8 +36,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call, so the argument always
-            // decides which service this check uses, including null.
             _domainService = domainService;
             // Principal and context are passed as null; the principal is never read, and a null
             // context keeps the lookup in IsAuthorized from running.
@@ -47,8 +43,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         }
 
         /// <summary>
-        /// Per-instance cache shared by IsAuthorized and Authorize; it lives as long as the
-        /// attribute instance does.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
     }
@@ -60,15 +56,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
                 // Insert maps to AuthorizationType.Create on the shared dashboard key.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service; null means the ambient HTTP headers decide.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
         {
             _domainService = domainService;
@@ -85,15 +78,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
                 // Delete maps to AuthorizationType.Delete on the shared dashboard key.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service; null means the ambient HTTP headers decide.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
         {
             _domainService = domainService;
@@ -110,15 +100,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
                 // Reads map to AuthorizationType.Query on the shared dashboard key.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service; null means the ambient HTTP headers decide.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
         {
             _domainService = domainService;
@@ -136,14 +123,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service; null means the ambient HTTP headers decide.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
         {
             _domainService = domainService;
@@ -160,14 +144,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service; null means the ambient HTTP headers decide.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
         {
             _domainService = domainService;
@@ -184,14 +165,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service; null means the ambient HTTP headers decide.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
         {
             _domainService = domainService;
@@ -208,14 +186,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
-            if (_domainService != null && _domainService.IsSecure) return AuthorizationResult.Allowed;
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+            if (domainService != null && domainService.IsSecure) return AuthorizationResult.Allowed;
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// Overwrites the cached service; null means the ambient HTTP headers decide.
-        /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
         {
             _domainService = domainService;

@@ -22,10 +22,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class ItemUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is kept between calls on the same instance. Once it is set, IsAuthorized
-        /// stops asking the authorization context for a service. The service found first, or the
-        /// one passed to Authorize, then decides both the IsSecure shortcut and which headers are
-        /// checked.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -38,10 +35,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Update" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Update maps to Save. The secure-caller test above returns first, so this permission
@@ -50,7 +47,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 			// Headers come from the domain service when one is known, otherwise from the current
 			// HTTP request. The rights lookup uses this key together with the operation type, so
 			// changing either one changes which permission the user must hold.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -60,9 +57,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // This overwrites any service cached by an earlier call, even with null. Passing null
-		    // makes the check below use the current HTTP request headers and skip the
-		    // secure-caller shortcut.
+		    // Passing null makes the check below use the current HTTP request headers and skip
+		    // the secure-caller shortcut.
 		    _domainService = domainService;
 
 		    // Both arguments are null, so IsAuthorized cannot fetch a service from a context and
@@ -77,8 +73,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class ItemInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This service is cached on the instance. After the first successful lookup, later calls
-        /// reuse it instead of reading a new authorization context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -91,10 +86,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Insert" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Insert maps to Create. This is reached only when no service is known or the known
@@ -102,7 +97,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 			AuthorizationType authorizationType = AuthorizationType.Create;
 			// The service's own headers are preferred over the live HTTP request headers. The key
 			// and Create type together select the right being checked.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -112,8 +107,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // A null argument clears the cached service, so the check falls back to the HTTP
-		    // request headers and the IsSecure shortcut cannot apply.
 		    _domainService = domainService;
 
 		    // With a null context, only the service assigned above can supply IsSecure and
@@ -128,8 +121,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class ItemDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is reused across calls once set. The first service seen decides IsSecure and the
-        /// header source for every later check on this instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -142,10 +134,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Delete" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Delete maps to the Delete right. Trusted callers return Allowed before this point
@@ -153,7 +145,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 			AuthorizationType authorizationType = AuthorizationType.Delete;
 			// The headers carry the caller's identity to the rights check. They are taken from the
 			// service when present, otherwise from the HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -179,8 +171,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class ItemQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached between calls, so a later context with a different service is ignored
-        /// once this is set.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -193,17 +184,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Query" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Query maps to Read. Reads from a trusted service skip this check entirely.
 			AuthorizationType authorizationType = AuthorizationType.Read;
 			// Read is checked against the same key as the other operations in this class. Only the
 			// operation type differs.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -213,8 +204,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // This replaces the cached service, including with null, which forces the HTTP-header
-		    // path below.
 		    _domainService = domainService;
 
 		    // Passing null for the context means the field alone decides whether the caller counts
@@ -229,8 +218,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class ItemMercadologicoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once assigned, this stays for later calls on this instance and is not looked up again
-        /// from the context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -243,17 +231,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Update" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Update maps to Save, matching the other Update attributes in this file.
 			AuthorizationType authorizationType = AuthorizationType.Save;
 			// Service headers win over HTTP request headers when a service is known. The result of
 			// ValidateAuthorization is returned unchanged.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -263,8 +251,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // A null argument resets the cache, so the check uses the current request headers and
-		    // cannot take the IsSecure shortcut.
 		    _domainService = domainService;
 
 		    // The context is null, so the service comes only from the field just assigned.
@@ -278,8 +264,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class ItemMercadologicoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is kept across calls. The first service found decides IsSecure and the header
-        /// source from then on.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -292,17 +277,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Insert" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Insert maps to Create and is required only from callers that are not secure.
 			AuthorizationType authorizationType = AuthorizationType.Create;
 			// The key and operation type together pick the permission. Headers identify whose
 			// rights are checked.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -312,8 +297,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // This clears or replaces the cached service. Null routes the check to the HTTP
-		    // request headers.
+		    // Null routes the check to the HTTP request headers.
 		    _domainService = domainService;
 
 		    // Without a context, only the field above can make this call count as coming from a
@@ -328,7 +312,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class ItemMercadologicoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached on first lookup and not refreshed from later authorization contexts.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -341,17 +325,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Delete" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Delete maps to Delete. Secure domain service callers never reach this line.
 			AuthorizationType authorizationType = AuthorizationType.Delete;
-			// The header source follows the cached service: its Headers when present, the HTTP
-			// request's otherwise.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -361,8 +343,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // A null argument drops the cached service, so request headers are used instead of
-		    // service headers.
 		    _domainService = domainService;
 
 		    // The field assigned above is the only source of a service here, because the context
@@ -377,8 +357,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class ItemMercadologicoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is reused between calls once set, so the first service seen governs the later
-        /// checks.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -391,10 +370,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Query" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Query maps to Read. Reads made from a trusted service return Allowed before this
@@ -402,7 +381,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 			AuthorizationType authorizationType = AuthorizationType.Read;
 			// The Read right is checked under this key, with headers taken from the service when
 			// one is known.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -427,8 +406,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvAtendimentoDashUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached across calls on this instance. Later authorization contexts are not
-        /// consulted once it holds a service.
+        /// Later authorization contexts are not consulted once it holds a service.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -441,17 +419,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Update" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Update maps to Save. It is checked only when no secure service is involved.
 			AuthorizationType authorizationType = AuthorizationType.Save;
 			// Headers come from the service if known, otherwise from the HTTP request. Key and
 			// type together select the permission.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -461,8 +439,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // This overwrites the cached service, and null makes the check fall back to the
-		    // current HTTP request headers.
 		    _domainService = domainService;
 
 		    // Both arguments are null, so only the field set above decides IsSecure and the header
@@ -477,8 +453,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvAtendimentoDashInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is kept between calls. The first service found is reused for every later check on
-        /// this instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -491,17 +466,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Insert" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Insert maps to Create, required only for callers that are not secure.
 			AuthorizationType authorizationType = AuthorizationType.Create;
-			// Service headers are preferred when a service is cached. The HTTP request headers are
-			// used otherwise.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			// The HTTP request headers are used otherwise.
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -511,8 +485,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // A null argument clears the cache, so the current request headers are checked and
-		    // IsSecure cannot allow the call.
 		    _domainService = domainService;
 
 		    // The context is null, so the service comes only from the field above.
@@ -526,7 +498,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvAtendimentoDashDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this is not looked up again from the context on later calls.
+        /// Set by Authorize; read only when the check runs without an
+        /// authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -539,17 +512,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Delete" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Delete maps to Delete. Secure callers return Allowed before reaching here.
 			AuthorizationType authorizationType = AuthorizationType.Delete;
 			// The Delete right is checked under this key, with headers from the service or,
 			// failing that, the request.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -559,8 +532,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // This replaces the cached service. Null forces the check to use the HTTP request
-		    // headers.
+		    // Null forces the check to use the HTTP request headers.
 		    _domainService = domainService;
 
 		    // Without a context, only the assigned field can mark the call as coming from a
@@ -575,7 +547,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvAtendimentoDashQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached across calls and reused instead of being re-read from later contexts.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -588,17 +560,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Query" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Query maps to Read. Trusted service calls skip it.
 			AuthorizationType authorizationType = AuthorizationType.Read;
 			// Read is validated with headers from the service when known, otherwise from the
 			// current HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -608,8 +580,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // A null argument resets the cached service, sending the check down the HTTP-header
-		    // path.
 		    _domainService = domainService;
 
 		    // Both arguments are null, so the field assigned above alone decides the outcome of
@@ -624,8 +594,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvMovimentoTrocaWUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is kept between calls on this instance. The first service found decides IsSecure
-        /// and the headers used later.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -638,17 +607,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Update" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Update maps to Save and is demanded only from callers that are not secure.
 			AuthorizationType authorizationType = AuthorizationType.Save;
 			// Key and Save type together select the permission. Headers come from the service if
 			// one is known.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -658,8 +627,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // This overwrites the cached service. Null makes the check use the request headers and
-		    // rules out the IsSecure shortcut.
+		    // Null makes the check use the request headers and rules out the IsSecure shortcut.
 		    _domainService = domainService;
 
 		    // The context is null, so only the field above can supply a service.
@@ -673,8 +641,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvMovimentoTrocaWInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached on first lookup and reused for later checks without consulting the
-        /// context again.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -687,17 +654,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Insert" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Insert maps to Create. Secure domain service callers never reach this line.
 			AuthorizationType authorizationType = AuthorizationType.Create;
 			// Service headers are preferred over HTTP request headers. The validation result is
 			// returned as is.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -707,7 +674,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // A null argument clears the cache, so the current HTTP request headers are checked.
 		    _domainService = domainService;
 
 		    // Without a context, the service can come only from the field just assigned.
@@ -721,8 +687,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvMovimentoTrocaWDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this persists across calls and is not refreshed from later authorization
-        /// contexts.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -735,10 +700,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Delete" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Delete maps to Delete. It is checked only when the caller is not a secure domain
@@ -746,7 +711,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 			AuthorizationType authorizationType = AuthorizationType.Delete;
 			// The Delete right is checked under this key, using service headers when available and
 			// request headers otherwise.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -756,8 +721,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // This replaces the cached service, and null routes the check to the HTTP request
-		    // headers.
 		    _domainService = domainService;
 
 		    // A null context means only the field above decides whether the call counts as secure.
@@ -771,8 +734,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvMovimentoTrocaWQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached between calls, so the first service found is reused by later checks on
-        /// this instance.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -785,17 +747,17 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Query" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Query maps to Read. Reads from a trusted service return Allowed before this point.
 			AuthorizationType authorizationType = AuthorizationType.Read;
 			// Read is validated with headers taken from the service when known, otherwise from the
 			// HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -805,7 +767,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // Passing null clears the cached service and forces the HTTP-header path.
 		    _domainService = domainService;
 
 		    // Both arguments are null, so the field set above is the only source of a service.
@@ -819,8 +780,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is kept across calls. After the first lookup, the context is no longer asked for a
-        /// service.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -833,17 +793,16 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // If we don't have a domain service yet, obtain it from the authorization context
-            if (_domainService == null) _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
            // We allow the user to call the domain service because its called by other domain services. Not authorize the EntitySet "Update" because its not necessary. 
-            if(_domainService != null && _domainService.IsSecure)
+            if(domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
 			// Update maps to Save, required only from callers that are not secure.
 			AuthorizationType authorizationType = AuthorizationType.Save;
-			// Key and Save type select the permission. Headers come from the service when one is
-			// cached, otherwise from the HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			// Key and Save type select the permission.
+			return BeltaroAutorization.ValidateAuthorization(authorizationType, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -853,8 +812,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// <returns>An instance of the <see cref="AuthorizationResult"/> class.</returns>
 		public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
 		{
-		    // This overwrites the cached service. Null makes the check rely on the current HTTP
-		    // request headers.
+		    // Null makes the check rely on the current HTTP request headers.
 		    _domainService = domainService;
 
 		    // The context is null, so IsSecure and the header source depend only on the field

@@ -1156,8 +1156,7 @@ public class FaixaHoraUpdateCustomAuthorizationAutoAttribute : AuthorizationAttr
     #region Private members.
 
     /// <summary>
-    /// This holds the service used by the last check; it is assigned either by the context lookup
-    /// or by Authorize.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -1173,19 +1172,18 @@ public class FaixaHoraUpdateCustomAuthorizationAutoAttribute : AuthorizationAttr
     /// <returns>AuthorizationResult value.</returns>
     protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     {
-        // The service is looked up only while the field is null. Once set, by an earlier call or
-        // by Authorize, later contexts do not replace it.
-        if (_domainService == null)
-            _domainService = authorizationContext?.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+        // The service comes from this check's own context; without a context (as from Authorize)
+        // the one Authorize stored is used.
+        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
         // A service flagged IsSecure skips the permission check entirely and is allowed.
-        if (_domainService != null && _domainService.IsSecure)
+        if (domainService != null && domainService.IsSecure)
             return AuthorizationResult.Allowed;
 
         // The permission key names the assembly, the domain and the entity separated by '#'.
         // Headers come from the service when one is known, otherwise from the current HTTP
         // request.
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     #endregion
@@ -1199,8 +1197,6 @@ public class FaixaHoraUpdateCustomAuthorizationAutoAttribute : AuthorizationAttr
     /// <returns>AuthorizationResult value.</returns>
     public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
     {
-        // Passing null here clears any service cached by an earlier call, so the check falls back
-        // to the HTTP request headers.
         this._domainService = domainService;
 
         // Both arguments are null on purpose. The check relies only on the field set above, and
@@ -1219,8 +1215,7 @@ public class FaixaHoraInsertCustomAuthorizationAutoAttribute : AuthorizationAttr
     #region Private members.
 
     /// <summary>
-    /// This holds the service used by the insert check; it is assigned by the context lookup or by
-    /// Authorize.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -1236,18 +1231,17 @@ public class FaixaHoraInsertCustomAuthorizationAutoAttribute : AuthorizationAttr
     /// <returns>AuthorizationResult value.</returns>
     protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     {
-        // The service is looked up only while the field is null. An instance already cached keeps
-        // being used for later checks.
-        if (_domainService == null)
-            _domainService = authorizationContext?.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+        // The service comes from this check's own context; without a context (as from Authorize)
+        // the one Authorize stored is used.
+        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
         // An IsSecure service is allowed without consulting the insert permission.
-        if (_domainService != null && _domainService.IsSecure)
+        if (domainService != null && domainService.IsSecure)
             return AuthorizationResult.Allowed;
 
         // This is the same key as for the other operations; only the AuthorizationType
         // distinguishes insert.
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     #endregion
@@ -1261,7 +1255,6 @@ public class FaixaHoraInsertCustomAuthorizationAutoAttribute : AuthorizationAttr
     /// <returns>AuthorizationResult value.</returns>
     public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
     {
-        // Setting null here drops a cached service, so the request headers are used instead.
         this._domainService = domainService;
 
         // The null arguments make IsAuthorized depend only on the field just assigned.
@@ -1279,8 +1272,7 @@ public class FaixaHoraDeleteCustomAuthorizationAutoAttribute : AuthorizationAttr
     #region Private members.
 
     /// <summary>
-    /// This holds the service used by the delete check; it is assigned by the context lookup or by
-    /// Authorize.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -1296,17 +1288,17 @@ public class FaixaHoraDeleteCustomAuthorizationAutoAttribute : AuthorizationAttr
     /// <returns>AuthorizationResult value.</returns>
     protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     {
-        // The lookup runs only while no service is cached on this attribute instance.
-        if (_domainService == null)
-            _domainService = authorizationContext?.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+        // The service comes from this check's own context; without a context (as from
+        // Authorize) the one Authorize stored is used.
+        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
         // An IsSecure service bypasses the delete permission check.
-        if (_domainService != null && _domainService.IsSecure)
+        if (domainService != null && domainService.IsSecure)
             return AuthorizationResult.Allowed;
 
         // The Delete type is checked against the same entity key; the headers source follows the
         // same fallback as the other attributes.
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     #endregion
@@ -1320,7 +1312,6 @@ public class FaixaHoraDeleteCustomAuthorizationAutoAttribute : AuthorizationAttr
     /// <returns>AuthorizationResult value.</returns>
     public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
     {
-        // A null argument resets the cached service and forces the HTTP-header fallback.
         this._domainService = domainService;
 
         // The context is null on purpose; only the assigned field is consulted.
@@ -1338,8 +1329,7 @@ public class FaixaHoraQueryCustomAuthorizationAutoAttribute : AuthorizationAttri
     #region Private members.
 
     /// <summary>
-    /// This holds the service used by the query check; it is assigned by the context lookup or by
-    /// Authorize.
+    /// Set by Authorize; read only when the check runs without an authorization context.
     /// </summary>
     private ConsultaOperacionalAtendimentoLojaDashDomainService _domainService = null;
 
@@ -1355,18 +1345,17 @@ public class FaixaHoraQueryCustomAuthorizationAutoAttribute : AuthorizationAttri
     /// <returns>AuthorizationResult value.</returns>
     protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
     {
-        // This caches the service on the attribute at the first successful lookup and never
-        // refreshes it afterwards.
-        if (_domainService == null)
-            _domainService = authorizationContext?.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
+        // The service comes from this check's own context; without a context (as from
+        // Authorize) the one Authorize stored is used.
+        var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashDomainService)) as ConsultaOperacionalAtendimentoLojaDashDomainService;
 
         // An IsSecure service is allowed to query without the permission check.
-        if (_domainService != null && _domainService.IsSecure)
+        if (domainService != null && domainService.IsSecure)
             return AuthorizationResult.Allowed;
 
         // Query permission is checked against the entity key, using the service headers or,
         // without a service, the current HTTP request headers.
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDash.LjvAtendimentoDash", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     #endregion
@@ -1380,7 +1369,6 @@ public class FaixaHoraQueryCustomAuthorizationAutoAttribute : AuthorizationAttri
     /// <returns>AuthorizationResult value.</returns>
     public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashDomainService domainService = null)
     {
-        // Passing null clears a previously cached service for this check.
         this._domainService = domainService;
 
         // With null arguments, only the service assigned above influences the result.

@@ -256,30 +256,26 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
     public class LjvAtendimentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held across calls on the same attribute instance. Once filled from one context, later
-        /// framework calls reuse it instead of resolving it again.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private ConsultaOperacionalAtendimentoLojaDashOlapDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the authorization context only when none is held yet.
-            // Authorize passes a null context, so in that path the field set by Authorize is the
-            // only source. A null context with no service held leaves it null, and the check then
-            // falls back to request headers.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
             // Short-circuit: a service already marked secure by a passed check is allowed at once.
             // This is what makes one successful check cover the rest of the instance's operations.
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
             // The rule asks for the Ajuste permission on the resource key given as a '#'-separated
             // path of assembly, namespace and type. When no service is known, the headers come
             // from the current HTTP request. Otherwise they come from the service, so a call made
             // outside a request context still carries the caller's identity.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Ajuste, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Ajuste, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -288,8 +284,6 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         /// </summary>
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
         {
-            // This overwrites whatever service an earlier call left in the field, so each manual
-            // check is judged against the caller's own instance.
             this._domainService = domainService;
 
             // The principal is passed as null because the rule never reads it. Identity travels
@@ -308,13 +302,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -334,13 +327,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Exclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Exclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -361,13 +353,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -388,13 +379,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Ajuste, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Ajuste, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -414,13 +404,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -440,13 +429,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Exclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Exclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -466,13 +454,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -494,13 +481,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Ajuste, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Ajuste, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -520,13 +506,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -546,13 +531,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Exclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Exclusao, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)
@@ -572,13 +556,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ConsultaOperacionalAtendimentoLojaDashOlapDomainService)) as ConsultaOperacionalAtendimentoLojaDashOlapDomainService;
 
-            if ((this._domainService != null && this._domainService.IsSecure))
+            if ((domainService != null && domainService.IsSecure))
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", this._domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, @"Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap#Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaDashOlap.LjvAtendimentoFiltros", domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ConsultaOperacionalAtendimentoLojaDashOlapDomainService domainService = null)

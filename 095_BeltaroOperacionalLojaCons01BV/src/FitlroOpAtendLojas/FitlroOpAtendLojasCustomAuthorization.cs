@@ -13,19 +13,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas
     public class ListaLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 
-        /// <summary>
-        /// The service is resolved only once. A service already set through Authorize is kept, and
-        /// the context is not consulted again.
-        /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (FitlroOpAtendLojasDomainService)) as FitlroOpAtendLojasDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FitlroOpAtendLojasDomainService)) as FitlroOpAtendLojasDomainService;
             // A service flagged IsSecure is allowed without a call to ValidateAuthorization.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             // When no service is found, the headers come from the current HTTP request. Otherwise
             // the service's own Headers are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Entry point for callers outside the attribute pipeline. It passes null for both the
@@ -33,8 +29,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas
         /// </summary>
         public AuthorizationResult Authorize(FitlroOpAtendLojasDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call. Passing null here makes
-            // IsAuthorized fall back to the context, which is also null.
+            // Passing null here makes IsAuthorized fall back to the context, which is also
+            // null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -49,10 +45,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (FitlroOpAtendLojasDomainService)) as FitlroOpAtendLojasDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FitlroOpAtendLojasDomainService)) as FitlroOpAtendLojasDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(FitlroOpAtendLojasDomainService domainService = null)
         {
@@ -70,10 +66,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (FitlroOpAtendLojasDomainService)) as FitlroOpAtendLojasDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FitlroOpAtendLojasDomainService)) as FitlroOpAtendLojasDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(FitlroOpAtendLojasDomainService domainService = null)
         {
@@ -91,10 +87,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (FitlroOpAtendLojasDomainService)) as FitlroOpAtendLojasDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(FitlroOpAtendLojasDomainService)) as FitlroOpAtendLojasDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Operacional.Loja.Cons01.BV#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas#Beltaro.Operacional.Loja.Cons01.BV.FitlroOpAtendLojas.ListaLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(FitlroOpAtendLojasDomainService domainService = null)
         {
