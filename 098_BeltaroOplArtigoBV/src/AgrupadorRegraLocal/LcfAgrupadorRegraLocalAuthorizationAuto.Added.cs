@@ -11,11 +11,10 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AgrupadorRegraLocalDomainService _domainService = null;
@@ -32,11 +31,10 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AgrupadorRegraLocalDomainService _domainService = null;
@@ -53,11 +51,10 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AgrupadorRegraLocalDomainService _domainService = null;
@@ -74,11 +71,10 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AgrupadorRegraLocalDomainService _domainService = null;
@@ -95,11 +91,10 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
-            if (_domainService != null && _domainService.IsSecure)
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private AgrupadorRegraLocalDomainService _domainService = null;

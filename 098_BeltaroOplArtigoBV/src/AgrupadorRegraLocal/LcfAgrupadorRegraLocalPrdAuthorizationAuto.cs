@@ -28,20 +28,19 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The field is cached on the attribute instance, so once a service is resolved or
-            // passed in, later calls reuse it instead of asking the context again.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
             
             // A service flagged IsSecure skips the permission lookup entirely; without a resolved
             // service this shortcut never applies.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             
             // The resource key joins assembly, namespace and entity with '#'; it must match the
             // key the permission store holds for insert rights. With no service, headers come from
             // the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }        
         
         private AgrupadorRegraLocalDomainService _domainService = null;
@@ -52,7 +51,6 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
         /// </summary>
         public AuthorizationResult Authorize(AgrupadorRegraLocalDomainService domainService = null)
         {
-            // Overwrites any previously cached service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -72,22 +70,18 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
             
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             
             // Only the AuthorizationType differs from the insert and query checks; the key string
             // must stay identical across all three.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }        
         
         private AgrupadorRegraLocalDomainService _domainService = null;
 
-        /// <summary>
-        /// Null clears the cached service, so the check then relies on request headers.
-        /// </summary>
         public AuthorizationResult Authorize(AgrupadorRegraLocalDomainService domainService = null)
         {
             _domainService = domainService;
@@ -109,15 +103,14 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(AgrupadorRegraLocalDomainService)) as AgrupadorRegraLocalDomainService;
             
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
             
             // Headers are taken from the domain service when one is known, otherwise from the live
             // HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal#Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal.LcfAgrupadorRegraLocal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }        
         
         private AgrupadorRegraLocalDomainService _domainService = null;

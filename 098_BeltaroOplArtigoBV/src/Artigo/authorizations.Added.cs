@@ -12,10 +12,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -32,10 +31,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -52,10 +50,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -72,10 +69,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -92,10 +88,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -112,10 +107,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -132,10 +126,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -152,10 +145,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -172,10 +164,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -192,10 +183,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -212,10 +202,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -232,10 +221,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -252,10 +240,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -272,10 +259,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -292,10 +278,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -312,10 +297,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -332,10 +316,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -352,10 +335,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)

@@ -13,8 +13,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	public class PrdArtigoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached on the attribute instance. It is filled from the authorization context only while
-		/// empty, so once set it is reused by later IsAuthorized calls on the same instance.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private ArtigoDomainService _domainService = null;
 	
@@ -24,25 +23,23 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A null context, or a context whose service is not an ArtigoDomainService, leaves the
-			// field null. The check then falls back to the HTTP headers of the current request.
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			// The check then falls back to the HTTP headers of the current request. The service
+			// comes from this check's own context; without a context (as from Authorize) the one
+			// Authorize stored is used.
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
 			// A domain service flagged IsSecure is allowed without any permission lookup.
 			// Otherwise the Update right is validated against the resource path, using the
 			// service's headers when a service is known and the request headers when it is not.
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
 		/// Entry point for code that checks rights directly instead of through the attribute
-		/// pipeline. Passing null clears any cached service, so the request headers are used.
+		/// pipeline.
 		/// </summary>
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
 		{
-			// Overwrites the cached service every call. A previous caller's service is therefore
-			// never reused here.
 			_domainService = domainService;
 			
 			// Null principal and context are acceptable because IsAuthorized ignores the
@@ -61,12 +58,11 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
 			// IsSecure bypasses the check. Otherwise the Insert right on the PrdArtigo resource
 			// path is validated.
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -87,12 +83,11 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
 			// IsSecure bypasses the check. Otherwise the Delete right on the PrdArtigo resource
 			// path is validated.
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -113,11 +108,10 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
 			// Queries from a service marked IsSecure skip validation entirely.
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -139,10 +133,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -163,10 +156,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -187,10 +179,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -211,10 +202,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -236,10 +226,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -260,10 +249,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -284,10 +272,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -308,10 +295,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -333,10 +319,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -357,10 +342,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -381,10 +365,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)
@@ -406,10 +389,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
+			var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ArtigoDomainService)) as ArtigoDomainService;
 	
-			return this._domainService != null && this._domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return domainService != null && domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, @"Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.Artigo#Beltaro.Opl.Artigo.BV.Artigo.PrdArtigo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(ArtigoDomainService domainService = null)

@@ -15,8 +15,7 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 	public class LjvLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached service instance. Once it is non-null, later calls reuse it and never ask the
-		/// authorization context again, until Authorize replaces it.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private InativacaoSKULojaDomainService _domainService = null;
 
@@ -28,16 +27,15 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// <returns>An AuthorizationResult that denotes the status of the authorization</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context lookup runs only when nothing is cached yet. A null context, or a
-			// context without this domain service, leaves the field null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
 
 			// If the service reports IsSecure, the request is allowed without any further check.
 			// Otherwise the decision goes to ValidateAuthorization for Update on this resource
 			// key. Headers come from the service when one is known, and from the current HTTP
 			// request when none is.
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -47,8 +45,8 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// <returns>An AuthorizationResult containing the result of the authorization.</returns>
 		public AuthorizationResult Authorize(InativacaoSKULojaDomainService domainService = null)
 		{
-			// This overwrites any cached service, including with null. A null argument therefore
-			// forces the check to use the current HTTP request headers.
+			// A null argument therefore forces the check to use the current HTTP request
+			// headers.
 			_domainService = domainService;
 			// Both arguments are null on purpose. The principal is not read, and a null context
 			// keeps the service just assigned instead of looking one up.
@@ -63,8 +61,7 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 	public class LjvLojaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached service instance. Once it is non-null, later calls reuse it and never ask the
-		/// authorization context again, until Authorize replaces it.
+		/// Set by Authorize; read only when the check runs without an authorization context.
 		/// </summary>
 		private InativacaoSKULojaDomainService _domainService = null;
 
@@ -76,15 +73,14 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// <returns>An AuthorizationResult that denotes the status of the authorization</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context lookup runs only when nothing is cached yet. A null context, or a
-			// context without this domain service, leaves the field null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
 
 			// IsSecure on the service allows the request at once. Otherwise the decision goes to
 			// ValidateAuthorization for Insert, using headers from the service or, without one,
 			// from the current HTTP request.
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -94,8 +90,7 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// <returns>An AuthorizationResult containing the result of the authorization.</returns>
 		public AuthorizationResult Authorize(InativacaoSKULojaDomainService domainService = null)
 		{
-			// This overwrites any cached service, including with null. Passing null sends the
-			// check to the current HTTP request headers.
+			// Passing null sends the check to the current HTTP request headers.
 			_domainService = domainService;
 			// The principal is not read. The null context keeps the service just assigned.
 			return IsAuthorized(null, null);
@@ -109,7 +104,8 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 	public class LjvLojaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached service instance, reused on later calls once it is set.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private InativacaoSKULojaDomainService _domainService = null;
 
@@ -121,15 +117,14 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// <returns>An AuthorizationResult that denotes the status of the authorization</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context lookup runs only when nothing is cached. A null context leaves the field
-			// null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
 
 			// IsSecure allows the request at once. Otherwise the decision goes to
 			// ValidateAuthorization for Delete, using service headers or, without a service, HTTP
 			// request headers.
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -139,7 +134,6 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// <returns>An AuthorizationResult containing the result of the authorization.</returns>
 		public AuthorizationResult Authorize(InativacaoSKULojaDomainService domainService = null)
 		{
-			// This overwrites any cached service, including with null.
 			_domainService = domainService;
 			// A null context keeps the service just assigned. The principal is not read.
 			return IsAuthorized(null, null);
@@ -153,7 +147,8 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 	public class LjvLojaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached service instance, reused on later calls once it is set.
+		/// Set by Authorize; read only when the check runs without an authorization
+		/// context.
 		/// </summary>
 		private InativacaoSKULojaDomainService _domainService = null;
 
@@ -165,15 +160,14 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// <returns>An AuthorizationResult that denotes the status of the authorization</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context lookup runs only when nothing is cached. A null context leaves the field
-			// null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
+			// The service comes from this check's own context; without a context (as from
+			// Authorize) the one Authorize stored is used.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(InativacaoSKULojaDomainService)) as InativacaoSKULojaDomainService;
 
 			// IsSecure allows the request at once. Otherwise the decision goes to
 			// ValidateAuthorization for Query, using service headers or, without a service, HTTP
 			// request headers.
-			return (_domainService != null && _domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return (domainService != null && domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.InativacaoSKULoja#Beltaro.Opl.Artigo.BV.InativacaoSKULoja.LjvLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -183,7 +177,6 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// <returns>An AuthorizationResult containing the result of the authorization.</returns>
 		public AuthorizationResult Authorize(InativacaoSKULojaDomainService domainService = null)
 		{
-			// This overwrites any cached service, including with null.
 			_domainService = domainService;
 			// A null context keeps the service just assigned. The principal is not read.
 			return IsAuthorized(null, null);

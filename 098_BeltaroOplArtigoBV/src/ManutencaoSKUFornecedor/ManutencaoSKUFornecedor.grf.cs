@@ -13,8 +13,8 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         #region Private Fields
 
         /// <summary>
-        /// The domain service is cached on the attribute instance. Once it is found, later
-        /// IsAuthorized calls reuse it and no longer query the AuthorizationContext.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private ManutencaoSKUFornecedorDomainService _domainService = null;
 
@@ -29,19 +29,13 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
-            {
-                // The lookup runs only while nothing is cached. A null context, or a context that
-                // cannot supply this service type, leaves the field null.
-                this._domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService;
             // Verify if we are running on the mid-tier (in secure mode)
-            return !(this._domainService == null || !this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Explicit entry point for callers outside the attribute pipeline. Whatever is passed
-        /// replaces the cached service, including null.
+        /// Explicit entry point for callers outside the attribute pipeline.
         /// </summary>
         public AuthorizationResult Authorize(ManutencaoSKUFornecedorDomainService domainService = null)
         {
@@ -75,20 +69,11 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
-            {
-                // The service is taken from the context only when nothing is cached. A missing
-                // service or context leaves the field null, which forces the rule check.
-                this._domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService;
             // Verify if we are running on the mid-tier (in secure mode)
-            return !(this._domainService == null || !this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
-        /// <summary>
-        /// This overwrites the cached service on every call, so a null argument also clears any
-        /// service found earlier.
-        /// </summary>
         public AuthorizationResult Authorize(ManutencaoSKUFornecedorDomainService domainService = null)
         {
             this._domainService = domainService;
@@ -118,12 +103,9 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService;
             // Verify if we are running on the mid-tier (in secure mode)
-            return !(this._domainService == null || !this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManutencaoSKUFornecedorDomainService domainService = null)
@@ -155,18 +137,13 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService;
             // Verify if we are running on the mid-tier (in secure mode)
-            return !(this._domainService == null || !this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManutencaoSKUFornecedorDomainService domainService = null)
         {
-            // Replacing the cached service means the next attribute-driven call reuses this value
-            // instead of looking one up.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -194,12 +171,9 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService;
             // Verify if we are running on the mid-tier (in secure mode)
-            return !(this._domainService == null || !this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManutencaoSKUFornecedorDomainService domainService = null)
@@ -233,19 +207,14 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService;
             // Verify if we are running on the mid-tier (in secure mode)
-            return !(this._domainService == null || !this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManutencaoSKUFornecedorDomainService domainService = null)
         {
             this._domainService = domainService;
-            // When called without an argument, this clears the cache and validates using headers
-            // from the HTTP request.
             return IsAuthorized(null, null);
         }
 
@@ -267,17 +236,13 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         #region Methods
 
         /// <summary>
-        /// Runs the Delete check for TbcFornecedor. The cached service lives as long as this
-        /// attribute instance does.
+        /// Runs the Delete check for TbcFornecedor.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService;
             // Verify if we are running on the mid-tier (in secure mode)
-            return !(this._domainService == null || !this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManutencaoSKUFornecedorDomainService domainService = null)
@@ -311,12 +276,9 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
-            {
-                this._domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService);
-            }
+            var domainService = authorizationContext == null ? this._domainService : authorizationContext.GetService(typeof(ManutencaoSKUFornecedorDomainService)) as ManutencaoSKUFornecedorDomainService;
             // Verify if we are running on the mid-tier (in secure mode)
-            return !(this._domainService == null || !this._domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return !(domainService == null || !domainService.IsSecure) ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.Opl.Artigo.BV#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor#Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor.TbcFornecedor", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(ManutencaoSKUFornecedorDomainService domainService = null)

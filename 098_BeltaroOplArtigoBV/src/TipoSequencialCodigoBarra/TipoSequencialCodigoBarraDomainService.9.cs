@@ -26,25 +26,22 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
     public class TbcSequencialCodigoBarraUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Runs the Update check for this attribute. The domain service is looked up from the
-        /// context only while the field is still null, so once set, later calls reuse that instance
-        /// and do not look it up again.
+        /// Runs the Update check for this attribute.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // With a null context, as when called through Authorize, the field keeps whatever
-            // Authorize stored, which may be null.
-            if (_domainService == null)
-                _domainService =  authorizationContext != null ? authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService : null;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService;
             
             // A service marked IsSecure is allowed without consulting the central module, so this
             // check skips header validation entirely.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The resource key is module, namespace and entity joined by '#'. Headers come from
             // the service when one is known, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -60,8 +57,7 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
         }
 
         /// <summary>
-        /// Holds the service between calls on the same attribute instance, whether it was stored by
-        /// Authorize or found in the context.
+        /// Set by Authorize; read only when the check runs without an authorization context.
         /// </summary>
         private TipoSequencialCodigoBarraDomainService _domainService = null;
     }
@@ -79,14 +75,13 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =  authorizationContext != null ? authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService;
             
             // A secure service bypasses the Insert check in the same way.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -114,14 +109,13 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =  authorizationContext != null ? authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService;
             
             // A secure service is allowed to delete without asking the central module.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -149,14 +143,13 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =  authorizationContext != null ? authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService;
             
             // A secure service is allowed to read without asking the central module.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>

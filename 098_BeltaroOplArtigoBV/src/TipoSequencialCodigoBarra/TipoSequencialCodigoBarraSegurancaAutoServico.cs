@@ -26,24 +26,22 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
     public class TbcTipoSequencialCodigoBarraUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Update check for the sequence type entity. The service is looked up from the context
-        /// only while the stored field is null, and is then reused.
+        /// Update check for the sequence type entity.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // With a null context, as when called through Authorize, the lookup is skipped and the
-            // stored value stands.
-            if (_domainService == null)
-                _domainService =  authorizationContext != null ? authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService : null;
+            // The service comes from this check's own context; without a context (as from
+            // Authorize) the one Authorize stored is used.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService;
             
             // A service flagged IsSecure is allowed at once, and the central module is never
             // asked.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
             // The key is module#namespace#entity. Service headers are used first, and the current
             // HTTP request headers otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -58,8 +56,8 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
         }
 
         /// <summary>
-        /// Survives between calls on this attribute instance, so a value stored once keeps
-        /// applying.
+        /// Set by Authorize; read only when the check runs without an authorization
+        /// context.
         /// </summary>
         private TipoSequencialCodigoBarraDomainService _domainService = null;
     }
@@ -76,14 +74,13 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =  authorizationContext != null ? authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService;
             
             // A secure service can insert without checking headers.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -110,14 +107,13 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =  authorizationContext != null ? authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService;
             
             // A secure service can delete without checking headers.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -144,14 +140,13 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService =  authorizationContext != null ? authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService : null;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(TipoSequencialCodigoBarraDomainService)) as TipoSequencialCodigoBarraDomainService;
             
             // A secure service can read without checking headers.
-            if (_domainService != null && _domainService.IsSecure)
+            if (domainService != null && domainService.IsSecure)
                 return AuthorizationResult.Allowed;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.Opl.Artigo.BV"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra"+"#"+"Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcTipoSequencialCodigoBarra", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
