@@ -61,10 +61,10 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
             // This is a left join on control id and payment type. A check record with no payment
             // type matches type 0. A payment with no matching check record is kept with cto null.
             // Conferido and Enviado are always opposites, so rows split into checked and unchecked
-            // groups. When several check records match one payment, that payment appears once per
-            // match, which raises QtdeDocumentos and the totals.
+            // groups. When several check records match one payment, that payment still counts
+            // once.
             var conferencia = todosAtendPgto.GroupJoin(lstLxControleConferencia, gj => new { gj.IdControle, gj.LxIdTipoPgto }, ctp => new { ctp.IdControle, LxIdTipoPgto = ctp.LxIdTipoPgto.HasValue ? ctp.LxIdTipoPgto.Value : (byte)0 }, (gj, cto) => new { gj, cto })
-                                            .SelectMany(sm => sm.cto.DefaultIfEmpty(), (sm, cto) => new { sm.gj, cto })
+                                            .Select(sm => new { sm.gj, cto = sm.cto.FirstOrDefault() })
                                             .GroupBy(gb => new
                                             {
                                                 gb.gj.IdAdmCartao,
