@@ -133,16 +133,18 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                     {
                         var pagamentoAlt = parametro.lstAtendimentoPgtoAlteracao.FirstOrDefault();
                         //pegar conferencia do registro alterado
+                        // A group's date is the due date of its last alteration (see below), so
+                        // a parameter joins a group of the same due date.
                         if (lstNovaConferencia.Where(w => w.LX_ID_TIPO_PGTO == pagamentoAlt.LxIdTipoPgtoNovo &&
                             w.ID_CTRL_CONFERENCIA == parametro.IdCtrlConferencia &&
                             w.ID_CONTROLE == parametro.IdControle &&
-                            w.DATA_MOV == parametro.Data).Any())
+                            w.DATA_MOV == parametro.lstAtendimentoPgtoAlteracao.Last().Vencimento).Any())
                         {
                             //se atendimento já está em alteração mais de uma vez
                             foreach (var conferen in lstNovaConferencia.Where(w => w.LX_ID_TIPO_PGTO == pagamentoAlt.LxIdTipoPgtoNovo &&
                                                                         w.ID_CTRL_CONFERENCIA == parametro.IdCtrlConferencia &&
                                                                         w.ID_CONTROLE == parametro.IdControle &&
-                                                                        w.DATA_MOV == parametro.Data))
+                                                                        w.DATA_MOV == parametro.lstAtendimentoPgtoAlteracao.Last().Vencimento))
                             {
                                 List<Contracts.Atendimento> lstAtendimento = conferen.Atendimento_LISTA.ToList();
                                 lstAtendimento.AddRange(parametro.lstAtendimentoPgto.Where(w => !w.Cancelado && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Conferido.Value)).Select(s => new Contracts.Atendimento { ID_Atendimento = s.IdAtendimentoPgto, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia }).ToList());
