@@ -152,6 +152,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
                                 // so duplicates are removed only if that type defines value
                                 // equality. Otherwise each merge keeps every entry.
                                 conferen.Atendimento_LISTA = lstAtendimento.Distinct().ToList();
+                                conferen.AtendimentoItem_LISTA = conferen.AtendimentoItem_LISTA.Concat(parametro.lstAtendimentoItem.Where(w => !w.Cancelado && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Conferido.Value)).Select(s => new Contracts.AtendimentoItem { ID_AtendimentoItem = s.IdAtendimentoItem, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia })).ToList();
+                                conferen.LancamentoCaixa_LISTA = conferen.LancamentoCaixa_LISTA.Concat(parametro.lstCaixaLancamento.Where(w => !w.Cancelado && w.LxStatusConferencia == Convert.ToByte(LX_STATUS_CONFERENCIA_CTRL.Conferido.Value)).Select(s => new Contracts.LancamentoCaixa { ID_LancamentoCaixa = s.IdCaixaLancamento, ID_CTRL_CONFERENCIA = parametro.IdCtrlConferencia })).ToList();
                             }
                         }
                         else
