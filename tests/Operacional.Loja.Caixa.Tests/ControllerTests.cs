@@ -165,6 +165,47 @@ namespace Operacional.Loja.Caixa.Tests
             Assert.AreEqual(new[] { "T-1" }, dia["ConferenciaFiliaisAtendimentoList"].Select(a => (string)a["NumeroTitulo"]).ToArray());
         }
 
+        /// <summary>
+        /// Day1's control holds a cash check (LX_TIPO_CTRL_TIPO_PGTO 2) of the payment's type; read answers with the test's
+        /// sales check (1) of that type on it too, as IntegrarLoja writes one per control kind.
+        /// </summary>
+        private static JToken WithChecksOfTwoKinds(Func<JToken> read)
+        {
+            int idConferencia;
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                var conf = db.LJV_CTRL_CONFERENCIA.Add(new Beltaro.Operacional.BM.LJV_CTRL_CONFERENCIA { ID_BELTARO = 1, ID_CONTROLE = 1, LX_ID_TIPO_PGTO = 1, DATA_MOV = Program.Day1, LX_TIPO_CTRL_TIPO_PGTO = 1, LX_STATUS_CONFERENCIA = 1, LX_TIPO_CONFERENCIA = 1 });
+                db.SaveChanges();
+                idConferencia = conf.ID_CTRL_CONFERENCIA;
+            }
+            try
+            {
+                return read();
+            }
+            finally
+            {
+                using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                    db.Database.ExecuteSqlCommand("DELETE FROM LJV_CTRL_CONFERENCIA WHERE ID_CTRL_CONFERENCIA = " + idConferencia);
+            }
+        }
+
+        /// <summary>The day's one payment of 80 counts once, however many checks its control and type have.</summary>
+        [Test]
+        public void ConferenciaCaixaCountsAPaymentOnceWhenItsControlHasChecksOfTwoKinds()
+        {
+            var dia = WithChecksOfTwoKinds(() => Get("BeltaroOperacionalLojaCaixaConferenciaCaixa/GetDadosConferencia?parametros=" + Conferencia()).Single());
+
+            Assert.AreEqual(new object[] { 1m, 80m, true }, new object[] { (decimal)dia["QtdeDocumentos"], (decimal)dia["ValorTotal"], (bool)dia["Conferido"] });
+        }
+
+        [Test]
+        public void ConferenciaCaixaCardCompanyTotalsCountAPaymentOnceWhenItsControlHasChecksOfTwoKinds()
+        {
+            var total = WithChecksOfTwoKinds(() => Get("BeltaroOperacionalLojaCaixaConferenciaCaixa/GetDadosTotalPorPagamento?parametros=" + Conferencia()).Single());
+
+            Assert.AreEqual(new object[] { 1m, 80m, true }, new object[] { (decimal)total["QtdeDocumentos"], (decimal)total["ValorTotal"], (bool)total["Conferido"] });
+        }
+
         /// <summary>The day's cash entries are not posted yet and the store's branch has no store integration account in finance: the posting is refused naming the store.</summary>
         [Test]
         public void ConferenciaCaixaRefusesToPostTheCashWhenFinanceCannotTakeIt()
