@@ -2008,9 +2008,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Grade
             if (queryExpression.IsNullOrEmpty())
                 queryExpression = "true";
             
-            return  (from entity in DbContext.PRD_GRADE_POSICAO.Where(queryExpression, param.ToArray())
-                    select 1)
-                    .Count(); 
+            IQueryable<PrdGradePosicao> countQuery =
+            from entity0 in DbContext.PRD_GRADE_POSICAO.Where(queryExpression, param.ToArray())
+            select new PrdGradePosicao()
+                   {
+                       IdAtributo = entity0.ID_ATRIBUTO,
+                       IdGrade = entity0.ID_GRADE
+                   };
+            SetPrdGradePosicaoBusinessFilter(ref countQuery, entitySearchList);
+            return countQuery.Count();
         }
 
         /// <summary>
