@@ -33,7 +33,10 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Vendedor
             List<EntitySearch> resultJoin = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(CatVendedor));
             DbContextExtensions.GetEntityQueryExpression(resultJoin, ref expression, parameters);
             if (expression.IsNullOrEmpty()) expression = "true";
-            return DbContext.LJV_VENDEDOR.Where(expression, parameters.ToArray()).Select(entity => new { entity, entity.LJV_LOJA }).Select(row => 1).Count();
+            var countQuery = DbContext.LJV_VENDEDOR.Where(expression, parameters.ToArray()).Select(entity => new { entity, entity.LJV_LOJA }).Select(row => new CatVendedor { IdSupervisor = ((Nullable<int>)row.entity.SUPERVISOR.ID_VENDEDOR) });
+            // The count applies the business filter as the paged query does, so both see the same rows.
+            SetCatVendedorBusinessFilter(ref countQuery, entitySearch);
+            return countQuery.Count();
         }
 
 #region Meta Cenario
