@@ -46,9 +46,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Loja
         [Ignore]
         public IQueryable<CatLoja> GetPagedCatLoja(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            var query = SelectCatLoja(WhereEntitySearch(DbContext.LJV_LOJA, typeof(CatLoja), serializedEntitySearch, jEntitySearch).OrderBy(e => e.ID_LOJA)).Skip(skip).Take(take);
+            var query = SelectCatLoja(WhereEntitySearch(DbContext.LJV_LOJA, typeof(CatLoja), serializedEntitySearch, jEntitySearch));
             SetCatLojaBusinessFilter(ref query, ReadEntitySearch(serializedEntitySearch));
-            return query;
+            return query.OrderBy(e => e.IdLoja).Skip(skip).Take(take);
         }
 
         [Ignore]
