@@ -21,7 +21,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
     {
         /// <summary>
         /// Returns one sorted page of articles. It combines the serialized criteria with optional
-        /// expression text, and a business filter is applied last.
+        /// expression text and the business filter, and pages the filtered rows.
         /// </summary>
         [Ignore()]
         public IQueryable<PrdArtigo> GetPagedPrdArtigo(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
@@ -86,10 +86,10 @@ select new PrdArtigo
 ;
 
             // Skip in LINQ to Entities works only on sorted input, so the orderby on ID_ARTIGO
-            // must stay before paging. The business filter runs after paging, so it narrows rows
-            // inside the page already taken.
-            query = query.Skip(skip).Take(take);
+            // must stay before paging. The business filter runs before paging, so each page is
+            // taken from the filtered rows.
             SetPrdArtigoBusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
 
             return query;
         }
@@ -97,8 +97,8 @@ select new PrdArtigo
        [Ignore()]
         public int GetPrdArtigoCounting(string serializedEntitySearch)
         {
-            // This count uses only the serialized criteria. It applies neither expression text nor
-            // the business filter, so it can differ from the rows the paged query returns.
+            // This count uses only the serialized criteria and the business filter; it takes no
+            // expression text.
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var entityCollectionExpression = string.Empty;
             var queryParameters = new List<ObjectParameter>();
@@ -115,7 +115,16 @@ select new PrdArtigo
             var query = from entity in DbContext.PRD_ARTIGO
                 .Where(entityCollectionExpression, queryParameters.ToArray())
 
-            select 1;
+            select new PrdArtigo
+            {
+                IdClasse = entity.ID_CLASSE, 
+                IdClasseVariante = entity.ID_CLASSE_VARIANTE, 
+                IdGpecon = entity.ID_GPECON_FILTRO, 
+                IdGrade = entity.ID_GRADE, 
+                IdStatus = entity.ID_STATUS, 
+                IdUnidadeMedida = entity.ID_UNIDADE_MEDIDA
+            };
+            SetPrdArtigoBusinessFilter(ref query, entitySearch);
             return query.Count();
         }
 
@@ -154,12 +163,11 @@ select new PrdArtigoAplicacao
 }
 ;
 
-            query = query.Skip(skip).Take(take);
-
             SetPrdArtigoAplicacaoBusinessFilter(ref query, entitySearch);
 
-            // Distinct is applied to the page after the business filter, so a page can hold fewer
-            // than take rows.
+            query = query.Skip(skip).Take(take);
+
+            // Distinct is applied to the page after the business filter and paging.
             return query.Distinct();
         }
 
@@ -183,7 +191,12 @@ select new PrdArtigoAplicacao
             var query = from entity in DbContext.PRD_ARTIGO_APLICACAO
                 .Where(entityCollectionExpression, queryParameters.ToArray())
 
-            select 1;
+            select new PrdArtigoAplicacao
+            {
+                IdAplicacao = entity.ID_APLICACAO, 
+                IdArtigo = entity.ID_ARTIGO
+            };
+            SetPrdArtigoAplicacaoBusinessFilter(ref query, entitySearch);
             return query.Count();
         }
 

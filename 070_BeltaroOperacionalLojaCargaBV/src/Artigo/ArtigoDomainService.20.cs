@@ -66,14 +66,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
                     IdStatus = joined.PRD_ARTIGO.ID_STATUS,
                     Inativo = joined.PRD_ARTIGO.INATIVO,
                     ValorInformado = joined.entity0.VALOR_INFORMADO
-                })
-                .Skip(skip)
-                .Take(take);
+                });
 
-            // Gets the query after Skip and Take and may replace it through ref.
+            // Gets the query before Skip and Take and may replace it through ref.
             SetPrdArtigoAtributoBusinessFilter(ref rq, lsEntitySearch);
 
-            return rq;
+            return rq.Skip(skip).Take(take);
         }
 
         [Ignore]
@@ -91,9 +89,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
             if (strWhere.IsNullOrEmpty())
                 strWhere = "true";
 
-            // Projects to a constant so the count does not read entity columns. Unlike the paged
-            // method, jEntitySearch is not taken here.
-            var rq = DbContext.PRD_ARTIGO_ATRIBUTO.Where(strWhere, lsObjParameters.ToArray()).Select(entity => new { entity, entity.PRD_ARTIGO }).Select(joined => 1);
+            // Projects the columns the business filter reads. Unlike the paged method,
+            // jEntitySearch is not taken here.
+            var rq = DbContext.PRD_ARTIGO_ATRIBUTO.Where(strWhere, lsObjParameters.ToArray()).Select(entity => new { entity, entity.PRD_ARTIGO })
+                .Select(joined => new PrdArtigoAtributo()
+                {
+                    IdAtributo = joined.entity.ID_ATRIBUTO,
+                    IdAtributoDefinicao = joined.entity.ID_ATRIBUTO_DEFINICAO,
+                    IdGpecon = joined.PRD_ARTIGO.ID_GPECON_FILTRO,
+                    IdStatus = joined.PRD_ARTIGO.ID_STATUS
+                });
+
+            SetPrdArtigoAtributoBusinessFilter(ref rq, lsEntitySearch);
 
             return rq.Count();
         }
@@ -183,14 +190,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
                     IdArtigo = entity0.ID_ARTIGO,
                     IdBandeiraRede = entity0.ID_BANDEIRA_REDE,
                     IdPrdArtigoBandeira = entity0.ID_PRD_ARTIGO_BANDEIRA
-                })
-                .Skip(skip)
-                .Take(take);
+                });
 
             SetPrdArtigoBandeiraBusinessFilter(ref rq, lsEntitySearch);
 
-            // Distinct is applied to the projected rows after paging and the business filter.
-            return rq.Distinct();
+            // Distinct is applied to the projected rows after the business filter and paging.
+            return rq.Skip(skip).Take(take).Distinct();
         }
 
         [Ignore]
@@ -208,10 +213,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
             if (strWhere.IsNullOrEmpty())
                 strWhere = "true";
 
-            // Counts the rows matching the same criteria as the paged query, without jEntitySearch
-            // and the business filter.
+            // Counts the rows matching the same criteria and business filter as the paged query,
+            // without jEntitySearch.
             var rq = DbContext.PRD_ARTIGO_BANDEIRA.Where(strWhere, lsObjParameters.ToArray())
-                .Select(entity => 1);
+                .Select(entity => new PrdArtigoBandeira() { IdArtigo = entity.ID_ARTIGO, IdBandeiraRede = entity.ID_BANDEIRA_REDE });
+
+            SetPrdArtigoBandeiraBusinessFilter(ref rq, lsEntitySearch);
 
             return rq.Count();
         }

@@ -48,9 +48,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
                 IdArtigo = entity0.ID_ARTIGO,
                 IdLjvCanalVenda = entity0.ID_LJV_CANAL_VENDA,
                 IdPrdArtigoCanalVenda = entity0.ID_PRD_ARTIGO_CANAL_VENDA
-            }).Skip(skip).Take(take);
+            });
             SetPrdArtigoCanalVendaBusinessFilter(ref result, entitySearches);
-            return result.Distinct();
+            return result.Skip(skip).Take(take).Distinct();
         }
         
         [Ignore()]
@@ -64,8 +64,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Artigo
             Beltaro.Data.DbContextExtensions.GetEntityQueryExpression(listEntitySearchAdjusted, ref whereExpression, parameters, "", "it");
             if (whereExpression.IsNullOrEmpty())
                 whereExpression = "true";
-            // Counting needs no columns, so each row is projected to a constant.
-            var result = DbContext.PRD_ARTIGO_CANAL_VENDA.Where(whereExpression, parameters.ToArray()).Select(entity => 1);
+            // Only the columns the business filter reads are projected.
+            var result = DbContext.PRD_ARTIGO_CANAL_VENDA.Where(whereExpression, parameters.ToArray()).Select(entity => new PrdArtigoCanalVenda() { IdArtigo = entity.ID_ARTIGO, IdLjvCanalVenda = entity.ID_LJV_CANAL_VENDA });
+            SetPrdArtigoCanalVendaBusinessFilter(ref result, entitySearches);
             return result.Count();
         }
     }
