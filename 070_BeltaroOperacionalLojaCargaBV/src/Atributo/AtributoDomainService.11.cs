@@ -76,13 +76,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
 				
 })
 				
-				.Skip(skip).Take(take);
+				;
 
 			// This gets the deserialized search list as it was before ReplaceFieldToFilterDataKey,
-			// and the query after paging has been applied.
+			// and the query before paging is applied.
 			SetTcsAtributoDefinicaoBusinessFilter(ref nScalar,xLocEntitySearchs);
 
-			return nScalar;
+			return nScalar.Skip(skip).Take(take);
 		}
 
 		/// <summary>
@@ -106,10 +106,12 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Atributo
 				filterText = "true";
 			}
 
-			// This count must use the same base filter and the LX_TABELA_ATRIBUTO == 1 condition
-			// as the paged query, or the page total will not match the rows. Projecting to a
-			// constant lets the database count without building entities.
-			var xCount = DbContext.TCS_ATRIBUTO_DEFINICAO.Where(filterText, objectParameters.ToArray()).Where(entity => entity.LX_TABELA_ATRIBUTO == 1).Select(entity => 1).Count();
+			// This count must use the same base filter, the LX_TABELA_ATRIBUTO == 1 condition and
+			// the business filter as the paged query, or the page total will not match the rows.
+			// Only the column the business filter reads is projected.
+			System.Linq.IQueryable<TcsAtributoDefinicao> xQuery = DbContext.TCS_ATRIBUTO_DEFINICAO.Where(filterText, objectParameters.ToArray()).Where(entity => entity.LX_TABELA_ATRIBUTO == 1).Select(entity => new TcsAtributoDefinicao { IdAtributoDefinicaoSuperior = entity.ID_ATRIBUTO_DEFINICAO_SUPERIOR });
+			SetTcsAtributoDefinicaoBusinessFilter(ref xQuery, xLocEntitySearchs);
+			var xCount = xQuery.Count();
 			return xCount;
 		}
 
