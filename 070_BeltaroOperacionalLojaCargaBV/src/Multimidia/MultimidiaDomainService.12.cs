@@ -137,16 +137,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
                             IdPrdVarianteValor02 = entity0.entity0.ID_PRD_VARIANTE_VALOR_02,
                             IdPrdVarianteValor03 = entity0.entity0.ID_PRD_VARIANTE_VALOR_03,
                             IdPrdVarianteValor04 = entity0.entity0.ID_PRD_VARIANTE_VALOR_04
-                            }).Skip(skip).Take(take);
+                            });
 
             #region SETBUSINESSFILTER
             // This receives the criteria before field-to-key replacement, which is why line 89
-            // keeps the replaced list in a separate variable. It is applied to the query that is
-            // already paged.
+            // keeps the replaced list in a separate variable. It is applied before paging.
             this.SetPrdSkuProdutoBusinessFilter(ref __q00, entitySearchs);
             #endregion
 
-            return __q00;
+            return __q00.Skip(skip).Take(take);
             #endregion
         }
 
@@ -161,15 +160,15 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
             string queryParameters = string.Empty;
             List<ObjectParameter> objectParameterList = new List<ObjectParameter>();
             EntitySearch.AdjustExcludedFilters(entitySearchs, this.GetExcludedFilters());
-            entitySearchs = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(PrdSkuProduto), true); ;
-            DbContextExtensions.GetEntityQueryExpression(entitySearchs, ref queryParameters, objectParameterList);
+            List<EntitySearch> replacedEntitySearchs = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(PrdSkuProduto), true); ;
+            DbContextExtensions.GetEntityQueryExpression(replacedEntitySearchs, ref queryParameters, objectParameterList);
             #region JSONPARAMETERS
             if (queryParameters.IsNullOrEmpty()) queryParameters = "true";
             #endregion
 
-            // The same activity rules as the paged query apply, so the count covers the rows that
-            // paging walks through.
-            return (from entity in this.DbContext.PRD_SKU_PRODUTO.Where(queryParameters, objectParameterList.ToArray()).Select(ent => new { @entity = ent, @PRD_ARTIGO = ent.PRD_ARTIGO })
+            // The same activity rules and business filter as the paged query apply, so the count
+            // covers the rows that paging walks through.
+            IQueryable<PrdSkuProduto> __q00 = (from entity in this.DbContext.PRD_SKU_PRODUTO.Where(queryParameters, objectParameterList.ToArray()).Select(ent => new { @entity = ent, @PRD_ARTIGO = ent.PRD_ARTIGO })
                     where entity.entity.INATIVO == false && entity.PRD_ARTIGO.INATIVO == false
                     select new PrdSkuProduto 
 			        {
@@ -182,7 +181,9 @@ namespace Beltaro.Operacional.Loja.Carga.BV.Multimidia
                         IdPrdVarianteValor02 = entity.entity.ID_PRD_VARIANTE_VALOR_02,
                         IdPrdVarianteValor03 = entity.entity.ID_PRD_VARIANTE_VALOR_03,
                         IdPrdVarianteValor04 = entity.entity.ID_PRD_VARIANTE_VALOR_04
-                        }).Count();
+                        });
+            this.SetPrdSkuProdutoBusinessFilter(ref __q00, entitySearchs);
+            return __q00.Count();
             #endregion
         }
     }
