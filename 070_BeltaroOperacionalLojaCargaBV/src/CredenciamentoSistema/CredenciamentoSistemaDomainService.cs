@@ -1599,9 +1599,18 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
 		[Ignore()]
 		public int GetLcfCredenciamentoSistemaUfCounting(string serializedEntitySearch)
 		{
-			// Unlike the paged query, this count ignores any JSON expression filter and runs no
-			// authorization check of its own. It can therefore differ from the paged result when a
-			// JSON filter is used.
+			// Test security for the service if not canceled
+			if(!this.IsSecure)
+			{
+				AuthorizationResult result = new LcfCredenciamentoSistemaUfQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if(result != AuthorizationResult.Allowed)
+					throw new DomainException(result.ErrorMessage);
+
+				// mark as secured
+				IsSecure = true;
+			}
+			// Unlike the paged query, this count ignores any JSON expression filter. It can
+			// therefore differ from the paged result when a JSON filter is used.
 			List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 						
 			//declare the query expression
@@ -1714,6 +1723,16 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
 		[Ignore()]
 		public int GetLjvLoteBancoLojaCounting(string serializedEntitySearch)
 		{
+			// Test security for the service if not canceled
+			if(!this.IsSecure)
+			{
+				AuthorizationResult result = new LjvLoteBancoLojaQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if(result != AuthorizationResult.Allowed)
+					throw new DomainException(result.ErrorMessage);
+
+				// mark as secured
+				IsSecure = true;
+			}
             string entitySearch = serializedEntitySearch;
             entitySearch = EntitySearch.FilterExpressionFields(entitySearch, "LjvLoteBancoLoja", "LjvLoteBancoLoja", 0
             	, new string[] {
@@ -1732,8 +1751,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.CredenciamentoSistema
 
 			Loja.LojaDomainService LojaDomainService = new Loja.LojaDomainService(Headers){IsSecure = IsSecure};
 			
-			// The count goes through the nested service, which checks authorization unless
-			// IsSecure is already true on this instance.
+			// The count goes through the nested service, which gets this instance's IsSecure.
 			return LojaDomainService.GetLjvLoteBancoLojaByEntitySearchNoAssociations(entitySearch).Select(LjvLoteBancoLoja_Rep1 => 1).Count();
 		}
 		
