@@ -1256,13 +1256,20 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         }
 
         /// <summary>
-        /// Counts rows with the serialized filter only. It takes no j expression and performs no
-        /// authorization check, so its total can differ from a paged query that uses a j
-        /// expression.
+        /// Counts rows with the serialized filter only. It takes no j expression, so its total can
+        /// differ from a paged query that uses a j expression.
         /// </summary>
         [IgnoreAttribute()]
         public int GetLjvMotivoDevolucaoCounting(string serializedEntitySearch)
         {
+			if (!this.IsSecure)
+			{
+				var authority = new LjvMotivoDevolucaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authority != AuthorizationResult.Allowed)
+					throw new DomainException(authority.ErrorMessage);
+				this.IsSecure = true;
+			}
+
 			List<EntitySearch> filters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			string expression = string.Empty;
 			List<ObjectParameter> queryParams = new List<ObjectParameter>();
@@ -1337,12 +1344,19 @@ namespace Beltaro.Operacional.Loja.Carga.BV.MotivoDevolucao
         }
 
         /// <summary>
-        /// Counts rows with the serialized filter only. It takes no j expression and performs no
-        /// authorization check.
+        /// Counts rows with the serialized filter only. It takes no j expression.
         /// </summary>
         [IgnoreAttribute()]
         public int GetLjvLoteBancoLojaCounting(string serializedEntitySearch)
         {
+			if (!this.IsSecure)
+			{
+				var authority = new LjvLoteBancoLojaQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authority != AuthorizationResult.Allowed)
+					throw new DomainException(authority.ErrorMessage);
+				this.IsSecure = true;
+			}
+
 			List<EntitySearch> filters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			string expression = string.Empty;
 			List<ObjectParameter> queryParams = new List<ObjectParameter>();
