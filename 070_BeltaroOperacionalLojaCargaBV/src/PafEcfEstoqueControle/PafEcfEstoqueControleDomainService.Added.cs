@@ -243,6 +243,14 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
         [Ignore]
         public int GetStkPafEcfEstoqueControleCounting(string serializedEntitySearch)
         {
+            if (!IsSecure)
+            {
+                var autorizationResult = new StkPafEcfEstoqueControleQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (autorizationResult != AuthorizationResult.Allowed)
+                    throw new DomainException(autorizationResult.ErrorMessage);
+                IsSecure = true;
+            }
+
             List<EntitySearch> listOfSearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string rawQueryExpression = string.Empty;
             List<ObjectParameter> parameters = new List<ObjectParameter>();
