@@ -163,6 +163,62 @@ namespace Operacional.Loja.Carga.Tests
         }
     
         [Test]
+        public void GradePagesTheGradesOfTheSearchedAttributeDefinition()
+        {
+            WithGradesOfAnotherDefinition(serialized =>
+            {
+                using (var service = new Beltaro.Operacional.Loja.Carga.BV.Grade.GradeDomainService(Program.Headers()))
+                    Assert.AreEqual(new[] { "Grade Infantil" }, service.GetPagedPrdGrade(serialized, 0, 1).ToList().Select(g => g.DescGrade.Trim()).ToArray());
+            });
+        }
+
+        [Test]
+        public void GradeCountsTheGradesOfTheSearchedAttributeDefinition()
+        {
+            WithGradesOfAnotherDefinition(serialized =>
+            {
+                using (var service = new Beltaro.Operacional.Loja.Carga.BV.Grade.GradeDomainService(Program.Headers()))
+                    Assert.AreEqual(1, service.GetPrdGradeCounting(serialized));
+            });
+        }
+
+        /// <summary>Runs the check with a grade of attribute definition 2 in each tenant (the other tenant's first) and a search on that definition.</summary>
+        private static void WithGradesOfAnotherDefinition(Action<string> check)
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                db.PRD_GRADE.Add(new PRD_GRADE { ID_BELTARO = 2, DESC_GRADE = "Grade Outro", ID_ATRIBUTO_DEFINICAO = 2 });
+                db.SaveChanges();
+                db.PRD_GRADE.Add(new PRD_GRADE { ID_BELTARO = 1, DESC_GRADE = "Grade Infantil", ID_ATRIBUTO_DEFINICAO = 2 });
+                db.SaveChanges();
+            }
+            var search = new Beltaro.Tools.EntitySearch("PrdGrade");
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtributoDefinicao"));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, 2));
+            try
+            {
+                check(Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(new List<Beltaro.Tools.EntitySearch> { search }));
+            }
+            finally
+            {
+                using (var db = new BeltaroOperacional())
+                {
+                    db.PRD_GRADE.RemoveRange(db.PRD_GRADE.Where(g => g.ID_ATRIBUTO_DEFINICAO == 2));
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        [Test]
+        public void CertificadoDigitalRefusesTheCountOfLoadBatchesToACallerWithoutPermissionOnTheScreen()
+        {
+            var service = new Beltaro.Operacional.Loja.Carga.BV.CertificadoDigital.CertificadoDigitalDomainService(Program.Headers("rui", "pw2"));
+
+            Assert.Throws<DomainException>(() => service.GetLjvLoteBancoLojaCounting(""));
+        }
+    
+        [Test]
         public void LojaSavesTheNewPhoneOfAStore()
         {
             using (var service = new Beltaro.Operacional.Loja.Carga.BV.Loja.LojaDomainService(Program.Headers()))
