@@ -157,6 +157,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
 		[Ignore()]
 		public int GetStkPafEcfEstoqueControleItensCounting(string serializedEntitySearch)
 		{
+			if (!IsSecure)
+			{
+				var autorizationResult = new StkPafEcfEstoqueControleItensQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (autorizationResult != AuthorizationResult.Allowed)
+					throw new DomainException(autorizationResult.ErrorMessage);
+				IsSecure = true;
+			}
 			// A null or empty string means no filters, so every row matches.
 			List<EntitySearch> entityFilters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
@@ -245,6 +252,13 @@ namespace Beltaro.Operacional.Loja.Carga.BV.PafEcfEstoqueControle
         [Ignore()]
         public int GetLjvLoteBancoLojaCounting(string serializedEntitySearch)
         {
+            if (!IsSecure)
+            {
+                var autorizationResult = new LjvLoteBancoLojaQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (autorizationResult != AuthorizationResult.Allowed)
+                    throw new DomainException(autorizationResult.ErrorMessage);
+                IsSecure = true;
+            }
             // A null or empty string means no filters, so the count covers every row.
             List<EntitySearch> entityFilters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
