@@ -355,6 +355,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
         }
 
         [Route("UploadFile")]
+        [DatabaseWebAPIControllerAuthorize]
         [HttpPost]
         public UploadFileResult UploadFile(UploadFile uploadFile)
         {
@@ -421,6 +422,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
         }
 
         [Route("GetUploadFiles")]
+        [DatabaseWebAPIControllerAuthorize]
         [HttpPost]
         public List<LjvLoteBancoLojaUpload> GetUploadFiles(ParametersGetFiles parametersGetFiles)
         {
@@ -435,6 +437,7 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
         }
 
         [Route("GetUploadFile")]
+        [DatabaseWebAPIControllerAuthorize]
         [HttpGet]
         public LjvLoteBancoLojaUpload GetUploadFile(Guid requestId)
         {
