@@ -157,6 +157,7 @@ namespace Operacional.Loja.Carga.Tests
 
         [TestCase("api/DatabaseWebAPI/GetProcessStatus?requestId=00000000-0000-0000-0000-000000000001")]
         [TestCase("api/DatabaseWebAPI/ClearDatabase")]
+        [TestCase("api/DatabaseWebAPI/GetUploadFile?requestId=00000000-0000-0000-0000-000000000001")]
         public void TheStoreLoadRefusesAUserWithoutItsRight(string path)
         {
             using (var refused = Program.Host.Send(HttpMethod.Get, path, "rui", "pw2"))
