@@ -47,7 +47,8 @@ namespace Beltaro.Adm.NF.BV.Reports
 					String parametroRelatorio = filter.Value.Split('.').GetValue(1).ToString();
 					// Mutates the filter objects returned by the helper, so later conversion sees
 					// the parameter values instead of the references.
-					filter.Value = report.Parameters[parametroRelatorio].Value.ToString();
+					object parameterValue = report.Parameters[parametroRelatorio].Value;
+					filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
 				}
 			}
 			

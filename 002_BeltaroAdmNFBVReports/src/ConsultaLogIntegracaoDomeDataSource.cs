@@ -47,7 +47,7 @@ namespace Beltaro.Adm.NF.BV.Reports
                     Telerik.Reporting.Processing.Parameter param = report.Parameters[paraSplit];
                     // This mutates the filter objects in the list, so the conversion below sees
                     // concrete values in place of parameter references.
-                    filter.Value = param.Value.ToString();
+                    filter.Value = param.Value is System.Collections.IEnumerable && !(param.Value is string) ? String.Join(",", ((System.Collections.IEnumerable)param.Value).Cast<object>()) : Convert.ToString(param.Value);
                 }
             }
 

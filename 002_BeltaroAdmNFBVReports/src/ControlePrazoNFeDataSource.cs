@@ -44,7 +44,7 @@ namespace Beltaro.Adm.NF.BV.Reports
                 {
                     string paraSplit = filter.Value.Split('.').GetValue(1).ToString();
                     Telerik.Reporting.Processing.Parameter param = report.Parameters[paraSplit];
-                    filter.Value = param.Value.ToString();
+                    filter.Value = param.Value is System.Collections.IEnumerable && !(param.Value is string) ? String.Join(",", ((System.Collections.IEnumerable)param.Value).Cast<object>()) : Convert.ToString(param.Value);
                 }
             }
 

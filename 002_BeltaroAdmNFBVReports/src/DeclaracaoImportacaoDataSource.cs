@@ -61,7 +61,8 @@ namespace Beltaro.Adm.NF.BV.Reports
                     // The filter value is overwritten in place with the parameter's current value,
                     // so these filters carry literal values before they are converted below. A
                     // missing parameter name here throws rather than being skipped.
-                    filter.Value = report.Parameters[param].Value.ToString();
+                    object parameterValue = report.Parameters[param].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -45,9 +45,11 @@ namespace Beltaro.Adm.NF.BV.Reports
                 if (filter.Value.Split(new char[] { '.' }).GetValue(0).ToString() == "= Parameters")
                 {
                     // The name is the second dot-separated part, so "= Parameters.Foo.Bar" reads
-                    // parameter "Foo"; a missing parameter makes the indexer or ToString throw.
+                    // parameter "Foo"; a missing parameter makes the indexer throw. A null value
+                    // gives empty text, a multi-value one its values joined with ",".
                     var paramName = filter.Value.Split(new char[] { '.' }).GetValue(1).ToString();
-                    filter.Value = report.Parameters[paramName].Value.ToString();
+                    object parameterValue = report.Parameters[paramName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -44,7 +44,8 @@ namespace Beltaro.Adm.NF.BV.Reports
                 if (filter.Value.Split(new char[] { '.' }).GetValue(0).ToString() == "= Parameters")
                 {
                     var paramName = filter.Value.Split(new char[] { '.' }).GetValue(1).ToString();
-                    filter.Value = report.Parameters[paramName].Value.ToString();
+                    object parameterValue = report.Parameters[paramName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -53,9 +53,10 @@ namespace Beltaro.Adm.NF.BV.Reports
                     // A filter value like "= Parameters.X.Value" yields "X" here; a value with no
                     // dot throws when index 1 is read.
                     string splitted = f.Value.Split('.').GetValue(1).ToString();
-                    // Throws if the parent report did not pass a parameter with that name, or if
-                    // its value is null.
-                    f.Value = report.Parameters[splitted].Value.ToString();
+                    // Throws if the parent report did not pass a parameter with that name; a null
+                    // value gives empty text, a multi-value one its values joined with ",".
+                    object parameterValue = report.Parameters[splitted].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

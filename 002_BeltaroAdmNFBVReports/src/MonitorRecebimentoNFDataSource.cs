@@ -58,7 +58,8 @@ namespace Beltaro.Adm.NF.BV.Reports
                 if (reportFilter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var reportFilterParameter = reportFilter.Value.Split('.').GetValue(1).ToString();
-                    reportFilter.Value = report.Parameters[reportFilterParameter].Value.ToString();
+                    object parameterValue = report.Parameters[reportFilterParameter].Value;
+                    reportFilter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             #endregion

@@ -46,7 +46,8 @@ namespace Beltaro.Adm.NF.BV.Reports
                 if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var parameter = item.Value.Split('.').GetValue(1).ToString();
-                    item.Value = report.Parameters[parameter].Value.ToString();
+                    object parameterValue = report.Parameters[parameter].Value;
+                    item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

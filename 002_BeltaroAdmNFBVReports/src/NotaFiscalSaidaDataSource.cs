@@ -83,9 +83,10 @@ namespace Beltaro.Adm.NF.BV.Reports
                     // Parameters.Cliente" the parameter "Cliente" is looked up and its value
                     // replaces the whole filter value as text.
                     var paramName = f.Value.Split('.').GetValue(1).ToString();
-                    // The parameter must exist and have a non-null value, because the indexer and
-                    // ToString are called with no check.
-                    f.Value = report.Parameters[paramName].Value.ToString();
+                    // The parameter must exist, because the indexer is called with no check; a null
+                    // value gives empty text, a multi-value one its values joined with ",".
+                    object parameterValue = report.Parameters[paramName].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

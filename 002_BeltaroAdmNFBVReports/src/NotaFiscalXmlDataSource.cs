@@ -46,7 +46,8 @@ namespace Beltaro.Adm.NF.BV.Reports
                 if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameter_name = f.Value.Split('.').GetValue(1).ToString();
-                    f.Value = report.Parameters[parameter_name].Value.ToString();
+                    object parameterValue = report.Parameters[parameter_name].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

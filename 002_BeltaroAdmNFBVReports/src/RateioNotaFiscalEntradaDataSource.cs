@@ -49,7 +49,8 @@ namespace Beltaro.Adm.NF.BV.Reports
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var parameterName = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

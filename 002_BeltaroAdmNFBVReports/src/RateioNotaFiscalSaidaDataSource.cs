@@ -51,7 +51,8 @@ namespace Beltaro.Adm.NF.BV.Reports {
                     // Overwrites the filter's Value with the parameter's current value, so every
                     // later call sees an already substituted literal rather than the "=
                     // Parameters" form.
-                    oo.Value = report.Parameters[param].Value.ToString();
+                    object parameterValue = report.Parameters[param].Value;
+                    oo.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             String customFilter = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";

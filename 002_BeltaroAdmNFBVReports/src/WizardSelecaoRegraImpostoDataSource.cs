@@ -57,7 +57,8 @@ namespace Beltaro.Adm.NF.BV.Reports
                 if ((filter.Value).Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string param = (filter.Value).Split('.').GetValue(1).ToString();
-                    filter.Value = ((report.Parameters)[param].Value).ToString();
+                    object parameterValue = report.Parameters[param].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 
