@@ -59,7 +59,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Reports
                 if (reportFilter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameterName = reportFilter.Value.Split('.').GetValue(1).ToString();
-                    reportFilter.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    reportFilter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 
