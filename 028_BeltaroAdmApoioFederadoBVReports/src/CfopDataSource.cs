@@ -55,7 +55,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 				if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
 				{
 					string paramName = filter.Value.Split('.').GetValue(1).ToString();
-					filter.Value = report.Parameters[paramName].Value.ToString();
+					object parameterValue = report.Parameters[paramName].Value;
+					filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
 				}
 			}
 

@@ -65,8 +65,10 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var parameter = filter.Value.Split('.').GetValue(1).ToString();
-                    // Throws if the named parameter does not exist or its value is null.
-                    filter.Value = report.Parameters[parameter].Value.ToString();
+                    // Throws if the named parameter does not exist; a null value gives empty text,
+                    // a multi-value one its values joined with ",".
+                    object parameterValue = report.Parameters[parameter].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -56,12 +56,13 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Reports
 
             foreach (Filter filter in reportFilters)
             {
-                // "= Parameters.X" filter values take the value of parameter X; a missing
-                // parameter or null value throws.
+                // "= Parameters.X" filter values take the value of parameter X (a null value as
+                // empty text, a multi-value one its values joined with ","); a missing parameter throws.
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var parameter = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[parameter].Value.ToString();
+                    object parameterValue = report.Parameters[parameter].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 
