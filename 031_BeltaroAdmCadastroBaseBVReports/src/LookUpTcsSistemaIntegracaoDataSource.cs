@@ -41,7 +41,8 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
                 if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var valor = f.Value.Split('.').GetValue(1).ToString();
-                    f.Value = report.Parameters[valor].Value.ToString();
+                    object parameterValue = report.Parameters[valor].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -51,7 +51,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
                     var parameterValue = report.Parameters[parameterName].Value;
                     // This overwrites the filter object itself, so a later call on the same report
                     // finds the literal value and skips this branch.
-                    reportFilter.Value = parameterValue.ToString();
+                    reportFilter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

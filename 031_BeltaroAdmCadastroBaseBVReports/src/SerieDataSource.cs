@@ -49,7 +49,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Reports
                 {
                     var parameterName = reportFilter.Value.Split('.').GetValue(1).ToString();
                     var parameterValue = report.Parameters[parameterName].Value;
-                    reportFilter.Value = parameterValue.ToString();
+                    reportFilter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 
