@@ -29,11 +29,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
             foreach (var filter in filters)
             {
                 // A filter value of the form "= Parameters.X" is replaced with the current value
-                // of report parameter X. A missing parameter throws, and so does a null value.
+                // of report parameter X (a null value as empty text, a multi-value one joined with
+                // ","). A missing parameter throws.
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var param = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[param].Value.ToString();
+                    object parameterValue = report.Parameters[param].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -29,11 +29,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
             foreach (var filter in filters)
             {
                 // Filters that reference "= Parameters.X" are replaced by the value of parameter
-                // X. A missing parameter or a null value raises an exception.
+                // X (a null value as empty text, a multi-value one joined with ","). A missing
+                // parameter raises an exception.
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var param = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[param].Value.ToString();
+                    object parameterValue = report.Parameters[param].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

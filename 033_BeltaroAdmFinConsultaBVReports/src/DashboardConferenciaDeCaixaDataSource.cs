@@ -28,12 +28,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
             var filters = Beltaro.Business.Tools.BeltaroReportHelper.GetReportFilters(report);
             foreach (var filter in filters)
             {
-                // A filter of the form "= Parameters.X" takes the current value of parameter X. A
-                // missing parameter or a null value throws.
+                // A filter of the form "= Parameters.X" takes the current value of parameter X (a
+                // null value as empty text, a multi-value one joined with ","). A missing parameter
+                // throws.
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var param = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[param].Value.ToString();
+                    object parameterValue = report.Parameters[param].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

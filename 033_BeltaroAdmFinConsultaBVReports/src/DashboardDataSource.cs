@@ -51,7 +51,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Reports
 				if (lf.Value.Split('.').GetValue(0).ToString() == "= Parameters")
 				{
 					string paramName = lf.Value.Split('.').GetValue(1).ToString();
-					lf.Value = report.Parameters[paramName].Value.ToString();
+					object parameterValue = report.Parameters[paramName].Value;
+					lf.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
 				}
 			}
             

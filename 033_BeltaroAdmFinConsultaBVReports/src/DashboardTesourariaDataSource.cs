@@ -42,11 +42,12 @@ public class DashboardTesourariaDataSource
             if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
             {
                 // The text after the first dot names the parameter; a name not present in the
-                // report throws, and a null parameter value throws on ToString.
+                // report throws. A null parameter value gives empty text, a multi-value one its values joined with ",".
                 var paramName = filter.Value.Split('.').GetValue(1).ToString();
                 // This overwrites the filter's own value, so the filter no longer points at the
                 // parameter once this method has run.
-                filter.Value = report.Parameters[paramName].Value.ToString();
+                object parameterValue = report.Parameters[paramName].Value;
+                filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
             }
         }
 

@@ -46,9 +46,10 @@ public class DocumentoDetalheDataSource
             if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
             {
                 var paramName = filter.Value.Split('.').GetValue(1).ToString();
-                // A parameter name missing from the report throws here, and so does a null
-                // parameter value.
-                filter.Value = report.Parameters[paramName].Value.ToString();
+                // A parameter name missing from the report throws here; a null parameter value
+                // gives empty text, a multi-value one its values joined with ",".
+                object parameterValue = report.Parameters[paramName].Value;
+                filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
             }
         }
 
