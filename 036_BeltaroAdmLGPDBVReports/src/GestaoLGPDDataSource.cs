@@ -71,8 +71,8 @@ namespace Beltaro.Adm.LGPD.BV.Reports
 		        if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
 		        {
 		            string key = filter.Value.Split('.').GetValue(1).ToString();
-		            string valor = report.Parameters[key].Value.ToString();
-		            filter.Value = valor;
+		            object valor = report.Parameters[key].Value;
+		            filter.Value = valor is System.Collections.IEnumerable && !(valor is string) ? String.Join(",", ((System.Collections.IEnumerable)valor).Cast<object>()) : Convert.ToString(valor);
 		        }
 		    }
 		    
