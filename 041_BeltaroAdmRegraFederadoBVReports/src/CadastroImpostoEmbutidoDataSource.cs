@@ -51,7 +51,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
                 {
                     string paramKey = filter.Value.Split('.').GetValue(1).ToString();
                     // Overwrites the filter in place, so its parameter reference is lost.
-                    filter.Value = report.Parameters[paramKey].Value.ToString();
+                    object parameterValue = report.Parameters[paramKey].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

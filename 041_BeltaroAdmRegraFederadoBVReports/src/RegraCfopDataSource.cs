@@ -40,7 +40,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
                 if (f.Value.Split(new char[] { '.' }).GetValue(0).ToString() == "= Parameters")
                 {
                     string parameter = f.Value.Split(new char[] { '.' }).GetValue(1).ToString();
-                    f.Value = report.Parameters[parameter].Value.ToString();
+                    object parameterValue = report.Parameters[parameter].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             var jqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";

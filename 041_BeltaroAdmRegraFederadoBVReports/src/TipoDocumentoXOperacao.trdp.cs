@@ -40,7 +40,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.Reports
                 if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string key = item.Value.Split('.').GetValue(1).ToString();
-                    item.Value = report.Parameters[key].Value.ToString();
+                    object parameterValue = report.Parameters[key].Value;
+                    item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? System.String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : System.Convert.ToString(parameterValue);
                 }
             }
 
