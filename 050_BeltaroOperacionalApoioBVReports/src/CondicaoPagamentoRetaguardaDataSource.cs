@@ -52,9 +52,11 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
                 if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameter = item.Value.Split('.').GetValue(1).ToString();
-                    // Throws if the named parameter is absent or its value is null; the filter
-                    // object itself is changed, so the substitution persists on later calls.
-                    item.Value = report.Parameters[parameter].Value.ToString();
+                    // Throws if the named parameter is absent (a null value gives empty text, a
+                    // multi-value one its values joined with ","); the filter object itself is
+                    // changed, so the substitution persists on later calls.
+                    object parameterValue = report.Parameters[parameter].Value;
+                    item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
 
             }

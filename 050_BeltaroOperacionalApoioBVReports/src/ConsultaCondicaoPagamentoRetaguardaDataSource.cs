@@ -40,8 +40,9 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
         /// </summary>
         private string GetFilterExpression(Telerik.Reporting.Processing.Report report, Type entityType, string[] replacements)
         {
-            // Filters written as "= Parameters.Name" are replaced in place by the parameter value;
-            // a missing parameter or a null value throws.
+            // Filters written as "= Parameters.Name" are replaced in place by the parameter value
+            // (a null value as empty text, a multi-value one joined with ","); a missing parameter
+            // throws.
             var reportFilters = BeltaroReportHelper.GetReportFilters(report);
 
             foreach (Telerik.Reporting.Filter item in reportFilters)
@@ -49,7 +50,8 @@ namespace Beltaro.Operacional.Apoio.BV.Reports
                 if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameter = item.Value.Split('.').GetValue(1).ToString();
-                    item.Value = report.Parameters[parameter].Value.ToString();
+                    object parameterValue = report.Parameters[parameter].Value;
+                    item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
 
             }
