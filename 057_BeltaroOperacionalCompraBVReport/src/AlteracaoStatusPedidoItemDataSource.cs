@@ -41,11 +41,13 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             {
                 // A filter whose value reads like "= Parameters.Name" points at a report
                 // parameter. It is swapped for that parameter's current value before the filters
-                // are converted. If the parameter is missing, or its value is null, this throws.
+                // are converted (a null value as empty text, a multi-value one joined with ",").
+                // If the parameter is missing, this throws.
                 if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameterName = f.Value.Split('.').GetValue(1).ToString();
-                    f.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";

@@ -38,12 +38,14 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             var oReportFilters = BeltaroReportHelper.GetReportFilters(report);
             foreach (Filter f in oReportFilters)
             {
-                // A filter value like "= Parameters.Name" is replaced by that parameter's value. A
-                // missing parameter or a null value throws.
+                // A filter value like "= Parameters.Name" is replaced by that parameter's value (a
+                // null value as empty text, a multi-value one joined with ","). A missing parameter
+                // throws.
                 if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameterName = f.Value.Split('.').GetValue(1).ToString();
-                    f.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";

@@ -39,12 +39,14 @@ namespace Beltaro.Operacional.Compra.BV.Reports
             var oReportFilters = BeltaroReportHelper.GetReportFilters(report);
             foreach (Filter f in oReportFilters)
             {
-                // A "= Parameters.Name" filter takes the value of that report parameter. A missing
-                // parameter or a null value throws.
+                // A "= Parameters.Name" filter takes the value of that report parameter (a null
+                // value as empty text, a multi-value one joined with ","). A missing parameter
+                // throws.
                 if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameterName = f.Value.Split('.').GetValue(1).ToString();
-                    f.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             string preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";

@@ -54,7 +54,8 @@ namespace Beltaro.Operacional.Compra.BV.Reports
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string test = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[test].Value.ToString();
+                    object parameterValue = report.Parameters[test].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             // Appending the predefined translated text and swapping ")(" for " e " joins the two
