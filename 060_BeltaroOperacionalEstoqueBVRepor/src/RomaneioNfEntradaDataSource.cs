@@ -62,7 +62,8 @@ namespace Beltaro.Operacional.Estoque.BV.Reports
 					string parameterName = filter.Value.Split('.').GetValue(1).ToString();
 					// This overwrites the value on the shared filter object, so the converter
 					// below sees the parameter's current value instead of the expression text.
-					filter.Value = report.Parameters[parameterName].Value.ToString();
+					object parameterValue = report.Parameters[parameterName].Value;
+					filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
 				}
 			}
 
