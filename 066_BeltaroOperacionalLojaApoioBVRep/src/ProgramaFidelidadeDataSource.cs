@@ -58,7 +58,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.Reports
                     // Takes only the segment between the first and second dot as the parameter
                     // name.
                     string par = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[par].Value.ToString();
+                    object parameterValue = report.Parameters[par].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 
