@@ -44,7 +44,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
                 if(f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var param = f.Value.Split('.').GetValue(1).ToString();
-                    f.Value = report.Parameters[param].Value.ToString();
+                    object parameterValue = report.Parameters[param].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }                
             }
 

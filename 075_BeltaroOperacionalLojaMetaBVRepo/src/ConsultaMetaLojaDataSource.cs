@@ -52,7 +52,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
                 if(filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var key = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[key].Value.ToString();
+                    object parameterValue = report.Parameters[key].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
  

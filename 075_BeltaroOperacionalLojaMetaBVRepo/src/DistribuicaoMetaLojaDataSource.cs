@@ -62,12 +62,13 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             foreach (Filter item in reportFilters)
             {
                 // A filter value written as "= Parameters.X" is replaced by the current value of
-                // report parameter X. The parameter must exist and have a non-null value, or the
-                // lookup or ToString throws.
+                // report parameter X (a null value as empty text, a multi-value one joined with
+                // ","). The parameter must exist, or the lookup throws.
                 if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string FilterToReplace = item.Value.Split('.').GetValue(1).ToString();
-                    item.Value = report.Parameters[FilterToReplace].Value.ToString();
+                    object parameterValue = report.Parameters[FilterToReplace].Value;
+                    item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -63,11 +63,13 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Reports
             foreach (Filter item in reportFilters)
             {
                 // A filter value of the form "= Parameters.X" takes the current value of report
-                // parameter X. A missing parameter or a null value throws.
+                // parameter X (a null value as empty text, a multi-value one joined with ","). A
+                // missing parameter throws.
                 if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string FilterToReplace = item.Value.Split('.').GetValue(1).ToString();
-                    item.Value = report.Parameters[FilterToReplace].Value.ToString();
+                    object parameterValue = report.Parameters[FilterToReplace].Value;
+                    item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 
