@@ -74,7 +74,8 @@ namespace Beltaro.Alratix.Estoque.Consulta.BV.Reports
                     // Only the second dot-separated segment is used as the parameter name, so "=
                     // Parameters.Loja.Value" looks up "Loja" and ignores the rest.
                     var paramName = ((filter.Value as string).Split('.').GetValue(1)).ToString();
-                    filter.Value = report.Parameters[paramName].Value.ToString();
+                    object parameterValue = report.Parameters[paramName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -64,7 +64,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 if ((filter.Value as string).Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var paramName = ((filter.Value as string).Split('.').GetValue(1)).ToString();
-                    filter.Value = report.Parameters[paramName].Value.ToString();
+                    object parameterValue = report.Parameters[paramName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

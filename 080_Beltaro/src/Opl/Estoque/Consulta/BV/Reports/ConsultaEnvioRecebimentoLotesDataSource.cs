@@ -58,7 +58,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 if(filter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var reportParameterName = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[reportParameterName].Value.ToString();
+                    object parameterValue = report.Parameters[reportParameterName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -51,7 +51,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                     // Only the segment right after the first dot is used as the parameter name, so
                     // a parameter name containing a dot would be cut short.
                     var parameter = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[parameter].Value.ToString();
+                    object parameterValue = report.Parameters[parameter].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -50,7 +50,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                     // Only the text between the first and second dot is taken as the parameter
                     // name.
                     var parameter = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[parameter].Value.ToString();
+                    object parameterValue = report.Parameters[parameter].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

@@ -53,7 +53,8 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string parameterName = item.Value.Split('.').GetValue(1).ToString();
-                    item.Value = report.Parameters[parameterName].Value.ToString();
+                    object parameterValue = report.Parameters[parameterName].Value;
+                    item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 

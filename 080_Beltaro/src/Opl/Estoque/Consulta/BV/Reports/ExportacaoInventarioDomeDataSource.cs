@@ -44,10 +44,11 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 if ( filter.Value.Split('.').GetValue(0).ToString() == "= Parameters" ) 
                 {
                     var paramName = filter.Value.Split('.').GetValue(1).ToString();
-                    // This throws if the report has no parameter with that name or if its value is
-                    // null. It edits the filter object in place, so the substituted value is what
-                    // ConvertFilterToJExpression sees below.
-                    filter.Value = report.Parameters[paramName].Value.ToString();                    
+                    // This throws if the report has no parameter with that name; a null value gives
+                    // empty text, a multi-value one its values joined with ",". It edits the filter object in
+                    // place, so the substituted value is what ConvertFilterToJExpression sees below.
+                    object parameterValue = report.Parameters[paramName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);                    
                 }             
             }
             var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";

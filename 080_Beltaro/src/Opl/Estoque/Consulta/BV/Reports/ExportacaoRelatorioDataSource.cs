@@ -43,10 +43,11 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 if ( filter.Value.Split('.').GetValue(0).ToString() == "= Parameters" ) 
                 {
                     var paramName = filter.Value.Split('.').GetValue(1).ToString();
-                    // This throws if the named parameter is missing or its value is null. The
-                    // change is made on the filter itself, so the substituted value is what gets
-                    // converted into the expression below.
-                    filter.Value = report.Parameters[paramName].Value.ToString();                    
+                    // This throws if the named parameter is missing; a null value gives empty text, a
+                    // multi-value one its values joined with ",". The change is made on the filter
+                    // itself, so the substituted value is what gets converted into the expression below.
+                    object parameterValue = report.Parameters[paramName].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);                    
                 }             
             }
             var preDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";

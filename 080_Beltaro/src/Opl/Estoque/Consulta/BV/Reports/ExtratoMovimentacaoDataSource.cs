@@ -72,10 +72,11 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Reports
                 // "Deposito". This changes the Filter objects in the list itself, not copies.
                 if (item.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
-                    // The parameter must exist in report.Parameters and have a non-null value, or
-                    // the indexer or ToString throws.
+                    // The parameter must exist in report.Parameters, or the indexer throws; a null
+                    // value gives empty text, a multi-value one its values joined with ",".
                     string parameter = item.Value.Split('.').GetValue(1).ToString();
-                    item.Value = report.Parameters[parameter].Value.ToString();
+                    object parameterValue = report.Parameters[parameter].Value;
+                    item.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
                         
