@@ -43,7 +43,8 @@ namespace Beltaro.CadastroBase.BV.Reports {
             foreach (Filter filter in filters) {
                 if (filter.Value.Split('.').GetValue(0).ToString() == "= Parameters") {
                     string splittedValue = filter.Value.Split('.').GetValue(1).ToString();
-                    filter.Value = report.Parameters[splittedValue].Value.ToString();
+                    object parameterValue = report.Parameters[splittedValue].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
             PreDefinedTranslatedJqueryExpression = report.Parameters.ContainsKey("PreDefinedTranslatedJqueryExpression") ? Convert.ToString(report.Parameters["PreDefinedTranslatedJqueryExpression"].Value) : "";

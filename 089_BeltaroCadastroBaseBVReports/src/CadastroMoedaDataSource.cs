@@ -55,13 +55,14 @@ namespace Beltaro.CadastroBase.BV.Reports
 			foreach (var reportFilter in reportFilters)
             {
                 // A filter value such as "= Parameters.Loja" is replaced by that parameter's
-                // current value; only the text after the first dot is taken as the name, and a
-                // missing parameter or null value throws.
+                // current value (a null value as empty text, a multi-value one joined with ",");
+                // only the text after the first dot is taken as the name, and a missing parameter
+                // throws.
                 if (reportFilter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var parameterName = reportFilter.Value.Split('.').GetValue(1).ToString();
-                    var parameterValue = report.Parameters[parameterName].Value.ToString();;
-                   	reportFilter.Value = parameterValue;
+                    var parameterValue = report.Parameters[parameterName].Value;;
+                   	reportFilter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }                
             }
 			

@@ -56,8 +56,8 @@ namespace Beltaro.CadastroBase.BV.Reports
                 if (reportFilter.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     var parameterName = reportFilter.Value.Split('.').GetValue(1).ToString();
-                    var parameterValue = report.Parameters[parameterName].Value.ToString();;
-                   	reportFilter.Value = parameterValue;
+                    var parameterValue = report.Parameters[parameterName].Value;;
+                   	reportFilter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }                
             }
 			

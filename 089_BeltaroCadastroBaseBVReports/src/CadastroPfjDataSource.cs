@@ -57,7 +57,8 @@ namespace Beltaro.CadastroBase.BV.Reports {
                 // prefix matched.
                 if (reportFilter.Value.Split('.').GetValue(0).ToString() == "= Parameters") {
                     string property = reportFilter.Value.Split('.').GetValue(1).ToString();
-                    reportFilter.Value = report.Parameters[property].Value.ToString();
+                    object parameterValue = report.Parameters[property].Value;
+                    reportFilter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 			// The predefined translated text is joined onto TranslatedJqueryExpression and written

@@ -38,7 +38,8 @@ namespace Beltaro.CadastroBase.BV.Reports
                 if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     string nameparameter = f.Value.Split('.').GetValue(1).ToString();
-                    f.Value = report.Parameters[nameparameter].Value.ToString();
+                    object parameterValue = report.Parameters[nameparameter].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 
