@@ -76,7 +76,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
 
                     // Replaces the binding with the parameter's current value as a string.
                     // ConvertFilterToJExpression then sees a literal instead of an expression.
-                    filter.Value = report.Parameters[parameter].Value.ToString();
+                    object parameterValue = report.Parameters[parameter].Value;
+                    filter.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
 
             }

@@ -42,14 +42,15 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Reports
                 // Filter values written as "= Parameters.X" are resolved to the current value of
                 // report parameter X before conversion. The value is mutated in place, so the
                 // filter list returned by the helper carries literal values from here on. A
-                // parameter name missing from report.Parameters throws, and a null parameter value
-                // throws on ToString.
+                // parameter name missing from report.Parameters throws; a null parameter value
+                // gives empty text, a multi-value one its values joined with ",".
                 if (f.Value.Split('.').GetValue(0).ToString() == "= Parameters")
                 {
                     // Only the segment after the first dot is used as the parameter name, so "=
                     // Parameters.Start.Date" looks up "Start".
                     string parametro = f.Value.Split('.').GetValue(1).ToString();
-                    f.Value = report.Parameters[parametro].Value.ToString();
+                    object parameterValue = report.Parameters[parametro].Value;
+                    f.Value = parameterValue is System.Collections.IEnumerable && !(parameterValue is string) ? String.Join(",", ((System.Collections.IEnumerable)parameterValue).Cast<object>()) : Convert.ToString(parameterValue);
                 }
             }
 
