@@ -42,7 +42,10 @@ namespace Beltaro.Business.Tools
         {
             var filters = GetReportFilters(report);
             foreach (var filter in filters.Where(f => (f.Value ?? "").Split('.')[0] == "= Parameters"))
-                filter.Value = report.Parameters[filter.Value.Split('.')[1]].Value.ToString();
+            {
+                object value = report.Parameters[filter.Value.Split('.')[1]].Value;
+                filter.Value = value is System.Collections.IEnumerable && !(value is string) ? String.Join(",", ((System.Collections.IEnumerable)value).Cast<object>()) : Convert.ToString(value);
+            }
             Func<string, string> parameter = name => report.Parameters.ContainsKey(name) && report.Parameters[name].Value != null ? report.Parameters[name].Value.ToString() : "";
             var predefinedFilter = parameter("PreDefinedTranslatedJqueryExpression");
             object joined;
