@@ -112,6 +112,23 @@ namespace Operacional.Apoio.Tests
             Assert.AreEqual(new[] { C30 }, Column(rows, "DescCondicaoPgto"));
         }
 
+        // The shared filter of the reports parts 173-179 (BeltaroReportHelper.GetFilterExpression), through the sales channel report.
+        [Test]
+        public void ASharedFilterReadingAParameterLeftEmptyComparesWithEmptyText()
+        {
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                db.LJV_CANAL_VENDA.Add(new Beltaro.Operacional.BM.LJV_CANAL_VENDA { ID_BELTARO = 1, COD_CANAL_VENDA = "LOJA", DESC_CANAL_VENDA = "Loja" });
+                db.SaveChanges();
+            }
+            var filter = new Filter("= Fields.CodCanalVenda", FilterOperator.Equal, "= Parameters.Canal");
+
+            var rows = Load(new Beltaro.Operacional.CadastroBase.BV.Reports.CanalVendaDataSource(), "GetLocalLjvCanalVenda", filter,
+                new Dictionary<string, object> { { "JqueryExpression", "" }, { "Canal", null } });
+
+            Assert.IsEmpty(Column(rows, "CodCanalVenda"), "no channel has an empty code");
+        }
+
         [TestCase(typeof(CondicaoPagamentoRetaguardaDataSource), "GetLocalLnfCondicaoPagamento")]
         [TestCase(typeof(ConsultaCondicaoPagamentoRetaguardaDataSource), "GetLocalLnfCondicaoPagamentoFiltro")]
         public void ThePredefinedSearchTextIsAppendedToTheDisplayedOneJoiningTheGroups(Type dataSource, string member)
