@@ -140,11 +140,11 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                 ddl += Columns.Count(c => c.IsPrimaryKey) > 1 ? String.Format(", \r\n\tPRIMARY KEY ({0})", String.Join(", ", Columns.Where(c => c.IsPrimaryKey).Select(c => "[" + c.ColumnName + "]"))) : "";
                 // The separator is added only when constraints exist, so the column list never
                 // ends in a dangling comma.
-                ddl += Constraints.Count > 0 ? ", \r\n\t" : "";
-                ddl += String.Join(", \r\n\t", Constraints).ToString();
+                ddl += Constraints != null && Constraints.Count > 0 ? ", \r\n\t" : "";
+                ddl += String.Join(", \r\n\t", Constraints ?? new List<String>()).ToString();
                 ddl += "\r\n);\r\n\r\n";
                 // The last index gets no trailing ";" from the join.
-                ddl += String.Join(";\r\n\r\n", Indexes).ToString();
+                ddl += String.Join(";\r\n\r\n", Indexes ?? new List<String>()).ToString();
             }
 
             return ddl;
@@ -262,11 +262,16 @@ namespace Beltaro.Operacional.Loja.Carga.BV.WebAPI.Controllers
                 //Verifica o tipo de banco para ser utilizado. Full utiliza o próprio comando para criar o parâmetro do tipo do banco (SqlServer, SQLite, etc...)
                 if (IsFullDatabase)
                 {
-                    // CreateParameter makes an unnamed parameter of the command's own provider
-                    // type. These parameters bind by position, one per column in Columns order.
+                    // CreateParameter makes a parameter of the command's own provider type, named
+                    // after its column so @Column placeholders bind by name; "?" markers bind them
+                    // by position, one per column in Columns order.
                     cmd.Parameters.Clear();
                     foreach (ColumnBase entityBase in Columns)
-                        cmd.Parameters.Add(cmd.CreateParameter());
+                    {
+                        var parameter = cmd.CreateParameter();
+                        parameter.ParameterName = string.Format("@{0}", entityBase.ColumnName);
+                        cmd.Parameters.Add(parameter);
+                    }
                 }
                 else
                 {
