@@ -411,8 +411,10 @@ namespace Beltaro.Operacional.Loja.Meta.BV.CenarioMetaLoja {
             }
             // These hooks run after the scope has been disposed. Anything they write is therefore
             // outside the save transaction and is not rolled back with it.
-            this.OnSavedChanges(changeSet);
-            this.SaveMedia(changeSet);
+            if (!(changeSet.HasError)) {
+                this.OnSavedChanges(changeSet);
+                this.SaveMedia(changeSet);
+            }
             return success;
         }
         
