@@ -1174,6 +1174,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta {
                 filter = "true";
             IQueryable<WLjvMetaComparaLojaVendedor> FResult = WLjvMetaComparaLojaVendedor.OnSearchingReplacement(DbContext, filter, parameters, FSearch)
                         .Select<WLjvMetaComparaLojaVendedor, WLjvMetaComparaLojaVendedor>(entity0 => entity0);
+            FResult = FResult.Skip(skip).Take(take);
             return FResult;
         }
         
