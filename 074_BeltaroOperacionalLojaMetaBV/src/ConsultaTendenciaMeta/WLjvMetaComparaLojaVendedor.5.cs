@@ -393,8 +393,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
                                 // built up on past days, spread in proportion to this day's share
                                 // of the goal still open. Example: total 3000, past plans 1000,
                                 // past shortfall 200, today's plan 100 gives 100 + 200 * (100 /
-                                // 2000) = 110. A zero remaining total makes the division throw.
-                                ValorTotalMetaAjustadaMes = ValorMetaProporcional + (ValorTendenciaDias * (ValorMetaProporcional / ValorTotaMetaAjustada));
+                                // 2000) = 110. A zero remaining total leaves this day's plan as it is.
+                                ValorTotalMetaAjustadaMes = ValorTotaMetaAjustada != 0 ? ValorMetaProporcional + (ValorTendenciaDias * (ValorMetaProporcional / ValorTotaMetaAjustada)) : ValorMetaProporcional;
                             }
 
                             if (periodoPlanejado)
@@ -402,7 +402,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
                                 // On a plan base each day adds its goal over the store's total
                                 // goal, so the share runs from near 0 up to 1 by the last goal
                                 // day.
-                                ValorAcumuladoMetaReal = ValorMetaProporcional / ValorTota;
+                                ValorAcumuladoMetaReal = ValorTota != 0 ? ValorMetaProporcional / ValorTota : 0;
                                 ValorTendenciaMes = ValorAcumuladoMetaReal + ValorTendenciaMes;
                             }
                         }
@@ -432,10 +432,10 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
                                 ValorAcumuladoUltimoAno = ValorRealizadoUltimoAno + ValorAcumuladoUltimoAno;
                                 // On a last-year base the share is last year's running sales over
                                 // the total goal value of the same dates a year earlier. A zero
-                                // last-year total makes the division throw. On a day with no
+                                // last-year total gives a zero share. On a day with no
                                 // last-year row the share falls to zero, so no projection is made
                                 // for that day.
-                                ValorAcumuladoMetaReal = ValorAcumuladoUltimoAno / ValorTotalUltimoAno;
+                                ValorAcumuladoMetaReal = ValorTotalUltimoAno != 0 ? ValorAcumuladoUltimoAno / ValorTotalUltimoAno : 0;
                             }
 
                             ValorTendenciaMes = ValorAcumuladoMetaReal;
@@ -462,7 +462,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
                             ValorAcumuladoPendente = ValorAcumuladoReal / ValorTendenciaMes;
                             // The percentage is the projection over the store's total goal, made
                             // positive and scaled by 100. Example: 2000 over 3000 gives 66.67.
-                            ValorVariacaoPendente = ValorAcumuladoPendente / ValorTota;
+                            ValorVariacaoPendente = ValorTota != 0 ? ValorAcumuladoPendente / ValorTota : 0;
                             ValorVariacaoPendente = ValorVariacaoPendente < 0 ? ValorVariacaoPendente * -1 : ValorVariacaoPendente;
                             ValorVariacaoPendente = ValorVariacaoPendente * 100;
                         }
