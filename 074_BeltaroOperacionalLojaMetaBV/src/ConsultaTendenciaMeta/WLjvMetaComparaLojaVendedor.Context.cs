@@ -263,10 +263,10 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
                 // person finds an existing result and adds nothing.
                 foreach (var itemDadosMeta in listaMetaComp)
                 {
-                    // Totals that belong to one person are reset for each row. totalMeta,
-                    // totalMetaRealizada and percProxMonth carry over and are overwritten before
-                    // use.
+                    // Totals that belong to one person are reset for each row. totalMeta and
+                    // totalMetaRealizada carry over and are overwritten before use.
                     auxTotalMeta = 0;
+                    percProxMonth = 0;
                     percTotalMeta = 0;
                     totalMetaPendenteAnualFinal = 0;
                     totalMetaPendenteAnual = 0;
