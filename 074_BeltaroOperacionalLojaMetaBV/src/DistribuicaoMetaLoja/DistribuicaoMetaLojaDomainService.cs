@@ -566,7 +566,7 @@ return query.Count();
 				}
 				// With no expressions, the condition "true" returns every row allowed by Filter.
 				if (condition.IsNullOrEmpty()) condition = "true";
-                var query = DbContext.LJV_META_CENARIO.Filter(this, "LookUpLjvMetaCenary").Where(condition, parameters.ToArray()).Select(entity => new LookUpLjvMetaCenario
+                var query = DbContext.LJV_META_CENARIO.Filter(this, "LookUpLjvMetaCenario").Where(condition, parameters.ToArray()).Select(entity => new LookUpLjvMetaCenario
 						{
 						IdMetaCenario = entity.ID_META_CENARIO,
 						DescCenario = entity.DESC_CENARIO,
