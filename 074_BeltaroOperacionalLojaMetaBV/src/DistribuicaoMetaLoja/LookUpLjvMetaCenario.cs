@@ -8,7 +8,7 @@ using Beltaro.Tools;
 namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja {
     /// <summary>
     /// Read-only lookup row for target scenarios, mapped to LJV_META_CENARIO. It is serializable
-    /// both as a data contract and as XML attributes.
+    /// both as a data contract and as XML attributes, except IdGpecon, which is an XML element.
     /// </summary>
     [Serializable]
     [DataContract(IsReference = false)]
@@ -69,7 +69,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja {
         [DataMember()]
         [Key()]
         [Editable(true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable=true)]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_META_CENARIO.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
         public System.Nullable<int> IdGpecon {
             get {
