@@ -140,8 +140,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Rules
 					// last day takes the remainder.
 					metaValor.VALOR_TOTAL = TruncateDecimal(periodo.VALOR_TOTAL * percentualPorcentagemDiaSemana, 2);
 					// Percentage of the period total held by this day, truncated to 4 places;
-					// throws DivideByZeroException when the period total is 0.
-					metaValor.PORC_VALOR_DATA = TruncateDecimal((metaValor.VALOR_TOTAL / periodo.VALOR_TOTAL) * 100, 4);
+					// when the period total is 0 the day's share is used instead.
+					metaValor.PORC_VALOR_DATA = periodo.VALOR_TOTAL == 0 ? TruncateDecimal(percentualPorcentagemDiaSemana * 100, 4) : TruncateDecimal((metaValor.VALOR_TOTAL / periodo.VALOR_TOTAL) * 100, 4);
 					metaValor.VALOR_MEDIO_TICKET = Convert.ToDecimal(periodo.VALOR_MEDIO_TICKET);
 					metaValor.QTDE_TICKET = TruncateDecimal(Convert.ToDecimal(periodo.QTDE_TICKET) * percentualPorcentagemDiaSemana, 2);
 					metaValor.QTDE_ITEM_TICKET = Convert.ToDecimal(periodo.QTDE_ITEM_TICKET);
@@ -274,8 +274,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Rules
 				}
 			}
 
-			// Counts across all daily rows and is never reset, so the leftover step is reached
-			// only when this running count equals the day's seller count.
+			// Counts the shares of the current daily row and is reset for each row, so the leftover
+			// step is reached when this count equals the day's seller count.
 			int contarPorca = 0;
 			List<Jornada> VendedorFinal = jornadaVendedores.ToList();
 
@@ -288,6 +288,9 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Rules
 				// not add shares twice.
 				if (existeVendedor.Count() == 0)
 				{
+					contarPorca = 0;
+					testePorca.Clear();
+
 					//Percorre os vendedores da loja
 					foreach (Jornada item in jornadaVendedores)
 					{
@@ -395,6 +398,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.Rules
 									metaVendedores.PORC_PARTICIPACAO = (metaVendedores.PORC_PARTICIPACAO + Diferenca);
 								}
 							}
+
+							bancoBeltaroOperacional.LJV_META_VENDEDOR.Add(metaVendedores);
 
 							Dia.Add(new VendedoresCadastro
 							{
