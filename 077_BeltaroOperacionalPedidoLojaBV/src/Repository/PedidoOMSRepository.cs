@@ -143,7 +143,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Repository
 		                            AND (LX_STATUS_PROCESSO = 0 OR LX_STATUS_PROCESSO IS NULL)
                                     AND INDICA_CANCELADO_OMS = 0
                                     AND A.ATENDIMENTO_CANCELADO = 0
-                                    AND A.DATA_ATENDIMENTO = (SELECT MAX(DATA_ATENDIMENTO) FROM LX_LJV.LJV_ATENDIMENTO)
+                                    AND A.DATA_ATENDIMENTO = (SELECT MAX(A2.DATA_ATENDIMENTO) FROM LX_LJV.LJV_ATENDIMENTO A2 (NOLOCK) INNER JOIN LX_LJV.LJV_ATENDIMENTO_ITEM I2 (NOLOCK) ON A2.ID_ATENDIMENTO = I2.ID_ATENDIMENTO WHERE I2.ID_PEDIDO = P.ID_PEDIDO)
                             ORDER BY DATA_REQUISICAO_PDV
                     ";
 
@@ -443,7 +443,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Repository
                             AND ATUALIZADO_PDV = 1
                             AND LX_STATUS_PEDIDO = 5
                             AND LX_STATUS_PROCESSO = 1
-                            AND DATA_ATUALIZACAO_STATUS < '" + dateTimeSearch.ToShortDateString() + @"'
+                            AND DATA_ATUALIZACAO_STATUS < '" + dateTimeSearch.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + @"'
                                 ORDER BY DATA_REQUISICAO_PDV";
 
                 List<LJV_PEDIDO> pedidoList = DbContextOpl.Database.SqlQuery<LJV_PEDIDO>(sql).ToList();
