@@ -231,14 +231,14 @@ namespace Beltaro.Operacional.PedidoLoja.BV.Rules
         /// <summary>
         /// Copies the shipping address and adds the customer's name and phone. Complement keeps at
         /// most its first 20 characters, so a 25-character complement is cut to 20. A null
-        /// Complement throws NullReferenceException.
+        /// Complement stays null.
         /// </summary>
         public static BeltaroUxBillingAddress MakeAddress(OrderShipping shipping, Customer customer)
         {
             return new BeltaroUxBillingAddress()
             {
                 Address1 = shipping.Address.StreetName,
-                Address2 = (shipping.Address.Complement.Length > 20 ? shipping.Address.Complement.Substring(0, 20) : shipping.Address.Complement),
+                Address2 = (shipping.Address.Complement != null && shipping.Address.Complement.Length > 20 ? shipping.Address.Complement.Substring(0, 20) : shipping.Address.Complement),
                 Zip = shipping.Address.ZipCode,
                 City = shipping.Address.CityName,
                 State = shipping.Address.StateName,
