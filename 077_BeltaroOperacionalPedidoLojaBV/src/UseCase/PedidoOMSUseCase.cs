@@ -417,16 +417,18 @@ namespace Beltaro.Operacional.PedidoLoja.BV.UseCase
                 else if(tipoProcesso == Convert.ToInt32(ProcessoApiOMS.AlteraStatusPedidoProcessoErro))
                 {
                     pedidosList = _IdPedidoOMSRepository.GetPedidosEncerradosErro(StatusPedidoOMSEnviado, maxQtdLote);
-                    // Unlike the closed-order branch, there is no Count check here, so an empty
-                    // error list throws inside AtualizaStatusProcesso and comes back out as the
-                    // BadRequest below.
-                    pedidosList = AtualizaStatusProcesso(Convert.ToInt32(LxStatusProcesso.Processando), pedidosList);
+                    // As in the closed-order branch, the Count check keeps an empty error list
+                    // away from AtualizaStatusProcesso, which throws on it.
+                    if (pedidosList != null && pedidosList?.Count > 0)
+                    {
+                        pedidosList = AtualizaStatusProcesso(Convert.ToInt32(LxStatusProcesso.Processando), pedidosList);
 
-                    orderList = _IdPedidoOMSRepository.GetPedidoEntregaListByID(pedidosList.Select(s => s.ID_PEDIDO).ToList());
+                        orderList = _IdPedidoOMSRepository.GetPedidoEntregaListByID(pedidosList.Select(s => s.ID_PEDIDO).ToList());
 
-                    pedidosList = validaChannelId(pedidosList, orderList);
+                        pedidosList = validaChannelId(pedidosList, orderList);
 
-                    pedidosList = validaTipoEntrega(pedidosList, orderList);
+                        pedidosList = validaTipoEntrega(pedidosList, orderList);
+                    }
                 }
 
                 totalPedidos = pedidosList.Count();
@@ -474,6 +476,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.UseCase
                         channelId = jsonPedido["fulfillments"]?.First?["channelId"]?.ToString();
 
                         bool enviado = true;
+                        bool fulfillmentEnviado = false;
 
                         // The loop sends one PUT per fulfillment id in the FfIds array, so one
                         // order can raise the sent counter more than once. A missing FfIds key
@@ -512,18 +515,23 @@ namespace Beltaro.Operacional.PedidoLoja.BV.UseCase
 
                                 if (EnviaStatusOMS(pedido, stringPedidoOMS, pedidoEntrega.COD_PEDIDO_EXTERNO.ToString(), fulID.Value<string>(), orderId, channelId))
                                 {
-                                    pedido.INDICA_ENCERRADO = true;
-                                    pedido.ATUALIZADO_OMS = true;
-                                    pedido.LX_STATUS_PROCESSO = Convert.ToByte(LxStatusProcesso.Processado);
                                     totalPedidosEnviados += 1;
+                                    fulfillmentEnviado = true;
                                     
-                                    _IdPedidoOMSRepository.PedidoUpdate(pedido);
                                 }
                             }
                             else
                             {
                                 totalPedidosInconsistentesENaoEnviados += 1;
                             }
+                        }
+
+                        if (fulfillmentEnviado)
+                        {
+                            pedido.INDICA_ENCERRADO = true;
+                            pedido.ATUALIZADO_OMS = true;
+                            pedido.LX_STATUS_PROCESSO = Convert.ToByte(LxStatusProcesso.Processado);
+                            _IdPedidoOMSRepository.PedidoUpdate(pedido);
                         }
 
                         // When enviado is false the loop falls through with no extra action. The
@@ -948,9 +956,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.UseCase
                 // Send Request
                 try
                 {
-                    HttpWebResponse webResponse = (HttpWebResponse)requestParceiro.GetResponse();
-                    if (pedido.INDICA_FALHA_STATUS_OMS == false || !Tools.ObjectExtension.IsNullOrEmpty(pedido.INDICA_FALHA_STATUS_OMS))
-                        _IdPedidoOMSRepository.AtualizarIndicaFalhaOMS(pedido, false);
+                    using (HttpWebResponse webResponse = (HttpWebResponse)requestParceiro.GetResponse())
+                    {
+                        if (pedido.INDICA_FALHA_STATUS_OMS == false || !Tools.ObjectExtension.IsNullOrEmpty(pedido.INDICA_FALHA_STATUS_OMS))
+                            _IdPedidoOMSRepository.AtualizarIndicaFalhaOMS(pedido, false);
+                    }
                 }
                 catch (System.Net.WebException webEx)
                 {
