@@ -72,7 +72,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                 // entries; otherwise the raw totals apply and the DIFF fields stay 0.
                 if (item["totalsRounded"].IsNullOrEmpty() == false)
                 {
-                    if ((item["totalsRounded"].Count() > 0) && (item["totalsRoundedDiff"].Count() > 0))
+                    if ((item["totalsRounded"].Count() > 0) && (item["totalsRoundedDiff"]?.Count() > 0))
                     {
                         // A zero in a rounded field is read as missing and falls back to the
                         // matching raw totals field.
