@@ -233,10 +233,10 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                     throw new Exception("Não foi possivel encontrar cliente com o ID_CRM_PFJ do Atendimento: {}" + pai.ID_ATENDIMENTO);
 
                 // Throws if ID_ATENDIMENTO_PGTO_DESTINO is null. Returns null if no row matches.
-                descSkuExt = GetDescSkuExterno(bm, pai.ID_ATENDIMENTO_PGTO_DESTINO);
+                descSkuExt = GetDescSkuExterno(bm, pai.ID_ATENDIMENTO_PGTO_DESTINO) ?? string.Empty;
                 // With a refund, the description is read as two '|'-separated parts: "A | B" gives
-                // id_type "A" and subscription_id "B". It needs at least one '|' for arr[1] to
-                // exist.
+                // id_type "A" and subscription_id "B". Without a '|', subscription_id is sent
+                // empty.
                 var arr = descSkuExt.Split('|');
                 if (!refund.IsNullOrEmpty())
                 {
@@ -263,7 +263,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                             id = cliente.CODIGO_PFJ,
                             id_type = arr[0].Trim(),
                             status = "ACTIVE",
-                            subscription_id = arr[1].Trim()
+                            subscription_id = arr.Length > 1 ? arr[1].Trim() : string.Empty
                         },
                         isChannelMarketPlace = 1,
                         orderSavedInOmniPdv = 1,
