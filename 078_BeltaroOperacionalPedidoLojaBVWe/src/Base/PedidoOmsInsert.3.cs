@@ -33,10 +33,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                 // Only showrooming items belonging to this delivery's sequence are sent.
                 List<LJV_PEDIDO_ITEM> listaItens = pedido.LJV_PEDIDO_ITEM_LISTA.Where(f => f.ID_SEQ_ENTREGA == entrega.ID_SEQ_ENTREGA && f.LX_TIPO_ITEM == tipoItem).ToList();
                 List<JObject> listJsonStringParsed = new List<JObject>();
+                Dictionary<LJV_PEDIDO_ITEM, WebAPI.DS.Domain.PedidoOms.Item> itensPorPedidoItem = new Dictionary<LJV_PEDIDO_ITEM, WebAPI.DS.Domain.PedidoOms.Item>();
                 List<LJV_PEDIDO_ENTREGA> entregas;
                 // Takes in every delivery that shares this external order code, and runs the whole
                 // item build once for each delivery's OPCAO_ENTREGA JSON. With several deliveries,
-                // the same items are added once per delivery.
+                // each order item is still added only once.
                 entregas = bm.LJV_PEDIDO_ENTREGA.Where(x => x.COD_PEDIDO_EXTERNO == entrega.COD_PEDIDO_EXTERNO).ToList();
                 foreach (LJV_PEDIDO_ENTREGA _entrega_ in entregas)
                 {
@@ -163,7 +164,16 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                         if (!codBarra.IsNullOrEmpty())
                             item1.gtin = codBarra;
 
-                        itensOms.Add(item1);
+                        if (!itensPorPedidoItem.ContainsKey(itemPedido))
+                        {
+                            itensPorPedidoItem[itemPedido] = item1;
+                            itensOms.Add(item1);
+                        }
+                        else if (item1.sku != itemPedido.PRD_SKU_PRODUTO.COD_SKU)
+                        {
+                            itensOms[itensOms.IndexOf(itensPorPedidoItem[itemPedido])] = item1;
+                            itensPorPedidoItem[itemPedido] = item1;
+                        }
                     }
 
                     // Service records with LX_TIPO_ITEM 7 take no part in the shipping split.
