@@ -169,7 +169,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 
 
                     // A non-empty external order code replaces the caller's value. codigoRandomico
-                    // is a by-value parameter and is not read afterwards in this method.
+                    // is then sent as the fulfillment's orderId.
                     if (!entrega.COD_PEDIDO_EXTERNO.IsNullOrEmpty()) codigoRandomico = entrega?.COD_PEDIDO_EXTERNO;
 
 
@@ -185,7 +185,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                         id = reserva.idReserve,
                         locationId = locationId,
                         locationType = fulfillments.locationType.Value,
-                        orderId = entrega?.COD_PEDIDO_EXTERNO,
+                        orderId = codigoRandomico,
                         reservationId = reserva?.idReserve?.Value,
                         idReserve = reserva?.idReserve?.Value,
                         status = "WAITING",
@@ -206,9 +206,8 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                     try { ErrorLog = JsonConvert.SerializeObject(fulfillment.freightCosts); GravaLogPedidosOMS(bm, pedido.ID_PEDIDO, entrega.COD_PEDIDO_EXTERNO, DateTime.Now, ErrorLog, "EnviaPedidosPDVParaOMS", "006: FF", "FreightCosts do ff"); } catch (Exception e) { }
 
 
-                    // Reads freightCosts without the null check used above. A reservation without
-                    // freightCosts throws here, and the whole call takes the error path.
-                    fulfillment.shippingAmount = fulfillments.freightCosts.totalPrice ?? 0;
+                    // A reservation without freightCosts gets a shipping amount of 0.
+                    fulfillment.shippingAmount = fulfillments.freightCosts?.totalPrice ?? 0;
 
                     if (fulfillments.shipment != null)
                     {
