@@ -40,14 +40,13 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 
                 if (!pedido.IsNullOrEmpty())
                 {
-                    // Reads the phone from pedido.CRM_PFJ, not from CadastroCrmPFJ, so it throws
-                    // when the order has no navigation record even if the database lookup found
-                    // the customer.
-                    int? tmpTipoTelefonePedido = pedido.CRM_PFJ.LX_TIPO_TELEFONE;
+                    // Reads the phone from CadastroCrmPFJ, the customer resolved above from the
+                    // database lookup or the order's navigation record.
+                    int? tmpTipoTelefonePedido = CadastroCrmPFJ.LX_TIPO_TELEFONE;
                     // Only the CELULAR and COMERCIAL codes are matched; any other code, including
                     // null, maps to "RESIDENCIAL", so tipoTelefone is never empty here.
                     tipoTelefone = tmpTipoTelefonePedido == Convert.ToByte(LX_TIPO_TELEFONE.CELULAR.Value) ? "CELULAR" : tmpTipoTelefonePedido == Convert.ToByte(LX_TIPO_TELEFONE.COMERCIAL.Value) ? "COMERCIAL" : "RESIDENCIAL";
-                    numeroTelefone = pedido.CRM_PFJ.TELEFONE;
+                    numeroTelefone = CadastroCrmPFJ.TELEFONE;
                 }
 
                 telephone = new Telephone2()
