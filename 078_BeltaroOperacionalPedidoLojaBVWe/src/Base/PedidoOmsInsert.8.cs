@@ -32,7 +32,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
             var cont = 1;
             //Busca todos os pagamentos atualizados
             List<Pagamento> listaPagamentos = new List<Pagamento>();
-            Dictionary<string, double> listaTiposPagamentos = new Dictionary<string, double>();
+            Dictionary<Pagamento, double> listaTiposPagamentos = new Dictionary<Pagamento, double>();
             // In voucher mode only the first matching payment is used and its type is sent as the
             // voucher type, so the whole delivery goes out as one voucher payment.
             if (ativaShowroomingBeltaroPay)
@@ -55,9 +55,9 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                     pagamento = bm.LJV_PEDIDO_PGTO.Where(p => p.ID_PEDIDO == pedido.ID_PEDIDO && p.LX_ID_TIPO_PGTO != 21).ToList().Select(p => new Pagamento { pPgto = p, pPgtoRateio = new BM.LJV_PEDIDO_PGTO_RATEIO { VALOR_RATEIO = p.VALOR ?? 0 } }).FirstOrDefault();
                 }
 
-                // If the order has no payment at all, a null entry is added here and the loop
-                // below will fail on it.
-                listaPagamentos.Add(pagamento);
+                // If the order has no payment at all, nothing is added and the list stays empty.
+                if (!pagamento.IsNullOrEmpty())
+                    listaPagamentos.Add(pagamento);
             }
             else
             {
@@ -91,16 +91,16 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                         decimal? result = logPgto.pPgto.VALOR / listaPagamentos.Sum(y => y.pPgto.VALOR);
 
                         double valor = Convert.ToDouble(result * valorCem);
-                        // Keys are the mapped payment type, so two payments mapping to the same
-                        // type throw on Add; a zero sum of values makes the share null instead of
-                        // throwing.
-                        listaTiposPagamentos.Add(getTipoPgto(logPgto.pPgto.LJV_TIPO_PGTO.SIGLA_TIPO_PGTO), Convert.ToDouble(valor));
+                        // Keys are the payments themselves, so two payments mapping to the same
+                        // type keep their own shares; a zero sum of values makes the share null
+                        // instead of throwing.
+                        listaTiposPagamentos.Add(logPgto, Convert.ToDouble(valor));
                     }
                 }
-                else
+                else if (listaPagamentos.Count == 1)
                 {
-                    // An empty payment list fails here, since FirstOrDefault yields null.
-                    listaTiposPagamentos.Add(getTipoPgto(listaPagamentos.FirstOrDefault().pPgto.LJV_TIPO_PGTO.SIGLA_TIPO_PGTO), (double)100);
+                    // An empty payment list skips this, since FirstOrDefault would yield null.
+                    listaTiposPagamentos.Add(listaPagamentos.FirstOrDefault(), (double)100);
                 }
             }
 
@@ -141,9 +141,9 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
 
                 if (listaPagamentos.Count > 1)
                 {
-                    // Looked up by mapped type, so payments sharing a type get the same percentage
-                    // and are not split among themselves.
-                    var data = listaTiposPagamentos.Where(x => x.Key == getTipoPgto(item.pPgto.LJV_TIPO_PGTO.SIGLA_TIPO_PGTO)).FirstOrDefault().Value;
+                    // Looked up by payment, so payments sharing a type are split by their own
+                    // values.
+                    var data = listaTiposPagamentos.Where(x => x.Key == item).FirstOrDefault().Value;
                     valorBaseShowroom = BuscarValorDaPorcentagem((decimal)data, totalItens);
 
                     // Freight is split with the same percentage as the items, so a 60% method with
