@@ -119,7 +119,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                         amount = itemPgto.pPgtoRateio.VALOR_RATEIO,
                         isCaptured = false,
                         installments = "1",
-                        paymentNumber = itemPgto.pPgto.PARCELA,
+                        paymentNumber = payno,
                         type = getTipoPgto(itemPgto.pPgto.LJV_TIPO_PGTO.SIGLA_TIPO_PGTO)
                     };
 
