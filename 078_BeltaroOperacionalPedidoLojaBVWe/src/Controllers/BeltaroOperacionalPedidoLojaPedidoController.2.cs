@@ -269,7 +269,9 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 
                 try
                 {
-                    HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
+                    using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+                    {
+                    }
                 }
                 catch (WebException webEx)
                 {
