@@ -80,6 +80,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 				try
 				{
 					var respHttpStatus = (HttpWebResponse)wrStatus.GetResponse();
+					respHttpStatus.Close();
 
 					// On success the failure flag is cleared, so a later successful send undoes an
 					// earlier failed one.
@@ -201,6 +202,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
 				try
 				{
 					var respHttp = (HttpWebResponse)wr.GetResponse();
+					respHttp.Close();
 				}
 				catch (WebException ex)
 				{
