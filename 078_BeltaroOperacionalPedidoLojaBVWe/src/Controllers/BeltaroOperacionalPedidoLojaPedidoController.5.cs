@@ -258,7 +258,9 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                         // The intermediary is found by CNPJ. When it is missing, it is created,
                         // along with a branch row if none exists.
                         TBC_INTERMEDIADOR_TRANSACAO intermediador = bm.TBC_INTERMEDIADOR_TRANSACAO.Where(x => x.CNPJ_INTERMEDIADOR == cnpjInt).FirstOrDefault();
-                        if (intermediador.IsNullOrEmpty())
+                        if (cnpjInt.IsNullOrEmpty())
+                            IdIntermediador = null;
+                        else if (intermediador.IsNullOrEmpty())
                         {
                             intermTransCad = new TBC_INTERMEDIADOR_TRANSACAO
                             {
@@ -498,15 +500,14 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                         bool isCancelation = false;
                         List<PedidoOmsInsert.ItensException> itensExceptions = new List<PedidoOmsInsert.ItensException>();
 
-                        // The exception type is read from the first exception for every entry in
-                        // the list. So isCancelation, and the collected items, depend only on
-                        // whether that first entry is CANCELATION.
+                        // The exception type is read from each entry in the list. Only
+                        // CANCELATION entries set isCancelation and have their items collected.
                         if (item.First["exceptions"].Count() > 0)
                         {
                             itemListException = item.First["exceptions"].ToList();
                             foreach (var i in itemListException)
                             {
-                                if (((object)item.First["exceptions"].First["type"])?.ToString() == "CANCELATION")
+                                if (((object)i["type"])?.ToString() == "CANCELATION")
                                 {
                                     isCancelation = true;
                                     var itemListFulfillException = i["items"].ToList();
