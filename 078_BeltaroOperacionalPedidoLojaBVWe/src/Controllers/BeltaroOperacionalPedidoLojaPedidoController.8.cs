@@ -66,7 +66,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                     // to be appended rather than replace its last segment.
                     linxposomsservice.BaseAddress = new Uri(controller._enderecoEnvioPedido + "v1/clients/");
                     //Faz a itera��o para cada atendimento, agrupando por ID_ATENDIMENTO, permitindo assim que cada atendimento seja enviado somente 1 vez
-                    list.GroupBy(d => d.ID_ATENDIMENTO).Foreach(async item =>
+                    list.GroupBy(d => d.ID_ATENDIMENTO).Foreach(item =>
                     {
                             //Inicialza as variaveis que ser�o usadas mais abaixo
                             string sku = "";
@@ -341,9 +341,9 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                         {
                             msgInfo = $" OrderId: {item.First().ECOMMERCE_ORDER_ID}, FulfillmentId: {item.First().ECOMMERCE_ORDER_GROUP}";
                             // The error body is taken to be a JSON object; a body that is not JSON
-                            // makes JObject.Parse throw inside the async lambda, where the outer
-                            // try does not catch it, and the items are then not marked 2.
-                            dynamic dataJson = JObject.Parse(await responseMessage.Content.ReadAsStringAsync());
+                            // makes JObject.Parse throw, which goes to the outer catch, and the
+                            // items are then not marked 2.
+                            dynamic dataJson = JObject.Parse(responseMessage.Content.ReadAsStringAsync().Result);
                             erro = erro + string.Format("status: {0} - code: {1} - message: {2} - error: {3} - Identificacao: {4}",
                                          dataJson.status,
                                          dataJson.code,
