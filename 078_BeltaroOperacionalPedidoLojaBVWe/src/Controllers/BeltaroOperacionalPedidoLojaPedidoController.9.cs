@@ -188,6 +188,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                    
                             var LoyaltyPoints = pedidoOmsInsert.getLoyaltyPoints(context.pedido.Pedido, context.pedido.Entrega, bm);
                    
+                            bool pedidoValido = true;
                             foreach (var p1 in p)
                             {
                                 
@@ -216,6 +217,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                                         // This is counted once per row of the group that fails the
                                         // check.
                                         naoEnviados++;
+                                        pedidoValido = false;
 
                                         continue;
                                     }
@@ -223,6 +225,9 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
       
                             }
                        
+                            if (!pedidoValido)
+                                continue;
+
                             ExpandoObject multipleFulfillments = new ExpandoObject();
                             ICollection<KeyValuePair<string, object>> multipleFulfillmentsDictionary = multipleFulfillments;
 
