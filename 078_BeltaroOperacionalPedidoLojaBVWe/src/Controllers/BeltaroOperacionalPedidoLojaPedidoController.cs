@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                 // to another IdBeltaro or IdGpecon.
                 int b = context.Database.ExecuteSqlCommand(cmd.ToString(), arParms);
 
-                if (b >= 0)
+                if (b > 0)
                 {
                     retorno = new PedidoOmsResult
                     {
