@@ -695,14 +695,14 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEnvioRecebimentoLotes
 				// the batch search, not from any mapped column.
 				string indicaDiffText = entitySearch == null ? null : entitySearch.GetExpressionValue("IndicaDiffFiltro", 1).ToString();
 				// TryParse leaves indicaDiff false for a missing entry or any text that is not a
-				// boolean. The filter is then applied with false rather than skipped.
+				// boolean. The filter is then skipped.
 				bool.TryParse(indicaDiffText, out indicaDiff);
 
-				// The test runs on the items' IndicaDiff, not on the batch. A batch passes when at
-				// least one of its items has IndicaDiff equal to the flag. A batch with no items
-				// never passes once any search is present. Example: a batch whose items have
-				// IndicaDiff true and false matches both a true and a false flag.
-				searchDefinition = searchDefinition.Where(l => l.StkSaldoLoteItemExternoList.Any(i => i.IndicaDiff == indicaDiff));
+				// The test runs on the items' IndicaDiff, not on the batch. When the flag is set, a
+				// batch passes only when at least one of its items has IndicaDiff true. A batch
+				// with no items does not pass then. With the flag unset every batch passes.
+				if (indicaDiff)
+					searchDefinition = searchDefinition.Where(l => l.StkSaldoLoteItemExternoList.Any(i => i.IndicaDiff == indicaDiff));
 			}
 		}
 		#endregion
