@@ -2370,7 +2370,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
                 DbContext,
                 filterExpression,
                 filterParameters,
-                entitySearchList).Select(entity0 => entity0);
+                entitySearchList).Select(entity0 => entity0).OrderBy(entity0 => entity0.IdStkSaldoSku).Skip(skip).Take(take);
             return query;
         }
 
