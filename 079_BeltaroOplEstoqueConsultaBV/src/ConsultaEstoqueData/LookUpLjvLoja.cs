@@ -55,7 +55,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
         [DisplayAttribute(Name = "Id Bandeira Rede", GroupName="", Order=0, Description="", AutoGenerateField=false)]
         [EditableAttribute(true)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         public System.Nullable<System.Int32> IdBandeiraRede
         {
             get { return _IdBandeiraRede;}
