@@ -11,7 +11,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
 
     /// <summary>
     /// Lookup row for picking a SKU from the PRD_SKU_PRODUTO entity. It serializes by value without
-    /// reference tracking, and XmlAttribute writes every property as an attribute of one element.
+    /// reference tracking, and XmlAttribute writes every property except IdBandeiraRede as an attribute of one element.
     /// </summary>
     [DataContract(IsReference=false)]
     [Serializable]
@@ -199,7 +199,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaEstoqueData
         [DisplayAttribute(Name = "", GroupName="", Order=6, Description="", AutoGenerateField=false)]
         [EditableAttribute(true)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         public System.Nullable<System.Int32> IdBandeiraRede
         {
             get { return _IdBandeiraRede;}
