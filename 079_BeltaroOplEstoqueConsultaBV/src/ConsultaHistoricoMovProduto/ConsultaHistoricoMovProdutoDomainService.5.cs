@@ -42,7 +42,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
                     #region StkRomaneioItemOperacao.Ano
 
                     // A Field entry whose value is "0" is also matched here. Because the same rule
-                    // appears in every numeric region below, one such entry is picked up by all of
+                    // appears in every int region below, one such entry is picked up by all of
                     // them. ToString is called on every Field value, so a Field entry with a null
                     // Value throws.
                     IEnumerable<EntitySearchExpression> entityFieldAno = entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Ano" || e.Value.ToString() == "0"));
@@ -207,9 +207,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
 
                     #region StkRomaneioItemOperacao.QtdeEntrada
 
-                    // This follows the same triple rule as Ano, and a Field value of "0" matches
-                    // here as well.
-                    IEnumerable<EntitySearchExpression> entityFieldQtdeEntrada = entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeEntrada" || e.Value.ToString() == "0"));
+                    // This follows the same triple rule as Ano, but a Field value of "0" does not
+                    // match here.
+                    IEnumerable<EntitySearchExpression> entityFieldQtdeEntrada = entitySearch.Expressions.Where(e => e.Name == "Field" && e.Value.ToString() == "QtdeEntrada");
 
                     foreach (var qtdeEntrada in entityFieldQtdeEntrada)
                     {
@@ -245,9 +245,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
 
                     #region StkRomaneioItemOperacao.QtdeSaida
 
-                    // This follows the same triple rule as Ano, and a Field value of "0" matches
-                    // here as well.
-                    IEnumerable<EntitySearchExpression> entityFieldQtdeSaida = entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeSaida" || e.Value.ToString() == "0"));
+                    // This follows the same triple rule as Ano, but a Field value of "0" does not
+                    // match here.
+                    IEnumerable<EntitySearchExpression> entityFieldQtdeSaida = entitySearch.Expressions.Where(e => e.Name == "Field" && e.Value.ToString() == "QtdeSaida");
 
                     foreach (var qtdeSaida in entityFieldQtdeSaida)
                     {
@@ -281,9 +281,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
 
                     #region StkRomaneioItemOperacao.ValorEntrada
 
-                    // This follows the same triple rule as Ano, and a Field value of "0" matches
-                    // here as well.
-                    IEnumerable<EntitySearchExpression> entityFieldValorEntrada = entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorEntrada" || e.Value.ToString() == "0"));
+                    // This follows the same triple rule as Ano, but a Field value of "0" does not
+                    // match here.
+                    IEnumerable<EntitySearchExpression> entityFieldValorEntrada = entitySearch.Expressions.Where(e => e.Name == "Field" && e.Value.ToString() == "ValorEntrada");
 
                     foreach (var valorEntrada in entityFieldValorEntrada)
                     {
@@ -318,9 +318,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
 
                     #region StkRomaneioItemOperacao.ValorSaida
 
-                    // This follows the same triple rule as Ano, and a Field value of "0" matches
-                    // here as well.
-                    IEnumerable<EntitySearchExpression> entityFieldValorSaida = entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorSaida" || e.Value.ToString() == "0"));
+                    // This follows the same triple rule as Ano, but a Field value of "0" does not
+                    // match here.
+                    IEnumerable<EntitySearchExpression> entityFieldValorSaida = entitySearch.Expressions.Where(e => e.Name == "Field" && e.Value.ToString() == "ValorSaida");
 
                     foreach (var valorSaida in entityFieldValorSaida)
                     {
@@ -706,9 +706,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaHistoricoMovProduto
 
                     #region StkRomaneioItemOperacao.FiltroNfNumero
 
-                    // This follows the same triple rule as Ano, and a Field value of "0" matches
-                    // here as well.
-                    IEnumerable<EntitySearchExpression> entityFieldFiltroNfNumero = entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "FiltroNfNumero" || e.Value.ToString() == "0"));
+                    // This follows the same triple rule as Ano, but a Field value of "0" does not
+                    // match here.
+                    IEnumerable<EntitySearchExpression> entityFieldFiltroNfNumero = entitySearch.Expressions.Where(e => e.Name == "Field" && e.Value.ToString() == "FiltroNfNumero");
 
                     foreach (var filtroNfNumero in entityFieldFiltroNfNumero)
                     {
