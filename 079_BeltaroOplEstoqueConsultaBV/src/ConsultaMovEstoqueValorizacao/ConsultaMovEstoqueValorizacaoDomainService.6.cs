@@ -80,7 +80,7 @@ public partial class ConsultaMovEstoqueValorizacaoDomainService : DomainService,
        
         // The full list of search entries is passed along with the built predicate, so the
         // replacement query can apply anything that is not expressed as Entity SQL.
-        return StkRomaneioItemConsolProd.OnSearchingReplacement(this.DbContext, entitySql, objectParameters, search).Select(entity0 => entity0);
+        return StkRomaneioItemConsolProd.OnSearchingReplacement(this.DbContext, entitySql, objectParameters, search).Select(entity0 => entity0).AsEnumerable().Skip(skip).Take(take);
     }
     #endregion
     
@@ -125,7 +125,7 @@ public partial class ConsultaMovEstoqueValorizacaoDomainService : DomainService,
        
         // The search list goes along with the predicate so the store-level replacement query
         // receives the original filters as well.
-        return StkRomaneioItemConsolLoja.OnSearchingReplacement(this.DbContext, entitySql, objectParameters, search).Select(entity0 => entity0);
+        return StkRomaneioItemConsolLoja.OnSearchingReplacement(this.DbContext, entitySql, objectParameters, search).Select(entity0 => entity0).AsEnumerable().Skip(skip).Take(take);
     }
     #endregion
     
