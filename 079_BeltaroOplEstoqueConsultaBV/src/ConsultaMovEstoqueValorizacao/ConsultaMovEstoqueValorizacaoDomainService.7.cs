@@ -229,8 +229,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaMovEstoqueValorizacao
         /// </summary>
         public AuthorizationResult Authorize(ConsultaMovEstoqueValorizacaoDomainService domainService = null)
         {
-            // The null check in IsAuthorized therefore falls through to the context lookup,
-            // which finds nothing because the context is null.
+            // Because the context is null, IsAuthorized then uses this field as the service.
             _domainService = domainService;
             // The principal is ignored by IsAuthorized, and the null context skips the service
             // lookup. The result therefore depends only on the service passed in and the headers.
