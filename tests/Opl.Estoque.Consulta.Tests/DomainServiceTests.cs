@@ -65,6 +65,20 @@ namespace Opl.Estoque.Consulta.Tests
             Assert.That(rows.Select(r => r.DescOperacaoFinalidade), Is.All.EqualTo("Compra"));
         }
 
+        // The paged queries give the rows of the page asked (the sample screens ask for the first 5 detail rows of each line).
+        [Test]
+        public void ThePagedQueriesGiveThePageAsked()
+        {
+            var valorizacao = new MovValorizacao.ConsultaMovEstoqueValorizacaoDomainService(Program.Headers()) { IsSecure = true };
+            var produtos = valorizacao.GetStkRomaneioItemConsolProdByEntitySearchNoAssociations(null, "").Select(r => r.IdStkRomaneioItem).ToList();
+            var lojas = valorizacao.GetStkRomaneioItemConsolLojaByEntitySearchNoAssociations(null, "").Select(r => r.IdStkRomaneioItem).ToList();
+            var saldos = new EstoqueData.ConsultaEstoqueDataDomainService(Program.Headers()) { IsSecure = true };
+
+            Assert.AreEqual(produtos.Skip(1).Take(2).ToArray(), valorizacao.GetPagedStkRomaneioItemConsolProd(null, 1, 2).Select(r => r.IdStkRomaneioItem).ToArray());
+            Assert.AreEqual(lojas.Skip(1).Take(2).ToArray(), valorizacao.GetPagedStkRomaneioItemConsolLoja(null, 1, 2).Select(r => r.IdStkRomaneioItem).ToArray());
+            Assert.AreEqual(new[] { Program.IdSku2 }, saldos.GetPagedEstoqueNaData(null, 1, 1).ToList().Select(r => r.IdSku).ToArray());
+        }
+
         [Test]
         public void ConsultaEnvioRecebimentoLotesListsTheExternalLotsWithTheirStore()
         {
