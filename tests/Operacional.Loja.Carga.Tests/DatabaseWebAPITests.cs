@@ -177,6 +177,46 @@ namespace Operacional.Loja.Carga.Tests
             Assert.AreEqual("ICMS", writer.CmdInsert.Parameters["@DESC_IMPOSTO"].Value);
         }
 
+        /// <summary>
+        /// A writer in the full database's mode, on its own SQLite file as the full database's thread opens it: its table
+        /// is created from its DDL (no constraints or indexes set), and its update and delete commands change the row of
+        /// their key.
+        /// </summary>
+        [Test]
+        public void AFullDatabaseWriterCreatesItsTableAndUpdatesAndDeletesByKey()
+        {
+            using (var conn = new SQLiteConnection("Data Source=:memory:"))
+            {
+                conn.Open();
+                var controller = new DatabaseWebAPIController { IsFullDatabase = true };
+                var writer = new LjvCanalVendaLojaControllers(controller, conn, new SQLiteCommand(), new SQLiteCommand(), new SQLiteCommand(), new SQLiteCommand());
+                writer.FullDatabase();
+                using (var ddl = new SQLiteCommand(writer.GetDDL(), conn))
+                    ddl.ExecuteNonQuery();
+
+                foreach (var row in new[] { Canal(11, "Balcao"), Canal(12, "Delivery") })
+                {
+                    writer.SetParametersValue(writer.CmdInsert, row);
+                    writer.CmdInsert.ExecuteNonQuery();
+                }
+                writer.SetParametersValue(writer.CmdUpdate, Canal(11, "Balcao novo"));
+                Assert.AreEqual(1, writer.CmdUpdate.ExecuteNonQuery());
+                writer.SetParametersValue(writer.CmdDelete, Canal(12, "Delivery"));
+                Assert.AreEqual(1, writer.CmdDelete.ExecuteNonQuery());
+
+                using (var cmd = new SQLiteCommand("SELECT ID_CANAL_VENDA_LOJA || ':' || DESC_CANAL_VENDA FROM LJV_CANAL_VENDA_LOJA", conn))
+                using (var reader = cmd.ExecuteReader())
+                {
+                    Assert.IsTrue(reader.Read());
+                    Assert.AreEqual("11:Balcao novo", reader.GetString(0));
+                    Assert.IsFalse(reader.Read());
+                }
+            }
+        }
+
+        private static Beltaro.Operacional.Loja.Carga.BV.Loja.LjvCanalVendaLoja Canal(int id, string desc) =>
+            new Beltaro.Operacional.Loja.Carga.BV.Loja.LjvCanalVendaLoja { IdCanalVendaLoja = id, DescCanalVenda = desc };
+
         /// <summary>A line of the changes' script as Arquivo.WriteLine writes it.</summary>
         [Test]
         public void TheScriptWritesADatabaseNullAsNull()
