@@ -473,13 +473,13 @@ return query.Count();
 
       #region Committing Data
       // OnSavedChanges is called after changes are being commited (the commiting is validated).
-      OnSavedChanges(changeSet); 
+      if (!changeSet.HasError) OnSavedChanges(changeSet); 
       // OnSavedChanges is called after changes are being commited (the commiting is validated).
       #endregion
 
       #region Saving Media
       // SaveMedia is called after transaction is confirmed.
-      SaveMedia(changeSet); 
+      if (!changeSet.HasError) SaveMedia(changeSet); 
       // SaveMedia is called after transaction is confirmed.
       #endregion
 
