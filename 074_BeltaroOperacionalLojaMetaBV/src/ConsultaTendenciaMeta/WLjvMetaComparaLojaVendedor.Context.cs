@@ -405,14 +405,14 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
                                     // targets are 300, so the remainder is 900. With a shortfall
                                     // of 50, the updated target is 100 + 50 × (100 / 900) =
                                     // 105.56.
-                                    totalMetaPendente = totalMeta + (totalMetaPendenteAnual * (totalMeta / auxTotalMetaPendenteAnual));
+                                    totalMetaPendente = auxTotalMetaPendenteAnual != 0 ? totalMeta + (totalMetaPendenteAnual * (totalMeta / auxTotalMetaPendenteAnual)) : totalMeta;
                                 }
                                 if (IndPeriodoPlanejado)//se estiver buscando o período planejado
                                 {
                                     // The share of the total target that falls in this month. It
                                     // adds up over the months, so it reaches 1 in the last month
                                     // when every month has a row.
-                                    percTotalMeta = totalMeta / totaliMetaRealizado;
+                                    percTotalMeta = totaliMetaRealizado != 0 ? totalMeta / totaliMetaRealizado : 0;
                                     auxTotalMeta = auxTotalMeta + percTotalMeta;
                                 }
                             }
@@ -447,7 +447,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
                                     // over last year's total target value. A month with no row
                                     // from last year gives a share of 0, so no forecast is made
                                     // for it.
-                                    percTotalMeta = totalMetaAnoAnterior / totalValorMetaAnoAnterior;
+                                    percTotalMeta = totalValorMetaAnoAnterior != 0 ? totalMetaAnoAnterior / totalValorMetaAnoAnterior : 0;
                                 }
 
                                 auxTotalMeta = percTotalMeta;
@@ -470,7 +470,7 @@ namespace Beltaro.Operacional.Loja.Meta.BV.ConsultaTendenciaMeta
                                 // of 0.25 gives 1200. The trend is that forecast over the total
                                 // target, as a positive percentage: 1200 / 1000 gives 120.
                                 totalMetaPendenteAnualFinal = totalValorTotalMetaRealizada / auxTotalMeta;
-                                percProxMonth = totalMetaPendenteAnualFinal / (totaliMetaRealizado);
+                                percProxMonth = totaliMetaRealizado != 0 ? totalMetaPendenteAnualFinal / (totaliMetaRealizado) : 0;
                                 percProxMonth = percProxMonth < 0 ? percProxMonth * -1 : percProxMonth;
                                 percProxMonth = percProxMonth * 100;
                             }
