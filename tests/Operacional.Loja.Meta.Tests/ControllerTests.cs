@@ -93,6 +93,79 @@ namespace Operacional.Loja.Meta.Tests
             }
         }
 
+        /// <summary>A store of eva's tenant (3) with three sellers who work every day (schedule 127), and a scenario; answers the store's and the scenario's keys.</summary>
+        private static int[] EvaStoreWithSellers(string codLoja, int idFilial)
+        {
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                db.TBC_FILIAL.Add(new Beltaro.Operacional.BM.TBC_FILIAL { ID_BELTARO = 3, ID_GPECON = 3, ID_FILIAL_PFJ = idFilial, CODIGO_FILIAL = "F" + idFilial, NOME_FILIAL = "Filial " + codLoja });
+                var loja = db.LJV_LOJA.Add(new Beltaro.Operacional.BM.LJV_LOJA { ID_BELTARO = 3, ID_GPECON = 3, ID_FILIAL_PFJ = idFilial, COD_LOJA = codLoja, DESC_LOJA = "Loja " + codLoja, ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = Program.Day1, DATA_ATUALIZACAO = Program.Day1 });
+                for (var k = 1; k <= 3; k++)
+                {
+                    var vendedor = db.LJV_VENDEDOR.Add(new Beltaro.Operacional.BM.LJV_VENDEDOR { ID_BELTARO = 3, ID_GPECON = 3, LJV_LOJA = loja, COD_VENDEDOR = codLoja + "V" + k, NOME_VENDEDOR = codLoja + " vendedor " + k, CPF = codLoja + k, VENDEDOR_APELIDO = "V" + k });
+                    db.LJV_VENDEDOR_HORARIO.Add(new Beltaro.Operacional.BM.LJV_VENDEDOR_HORARIO { ID_BELTARO = 3, LJV_VENDEDOR = vendedor, DIA_TRABALHO = 127, HORA_INICIO = Program.Day1.AddHours(9), HORA_FIM = Program.Day1.AddHours(18) });
+                }
+                var cenario = db.LJV_META_CENARIO.Add(new Beltaro.Operacional.BM.LJV_META_CENARIO { ID_BELTARO = 3, DESC_CENARIO = "Cenario " + codLoja, LX_STATUS_CENARIO = 1 });
+                db.SaveChanges();
+                return new[] { loja.ID_LOJA, cenario.ID_META_CENARIO };
+            }
+        }
+
+        [Test]
+        public void DistribuicaoMetaLojaSpreadsAPeriodOfTicketsOnlyOverItsDaysAndSharesEachDayAmongTheSellers()
+        {
+            // A target of tickets with no value; 2024-04-01 is a Monday (share D2), 2024-04-02 a Tuesday (share D3).
+            var keys = EvaStoreWithSellers("L310", 31);
+            var periodo = new JObject { ["ChangeState"] = "I", ["IdMetaCenario"] = keys[1], ["IdLoja"] = keys[0], ["DescMetaPeriodo"] = "Abril ingressos", ["DataGeracaoInicial"] = "2024-04-01T00:00:00", ["DataGeracaoFinal"] = "2024-04-02T00:00:00", ["ValorTotal"] = 0, ["Volume"] = 10, ["QtdeTicket"] = 10, ["RateioD2"] = 30, ["RateioD3"] = 70 };
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaMetaDistribuicaoMetaLoja/SaveLjvMetaPeriodo", "eva", "pw3", new StringContent(new JArray(periodo).ToString(), System.Text.Encoding.UTF8, "application/json")))
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                var days = db.LJV_META_VALOR.ToList().Where(v => v.ID_LOJA == keys[0]).OrderBy(v => v.DATA_META).ToList();
+                var ids = days.Select(v => v.ID_META_VALOR).ToList();
+                var shares = db.LJV_META_VENDEDOR.ToList().Where(s => ids.Contains(s.ID_META_VALOR)).ToList();
+                Assert.AreEqual(new[] { 3m, 7m }, days.Select(v => v.QTDE_TICKET).ToArray());
+                Assert.AreEqual(new[] { 30m, 70m }, days.Select(v => v.PORC_VALOR_DATA).ToArray());
+                Assert.AreEqual(new[] { 100m, 100m }, ids.Select(id => shares.Where(s => s.ID_META_VALOR == id).Sum(s => s.PORC_PARTICIPACAO)).ToArray(), "each day's three sellers, 33.33 + 33.33 + 33.34");
+                Assert.AreEqual(new[] { 3, 3 }, ids.Select(id => shares.Count(s => s.ID_META_VALOR == id)).ToArray());
+            }
+        }
+
+        [Test]
+        public void ConsultaTendenciaMetaAnswersForAStoreWithoutGoalLeftForToday()
+        {
+            // Yesterday's goal is the whole period's (1,000) and today's is 0; the seller has 40% of each day.
+            var keys = EvaStoreWithSellers("L320", 32);
+            var today = System.DateTime.Today;
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                var periodo = db.LJV_META_PERIODO.Add(new Beltaro.Operacional.BM.LJV_META_PERIODO { ID_BELTARO = 3, ID_META_CENARIO = keys[1], ID_LOJA = keys[0], DESC_META_PERIODO = "Fechamento", DATA_GERACAO_INICIAL = today.AddDays(-1), DATA_GERACAO_FINAL = today, VALOR_TOTAL = 1000, VOLUME = 10, QTDE_TICKET = 10, INDICA_NAO_DISTRIBUIR = true });
+                db.SaveChanges();
+                var vendedor = db.LJV_VENDEDOR.ToList().First(v => v.ID_LOJA == keys[0]);
+                foreach (var day in new[] { new { Data = today.AddDays(-1), Valor = 1000m }, new { Data = today, Valor = 0m } })
+                {
+                    var valor = db.LJV_META_VALOR.Add(new Beltaro.Operacional.BM.LJV_META_VALOR { ID_BELTARO = 3, ID_META_PERIODO = periodo.ID_META_PERIODO, ID_LOJA = keys[0], DATA_META = day.Data, VALOR_TOTAL = day.Valor, VOLUME = 0, QTDE_TICKET = 0 });
+                    db.SaveChanges();
+                    db.LJV_META_VENDEDOR.Add(new Beltaro.Operacional.BM.LJV_META_VENDEDOR { ID_BELTARO = 3, ID_META_VALOR = valor.ID_META_VALOR, ID_VENDEDOR = vendedor.ID_VENDEDOR, PORC_PARTICIPACAO = 40 });
+                }
+                db.SaveChanges();
+            }
+
+            foreach (var tipo in new[] { "LOJA", "VENDEDOR" })
+            {
+                var search = System.Uri.EscapeDataString(new JArray(new JObject { ["Field"] = "IdMetaCenario", ["Value"] = keys[1] }, new JObject { ["Field"] = "TipoConsulta", ["Value"] = tipo }).ToString());
+                using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaMetaConsultaTendenciaMeta/GetWLjvMetaComparaLojaVendedorByEntitySearch?jEntitySearch=" + search, "eva", "pw3"))
+                {
+                    var body = response.Content.ReadAsStringAsync().Result;
+                    Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, tipo + ": " + body);
+                    var rows = JArray.Parse(body);
+                    Assert.AreEqual(tipo == "LOJA" ? new[] { 1000m, 0m } : new[] { 400m, 0m }, rows.Select(r => (decimal)r["ValorTotalMeta"]).ToArray(), tipo);
+                    Assert.AreEqual(0m, (decimal)rows[1]["ValorReceitaAtualizado"], tipo + ": today's goal stays 0");
+                }
+            }
+        }
+
         [TestCase("BeltaroOperacionalLojaMetaConsultaMetaLoja/GetWLjvMetaComparaLoja", "ana", "wrong")]
         [TestCase("BeltaroOperacionalLojaMetaConsultaMetaLoja/GetWLjvMetaComparaLoja", "rui", "pw2")]
         [TestCase("BeltaroOperacionalLojaMetaConsultaMetaLojaVendedor/GetWLjvMetaComparaLojaVendedor", "rui", "pw2")]
