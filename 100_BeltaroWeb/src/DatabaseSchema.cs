@@ -61,12 +61,14 @@ namespace Beltaro.Web
                 if (!created.Add(table))
                     continue;
                 var identity = set.ElementType.KeyMembers.Count == 1 && ((EdmProperty)set.ElementType.KeyMembers[0]).IsStoreGeneratedIdentity;
-                // A single INTEGER key is SQLite's row id, which numbers new rows as SQL Server's identity does; a
-                // store-generated uniqueidentifier key gets a random one, as SQL Server's NEWID() default gives. SQLite
-                // takes only numbers in a type's parentheses: SQL Server's varchar(max) is declared varchar.
+                // A single INTEGER key is SQLite's row id; AUTOINCREMENT numbers new rows as SQL Server's identity does,
+                // never again giving the number of a deleted row. A store-generated uniqueidentifier key gets a random
+                // one, as SQL Server's NEWID() default gives. SQLite takes only numbers in a type's parentheses: SQL
+                // Server's varchar(max) is declared varchar.
                 var columns = set.ElementType.Properties.Select(p => $"\"{p.Name}\" {(identity && p.Name == set.ElementType.KeyMembers[0].Name ? IdentityType(p) : p.TypeUsage.EdmType.Name.Replace("(max)", ""))}{(p.Nullable ? "" : " NOT NULL")}{(Defaults.TryGetValue(table + "." + p.Name, out var value) ? " DEFAULT " + value : "")}");
                 var keys = string.Join(", ", set.ElementType.KeyMembers.Select(k => $"\"{k.Name}\""));
-                context.Database.ExecuteSqlCommand($"CREATE TABLE IF NOT EXISTS \"{table}\" ({string.Join(", ", columns)}, PRIMARY KEY ({keys}))");
+                var rowId = identity && ((EdmProperty)set.ElementType.KeyMembers[0]).TypeUsage.EdmType.Name != "uniqueidentifier";
+                context.Database.ExecuteSqlCommand($"CREATE TABLE IF NOT EXISTS \"{table}\" ({string.Join(", ", columns)}{(rowId ? "" : $", PRIMARY KEY ({keys})")})");
             }
             if (Tables.TryGetValue(context.GetType().FullName, out var tables))
                 foreach (var table in tables)
@@ -78,6 +80,6 @@ namespace Beltaro.Web
         }
 
         private static string IdentityType(EdmProperty key) =>
-            key.TypeUsage.EdmType.Name == "uniqueidentifier" ? "uniqueidentifier DEFAULT (randomblob(16))" : "INTEGER";
+            key.TypeUsage.EdmType.Name == "uniqueidentifier" ? "uniqueidentifier DEFAULT (randomblob(16))" : "INTEGER PRIMARY KEY AUTOINCREMENT";
     }
 }
