@@ -114,11 +114,18 @@ namespace Operacional.Loja.Meta.Tests
         [Test]
         public void DistribuicaoMetaLojaSpreadsAPeriodOfTicketsOnlyOverItsDaysAndSharesEachDayAmongTheSellers()
         {
-            // A target of tickets with no value; 2024-04-01 is a Monday (share D2), 2024-04-02 a Tuesday (share D3).
+            // A target of tickets with no value; 2024-04-01 is a Monday (share D2), 2024-04-02 a Tuesday (share D3). The
+            // period is saved, then saved again, which rebuilds its daily rows and their seller shares.
             var keys = EvaStoreWithSellers("L310", 31);
             var periodo = new JObject { ["ChangeState"] = "I", ["IdMetaCenario"] = keys[1], ["IdLoja"] = keys[0], ["DescMetaPeriodo"] = "Abril ingressos", ["DataGeracaoInicial"] = "2024-04-01T00:00:00", ["DataGeracaoFinal"] = "2024-04-02T00:00:00", ["ValorTotal"] = 0, ["Volume"] = 10, ["QtdeTicket"] = 10, ["RateioD2"] = 30, ["RateioD3"] = 70 };
-            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaMetaDistribuicaoMetaLoja/SaveLjvMetaPeriodo", "eva", "pw3", new StringContent(new JArray(periodo).ToString(), System.Text.Encoding.UTF8, "application/json")))
-                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+            for (var save = 0; save < 2; save++)
+            {
+                using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOperacionalLojaMetaDistribuicaoMetaLoja/SaveLjvMetaPeriodo", "eva", "pw3", new StringContent(new JArray(periodo).ToString(), System.Text.Encoding.UTF8, "application/json")))
+                    Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+                using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                    periodo["IdMetaPeriodo"] = db.LJV_META_PERIODO.ToList().Single(p => p.ID_LOJA == keys[0]).ID_META_PERIODO;
+                periodo["ChangeState"] = "U";
+            }
 
             using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
             {
