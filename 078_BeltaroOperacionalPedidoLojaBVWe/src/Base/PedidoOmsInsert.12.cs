@@ -132,6 +132,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                 try
                 {
                     response = (HttpWebResponse)req.GetResponse();
+                    response.Close();
                 }
                 catch (WebException ex)
                 {
@@ -181,8 +182,8 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                     }
                 }
 
-                // This point is reached only on a success response, and the response object is
-                // never read or disposed.
+                // This point is reached only on a success response, whose response object is
+                // closed unread.
                 try
                 {
                     GravaLogPedidosOMS(
