@@ -1114,9 +1114,11 @@ namespace Beltaro.Operacional.PedidoLoja.BV.UseCase
                 // Send Request
                 try
                 {
-                    HttpWebResponse webResponse = (HttpWebResponse)requestParceiro.GetResponse();
-                    if (pedido.INDICA_FALHA_STATUS_OMS == false || !Tools.ObjectExtension.IsNullOrEmpty(pedido.INDICA_FALHA_STATUS_OMS))
-                        _IdPedidoOMSRepository.AtualizarIndicaFalhaOMS(pedido, false);
+                    using (HttpWebResponse webResponse = (HttpWebResponse)requestParceiro.GetResponse())
+                    {
+                        if (pedido.INDICA_FALHA_STATUS_OMS == false || !Tools.ObjectExtension.IsNullOrEmpty(pedido.INDICA_FALHA_STATUS_OMS))
+                            _IdPedidoOMSRepository.AtualizarIndicaFalhaOMS(pedido, false);
+                    }
                 }
                 catch (System.Net.WebException webEx)
                 {
