@@ -272,7 +272,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                         amount = valorDoPagamento,
                         isCaptured = false,
                         installments = "1",
-                        paymentNumber = item.pPgto.PARCELA,
+                        paymentNumber = numeroPayment,
                         type = ativaShowroomingBeltaroPay ? getTipoPgto("VS") : getTipoPgto(item.pPgto.LJV_TIPO_PGTO.SIGLA_TIPO_PGTO),
                         extensionAttributes = deatalheTitulo
                     };
@@ -289,7 +289,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Base
                         amount = valorDoPagamento,
                         isCaptured = false,
                         installments = "1",
-                        paymentNumber = item.pPgto.PARCELA,
+                        paymentNumber = numeroPayment,
                         type = ativaShowroomingBeltaroPay ? getTipoPgto("VS") : getTipoPgto(item.pPgto.LJV_TIPO_PGTO.SIGLA_TIPO_PGTO)
                     };
                     informacoesPayment.Add(payment);
