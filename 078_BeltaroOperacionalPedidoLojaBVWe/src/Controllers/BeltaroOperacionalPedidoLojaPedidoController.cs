@@ -454,7 +454,7 @@ namespace Beltaro.Operacional.PedidoLoja.BV.WebAPI.DS.Controllers
                         // and IdGpecon are touched.
                         int alteraPedidoRetorno = AlterastatusPedido(nomeParametro, atualizadoPDV, statusPedido);
 
-                        if (alteraPedidoRetorno >= 0)
+                        if (alteraPedidoRetorno > 0)
                         {
                             mensagemLog = $"Processo 2, {alteraPedidoRetorno.ToString()} pedidos foram alterados, onde o status da coluna LX_STATUS_PEDIDO para {statusPedido.ToString()} e ATUALIZADO_PDV para {atualizadoPDV.ToString()}, para os pedidos: {nomeParametro}";
 
