@@ -106,7 +106,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoEstoqueData
 		/// </summary>
 		[DataMember]
 		[Key]
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		[Editable(true)]	
 		[Display(Name="Id Loja", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[STK_DEPOSITO.LJV_LOJA.ID_LOJA]")]
