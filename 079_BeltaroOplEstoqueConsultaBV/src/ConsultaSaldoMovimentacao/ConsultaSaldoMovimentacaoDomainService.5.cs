@@ -409,7 +409,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         // case-sensitive. If the pattern was only % signs, the
                                         // search text is empty after Replace, and Contains("") is
                                         // true for every non-null string.
-                                        query = query.Where(r => r.CodAtributo01.Contains(tmpCodAtributo017));
+                                        query = query.Where(r => r.CodAtributo01 != null && r.CodAtributo01.Contains(tmpCodAtributo017));
                                         break;
                                     case "StartsWith":
                                         string tmpCodAtributo018 = (string)value;
@@ -418,13 +418,13 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         // differs from the ordinal Contains and == cases, so
                                         // culture settings on the server can affect prefix
                                         // matches.
-                                        query = query.Where(r => r.CodAtributo01.StartsWith(tmpCodAtributo018));
+                                        query = query.Where(r => r.CodAtributo01 != null && r.CodAtributo01.StartsWith(tmpCodAtributo018));
                                         break;
                                     case "EndsWith":
                                         string tmpCodAtributo019 = (string)value;
                                         // EndsWith(string) compares the same way as StartsWith
                                         // above: culture-sensitive and case-sensitive.
-                                        query = query.Where(r => r.CodAtributo01.EndsWith(tmpCodAtributo019));
+                                        query = query.Where(r => r.CodAtributo01 != null && r.CodAtributo01.EndsWith(tmpCodAtributo019));
                                         break;
                                 }
 
