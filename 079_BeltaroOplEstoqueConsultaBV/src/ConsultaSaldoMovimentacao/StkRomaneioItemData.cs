@@ -1023,14 +1023,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                 .Where(romaneioItem => romaneioItem.STK_ROMANEIO.LX_STATUS_ROMANEIO == statusEfetivado)
                 .OrderBy(romaneioItem => romaneioItem.STK_ROMANEIO.DATA_STK_MOV);
 
-            // Items are grouped by SKU and by movement date truncated to midnight, so all
-            // movements of a SKU on the same day collapse into one row whatever their time of day.
-            // The deposit is not part of the grouping key, so movements of one SKU in several
-            // deposits on the same day fall into the same row.
+            // Items are grouped by deposit, SKU and movement date truncated to midnight, so all
+            // movements of a SKU in a deposit on the same day collapse into one row whatever their
+            // time of day. Movements of one SKU in several deposits on the same day stay in
+            // separate rows.
             var stkRomaneioItemDados = romaneioItemEfetivado
                 .GroupBy(
                     romaneioItem => new
                     {
+                        romaneioItem.ID_STK_DEPOSITO,
                         romaneioItem.ID_SKU,
                         DATA_STK_MOV = System.Data.Entity.DbFunctions.TruncateTime(romaneioItem.DATA_STK_MOV)
                     },
@@ -1042,7 +1043,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                 {
                     DataStkMov = grupo.Key.DATA_STK_MOV,
                     IdSku = grupo.Key.ID_SKU,
-                    IdStkDeposito = grupo.Min(f => f.romaneioItem.ID_STK_DEPOSITO),
+                    IdStkDeposito = grupo.Key.ID_STK_DEPOSITO,
                     IdStkRomaneioItem = grupo.Min(f => f.romaneioItem.ID_STK_ROMANEIO_ITEM),
                     QtdeEntrada = grupo.Sum(f => (f.romaneioItem.LX_FATOR_STK_MOV_QTDE > 0 ? (f.romaneioItem.QTDE_ROMANEIO_ITEM != null ? f.romaneioItem.QTDE_ROMANEIO_ITEM : 0) : 0) * (int)f.romaneioItem.LX_FATOR_STK_MOV_QTDE),
                     ValorEntrada = grupo.Sum(f => (f.romaneioItem.LX_FATOR_STK_MOV_VALOR > 0 ? (f.romaneioItem.VALOR_ROMANEIO_ITEM ?? 0) : 0) * (int)f.romaneioItem.LX_FATOR_STK_MOV_VALOR),
