@@ -335,8 +335,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
         }
         private int _IdLoja;
 
-        // IdLoja is the only KeyAttribute member and matches the PrimaryKeys of the view. Rows
-        // that share a store but differ in third party or operation type share this key.
+        // IdLoja, IdPfj and LxTipoOperacao are the KeyAttribute members, the same columns as the
+        // details association. Rows that share a store but differ in third party or operation
+        // type get distinct keys.
         [DataMember(IsRequired = true, Name = "IdLoja", EmitDefaultValue = true)]
         [DisplayAttribute(Name = "Id Loja", Description = "", Order = 24, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [XmlAttribute()]
@@ -366,6 +367,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
         // Nullable long third-party id. It comes from TBC_PFJ.ID_PFJ when present, and otherwise
         // from CRM_PFJ.ID_CRM_PFJ.
         [DataMember(IsRequired = false, Name = "IdPfj", EmitDefaultValue = true)]
+        [KeyAttribute()]
         [DisplayAttribute(Name = "Id Pfj", Description = "", Order = 15, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [XmlAttribute()]
         [EditableAttribute(true)]
@@ -446,6 +448,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoRetornar
         // Byte operation type. It is one of the three association keys, so changing it detaches
         // the row from its loaded details.
         [DataMember(IsRequired = true, Name = "LxTipoOperacao", EmitDefaultValue = true)]
+        [KeyAttribute()]
         [DisplayAttribute(Name = "Tipo de Operação", Description = "", Order = 14, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [XmlAttribute()]
         [EditableAttribute(true)]
