@@ -32,6 +32,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
 	                                WITH ESTOQUE_INI AS (
 		                                SELECT 
 			                                RomaItem.ID_SKU
+			                                , Loja.ID_LOJA
 			                                --, RomaItem.ID_STK_DEPOSITO
 			                                , SUM(CASE 
 					                                WHEN RomaItem.ID_STK_ROMANEIO_ITEM IS NULL THEN CAST(0 AS DECIMAL(18))
@@ -65,11 +66,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
 				                                --AND RomaItem.ID_STK_DEPOSITO = 105
 		                                GROUP BY
 			                                RomaItem.ID_SKU
-			                                , RomaItem.ID_STK_DEPOSITO
+			                                , Loja.ID_LOJA
 					), 
 					ESTOQUE_FIM AS (
 		                                SELECT 
 			                                RomaItem.ID_SKU
+			                                , Loja.ID_LOJA
 			                                --, RomaItem.ID_STK_DEPOSITO
 			                                , SUM(CASE 
 					                                WHEN RomaItem.ID_STK_ROMANEIO_ITEM IS NULL THEN CAST(0 AS DECIMAL(18))
@@ -103,7 +105,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
 				                                --AND RomaItem.ID_STK_DEPOSITO = 105
 		                                GROUP BY
 			                                RomaItem.ID_SKU
-			                                , RomaItem.ID_STK_DEPOSITO
+			                                , Loja.ID_LOJA
 					)
 
 
@@ -428,9 +430,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
 					                                          AND DEPOSITO.ID_STK_DEPOSITO = SUB_ROMANEIO.ID_STK_DEPOSITO
                                             	  
                                                   LEFT JOIN ESTOQUE_INI
-										                on ESTOQUE_INI.ID_SKU = SUB_ROMANEIO.ID_SKU
+										                on ESTOQUE_INI.ID_SKU = SUB_ROMANEIO.ID_SKU AND ESTOQUE_INI.ID_LOJA = LOJA.ID_LOJA
 								  LEFT JOIN ESTOQUE_FIM
-										                on ESTOQUE_FIM.ID_SKU = SUB_ROMANEIO.ID_SKU
+										                on ESTOQUE_FIM.ID_SKU = SUB_ROMANEIO.ID_SKU AND ESTOQUE_FIM.ID_LOJA = LOJA.ID_LOJA
 
 		                                          WHERE
                                                     (@INCLUIR_PRODUTO_SEM_MOV = 0 AND SUB_ROMANEIO.DATA_STK_MOV BETWEEN @DATA_INICIAL AND @DATA_FINAL) OR (ISNULL(@INCLUIR_PRODUTO_SEM_MOV, 1) = 1)
@@ -585,7 +587,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
                     C.LX_ID_TIPO_PGTO, 
                     E.DESC_ADM_CARTAO, 
                     B.PARCELAS_CARTAO,  
-                    A.DATA_ATENDIMENTO
+                    CAST(A.DATA_ATENDIMENTO AS date)
                 ORDER BY 
                     D.NOME_FILIAL, 
                     F.DESC_LOJA,
@@ -687,7 +689,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
                     C.LX_ID_TIPO_PGTO, 
                     E.DESC_ADM_CARTAO, 
                     B.PARCELAS_CARTAO,  
-                    A.DATA_ATENDIMENTO
+                    CAST(A.DATA_ATENDIMENTO AS date)
                 ORDER BY 
                     D.NOME_FILIAL, 
                     F.DESC_LOJA,
@@ -1199,8 +1201,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
                                             AND ARTIGO.ID_ARTIGO = ISNULL(@ID_ARTIGO, ARTIGO.ID_ARTIGO)
                                             --AND RomaItem.ID_STK_DEPOSITO = 105
                                         GROUP BY
-                                            RomaItem.ID_SKU,
-                                            RomaItem.ID_STK_DEPOSITO
+                                            RomaItem.ID_SKU
                                     )
                                     SELECT 
                                         ID_SKU,
