@@ -48,7 +48,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.Controllers
 
         [Route("ConsultaSaldoFilial"), HttpGet]
         [BeltaroOplEstoqueConsultaConsultaSaldoEstoqueDataControllerAuthorize]
-        public static List<SaldoEstoqueData> ConsultaSaldoFilial(int idFilial, int? idSku, DateTime dataEstoque)
+        public List<SaldoEstoqueData> ConsultaSaldoFilial(int idFilial, int? idSku, DateTime dataEstoque)
         {
             return ConsultaSaldoEstoqueDataDomainService.ConsultaSaldoFilial(idFilial, idSku, dataEstoque);
         }
