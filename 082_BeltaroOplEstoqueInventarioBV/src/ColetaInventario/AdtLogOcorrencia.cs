@@ -94,8 +94,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
             {
                 // The number and the id can come from different search entries, because each is
                 // taken from the first entry where that value is nonzero.
-                int iValue = search.FirstOrDefault(f => f.NumeroColeta != 0).NumeroColeta;
-                int idColeta = search.FirstOrDefault(f => f.IdColeta != 0).IdColeta;
+                int iValue = search.Where(f => f.NumeroColeta != 0).Select(f => f.NumeroColeta).FirstOrDefault();
+                int idColeta = search.Where(f => f.IdColeta != 0).Select(f => f.IdColeta).FirstOrDefault();
                 query = query.Where(w => w.NumeroDocumento == iValue && w.IdDocumento == idColeta);
             }
               
