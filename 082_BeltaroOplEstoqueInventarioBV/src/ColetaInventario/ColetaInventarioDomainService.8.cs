@@ -197,7 +197,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
             //Query sempre deve ter um operador lógico.
             if (queryEntitySql.IsNullOrEmpty()) { queryEntitySql = "true"; }
             // GetQuery
-            var query = AdtLogOcorrencia.OnSearchingReplacement(DbContext, queryEntitySql, queryParameterList, entitySearchList).Select(entity0 => entity0);
+            var query = AdtLogOcorrencia.OnSearchingReplacement(DbContext, queryEntitySql, queryParameterList, entitySearchList).Select(entity0 => entity0).OrderBy(entity0 => entity0.IdLogOcorrencia).Skip(skip).Take(take);
             return query;
         }
 
