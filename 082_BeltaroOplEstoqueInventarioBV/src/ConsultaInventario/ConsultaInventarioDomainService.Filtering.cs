@@ -954,9 +954,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 		#region Paged methods
 
 		/// <summary>
-		/// Unlike the ByEntitySearch methods, no business filter is applied here, so any criteria
-		/// on the computed totals are excluded from the SQL and then dropped. Skip and take are not
-		/// applied in this method either.
+		/// As in the ByEntitySearch methods, criteria on the computed totals are excluded from the
+		/// SQL and then applied by the business filter. Skip and take are not applied in this
+		/// method.
 		/// </summary>
 		[StkRomaneioAjusteQueryCustomAuthorizationAuto]
 		[Ignore]
@@ -987,6 +987,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
 			// Paging arguments are not used; the full filtered query is returned.
 			IQueryable<StkRomaneioAjuste> entityQueryList = StkRomaneioAjuste.OnSearchingReplacement(this.DbContext, exp, objectParametersList, entitySearchList).Select(entity0 => entity0);
+			this.SetStkRomaneioAjusteBusinessFilter(ref entityQueryList, entitySearchList);
 			return entityQueryList;
 		}
 
