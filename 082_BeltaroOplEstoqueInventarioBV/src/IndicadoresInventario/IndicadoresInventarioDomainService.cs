@@ -1182,7 +1182,8 @@ public class IndicadoresInventarioDomainService : DomainService, IDataServiceCon
         }
         // The same filter pipeline as GetStkRomaneioAjusteByEntitySearch is used here.
         if (whereExpression.IsNullOrEmpty()) whereExpression = "true"; var result = StkRomaneioAjuste.OnSearchingReplacement(this.DbContext, whereExpression, parameters, entitySearchList).Select(entity0 => entity0);
-        return result;
+        // Paging needs a stable order, so the rows are ordered by the key before skip and take.
+        return result.OrderBy(entity0 => entity0.IdStkRomaneio).Skip(skip).Take(take);
     }
     
     /// <summary>
