@@ -319,7 +319,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste
         /// </summary>
         public Dictionary<string, string> GetLxMetodoRecontagemValues()
         {
-            return LX_TIPO_AJUSTE.GetValues();
+            return LX_METODO_RECONTAGEM.GetValues();
         }
 		
 		/// <summary>
