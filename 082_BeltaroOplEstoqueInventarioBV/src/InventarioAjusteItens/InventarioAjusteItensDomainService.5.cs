@@ -81,7 +81,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
 						}
 					}
 					
-					foreach (var expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "LxTipoAjuste" || e.Value.ToString() == "0")))
+					foreach (var expression in search.Expressions.Where(e => e.Name == "Field" && e.Value.ToString() == "LxTipoAjuste"))
 					{
 						int currExprIndex = search.Expressions.IndexOf(expression); 
 						if (currExprIndex + 2 >= search.Expressions.Count || search.Expressions[currExprIndex + 1].Name != "Operator" || search.Expressions[currExprIndex + 2].Name != "Value")
