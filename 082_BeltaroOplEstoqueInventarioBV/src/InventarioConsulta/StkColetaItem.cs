@@ -260,9 +260,9 @@ public class StkColetaItem : Entity
             if(_StkRomaneio != value)
             {
                 _StkRomaneio = value;
-                // Raises the change for "StkRomaneioList", not "StkRomaneio". It skips
+                // Raises the change for "StkRomaneio". It skips
                 // ValidateProperty and RaiseDataMemberChanging, unlike the data fields.
-                RaisePropertyChanged("StkRomaneioList");
+                RaisePropertyChanged("StkRomaneio");
             }
         }
     }
