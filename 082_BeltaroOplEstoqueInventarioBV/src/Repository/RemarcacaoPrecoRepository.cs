@@ -94,7 +94,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Repository
 		                    PH.DATA_SKU_PRECO
                     ) AS T
                     WHERE linha = 1
-                    ORDER BY ID_SKU DESC
+                    ORDER BY ID_SKU DESC, ID_ARTIGO
                     OFFSET(@skip) ROWS
                     FETCH NEXT @take ROWS ONLY
                 ", listaSkus, listaSkus, DateTime.Now.ToString("yyyy-MM-dd"));
