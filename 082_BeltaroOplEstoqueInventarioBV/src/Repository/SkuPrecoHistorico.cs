@@ -16,8 +16,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Repository
     {
         /// <summary>
         /// Returns the most recent price history row per SKU for the given price table, filial and
-        /// loja. A null filial or loja becomes DBNull, and "= NULL" matches no rows, so the list
-        /// comes back empty.
+        /// loja. A null filial or loja becomes DBNull and matches rows whose column is NULL.
         /// </summary>
         public List<SkuPrecoHistoricoItem> SkusPrecoHistorico(string skusQuery, int? idFilial, int? idLoja, int idTabPreco)
         {
@@ -50,8 +49,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Repository
 	                    WHERE 
 		                    ID_SKU IN {0}
 		                    AND ID_TAB_PRECO = @idTabPreco
-		                    AND ID_FILIAL_PFJ = @idFilial
-		                    AND ID_LOJA = @idLoja
+		                    AND (ID_FILIAL_PFJ = @idFilial OR (@idFilial IS NULL AND ID_FILIAL_PFJ IS NULL))
+		                    AND (ID_LOJA = @idLoja OR (@idLoja IS NULL AND ID_LOJA IS NULL))
                     ) AS X
                     WHERE LINHA = 1
                     ORDER BY ID_SKU DESC

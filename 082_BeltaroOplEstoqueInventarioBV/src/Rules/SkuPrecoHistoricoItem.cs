@@ -15,7 +15,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Rules {
 		/// </summary>
 		public int ID_TAB_PRECO { get; set; }
 		public int ID_FILIAL_PFJ { get; set; }
-		public int ID_LOJA { get; set; }
+		public int? ID_LOJA { get; set; }
 		/// <summary>
 		/// The row with the latest date is taken as the item's last recorded price.
 		/// </summary>
