@@ -29,7 +29,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Rules
             // that lookup.
             RegraSequencial regraSequencial = new RegraSequencial(idContexto, environment);
 
-            int? idBeltaro = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional", idContexto, null) ?? 0;
+            int? idBeltaro = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional", idContexto, null);
 
             if (idBeltaro == null)
                 throw new Exception("Não existe id beltaro vinculado a sessão. Realize o login e tente novamente.");
