@@ -157,7 +157,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.UseCase {
 		/// <param name="idLoja">id da loja selecionada no romaneio de ajuste</param>
 		/// <returns>Retorna uma lista de sku com o valor correto a ser atribuindo no campo valor do item.</returns>
 		public List<ValorSkuRomaneioItem> BuscaValorTabelaPreco(List<ValorSkuRomaneioItem> skus, int? idFilialPfj, string codTabPreco , int? idLoja) {
-			// Builds one price entry per requested item for each page of price changes, using the
+			// Builds one price entry per requested item from all price changes, using the
 			// item's own change, a later change for its article, or the general change plus the
 			// item's last recorded price.
 			List<ValorSkuRomaneioItem> skusRemarcacoes = new List<ValorSkuRomaneioItem>();
@@ -194,8 +194,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.UseCase {
 				// so it must run after the first page has been fetched.
 				skuPrecoHistorico = _skuPrecoHistorico.SkusPrecoHistorico(skusString, idFilialPfj, idLoja, remarcacoes.FirstOrDefault().ID_TAB_PRECO); // a tabela utilizada aqui será a tabela retirada da remarcação, visto que o parametro informado pode trazer mais de um tabela, e no parâmetro, nao existe uma coluna de tabela de preço que pode indentificar qual tabela o resgate dos itens devem ser utilizados
 
-				// Paging mirrors BuscaParametroGeraAutRomaneioTabPreco: each page adds one entry
-				// per item until a page is empty.
+				// BuscaParametroGeraAutRomaneioTabPreco already reads every page, so one pass adds
+				// one entry per item.
 				while (remarcacoes.Count() >0) {
 					foreach (ValorSkuRomaneioItem sku in skus) {
 						ValorSkuRomaneioItem skuRemarcacao = new ValorSkuRomaneioItem();
@@ -217,7 +217,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.UseCase {
 							// An item with no change of its own uses the latest-starting general
 							// change, one with no item id and a price set.
 							remarcacao = remarcacoes.Where(x => !x.PRECO.IsNullOrEmpty() && x.ID_SKU.IsNullOrEmpty()).OrderByDescending(x => x.DATA_INI_VIGENCIA).FirstOrDefault(); // será pego o valor de remarcação que esta vigente, com a tabela de preço selecionada e valor 0, caso no resgate individual não seja encontrado algum valor de remarcação da tabela de preço o valor será pego na query da remarcação General Use
-							SkuPrecoHistoricoItem skuHistorico = skuPrecoHistorico.Where(x => x.ID_SKU == skuRemarcacao.ID_SKU && x.ID_TAB_PRECO == remarcacao.ID_TAB_PRECO).OrderByDescending(x => x.DATA_SKU_PRECO ).FirstOrDefault(); // buscado o ultimo valor de venda do sku com a tabela de preço seleciona, pois aquele sku não possui nenhuma vigência na remarcação
+							SkuPrecoHistoricoItem skuHistorico = skuPrecoHistorico.Where(x => x.ID_SKU == skuRemarcacao.ID_SKU && x.ID_TAB_PRECO == (remarcacao ?? remarcacoes.FirstOrDefault()).ID_TAB_PRECO).OrderByDescending(x => x.DATA_SKU_PRECO ).FirstOrDefault(); // buscado o ultimo valor de venda do sku com a tabela de preço seleciona, pois aquele sku não possui nenhuma vigência na remarcação
 							// No history row leaves the value null, so the caller can tell "no
 							// price found" from a price of 0.
 							skuRemarcacao.VALOR_ITEM = skuHistorico.IsNullOrEmpty() ? (decimal?)null : !skuHistorico.PRECO.IsNullOrEmpty() ? skuHistorico.PRECO : 0;
@@ -226,9 +226,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.UseCase {
 						skusRemarcacoes.Add(skuRemarcacao);
 					}
 
-					// Advances to the next page with the same page size of 1000.
+					// All pages were already read, so the loop ends after this pass.
 					skip = skip + take;
-					remarcacoes = BuscaParametroGeraAutRomaneioTabPreco(skus, idFilialPfj, codTabPreco, idLoja, skip, take); // para trazer todos os resultados encontrados com base no tamanho de consulta setado na variavel take
+					remarcacoes = new List<RemarcacaoRomaneioItem>();
 				} 
 
 				return skusRemarcacoes;
