@@ -205,7 +205,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Common
             var parameters = new Dictionary<string, string>
             {
                 { "Type", vType },
-                { "UrlFileBlob", (_configCon.URL_BLOB.IsNullOrEmpty()) ? _config_antigo.URL_BLOB + "/" + file :  _configCon.URL_BLOB + "/" + file}
+                { "UrlFileBlob", (_configCon.URL_BLOB.IsNullOrEmpty()) ? BeltaroParameters.GetParameter<string>("ZENRATIX_URL_BLOB", null) + "/" + file :  _configCon.URL_BLOB + "/" + file}
             };
 
             var myUriSync = BeltaroParameters.GetParameter<string>("ZENRATIX_URL_SYNC", null);
