@@ -57,7 +57,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         #region CargaDataHora
         private System.Nullable<DateTime> _CargaDataHora;
         
-        [Beltaro.Tools.FunctionalPoint(@"Precision[10:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[dd/MM/yyyy hh:mm];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_CARGA_ZENRATIX_SYNC_LOG.CARGA_DATA_HORA];IsMeasure[false]")]
+        [Beltaro.Tools.FunctionalPoint(@"Precision[10:0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[dd/MM/yyyy HH:mm];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJV_CARGA_ZENRATIX_SYNC_LOG.CARGA_DATA_HORA];IsMeasure[false]")]
         [Beltaro.Tools.BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = @"LJV_CARGA_ZENRATIX_SYNC_LOG.CARGA_DATA_HORA")]
         [DataMember(Name = "CargaDataHora", EmitDefaultValue = true)]
         [XmlAttribute]
