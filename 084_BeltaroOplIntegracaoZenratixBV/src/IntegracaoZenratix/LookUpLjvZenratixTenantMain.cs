@@ -110,7 +110,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.IntegracaoZenratix
         private System.Nullable<int> _IdBandeiraRede = null;
         
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display( Name="Id Bandeira Rede", Description = "", Order = 3, AutoGenerateField = false, GroupName="", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_ZENRATIX_TENANT_MAIN.ID_BANDEIRA_REDE]")]
