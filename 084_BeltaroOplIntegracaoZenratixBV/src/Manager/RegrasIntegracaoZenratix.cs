@@ -755,7 +755,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.Manager
                            f.VALOR_ACRESCIMO_SUBTOTAL_RATEIO,
                            f.DESCONTO_ITEM,
                            f.QTDE_ITEM
-                       }).ToList().Distinct().Sum(m => (m.VALOR_ACRESCIMO_SUBTOTAL_RATEIO ?? 0) + ((m.DESCONTO_ITEM < 0 ? m.DESCONTO_ITEM * m.QTDE_ITEM : 0) ?? 0)),
+                       }).ToList().Distinct().Sum(m => (m.VALOR_ACRESCIMO_SUBTOTAL_RATEIO ?? 0) + ((m.DESCONTO_ITEM < 0 ? -m.DESCONTO_ITEM * m.QTDE_ITEM : 0) ?? 0)),
                        Total = s.Key.VALOR_TOTAL ?? 0,
                        LoyaltyTotal = (s.ToList()).Where(w => w.LX_ID_TIPO_PGTO == 21).Distinct().Select(f => new
                        {
