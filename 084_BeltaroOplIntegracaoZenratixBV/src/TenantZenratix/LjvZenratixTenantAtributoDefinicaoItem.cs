@@ -378,6 +378,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.TenantZenratix
             }
             if (changeOperation == ChangeOperation.Update)
             {
+                model.ID_LJV_ZENRATIX_TENANT_ATRIBUTO_DEFINICAO_ITEM = IdLjvZenratixTenantAtributoDefinicaoItem;
                 edmModel.Entry(model).State = System.Data.Entity.EntityState.Modified;
             }
             if (changeOperation == ChangeOperation.Delete)
