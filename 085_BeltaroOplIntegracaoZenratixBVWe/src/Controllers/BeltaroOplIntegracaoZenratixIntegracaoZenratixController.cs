@@ -478,7 +478,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.WebAPI.DS.Controllers
         {
             try
             { 
-                return Newtonsoft.Json.JsonConvert.SerializeObject(new
+                return Newtonsoft.Json.JsonConvert.DeserializeObject(Newtonsoft.Json.JsonConvert.SerializeObject(new
                 {
                     type = "ranking",
                     label = "Produtos Mais Devolvidos <i class='fas fa-reply'></i>",
@@ -490,11 +490,11 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.WebAPI.DS.Controllers
                         data = 10d,
                         type = "Índice de Devoluções"
                     }
-                });
+                }));
             }
             catch (Exception ex)
             {
-                return Newtonsoft.Json.JsonConvert.SerializeObject(new
+                return Newtonsoft.Json.JsonConvert.DeserializeObject(Newtonsoft.Json.JsonConvert.SerializeObject(new
                 {
                     type = "ranking",
                     label = "Produtos Mais Devolvidos <i class='fas fa-reply'></i>",
@@ -507,7 +507,7 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.WebAPI.DS.Controllers
                     },
                     error = ex.Message,
                     errorDetail = ex.InnerException != null ? ex.InnerException.Message : ""
-                });
+                }));
             }
         }
 
@@ -533,10 +533,11 @@ namespace Beltaro.Opl.Integracao.Zenratix.BV.WebAPI.DS.Controllers
 
             var lstDefMercadologico = dbBeltaroOperacional.TCS_ATRIBUTO_DEFINICAO.Where(w => lstIdDefMercadologico.Contains(w.ID_ATRIBUTO_DEFINICAO)).Select(s => new { ID_ATRIBUTO_DEFINICAO = s.ID_ATRIBUTO_DEFINICAO, DESC_RESUMIDA_ATRIBUTO = s.DESC_RESUMIDA_ATRIBUTO }).ToList();
             List<object> result = new List<object>();
-            for (int i = 0; i < lstDefMercadologico.Count; i++)
+            for (int i = 0; i < lstIdDefMercadologico.Count; i++)
             {
                 var idDefMerc = lstIdDefMercadologico[i];
-                result.Add(lstDefMercadologico.Where(w => w.ID_ATRIBUTO_DEFINICAO == idDefMerc));
+                if (idDefMerc != null && lstDefMercadologico.Any(w => w.ID_ATRIBUTO_DEFINICAO == idDefMerc))
+                    result.Add(lstDefMercadologico.Where(w => w.ID_ATRIBUTO_DEFINICAO == idDefMerc));
             }
             return result;
         }
