@@ -660,13 +660,13 @@ namespace Beltaro.Administrativo.BM.Test
                 SiglaUnidadeComercial = "PC",
                 SiglaUnidadeTributavel = "PC",
                 ParamIdOrigemMercadoria = 100,
-                ValorTotal = Convert.ToDecimal("180,00"),
-                ValorDesconto = Convert.ToDecimal("0,00"),
-                ValorFrete = Convert.ToDecimal("0,00"),
-                ValorOutrasDespesas = Convert.ToDecimal("0,00"),
-                ValorSeguro = Convert.ToDecimal("0,00"),
-                ValorUnitario = Convert.ToDecimal("180,00"),
-                ValorUnitarioTributavel = Convert.ToDecimal("180,00"),
+                ValorTotal = 180.00m,
+                ValorDesconto = 0.00m,
+                ValorFrete = 0.00m,
+                ValorOutrasDespesas = 0.00m,
+                ValorSeguro = 0.00m,
+                ValorUnitario = 180.00m,
+                ValorUnitarioTributavel = 180.00m,
             };
 
             item.Add(itemNF);
