@@ -1346,7 +1346,7 @@ namespace Beltaro.Administrativo.BM.Test.Geradores
             // first item.
             PedidoNFItemRelacionado PedidoNFItemRelacionado2 = new PedidoNFItemRelacionado()
             {
-                ID_PedidoNFItem = PedidoNFItem1.ID_PedidoNFItem,
+                ID_PedidoNFItem = PedidoNFItem2.ID_PedidoNFItem,
                 QTDE_ITEM_RELACIONADA = 1,
                 ID_PedidoNFRelacionada = PedidoNFRelacionada1.ID_PedidoNFRelacionada
             };
