@@ -43,7 +43,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.WebAPI.DS.Controllers
         
         [Route("ConsultaSaldoFilial"), HttpGet]
         [BeltaroOplEstoqueConsultaConsultaEstoqueDataControllerAuthorize]
-        public static List<EntCSo::SaldoEstoqueData> ConsultaSaldoFilial(int idFilial, int? idSku, DateTime dataEstoque)
+        public List<EntCSo::SaldoEstoqueData> ConsultaSaldoFilial(int idFilial, int? idSku, DateTime dataEstoque)
         {
             return ClnCSo::ConsultaSaldoEstoqueDataDomainService.ConsultaSaldoFilial(idFilial, idSku, dataEstoque);
         }
