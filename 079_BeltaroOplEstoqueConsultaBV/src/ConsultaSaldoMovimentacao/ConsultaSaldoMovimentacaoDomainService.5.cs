@@ -481,15 +481,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpCodAtributo027 = (string)value;
-                                        query = query.Where(r => r.CodAtributo02.Contains(tmpCodAtributo027));
+                                        query = query.Where(r => r.CodAtributo02 != null && r.CodAtributo02.Contains(tmpCodAtributo027));
                                         break;
                                     case "StartsWith":
                                         string tmpCodAtributo028 = (string)value;
-                                        query = query.Where(r => r.CodAtributo02.StartsWith(tmpCodAtributo028));
+                                        query = query.Where(r => r.CodAtributo02 != null && r.CodAtributo02.StartsWith(tmpCodAtributo028));
                                         break;
                                     case "EndsWith":
                                         string tmpCodAtributo029 = (string)value;
-                                        query = query.Where(r => r.CodAtributo02.EndsWith(tmpCodAtributo029));
+                                        query = query.Where(r => r.CodAtributo02 != null && r.CodAtributo02.EndsWith(tmpCodAtributo029));
                                         break;
                                 }
 
@@ -544,15 +544,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpCodAtributo037 = (string)value;
-                                        query = query.Where(r => r.CodAtributo03.Contains(tmpCodAtributo037));
+                                        query = query.Where(r => r.CodAtributo03 != null && r.CodAtributo03.Contains(tmpCodAtributo037));
                                         break;
                                     case "StartsWith":
                                         string tmpCodAtributo038 = (string)value;
-                                        query = query.Where(r => r.CodAtributo03.StartsWith(tmpCodAtributo038));
+                                        query = query.Where(r => r.CodAtributo03 != null && r.CodAtributo03.StartsWith(tmpCodAtributo038));
                                         break;
                                     case "EndsWith":
                                         string tmpCodAtributo039 = (string)value;
-                                        query = query.Where(r => r.CodAtributo03.EndsWith(tmpCodAtributo039));
+                                        query = query.Where(r => r.CodAtributo03 != null && r.CodAtributo03.EndsWith(tmpCodAtributo039));
                                         break;
                                 }
 
@@ -606,15 +606,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpCodAtributo047 = (string)value;
-                                        query = query.Where(r => r.CodAtributo04.Contains(tmpCodAtributo047));
+                                        query = query.Where(r => r.CodAtributo04 != null && r.CodAtributo04.Contains(tmpCodAtributo047));
                                         break;
                                     case "StartsWith":
                                         string tmpCodAtributo048 = (string)value;
-                                        query = query.Where(r => r.CodAtributo04.StartsWith(tmpCodAtributo048));
+                                        query = query.Where(r => r.CodAtributo04 != null && r.CodAtributo04.StartsWith(tmpCodAtributo048));
                                         break;
                                     case "EndsWith":
                                         string tmpCodAtributo049 = (string)value;
-                                        query = query.Where(r => r.CodAtributo04.EndsWith(tmpCodAtributo049));
+                                        query = query.Where(r => r.CodAtributo04 != null && r.CodAtributo04.EndsWith(tmpCodAtributo049));
                                         break;
                                 }
                             }
@@ -667,15 +667,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpCodAtributo057 = (string)value;
-                                        query = query.Where(r => r.CodAtributo05.Contains(tmpCodAtributo057));
+                                        query = query.Where(r => r.CodAtributo05 != null && r.CodAtributo05.Contains(tmpCodAtributo057));
                                         break;
                                     case "StartsWith":
                                         string tmpCodAtributo058 = (string)value;
-                                        query = query.Where(r => r.CodAtributo05.StartsWith(tmpCodAtributo058));
+                                        query = query.Where(r => r.CodAtributo05 != null && r.CodAtributo05.StartsWith(tmpCodAtributo058));
                                         break;
                                     case "EndsWith":
                                         string tmpCodAtributo059 = (string)value;
-                                        query = query.Where(r => r.CodAtributo05.EndsWith(tmpCodAtributo059));
+                                        query = query.Where(r => r.CodAtributo05 != null && r.CodAtributo05.EndsWith(tmpCodAtributo059));
                                         break;
                                 }
                             }
@@ -729,15 +729,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpCodAtributo067 = (string)value;
-                                        query = query.Where(r => r.CodAtributo06.Contains(tmpCodAtributo067));
+                                        query = query.Where(r => r.CodAtributo06 != null && r.CodAtributo06.Contains(tmpCodAtributo067));
                                         break;
                                     case "StartsWith":
                                         string tmpCodAtributo068 = (string)value;
-                                        query = query.Where(r => r.CodAtributo06.StartsWith(tmpCodAtributo068));
+                                        query = query.Where(r => r.CodAtributo06 != null && r.CodAtributo06.StartsWith(tmpCodAtributo068));
                                         break;
                                     case "EndsWith":
                                         string tmpCodAtributo069 = (string)value;
-                                        query = query.Where(r => r.CodAtributo06.EndsWith(tmpCodAtributo069));
+                                        query = query.Where(r => r.CodAtributo06 != null && r.CodAtributo06.EndsWith(tmpCodAtributo069));
                                         break;
                                 }
                             }
@@ -793,15 +793,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributo017 = (string)value;
-                                        query = query.Where(r => r.DescAtributo01.Contains(tmpDescAtributo017));
+                                        query = query.Where(r => r.DescAtributo01 != null && r.DescAtributo01.Contains(tmpDescAtributo017));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributo018 = (string)value;
-                                        query = query.Where(r => r.DescAtributo01.StartsWith(tmpDescAtributo018));
+                                        query = query.Where(r => r.DescAtributo01 != null && r.DescAtributo01.StartsWith(tmpDescAtributo018));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributo019 = (string)value;
-                                        query = query.Where(r => r.DescAtributo01.EndsWith(tmpDescAtributo019));
+                                        query = query.Where(r => r.DescAtributo01 != null && r.DescAtributo01.EndsWith(tmpDescAtributo019));
                                         break;
                                 }
 
@@ -854,15 +854,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributo027 = (string)value;
-                                        query = query.Where(r => r.DescAtributo02.Contains(tmpDescAtributo027));
+                                        query = query.Where(r => r.DescAtributo02 != null && r.DescAtributo02.Contains(tmpDescAtributo027));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributo028 = (string)value;
-                                        query = query.Where(r => r.DescAtributo02.StartsWith(tmpDescAtributo028));
+                                        query = query.Where(r => r.DescAtributo02 != null && r.DescAtributo02.StartsWith(tmpDescAtributo028));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributo029 = (string)value;
-                                        query = query.Where(r => r.DescAtributo02.EndsWith(tmpDescAtributo029));
+                                        query = query.Where(r => r.DescAtributo02 != null && r.DescAtributo02.EndsWith(tmpDescAtributo029));
                                         break;
                                 }
 
@@ -915,15 +915,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributo037 = (string)value;
-                                        query = query.Where(r => r.DescAtributo03.Contains(tmpDescAtributo037));
+                                        query = query.Where(r => r.DescAtributo03 != null && r.DescAtributo03.Contains(tmpDescAtributo037));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributo038 = (string)value;
-                                        query = query.Where(r => r.DescAtributo03.StartsWith(tmpDescAtributo038));
+                                        query = query.Where(r => r.DescAtributo03 != null && r.DescAtributo03.StartsWith(tmpDescAtributo038));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributo039 = (string)value;
-                                        query = query.Where(r => r.DescAtributo03.EndsWith(tmpDescAtributo039));
+                                        query = query.Where(r => r.DescAtributo03 != null && r.DescAtributo03.EndsWith(tmpDescAtributo039));
                                         break;
                                 }
 
@@ -976,15 +976,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributo047 = (string)value;
-                                        query = query.Where(r => r.DescAtributo04.Contains(tmpDescAtributo047));
+                                        query = query.Where(r => r.DescAtributo04 != null && r.DescAtributo04.Contains(tmpDescAtributo047));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributo048 = (string)value;
-                                        query = query.Where(r => r.DescAtributo04.StartsWith(tmpDescAtributo048));
+                                        query = query.Where(r => r.DescAtributo04 != null && r.DescAtributo04.StartsWith(tmpDescAtributo048));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributo049 = (string)value;
-                                        query = query.Where(r => r.DescAtributo04.EndsWith(tmpDescAtributo049));
+                                        query = query.Where(r => r.DescAtributo04 != null && r.DescAtributo04.EndsWith(tmpDescAtributo049));
                                         break;
                                 }
                             }
@@ -1036,15 +1036,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributo057 = (string)value;
-                                        query = query.Where(r => r.DescAtributo05.Contains(tmpDescAtributo057));
+                                        query = query.Where(r => r.DescAtributo05 != null && r.DescAtributo05.Contains(tmpDescAtributo057));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributo058 = (string)value;
-                                        query = query.Where(r => r.DescAtributo05.StartsWith(tmpDescAtributo058));
+                                        query = query.Where(r => r.DescAtributo05 != null && r.DescAtributo05.StartsWith(tmpDescAtributo058));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributo059 = (string)value;
-                                        query = query.Where(r => r.DescAtributo05.EndsWith(tmpDescAtributo059));
+                                        query = query.Where(r => r.DescAtributo05 != null && r.DescAtributo05.EndsWith(tmpDescAtributo059));
                                         break;
                                 }
                             }
@@ -1097,15 +1097,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributo067 = (string)value;
-                                        query = query.Where(r => r.DescAtributo06.Contains(tmpDescAtributo067));
+                                        query = query.Where(r => r.DescAtributo06 != null && r.DescAtributo06.Contains(tmpDescAtributo067));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributo068 = (string)value;
-                                        query = query.Where(r => r.DescAtributo06.StartsWith(tmpDescAtributo068));
+                                        query = query.Where(r => r.DescAtributo06 != null && r.DescAtributo06.StartsWith(tmpDescAtributo068));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributo069 = (string)value;
-                                        query = query.Where(r => r.DescAtributo06.EndsWith(tmpDescAtributo069));
+                                        query = query.Where(r => r.DescAtributo06 != null && r.DescAtributo06.EndsWith(tmpDescAtributo069));
                                         break;
                                 }
                             }
@@ -1159,15 +1159,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributoDefinicao017 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao01.Contains(tmpDescAtributoDefinicao017));
+                                        query = query.Where(r => r.DescAtributoDefinicao01 != null && r.DescAtributoDefinicao01.Contains(tmpDescAtributoDefinicao017));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributoDefinicao018 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao01.StartsWith(tmpDescAtributoDefinicao018));
+                                        query = query.Where(r => r.DescAtributoDefinicao01 != null && r.DescAtributoDefinicao01.StartsWith(tmpDescAtributoDefinicao018));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributoDefinicao019 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao01.EndsWith(tmpDescAtributoDefinicao019));
+                                        query = query.Where(r => r.DescAtributoDefinicao01 != null && r.DescAtributoDefinicao01.EndsWith(tmpDescAtributoDefinicao019));
                                         break;
                                 }
 
@@ -1221,15 +1221,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributoDefinicao027 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao02.Contains(tmpDescAtributoDefinicao027));
+                                        query = query.Where(r => r.DescAtributoDefinicao02 != null && r.DescAtributoDefinicao02.Contains(tmpDescAtributoDefinicao027));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributoDefinicao028 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao02.StartsWith(tmpDescAtributoDefinicao028));
+                                        query = query.Where(r => r.DescAtributoDefinicao02 != null && r.DescAtributoDefinicao02.StartsWith(tmpDescAtributoDefinicao028));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributoDefinicao029 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao02.EndsWith(tmpDescAtributoDefinicao029));
+                                        query = query.Where(r => r.DescAtributoDefinicao02 != null && r.DescAtributoDefinicao02.EndsWith(tmpDescAtributoDefinicao029));
                                         break;
                                 }
 
@@ -1283,15 +1283,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributoDefinicao037 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao03.Contains(tmpDescAtributoDefinicao037));
+                                        query = query.Where(r => r.DescAtributoDefinicao03 != null && r.DescAtributoDefinicao03.Contains(tmpDescAtributoDefinicao037));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributoDefinicao038 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao03.StartsWith(tmpDescAtributoDefinicao038));
+                                        query = query.Where(r => r.DescAtributoDefinicao03 != null && r.DescAtributoDefinicao03.StartsWith(tmpDescAtributoDefinicao038));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributoDefinicao039 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao03.EndsWith(tmpDescAtributoDefinicao039));
+                                        query = query.Where(r => r.DescAtributoDefinicao03 != null && r.DescAtributoDefinicao03.EndsWith(tmpDescAtributoDefinicao039));
                                         break;
                                 }
 
@@ -1345,15 +1345,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributoDefinicao047 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao04.Contains(tmpDescAtributoDefinicao047));
+                                        query = query.Where(r => r.DescAtributoDefinicao04 != null && r.DescAtributoDefinicao04.Contains(tmpDescAtributoDefinicao047));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributoDefinicao048 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao04.StartsWith(tmpDescAtributoDefinicao048));
+                                        query = query.Where(r => r.DescAtributoDefinicao04 != null && r.DescAtributoDefinicao04.StartsWith(tmpDescAtributoDefinicao048));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributoDefinicao049 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao04.EndsWith(tmpDescAtributoDefinicao049));
+                                        query = query.Where(r => r.DescAtributoDefinicao04 != null && r.DescAtributoDefinicao04.EndsWith(tmpDescAtributoDefinicao049));
                                         break;
                                 }
 
@@ -1407,15 +1407,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributoDefinicao057 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao05.Contains(tmpDescAtributoDefinicao057));
+                                        query = query.Where(r => r.DescAtributoDefinicao05 != null && r.DescAtributoDefinicao05.Contains(tmpDescAtributoDefinicao057));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributoDefinicao058 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao05.StartsWith(tmpDescAtributoDefinicao058));
+                                        query = query.Where(r => r.DescAtributoDefinicao05 != null && r.DescAtributoDefinicao05.StartsWith(tmpDescAtributoDefinicao058));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributoDefinicao059 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao05.EndsWith(tmpDescAtributoDefinicao059));
+                                        query = query.Where(r => r.DescAtributoDefinicao05 != null && r.DescAtributoDefinicao05.EndsWith(tmpDescAtributoDefinicao059));
                                         break;
                                 }
                             }
@@ -1468,15 +1468,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescAtributoDefinicao067 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao06.Contains(tmpDescAtributoDefinicao067));
+                                        query = query.Where(r => r.DescAtributoDefinicao06 != null && r.DescAtributoDefinicao06.Contains(tmpDescAtributoDefinicao067));
                                         break;
                                     case "StartsWith":
                                         string tmpDescAtributoDefinicao068 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao06.StartsWith(tmpDescAtributoDefinicao068));
+                                        query = query.Where(r => r.DescAtributoDefinicao06 != null && r.DescAtributoDefinicao06.StartsWith(tmpDescAtributoDefinicao068));
                                         break;
                                     case "EndsWith":
                                         string tmpDescAtributoDefinicao069 = (string)value;
-                                        query = query.Where(r => r.DescAtributoDefinicao06.EndsWith(tmpDescAtributoDefinicao069));
+                                        query = query.Where(r => r.DescAtributoDefinicao06 != null && r.DescAtributoDefinicao06.EndsWith(tmpDescAtributoDefinicao069));
                                         break;
                                 }
                             }
@@ -1584,15 +1584,15 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.ConsultaSaldoMovimentacao
                                         break;
                                     case "Contains":
                                         string tmpDescPrdGrupoMercadologico7 = (string)value;
-                                        query = query.Where(r => r.DescPrdGrupoMercadologico.Contains(tmpDescPrdGrupoMercadologico7));
+                                        query = query.Where(r => r.DescPrdGrupoMercadologico != null && r.DescPrdGrupoMercadologico.Contains(tmpDescPrdGrupoMercadologico7));
                                         break;
                                     case "StartsWith":
                                         string tmpDescPrdGrupoMercadologico8 = (string)value;
-                                        query = query.Where(r => r.DescPrdGrupoMercadologico.StartsWith(tmpDescPrdGrupoMercadologico8));
+                                        query = query.Where(r => r.DescPrdGrupoMercadologico != null && r.DescPrdGrupoMercadologico.StartsWith(tmpDescPrdGrupoMercadologico8));
                                         break;
                                     case "EndsWith":
                                         string tmpDescPrdGrupoMercadologico9 = (string)value;
-                                        query = query.Where(r => r.DescPrdGrupoMercadologico.EndsWith(tmpDescPrdGrupoMercadologico9));
+                                        query = query.Where(r => r.DescPrdGrupoMercadologico != null && r.DescPrdGrupoMercadologico.EndsWith(tmpDescPrdGrupoMercadologico9));
                                         break;
                                 }
 
