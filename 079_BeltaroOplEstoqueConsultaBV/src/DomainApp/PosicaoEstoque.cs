@@ -10,6 +10,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.DomainApp
 			get;
 			set;
 		}
+		[System.ComponentModel.DataAnnotations.Schema.Column("COD_LOJA")]
+		public string CodLoja
+		{
+			get;
+			set;
+		}
 		/// <summary>
 		/// The column name "QtdeTotal" differs from the property name, so the attribute is needed
 		/// to map it.

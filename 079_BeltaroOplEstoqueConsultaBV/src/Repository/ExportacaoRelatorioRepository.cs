@@ -1093,9 +1093,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
 
                     var lst =
                         from r in qryRetorno
-                        join pIni in posIni on r.IdSku equals pIni.IdSku into posIniGroup
+                        join pIni in posIni on new { r.IdSku, r.CodLoja } equals new { pIni.IdSku, pIni.CodLoja } into posIniGroup
                         from pIni in posIniGroup.DefaultIfEmpty()
-                        join pFim in posFim on r.IdSku equals pFim.IdSku into posFimGroup
+                        join pFim in posFim on new { r.IdSku, r.CodLoja } equals new { pFim.IdSku, pFim.CodLoja } into posFimGroup
                         from pFim in posFimGroup.DefaultIfEmpty()
                         select new Relatorio0Response()
                         {
@@ -1168,8 +1168,9 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
                                     WITH CTE AS (
                                         SELECT 
                                             RomaItem.ID_SKU,
+                                            Loja.COD_LOJA,
                                             --RomaItem.ID_STK_DEPOSITO,
-                                            ROW_NUMBER() OVER(PARTITION BY RomaItem.ID_SKU ORDER BY (SELECT NULL)) AS RowNumber,
+                                            ROW_NUMBER() OVER(PARTITION BY RomaItem.ID_SKU, Loja.COD_LOJA ORDER BY (SELECT NULL)) AS RowNumber,
                                             SUM(CASE 
                                                     WHEN RomaItem.ID_STK_ROMANEIO_ITEM IS NULL THEN CAST(0 AS DECIMAL(18))
                                                     ELSE (RomaItem.QTDE_ROMANEIO_ITEM * CAST(RomaItem.LX_FATOR_STK_MOV_QTDE AS DECIMAL(19,0)))
@@ -1201,10 +1202,12 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
                                             AND ARTIGO.ID_ARTIGO = ISNULL(@ID_ARTIGO, ARTIGO.ID_ARTIGO)
                                             --AND RomaItem.ID_STK_DEPOSITO = 105
                                         GROUP BY
-                                            RomaItem.ID_SKU
+                                            RomaItem.ID_SKU,
+                                            Loja.COD_LOJA
                                     )
                                     SELECT 
                                         ID_SKU,
+                                        COD_LOJA,
                                         --ID_STK_DEPOSITO,
                                         QtdeTotal
                                     FROM 
@@ -1248,6 +1251,7 @@ namespace Beltaro.Opl.Estoque.Consulta.BV.Repository
                                 var p = new Beltaro.Opl.Estoque.Consulta.BV.DomainApp.PosicaoEstoque()
                                 {
                                     IdSku = reader.GetInt32(reader.GetOrdinal("ID_SKU")),
+                                    CodLoja = reader.GetString(reader.GetOrdinal("COD_LOJA")).Trim(),
                                     QuatidadeTotal = reader.GetDecimal(reader.GetOrdinal("QtdeTotal"))
                                 };
                                 result.Add(p);
