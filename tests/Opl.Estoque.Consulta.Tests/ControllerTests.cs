@@ -42,6 +42,15 @@ namespace Opl.Estoque.Consulta.Tests
             CollectionAssert.AreEquivalent(expected.Split(','), Get(path).Select(r => ((string)r[field]).Trim()));
         }
 
+        [TestCase("BeltaroOplEstoqueConsultaConsultaSaldoEstoqueData")]
+        [TestCase("BeltaroOplEstoqueConsultaConsultaEstoqueData")]
+        public void TheRoutedBranchBalanceGivesTheSkusFinishedMovementsUpToTheDate(string prefix)
+        {
+            var rows = Get(prefix + "/ConsultaSaldoFilial?idFilial=" + Program.IdFilial + "&idSku=&dataEstoque=" + Program.Day.ToString("yyyy-MM-dd"));
+
+            Assert.AreEqual(new[] { (Program.IdSku, 7m) }, rows.Select(r => ((int)r["IdSku"], (decimal)r["QtdeEstoque"])).ToArray());
+        }
+
         [Test]
         public void DomainListsThatTheViewsNameAreServed()
         {
