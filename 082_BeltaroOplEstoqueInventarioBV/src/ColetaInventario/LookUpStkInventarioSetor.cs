@@ -191,12 +191,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
         #region Métodos Auxiliares
 
         /// <summary>
-        /// Labels for the recount method come from the LX_TIPO_AJUSTE table, not from a table named
-        /// after the recount method. Keys are the short codes written as decimal text.
+        /// Labels for the recount method come from the LX_METODO_RECONTAGEM list. Keys are the
+        /// short codes written as decimal text.
         /// </summary>
         public System.Collections.Generic.Dictionary<string, string> GetLxMetodoRecontagemValues()
         {
-            return LX_TIPO_AJUSTE.GetValues();
+            return LX_METODO_RECONTAGEM.GetValues();
         }
 
         private string _lxMetodoRecontagemName;

@@ -1837,10 +1837,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 		/// </summary>
 		public Dictionary<string, string> GetLxMetodoRecontagemValues()
 		{
-			// The recontagem names come from the LX_TIPO_AJUSTE domain. That is the same list
-			// LxTipoAjuste uses, and it agrees with the DomainName in the LxMetodoRecontagem
-			// attribute.
-			return A.LX_TIPO_AJUSTE.GetValues();
+			return A.LX_METODO_RECONTAGEM.GetValues();
 		}
 		
 		/// <summary>

@@ -511,9 +511,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
         /// </summary>
         public Dictionary<String,String> GetLxMetodoRecontagemValues()
         {
-            // The description for the recount method is looked up in the LX_TIPO_AJUSTE domain,
-            // the same one used for the adjustment type.
-            return LX_TIPO_AJUSTE.GetValues();
+            return LX_METODO_RECONTAGEM.GetValues();
         }
 
         /// <summary>

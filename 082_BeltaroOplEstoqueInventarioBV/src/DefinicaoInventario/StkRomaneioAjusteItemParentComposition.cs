@@ -2145,11 +2145,9 @@ stkRomaneioAjusteItemMap.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey 
 			}
 		}
 		
-		// Recount method labels come from LX_TIPO_AJUSTE, the same domain used by
-		// GetLxTipoAjusteValues, so both properties render a given code with the same text.
 		public Dictionary<string, string> GetLxMetodoRecontagemValues()
 		{
-			return LX_TIPO_AJUSTE.GetValues();
+			return LX_METODO_RECONTAGEM.GetValues();
 		}
 
 		private string _lxMetodoRecontagemName;

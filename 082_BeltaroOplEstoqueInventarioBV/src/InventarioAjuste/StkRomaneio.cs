@@ -1204,11 +1204,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjuste
 				this._lxFatorStkMovValorName = value;
 			}
 		}
-		// Uses the LX_TIPO_AJUSTE domain, which is the same domain that GetLxTipoAjusteValues
-		// uses.
 		public Dictionary<string, string> GetLxMetodoRecontagemValues()
 		{
-			return Domains.LX_TIPO_AJUSTE.GetValues();
+			return Domains.LX_METODO_RECONTAGEM.GetValues();
 		}
 		
 		[DataMember(IsRequired = false, Name="LxMetodoRecontagemName", EmitDefaultValue=true)]

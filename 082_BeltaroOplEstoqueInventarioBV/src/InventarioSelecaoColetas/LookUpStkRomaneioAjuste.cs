@@ -318,12 +318,12 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
 		}
 
         /// <summary>
-        /// Code-to-text map used by LxMetodoRecontagemName. It returns the LX_TIPO_AJUSTE domain
-        /// values.
+        /// Code-to-text map used by LxMetodoRecontagemName. It returns the LX_METODO_RECONTAGEM
+        /// domain values.
         /// </summary>
         public System.Collections.Generic.Dictionary<string, string> GetLxMetodoRecontagemValues()
         {
-            return Domains.LX_TIPO_AJUSTE.GetValues();
+            return Domains.LX_METODO_RECONTAGEM.GetValues();
         }
 
 		/// <summary>

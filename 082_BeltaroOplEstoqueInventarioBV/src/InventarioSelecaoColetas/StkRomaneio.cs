@@ -1143,11 +1143,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
 		}
 
 		#region Associations
-		// Recount method names come from the LX_TIPO_AJUSTE domain, the same domain as the
-		// adjustment type, as this field's DomainName also states.
 		public Dictionary<string, string> GetLxMetodoRecontagemValues()
 		{
-			return LX_TIPO_AJUSTE.GetValues();
+			return LX_METODO_RECONTAGEM.GetValues();
 		}
 
 		[DataMember(IsRequired = false, Name = "LxMetodoRecontagemName", EmitDefaultValue = true)]
