@@ -955,8 +955,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 
 		/// <summary>
 		/// As in the ByEntitySearch methods, criteria on the computed totals are excluded from the
-		/// SQL and then applied by the business filter. Skip and take are not applied in this
-		/// method.
+		/// SQL and then applied by the business filter; the page is then taken in key order.
 		/// </summary>
 		[StkRomaneioAjusteQueryCustomAuthorizationAuto]
 		[Ignore]
@@ -985,10 +984,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ConsultaInventario
 			if (exp.IsNullOrEmpty())
 				exp = "true";
 
-			// Paging arguments are not used; the full filtered query is returned.
 			IQueryable<StkRomaneioAjuste> entityQueryList = StkRomaneioAjuste.OnSearchingReplacement(this.DbContext, exp, objectParametersList, entitySearchList).Select(entity0 => entity0);
 			this.SetStkRomaneioAjusteBusinessFilter(ref entityQueryList, entitySearchList);
-			return entityQueryList;
+			return entityQueryList.OrderBy(entity0 => entity0.IdStkRomaneio).Skip(skip).Take(take);
 		}
 
 		#endregion
