@@ -387,7 +387,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
 				if (_StkColeta != value) 
 				{ 
 					_StkColeta = value; 
-					RaisePropertyChanged("StkColetaList"); 
+					RaisePropertyChanged("StkColeta"); 
 				} 
 			} 
 		}

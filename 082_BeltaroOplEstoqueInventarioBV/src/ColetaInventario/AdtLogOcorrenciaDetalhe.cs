@@ -247,7 +247,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
                 if (_AdtLogOcorrencia != value)
                 {                    
                     _AdtLogOcorrencia = value;
-                    RaisePropertyChanged("AdtLogOcorrenciaList");
+                    RaisePropertyChanged("AdtLogOcorrencia");
                 }
             }
         }

@@ -377,10 +377,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.ColetaInventario
                 if (this._StkColeta != value)
                 {
                     this._StkColeta = value;
-                    // The notification names "StkColetaList", not "StkColeta", so listeners bound
-                    // to the StkColeta property name get no change event from this setter. No
-                    // validation or changing event is raised either.
-                    this.RaisePropertyChanged("StkColetaList");
+                    // No validation or changing event is raised.
+                    this.RaisePropertyChanged("StkColeta");
                 }
             }
         }

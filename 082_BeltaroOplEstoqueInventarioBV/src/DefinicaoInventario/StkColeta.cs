@@ -190,10 +190,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 				if ((this._StkInventarioSetor != value))
 				{
 					this._StkInventarioSetor = value;
-					// The raised name is StkInventarioSetorList, not the property's own name, so
-					// listeners bound to StkInventarioSetor itself are not notified by this
-					// setter.
-					this.RaisePropertyChanged("StkInventarioSetorList");
+					this.RaisePropertyChanged("StkInventarioSetor");
 				}
 			}
 		}

@@ -429,7 +429,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
                 if (this._StkRomaneioAjuste != value)
                 {
                     this._StkRomaneioAjuste = value;
-                    this.RaisePropertyChanged("StkRomaneioAjusteList");
+                    this.RaisePropertyChanged("StkRomaneioAjuste");
                 }
             }
         }

@@ -417,9 +417,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario
 					if (_StkRomaneioAjuste != value)
 					{
 					  _StkRomaneioAjuste = value;
-					  // The event raised here carries the name StkRomaneioAjusteList, not
-					  // StkRomaneioAjuste, so listeners must subscribe to that name.
-					  RaisePropertyChanged("StkRomaneioAjusteList");
+					  RaisePropertyChanged("StkRomaneioAjuste");
 					}
 				 }
 			}

@@ -452,11 +452,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.DefinicaoInventario{
                 if (!ReferenceEquals(this._StkRomaneioAjuste, value))
                 {
                     this._StkRomaneioAjuste = value;
-                    // The notification is raised under the name "StkRomaneioAjusteList", not under
-                    // this property's name. Listeners bound to StkRomaneioAjuste itself are not
-                    // told of the change. Unlike the data members, this setter does no validation
-                    // and raises no Changing event.
-                    this.RaisePropertyChanged("StkRomaneioAjusteList");
+                    // Unlike the data members, this setter does no validation and raises no
+                    // Changing event.
+                    this.RaisePropertyChanged("StkRomaneioAjuste");
                 }
             }
         }

@@ -328,11 +328,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
 				if (this._StkColeta != value)
 				{
 					this._StkColeta = value;
-		    		// Only the change notification for the name StkColetaList is raised, and that
-		    		// name differs from this property's name. The setter also skips
-		    		// ValidateProperty and the DataMemberChanging and DataMemberChanged calls that
-		    		// the scalar properties make.
-		    		this.RaisePropertyChanged("StkColetaList");
+		    		// The setter skips ValidateProperty and the DataMemberChanging and
+		    		// DataMemberChanged calls that the scalar properties make.
+		    		this.RaisePropertyChanged("StkColeta");
 				}
 			}
 		}

@@ -230,9 +230,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta
 				if (_StkRomaneio != value) 
 				{
 					_StkRomaneio = value;
-					// The notification names StkRomaneioList, not StkRomaneio, so bindings on
-					// StkRomaneio receive no change event from this setter.
-					RaisePropertyChanged("StkRomaneioList");
+					RaisePropertyChanged("StkRomaneio");
 				}
 			}
 	    }

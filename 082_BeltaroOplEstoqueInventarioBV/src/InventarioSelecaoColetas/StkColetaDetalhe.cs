@@ -582,10 +582,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
                 if (_StkColetaSetor != value)
                 {
                     _StkColetaSetor = value;
-                    // This raises "StkColetaSetorList", not the name of this property. Bindings
-                    // that listen for "StkColetaSetor" are therefore not notified when the value
-                    // changes.
-                    this.RaisePropertyChanged("StkColetaSetorList");
+                    this.RaisePropertyChanged("StkColetaSetor");
                 }
             }
         }

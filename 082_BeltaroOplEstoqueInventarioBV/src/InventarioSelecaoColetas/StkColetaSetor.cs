@@ -706,9 +706,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas {
                 if (_StkInventarioSetor != value)
                 {
                     _StkInventarioSetor = value;
-                    // The change notice uses the name "StkInventarioSetorList", not the property
-                    // name. Listeners bound to "StkInventarioSetor" are not notified by it.
-                    this.RaisePropertyChanged("StkInventarioSetorList");
+                    this.RaisePropertyChanged("StkInventarioSetor");
                 }
             }
         }

@@ -310,11 +310,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas
                 {
                     
                     this._StkRomaneio = value;
-                    // The notification is raised under the name "StkRomaneioList", not
-                    // "StkRomaneio", so bindings to StkRomaneio receive no change event. Unlike
-                    // the scalar setters, this one runs no validation and no
+                    // Unlike the scalar setters, this one runs no validation and no
                     // RaiseDataMemberChanging or RaiseDataMemberChanged.
-                    this.RaisePropertyChanged("StkRomaneioList");
+                    this.RaisePropertyChanged("StkRomaneio");
                 }
             }
         }

@@ -414,9 +414,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioSelecaoColetas {
             set {
                 if ((this._StkRomaneio != value)) {
                     this._StkRomaneio = value;
-                    // The notification carries the name "StkRomaneioList", not "StkRomaneio", so
-                    // any binding to StkRomaneio is not told about this change.
-                    this.RaisePropertyChanged("StkRomaneioList");
+                    this.RaisePropertyChanged("StkRomaneio");
                 }
             }
         }
