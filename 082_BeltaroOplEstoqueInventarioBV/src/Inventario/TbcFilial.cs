@@ -49,11 +49,10 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.Inventario
         /// <returns> True se o usu√°rio possui acesso, False caso contr√°rio.</returns>
         public AuthorizationResult Authorize(InventarioDomainService domainService = null)
         {
-            // With null, the next line looks the service up again and, finding none, falls back
-            // to the HTTP headers of the current request.
+            // With null, the check finds no service and falls back to the HTTP headers of the
+            // current request.
             _domainService = domainService;
-            // Both arguments are null, so the check relies on the field set just above. The
-            // null-conditional lookup in IsAuthorized is what keeps this call from throwing.
+            // Both arguments are null, so the check relies on the field set just above.
             return IsAuthorized(null, null);
         }
         #endregion

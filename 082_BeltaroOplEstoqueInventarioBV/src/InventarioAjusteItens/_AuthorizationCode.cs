@@ -42,8 +42,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
         /// </summary>
         public AuthorizationResult Authorize(Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.InventarioAjusteItensDomainService domainService = null)
         {
-            // This must be assigned before IsAuthorized runs, because IsAuthorized looks up a
-            // service only when this field is null.
+            // This must be assigned before IsAuthorized runs, because without a context
+            // IsAuthorized uses this field.
             this._domainService = domainService;
             // A null principal and context are accepted here. The principal is never read, and a
             // null context just skips the lookup.
