@@ -217,6 +217,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
             // The original list is passed here, not the modified one, so this method sees the
             // field names the client sent.
             IQueryable<StkColeta> query =  StkColeta.OnSearchingReplacement(this.DbContext, entitySql, parameters, entitySearchList).Select(entity0=>entity0);
+            this.SetStkColetaBusinessFilter(ref query, entitySearchList);
 			return query;
 		}
 
@@ -310,6 +311,7 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens
             // The original list is passed here, not the modified one, so this method sees the
             // field names the client sent.
             IQueryable<StkColeta> query =  StkColeta.OnSearchingReplacement(this.DbContext, entitySql, parameters, entitySearchList).Select(entity0=>entity0);
+            this.SetStkColetaBusinessFilter(ref query, entitySearchList);
 			return query;
 		}
 
