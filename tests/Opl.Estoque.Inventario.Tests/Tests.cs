@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Reflection;
 using Beltaro.Operacional.BM;
+using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
 namespace Opl.Estoque.Inventario.Tests
@@ -143,6 +144,22 @@ namespace Opl.Estoque.Inventario.Tests
         {
             var rows = Beltaro.Tests.Exports.ReportRows(Program.Host, P + "InventarioAjusteItens/GetStkColetaToReportXml", "ana", "pw1", "Coletas", ColetaDupla, "", "", "", "false");
             Assert.AreEqual(new[] { 10m }, rows.Cast<Beltaro.Opl.Estoque.Inventario.BV.InventarioAjusteItens.StkColeta>().Select(c => c.QtdeContada).ToArray(), "tenant 1's Coleta Dupla, not tenant 2's nor Coleta 1");
+        }
+
+        [Test]
+        public void ColetaInventarioLogsAreSearchedByTheCollectionNumberAndPagedUnderTheirCollection()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                var idColeta = db.STK_COLETA.Single(c => c.ID_BELTARO == 1 && c.DESC_COLETA == "Coleta 1").ID_COLETA;
+                db.TCS_USUARIO.Add(new TCS_USUARIO { ID_USUARIO = 72, UID_USUARIO = Guid.NewGuid(), NOME_USUARIO = "Ana", ID_BELTARO = 1 });
+                for (var i = 0; i < 6; i++)
+                    db.ADT_LOG_OCORRENCIA.Add(new ADT_LOG_OCORRENCIA { ID_BELTARO = 1, DATA_HORA_LOG = Program.Day, LX_TIPO_OCORRENCIA = 1, ID_DOCUMENTO = idColeta, CLASSE = "STK_COLETA", NUMERO_DOCUMENTO = 1, ID_USUARIO = 72, ID_FILIAL_PFJ = 10, ID_GPECON = 1 });
+                db.SaveChanges();
+            }
+            Assert.AreEqual("[]", Get(P + "ColetaInventario/GetAdtLogOcorrenciaByEntitySearchNoAssociations?jEntitySearch=" + Uri.EscapeDataString("[{\"Field\":\"NumeroDocumento\",\"Value\":\"1\"}]")), "the number alone, without the collection's id, selects no log");
+            var coleta = JArray.Parse(Get(P + "ColetaInventario/GetSampleStkColeta?details=AdtLogOcorrencia")).Single(c => (string)c["DescColeta"] == "Coleta 1");
+            Assert.AreEqual(5, ((JArray)coleta["AdtLogOcorrenciaList"]).Count, "the first page (5) of the collection's 6 logs");
         }
 
         [TestCase("DefinicaoInventario/GetStkRomaneioAjusteNoAssociations", "rui", "pw2")]
