@@ -162,6 +162,14 @@ namespace Opl.Estoque.Inventario.Tests
             Assert.AreEqual(5, ((JArray)coleta["AdtLogOcorrenciaList"]).Count, "the first page (5) of the collection's 6 logs");
         }
 
+        [TestCase("InventarioAjuste/GetAllLookUpStkRomaneioAjuste1")]
+        [TestCase("DefinicaoInventario/GetStkRomaneioAjusteNoAssociations")]
+        public void TheRecountMethodIsNamedFromTheRecountMethodList(string path)
+        {
+            var row = JArray.Parse(Get(P + path)).First(r => (string)r["DescInventario"] == "Inventario Geral");
+            Assert.AreEqual("Todos os Itens do Setor", (string)row["LxMetodoRecontagemName"]);
+        }
+
         [TestCase("DefinicaoInventario/GetStkRomaneioAjusteNoAssociations", "rui", "pw2")]
         [TestCase("DefinicaoInventarioOData/StkRomaneioAjuste", "ana", "wrong")]
         public void ARequestWithoutTheModulesPermissionIsRefused(string path, string user, string password)
