@@ -8,7 +8,9 @@
 // time or not), which SQL Server reads as that date, is written as the provider writes dates.
 // EF groups by the constants of a key as literals, and SQLite takes an integer literal there for a column number: it groups
 // by the constant as a cast instead.
-// CONVERT(type, x) runs as CAST(x AS type); SELECT TOP n as the select's LIMIT n; DATEADD and DATEDIFF are SQLite functions
+// CONVERT(type, x) runs as CAST(x AS type), and CONVERT(type, date, style) as the date's text in styles 103 (dd/mm/yyyy) and
+// 121 (yyyy-mm-dd hh:mi:ss.mmm); SELECT TOP n as the select's LIMIT n, and OFFSET n ROWS FETCH NEXT m ROWS ONLY as
+// LIMIT m OFFSET n; DATEADD and DATEDIFF are SQLite functions
 // (their date part, a keyword in T-SQL, is handed to them as text), over the dates as the provider stores them (text) or as
 // SQL Server reads numbers and bare times (days and times from 1900-01-01).
 // SQL Server joins binary values with +, which SQLite adds as numbers: a column plus a parameter that holds bytes runs as
@@ -89,7 +91,7 @@ namespace Beltaro.Web
         {
             command.CommandText = SqlServerSequences.Next(command, Dates(Schema.Replace(command.CommandText, "")));
             var sql = TextPlus.Replace(ScopeIdentity.Replace(NoLock.Replace(command.CommandText, ""), "last_insert_rowid()"), JoinTexts);
-            command.CommandText = UpdateFroms(GroupByConstants(SelectAliases(Top(CastDates(Converts(DateParts(IsNull(sql))))))));
+            command.CommandText = UpdateFroms(GroupByConstants(SelectAliases(Top(CastDates(Converts(DateParts(IsNull(OffsetFetch.Replace(sql, "LIMIT $2 OFFSET $1")))))))));
             foreach (DbParameter parameter in command.Parameters)
                 if (parameter.Value is byte[])
                     command.CommandText = Regex.Replace(command.CommandText, @"([\w.\[\]]+)\s*\+\s*(@" + Regex.Escape(parameter.ParameterName.TrimStart('@')) + @")\b", "CAST($1 || $2 AS BLOB)");
@@ -209,7 +211,10 @@ namespace Beltaro.Web
 
         private static readonly Regex ConvertCall = new Regex(@"\bCONVERT\s*\(", RegexOptions.IgnoreCase);
 
-        /// <summary>Rewrites each CONVERT(type, expression) as CAST(expression AS type), the inner ones first.</summary>
+        /// <summary>The date styles of CONVERT(type, date, style) that the queries use, as SQLite's strftime formats.</summary>
+        private static readonly Dictionary<string, string> DateStyles = new Dictionary<string, string> { { "103", "%d/%m/%Y" }, { "121", "%Y-%m-%d %H:%M:%f" } };
+
+        /// <summary>Rewrites each CONVERT(type, expression) as CAST(expression AS type), and CONVERT(type, date, style) as strftime, the inner ones first.</summary>
         private static string Converts(string sql)
         {
             foreach (var convert in ConvertCall.Matches(sql).Cast<Match>().Reverse())
@@ -219,10 +224,13 @@ namespace Beltaro.Web
                 var start = convert.Index + convert.Length;
                 var commas = new List<int>();
                 var end = ScopeEnd(sql, start, commas);
-                if (commas.Count != 1 || end >= sql.Length || sql[end] != ')')
+                string style = null;
+                if (commas.Count < 1 || commas.Count > 2 || end >= sql.Length || sql[end] != ')'
+                    || commas.Count == 2 && !DateStyles.TryGetValue(sql.Substring(commas[1] + 1, end - commas[1] - 1).Trim(), out style))
                     continue;
-                sql = sql.Substring(0, convert.Index) + "CAST(" + sql.Substring(commas[0] + 1, end - commas[0] - 1).Trim() + " AS "
-                    + sql.Substring(start, commas[0] - start).Trim() + ")" + sql.Substring(end + 1);
+                var value = sql.Substring(commas[0] + 1, (commas.Count == 2 ? commas[1] : end) - commas[0] - 1).Trim();
+                sql = sql.Substring(0, convert.Index) + (style != null ? "strftime('" + style + "', " + value + ")"
+                    : "CAST(" + value + " AS " + sql.Substring(start, commas[0] - start).Trim() + ")") + sql.Substring(end + 1);
             }
             return sql;
         }
@@ -292,6 +300,9 @@ namespace Beltaro.Web
         private static int TopLevel(string sql, int start, int end, string keyword) =>
             Regex.Matches(sql.Substring(start, end - start), @"\b" + keyword + @"\b", RegexOptions.IgnoreCase).Cast<Match>()
                 .Select(m => start + m.Index).Where(i => Depth(sql, start, i) == 0 && !InText(sql, i)).DefaultIfEmpty(-1).First();
+
+        /// <summary>T-SQL's "OFFSET n ROWS FETCH NEXT m ROWS ONLY" (n and m numbers or parameters, in parentheses or not), SQLite's "LIMIT m OFFSET n".</summary>
+        private static readonly Regex OffsetFetch = new Regex(@"\bOFFSET\s*\(?\s*(\d+|@\w+)\s*\)?\s*ROWS?\s+FETCH\s+(?:NEXT|FIRST)\s*\(?\s*(\d+|@\w+)\s*\)?\s*ROWS?\s+ONLY\b", RegexOptions.IgnoreCase);
 
         private static readonly Regex SelectTop = new Regex(@"\b(SELECT(?:\s+DISTINCT)?)\s+TOP\s*(?:\(\s*(\d+|@\w+)\s*\)|(\d+|@\w+))", RegexOptions.IgnoreCase);
 
