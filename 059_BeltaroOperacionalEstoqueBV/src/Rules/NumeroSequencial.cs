@@ -18,7 +18,7 @@ namespace Beltaro.Operacional.Estoque.BV.Rules
 
             var rs = new RegraSequencial(3, ei);
 
-            int? idBeltaro = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional", 3, null).GetValueOrDefault(0);
+            int? idBeltaro = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional", 3, null);
 
             if (idBeltaro == null)
                 throw new Exception("Não existe id beltaro vinculado a sessão. Realize o login e tente novamente.");
