@@ -18,9 +18,7 @@ namespace Beltaro.Operacional.Estoque.Calculo.BV.Model
             {
                 Dictionary<string, string> environment = new SecurityHelper().GetEnvironmentInfo(3, null);
                 RegraSequencial regra = new RegraSequencial(3, environment);
-                // The null-coalesce turns a missing id into 0, so the null check below never
-                // fires.
-                int? currentIdBeltaro = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional", 3, null) ?? 0;
+                int? currentIdBeltaro = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroOperacional", 3, null);
 
                 if (currentIdBeltaro == null)
                     throw new Exception("Não existe id beltaro vinculado a sessão. Realize o login e tente novamente.");
