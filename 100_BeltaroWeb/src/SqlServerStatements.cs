@@ -16,6 +16,7 @@
 // SQL Server joins binary values with +, which SQLite adds as numbers: a column plus a parameter that holds bytes runs as
 // their concatenation, kept binary.
 // A + next to a text literal joins texts, as T-SQL's + does, and runs as SQLite's ||.
+// A value compared with the text 'TRUE' or 'FALSE' is compared with the bit 1 or 0, as SQL Server converts that text.
 // CAST(x AS DATE) runs as EF's TruncateTime (the date at midnight, which compares with dates as SQL Server compares a date
 // with a datetime); SCOPE_IDENTITY() as SQLite's last_insert_rowid(); NEXT VALUE FOR a sequence takes the sequence's next
 // number (SqlServerSequences) as a parameter. SQLite reads no T-SQL UPDATE ... FROM (whose FROM clause names the updated
@@ -91,11 +92,15 @@ namespace Beltaro.Web
         {
             command.CommandText = SqlServerSequences.Next(command, Dates(Schema.Replace(command.CommandText, "")));
             var sql = TextPlus.Replace(ScopeIdentity.Replace(NoLock.Replace(command.CommandText, ""), "last_insert_rowid()"), JoinTexts);
+            sql = BitText.Replace(sql, m => InText(sql, m.Index) ? m.Value : string.Equals(m.Groups[1].Value, "TRUE", StringComparison.OrdinalIgnoreCase) ? "1" : "0");
             command.CommandText = UpdateFroms(GroupByConstants(SelectAliases(Top(CastDates(Converts(DateParts(IsNull(OffsetFetch.Replace(sql, "LIMIT $2 OFFSET $1")))))))));
             foreach (DbParameter parameter in command.Parameters)
                 if (parameter.Value is byte[])
                     command.CommandText = Regex.Replace(command.CommandText, @"([\w.\[\]]+)\s*\+\s*(@" + Regex.Escape(parameter.ParameterName.TrimStart('@')) + @")\b", "CAST($1 || $2 AS BLOB)");
         }
+
+        /// <summary>The text 'TRUE' or 'FALSE' compared with a value, which SQL Server converts to the bit 1 or 0 (SQLite compares text with the stored 1 or 0).</summary>
+        private static readonly Regex BitText = new Regex(@"(?<=(?:=|<>)\s*)'(TRUE|FALSE)'", RegexOptions.IgnoreCase);
 
         private static readonly Regex UnseparatedDate = new Regex(@"'(\d{8}(?: \d{2}:\d{2}(?::\d{2}(?:\.\d{3})?)?)?)'");
 
