@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Http;
 using System.Reflection;
 using System.Text;
+using Beltaro.Operacional.BM;
 using Beltaro.Opl.Estoque.Consulta.BV.ExportacaoRelatorio;
 using Beltaro.Opl.Estoque.Consulta.BV.Reports;
 using Beltaro.Tools;
@@ -96,6 +97,30 @@ namespace Opl.Estoque.Consulta.Tests
                 var body = response.Content.ReadAsStringAsync().Result;
                 Assert.AreEqual(HttpStatusCode.InternalServerError, response.StatusCode, body);
                 StringAssert.Contains("cadastro do relat", body);
+            }
+        }
+
+        [Test]
+        public void TheSalesReportGivesTheSalesOfOneDayAtDifferentTimesOneRowWithTheDaysTotal()
+        {
+            // Two cash sales of Day, at 09:15 and at 14:30 (issue 72: report 3 grouped them per timestamp).
+            using (var db = new BeltaroOperacional())
+            {
+                db.LJV_TIPO_PGTO.Add(new LJV_TIPO_PGTO { LX_ID_TIPO_PGTO = 2, SIGLA_TIPO_PGTO = "DI", DESC_TIPO_PGTO = "Dinheiro" });
+                foreach (var (id, horas, valor) in new[] { (901L, 9.25, 100m), (902L, 14.5, 50m) })
+                {
+                    db.LJV_ATENDIMENTO.Add(new LJV_ATENDIMENTO { ID_BELTARO = 1, ID_GPECON = 1, ID_ATENDIMENTO = id, ID_FILIAL_PFJ = Program.IdFilial, ID_LOJA = Program.IdLoja, LX_TIPO_ATENDIMENTO = 1, NUMERO_ATENDIMENTO = id.ToString(), DATA_ATENDIMENTO = Program.Day.AddHours(horas), DATA_HORA_INTEGRACAO = Program.Day });
+                    db.LJV_ATENDIMENTO_PGTO.Add(new LJV_ATENDIMENTO_PGTO { ID_BELTARO = 1, ID_ATENDIMENTO_PGTO = id, ID_ATENDIMENTO = id, LX_ID_TIPO_PGTO = 2, PARCELA = 1, VALOR = valor, VENCIMENTO = Program.Day });
+                }
+                db.SaveChanges();
+            }
+            var content = new StringContent("{\"CodRelatorio\":3,\"DataAtendimentoIni\":\"2024-05-06\",\"DataAtendimentoFim\":\"2024-05-06\"}", Encoding.UTF8, "application/json");
+            using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOplEstoqueConsultaExportacaoRelatorioApi/Baixar", "ana", "pw1", content))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                var csv = Encoding.GetEncoding("ISO-8859-1").GetString(Convert.FromBase64String((string)JObject.Parse(body)["Data"] ?? ""));
+                Assert.AreEqual(new[] { "Filial Centro;Loja Centro;06/05/2024;Dinheiro;Dinheiro;0;150,00;2;" }, csv.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries).Skip(1).ToArray());
             }
         }
 
