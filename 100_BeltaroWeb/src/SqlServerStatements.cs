@@ -8,9 +8,8 @@
 // time or not), which SQL Server reads as that date, is written as the provider writes dates.
 // EF groups by the constants of a key as literals, and SQLite takes an integer literal there for a column number: it groups
 // by the constant as a cast instead.
-// CONVERT(type, x) runs as CAST(x AS type), and CONVERT(type, date, style) as the date's text in styles 103 (dd/mm/yyyy) and
-// 121 (yyyy-mm-dd hh:mi:ss.mmm); SELECT TOP n as the select's LIMIT n, and OFFSET n ROWS FETCH NEXT m ROWS ONLY as
-// LIMIT m OFFSET n; DATEADD and DATEDIFF are SQLite functions
+// CONVERT(type, x) runs as CAST(x AS type), and CONVERT(type, date, 103) as the date's text dd/mm/yyyy; SELECT TOP n as
+// the select's LIMIT n, and OFFSET n ROWS FETCH NEXT m ROWS ONLY as LIMIT m OFFSET n; DATEADD and DATEDIFF are SQLite functions
 // (their date part, a keyword in T-SQL, is handed to them as text), over the dates as the provider stores them (text) or as
 // SQL Server reads numbers and bare times (days and times from 1900-01-01).
 // SQL Server joins binary values with +, which SQLite adds as numbers: a column plus a parameter that holds bytes runs as
@@ -100,7 +99,7 @@ namespace Beltaro.Web
         }
 
         /// <summary>The text 'TRUE' or 'FALSE' compared with a value, which SQL Server converts to the bit 1 or 0 (SQLite compares text with the stored 1 or 0).</summary>
-        private static readonly Regex BitText = new Regex(@"(?<=(?:=|<>)\s*)'(TRUE|FALSE)'", RegexOptions.IgnoreCase);
+        private static readonly Regex BitText = new Regex(@"(?<==\s*)'(TRUE|FALSE)'", RegexOptions.IgnoreCase);
 
         private static readonly Regex UnseparatedDate = new Regex(@"'(\d{8}(?: \d{2}:\d{2}(?::\d{2}(?:\.\d{3})?)?)?)'");
 
@@ -216,10 +215,7 @@ namespace Beltaro.Web
 
         private static readonly Regex ConvertCall = new Regex(@"\bCONVERT\s*\(", RegexOptions.IgnoreCase);
 
-        /// <summary>The date styles of CONVERT(type, date, style) that the queries use, as SQLite's strftime formats.</summary>
-        private static readonly Dictionary<string, string> DateStyles = new Dictionary<string, string> { { "103", "%d/%m/%Y" }, { "121", "%Y-%m-%d %H:%M:%f" } };
-
-        /// <summary>Rewrites each CONVERT(type, expression) as CAST(expression AS type), and CONVERT(type, date, style) as strftime, the inner ones first.</summary>
+        /// <summary>Rewrites each CONVERT(type, expression) as CAST(expression AS type), and CONVERT(type, date, 103) as strftime('%d/%m/%Y', date), the inner ones first.</summary>
         private static string Converts(string sql)
         {
             foreach (var convert in ConvertCall.Matches(sql).Cast<Match>().Reverse())
@@ -229,12 +225,11 @@ namespace Beltaro.Web
                 var start = convert.Index + convert.Length;
                 var commas = new List<int>();
                 var end = ScopeEnd(sql, start, commas);
-                string style = null;
-                if (commas.Count < 1 || commas.Count > 2 || end >= sql.Length || sql[end] != ')'
-                    || commas.Count == 2 && !DateStyles.TryGetValue(sql.Substring(commas[1] + 1, end - commas[1] - 1).Trim(), out style))
+                var dayMonthYear = commas.Count == 2 && sql.Substring(commas[1] + 1, end - commas[1] - 1).Trim() == "103";
+                if ((commas.Count != 1 && !dayMonthYear) || end >= sql.Length || sql[end] != ')')
                     continue;
-                var value = sql.Substring(commas[0] + 1, (commas.Count == 2 ? commas[1] : end) - commas[0] - 1).Trim();
-                sql = sql.Substring(0, convert.Index) + (style != null ? "strftime('" + style + "', " + value + ")"
+                var value = sql.Substring(commas[0] + 1, (dayMonthYear ? commas[1] : end) - commas[0] - 1).Trim();
+                sql = sql.Substring(0, convert.Index) + (dayMonthYear ? "strftime('%d/%m/%Y', " + value + ")"
                     : "CAST(" + value + " AS " + sql.Substring(start, commas[0] - start).Trim() + ")") + sql.Substring(end + 1);
             }
             return sql;
@@ -306,8 +301,8 @@ namespace Beltaro.Web
             Regex.Matches(sql.Substring(start, end - start), @"\b" + keyword + @"\b", RegexOptions.IgnoreCase).Cast<Match>()
                 .Select(m => start + m.Index).Where(i => Depth(sql, start, i) == 0 && !InText(sql, i)).DefaultIfEmpty(-1).First();
 
-        /// <summary>T-SQL's "OFFSET n ROWS FETCH NEXT m ROWS ONLY" (n and m numbers or parameters, in parentheses or not), SQLite's "LIMIT m OFFSET n".</summary>
-        private static readonly Regex OffsetFetch = new Regex(@"\bOFFSET\s*\(?\s*(\d+|@\w+)\s*\)?\s*ROWS?\s+FETCH\s+(?:NEXT|FIRST)\s*\(?\s*(\d+|@\w+)\s*\)?\s*ROWS?\s+ONLY\b", RegexOptions.IgnoreCase);
+        /// <summary>T-SQL's "OFFSET n ROWS FETCH NEXT m ROWS ONLY" (n a number or parameter, in parentheses or not), SQLite's "LIMIT m OFFSET n".</summary>
+        private static readonly Regex OffsetFetch = new Regex(@"\bOFFSET\s*\(?\s*(\d+|@\w+)\s*\)?\s*ROWS\s+FETCH\s+NEXT\s+(\d+|@\w+)\s+ROWS\s+ONLY\b", RegexOptions.IgnoreCase);
 
         private static readonly Regex SelectTop = new Regex(@"\b(SELECT(?:\s+DISTINCT)?)\s+TOP\s*(?:\(\s*(\d+|@\w+)\s*\)|(\d+|@\w+))", RegexOptions.IgnoreCase);
 
