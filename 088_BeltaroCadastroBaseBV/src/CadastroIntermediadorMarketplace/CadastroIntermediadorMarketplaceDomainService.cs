@@ -1428,8 +1428,9 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplace {
       if (query.IsNullOrEmpty())
         query = "true";
 
-      var queryResult = from entity0 in TbcIntermediadorTransacaoFilial.OnSearchingReplacement(this.DbContext, query, queryParams, entitySearchList)
-                        select entity0;
+      var queryResult = (from entity0 in TbcIntermediadorTransacaoFilial.OnSearchingReplacement(this.DbContext, query, queryParams, entitySearchList)
+                        orderby entity0.IdIntermediadorTransacaoFilial
+                        select entity0).Skip<TbcIntermediadorTransacaoFilial>(skip).Take<TbcIntermediadorTransacaoFilial>(take);
 
       return queryResult;
     }
