@@ -535,10 +535,10 @@ maps.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "TBC_INTERMEDIADOR
 
 
 
-                // The duplicate check filters by intermediador.ExIdIntermediadorTransacao, while
-                // the row inserted below uses intermediadorAdm.ID_INTERMEDIADOR_TRANSACAO.
+                // The duplicate check filters by intermediadorAdm.ID_INTERMEDIADOR_TRANSACAO, the
+                // same id the row inserted below uses.
                 IQueryable<Beltaro.Administrativo.BM.TBC_INTERMEDIADOR_TRANSACAO_FILIAL> filiais =
-                    admContext.TBC_INTERMEDIADOR_TRANSACAO_FILIAL.Where(x => x.ID_INTERMEDIADOR_TRANSACAO == intermediador.ExIdIntermediadorTransacao).AsQueryable();
+                    admContext.TBC_INTERMEDIADOR_TRANSACAO_FILIAL.Where(x => x.ID_INTERMEDIADOR_TRANSACAO == intermediadorAdm.ID_INTERMEDIADOR_TRANSACAO).AsQueryable();
 
                 // Each filter applies only when the matching operational field is set. A null
                 // field therefore matches any value, not only null; for example a group-only link
