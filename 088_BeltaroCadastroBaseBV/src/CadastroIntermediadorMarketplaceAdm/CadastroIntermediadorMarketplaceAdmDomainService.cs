@@ -2003,11 +2003,12 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 
             #endregion
 			
-            // The skip and take arguments are not applied here. Paging for branches depends only
-            // on what OnSearchingReplacement returns.
+            // The skip and take arguments are applied to what OnSearchingReplacement returns,
+            // ordered by the branch key so that pages are stable.
             IQueryable<TbcIntermediadorTransacaoFilial> queryResult = 
 						TbcIntermediadorTransacaoFilial.OnSearchingReplacement(this.DbContext, entityFilter, parameters, entitySearch)
-
+														  .OrderBy(r => r.IdIntermediadorTransacaoFilial)
+														  .Skip(skip).Take(take)
 ;
             
             #region OP_EX_0_DM024_BeforeReturnFromGetPagedTbcIntermediadorTransacaoFilial
