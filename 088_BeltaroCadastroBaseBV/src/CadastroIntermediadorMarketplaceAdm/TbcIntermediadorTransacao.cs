@@ -389,6 +389,7 @@ namespace Beltaro.CadastroBase.BV.CadastroIntermediadorMarketplaceAdm
 								ID_FORNECEDOR = this.IdFornecedor,
 								INATIVO = this.Inativo,
 								NOME_INTERMEDIADOR = this.NomeIntermediador,
+								EX_ID_INTERMEDIADOR_TRANSACAO = this.IdIntermediadorTransacao,
 							};
 
 							ctx.TBC_INTERMEDIADOR_TRANSACAO.Add(entity);
