@@ -1606,13 +1606,13 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja
 
             if (filterText.IsNullOrEmpty()) filterText = "true";
 
-            // This paged method never uses skip or take, and it passes true to OnSearching as the
-            // no-associations variant does, so any paging is left to the entity's hooks.
+            // This paged method passes true to OnSearching as the no-associations variant does,
+            // then orders by id and applies skip and take to the hooks' result.
             IQueryable<LjvCanalVendaLojaAutorizacao> query = LjvCanalVendaLojaAutorizacao.OnSearchingReplacement(this.DbContext, filterText, filterParameters, entitySearch).Select(entity0 => entity0);
 
             LjvCanalVendaLojaAutorizacao.OnSearching(ref query, true, entitySearch);
 
-            return query;
+            return query.OrderBy(entity0 => entity0.IdLjvCanalVendaLojaAutorizacao).Skip(skip).Take(take);
         }
 
         /// <summary>
