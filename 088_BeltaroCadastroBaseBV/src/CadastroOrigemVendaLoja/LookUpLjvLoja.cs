@@ -22,7 +22,7 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.ID_LOJA]")]
         [Key]
         [DataMemberAttribute()]
-        [XmlAttribute()]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = @"Id Loja", Description = @"", Order = 0, AutoGenerateField = false)]
         public Nullable<global::System.Int32> IdLoja
@@ -100,7 +100,7 @@ namespace Beltaro.CadastroBase.BV.CadastroOrigemVendaLoja {
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_GRUPO_ECONOMICO.ID_GPECON]")]
         [Key]
         [DataMemberAttribute()]
-        [XmlAttribute()]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = @"Id Gpecon", Description = @"", Order = 3, AutoGenerateField = false)]
         public Nullable<global::System.Int32> IdGpecon
