@@ -35,11 +35,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         #region IdMunicipio
         /// <summary>
         /// Only the id is carried, and AutoGenerateField=true shows it in the grid. Null is
-        /// serialized as an absent value rather than as zero.
+        /// serialized as a nil element rather than as zero.
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [EditableAttribute(true)]
 		[
 		Display(Name = "Id Municipio",Description="",Order=0,AutoGenerateField = true, GroupName = "", ResourceType = null)]
