@@ -76,7 +76,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_FILIAL.ID_AGRUPADOR_REGRA]")]
         [Display(Name = "Id", Description = "", Order = 2)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [DataMember]
         [Key]
 		[EditableAttribute(true)]	
