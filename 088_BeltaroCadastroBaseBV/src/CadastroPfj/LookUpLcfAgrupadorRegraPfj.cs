@@ -70,7 +70,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj //eo.ClassNamespace[Beltaro.Cadast
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA]")]
         [DataMember()]
         [KeyAttribute]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = "Id", Description = "", Order = 2, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [EditableAttribute(true)]
         public Nullable<Int32> IdAgrupadorRegra
