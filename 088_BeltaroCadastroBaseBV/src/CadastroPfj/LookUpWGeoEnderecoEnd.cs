@@ -51,7 +51,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         private int? _IdCep;
         private int? _IdMunicipio;
         /// <summary>
-        /// Non-nullable because IdPais is the entity key and must always carry a value.
+        /// Non-nullable because IdPais is part of the entity key and must always carry a value.
         /// </summary>
         private short _IdPais;
         private short? _IdUf;
@@ -240,6 +240,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [DataMember]
         [XmlAttribute]
         [Editable(true)]
+        [Key]
         [Display(Name = "Id Cep", Description = "", Order = 10, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_CEP]")]
         public int? IdCep
@@ -255,6 +256,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [DataMember]
         [XmlAttribute]
         [Editable(true)]
+        [Key]
         [Display(Name = "Id Municipio", Description = "", Order = 11, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_MUNICIPIO]")]
         public int? IdMunicipio
@@ -268,8 +270,8 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         }
 
         /// <summary>
-        /// IdPais is the only [Key] member. RIA Services identifies entities by key, so rows
-        /// sharing a country share an identity on the client.
+        /// IdPais is one of the [Key] members, together with IdUf, IdMunicipio and IdCep. RIA
+        /// Services identifies entities by key, so each address row has its own identity on the client.
         /// </summary>
         [DataMember]
         [Key]
@@ -290,6 +292,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [DataMember]
         [XmlAttribute]
         [Editable(true)]
+        [Key]
         [Display(Name = "Id Uf", Description = "", Order = 13, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_UF]")]
         public short? IdUf
