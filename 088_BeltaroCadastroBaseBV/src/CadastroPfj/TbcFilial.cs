@@ -1866,10 +1866,11 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                     else
                     {
                         // Ids of -1 mark the record as new, so the insert path below assigns real
-                        // keys. On insert the accounting-head link is kept from the operational
-                        // record when no administrative head is found.
+                        // keys. On insert the accounting-head link is cleared when no
+                        // administrative head is found.
                         filialAdm.IdFilialPfj = -1;
                         filialAdm.IdPfj = -1;
+                        filialAdm.IdMatrizContabil = null;
                         if (matriz != null)
                             filialAdm.IdMatrizContabil = matriz.IdMatrizContabil;                
                     }
@@ -1913,7 +1914,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 // A hub-fiscal branch must either be an accounting head itself or name one. An
                 // IndicaMatrizContabil of null does not trigger this check, because only an
                 // explicit false does.
-                if (IndicaHubfiscal == true && IndicaMatrizContabil == false && !IdMatrizContabil.HasValue)
+                if (IndicaHubfiscal == true && IndicaMatrizContabil == false && (!IdMatrizContabil.HasValue || (changeOperation == ChangeOperation.Insert && IdMatrizContabil == 0)))
                 {
                     throw new DomainException("Matriz Contábil é Requerido.");
                 }
