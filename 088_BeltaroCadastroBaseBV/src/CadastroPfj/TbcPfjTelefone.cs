@@ -379,7 +379,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 if (!ReferenceEquals(_TbcFilial, value))
                 {
                     _TbcFilial = value;
-                    RaisePropertyChanged("TbcFilialList");
+                    RaisePropertyChanged("TbcFilial");
                 }
             }
         }
