@@ -31,9 +31,9 @@ namespace Beltaro.CadastroBase.BV.Utils.IntegracaoZenratix
             idGpecon = Beltaro.Business.Tools.UserServiceHelper.GetCurrentIdGpecon().Value;
             this.bm = new BeltaroOperacional();
             // Matches a tenant row for the current id or a row with a null id. When both exist,
-            // FirstOrDefault returns whichever the query yields first. With no row, tenant stays
+            // the row for the current id is preferred. With no row, tenant stays
             // null and both public methods return null without any HTTP call.
-            this.tenant = bm.LJV_ZENRATIX_TENANT.Where(x => x.ID_GPECON == this.idGpecon || x.ID_GPECON == null).FirstOrDefault();
+            this.tenant = bm.LJV_ZENRATIX_TENANT.Where(x => x.ID_GPECON == this.idGpecon || x.ID_GPECON == null).OrderBy(x => x.ID_GPECON == null ? 1 : 0).FirstOrDefault();
         }
 
         /// <summary>
@@ -241,9 +241,9 @@ namespace Beltaro.CadastroBase.BV.Utils.IntegracaoZenratix
 
         /// <summary>
         /// Compares non-virtual public properties by their ToString text. With a null original,
-        /// every property counts as changed. Otherwise a property counts only when its text differs
-        /// and the original value is non-null and non-empty. For example, Email going from "" to
-        /// "a@b" is not counted, but going from "x" to null is.
+        /// every property counts as changed. Otherwise a property counts when its text differs,
+        /// with null treated as empty. For example, Email going from "" to "a@b" is counted, as is
+        /// going from "x" to null, but going from null to "" is not.
         /// </summary>
         private Dictionary<string, object> ComparaClientes(TbcPfj updatedEntity, TbcPfj originalEntity)
         {
@@ -255,7 +255,7 @@ namespace Beltaro.CadastroBase.BV.Utils.IntegracaoZenratix
 
             foreach (var property in properties)
             {
-                if ((originalEntity == null) || (property.GetValue(updatedEntity)?.ToString() != property.GetValue(originalEntity)?.ToString()) && (property.GetValue(originalEntity) != null && property.GetValue(originalEntity).ToString() != ""))
+                if ((originalEntity == null) || ((property.GetValue(updatedEntity)?.ToString() ?? "") != (property.GetValue(originalEntity)?.ToString() ?? "")))
                 {
                     changedProperties.Add(property?.Name, property?.GetValue(updatedEntity));
                 }
