@@ -943,6 +943,14 @@ namespace Beltaro.Operacional.CadastroBase.BV.CanalVenda
         /// <returns>Count of LjvCanalVenda</returns>
 		public int GetLjvCanalVendaCounting(string serializedEntitySearch)
 		{
+			 if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetLjvCanalVendaCounting"))
+			{
+				var result = new LjvCanalVendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (result != AuthorizationResult.Allowed)
+					throw new DomainException(result.ErrorMessage);
+				this.IsSecure = true;
+			}
+
 			// Uses the same search handling as the paged query, but has no jEntitySearch
 			// parameter, so only serializedEntitySearch narrows the count.
 			var serializedSearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : (List<EntitySearch>)SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
