@@ -28,7 +28,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.CrossCutting.Request
     /// <summary>
     /// Request que gerencia as requisições simples de vendedor do totem.
     /// </summary>
-    [System.Runtime.Serialization.DataContractAttribute(Namespace = "Beltaro.Operacional.ClienteVarejo.BV.CrossCutting.Request")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Namespace = "Beltaro.Operacional.ClienteVarejo.BV.CrossCutting.Request")]
     [System.SerializableAttribute()]
     public class LjvVendedorListSimpleRequest : List<LjvVendedorSimpleRequestData>
     {
