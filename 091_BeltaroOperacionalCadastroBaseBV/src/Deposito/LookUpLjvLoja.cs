@@ -78,7 +78,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Deposito
         /// </summary>
         [Key()]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Id", Description = "",
             Order = 2, AutoGenerateField = false, GroupName = "",
