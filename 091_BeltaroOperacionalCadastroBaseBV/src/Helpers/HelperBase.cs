@@ -99,7 +99,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Helpers
             // Callers must check for null before using the result.
             if (validation != null && validation.Errors != null && validation.Errors.Count > 0)
             {
-                var val = validation;
+                var val = new ValidationData() { Errors = new List<FieldErrorData>() };
                 val.Errors.AddRange(validation.Errors);
                 return val;
             }
