@@ -120,7 +120,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Helpers
                     ID_LOJA = request.IdLoja,
                     IDENTIFICADOR_TOTEM = request.IdentificadorTotem,
                     VENDEDOR_APELIDO = request.ApelidoTotem,
-                    INATIVO = request.StatusTotem.Trim().ToUpper() != "ATIVO"
+                    INATIVO = request.StatusTotem?.Trim().ToUpper() != "ATIVO"
                 });
             }
             return responseData;
