@@ -162,8 +162,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.UseCase
         }
 
         /// <summary>
-        /// This produces one entry per request item, in request order. FirstOrDefault gives null
-        /// when no row matches both ids, and that result is added as it is.
+        /// This produces one entry per found request item, in request order. A request item with
+        /// no row matching both ids adds an error instead of an entry.
         /// </summary>
         public LjvVendedorListResponse BuscaListaDeVendedoresPeloId(List<int> idVendedores, LjvVendedorListSimpleRequest ljvVendedor, List<int> idLojas)
         {
@@ -184,9 +184,12 @@ namespace Beltaro.Operacional.CadastroBase.BV.UseCase
                     {
                         var validaVendedor = listaVendedores.Where(x => x.ID_VENDEDOR == requestData.IdVendedor && x.ID_LOJA == requestData.IdLoja).FirstOrDefault();
                         if(!validaVendedor.IsNullOrEmpty())
+                        {
                             validaVendedor.IDENTIFICADOR_TOTEM = requestData.IdentificadorTotem;
-                        
-                        consultaVendedorPorId.Add(validaVendedor);
+                            consultaVendedorPorId.Add(validaVendedor);
+                        }
+                        else
+                            errosPesquisa.Add(new FieldErrorData { ErrorMessage = "O Vendedor " + requestData.IdVendedor + " não foi localizado na loja " + requestData.IdLoja });
                     }
                     
                     if (consultaVendedorPorId != null && consultaVendedorPorId.Count > 0)
@@ -196,6 +199,9 @@ namespace Beltaro.Operacional.CadastroBase.BV.UseCase
                         response = LjvVendedorHelper.ToListResponse(consultaVendedorPorId); 
                         response.Success = true;
                     }
+
+                    if (errosPesquisa.Count() > 0)
+                        response.ValidationSummary = HelperBase.Validation(errosPesquisa);
                 }
                 else
                     response.ValidationSummary = HelperBase.Validation(errosPesquisa);
