@@ -166,9 +166,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.UseCase
                         }
                         else if (typeof(TipoDadoBusca) == typeof(string))
                         {
-                            // String values are returned lower-cased, so the caller never sees the
-                            // stored casing.
-                            tipo = paramentro.Data.ValorParametro.ToLower();
+                            // String values are returned with their stored casing.
+                            tipo = paramentro.Data.ValorParametro;
                         }
                         else
                         {
