@@ -83,7 +83,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
         /// </summary>
         [DataMember]
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = @"Id Loja", Description = "", Order = 2, AutoGenerateField = false, GroupName = "")]
         [FunctionalPoint(IsEditable = false, ObjectClass = ControlParser.TextBox, FilterDataKey = "LJV_LOJA.ID_LOJA")]
