@@ -73,14 +73,16 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
  ,                  Segunda = (((Int32)(c.entity.DIA_TRABALHO & 2)) > 0) //Segunda
  ,                  Sexta = (((Int32)(c.entity.DIA_TRABALHO & 32)) > 0) //Sexta
  ,                  Terca = (((Int32)(c.entity.DIA_TRABALHO & 4)) > 0) //Terca
-               })
-                .Skip(skip)
-                .Take(take);
+               });
 
             //Aplica filtros de negócio
             SetLjvVendedorHorarioBusinessFilter(ref resultQuery, localEntitySearch);
 
-            // The business filter runs after Skip and Take, so it narrows only the current page.
+            resultQuery = resultQuery
+                .Skip(skip)
+                .Take(take);
+
+            // The business filter runs before Skip and Take, so pages are cut from the filtered rows.
             // Its rows can therefore differ from what GetLjvVendedorHorarioCounting reports.
             return resultQuery;
         }
