@@ -219,7 +219,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.Vendedor
 		[DataMember(Name = "PorcentagemComissao", EmitDefaultValue = true)]
 		[Editable(true)]
 		[Display(Name = "% de Comissão", Description = "", Order = 7, AutoGenerateField = true, GroupName = "")]
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		[BeltaroPublicationField(EdmKey = "LJV_VENDEDOR_LOJA.PORCENTAGEM_COMISSAO", LookUpInfo = "", IsSuggestion = false)]
 		public decimal? PorcentagemComissao
 		{
