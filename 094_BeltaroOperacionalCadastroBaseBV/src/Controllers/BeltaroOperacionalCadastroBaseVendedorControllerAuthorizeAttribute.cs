@@ -17,7 +17,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
         /// <returns>Se passou na validação</returns>
         protected override bool IsAuthorized(HttpActionContext actionContext)
         {
-            return true;
+            return Beltaro.Business.Tools.BeltaroAutorization.CheckAuthorization(actionContext, string.Format("{0}#{1}#{1}/{2}", "Beltaro.Operacional.CadastroBase.BV", "BeltaroOperacionalCadastroBaseVendedor", actionContext.ActionDescriptor.ActionName));
         }
     }
 }
