@@ -35,9 +35,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                 foreach (EntitySearch item in entitySearchList.Where(e => e.EntityName == "VResumoVendas_MesAno"))
                 {
                     // Conditions arrive as a flat run of expressions in the order Field, Operator,
-                    // Value. A Field matches when its value is the property name or the string
-                    // "0".
-                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "DiasVendas" || e.Value.ToString() == "0")))
+                    // Value. A Field matches when its value is the property name.
+                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "DiasVendas")))
                     {
                         // IndexOf returns the first element equal to c1. The operator and value
                         // are then read from the two slots that follow that position.
@@ -245,8 +244,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                         }
                     }
                     // From here on, each property is handled the same way: a Field whose value is
-                    // the name or the string "0" is followed by the Operator and Value slots.
-                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "OutrosValores" || e.Value.ToString() == "0")))
+                    // the name is followed by the Operator and Value slots.
+                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "OutrosValores")))
                     {
                         int indexC1 = item.Expressions.IndexOf(c1);
 
@@ -301,7 +300,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                             }
                         }
                     }
-                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao" || e.Value.ToString() == "0")))
+                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao")))
                     {
                         int indexC1 = item.Expressions.IndexOf(c1);
 
@@ -353,7 +352,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                             }
                         }
                     }
-                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PecasPorAtendimento" || e.Value.ToString() == "0")))
+                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PecasPorAtendimento")))
                     {
                         int indexC1 = item.Expressions.IndexOf(c1);
 
@@ -405,7 +404,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                             }
                         }
                     }
-                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio" || e.Value.ToString() == "0")))
+                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio")))
                     {
                         int indexC1 = item.Expressions.IndexOf(c1);
 
@@ -457,7 +456,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                             }
                         }
                     }
-                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomDevolucao" || e.Value.ToString() == "0")))
+                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomDevolucao")))
                     {
                         int indexC1 = item.Expressions.IndexOf(c1);
 
@@ -509,7 +508,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                             }
                         }
                     }
-                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomVenda" || e.Value.ToString() == "0")))
+                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomVenda")))
                     {
                         int indexC1 = item.Expressions.IndexOf(c1);
 
@@ -877,9 +876,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                             }
                         }
                     }
-                    // TicketMedio is matched by its name or by the string "0", not by a column
-                    // name.
-                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "TicketMedio" || e.Value.ToString() == "0")))
+                    // TicketMedio is matched by its name, not by a column name.
+                    foreach (var c1 in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "TicketMedio")))
                     {
                         int indexC1 = item.Expressions.IndexOf(c1);
 
