@@ -222,7 +222,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             }
             // The final search receives both the built condition and the original criteria. The
             // Select keeps the element type as VResumoVendasFiltro.
-            return VResumoVendasFiltro.OnSearchingReplacement(DbContext, _jExpressionFilter, _jExpressionParameters, searchCriteria).Select(entity0 => entity0);
+            return VResumoVendasFiltro.OnSearchingReplacement(DbContext, _jExpressionFilter, _jExpressionParameters, searchCriteria).Select(entity0 => entity0).Skip(skip).Take(take);
         }
     }
 }
