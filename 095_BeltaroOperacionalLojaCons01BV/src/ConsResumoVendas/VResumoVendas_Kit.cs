@@ -805,7 +805,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 		
 		private decimal? _QtdeKitVendaMenosDevolucao;
 		/// <summary>
-		/// Net kits derived from the item-count difference. It is not mapped to a column.
+		/// Net kits derived from the volume difference. It is not mapped to a column.
 		/// </summary>
 		[DataMember(Name="QtdeKitVendaMenosDevolucao", EmitDefaultValue=true)]
 		[XmlAttribute()]
@@ -1239,7 +1239,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				Markup = (decimal?)g.Average(f => f.MARKUP),
 				QtdeKitVenda = (g.Key.QUANTIDADE == 0 ? (decimal?)(int?)0 : ((decimal?)g.Sum(f => f.QTDE_ITEM_VENDA_VOLUME) / g.Key.QUANTIDADE)),
 				QtdeKitDevolucao = (g.Key.QUANTIDADE == 0 ? (decimal?)(int?)0 : ((decimal?)g.Sum(f => f.QTDE_ITEM_DEVOLUCAO_VOLUME) / g.Key.QUANTIDADE)),
-				QtdeKitVendaMenosDevolucao = (g.Key.QUANTIDADE == 0 ? (decimal?)(int?)0 : ((decimal?)g.Sum(f => f.QTDE_ITEM_VENDA_MENOS_DEVOLUCAO) / g.Key.QUANTIDADE)),
+				QtdeKitVendaMenosDevolucao = (g.Key.QUANTIDADE == 0 ? (decimal?)(int?)0 : ((decimal?)g.Sum(f => f.QTDE_ITEM_VENDA_VOLUME_MENOS_DEVOLUCAO_VOLUME) / g.Key.QUANTIDADE)),
 				QtdeItemDevolucao = g.Sum(f => f.QTDE_ITEM_DEVOLUCAO),
 				QtdeItemDevolucaoVolume = g.Sum(f => f.QTDE_ITEM_DEVOLUCAO_VOLUME),
 				QtdeItemVenda = g.Sum(f => f.QTDE_ITEM_VENDA),
