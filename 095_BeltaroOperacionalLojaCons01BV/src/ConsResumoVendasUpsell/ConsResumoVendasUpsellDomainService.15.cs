@@ -148,9 +148,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell {
             if ((ObjectExtension.IsNullOrEmpty(entityQuery) == true)) {
                 entityQuery = "true";
             }
-            // The EDM-generated lambda parameter reuses the name entity0 but is unrelated to the
+            // The EDM-generated lambda parameter is unrelated to the
             // search entry above.
-            IQueryable<VResumoVendas_Operador> selectQuery = VResumoVendas_Operador.OnSearchingReplacement(DbContext, entityQuery, sqlParams, searchEntities).Select(entity0 => entity0);
+            IQueryable<VResumoVendas_Operador> selectQuery = VResumoVendas_Operador.OnSearchingReplacement(DbContext, entityQuery, sqlParams, searchEntities).Select(entity1 => entity1);
             return selectQuery;
         }
     }
