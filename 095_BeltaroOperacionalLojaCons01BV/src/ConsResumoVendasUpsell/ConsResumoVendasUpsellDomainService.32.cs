@@ -34,7 +34,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 				foreach (EntitySearch entitySearch in entitySearchList.Where(e => e.EntityName == "VResumoVendasFiltro"))
 				{
 					// A Field of "null" also matches here and in the two loops below, so its
-					// condition is applied to each of the three columns.
+					// condition is applied to each of the three columns, except that an equality
+					// value that is not an int is not applied to the id.
 					foreach (EntitySearchExpression entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "CodCatalogo" || e.Value.ToString() == "null")))
 					{
 						indexInQueryCollection = entitySearch.Expressions.IndexOf(entitySearchExpression);
@@ -186,6 +187,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 								switch (entitySearchOperator)
 								{
 									case "==":
+										if (entitySearchExpression.Value.ToString() == "null" && !(entitySearchValueExpression is Int32)) break;
 										// Unboxing to Int32? accepts only a boxed int. A long,
 										// decimal or string value throws InvalidCastException.
 										Int32? tmpIdCatalogo1 = (Int32?)entitySearchValueExpression;
