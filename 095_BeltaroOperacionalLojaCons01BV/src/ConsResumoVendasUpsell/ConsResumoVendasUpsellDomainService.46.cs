@@ -223,7 +223,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             // unmapped filters. The identity Select only exposes the result as a plain IEnumerable
             // of the view type.
             IEnumerable<VResumoVendasFiltro> result = System.Linq.Enumerable.Select<VResumoVendasFiltro, VResumoVendasFiltro>(VResumoVendasFiltro.OnSearchingReplacement(this.DbContext, whereClause, param, entitySearch), entity0 => entity0);
-            return result;
+            return result.Skip(skip).Take(take);
         }
     }
 }
