@@ -209,7 +209,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 				queryWhereCore = "true";
 
 			// The query is built here but not run. It executes only when the caller enumerates it.
-			var query = VResumoVendas_Operador.OnSearchingReplacement(DbContext, queryWhereCore, objectParameters, searchEntities).Select(entity0 => entity0);
+			var query = VResumoVendas_Operador.OnSearchingReplacement(DbContext, queryWhereCore, objectParameters, searchEntities).Select(entity0 => entity0).Skip(skip).Take(take);
 			
 			return query;
         }
