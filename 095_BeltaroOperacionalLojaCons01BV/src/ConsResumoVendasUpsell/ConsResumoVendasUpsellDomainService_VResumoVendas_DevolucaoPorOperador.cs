@@ -232,7 +232,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
             // The search list passed here is the one whose base filters were already renamed, so
             // the replacement sees them as filters on this view.
-            return VResumoVendas_DevolucaoPorOperador.OnSearchingReplacement(DbContext, entityQueryExpression, parameters, entitySearch).Select(entity0 => entity0);
+            return VResumoVendas_DevolucaoPorOperador.OnSearchingReplacement(DbContext, entityQueryExpression, parameters, entitySearch).Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.CodOperador).ThenBy(entity0 => entity0.IdMotivoDevolucao).ThenBy(entity0 => entity0.CodSku).Skip(skip).Take(take);
         }
         #endregion
 
