@@ -2257,7 +2257,7 @@ namespace Beltaro.CadastroBase.BV.CadastroClienteAtacado
 
             IQueryable<CadastroClienteAtacado.TbcPfj> dataSource = TbcPfj.OnSearchingReplacement(DbContext, sql, parameters, entitySearchList).Select(entity0 => entity0);
             TbcPfj.OnSearching(ref dataSource, true, entitySearchList);
-            return dataSource;
+            return dataSource.OrderBy(entity0 => entity0.IdPfj).Skip(skip).Take(take);
         }
         /// <summary>
         ///     Updates the {Model.TbcPfj} (Return type not defined because the entity has properties of different aggregations or entity is defined as with no return).
