@@ -140,6 +140,19 @@ namespace CadastroBase.Tests
         }
 
         [Test]
+        public void CadastroIntermediadorMarketplaceAdmKeepsOneOperationalCopyOfAnIntermediarySavedAgain()
+        {
+            var intermediador = new MarketplaceAdm.TbcIntermediadorTransacao { IdCadIntermediador = "ADM3", NomeIntermediador = "Mercado Tres", CnpjIntermediador = "33444555000166" };
+            Save(new MarketplaceAdm.CadastroIntermediadorMarketplaceAdmDomainService(Program.Headers()), intermediador);
+
+            intermediador.NomeIntermediador = "Mercado Tres Sul";
+            Save(new MarketplaceAdm.CadastroIntermediadorMarketplaceAdmDomainService(Program.Headers()), intermediador, DomainOperation.Update);
+
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+                Assert.AreEqual(1, db.TBC_INTERMEDIADOR_TRANSACAO.ToList().Count(i => i.CNPJ_INTERMEDIADOR == "33444555000166"));
+        }
+
+        [Test]
         public void AQueryIsRefusedToACallerWithoutPermissionOnTheScreen()
         {
             var error = Assert.Throws<DomainException>(() => new Unidade.UnidadeMedidaDomainService(Program.Headers("rui", "pw2")).GetTbcUnidadeMedidaNoAssociations().ToList());
