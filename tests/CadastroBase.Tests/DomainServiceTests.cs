@@ -153,6 +153,26 @@ namespace CadastroBase.Tests
         }
 
         [Test]
+        public void CadastroIntermediadorMarketplaceCopiesALinkAddedAgainOnceToTheAdministrativeBase()
+        {
+            Save(new Marketplace.CadastroIntermediadorMarketplaceDomainService(Program.Headers()), new Marketplace.TbcIntermediadorTransacao { IdCadIntermediador = "MKT4", NomeIntermediador = "Mercado Quatro", CnpjIntermediador = "44555666000177" });
+
+            for (int i = 0; i < 2; i++)
+            {
+                var intermediador = new Marketplace.CadastroIntermediadorMarketplaceDomainService(Program.Headers()).GetTbcIntermediadorTransacao().ToList().Single(r => r.NomeIntermediador == "Mercado Quatro");
+                using (var service = new Marketplace.CadastroIntermediadorMarketplaceDomainService(Program.Headers()))
+                    service.SaveEntities(new List<ChangeSetEntry> { new ChangeSetEntry(0, intermediador, null, DomainOperation.None),
+                        new ChangeSetEntry(1, new Marketplace.TbcIntermediadorTransacaoFilial { IdIntermediadorTransacao = intermediador.IdIntermediadorTransacao, IdGpeconFiltro = 1 }, null, DomainOperation.Insert) });
+            }
+
+            using (var db = new Beltaro.Administrativo.BM.BeltaroAdministrativo())
+            {
+                int idAdm = db.TBC_INTERMEDIADOR_TRANSACAO.ToList().Single(i => i.NOME_INTERMEDIADOR == "Mercado Quatro").ID_INTERMEDIADOR_TRANSACAO;
+                Assert.AreEqual(1, db.TBC_INTERMEDIADOR_TRANSACAO_FILIAL.ToList().Count(f => f.ID_INTERMEDIADOR_TRANSACAO == idAdm));
+            }
+        }
+
+        [Test]
         public void AQueryIsRefusedToACallerWithoutPermissionOnTheScreen()
         {
             var error = Assert.Throws<DomainException>(() => new Unidade.UnidadeMedidaDomainService(Program.Headers("rui", "pw2")).GetTbcUnidadeMedidaNoAssociations().ToList());
