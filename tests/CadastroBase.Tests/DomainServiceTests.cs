@@ -173,6 +173,20 @@ namespace CadastroBase.Tests
         }
 
         [Test]
+        public void CadastroOrigemVendaLojaPagesTheAuthorizations()
+        {
+            using (var db = new Beltaro.Operacional.BM.BeltaroOperacional())
+            {
+                var canal = db.LJV_CANAL_VENDA_LOJA.Add(new Beltaro.Operacional.BM.LJV_CANAL_VENDA_LOJA { ID_BELTARO = 1, DESC_CANAL_VENDA = "Delivery", STATUS = 1, COD_ORIGEM_VENDA_LOJA = 2 });
+                db.SaveChanges();
+                db.LJV_CANAL_VENDA_LOJA_AUTORIZACAO.Add(new Beltaro.Operacional.BM.LJV_CANAL_VENDA_LOJA_AUTORIZACAO { ID_BELTARO = 1, ID_GPECON = 1, ID_CANAL_VENDA_LOJA = canal.ID_CANAL_VENDA_LOJA });
+                db.SaveChanges();
+            }
+
+            Assert.AreEqual(1, new Origem.CadastroOrigemVendaLojaDomainService(Program.Headers()).GetPagedLjvCanalVendaLojaAutorizacao(null, 0, 1).ToList().Count);
+        }
+
+        [Test]
         public void AQueryIsRefusedToACallerWithoutPermissionOnTheScreen()
         {
             var error = Assert.Throws<DomainException>(() => new Unidade.UnidadeMedidaDomainService(Program.Headers("rui", "pw2")).GetTbcUnidadeMedidaNoAssociations().ToList());
