@@ -110,10 +110,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 if (((object)this._TbcFornecedor != (object)value))
                 {
                     this._TbcFornecedor = value;
-                    // Raises the change notice under the name "TbcFornecedorList", not
-                    // "TbcFornecedor", so a listener bound to this property's own name gets no
-                    // notice when it changes.
-                    this.RaisePropertyChanged("TbcFornecedorList");
+                    this.RaisePropertyChanged("TbcFornecedor");
                 }
             }
         }
@@ -255,10 +252,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 if (((object)this._TbcFornecedor != (object)value))
                 {
                     this._TbcFornecedor = value;
-                    // Raises the change notice under the name "TbcFornecedorList", not
-                    // "TbcFornecedor", so a listener bound to this property's own name gets no
-                    // notice when it changes.
-                    this.RaisePropertyChanged("TbcFornecedorList");
+                    this.RaisePropertyChanged("TbcFornecedor");
                 }
             }
         }

@@ -1006,10 +1006,8 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 if ((this._TbcFilial != value))
                 {
                     this._TbcFilial = value;
-                    // The notification is raised under the name "TbcFilialList", not "TbcFilial",
-                    // so bindings to "TbcFilial" are not told about the change. The value bypasses
-                    // validation and the data-member change events.
-                    this.RaisePropertyChanged("TbcFilialList");
+                    // The value bypasses validation and the data-member change events.
+                    this.RaisePropertyChanged("TbcFilial");
                 }
             }
         }

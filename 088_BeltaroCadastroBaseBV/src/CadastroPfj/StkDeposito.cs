@@ -297,9 +297,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 				if (!ReferenceEquals(this._TbcFilial, value))
 				{
 					this._TbcFilial = value;
-					// The notification names "TbcFilialList", not "TbcFilial", so bindings on the
-					// TbcFilial property are not told of this change.
-					this.RaisePropertyChanged("TbcFilialList");
+					this.RaisePropertyChanged("TbcFilial");
 				}
 			}
 		}

@@ -260,10 +260,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 				if ((this._TbcFilial != value))
 				{
 					this._TbcFilial = value;
-					// The notification names "TbcFilialList", not "TbcFilial", so listeners
-					// watching the TbcFilial property name are not told when the branch reference
-					// is replaced.
-					this.RaisePropertyChanged("TbcFilialList");
+					this.RaisePropertyChanged("TbcFilial");
 				}
 			}
 		}

@@ -294,10 +294,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
 				if (!ReferenceEquals(this._TbcFilial, value))
 				{
 					this._TbcFilial = value;
-				    // The notification carries the name "TbcFilialList" rather than this
-				    // property's own name, so bindings listening for "TbcFilial" will not see the
-				    // change.
-				    RaisePropertyChanged("TbcFilialList");
+				    RaisePropertyChanged("TbcFilial");
 				}
 			}
 		}

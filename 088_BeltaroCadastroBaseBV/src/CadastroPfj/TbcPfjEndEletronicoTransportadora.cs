@@ -76,7 +76,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
                 if ((this._TbcTransportadora != value))
                 {
                     this._TbcTransportadora = value;
-                    this.RaisePropertyChanged("TbcTransportadoraList");
+                    this.RaisePropertyChanged("TbcTransportadora");
                 }
             }
         }
