@@ -298,6 +298,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [DataMember]
         [System.Xml.Serialization.XmlAttribute]
         [Editable(true)]
+        [Key]
         [Display(Name = "Id Cep", Description = @"", GroupName = @"", Order = 10, AutoGenerateField = false)]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_CEP]")]
         public int? IdCep
@@ -318,6 +319,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [DataMember]
         [System.Xml.Serialization.XmlAttribute]
         [Editable(true)]
+        [Key]
         [Display(Name = "Id Municipio", Description = @"", GroupName = @"", Order = 11, AutoGenerateField = false)]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_MUNICIPIO]")]
         public int? IdMunicipio
@@ -332,8 +334,8 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
             }
         }
         /// <summary>
-        /// IdPais is the only Key and is a non-nullable short, so an address without a country
-        /// serializes as 0, not null.
+        /// IdPais is a Key, with IdUf, IdMunicipio and IdCep, and is a non-nullable short, so an
+        /// address without a country serializes as 0, not null.
         /// </summary>
         private short _IdPais;
         /// <summary>
@@ -363,6 +365,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         [DataMember]
         [System.Xml.Serialization.XmlAttribute]
         [Editable(true)]
+        [Key]
         [Display(Name = "Id Uf", Description = @"", GroupName = @"", Order = 13, AutoGenerateField = false)]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_UF]")]
         public short? IdUf
