@@ -75,7 +75,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>        
         [DataMember]
         [Key]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Id", Description = @"", GroupName = @"", Order = 2, AutoGenerateField = false)]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]

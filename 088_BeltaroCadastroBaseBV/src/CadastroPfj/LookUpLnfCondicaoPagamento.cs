@@ -77,7 +77,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LNF_CONDICAO_PAGAMENTO.ID_CONDICAO_PAGAMENTO]")]
         [Display(Name = "id", Description = "", Order = 2)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [DataMember]
         [Key]
 		[EditableAttribute(true)]	

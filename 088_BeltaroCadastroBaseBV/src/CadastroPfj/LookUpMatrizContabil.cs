@@ -59,7 +59,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.ID_FILIAL_PFJ]")]
         [Display(Name = "Id Filial Pfj", Description = "", Order = 1)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [DataMember]
         [Key]
 		[EditableAttribute(true)]	

@@ -28,7 +28,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_GRUPO_ECONOMICO.ID_GPECON]")]
         [Display(Name = "Código", Description = "", Order = 0, AutoGenerateField = true)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [DataMember]
         [Key]
 		[EditableAttribute(true)]	

@@ -76,7 +76,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// </summary>
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_REGIAO_COMERCIAL.ID_REGIAO_COMERCIAL]")]
         [Display(Name = "Id Regiao Comercial", Description = "", Order = 2)]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [DataMember]
         [Key]
 		[EditableAttribute(true)]	

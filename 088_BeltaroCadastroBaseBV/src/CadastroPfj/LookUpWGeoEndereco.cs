@@ -49,7 +49,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// Tipo do Logradouro
         /// </summary>        
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Tipo do Logradouro", Description = @"", GroupName = @"", Order = 1, AutoGenerateField = true)]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[ComboBox];FilterDataKey[W_GEO_ENDERECO.LX_TIPO_LOGRADOURO]")]
@@ -296,7 +296,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// Id Cep
         /// </summary>        
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Key]
         [Display(Name = "Id Cep", Description = @"", GroupName = @"", Order = 10, AutoGenerateField = false)]
@@ -317,7 +317,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// Id Municipio
         /// </summary>        
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Key]
         [Display(Name = "Id Municipio", Description = @"", GroupName = @"", Order = 11, AutoGenerateField = false)]
@@ -363,7 +363,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// Id Uf
         /// </summary>        
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Key]
         [Display(Name = "Id Uf", Description = @"", GroupName = @"", Order = 13, AutoGenerateField = false)]
@@ -384,7 +384,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// CEP Inativo
         /// </summary>        
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "CEP Inativo", Description = @"", GroupName = @"", Order = 14, AutoGenerateField = false)]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_CEP]")]
@@ -404,7 +404,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// Município Inativo
         /// </summary>        
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Município Inativo", Description = @"", GroupName = @"", Order = 15, AutoGenerateField = false)]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_MUNICIPIO]")]
@@ -424,7 +424,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// UF Inativa
         /// </summary>        
         [DataMember]
-        [System.Xml.Serialization.XmlAttribute]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "UF Inativa", Description = @"", GroupName = @"", Order = 16, AutoGenerateField = false)]
         [Beltaro.Tools.FunctionalPoint(@"IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_UF]")]

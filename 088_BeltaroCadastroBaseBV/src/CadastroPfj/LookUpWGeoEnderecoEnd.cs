@@ -27,7 +27,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
     /// <summary>
     /// Read-only projection of a W_GEO_ENDERECO row used as an address lookup by postal code. Every
     /// field is marked IsEditable[false] for the UI, and the members are serialized both as data
-    /// contract members and as XML attributes.
+    /// contract members and as XML attributes (nullable ones as XML elements).
     /// </summary>
     [Serializable]
     [DataContract(IsReference = false)]
@@ -89,7 +89,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// value.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Tipo do Logradouro", Description = "", Order = 1, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[W_GEO_ENDERECO.LX_TIPO_LOGRADOURO]")]
@@ -238,7 +238,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         }
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Key]
         [Display(Name = "Id Cep", Description = "", Order = 10, AutoGenerateField = false, GroupName = "", ResourceType = null)]
@@ -254,7 +254,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         }
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Key]
         [Display(Name = "Id Municipio", Description = "", Order = 11, AutoGenerateField = false, GroupName = "", ResourceType = null)]
@@ -290,7 +290,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         }
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Key]
         [Display(Name = "Id Uf", Description = "", Order = 13, AutoGenerateField = false, GroupName = "", ResourceType = null)]
@@ -310,7 +310,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         /// the row had no such level, not that it is active.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Inativo Cep", Description = "", Order = 14, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_CEP]")]
@@ -325,7 +325,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         }
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Inativo Municipio", Description = "", Order = 15, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_MUNICIPIO]")]
@@ -340,7 +340,7 @@ namespace Beltaro.CadastroBase.BV.CadastroPfj
         }
 
         [DataMember]
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "Inativo Uf", Description = "", Order = 16, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_UF]")]
