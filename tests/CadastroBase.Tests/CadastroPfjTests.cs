@@ -131,6 +131,29 @@ namespace CadastroBase.Tests
                 Assert.AreEqual("Transportes Rio Ltda", db.TBC_PFJ.ToList().Single(p => p.CODIGO_PFJ.Trim() == "P31").RAZAO_SOCIAL_NOME_COMPLETO);
         }
 
+        /// <summary>A new hub-fiscal branch that is not an accounting head and names head 0 (none) is refused, not saved without its head (issue 74).</summary>
+        [Test]
+        public void CadastroPfjRefusesANewHubBranchWithoutItsAccountingHead()
+        {
+            var principal = System.Threading.Thread.CurrentPrincipal;
+            System.Threading.Thread.CurrentPrincipal = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity("leo"), null);
+            try
+            {
+                using (var service = new CadastroPfjDomainService(Program.Headers("leo", "pw3")))
+                {
+                    var filial = new TbcFilial { CodigoPfj = "F24", RazaoSocialNomeCompleto = "Filial Oeste Ltda", NomeFantasiaApelido = "Filial Oeste", CnpjCpf = "11444777000676", IdGpecon = 1, IndicaHubfiscal = true, IndicaMatrizContabil = false, IdMatrizContabil = 0, DataCadastro = new System.DateTime(2024, 3, 4), DataAlteracao = new System.DateTime(2024, 3, 4) };
+                    var e = Assert.Catch(() => service.SaveEntities(new System.Collections.Generic.List<System.ServiceModel.DomainServices.Server.ChangeSetEntry> { new System.ServiceModel.DomainServices.Server.ChangeSetEntry(0, filial, null, System.ServiceModel.DomainServices.Server.DomainOperation.Insert) }));
+                    StringAssert.Contains("Matriz Contábil é Requerido.", e.Message);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentPrincipal = principal;
+            }
+            using (var db = new Cb.BeltaroCadastroBase())
+                Assert.IsFalse(db.TBC_FILIAL.ToList().Any(f => f.CODIGO_FILIAL != null && f.CODIGO_FILIAL.Trim() == "F24"));
+        }
+
         [Test]
         public void ResolvePfjEnderecoOperacionalKeepsOneMainAddressAndCopiesItToThePerson()
         {

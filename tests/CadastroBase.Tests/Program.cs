@@ -14,14 +14,16 @@ namespace CadastroBase.Tests
     /// <summary>
     /// Starts the program once and inserts, with the program's own contexts, a unit of measure, a currency with one
     /// quotation and a customer (base registers), a released sales origin authorized for one store and a
-    /// marketplace intermediary (operational), and an intermediary of the administrative database.
+    /// marketplace intermediary (operational), and an intermediary of the administrative database. leo works in
+    /// application 3 (the operational one).
     /// </summary>
     [SetUpFixture]
     public class Program
     {
         public const string Users = "{\"users\":[" +
             "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.CadastroBase.BV#*\",\"operations\":[\"*\"]}]}," +
-            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}]}";
+            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.*\",\"operations\":[\"*\"]}]}," +
+            "{\"login\":\"leo\",\"password\":\"pw3\",\"idBeltaro\":1,\"idGpecon\":1,\"applicativeId\":3,\"permissions\":[{\"functionalPoint\":\"Beltaro.CadastroBase.BV#*\",\"operations\":[\"*\"]}]}]}";
 
         public static SiteHost Host;
         public static int IdCanal, IdLoja;
