@@ -1674,6 +1674,16 @@ namespace Beltaro.Operacional.CadastroBase.BV.FiltroLoja
         [Ignore()]
         public int GetLjvLovaFiltroCounting(string serializedEntitySearch)
         {
+            if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetLjvLovaFiltroCounting"))
+            {
+                var result = new LjvLovaFiltroQueryCustomAuthorizationAutoAttribute().Authorize(this);
+
+                if (result != AuthorizationResult.Allowed)
+                    throw new DomainException(result.ErrorMessage);
+
+                IsSecure = true;
+            }
+
             string remoteSerializedEntitySearch = serializedEntitySearch;
             remoteSerializedEntitySearch = EntitySearch.FilterExpressionFields(remoteSerializedEntitySearch, "LjvLovaFiltro", "LjvLoja", 0, new string[] {
                 "Cidade#Cidade",

@@ -104,6 +104,16 @@ namespace Beltaro.Operacional.CadastroBase.BV.TerminalLoja
         [Ignore]
         public int GetLjvTerminalCounting(string serializedEntitySearch)
         {
+            if (!IsSecure && (AuthorizationContext == null || (!(ServiceContext != null && ServiceContext.Operation != null) || ServiceContext.Operation.Name != "GetLjvTerminalCounting")))
+            {
+                AuthorizationResult result = new LjvTerminalQueryCustomAuthorizationAutoAttribute().Authorize(this);
+
+                if (result != AuthorizationResult.Allowed)
+                    throw new DomainException(result.ErrorMessage);
+
+                IsSecure = true;
+            }
+
             List<EntitySearch> processedEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
             string entitySqlWhere = string.Empty;
