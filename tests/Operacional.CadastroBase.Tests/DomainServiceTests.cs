@@ -92,5 +92,13 @@ namespace Operacional.CadastroBase.Tests
             using (var db = new BeltaroOperacional())
                 Assert.IsFalse(db.STK_LOCALIZACAO.Any(l => l.DESC_LOCALIZACAO == "Prateleira R"));
         }
+
+        [Test]
+        public void CanalVendaCountRefusesACallerWithoutQueryPermission()
+        {
+            var error = Assert.Throws<DomainException>(() => new CanalVendaDomainService(Program.Headers("rui", "pw2")).GetLjvCanalVendaCounting(null));
+
+            StringAssert.Contains("'rui' não tem permissão de Query", error.Message);
+        }
     }
 }

@@ -29,5 +29,19 @@ namespace Operacional.CadastroBase.Tests
             using (var db = new BeltaroOperacional())
                 Assert.AreEqual("TOT5", db.LJV_VENDEDOR.Single(v => v.ID_VENDEDOR == Program.IdVendedor).IDENTIFICADOR_TOTEM);
         }
+
+        [Test]
+        public void LjvVendedorWebApiReportsASellerNotFoundInTheStoreAndChangesNothing()
+        {
+            using (var client = new AnasClient())
+            {
+                var response = client.AtualizaIdentificadorSelfCheckout(new LjvVendedorListSimpleRequest { new LjvVendedorSimpleRequestData { IdVendedor = Program.IdVendedor, IdLoja = Program.IdLoja + 1000, IdentificadorTotem = "TOT9", StatusTotem = "Ativo" } });
+
+                Assert.IsFalse(response.Success);
+                Assert.That(response.ValidationSummary.Errors.Select(e => e.ErrorMessage), Has.Some.Contains("não foi localizado na loja " + (Program.IdLoja + 1000)));
+            }
+            using (var db = new BeltaroOperacional())
+                Assert.AreNotEqual("TOT9", db.LJV_VENDEDOR.Single(v => v.ID_VENDEDOR == Program.IdVendedor).IDENTIFICADOR_TOTEM);
+        }
     }
 }
