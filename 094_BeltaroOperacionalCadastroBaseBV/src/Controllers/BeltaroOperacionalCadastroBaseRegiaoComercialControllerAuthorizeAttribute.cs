@@ -9,7 +9,7 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
     {
         protected override bool IsAuthorized(HttpActionContext actionContext)
         {
-            return true;
+            return Beltaro.Business.Tools.BeltaroAutorization.CheckAuthorization(actionContext, string.Format("{0}#{1}#{1}/{2}", "Beltaro.Operacional.CadastroBase.BV", "BeltaroOperacionalCadastroBaseRegiaoComercial", actionContext.ActionDescriptor.ActionName));
         }
     }
 }
