@@ -173,6 +173,13 @@ namespace Operacional.CadastroBase.Tests
             Assert.IsEmpty(rows.Skip(1));
         }
 
+        /// <summary>Without an entity name the metadata lists every entity of the service, as its comment says (issue 74).</summary>
+        [Test]
+        public void VendedorMetaDataWithoutAnEntityNameListsAllEntities()
+        {
+            Assert.That(Values(Get("BeltaroOperacionalCadastroBaseVendedor/GetMetaData"), "ClassName"), Does.Contain("LjvVendedor").And.Contain("LjvVendedorLoja"));
+        }
+
         [Test]
         public void VendedorFeedFiltersTheSellers()
         {

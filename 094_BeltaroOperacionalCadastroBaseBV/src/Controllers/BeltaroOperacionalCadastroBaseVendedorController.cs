@@ -126,8 +126,11 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
         [HttpGet]
         public List<BeltaroEntityReferenceInfo> GetMetaData(string entityName = "", bool allComposition = false)
         {
-            var entitiesInfo = repository.Context.GetMetaDataObject("Beltaro.Operacional.CadastroBase.BV.Vendedor." + entityName, false, true);
-            var t1 = allComposition ? entitiesInfo : entitiesInfo.Where(e => e.ClassName == entityName).ToList();
+            var entitiesInfo = string.IsNullOrEmpty(entityName)
+                ? new[] { "LjvVendedor", "LjvVendedorHorario", "LjvVendedorLoja", "LjvComissaoRegraBaseVendedor", "LjvComissaoRegraBaseOperadorCaixa", "LjvComissaoRegraBaseGerente", "LjvVendedorResult" }
+                    .SelectMany(e => repository.Context.GetMetaDataObject("Beltaro.Operacional.CadastroBase.BV.Vendedor." + e, false, true)).ToList()
+                : repository.Context.GetMetaDataObject("Beltaro.Operacional.CadastroBase.BV.Vendedor." + entityName, false, true);
+            var t1 = allComposition || string.IsNullOrEmpty(entityName) ? entitiesInfo : entitiesInfo.Where(e => e.ClassName == entityName).ToList();
             return t1;
         }
 
