@@ -1347,7 +1347,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 					Markup = grupo.Average(f => f.MARKUP),
 					QtdeKitVenda = grupo.Key.QUANTIDADE == 0 ? 0 : (decimal)0 + grupo.Sum(f => f.QTDE_ITEM_VENDA_VOLUME) / grupo.Key.QUANTIDADE,
 					QtdeKitDevolucao = grupo.Key.QUANTIDADE == 0 ? 0 : (decimal)0 + grupo.Sum(f => f.QTDE_ITEM_DEVOLUCAO_VOLUME) / grupo.Key.QUANTIDADE,
-					QtdeKitVendaMenosDevolucao = grupo.Key.QUANTIDADE == 0 ? 0 : (decimal)0 + grupo.Sum(f => f.QTDE_ITEM_VENDA_MENOS_DEVOLUCAO) / grupo.Key.QUANTIDADE,
+					QtdeKitVendaMenosDevolucao = grupo.Key.QUANTIDADE == 0 ? 0 : (decimal)0 + grupo.Sum(f => f.QTDE_ITEM_VENDA_VOLUME_MENOS_DEVOLUCAO_VOLUME) / grupo.Key.QUANTIDADE,
 					QtdeItemDevolucao = grupo.Sum(f => f.QTDE_ITEM_DEVOLUCAO),
 					QtdeItemDevolucaoVolume = grupo.Sum(f => f.QTDE_ITEM_DEVOLUCAO_VOLUME),
 					QtdeItemVenda = grupo.Sum(f => f.QTDE_ITEM_VENDA),
