@@ -215,6 +215,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                                 switch (_operator)
                                 {
                                     case "==":
+                                        if (fieldExpression.Value.ToString() == "null" && !(val is int)) break;
                                         // Unboxing to int? only works when the boxed value is an
                                         // int. A long or a numeric string throws
                                         // InvalidCastException.
