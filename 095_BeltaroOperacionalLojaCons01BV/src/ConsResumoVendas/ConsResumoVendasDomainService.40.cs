@@ -46,10 +46,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                 foreach (EntitySearch item in entitySearchList.Where(e => e.EntityName == "VResumoVendas_Vendedor"))
                 {
                     // A filter is read as three consecutive expressions: a "Field" naming the
-                    // column, then an "Operator", then a "Value". A field entry whose value is the
-                    // text "0" is also matched, so such an entry is treated as a DiasVendas filter
-                    // as well.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "DiasVendas" || e.Value.ToString() == "0")))
+                    // column, then an "Operator", then a "Value".
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "DiasVendas")))
                     {
                         // IndexOf finds the first expression equal to this one, so if the same
                         // field entry occurs twice, both passes read the operator and value that
@@ -209,10 +207,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                         }
                     }
 
-                    // Like the DiasVendas loop, this one also takes a field entry holding "0". One
-                    // such entry is then read by every loop that accepts "0", and the same
-                    // operator and value go to each of those columns.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "OutrosValores" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "OutrosValores")))
                     {
                         indice = item.Expressions.IndexOf(entitySearch);
 
@@ -283,7 +278,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                     // Participacao is compared with the number exactly as given, so the value must
                     // use the same scale as the column. For example, 0.25 and 25 select different
                     // rows.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao")))
                     {
                         indice = item.Expressions.IndexOf(entitySearch);
 
@@ -351,7 +346,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
                     // Items per sale is an average kept as a decimal, so a filter of 2 with "=="
                     // matches only rows whose average is exactly 2.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PecasPorAtendimento" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PecasPorAtendimento")))
                     {
                         indice = item.Expressions.IndexOf(entitySearch);
 
@@ -416,7 +411,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
                     // The steps for each column are independent; their order does not change the
                     // result, because each one only adds another Where to the same query.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio")))
                     {
                         indice = item.Expressions.IndexOf(entitySearch);
 
@@ -481,7 +476,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
                     // Coupon counts are compared as decimal, so a whole-number filter must still
                     // come in boxed as a decimal for the cast below.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomDevolucao" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomDevolucao")))
                     {
                         indice = item.Expressions.IndexOf(entitySearch);
 
@@ -547,7 +542,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                     // The column for sale coupons follows the same Field, Operator, Value layout
                     // and the same rules for blank values and unknown operators as the columns
                     // above.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomVenda" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomVenda")))
                     {
                         indice = item.Expressions.IndexOf(entitySearch);
 
@@ -678,10 +673,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                         }
                     }
 
-                    // TicketMedio uses the shared "0" alias too, so a single filter whose field
-                    // entry is "0" narrows the ticket along with the other columns that accept
-                    // that alias.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "TicketMedio" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "TicketMedio")))
                     {
                         indice = item.Expressions.IndexOf(entitySearch);
 
@@ -876,7 +868,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
                     // Freight values that are null never meet any of the comparisons, so sales
                     // with no freight are left out of every freight filter.
-                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorFrete" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression entitySearch in item.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorFrete")))
                     {
                         indice = item.Expressions.IndexOf(entitySearch);
 
