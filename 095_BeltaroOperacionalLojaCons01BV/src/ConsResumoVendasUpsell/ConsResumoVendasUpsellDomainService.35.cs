@@ -35,7 +35,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                 {
                     // The field is accepted by its property name here. Each field below has its
                     // own loop, so one search can filter several columns in a single pass.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "DiasVendas" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "DiasVendas")))
                     {
                         // The operator and value are found by position, so the Field expression
                         // must be directly followed by its Operator and then its Value.
@@ -151,7 +151,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
                     // From here on the remaining fields are decimal? columns and follow the same
                     // Field/Operator/Value layout as above.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "OutrosValores" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "OutrosValores")))
                     {
                         searchIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         if (searchIndex + 2 < entitySearch.Expressions.Count)
@@ -202,7 +202,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
                     // Participacao is filtered the same way. The comparison is against the stored
                     // decimal exactly as sent, with no rounding or scaling applied.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao")))
                     {
                         searchIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         if (searchIndex + 2 < entitySearch.Expressions.Count)
@@ -250,7 +250,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
                     // PecasPorAtendimento is decimal here, so fractional thresholds such as 1.5
                     // are allowed.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PecasPorAtendimento" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PecasPorAtendimento")))
                     {
                         searchIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         if (searchIndex + 2 < entitySearch.Expressions.Count)
@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     }
 
                     // PrecoMedio is compared as decimal, as sent by the client.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio")))
                     {
                         searchIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         if (searchIndex + 2 < entitySearch.Expressions.Count)
@@ -345,7 +345,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
                     // QtdeCupomDevolucao is a count held in a decimal? column, so the value must
                     // still arrive boxed as decimal, not int.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomDevolucao" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomDevolucao")))
                     {
                         searchIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         if (searchIndex + 2 < entitySearch.Expressions.Count)
@@ -393,7 +393,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
                     // QtdeCupomVenda is typed like QtdeCupomDevolucao, and the same boxed-decimal
                     // rule applies.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomVenda" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomVenda")))
                     {
                         searchIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         if (searchIndex + 2 < entitySearch.Expressions.Count)
@@ -489,7 +489,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     }
 
                     // TicketMedio is compared as decimal, as sent by the client.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "TicketMedio" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "TicketMedio")))
                     {
                         searchIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         if (searchIndex + 2 < entitySearch.Expressions.Count)
@@ -633,7 +633,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     }
 
                     // ValorFrete is compared as decimal, as sent by the client.
-                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorFrete" || e.Value.ToString() == "0")))
+                    foreach (var entitySearchExpression in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorFrete")))
                     {
                         searchIndex = entitySearch.Expressions.IndexOf(entitySearchExpression);
                         if (searchIndex + 2 < entitySearch.Expressions.Count)
