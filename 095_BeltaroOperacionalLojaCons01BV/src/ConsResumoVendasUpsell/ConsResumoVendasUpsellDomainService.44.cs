@@ -44,9 +44,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                 {
                     #region Filter DiasVendas
 
-                    // A Field entry may hold the property name or the alternate string listed
-                    // beside it. Either one selects this column.
-                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "DiasVendas" || e.Value.ToString() == "0")))
+                    // A Field entry holding the property name selects this column. Some columns
+                    // below also accept an alternate string listed beside the name.
+                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "DiasVendas")))
                     {
                         // Operator and Value are found by position after the Field entry, not by
                         // name, so the client must send the three entries next to each other and
@@ -269,7 +269,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
                     // This and the decimal blocks that follow share one pattern. The value is
                     // unboxed to Decimal?, and the six comparison operators are supported.
-                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "OutrosValores" || e.Value.ToString() == "0")))
+                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "OutrosValores")))
                     {
                         indexOfValue = entitySearch.Expressions.IndexOf(operatorRange);
 
@@ -323,7 +323,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     #region Filter Participacao
 
                     // Participacao is filtered with the same six decimal comparisons.
-                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao" || e.Value.ToString() == "0")))
+                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao")))
                     {
                         indexOfValue = entitySearch.Expressions.IndexOf(operatorRange);
 
@@ -374,7 +374,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     #region Filter PecasPorAtendimento
 
                     // PecasPorAtendimento is filtered with the same six decimal comparisons.
-                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PecasPorAtendimento" || e.Value.ToString() == "0")))
+                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PecasPorAtendimento")))
                     {
                         indexOfValue = entitySearch.Expressions.IndexOf(operatorRange);
 
@@ -425,7 +425,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     #region Filter PrecoMedio
 
                     // PrecoMedio is filtered with the same six decimal comparisons.
-                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio" || e.Value.ToString() == "0")))
+                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio")))
                     {
                         indexOfValue = entitySearch.Expressions.IndexOf(operatorRange);
 
@@ -477,7 +477,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
                     // QtdeCupomDevolucao is compared as a decimal, so the client value must be
                     // boxed as a decimal even though it is a count.
-                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomDevolucao" || e.Value.ToString() == "0")))
+                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomDevolucao")))
                     {
                         indexOfValue = entitySearch.Expressions.IndexOf(operatorRange);
 
@@ -529,7 +529,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
                     // QtdeCupomVenda is compared as a decimal, so the client value must be boxed
                     // as a decimal.
-                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomVenda" || e.Value.ToString() == "0")))
+                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeCupomVenda")))
                     {
                         indexOfValue = entitySearch.Expressions.IndexOf(operatorRange);
 
@@ -889,7 +889,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     #region Filter TicketMedio
 
                     // TicketMedio is filtered with the same six decimal comparisons.
-                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "TicketMedio" || e.Value.ToString() == "0")))
+                    foreach (var operatorRange in entitySearch.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "TicketMedio")))
                     {
                         indexOfValue = entitySearch.Expressions.IndexOf(operatorRange);
 
