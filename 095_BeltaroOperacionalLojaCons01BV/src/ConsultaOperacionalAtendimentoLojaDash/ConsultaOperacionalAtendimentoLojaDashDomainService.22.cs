@@ -129,10 +129,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                     
                     #region << Filtro Participacao >>
 
-                    // This filter also matches a "Field" entry whose value is "0". The tickets,
-                    // gross total and net total filters test the same "0" alternative, so one such
-                    // triplet is applied by all four of them with its single value.
-                    foreach (Beltaro.Tools.EntitySearchExpression expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao" || e.Value.ToString() == "0")))
+                    foreach (Beltaro.Tools.EntitySearchExpression expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao")))
                     {
                         int index = search.Expressions.IndexOf(expression);
                                                                         
@@ -195,7 +192,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                     #region << Filtro QtdeTickets >>
 
                     // QtdeTickets is compared as a plain int, not int?, unlike the other fields.
-                    foreach (Beltaro.Tools.EntitySearchExpression expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeTickets" || e.Value.ToString() == "0")))
+                    foreach (Beltaro.Tools.EntitySearchExpression expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeTickets")))
                     {
                         int index = search.Expressions.IndexOf(expression);
                                                                         
@@ -258,9 +255,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                     
                     #region << Filtro ValorBrutoTotal >>
 
-                    // ValorBrutoTotal is the gross total. It is matched by its property name or by
-                    // "0", the same as the share filter.
-                    foreach (Beltaro.Tools.EntitySearchExpression expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorBrutoTotal" || e.Value.ToString() == "0")))
+                    // ValorBrutoTotal is the gross total. It is matched by its property name.
+                    foreach (Beltaro.Tools.EntitySearchExpression expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorBrutoTotal")))
                     {
                         int index = search.Expressions.IndexOf(expression);
                                                                         
@@ -386,9 +382,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                     
                     #region << Filtro ValorLiquidoTotal >>
 
-                    // ValorLiquidoTotal is the net total. It is matched by its property name or by
-                    // "0".
-                    foreach (Beltaro.Tools.EntitySearchExpression expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorLiquidoTotal" || e.Value.ToString() == "0")))
+                    // ValorLiquidoTotal is the net total. It is matched by its property name.
+                    foreach (Beltaro.Tools.EntitySearchExpression expression in search.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorLiquidoTotal")))
                     {
                         int index = search.Expressions.IndexOf(expression);
                                                                         
