@@ -173,7 +173,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                         }
                     }
 
-                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "Participacao")))
                     {
                         searchExpressionIndex = entity.Expressions.IndexOf(field);
 
@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                         }
                     }
 
-                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeTickets" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "QtdeTickets")))
                     {
                         searchExpressionIndex = entity.Expressions.IndexOf(field);
 
@@ -267,7 +267,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                         }
                     }
 
-                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorBrutoTotal" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorBrutoTotal")))
                     {
                         searchExpressionIndex = entity.Expressions.IndexOf(field);
 
@@ -314,7 +314,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                         }
                     }
 
-                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorLiquidoTotal" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "ValorLiquidoTotal")))
                     {
                         searchExpressionIndex = entity.Expressions.IndexOf(field);
 
@@ -361,7 +361,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                         }
                     }
 
-                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio" || e.Value.ToString() == "0")))
+                    foreach (EntitySearchExpression field in entity.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "PrecoMedio")))
                     {
                         searchExpressionIndex = entity.Expressions.IndexOf(field);
 
