@@ -254,10 +254,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 			if (filterText.IsNullOrEmpty())
 				filterText = "true";
 
-			// The query is built without being run here. Skip and take are not used in this
-			// method, so paging and running the query happen wherever the returned IQueryable is
-			// consumed.
-			var result = VResumoVendas_Loja.OnSearchingReplacement(DbContext, filterText, filterParams, search).Select(entity0 => entity0);
+			// The query is built without being run here, and it returns the requested page.
+			var result = VResumoVendas_Loja.OnSearchingReplacement(DbContext, filterText, filterParams, search).Select(entity0 => entity0).Skip(skip).Take(take);
 
 			return result;
 		}

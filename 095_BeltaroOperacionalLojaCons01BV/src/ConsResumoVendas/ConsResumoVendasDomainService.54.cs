@@ -290,7 +290,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             }
             // Receives the original entitySearch list, not the key-mapped copy. The query stays
             // deferred, so the database runs it only when the caller enumerates it.
-            IQueryable<VResumoVendas_Data> results = VResumoVendas_Data.OnSearchingReplacement(this.DbContext, whereType, parameters, entitySearch).Select(entity0=>entity0);
+            IQueryable<VResumoVendas_Data> results = VResumoVendas_Data.OnSearchingReplacement(this.DbContext, whereType, parameters, entitySearch).Select(entity0=>entity0).Skip(skip).Take(take);
             return results;
         }
         #endregion

@@ -258,9 +258,8 @@ public partial class ConsResumoVendasDomainService : DomainService, Beltaro.Data
         entityFilterPart = "true";
     } 
       
-    // Paging is not applied here; skip and take are left to the caller and the query framework, so
-    // the returned IQueryable is still unexecuted and stays composable.
-    var vResumoVendas_FaixaHoraria = VResumoVendas_FaixaHoraria.OnSearchingReplacement(DbContext, entityFilterPart, objectParams, entitySearch).Select(entity0 =>  entity0);
+    // Only the requested page (skip and take) is returned, and the IQueryable is still unexecuted.
+    var vResumoVendas_FaixaHoraria = VResumoVendas_FaixaHoraria.OnSearchingReplacement(DbContext, entityFilterPart, objectParams, entitySearch).Select(entity0 =>  entity0).Skip(skip).Take(take);
     return vResumoVendas_FaixaHoraria;
     }
 

@@ -126,7 +126,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                 jExpressionResult = "true";
 
             var resultQuery = VResumoVendas_Atributo01.OnSearchingReplacement(DbContext, jExpressionResult, queryParams, entitySearchList)
-                .Select(entity0 => entity0);
+                .Select(entity0 => entity0).Skip(skip).Take(take);
             return resultQuery;
         }
 

@@ -231,9 +231,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
             // query returns every row instead of receiving an empty predicate.
             if (computedWhere.IsNullOrEmpty()) computedWhere = "true";
 
-            // The full filters list is passed on unchanged, not cleanFilters. skip and take are
-            // not applied here.
-            var entities = VResumoVendas_Vendedor.OnSearchingReplacement(DbContext, computedWhere, parameters, filters).Select(entity0 => entity0);
+            // The full filters list is passed on unchanged, not cleanFilters. Only the requested
+            // page (skip and take) is returned.
+            var entities = VResumoVendas_Vendedor.OnSearchingReplacement(DbContext, computedWhere, parameters, filters).Select(entity0 => entity0).Skip(skip).Take(take);
         return entities;
         }
     }

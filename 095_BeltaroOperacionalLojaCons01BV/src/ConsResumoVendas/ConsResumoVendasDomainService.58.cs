@@ -226,7 +226,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas{
 				//O método OnSearchingReplacement é responsável por definir qual será a instrução SQL que deve ser enviada para o banco para ser chamado, passando o "whereClause", que foi criado antes, e tabém a "listParameters", que é a lista de parâmetros que também foram criados antes.
 				return
 					VResumoVendas_Sku.OnSearchingReplacement(DbContext, whereClause, listParameters, entitySearches)
-						.Select(entity0 => entity0)
+						.Select(entity0 => entity0).Skip(skip).Take(take)
 						;
 			}
 		}

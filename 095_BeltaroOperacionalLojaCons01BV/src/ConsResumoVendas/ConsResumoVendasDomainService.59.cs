@@ -190,7 +190,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             // carries an empty condition and returns all rows.
             if (query.IsNullOrEmpty())
                 query = "true";
-            return VResumoVendas_Operador.OnSearchingReplacement(DbContext, query, parameters, entitySearch).Select(it => it);
+            return VResumoVendas_Operador.OnSearchingReplacement(DbContext, query, parameters, entitySearch).Select(it => it).Skip(skip).Take(take);
         }
     }
 }

@@ -105,7 +105,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                                                                     select entity0;
 
             // Retorna o resultado
-            return vResumoVendas_VendaRequest;
+            return vResumoVendas_VendaRequest.Skip(skip).Take(take);
         }
 
         #endregion
@@ -191,7 +191,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                                                                     select entity0;
 
             // Retorna o resultado
-            return vResumoVendas_CancelamentoRequest;
+            return vResumoVendas_CancelamentoRequest.OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdMotivoCancelamento).Skip(skip).Take(take);
         }
 
         #endregion

@@ -173,7 +173,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
             // The filter list is passed along with the predicate so the replacement query can use
             // the original entries as well.
-            return VResumoVendas_Devolucao.OnSearchingReplacement(DbContext, queryCommands, queryCommandsParams, le).Select(entity0 => entity0);
+            return VResumoVendas_Devolucao.OnSearchingReplacement(DbContext, queryCommands, queryCommandsParams, le).Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdMotivoDevolucao).Skip(skip).Take(take);
         }
         
         
@@ -316,7 +316,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             if (queryCommands.IsNullOrEmpty())
                 queryCommands = "true";
 
-            return VResumoVendas_OperacaoVenda.OnSearchingReplacement(DbContext, queryCommands, queryCommandsParams, le).Select(entity0 => entity0);
+            return VResumoVendas_OperacaoVenda.OnSearchingReplacement(DbContext, queryCommands, queryCommandsParams, le).Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdOperacaoVenda).Skip(skip).Take(take);
         }
     }
 }

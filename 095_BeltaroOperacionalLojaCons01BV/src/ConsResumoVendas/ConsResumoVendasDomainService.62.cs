@@ -220,7 +220,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             // The identity Select returns the result as IQueryable. Further operators composed by
             // the caller become part of the same deferred query.
             return VResumoVendas_DevolucaoPorDia.OnSearchingReplacement(DbContext, filterEntity, parameterCollection, search)
-                .Select(entity0 => entity0);
+                .Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdMotivoDevolucao).ThenBy(entity0 => entity0.CodSku).Skip(skip).Take(take);
         }
 
 		#endregion Consultas de VResumoVendas_DevolucaoPorDia
@@ -418,7 +418,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
             // The query stays deferred, and the caller's further operators compose onto it.
             return VResumoVendas_DevolucaoPorTerminal.OnSearchingReplacement(DbContext, filterEntity, parameterCollection, search)
-                .Select(entity0 => entity0);
+                .Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdMotivoDevolucao).ThenBy(entity0 => entity0.CodSku).ThenBy(entity0 => entity0.CodTerminal).Skip(skip).Take(take);
         }
 
 		#endregion Consultas de VResumoVendas_DevolucaoPorTerminal

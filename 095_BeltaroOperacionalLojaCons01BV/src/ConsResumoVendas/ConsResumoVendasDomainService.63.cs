@@ -266,7 +266,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             // returned queryable.
             IQueryable<VResumoVendas_MesAno> finalQueryable =
                 VResumoVendas_MesAno.OnSearchingReplacement(DbContext, query, parameters, entityListSearch)
-                        .Select(entity0 => entity0);
+                        .Select(entity0 => entity0).Skip(skip).Take(take);
 
             // Execution is deferred until enumeration, so any database error or
             // authorization-independent failure in the generated SQL surfaces then, not in this

@@ -316,7 +316,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
             #region ServiceResult
 
             // This identity projection returns the query as built, still deferred and unexecuted.
-            var serviceResult = result.Select(entity0 => entity0);
+            var serviceResult = result.Select(entity0 => entity0).Skip(skip).Take(take);
             #endregion ServiceResult
 
             return serviceResult;

@@ -198,9 +198,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 
             // The expression, its parameters and the raw search list are passed on. The identity
             // Select adds no projection.
-            IQueryable<VResumoVendas_KitSku> result = VResumoVendas_KitSku.OnSearchingReplacement(DbContext, strExprSrc, ignoreObjectParameterList, lEntitySearch).Select(entity0 => entity0);
+            IQueryable<VResumoVendas_KitSku> result = VResumoVendas_KitSku.OnSearchingReplacement(DbContext, strExprSrc, ignoreObjectParameterList, lEntitySearch).Select(entity0 => entity0).Skip(skip).Take(take);
             
-            // The query is returned unexecuted. skip and take are not applied in this method.
+            // The query is returned unexecuted, limited to the requested page (skip and take).
             return result;
         }
     
