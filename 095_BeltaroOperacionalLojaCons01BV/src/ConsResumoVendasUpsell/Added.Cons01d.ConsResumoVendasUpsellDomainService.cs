@@ -73,12 +73,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             return query;
         }
 
-        /// <summary>The tab's page as the other tabs' GetPaged methods give it: the whole filtered aggregation (skip and take are not applied).</summary>
+        /// <summary>The tab's page as the other tabs' GetPaged methods give it: the requested page (skip and take) of the filtered aggregation.</summary>
         [VResumoVendas_TipoPagamentoQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<VResumoVendas_TipoPagamento> GetPagedVResumoVendas_TipoPagamento(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            return GetVResumoVendas_TipoPagamentoByEntitySearchNoAssociations(serializedEntitySearch, jEntitySearch);
+            return GetVResumoVendas_TipoPagamentoByEntitySearchNoAssociations(serializedEntitySearch, jEntitySearch).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.LxIdTipoPgto).Skip(skip).Take(take);
         }
 
         [VResumoVendas_TipoPagamentoDetalhadoQueryCustomAuthorizationAuto]
@@ -107,12 +107,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             return query;
         }
 
-        /// <summary>The tab's page as the other tabs' GetPaged methods give it: the whole filtered aggregation (skip and take are not applied).</summary>
+        /// <summary>The tab's page as the other tabs' GetPaged methods give it: the requested page (skip and take) of the filtered aggregation.</summary>
         [VResumoVendas_TipoPagamentoDetalhadoQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<VResumoVendas_TipoPagamentoDetalhado> GetPagedVResumoVendas_TipoPagamentoDetalhado(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            return GetVResumoVendas_TipoPagamentoDetalhadoByEntitySearchNoAssociations(serializedEntitySearch, jEntitySearch);
+            return GetVResumoVendas_TipoPagamentoDetalhadoByEntitySearchNoAssociations(serializedEntitySearch, jEntitySearch).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.LxIdTipoPgto).ThenBy(entity0 => entity0.IdCondicaoPagamento).Skip(skip).Take(take);
         }
 
         [VResumoVendas_TipoPagamentoPorTerminalQueryCustomAuthorizationAuto]
@@ -141,12 +141,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             return query;
         }
 
-        /// <summary>The tab's page as the other tabs' GetPaged methods give it: the whole filtered aggregation (skip and take are not applied).</summary>
+        /// <summary>The tab's page as the other tabs' GetPaged methods give it: the requested page (skip and take) of the filtered aggregation.</summary>
         [VResumoVendas_TipoPagamentoPorTerminalQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<VResumoVendas_TipoPagamentoPorTerminal> GetPagedVResumoVendas_TipoPagamentoPorTerminal(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {
-            return GetVResumoVendas_TipoPagamentoPorTerminalByEntitySearchNoAssociations(serializedEntitySearch, jEntitySearch);
+            return GetVResumoVendas_TipoPagamentoPorTerminalByEntitySearchNoAssociations(serializedEntitySearch, jEntitySearch).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdTerminal).ThenBy(entity0 => entity0.IdOperador).ThenBy(entity0 => entity0.DescTipoPgto).Skip(skip).Take(take);
         }
 
         [VResumoVendas_TipoPagamentoQueryCustomAuthorizationAuto]

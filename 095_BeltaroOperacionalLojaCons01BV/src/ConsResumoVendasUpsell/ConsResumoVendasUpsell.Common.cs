@@ -118,9 +118,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
             // The combined Entity SQL text and its parameter list are handed to the entity's own
             // OnSearchingReplacement along with the unmodified search list, so that method builds
-            // the actual query; skip and take are not applied here and paging is left to the
-            // caller of the returned IQueryable.
-            return (VResumoVendas_DevolucaoPorDia.OnSearchingReplacement(DbContext, entityCommandText, listOfParameters, entitySearchOnSearching)).Select(entity0 => entity0);
+            // the actual query; only the requested page (skip and take) of it is returned.
+            return (VResumoVendas_DevolucaoPorDia.OnSearchingReplacement(DbContext, entityCommandText, listOfParameters, entitySearchOnSearching)).Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdMotivoDevolucao).ThenBy(entity0 => entity0.CodSku).ThenBy(entity0 => entity0.DataAtendimento).Skip(skip).Take(take);
         }
 
         /// <summary>
@@ -209,8 +208,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                 entityCommandText = "true";
 
             // The entity's OnSearchingReplacement builds the query from the text, parameters and
-            // original search list; skip and take are not applied in this method.
-            return (VResumoVendas_DevolucaoPorTerminal.OnSearchingReplacement(DbContext, entityCommandText, listOfParameters, entitySearchOnSearching)).Select(entity0 => entity0);
+            // original search list; only the requested page (skip and take) of it is returned.
+            return (VResumoVendas_DevolucaoPorTerminal.OnSearchingReplacement(DbContext, entityCommandText, listOfParameters, entitySearchOnSearching)).Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdMotivoDevolucao).ThenBy(entity0 => entity0.CodSku).ThenBy(entity0 => entity0.CodTerminal).Skip(skip).Take(take);
         }
     }
 }

@@ -363,7 +363,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             
             // The query is only composed here. It runs when the caller enumerates it, so database
             // errors surface at that point and not inside this method.
-            IQueryable<VResumoVendas_Loja> filteredQueryResult_VResumoVendas_Loja = VResumoVendas_Loja.OnSearchingReplacement(DbContext, entitySqlSearch, @params, EntitySearch).Select(entity0 => entity0);
+            IQueryable<VResumoVendas_Loja> filteredQueryResult_VResumoVendas_Loja = VResumoVendas_Loja.OnSearchingReplacement(DbContext, entitySqlSearch, @params, EntitySearch).Select(entity0 => entity0).Skip(skip).Take(take);
             return filteredQueryResult_VResumoVendas_Loja;
         }
     }

@@ -289,8 +289,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
             // The combined Entity SQL filter, its parameters and the original search list are
             // passed to the replacement search for VResumoVendas_Data. The identity Select leaves
-            // the rows unchanged, so skip and take are not applied in this method.
-            return VResumoVendas_Data.OnSearchingReplacement(DbContext, __filter, __params, entitySearch).Select(entity0 => entity0);
+            // the rows unchanged, and only the requested page (skip and take) is returned.
+            return VResumoVendas_Data.OnSearchingReplacement(DbContext, __filter, __params, entitySearch).Select(entity0 => entity0).Skip(skip).Take(take);
 
             
         }

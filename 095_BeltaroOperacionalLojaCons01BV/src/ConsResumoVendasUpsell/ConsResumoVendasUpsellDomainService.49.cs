@@ -194,7 +194,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell {
             // matches every row.
             if (whereExpression.IsNullOrEmpty()) whereExpression = "true";
             // [end]
-            IQueryable<VResumoVendas_FaixaHoraria> result = VResumoVendas_FaixaHoraria.OnSearchingReplacement(DbContext, whereExpression, parameters, filters).Select(entity0 => entity0);
+            IQueryable<VResumoVendas_FaixaHoraria> result = VResumoVendas_FaixaHoraria.OnSearchingReplacement(DbContext, whereExpression, parameters, filters).Select(entity0 => entity0).Skip(skip).Take(take);
             // The query is returned without being enumerated, so it runs against the database only
             // when the caller or the framework enumerates it.
             return result;

@@ -179,7 +179,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			// OnSearchingReplacement receives the raw entitiesSearch, not the field-replaced copy,
 			// along with the combined filter and parameters.
-			IQueryable<VResumoVendas_Atributo01> query = VResumoVendas_Atributo01.OnSearchingReplacement(DbContext, filtro, param, entitiesSearch).Select(entity0 => entity0);
+			IQueryable<VResumoVendas_Atributo01> query = VResumoVendas_Atributo01.OnSearchingReplacement(DbContext, filtro, param, entitiesSearch).Select(entity0 => entity0).Skip(skip).Take(take);
 
 			return query;
 		}

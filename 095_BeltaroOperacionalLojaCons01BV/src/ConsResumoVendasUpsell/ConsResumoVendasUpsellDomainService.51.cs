@@ -150,7 +150,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
             // The query is built by OnSearchingReplacement from the filter text, the parameters
             // and the original search list. The returned IQueryable is not run here.
-            IQueryable<VResumoVendas_Vendedor> resultSet = VResumoVendas_Vendedor.OnSearchingReplacement(DbContext, entityFilter, parameterList, entitySearchList).Select(entity0 => entity0);
+            IQueryable<VResumoVendas_Vendedor> resultSet = VResumoVendas_Vendedor.OnSearchingReplacement(DbContext, entityFilter, parameterList, entitySearchList).Select(entity0 => entity0).Skip(skip).Take(take);
 
             return resultSet;
 		}

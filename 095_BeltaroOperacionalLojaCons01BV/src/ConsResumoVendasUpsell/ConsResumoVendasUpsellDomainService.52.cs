@@ -216,11 +216,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             if (filter.IsNullOrEmpty())
                 filter = "true";
 
-            // The query is returned without materializing it. skip and take are not applied here,
-            // so paging is left to whatever composes on the returned IQueryable.
+            // The query is returned without materializing it, limited to the requested page (skip
+            // and take).
             var query =
                 VResumoVendas_Sku.OnSearchingReplacement(DbContext, filter, parameters, entitySearch)
-                             .Select(entity0 => entity0);
+                             .Select(entity0 => entity0).Skip(skip).Take(take);
                             
             return query;
         }

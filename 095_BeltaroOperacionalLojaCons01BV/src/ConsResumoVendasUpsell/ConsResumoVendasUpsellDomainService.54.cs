@@ -166,7 +166,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             // The final query is produced by the entity's replacement hook. It receives the raw
             // entitySearch as well as the condition and parameters. The identity Select keeps the
             // return type IQueryable of the entity.
-            return VResumoVendas_Venda.OnSearchingReplacement(this.DbContext, conditionalExpression, parameters, entitySearch).Select(entity0 => entity0);
+            return VResumoVendas_Venda.OnSearchingReplacement(this.DbContext, conditionalExpression, parameters, entitySearch).Select(entity0 => entity0).Skip(skip).Take(take);
         }
         /// <summary>
         /// Paged query over VResumoVendas_Cancelamento. It follows the same sequence as the sales
@@ -290,7 +290,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 			if (conditionalExpression.IsNullOrEmpty()) conditionalExpression = "true";
             // The replacement hook of the cancellation entity builds the final query from the
             // condition, the parameters and the raw search list.
-            return VResumoVendas_Cancelamento.OnSearchingReplacement(this.DbContext, conditionalExpression, parameters, entitySearch).Select(entity0 => entity0);
+            return VResumoVendas_Cancelamento.OnSearchingReplacement(this.DbContext, conditionalExpression, parameters, entitySearch).Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdMotivoCancelamento).Skip(skip).Take(take);
         }
     }
 

@@ -92,7 +92,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 			// every row is returned.
 			if (filter.IsNullOrEmpty()) filter = "true";
 			var result = VResumoVendas_Devolucao.OnSearchingReplacement(this.DbContext, filter, scopeParameters, entitySearches);
-			return result.Select(entity0 => entity0);
+			return result.Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdMotivoDevolucao).Skip(skip).Take(take);
 		}
 		
 		[global::Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell.VResumoVendas_OperacaoVendaQueryCustomAuthorizationAutoAttribute()]
@@ -153,7 +153,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 			// sale-operation rows are returned.
 			if (filter.IsNullOrEmpty()) filter = "true";
 			var result = VResumoVendas_OperacaoVenda.OnSearchingReplacement(this.DbContext, filter, scopeParameters, entitySearches);
-			return result.Select(entity0 => entity0);
+			return result.Select(entity0 => entity0).OrderBy(entity0 => entity0.CodCanalVenda).ThenBy(entity0 => entity0.IdOperacaoVenda).Skip(skip).Take(take);
 		}
 	}
 }

@@ -189,7 +189,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
             // identity projection keeps the result typed as IQueryable<VResumoVendas_MesAno>.
             IQueryable<VResumoVendas_MesAno> result = VResumoVendas_MesAno.OnSearchingReplacement(DbContext, queryExpression,
                     queryParameters, entitySearch)
-                    .Select(entity0 => entity0);
+                    .Select(entity0 => entity0).Skip(skip).Take(take);
             return result;
         }
     }

@@ -212,7 +212,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
             // The view supplies the replacement query from the filter text, its parameters and the
             // raw criteria. The identity Select leaves the result unchanged.
-            var queryable = VResumoVendas_Kit.OnSearchingReplacement(DbContext, filterExpr, ojbParams, entitysquerysearch).Select(entity0 => entity0);
+            var queryable = VResumoVendas_Kit.OnSearchingReplacement(DbContext, filterExpr, ojbParams, entitysquerysearch).Select(entity0 => entity0).Skip(skip).Take(take);
  
             return queryable;
         }

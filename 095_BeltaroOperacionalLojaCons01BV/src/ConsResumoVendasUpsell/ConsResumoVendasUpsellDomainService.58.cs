@@ -416,7 +416,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 			// The result is a deferred IQueryable; the database is hit only when the caller
 			// enumerates it. lstSerializedSearch is passed in its retargeted form, with the
 			// "VResumoVendasFiltro" entries renamed above.
-			IQueryable<VResumoVendas_KitSku> teste = VResumoVendas_KitSku.OnSearchingReplacement(this.DbContext, customExpression, parameters, lstSerializedSearch).Select<VResumoVendas_KitSku, VResumoVendas_KitSku>(entity0 => entity0);
+			IQueryable<VResumoVendas_KitSku> teste = VResumoVendas_KitSku.OnSearchingReplacement(this.DbContext, customExpression, parameters, lstSerializedSearch).Select<VResumoVendas_KitSku, VResumoVendas_KitSku>(entity0 => entity0).Skip(skip).Take(take);
 			return teste;
 		}
 		
