@@ -67,7 +67,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             // record.
             if (__filterSample__.IsNullOrEmpty()) { __filterSample__ = "true"; }
 
-            return LjvAtendimentoDash.OnSearchingReplacement(this.DbContext, __filterSample__, __p__, __LjvAtendimentoDash_entitySearch__).Select(entity0 => entity0);
+            return LjvAtendimentoDash.OnSearchingReplacement(this.DbContext, __filterSample__, __p__, __LjvAtendimentoDash_entitySearch__).Select(entity0 => entity0).Skip(skip).Take(take);
         }
     }
 }

@@ -207,7 +207,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             AtendimentoVendedor.OnSearching(ref p, true, entitySearches);
             // The query is still deferred at this point; nothing reaches the database until the
             // caller enumerates it.
-            return p;
+            return Beltaro.LinqExtensions.Dynamic.DynamicQueryable.OrderBy(p, "CodCanalVenda, CodigoFilial, CodLoja, CodVendedor, DataAtendimento, DescCanalVenda, DescLoja, IdBandeiraRede, IdFilialPfj, IdLjvCanalVenda, IdLoja, IdVendedor, NomeFilial, NomeVendedor").Skip(skip).Take(take);
         }
     }
 }
