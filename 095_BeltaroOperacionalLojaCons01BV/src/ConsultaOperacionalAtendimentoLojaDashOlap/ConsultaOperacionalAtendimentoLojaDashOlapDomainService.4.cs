@@ -208,7 +208,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             // Builds the same sequence as the unpaged filter query from the same search entries.
             var entities = LjvAtendimentoFiltros.OnSearchingReplacement(entitySearch).Select(entity0 => entity0);
 
-            return entities;
+            return entities.Skip(skip).Take(take);
         }
 
         /// <summary>
@@ -227,8 +227,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             }
 
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            // The paged query reuses the unpaged retargeting. skip and take are not passed to the
-            // OLAP call.
+            // The paged query reuses the unpaged retargeting, and skip and take are applied to the
+            // OLAP call's rows.
             var parentEntitySearch = entitySearch.FirstOrDefault(e => e.EntityName == "LjvAtendimento");
             if (parentEntitySearch != null) {
                 var nestedEntitiesSearch = entitySearch.Where(e => e.EntityName == "LjvAtendimentoFiltros").ToArray();
@@ -244,7 +244,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             // Runs the same OLAP query as the unpaged LjvAtendimento method, with the retargeted
             // search list.
             var entities = GetOlapLjvAtendimento(entitySearch);
-            return entities;
+            return entities.Skip(skip).Take(take);
         }
         /// <summary>
         /// Retorna os registros da view/tabela LjvItem sem os relacionamentos e respeitando a pesquisa informada
@@ -276,7 +276,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             }
 
             var entities = GetOlapLjvItem(entitySearch);
-            return entities;
+            return entities.Skip(skip).Take(take);
         }
         /// <summary>
         /// Retorna os registros da view/tabela LjvPagamentoAtendimento sem os relacionamentos e respeitando a pesquisa informada
@@ -308,7 +308,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             }
 
             var entities = GetOlapLjvPagamentoAtendimento(entitySearch);
-            return entities;
+            return entities.Skip(skip).Take(take);
         }
         /// <summary>
         /// Retorna os registros da view/tabela LjvDesconto sem os relacionamentos e respeitando a pesquisa informada
@@ -340,7 +340,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             }
 
             var entities = GetOlapLjvDesconto(entitySearch);
-            return entities;
+            return entities.Skip(skip).Take(take);
         }
 
         /// <summary>
