@@ -33,7 +33,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
 					from fornecedores in produtos.FORNECEDORES
 					from departamentosDetail in fornecedores.DEPARTAMENTOS
 					from vendasPromocoesItensDetail in atendimentosDetail.ITENS_PROMOCOES.DefaultIfEmpty()
-					from vendasPromocoes in vendasPromocoesItensDetail.PROMOCOES
+					from vendasPromocoes in vendasPromocoesItensDetail.PROMOCOES.DefaultIfEmpty()
 					select new ConsultaAtendimentoLojaVendedor
 						{
 							// The sale-level totals are copied onto every item row of that sale,
