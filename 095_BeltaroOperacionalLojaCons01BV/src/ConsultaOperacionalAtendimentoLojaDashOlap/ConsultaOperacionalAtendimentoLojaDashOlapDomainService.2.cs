@@ -99,7 +99,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
             {
                 e.Expressions.ToList().ForEach(f =>
                 {
-                    if (f.Name == "Field" && ((string)f.Value).Contains("(PEsp)"))
+                    if (f.Name == "Field" && ((string)f.Value ?? "").Contains("(PEsp)"))
                         f.Value = ((string)f.Value).Replace("(PEsp)", "");
                 });
             });
