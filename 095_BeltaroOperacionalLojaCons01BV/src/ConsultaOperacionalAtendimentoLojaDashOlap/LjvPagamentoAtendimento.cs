@@ -879,7 +879,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 				if ((object.ReferenceEquals(this._LjvAtendimentoFiltros, value) != true))
 				{
 					this._LjvAtendimentoFiltros = value;
-					this.RaisePropertyChanged("LjvAtendimentoFiltrosList");
+					this.RaisePropertyChanged("LjvAtendimentoFiltros");
 				}
 			}
 		}
