@@ -58,7 +58,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
                 // has no ID_ATENDIMENTO_PGTO_DESTINO. The second is type 2 attendances whose
                 // payment points to a non-upsell sale. The third is those non-upsell sales
                 // themselves, when they are not cancelled. Pairs that point to an upsell sale
-                // (INDICA_UP_SELL = 1) are kept and left-joined as ATEND_UPSELL. The return and
+                // (INDICA_UP_SELL = 1) are kept and reduced to one ATEND_UPSELL row per attendance. The return and
                 // the sale of a pair each match through the IN on either id.
                 // INDICA_SALDO_TROCA_NEGATIVO is 1 when the sale's quantity minus the return's
                 // quantity is zero or less. Attendances outside any pair get 0 through the ISNULL.
@@ -118,6 +118,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
                                                 ) AS ATEND_PERMITIDO
                                                 LEFT JOIN
 	                                            (
+		                                            SELECT ATEND_UPSELL_ID.ID_ATENDIMENTO, CAST(MAX(CAST(ATEND_UPSELL_PAR.INDICA_SALDO_TROCA_NEGATIVO AS INT)) AS BIT) AS INDICA_SALDO_TROCA_NEGATIVO
+		                                            FROM
+	                                            (
 		                                            SELECT 
 			                                            ATD_DEV.ID_ATENDIMENTO AS ID_ATENDIMENTO_DEV,
 			                                            ATD_VEN.ID_ATENDIMENTO AS ID_ATENDIMENTO_VEN,
@@ -150,8 +153,12 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
 			                                            ATD_VEN.QTDE_MERCADORIA_SERVICO,
 			                                            ATD_DEV.QTDE_MERCADORIA_SERVICO,
 			                                            PGTO_VEN.ID_ATENDIMENTO_PGTO
+	                                            ) AS ATEND_UPSELL_PAR
+	                                            JOIN LX_LJV.LJV_ATENDIMENTO AS ATEND_UPSELL_ID WITH(NOLOCK)
+		                                            ON ATEND_UPSELL_ID.ID_ATENDIMENTO IN (ATEND_UPSELL_PAR.ID_ATENDIMENTO_DEV, ATEND_UPSELL_PAR.ID_ATENDIMENTO_VEN)
+	                                            GROUP BY ATEND_UPSELL_ID.ID_ATENDIMENTO
 	                                            ) AS ATEND_UPSELL
-	                                            ON ATEND_PERMITIDO.ID_ATENDIMENTO IN (ATEND_UPSELL.ID_ATENDIMENTO_DEV, ATEND_UPSELL.ID_ATENDIMENTO_VEN)
+	                                            ON ATEND_PERMITIDO.ID_ATENDIMENTO = ATEND_UPSELL.ID_ATENDIMENTO
 		                                        ) AS A";
             }
 
@@ -232,7 +239,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
                                 QTDE_ITEM_CARTAO_PRESENTE = CAST(SUM(CASE WHEN A.LX_TIPO_ATENDIMENTO = 1 AND I.LX_TIPO_ITEM = 4 THEN QTDE_ITEM ELSE 0 END) AS NUMERIC(38, 6)),
 			                    QTDE_ITEM_VALE_OMNI = CAST(SUM(CASE WHEN A.LX_TIPO_ATENDIMENTO = 1 AND I.LX_TIPO_ITEM = 13 THEN CAST(VOLUME AS DECIMAL(15,2)) /* QTDE_ITEM */ ELSE 0 END) AS NUMERIC(38, 6)),
 			                    VALOR_BRUTO_VENDA = CAST(SUM(CASE WHEN A.LX_TIPO_ATENDIMENTO = 1 AND I.LX_TIPO_ITEM IN (1, 3, 14) THEN I.PRECO_BRUTO_ITEM * QTDE_ITEM ELSE 0 END) AS NUMERIC(38, 6)),
-			                    VALOR_DESCONTO_SUBTOTAL_RATEIO = CAST(SUM(CASE WHEN A.LX_TIPO_ATENDIMENTO = 1 AND I.LX_TIPO_ITEM IN (1, 3, 14) THEN I.VALOR_DESCONTO_SUBTOTAL_RATEIO - I.VALOR_ACRESCIMO_SUBTOTAL_RATEIO ELSE 0 END) AS NUMERIC(38, 6)),
+			                    VALOR_DESCONTO_SUBTOTAL_RATEIO = CAST(SUM(CASE WHEN A.LX_TIPO_ATENDIMENTO = 1 AND I.LX_TIPO_ITEM IN (1, 3, 14) THEN ISNULL(I.VALOR_DESCONTO_SUBTOTAL_RATEIO, 0) - ISNULL(I.VALOR_ACRESCIMO_SUBTOTAL_RATEIO, 0) ELSE 0 END) AS NUMERIC(38, 6)),
 			                    VALOR_DESCONTO_ITEM = CAST(SUM(CASE WHEN A.LX_TIPO_ATENDIMENTO = 1 AND I.LX_TIPO_ITEM IN (1, 3, 14) THEN ISNULL(I.DESCONTO_ITEM,0) * QTDE_ITEM ELSE 0 END) AS NUMERIC(38, 6)),
 			                    VALOR_LIQUIDO_VENDA = CAST(SUM(CASE WHEN A.LX_TIPO_ATENDIMENTO = 1 AND I.LX_TIPO_ITEM IN (1, 3, 14) THEN (((I.PRECO_BRUTO_ITEM - ISNULL(I.DESCONTO_ITEM,0)) * QTDE_ITEM) + ISNULL(I.VALOR_ACRESCIMO_SUBTOTAL_RATEIO,0) - ISNULL(I.VALOR_DESCONTO_SUBTOTAL_RATEIO, 0)) ELSE 0 END) AS NUMERIC(38, 6)),
 			                    VALOR_CARTAO_PRESENTE = CAST(SUM(CASE WHEN A.LX_TIPO_ATENDIMENTO = 1 AND I.LX_TIPO_ITEM = 4 THEN I.PRECO_BRUTO_ITEM * QTDE_ITEM ELSE 0 END) AS NUMERIC(38, 6)),
