@@ -138,7 +138,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
                             MARKUP = CASE WHEN 
 											 ISNULL(SUB.CUSTO_MEDIO, 0) > 0 THEN
                                     (CASE WHEN SUM(CASE WHEN LX_TIPO_ITEM IN (1, 3, 14) THEN VOLUME /* QTDE_ITEM */ ELSE 0 END) <> 0 THEN
-                                        SUM((((PRECO_BRUTO_ITEM - ISNULL(DESCONTO_ITEM,0)) * QTDE_ITEM) + ISNULL(VALOR_ACRESCIMO_SUBTOTAL_RATEIO,0) - ISNULL(VALOR_DESCONTO_SUBTOTAL_RATEIO, 0)))
+                                        SUM((((PRECO_BRUTO_ITEM - ISNULL(DESCONTO_ITEM,0)) * QTDE_ITEM) - ISNULL(VALOR_DESCONTO_SUBTOTAL_RATEIO, 0)))
 				                        /
 				                        SUM(CASE WHEN LX_TIPO_ITEM IN (1, 3, 14) THEN QTDE_ITEM ELSE 0 END)
 			                        ELSE
@@ -401,23 +401,25 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
                         ) SUB
 			                        LEFT JOIN LX_STK.STK_CUSTO CUI WITH(NOLOCK)
 				                        ON CUI.ID_STK_CUSTO = (
-					                        SELECT TOP 1 LAST_VALUE(C.ID_STK_CUSTO) OVER (ORDER BY SUB.ID_FILIAL_PFJ, SUB.ID_SKU)
+					                        SELECT TOP 1 C.ID_STK_CUSTO
 					                        FROM LX_STK.STK_CUSTO C WITH(NOLOCK)
 					                        WHERE C.ID_SKU = SUB.ID_SKU 
 						                        AND C.ID_FILIAL_PFJ = SUB.ID_FILIAL_PFJ
 						                        AND C.DATA_CUSTO <= MENOR_DATA_ATENDIMENTO
 												AND C.ID_BELTARO = SUB.ID_BELTARO
-											GROUP BY C.ID_STK_CUSTO
+											GROUP BY C.ID_STK_CUSTO, C.DATA_CUSTO
+											ORDER BY C.DATA_CUSTO DESC, C.ID_STK_CUSTO DESC
 					                        )
 			                        LEFT JOIN LX_STK.STK_CUSTO CUF WITH(NOLOCK)
 				                        ON CUF.ID_STK_CUSTO = (
-					                        SELECT TOP 1 LAST_VALUE(C.ID_STK_CUSTO) OVER (ORDER BY SUB.ID_FILIAL_PFJ, SUB.ID_SKU)
+					                        SELECT TOP 1 C.ID_STK_CUSTO
 					                        FROM LX_STK.STK_CUSTO C WITH(NOLOCK)
 					                        WHERE C.ID_SKU = SUB.ID_SKU 
 						                        AND C.ID_FILIAL_PFJ = SUB.ID_FILIAL_PFJ
 						                        AND C.DATA_CUSTO <= MAIOR_DATA_ATENDIMENTO
 												AND C.ID_BELTARO = SUB.ID_BELTARO
-											GROUP BY C.ID_STK_CUSTO
+											GROUP BY C.ID_STK_CUSTO, C.DATA_CUSTO
+											ORDER BY C.DATA_CUSTO DESC, C.ID_STK_CUSTO DESC
 					                        )
 										LEFT JOIN 
 										(
