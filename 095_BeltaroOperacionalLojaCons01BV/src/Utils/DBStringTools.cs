@@ -4,6 +4,7 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Beltaro.Tools;
 
 namespace Beltaro.Operacional.Loja.Cons01.BV.Utils {
@@ -69,7 +70,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Utils {
                     }
 
                     foreach (KeyValuePair<string, string> kv in condicoes) {
-                        sqlWhere.Replace(kv.Key, kv.Value + '.' + kv.Key);
+                        var replacedWhere = Regex.Replace(sqlWhere.ToString(), @"(?<![\w@.])" + Regex.Escape(kv.Key) + @"(?!\w)", m => kv.Value + "." + kv.Key);
+                        sqlWhere.Clear().Append(replacedWhere);
                     }
                 }
 
