@@ -292,12 +292,12 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
 			    IndicaGtinFiscal = item.entity0.INDICA_GTIN_FISCAL, // = System.Boolean
 			    LxTipoCodigoBarra = item.entity0.LX_TIPO_CODIGO_BARRA, // = System.Byte
 			    DescSequencialCodigoBarra = "-1",
-			}).Skip<PrdSkuCodigoBarra>(skip).Take<PrdSkuCodigoBarra>(take);            
-            // Count() runs the paged query against the database once. The extra business filter is
-            // added only when the page has rows, and it narrows the page that was already taken
-            // rather than the whole set.
+			});            
+            // Count() runs the ordered query against the database once. The extra business filter is
+            // added only when there are rows, and it narrows the whole set before the page is taken.
             if (query.Count() > 0)
                 SetPrdSkuCodigoBarraBusinessFilter(ref query, entitySearchList);
+            query = query.Skip<PrdSkuCodigoBarra>(skip).Take<PrdSkuCodigoBarra>(take);
             return query;
         }
 
