@@ -281,7 +281,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
                 // property-changed notice with the name given on the next line.
                 if ((_PrdArtigo != value)) {
                     _PrdArtigo = value;
-                    this.RaisePropertyChanged("PrdArtigoList");
+                    this.RaisePropertyChanged("PrdArtigo");
                 }
             }
         }
