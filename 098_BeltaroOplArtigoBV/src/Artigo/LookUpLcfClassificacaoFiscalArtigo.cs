@@ -201,7 +201,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// With an empty display name and AutoGenerateField=false, this id is carried with the
         /// record but gets no grid column.
         /// </summary>
-        [DataMember, XmlAttribute, Editable(true)]
+        [DataMember, XmlElement, Editable(true)]
         [Display(Name = "", Description = "", Order=7, AutoGenerateField=false)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[0]")]
         public Int32? IdCest
