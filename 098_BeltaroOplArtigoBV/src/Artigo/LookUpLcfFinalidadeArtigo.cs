@@ -60,7 +60,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// </summary>
         [Key]
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable( true )]
         [Display( Name = "Código da  Finalidade",
                 Description = "",
