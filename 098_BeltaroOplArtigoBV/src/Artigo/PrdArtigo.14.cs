@@ -99,12 +99,12 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             if (changeOperation == ChangeOperation.Update)
             {
                 // Reads LxCodigoItemFiscal from the PrdArtigo change-set entry with this IdArtigo.
-                // The entity type is matched by name containing "PrdArtigo". When no entry
+                // Only entries whose entity is a PrdArtigo are considered. When no entry
                 // matches, FirstOrDefault yields 0.
                 byte lxCodigoItemFiscalDefault =
                     context.GetChangeSet()
                         .ChangeSetEntries.ToArray()
-                        .Where(f => f.Entity.GetType().Name.Contains("PrdArtigo"))
+                        .Where(f => f.Entity is PrdArtigo)
                         .Select(f => f.Entity as PrdArtigo)
                         .Where(f => f.IdArtigo == this.IdArtigo)
                         .Select(f => f.LxCodigoItemFiscal)
@@ -229,7 +229,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 short? idUnidadeMedidaOriginal =
                     context.GetChangeSet()
                         .ChangeSetEntries.ToArray()
-                        .Where(f => f.Entity.GetType().Name.Contains("PrdArtigo"))
+                        .Where(f => f.Entity is PrdArtigo)
                         .Select(f => f.Entity as PrdArtigo)
                         .Where(f => f.IdArtigo == this.IdArtigo)
                         .Select(f => f.IdUnidadeMedida)
@@ -239,7 +239,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 string codArtigoOriginal =
                    context.GetChangeSet()
                        .ChangeSetEntries.ToArray()
-                       .Where(f => f.Entity.GetType().Name.Contains("PrdArtigo"))
+                       .Where(f => f.Entity is PrdArtigo)
                        .Select(f => f.Entity as PrdArtigo)
                        .Where(f => f.IdArtigo == this.IdArtigo)
                        .Select(f => f.CodArtigo)
@@ -249,7 +249,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 string descArtigoOriginal =
                    context.GetChangeSet()
                        .ChangeSetEntries.ToArray()
-                       .Where(f => f.Entity.GetType().Name.Contains("PrdArtigo"))
+                       .Where(f => f.Entity is PrdArtigo)
                        .Select(f => f.Entity as PrdArtigo)
                        .Where(f => f.IdArtigo == this.IdArtigo)
                        .Select(f => f.DescArtigo)
