@@ -48,7 +48,7 @@ namespace  Beltaro.Opl.Artigo.BV.Artigo
             if (entitySearch.GetExpressionValue("CodClassifFiscal", 1) != null)
                 codClassificacao = entitySearch.GetExpressionValue("CodClassifFiscal", 1).ToString();
             if (entitySearch.GetExpressionValue("IdClassifFiscal", 1) != null)
-                idClassificacao = (int)entitySearch.GetExpressionValue("IdClassifFiscal", 1);
+                idClassificacao = Convert.ToInt32(entitySearch.GetExpressionValue("IdClassifFiscal", 1));
 
             // Each term is taken to span the field name plus the next two or three expressions, so
             // up to four entries are excluded from the match onward.
@@ -117,6 +117,10 @@ namespace  Beltaro.Opl.Artigo.BV.Artigo
             if (!codClassificacao.IsNullOrEmpty())
             {
                 searchDefinition = searchDefinition.Where(e => e.CodClassifFiscal == codClassificacao);
+            }
+            if (idClassificacao != 0)
+            {
+                searchDefinition = searchDefinition.Where(e => e.IdClassifFiscal == idClassificacao);
             }
         }
 	}
