@@ -709,11 +709,11 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                     listSkuFornecedor.Add(temp);
                 });
 
-                // A duplicate is two or more entries sharing both IdGpecon and IdFornecedor; IdSku
-                // is not part of the key. Example: two entries with group 3 and supplier 10 fail.
+                // A duplicate is two or more entries sharing IdSku, IdGpecon and IdFornecedor.
+                // Example: two entries for the same SKU with group 3 and supplier 10 fail.
                 // Group 3 with supplier 10 beside group 4 with supplier 10 pass. Two null groups
-                // with the same supplier also count as one key and fail.
-                var listDuplicates = listSkuFornecedor.GroupBy(x => new { x.IdGpecon, x.IdFornecedor }).Where(grp => grp.Count() > 1).Select(grp => new { grp.Key.IdGpecon, grp.Key.IdFornecedor }).ToList();
+                // with the same supplier and SKU also count as one key and fail.
+                var listDuplicates = listSkuFornecedor.GroupBy(x => new { x.IdSku, x.IdGpecon, x.IdFornecedor }).Where(grp => grp.Count() > 1).Select(grp => new { grp.Key.IdGpecon, grp.Key.IdFornecedor }).ToList();
 
                 if (listDuplicates.Count() > 0)
                     throw new Exception("Não é permitido o cadastro repetido para o mesmo SKU.");
