@@ -33,7 +33,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 codClassificacao = entitySearch.GetExpressionValue("CodClassifFiscal").ToString();
 
             if (entitySearch.GetExpressionValue("IdClassifFiscal") != null)
-                idClassificacao = (int) entitySearch.GetExpressionValue("IdClassifFiscal");
+                idClassificacao = Convert.ToInt32(entitySearch.GetExpressionValue("IdClassifFiscal"));
 
             // Each filter on these two fields spans the field token and the next two or three
             // expressions; all are excluded so the text query never filters on them directly.
@@ -99,11 +99,16 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                     IdCest = h.classif_local.Min(e => e.LCF_COD_ESPECIFICADOR_ST.ID_CEST)
                 });
 
-            // The code filter removed from the text query is reapplied here on the projected
-            // field; the id filter is read but not reapplied.
+            // The code and id filters removed from the text query are reapplied here on the
+            // projected fields.
             if (!codClassificacao.IsNullOrEmpty())
             {
                 searchDefinition = searchDefinition.Where(e => e.CodClassifFiscal == codClassificacao);
+            }
+
+            if (idClassificacao != 0)
+            {
+                searchDefinition = searchDefinition.Where(e => e.IdClassifFiscal == idClassificacao);
             }
 		}
 	}
