@@ -593,11 +593,11 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 				changeOperation == ChangeOperation.Update) 
 				{
 					// The store reference and description are copied from the SKU picked through
-					// the lookup, so they match CodSku and DescSku at save time. The lengths
-					// differ: RefSkuLoja allows 25 characters, the same as CodSku, but DescSkuLoja
-					// allows 60 against DescSku's 120.
+					// the lookup; the description keeps at most the first 60 characters of DescSku.
+					// The lengths differ: RefSkuLoja allows 25 characters, the same as CodSku, but
+					// DescSkuLoja allows 60 against DescSku's 120.
 					RefSkuLoja = CodSku;
-					DescSkuLoja = DescSku;
+					DescSkuLoja = (DescSku != null && DescSku.Length > 60) ? DescSku.Substring(0, 60) : DescSku;
 					// This uses the server's local clock, not UTC. It is refreshed on every update
 					// as well as on insert.
 					DataRegistro = DateTime.Now;
