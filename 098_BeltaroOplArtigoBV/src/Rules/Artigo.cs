@@ -38,10 +38,10 @@ namespace Beltaro.Opl.Artigo.BV.Rules
             switch (tipoPesquisa)
             {
                 case LX_TIPO_PESQUISA.DATA_CADASTRO:
-                    filtro = "ID_ARTIGO IN (SELECT ID_ARTIGO FROM LX_PRD.PRD_ARTIGO WITH(NOLOCK) WHERE DATA_CADASTRO >= '" + ((DateTime)data).ToString("yyyy-MM-dd HH:mm:ss") + "')";
+                    filtro = "ID_ARTIGO IN (SELECT ID_ARTIGO FROM LX_PRD.PRD_ARTIGO WITH(NOLOCK) WHERE DATA_CADASTRO >= '" + ((DateTime)data).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
                     break;
                 case LX_TIPO_PESQUISA.DATA_ATUALIZACAO:
-                    filtro = "ID_ARTIGO IN (SELECT ID_ARTIGO FROM LX_PRD.PRD_ARTIGO WITH(NOLOCK) WHERE DATA_ATUALIZACAO >= '" + ((DateTime)data).ToString("yyyy-MM-dd HH:mm:ss") + "')";
+                    filtro = "ID_ARTIGO IN (SELECT ID_ARTIGO FROM LX_PRD.PRD_ARTIGO WITH(NOLOCK) WHERE DATA_ATUALIZACAO >= '" + ((DateTime)data).ToString("yyyyMMdd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
                     break;
                 case LX_TIPO_PESQUISA.SEM_FILTRO:
                     filtro = "ID_ARTIGO IS NOT NULL";
