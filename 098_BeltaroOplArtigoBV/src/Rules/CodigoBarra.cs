@@ -42,7 +42,7 @@ namespace Beltaro.Opl.Artigo.BV.Rules
                 var sequencial = opl.Database.SqlQuery<long>(
                 @"
                 DECLARE @DESC VARCHAR(100),@NUMERO_ATUAL BIGINT,@NUMERO_INICIO BIGINT,@NUMERO_FIM BIGINT
-                SELECT @DESC = 'SEQUENCIAL ""' + DESC_SEQUENCIAL_CODIGO_BARRA + '"" TOTALMENTE CONSUMIDO, UTILIZE OUTRO',@NUMERO_ATUAL = NUMERO_ATUAL, @NUMERO_INICIO = VALOR_INICIO, @NUMERO_FIM = VALOR_FIM  FROM LX_TBC.TBC_SEQUENCIAL_CODIGO_BARRA WHERE ID_SEQUENCIAL_CODIGO_BARRA = {0}
+                SELECT @DESC = 'SEQUENCIAL ""' + DESC_SEQUENCIAL_CODIGO_BARRA + '"" TOTALMENTE CONSUMIDO, UTILIZE OUTRO',@NUMERO_ATUAL = NUMERO_ATUAL, @NUMERO_INICIO = VALOR_INICIO, @NUMERO_FIM = VALOR_FIM  FROM LX_TBC.TBC_SEQUENCIAL_CODIGO_BARRA WITH (UPDLOCK, HOLDLOCK) WHERE ID_SEQUENCIAL_CODIGO_BARRA = {0}
                 IF(@NUMERO_ATUAL + @NUMERO_INICIO > @NUMERO_FIM)
                     RAISERROR(@DESC, 16, 1)
                 ELSE
@@ -95,6 +95,11 @@ namespace Beltaro.Opl.Artigo.BV.Rules
                 if (transaction != null)
                     transaction.Rollback();
                 throw;
+            }
+            finally
+            {
+                transaction?.Dispose();
+                opl.Dispose();
             }
             
         }
