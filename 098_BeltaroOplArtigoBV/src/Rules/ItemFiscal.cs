@@ -41,14 +41,18 @@ namespace Beltaro.Opl.Artigo.BV.Rules
 
             try
             {
-                // Child rows go first: integration rows, then SKU links, then the tax item itself,
-                // so no child row still points at the item when it is deleted.
-                bmOp.Database.ExecuteSqlCommand(string.Format(@"DELETE from LX_PRD.PRD_ITEM_FISCAL_INTEGRACAO_FISCAL where ID_ITEM_FISCAL = {0}", idItemFiscal));
-                bmOp.Database.ExecuteSqlCommand(string.Format(@"DELETE from LX_PRD.PRD_ITEM_FISCAL_SKU where ID_ITEM_FISCAL = {0}", idItemFiscal));
-                bmOp.Database.ExecuteSqlCommand(string.Format(@"DELETE from LX_PRD.PRD_ITEM_FISCAL where ID_ITEM_FISCAL = {0}", idItemFiscal));
-                // The deletes above run straight against the database, so this call has no tracked
-                // changes of its own to send.
-                bmOp.SaveChanges();
+                using (var transacao = bmOp.Database.BeginTransaction())
+                {
+                    // Child rows go first: integration rows, then SKU links, then the tax item itself,
+                    // so no child row still points at the item when it is deleted.
+                    bmOp.Database.ExecuteSqlCommand(string.Format(@"DELETE from LX_PRD.PRD_ITEM_FISCAL_INTEGRACAO_FISCAL where ID_ITEM_FISCAL = {0}", idItemFiscal));
+                    bmOp.Database.ExecuteSqlCommand(string.Format(@"DELETE from LX_PRD.PRD_ITEM_FISCAL_SKU where ID_ITEM_FISCAL = {0}", idItemFiscal));
+                    bmOp.Database.ExecuteSqlCommand(string.Format(@"DELETE from LX_PRD.PRD_ITEM_FISCAL where ID_ITEM_FISCAL = {0}", idItemFiscal));
+                    // The deletes above run straight against the database, so this call has no tracked
+                    // changes of its own to send.
+                    bmOp.SaveChanges();
+                    transacao.Commit();
+                }
             }
             catch (Exception ex)
             {
