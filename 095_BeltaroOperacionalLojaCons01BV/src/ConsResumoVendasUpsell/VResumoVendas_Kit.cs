@@ -1320,11 +1320,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 						ID_SKU = a.ID_SKU,
 						QUANTIDADE = c.Sum(x => x.QTDE)
 					};
-			// res is a database query and i is a list in memory. Each sales row is repeated once
-			// for every SKU of its kit in i, so a kit with two SKUs contributes its rows twice to
-			// the sums in the same group when both SKUs have the same QUANTIDADE.
+			// res is a database query and i is a list in memory. Each sales row is joined once
+			// for every distinct QUANTIDADE of its kit in i, so SKUs of a kit that share the same
+			// QUANTIDADE do not repeat its rows in the sums of the same group.
 			var l = from r in res
-						join q in i on r.ID_KIT equals q.ID_KIT
+						join q in i.Select(x => new { x.ID_KIT, x.QUANTIDADE }).Distinct() on r.ID_KIT equals q.ID_KIT
 						group r by new
 						{
 							// QUANTIDADE is part of the key, so a kit whose SKUs have different
