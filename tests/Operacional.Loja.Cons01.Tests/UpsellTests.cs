@@ -107,6 +107,7 @@ namespace Operacional.Loja.Cons01.Tests
         /// both made of two towels. The kit's sales count once: 1 kit for 20, not once for each SKU of the kit (2 kits for 40).
         /// </summary>
         [TestCase("ConsResumoVendasUpsell")]
+        [TestCase("ConsResumoVendas")]
         public void KitTabCountsTheSalesOfAKitWhoseSkusShareOneCompositionOnce(string screen)
         {
             InsertKitSale();

@@ -1214,9 +1214,10 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 					 QUANTIDADE = b.Sum(x => x.QTDE)
 				 });
 
-			// An inner join on kit id. A sales row is repeated once for each SKU entry of its kit,
+			// An inner join on kit id. A sales row is joined once for each distinct QUANTIDADE of
+			// its kit, so SKUs of a kit that share the same QUANTIDADE do not repeat it in the sums,
 			// and a row whose kit has no product entry is dropped from the summary.
-			var results = entry.Join(idsSkusEQuantidadesKits,
+			var results = entry.Join(idsSkusEQuantidadesKits.Select(x => new { x.ID_KIT, x.QUANTIDADE }).Distinct(),
 			    r => r.ID_KIT,
 			    q => (int?)q.ID_KIT,
 			    (r, q) => new
