@@ -115,7 +115,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 		/// </summary>
 		[Key()]
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		[Editable(true)]
 		[Display(Name = "Id Bandeira Rede", Description = "", Order = 0, AutoGenerateField = false, GroupName = "")]
     	[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
