@@ -75,7 +75,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 
             IEnumerable<string> mdxQueryFieldsAux = entitySearchList.SelectMany(e => e.Expressions).Where(ex => ex.Name == "Field" && ((string)ex.Value ?? "").StartsWith("(PEsp)")).Select(s => ((string)s.Value).Right("(PEsp)"));
             mdxQueryFieldsAux.Foreach(i => fieldsMap.Add(new MDXField(i, i, i.Contains("[Measures]"))));
-            entitySearchList.ForEach(e => e.Expressions.ToList().ForEach(f => { if ((string)f.Name == "Field" && ((string)f.Value).Contains("(PEsp)")) f.Value = ((string)f.Value).Replace("(PEsp)", ""); }));
+            entitySearchList.ForEach(e => e.Expressions.ToList().ForEach(f => { if ((string)f.Name == "Field" && ((string)f.Value ?? "").Contains("(PEsp)")) f.Value = ((string)f.Value).Replace("(PEsp)", ""); }));
             string[] validProperties = entitySearchList == null ? new string[0] : EntitySearch.GetValidProperties(entitySearchList);
             validProperties = EntitySearch.GetLinqValidProperties(validProperties, fieldsMap.ToDictionary(f => f.Name, f => f.MDX));
             MDXQueryFilterBuilder mdxFilters = new MDXQueryFilterBuilder(fieldsMap);

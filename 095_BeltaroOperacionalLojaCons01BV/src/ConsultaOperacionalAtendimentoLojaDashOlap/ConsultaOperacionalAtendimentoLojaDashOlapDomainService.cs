@@ -74,7 +74,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
 			entitySearchList.ForEach(e =>
 				e.Expressions.ToList().ForEach(f =>
 				{
-					if (f.Name == "Field" && ((string)f.Value).Contains("(PEsp)")) f.Value = ((string)f.Value).Replace("(PEsp)", "");
+					if (f.Name == "Field" && ((string)f.Value ?? "").Contains("(PEsp)")) f.Value = ((string)f.Value).Replace("(PEsp)", "");
 				}));
 			#endregion
 
