@@ -172,7 +172,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         public LjvAtendimentoDash LjvAtendimentoDash
         {
             get { return this._LjvAtendimentoDash; }
-            set { if (this._LjvAtendimentoDash != value) { this._LjvAtendimentoDash = value; this.RaisePropertyChanged("LjvAtendimentoDashList"); } }
+            set { if (this._LjvAtendimentoDash != value) { this._LjvAtendimentoDash = value; this.RaisePropertyChanged("LjvAtendimentoDash"); } }
         }
     }
 }

@@ -1249,7 +1249,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                 if ((this._LjvAtendimentoDash != value))
                 {
                     this._LjvAtendimentoDash = value;
-                    this.RaisePropertyChanged("LjvAtendimentoDashList");
+                    this.RaisePropertyChanged("LjvAtendimentoDash");
                 }
             }
         }

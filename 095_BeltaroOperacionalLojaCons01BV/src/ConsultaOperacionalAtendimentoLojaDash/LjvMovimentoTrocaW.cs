@@ -1091,7 +1091,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
                 // notice.
                 if ((this._LjvAtendimentoDash != value)) {
                     this._LjvAtendimentoDash = value;
-                    this.RaisePropertyChanged("LjvAtendimentoDashList");
+                    this.RaisePropertyChanged("LjvAtendimentoDash");
                 }
             }
         }

@@ -382,7 +382,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaOperacionalAtendimentoLojaD
         public LjvAtendimentoFiltros LjvAtendimentoFiltros
         {
             get { return _LjvAtendimentoFiltros; }
-            set { if (!object.ReferenceEquals(_LjvAtendimentoFiltros, value)) { _LjvAtendimentoFiltros = value; RaisePropertyChanged("LjvAtendimentoFiltrosList"); } }
+            set { if (!object.ReferenceEquals(_LjvAtendimentoFiltros, value)) { _LjvAtendimentoFiltros = value; RaisePropertyChanged("LjvAtendimentoFiltros"); } }
         }
     }
 }
