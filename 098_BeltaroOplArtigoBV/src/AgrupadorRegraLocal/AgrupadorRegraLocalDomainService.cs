@@ -120,6 +120,8 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
             this.connectionString = connectionString;
             Headers = headers;
             _dbContext = dataContext;
+            if (_dbContext != null)
+                _hasGpeconControl = (!_dbContext.IsUserMultiGpecon || _dbContext.IdGpecon != _dbContext.IdBeltaro) && _dbContext.IdGpecon > 0;
 
 
         }

@@ -79,10 +79,10 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
                 {
                     _dbContext = new Beltaro.Operacional.BM.BeltaroOperacional(this.connectionString, Headers);
                     ((System.Data.Entity.Infrastructure.IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
-                    // HasGpeconControl is computed only when this getter creates the context
-                    // itself. When a context is passed to the constructor, this branch never runs
-                    // and the flag stays false. The flag is true only for a positive IdGpecon, and
-                    // only when the user is not multi-Gpecon or IdGpecon differs from IdBeltaro.
+                    // HasGpeconControl is computed here when this getter creates the context, and
+                    // in the constructor for a context passed in. The flag is true only for a
+                    // positive IdGpecon, and only when the user is not multi-Gpecon or IdGpecon
+                    // differs from IdBeltaro.
                     _hasGpeconControl = ((!_dbContext.IsUserMultiGpecon || _dbContext.IdGpecon != _dbContext.IdBeltaro) && _dbContext.IdGpecon>0);
                 }
                 return _dbContext;
@@ -133,6 +133,8 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
             // A context passed in here is used as it is and is never created by the DbContext
             // getter. Dispose still disposes it.
             this._dbContext = dataContext;
+            if (this._dbContext != null)
+                _hasGpeconControl = ((!_dbContext.IsUserMultiGpecon || _dbContext.IdGpecon != _dbContext.IdBeltaro) && _dbContext.IdGpecon>0);
         }
 
         private bool _controlKeyMapping = false;

@@ -78,9 +78,8 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
                     _dbContext = new BeltaroOperacional(connectionString, Headers);
                     ((IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
                     // Gpecon control requires a positive IdGpecon. In addition, either the user is
-                    // not multi-Gpecon, or IdGpecon differs from IdBeltaro. This is computed only
-                    // when the context is created here, so a context passed into the constructor
-                    // leaves it false.
+                    // not multi-Gpecon, or IdGpecon differs from IdBeltaro. This is computed here
+                    // for a context created here, and in the constructor for one passed in.
                     _hasGpeconControl = (!_dbContext.IsUserMultiGpecon || _dbContext.IdGpecon != _dbContext.IdBeltaro) && _dbContext.IdGpecon > 0;
                 }
 
@@ -127,6 +126,8 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra
             this.connectionString = connectionString;
             Headers = headers;
             _dbContext = dataContext;
+            if (_dbContext != null)
+                _hasGpeconControl = (!_dbContext.IsUserMultiGpecon || _dbContext.IdGpecon != _dbContext.IdBeltaro) && _dbContext.IdGpecon > 0;
         }
 
         #endregion
