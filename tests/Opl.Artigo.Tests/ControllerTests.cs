@@ -102,6 +102,43 @@ namespace Opl.Artigo.Tests
             }
         }
 
+        [Test]
+        public void InativacaoSKULojaSavesASkuWhoseDescriptionIsLongerThanTheStoreDescriptionWithItsFirst60Characters()
+        {
+            const string descricao = "Camisa social manga longa algodao egipcio fio 120 colarinho italiano azul";
+            int idSku, idLoja, idBandeira;
+            using (var db = new BeltaroOperacional())
+            {
+                var sku = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 1, ID_ARTIGO = Program.Artigo, COD_SKU = "A100AZ", DESC_SKU = descricao, LX_EMBALAGEM = 1, INDICA_SKU_VENDA = true, INDICA_SKU_COMPRA = true });
+                db.SaveChanges();
+                idSku = sku.ID_SKU;
+                idLoja = db.LJV_LOJA.Single(l => l.COD_LOJA == "L100").ID_LOJA;
+                idBandeira = db.TBC_BANDEIRA_REDE.Single(b => b.COD_BANDEIRA_REDE == "B1").ID_BANDEIRA_REDE;
+            }
+            var loja = new JObject { ["IdLoja"] = idLoja, ["CodLoja"] = "L100", ["DescLoja"] = "Loja Centro", ["IdGpecon"] = 1, ["Inativo"] = false,
+                ["entityAspect"] = new JObject { ["entityTypeName"] = "LjvLoja:#Beltaro.Opl.Artigo.BV.InativacaoSKULoja", ["entityState"] = "Unchanged" } };
+            var skuLoja = new JObject { ["IdSkuLoja"] = -1, ["IdLoja"] = idLoja, ["IdSku"] = idSku, ["IdBandeiraRede"] = idBandeira, ["IdGpecon"] = 1, ["CodSku"] = "A100AZ", ["DescSku"] = descricao, ["Inativo"] = true,
+                ["entityAspect"] = new JObject { ["entityTypeName"] = "PrdSkuLoja:#Beltaro.Opl.Artigo.BV.InativacaoSKULoja", ["entityState"] = "Added" } };
+            var bundle = new JObject { ["entities"] = new JArray(loja, skuLoja), ["saveOptions"] = new JObject() };
+            try
+            {
+                using (var response = Program.Host.Send(HttpMethod.Post, "BeltaroOplArtigoInativacaoSKULoja/SaveChanges", "ana", "pw1", new StringContent(bundle.ToString(), System.Text.Encoding.UTF8, "application/json")))
+                    Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, response.Content.ReadAsStringAsync().Result);
+
+                using (var db = new BeltaroOperacional())
+                    Assert.AreEqual(descricao.Substring(0, 60), db.PRD_SKU_LOJA.Single(s => s.ID_SKU == idSku).DESC_SKU_LOJA);
+            }
+            finally
+            {
+                using (var db = new BeltaroOperacional())
+                {
+                    db.PRD_SKU_LOJA.RemoveRange(db.PRD_SKU_LOJA.Where(s => s.ID_SKU == idSku));
+                    db.PRD_SKU_PRODUTO.RemoveRange(db.PRD_SKU_PRODUTO.Where(s => s.ID_SKU == idSku));
+                    db.SaveChanges();
+                }
+            }
+        }
+
         [TestCase("7891234567895", true)]
         [TestCase("7891234567890", false, Description = "wrong check digit")]
         [TestCase("78912345678", false, Description = "no GTIN length")]
