@@ -147,7 +147,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.Queries
                             MARKUP = CASE WHEN 
 											 ISNULL(SUB.CUSTO_MEDIO, 0) > 0 THEN
                                     (CASE WHEN SUM(CASE WHEN LX_TIPO_ITEM IN (1, 3, 14) THEN VOLUME /* QTDE_ITEM */ ELSE 0 END) <> 0 THEN
-                                        SUM((((PRECO_BRUTO_ITEM - ISNULL(DESCONTO_ITEM,0)) * QTDE_ITEM) + ISNULL(VALOR_ACRESCIMO_SUBTOTAL_RATEIO,0) - ISNULL(VALOR_DESCONTO_SUBTOTAL_RATEIO, 0)))
+                                        SUM((((PRECO_BRUTO_ITEM - ISNULL(DESCONTO_ITEM,0)) * QTDE_ITEM) - ISNULL(VALOR_DESCONTO_SUBTOTAL_RATEIO, 0)))
 				                        /
 				                        SUM(CASE WHEN LX_TIPO_ITEM IN (1, 3, 14) THEN QTDE_ITEM ELSE 0 END)
 			                        ELSE
