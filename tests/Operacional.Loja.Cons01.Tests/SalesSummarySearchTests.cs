@@ -60,6 +60,129 @@ namespace Operacional.Loja.Cons01.Tests
             }
         }
 
+        private int l301, l302, l303;
+
+        /// <summary>
+        /// Three stores of tenant 2 (branch 21) with the sales of seller Elsa on day 1: in L301 one sale of two alike item lines
+        /// (50 each, a subtotal discount of 7 each and no surcharge, which the till leaves null); in L302 one item (100, a
+        /// subtotal surcharge of 10, no discount) sold as part of a kit, whose SKU cost 10 on 2024-03-01 and 20 on 2024-01-01
+        /// at the branch (the older record written after the newer); in L303 an upsell sale of 2 items of 30 and two returns of
+        /// one item each, paid back against the sale's payment.
+        /// </summary>
+        [OneTimeSetUp]
+        public void InsertSalesOfLinesKitsAndUpsellReturns()
+        {
+            using (var db = new BeltaroOperacional())
+            {
+                db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = 21, CODIGO_FILIAL = "F21", NOME_FILIAL = "Filial Norte" });
+                var lojas = new[] { "L301", "L302", "L303" }.Select(c => db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = 21, COD_LOJA = c, DESC_LOJA = "Loja " + c, ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = Program.Day1, DATA_ATUALIZACAO = Program.Day1 })).ToArray();
+                var artigo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 2, COD_ARTIGO = "A76", DESC_ARTIGO = "Camisa", LX_INDICADOR_MERCADORIA = "M", DATA_ATUALIZACAO = Program.Day1 });
+                var artigoKit = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 2, COD_ARTIGO = "KIT76", DESC_ARTIGO = "Kit camisas", LX_INDICADOR_MERCADORIA = "M", DATA_ATUALIZACAO = Program.Day1 });
+                db.SaveChanges();
+                var sku = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 2, COD_SKU = "S76", DESC_SKU = "Camisa P", ID_ARTIGO = artigo.ID_ARTIGO });
+                var skuKit = db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 2, COD_SKU = "K76", DESC_SKU = "Kit camisas", ID_ARTIGO = artigoKit.ID_ARTIGO });
+                var elsa = db.LJV_VENDEDOR.Add(new LJV_VENDEDOR { ID_BELTARO = 2, ID_GPECON = 2, ID_LOJA = lojas[0].ID_LOJA, COD_VENDEDOR = "V76", NOME_VENDEDOR = "Elsa", CPF = "76", VENDEDOR_APELIDO = "Elsa" });
+                db.SaveChanges();
+                l301 = lojas[0].ID_LOJA;
+                l302 = lojas[1].ID_LOJA;
+                l303 = lojas[2].ID_LOJA;
+                db.STK_CUSTO.Add(new STK_CUSTO { ID_BELTARO = 2, ID_FILIAL_PFJ = 21, ID_SKU = sku.ID_SKU, CUSTO_MEDIO = 10, QTDE_SALDO = 1, DATA_CUSTO = Program.Day1.AddDays(-3) });
+                db.SaveChanges();
+                db.STK_CUSTO.Add(new STK_CUSTO { ID_BELTARO = 2, ID_FILIAL_PFJ = 21, ID_SKU = sku.ID_SKU, CUSTO_MEDIO = 20, QTDE_SALDO = 1, DATA_CUSTO = Program.Day1.AddMonths(-2) });
+                Action<long, int, byte, bool, decimal> atendimento = (id, idLoja, tipo, upsell, qtde) =>
+                {
+                    db.LJV_ATENDIMENTO.Add(new LJV_ATENDIMENTO { ID_BELTARO = 2, ID_GPECON = 2, ID_ATENDIMENTO = id, ID_FILIAL_PFJ = 21, ID_LOJA = idLoja, ID_CAIXA_CTRL = 10, LX_TIPO_ATENDIMENTO = tipo, LX_STATUS_ATENDIMENTO = 3, INDICA_UP_SELL = upsell, NUMERO_ATENDIMENTO = id.ToString(), DATA_ATENDIMENTO = Program.Day1, DATA_HORA_INTEGRACAO = Program.Day1, QTDE_MERCADORIA_SERVICO = qtde });
+                    db.LJV_ATENDIMENTO_VENDEDOR.Add(new LJV_ATENDIMENTO_VENDEDOR { ID_BELTARO = 2, ID_ATENDIMENTO_VENDEDOR = id * 10, ID_ATENDIMENTO = id, ID_VENDEDOR = elsa.ID_VENDEDOR });
+                };
+                Action<long, long, decimal, int, decimal?, decimal?, int?> item = (id, atend, preco, qtde, desconto, acrescimo, kit) =>
+                    db.LJV_ATENDIMENTO_ITEM.Add(new LJV_ATENDIMENTO_ITEM { ID_BELTARO = 2, ID_ATENDIMENTO_ITEM = id, ID_ATENDIMENTO = atend, SEQ_ITEM = (short)(id % 10), LX_TIPO_ITEM = 1, ID_SKU = sku.ID_SKU, ID_SKU_SOLICITADO = kit, QTDE_ITEM = qtde, VOLUME = qtde, PRECO_BRUTO_ITEM = preco, VALOR_ITEM = preco * qtde, VALOR_DESCONTO_SUBTOTAL_RATEIO = desconto, VALOR_ACRESCIMO_SUBTOTAL_RATEIO = acrescimo });
+                Action<long, long, decimal, long?> pagamento = (id, atend, valor, destino) =>
+                    db.LJV_ATENDIMENTO_PGTO.Add(new LJV_ATENDIMENTO_PGTO { ID_BELTARO = 2, ID_ATENDIMENTO_PGTO = id, ID_ATENDIMENTO = atend, LX_ID_TIPO_PGTO = 1, PARCELA = 1, VALOR = valor, VENCIMENTO = Program.Day1, PARCELAS_CARTAO = 1, ID_ATENDIMENTO_PGTO_DESTINO = destino });
+                atendimento(760, l301, 1, false, 2);
+                item(7601, 760, 50, 1, 7, null, null);
+                item(7602, 760, 50, 1, 7, null, null);
+                atendimento(761, l302, 1, false, 1);
+                item(7611, 761, 100, 1, 0, 10, skuKit.ID_SKU);
+                atendimento(762, l303, 1, true, 2);
+                item(7621, 762, 30, 2, null, null, null);
+                pagamento(7620, 762, 60, null);
+                foreach (var devolucao in new long[] { 763, 764 })
+                {
+                    atendimento(devolucao, l303, 2, false, 1);
+                    item(devolucao * 10 + 1, devolucao, 30, 1, null, null, null);
+                    pagamento(devolucao * 10, devolucao, 30, 7620);
+                }
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>The one row of a sales summary tab searched by store, with the upsell switch on or off, as ivo.</summary>
+        private static JToken StoreRow(string screen, string tab, int store, bool upsell)
+        {
+            var search = Uri.EscapeDataString("[{\"Field\":\"V_RESUMO_VENDAS.ID_LOJA\",\"Value\":" + store + "}" + (upsell ? ",{\"Field\":\"IndicaParametroUpsellAtivo\",\"Value\":true}" : "") + "]");
+            using (var response = Program.Host.Send(HttpMethod.Get, "BeltaroOperacionalLojaCons01" + screen + "/GetVResumoVendas_" + tab + "ByEntitySearchNoAssociations?jEntitySearch=" + search, "ivo", "pw6"))
+            {
+                var body = response.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, body);
+                return JToken.Parse(body).Single();
+            }
+        }
+
+        /// <summary>
+        /// The seller tab's share of Elsa, the only seller of store L301, is the whole store's sales (100%): the company total it
+        /// divides by counts both of the sale's alike lines (43 + 43), as her sales do.
+        /// </summary>
+        [TestCase(false)]
+        [TestCase(true)]
+        public void SellerTabShareCountsAlikeLinesOfASaleInTheTotal(bool upsell)
+        {
+            var row = StoreRow("ConsResumoVendas", "Vendedor", l301, upsell);
+
+            Assert.AreEqual(new object[] { "Elsa", 86m, 100m }, new object[] { (string)row["NomeVendedor"], (decimal)row["ValorLiquidoVenda"], (decimal)row["Participacao"] });
+        }
+
+        /// <summary>The store tab of L301 gives the subtotal discount of both lines (7 + 7), whose surcharge is null.</summary>
+        [TestCase(false)]
+        [TestCase(true)]
+        public void StoreTabCountsTheSubtotalDiscountOfLinesWithoutSurcharge(bool upsell)
+        {
+            var row = StoreRow("ConsResumoVendas", "Loja", l301, upsell);
+
+            Assert.AreEqual(new object[] { "L301", 14m }, new object[] { (string)row["CodLoja"], (decimal?)row["ValorDescontoSubtotalRateio"] });
+        }
+
+        /// <summary>The kit tab's markup of the kit sold in L302 is its net price (100 plus the surcharge of 10) over the cost of 10.</summary>
+        [TestCase(false)]
+        [TestCase(true)]
+        public void KitTabMarkupCountsTheSurchargeOnce(bool upsell)
+        {
+            var row = StoreRow("ConsResumoVendas", "Kit", l302, upsell);
+
+            Assert.AreEqual(new object[] { "KIT76", 110m, 11m }, new object[] { (string)row["CodKit"], (decimal)row["ValorLiquidoVenda"], (decimal)row["Markup"] });
+        }
+
+        /// <summary>The kit tab's cost of goods sold in L302 is the SKU's latest cost at the branch up to the sale's day (10, not 20).</summary>
+        [TestCase(false)]
+        [TestCase(true)]
+        public void KitTabCostOfGoodsSoldIsTheLatestCost(bool upsell)
+        {
+            var row = StoreRow("ConsResumoVendas", "Kit", l302, upsell);
+
+            Assert.AreEqual(new object[] { "KIT76", 10m }, new object[] { (string)row["CodKit"], (decimal)row["CustoMercadoriaVendida"] });
+        }
+
+        /// <summary>
+        /// The upsell screen's seller tab, with the upsell switch on and the seller tab's own switch off (exchanges netted), gives
+        /// Elsa's upsell sale in L303 once (60), though two returns (30 each) were paid back against it.
+        /// </summary>
+        [Test]
+        public void UpsellSellerTabCountsAnUpsellSaleWithTwoReturnsOnce()
+        {
+            var row = StoreRow("ConsResumoVendasUpsell", "Vendedor", l303, true);
+
+            Assert.AreEqual(new object[] { "Elsa", 60m, 60m }, new object[] { (string)row["NomeVendedor"], (decimal)row["ValorLiquidoVenda"], (decimal)row["ValorDevolucao"] });
+        }
+
         /// <summary>An attendance of tenant 2 (type 1 sale, paid in cash, or 2 return) with one item, of one seller.</summary>
         private static void Sale(BeltaroOperacional db, long id, int idLoja, decimal valor, DateTime day, int vendedor, byte tipo = 1, bool cancelado = false)
         {
