@@ -1,7 +1,8 @@
 // The SQL Server statements that the SQLite stand-in reads otherwise: the contexts open each connection with SQL Server's
 // "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED", which runs as SQLite's own switch to dirty reads, and hand-written
 // SQL names tables with their schema (LX_LJV.LJV_VENDEDOR), which the provider drops from the models' tables as well, and
-// gives them table hints (WITH (NOLOCK)), which SQLite has no use for: its reads are dirty already. Its select lists name
+// gives them table hints (WITH (NOLOCK), WITH (UPDLOCK, HOLDLOCK)), which SQLite has no use for: its reads are dirty
+// already, and a write locks the whole database file until its transaction ends. Its select lists name
 // columns as "Alias = expression", which SQLite reads as "expression AS Alias"; ISNULL and GETDATE are SQLite functions
 // (ISNULL, a keyword of SQLite's, is called by its quoted name), and so is the databases' dbo.getlocaldate(), which no part
 // declares (the local date and time, as GETDATE). A text literal in SQL Server's unseparated date form ('yyyyMMdd', with a
@@ -40,7 +41,7 @@ namespace Beltaro.Web
     {
         private static readonly Regex Schema = new Regex(@"(?<![\w.\]])\[?(?:LX_[A-Za-z]+|dbo)\]?\.(?=\[?[A-Za-z_])", RegexOptions.IgnoreCase);
 
-        private static readonly Regex NoLock = new Regex(@"\s*(?:WITH\s*)?\(\s*NOLOCK\s*\)", RegexOptions.IgnoreCase);
+        private static readonly Regex NoLock = new Regex(@"\s*(?:WITH\s*)?\(\s*(?:NOLOCK|UPDLOCK\s*,\s*HOLDLOCK)\s*\)", RegexOptions.IgnoreCase);
 
         static SqlServerStatements()
         {
