@@ -27,7 +27,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// </summary>
         [DataMember()]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "Id Origem Mercadoria", Description = "", Order = 0, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ORIGEM_MERCADORIA.ID_ORIGEM_MERCADORIA]")]
@@ -135,7 +135,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// </summary>
         [DataMember()]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "Id Prd Variante Valor", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_ARTIGO_VARIANTE_VALOR.ID_PRD_VARIANTE_VALOR]")]
@@ -201,7 +201,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// </summary>
         [DataMember()]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "Id Prd Variante Valor1", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_ARTIGO_VARIANTE_VALOR.ID_PRD_VARIANTE_VALOR]")]
@@ -334,7 +334,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         private int? _IdPrdVarianteValor2;
         [DataMember()]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "Id Prd Variante Valor2", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_ARTIGO_VARIANTE_VALOR.ID_PRD_VARIANTE_VALOR]")]
@@ -447,7 +447,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         private int? _IdPrdVarianteValor3;
         [DataMember()]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "Id Prd Variante Valor3", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_ARTIGO_VARIANTE_VALOR.ID_PRD_VARIANTE_VALOR]")]
@@ -585,7 +585,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         private int? _IdPrdVarianteValor4;
         [DataMember()]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.Display(Name = "Id Prd Variante Valor4", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_ARTIGO_VARIANTE_VALOR.ID_PRD_VARIANTE_VALOR]")]

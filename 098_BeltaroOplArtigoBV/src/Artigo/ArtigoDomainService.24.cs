@@ -330,7 +330,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 		/// </summary>
 		[Key()]
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name = "Id Atributo Definicao", Description = "", Order = 5, AutoGenerateField = false, GroupName = "", ResourceType = null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_CLASSE_VARIANTE.TCS_ATRIBUTO_DEFINICAO.ID_ATRIBUTO_DEFINICAO]")]
@@ -478,7 +478,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		[Key()]
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name = "Código da Unidade de Medida", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_UNIDADE_MEDIDA.ID_UNIDADE_MEDIDA]")]
@@ -575,7 +575,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
 		[Key()]
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[Editable(true)]
 		[Display(Name = "Código do Grupo Econômico", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_GRUPO_ECONOMICO.ID_GPECON]")]

@@ -368,7 +368,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// AutoGenerateField is true.
         /// </summary>
         [FunctionalPoint(IsEditable=false, ObjectClass="TextBox", FilterDataKey="TBC_GRUPO_ECONOMICO.ID_GPECON")]
-        [DataMember()] [XmlAttribute()] [EditableAttribute(true)]
+        [DataMember()] [XmlElement()] [EditableAttribute(true)]
         [Display(Name = @"IdGpecon", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [Key()]
         public int? IdGpecon 
@@ -456,7 +456,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// (-32768 to 32767).
         /// </summary>
         [FunctionalPoint(IsEditable=false, ObjectClass="TextBox", FilterDataKey="GEO_UNIDADE_FEDERACAO.ID_UF")]
-        [DataMember()] [XmlAttribute()] [EditableAttribute(true)]
+        [DataMember()] [XmlElement()] [EditableAttribute(true)]
         [Display(Name = @"Id Uf", Description = "", Order = 1, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [Key()]
         public short? IdUf 
@@ -704,7 +704,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// picked.
         /// </summary>
         [FunctionalPoint(IsEditable=false, ObjectClass="TextBox", FilterDataKey="LCF_FINALIDADE.ID_FINALIDADE")]
-        [DataMember()] [XmlAttribute()] [EditableAttribute(true)]
+        [DataMember()] [XmlElement()] [EditableAttribute(true)]
         [Display(Name = @"Código da Finalidade", Description = "", Order = 1, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [Key()]
         public short? IdFinalidade 
@@ -770,7 +770,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// Nullable short key, visible in the grid; null means no operation is picked.
         /// </summary>
         [FunctionalPoint(IsEditable=false, ObjectClass="TextBox", FilterDataKey="LCF_OPERACAO.ID_OPERACAO")]
-        [DataMember()] [XmlAttribute()] [EditableAttribute(true)]
+        [DataMember()] [XmlElement()] [EditableAttribute(true)]
         [Display(Name = @"Código da Operacão", Description = "", Order = 1, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [Key()]
         public short? IdOperacao 
@@ -793,7 +793,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// byte? holds 0 to 255 or null; what the values mean is not defined here.
         /// </summary>
         [FunctionalPoint(IsEditable=false, ObjectClass="TextBox", FilterDataKey="LCF_OPERACAO.LX_TIPO_OPERACAO")]
-        [DataMember()] [XmlAttribute()] [EditableAttribute(true)]
+        [DataMember()] [XmlElement()] [EditableAttribute(true)]
         [Display(Name = @"Tipo de Operacão", Description = "", Order = 2, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         public byte? LxTipoOperacao 
         {						

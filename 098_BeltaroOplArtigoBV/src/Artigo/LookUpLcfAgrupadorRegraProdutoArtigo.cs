@@ -68,7 +68,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
         /// </summary>
         [Key]
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable( true )]
         [Display( Name = "Id Agrupador Regra",
                 Description = "",
