@@ -341,7 +341,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 		  	     if (!ReferenceEquals(_PrdArtigo, value))
 				 {
            	         _PrdArtigo = value;
-				     RaisePropertyChanged("PrdArtigoList");
+				     RaisePropertyChanged("PrdArtigo");
                  }
 	      	}
         }

@@ -192,7 +192,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 				if ((_PrdArtigo != value))
 				{
 					_PrdArtigo = value;
-					this.RaisePropertyChanged("PrdArtigoList");
+					this.RaisePropertyChanged("PrdArtigo");
 				}
 			}
 		}

@@ -237,7 +237,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 				if (!ReferenceEquals(this._PrdArtigo, value))
 				{
 					this._PrdArtigo = value;
-					this.RaisePropertyChanged("PrdArtigoList");
+					this.RaisePropertyChanged("PrdArtigo");
 				}
             }
         }

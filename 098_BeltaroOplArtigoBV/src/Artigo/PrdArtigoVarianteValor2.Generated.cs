@@ -439,11 +439,11 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             set {
                 if ((_PrdArtigo != value)) {
                     _PrdArtigo = value;
-                    // The notification names "PrdArtigoList", not "PrdArtigo", so a binding on
-                    // PrdArtigo itself is not told of the change. The reference is stored without
+                    // The notification names PrdArtigo, so a binding on it is told of the change.
+                    // The reference is stored without
                     // ValidateProperty or RaiseDataMemberChanging, so setting it does not mark the
                     // entity as changed in the way the scalar properties do.
-                    RaisePropertyChanged("PrdArtigoList");
+                    RaisePropertyChanged("PrdArtigo");
                 }
             }
         }

@@ -405,7 +405,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo {
                 // change events, unlike the scalar properties.
                 if ((this._PrdArtigo != value)) {
                     this._PrdArtigo = value;
-                    this.RaisePropertyChanged("PrdArtigoList");
+                    this.RaisePropertyChanged("PrdArtigo");
                 }
             }
         }

@@ -394,7 +394,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 if (_PrdArtigo != value)
                 {
                     this._PrdArtigo = value;
-                    this.RaisePropertyChanged("PrdArtigoList");
+                    this.RaisePropertyChanged("PrdArtigo");
                 }
             }
         }

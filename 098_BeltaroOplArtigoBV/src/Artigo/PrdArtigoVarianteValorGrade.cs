@@ -350,7 +350,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 if (!object.ReferenceEquals(this._PrdArtigo, value))
                 {
                     this._PrdArtigo = value;
-                    base.RaisePropertyChanged("PrdArtigoList");
+                    base.RaisePropertyChanged("PrdArtigo");
                 }
             }
         }

@@ -491,9 +491,8 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 if (!(_PrdSkuProduto == value))
                 {
                     _PrdSkuProduto = value;
-                    // The notification is raised under the name PrdSkuProdutoList, not the name of
-                    // this property.
-                    this.RaisePropertyChanged("PrdSkuProdutoList");
+                    // The notification is raised under the name of this property.
+                    this.RaisePropertyChanged("PrdSkuProduto");
                 }
             }
         }

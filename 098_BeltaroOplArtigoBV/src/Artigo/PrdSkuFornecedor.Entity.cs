@@ -600,7 +600,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                 if ((_PrdSkuProduto != value))
                 {
                     _PrdSkuProduto = value;
-                    this.RaisePropertyChanged("PrdSkuProdutoList");
+                    this.RaisePropertyChanged("PrdSkuProduto");
                 }
             }
         }

@@ -532,10 +532,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
                     // primitive setters, so replacing the parent is not tracked as a data-member
                     // change.
                     this._PrdArtigo = value;
-                    // The notification is raised under the name "PrdArtigoList", not "PrdArtigo",
-                    // so a binding to PrdArtigo does not hear this change; renaming either side
-                    // changes which listeners are notified.
-                    this.RaisePropertyChanged("PrdArtigoList");
+                    // The notification is raised under the name "PrdArtigo", so a binding to
+                    // PrdArtigo hears this change.
+                    this.RaisePropertyChanged("PrdArtigo");
                 }
             }
         }
