@@ -38,7 +38,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             BeltaroOperacional context = new BeltaroOperacional();
 
             if (entitySearch.GetExpressionValue("CodClassifFiscal", 1) != null) { CodClassifFiscal = entitySearch.GetExpressionValue("CodClassifFiscal", 1).ToString(); }
-            if (entitySearch.GetExpressionValue("IdClassifFiscal", 1) != null) { IdClassifFiscal = (int)entitySearch.GetExpressionValue("IdClassifFiscal", 1); }
+            if (entitySearch.GetExpressionValue("IdClassifFiscal", 1) != null) { IdClassifFiscal = Convert.ToInt32(entitySearch.GetExpressionValue("IdClassifFiscal", 1)); }
 
             //Removendo dados que atrapalham a consulta interna.
             for (int i = 0; i < entitySearch.Expressions.Count() - 1; i++)

@@ -628,10 +628,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 
             if (entitySearch.GetExpressionValue("CodClassifFiscal", 1) != null)
                 codClassifFiscal = entitySearch.GetExpressionValue("CodClassifFiscal", 1).ToString();
-            // This direct cast assumes the expression value is a boxed int. A boxed long or short,
-            // or a string, would throw InvalidCastException here.
+            // The id is read from whatever number type or text the search carries.
             if (entitySearch.GetExpressionValue("IdClassifFiscal", 1) != null)
-                idClassifFiscal = (int)entitySearch.GetExpressionValue("IdClassifFiscal", 1);
+                idClassifFiscal = Convert.ToInt32(entitySearch.GetExpressionValue("IdClassifFiscal", 1));
 
             // Strips the classification filters out of the generic search so that only the
             // remaining criteria reach the dynamic where clause. Each filter occupies a field

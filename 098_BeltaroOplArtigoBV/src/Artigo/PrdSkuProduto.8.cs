@@ -34,7 +34,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             if (entitySearch.GetExpressionValue("CodClassifFiscal") != null)
                 codClasFiscalSelecionado = entitySearch.GetExpressionValue("CodClassifFiscal").ToString();
             if (entitySearch.GetExpressionValue("IdClassifFiscal") != null)
-                idClassifFiscal = (int)entitySearch.GetExpressionValue("IdClassifFiscal");
+                idClassifFiscal = Convert.ToInt32(entitySearch.GetExpressionValue("IdClassifFiscal"));
 
             // Each classification filter takes up the field name, the operator and the value, plus
             // a connector when one follows. These entries are marked excluded so the
