@@ -92,7 +92,7 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
 		[Editable(true)]
 		[Display(Name="Id Cest", Description="", GroupName="", Order=4, AutoGenerateField=true)]
 		[FunctionalPoint(@"Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[LookUpTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];LookUpName[LookUpLcfCodEspecificadorSt];LookUpTitle[Seleção de (Id Cest)];LookUpQuery[executeLookUpLcfCodEspecificadorSt];LookUpFinalize[finalizeLookUpLcfCodEspecificadorSt];LookUpDisplayColumns[{""CodCest"" : ""Código do CEST"", ""DescCest"" : ""Especificador da Subst. Tributária"", ""IdCest"" : ""Id Cest""}];LookUpColumns[{""CodCest"" : true, ""DescCest"" : true, ""IdCest"" : false}];FilterDataKey[PRD_SKU_PRODUTO.LCF_COD_ESPECIFICADOR_ST.ID_CEST];IsMeasure[false]")]
-		[BeltaroPublicationField(EdmKey = "PRD_SKU_PRODUTO.LCF_COD_ESPECIFICADOR_ST.ID_CEST", IsSuggestion = false, LookUpInfo = "Int32#IdCest#true##12:0##Id Cest#4#false##::LookUpLcfCodEspecificadorSt##false#false##LCF_COD_ESPECIFICADOR_ST#Beltaro.Opl.Artigo.BV.Artigo#IQueryable###true#false")]
+		[BeltaroPublicationField(EdmKey = "PRD_SKU_PRODUTO.LCF_COD_ESPECIFICADOR_ST.ID_CEST", IsSuggestion = false, LookUpInfo = "System.Nullable<Int32>#IdCest#true##12:0##Id Cest#4#false##::LookUpLcfCodEspecificadorSt##false#false#LCF_COD_ESPECIFICADOR_ST#LCF_COD_ESPECIFICADOR_ST#Beltaro.Opl.Artigo.BV.Artigo#IQueryable###true#false")]
 		public Nullable<int> IdCest
 		{
 			get
