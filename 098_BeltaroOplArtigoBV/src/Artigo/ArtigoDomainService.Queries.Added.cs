@@ -51,9 +51,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             List<ObjectParameter> parameters;
             List<EntitySearch> entitySearch;
             var expression = GetArtigoSearchExpression(typeof(PrdArtigo), serializedEntitySearch, jEntitySearch, out parameters, out entitySearch);
-            var query = DbContext.PRD_ARTIGO.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO, PrdArtigo>().OrderByKey().Skip(skip).Take(take);
+            var query = DbContext.PRD_ARTIGO.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO, PrdArtigo>().OrderByKey();
             SetPrdArtigoBusinessFilter(ref query, entitySearch);
-            return query;
+            return query.Skip(skip).Take(take);
         }
 
         private void AuthorizePrdArtigo(string operation)
@@ -422,9 +422,9 @@ namespace Beltaro.Opl.Artigo.BV.Artigo
             List<ObjectParameter> parameters;
             List<EntitySearch> entitySearch;
             var expression = GetArtigoSearchExpression(typeof(PrdArtigoVarianteValorGrade), serializedEntitySearch, jEntitySearch, out parameters, out entitySearch);
-            var query = DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO_VARIANTE_VALOR, PrdArtigoVarianteValorGrade>().OrderByKey().Skip(skip).Take(take);
+            var query = DbContext.PRD_ARTIGO_VARIANTE_VALOR.Where(expression, parameters.ToArray()).SelectByEdmKey<PRD_ARTIGO_VARIANTE_VALOR, PrdArtigoVarianteValorGrade>().OrderByKey();
             SetPrdArtigoVarianteValorGradeBusinessFilter(ref query, entitySearch);
-            return query;
+            return query.Skip(skip).Take(take);
         }
 
         private void AuthorizePrdArtigoVarianteValorGrade(string operation)
