@@ -367,7 +367,7 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
                 if (this._LcfAgrupadorRegraLocal != value)
                 {
                     this._LcfAgrupadorRegraLocal = value;
-                    this.RaisePropertyChanged("LcfAgrupadorRegraLocalList");
+                    this.RaisePropertyChanged("LcfAgrupadorRegraLocal");
                 }
             }
         }

@@ -437,8 +437,7 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
                 if (!ReferenceEquals(_LjvLoja, value))
                 {
                     _LjvLoja = value;
-                    // The notification name raised here is not the property's own name.
-                    this.RaisePropertyChanged("LjvLojaList");
+                    this.RaisePropertyChanged("LjvLoja");
                 }
             }
         }

@@ -381,7 +381,7 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
 						if ((this._TbcFornecedor != value))
 						{
 							this._TbcFornecedor = value;
-							this.RaisePropertyChanged("TbcFornecedorList");
+							this.RaisePropertyChanged("TbcFornecedor");
 						}
                     } 
                 }

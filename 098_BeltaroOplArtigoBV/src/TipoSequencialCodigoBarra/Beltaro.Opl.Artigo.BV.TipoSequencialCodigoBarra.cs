@@ -263,7 +263,7 @@ namespace Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra {
                 // events.
                 if ((this._TbcTipoSequencialCodigoBarra != value)) {
                     this._TbcTipoSequencialCodigoBarra = value;
-                    this.RaisePropertyChanged("TbcTipoSequencialCodigoBarraList");
+                    this.RaisePropertyChanged("TbcTipoSequencialCodigoBarra");
                 }
             }
         }
