@@ -1423,9 +1423,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
                 if (_VResumoVendasFiltro != value)
                 {
                     _VResumoVendasFiltro = value;
-                    // The change is raised under the name VResumoVendasFiltroList, not the
-                    // property's own name, so only listeners bound to that name are notified.
-                    RaisePropertyChanged("VResumoVendasFiltroList");
+                    RaisePropertyChanged("VResumoVendasFiltro");
                 }
             }
         }

@@ -903,7 +903,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas {
 				// changing event.
 				if(!ReferenceEquals(this._VResumoVendasFiltro, value)) {
 					this._VResumoVendasFiltro = value;
-					this.RaisePropertyChanged("VResumoVendasFiltroList");
+					this.RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

@@ -1336,10 +1336,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 					// This setter skips ValidateProperty and the DataMember changing and changed
 					// events that the scalar properties raise.
 					this._VResumoVendasFiltro = value;
-					// Raises the change under "VResumoVendasFiltroList", not under this property's
-					// own name. Bindings that listen for "VResumoVendasFiltro" will not be
-					// notified.
-					this.RaisePropertyChanged("VResumoVendasFiltroList");
+					this.RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

@@ -1108,7 +1108,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				if ((this._VResumoVendasFiltro != value))
 				{
 					this._VResumoVendasFiltro = value;
-					this.RaisePropertyChanged("VResumoVendasFiltroList");
+					this.RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

@@ -892,7 +892,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				if (!ReferenceEquals(_VResumoVendasFiltro, value))
 				{
 					_VResumoVendasFiltro = value;
-					RaisePropertyChanged("VResumoVendasFiltroList");
+					RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

@@ -338,7 +338,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				if (_VResumoVendasFiltro != value)
 				{
 					_VResumoVendasFiltro = value;
-					RaisePropertyChanged("VResumoVendasFiltroList");
+					RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

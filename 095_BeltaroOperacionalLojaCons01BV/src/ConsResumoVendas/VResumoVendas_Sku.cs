@@ -984,9 +984,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				if (_VResumoVendasFiltro != value)
 				{
 					_VResumoVendasFiltro = value;
-					// Raises a change notification under the name "VResumoVendasFiltroList" rather
-					// than the property's own name. Bindings listen for that name.
-					RaisePropertyChanged("VResumoVendasFiltroList");
+					RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

@@ -589,11 +589,8 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				if ((this._VResumoVendasFiltro != value))
 				{
 					this._VResumoVendasFiltro = value;
-					// The event named here is VResumoVendasFiltroList, not the name of this
-					// property, and no Changing event is raised, unlike the primitive setters.
-					// Code that waits for a change under the name VResumoVendasFiltro hears
-					// nothing from this setter.
-					this.RaisePropertyChanged("VResumoVendasFiltroList");
+					// No Changing event is raised, unlike the primitive setters.
+					this.RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

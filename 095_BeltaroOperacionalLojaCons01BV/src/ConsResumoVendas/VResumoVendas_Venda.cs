@@ -907,9 +907,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 				if(!object.ReferenceEquals(this._VResumoVendasFiltro, value)) 
 				{ 	
 					this._VResumoVendasFiltro = value;
-				    // The notification is raised under the name VResumoVendasFiltroList, not under
-				    // the property's own name.
-				    this.RaisePropertyChanged("VResumoVendasFiltroList");
+				    this.RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

@@ -403,7 +403,7 @@ using System.ComponentModel;
 	            // Unlike the scalar setters, this link skips ValidateProperty and the changing
 	            // event, and goes straight to assignment.
 	            this._VResumoVendasFiltro = value;
-	            this.RaisePropertyChanged("VResumoVendasFiltroList");
+	            this.RaisePropertyChanged("VResumoVendasFiltro");
 		   	}
 		}
       }

@@ -186,7 +186,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 		public VResumoVendasFiltro VResumoVendasFiltro
 		{
 			get { return this._VResumoVendasFiltro; }
-			set { if (this._VResumoVendasFiltro != value) { this._VResumoVendasFiltro = value; this.RaisePropertyChanged("VResumoVendasFiltroList"); } }
+			set { if (this._VResumoVendasFiltro != value) { this._VResumoVendasFiltro = value; this.RaisePropertyChanged("VResumoVendasFiltro"); } }
 		}
 	}
 }

@@ -539,7 +539,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 				if ((this._VResumoVendasFiltro != value))
 				{
 					this._VResumoVendasFiltro = value;
-					this.RaisePropertyChanged("VResumoVendasFiltroList");
+					this.RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

@@ -915,11 +915,9 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                 if (_VResumoVendasFiltro != value)
                 {
                     _VResumoVendasFiltro = value;
-                    // The change event uses the name "VResumoVendasFiltroList", not the property's
-                    // own name, so listeners bound to "VResumoVendasFiltro" are not notified. No
-                    // validation or changing event is raised for this association, unlike the
+                    // No validation or changing event is raised for this association, unlike the
                     // scalar members.
-                    RaisePropertyChanged("VResumoVendasFiltroList");
+                    RaisePropertyChanged("VResumoVendasFiltro");
                 }
             }
         }

@@ -1505,9 +1505,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                 if (!Object.ReferenceEquals(_VResumoVendasFiltro, value))
                 {
                     _VResumoVendasFiltro = value;
-                    // This raises "VResumoVendasFiltroList" rather than the property's own name.
-                    // Change listeners that watch "VResumoVendasFiltro" get no notification.
-                    RaisePropertyChanged("VResumoVendasFiltroList");
+                    RaisePropertyChanged("VResumoVendasFiltro");
                 }
             }
         }

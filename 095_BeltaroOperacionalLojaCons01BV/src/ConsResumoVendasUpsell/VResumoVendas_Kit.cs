@@ -916,9 +916,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 				if (!ReferenceEquals(_VResumoVendasFiltro, value))
 				{
 					_VResumoVendasFiltro = value;
-					// The notification name passed here is VResumoVendasFiltroList, not the
-					// property name.
-					RaisePropertyChanged("VResumoVendasFiltroList");
+					RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

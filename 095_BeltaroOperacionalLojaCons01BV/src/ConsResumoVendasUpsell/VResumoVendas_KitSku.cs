@@ -1020,7 +1020,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                 if ((this._VResumoVendasFiltro != value))
                 {
                     this._VResumoVendasFiltro = value;
-                    this.RaisePropertyChanged("VResumoVendasFiltroList");
+                    this.RaisePropertyChanged("VResumoVendasFiltro");
                 }
             }
         }

@@ -297,7 +297,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     // the association pairs that key with the filter's EntityUniqueKey. No
                     // validation or changing notification runs here, unlike the scalar setters.
                     this._VResumoVendasFiltro = value;
-                    RaisePropertyChanged("VResumoVendasFiltroList");
+                    RaisePropertyChanged("VResumoVendasFiltro");
                 }
             }
         }

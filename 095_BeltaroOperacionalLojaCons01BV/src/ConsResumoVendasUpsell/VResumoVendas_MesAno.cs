@@ -1165,7 +1165,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 			    if (!ReferenceEquals(_VResumoVendasFiltro, value)) 
 			    { 
 			        _VResumoVendasFiltro = value; 
-			        RaisePropertyChanged("VResumoVendasFiltroList"); 
+			        RaisePropertyChanged("VResumoVendasFiltro"); 
 			    } 
 			} 
 		}

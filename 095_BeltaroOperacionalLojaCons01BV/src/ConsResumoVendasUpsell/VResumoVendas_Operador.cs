@@ -350,9 +350,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                     // the new parent, so the key named by the association must be set separately
                     // to keep the two in step.
                     this._VResumoVendasFiltro = value;
-                    // The notification names "VResumoVendasFiltroList", not this property, so
-                    // listeners bound to "VResumoVendasFiltro" itself are not told of the change.
-                    this.RaisePropertyChanged("VResumoVendasFiltroList");
+                    this.RaisePropertyChanged("VResumoVendasFiltro");
                 }
             }
         }

@@ -1188,10 +1188,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
                 if (_VResumoVendasFiltro != value)
                 {
                     _VResumoVendasFiltro = value;
-                    // The notification uses the name "VResumoVendasFiltroList", not the property
-                    // name. Bindings listening for "VResumoVendasFiltro" are not told about the
-                    // change.
-                    RaisePropertyChanged(@"VResumoVendasFiltroList");
+                    RaisePropertyChanged(@"VResumoVendasFiltro");
                 }
             }
         }

@@ -776,13 +776,11 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 
 			set
 			{
-				// Replacing the association raises a change notice under the name
-				// VResumoVendasFiltroList, not under this property's own name, so a binding on
-				// VResumoVendasFiltro is not notified by this setter.
+				// Replacing the association raises a change notice under this property's own name.
 				if ((@_VResumoVendasFiltro != value))
 				{
 					this._VResumoVendasFiltro = value;
-					this.RaisePropertyChanged("VResumoVendasFiltroList");
+					this.RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

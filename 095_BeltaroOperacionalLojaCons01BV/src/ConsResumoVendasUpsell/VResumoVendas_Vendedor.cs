@@ -406,10 +406,7 @@ public partial class VResumoVendas_Vendedor : Entity
 				if(((object)this._VResumoVendasFiltro != (object)value))
 				{
 					this._VResumoVendasFiltro = value;
-					// The notification names "VResumoVendasFiltroList", not this property's own
-					// name, so bindings listening for "VResumoVendasFiltro" are not told of the
-					// change.
-					this.RaisePropertyChanged("VResumoVendasFiltroList");
+					this.RaisePropertyChanged("VResumoVendasFiltro");
 				}
 			}
 		}

@@ -363,11 +363,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsultaAtendimentoLojaVendedor
                     // the association key and this reference can differ until the key is set
                     // separately.
                     this._ConsultaAtendimentoLojaVendedorFiltro = value;
-                    // The change notice carries the name
-                    // ConsultaAtendimentoLojaVendedorFiltroList, not the property's own name, so
-                    // only handlers that listen for that exact string react when the filter
-                    // reference changes.
-                    this.RaisePropertyChanged("ConsultaAtendimentoLojaVendedorFiltroList");
+                    this.RaisePropertyChanged("ConsultaAtendimentoLojaVendedorFiltro");
                 }
             }
         }
