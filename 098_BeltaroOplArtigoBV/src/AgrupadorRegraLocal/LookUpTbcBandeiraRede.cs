@@ -90,7 +90,7 @@ namespace Beltaro.Opl.Artigo.BV.AgrupadorRegraLocal
         /// </summary>
         [DataMember()]
         [Key()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [EditableAttribute(true)]
         [Display(Name="Id Bandeira Rede", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]

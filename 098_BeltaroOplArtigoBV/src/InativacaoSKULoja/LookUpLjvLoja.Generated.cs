@@ -144,7 +144,7 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// </summary>
 		[DataMember]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[LJV_LOJA.TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
 		[Editable(allowEdit: true)]
 		[Display(Name = "Id Bandeira Rede", Description = "", Order = 4, AutoGenerateField = false, GroupName = "")]

@@ -31,7 +31,7 @@ namespace Beltaro.Opl.Artigo.BV.InativacaoSKULoja
 		/// </summary>
 		[DataMember]
 		[Key()]
-		[XmlAttribute()]
+		[XmlElement()]
 		[FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_BANDEIRA_REDE.ID_BANDEIRA_REDE]")]
 		[Editable(allowEdit: true)]
 		[Display(Name = "Id Bandeira Rede", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]

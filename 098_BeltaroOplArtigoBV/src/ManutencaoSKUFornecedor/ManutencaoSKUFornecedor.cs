@@ -104,7 +104,7 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// The filter path reaches through TBC_PFJ rather than TBC_FORNECEDOR itself. It is
         /// nullable, so suppliers without that related value still appear with null here.
         /// </summary>
-        [XmlAttribute()]
+        [XmlElement()]
         [DataMember()]
         [Editable(true)]
         [Display(Name="Id Gpecon Filtro", Description="", Order=3, AutoGenerateField=false, GroupName="")]
@@ -195,7 +195,7 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// This part is nullable and is reached through PRD_ARTIGO.
         /// </summary>
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [DataMember()]
         [Editable(true)]
         [Display(Name="Id Unidade Medida", Description="", Order=2, AutoGenerateField=false, GroupName="")]
@@ -246,7 +246,7 @@ namespace Beltaro.Opl.Artigo.BV.ManutencaoSKUFornecedor
         /// null here still takes part in identity.
         /// </summary>
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [DataMember()]
         [Editable(true)]
         [Display(Name="Id Gpecon", Description="", Order=4, AutoGenerateField=false, GroupName="")]
