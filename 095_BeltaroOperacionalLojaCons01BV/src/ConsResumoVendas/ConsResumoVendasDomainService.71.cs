@@ -298,7 +298,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendas
 		/// missing end date.
 		/// </summary>
 		[DataMember()]
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 
 		[Editable(true)]
   		[Display(Name = "Data Final", Description = "", Order=3, AutoGenerateField=true, GroupName = "", ResourceType=null)]

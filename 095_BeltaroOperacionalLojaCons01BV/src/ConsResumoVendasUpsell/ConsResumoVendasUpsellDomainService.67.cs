@@ -232,7 +232,7 @@ namespace Beltaro.Operacional.Loja.Cons01.BV.ConsResumoVendasUpsell
 				}
 			}
 
-			[XmlAttribute()]
+			[XmlElement(IsNullable = true)]
 			[DisplayAttribute(Name = "Data Final",  Description = "", Order = 3, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 			[DataMember()]
 			[Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_CATALOGO.DATA_FINAL_CATALOGO]")]
