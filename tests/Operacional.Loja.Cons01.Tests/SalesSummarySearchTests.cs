@@ -60,14 +60,15 @@ namespace Operacional.Loja.Cons01.Tests
             }
         }
 
-        private int l301, l302, l303;
+        private int l301, l302, l303, l304;
 
         /// <summary>
-        /// Three stores of tenant 2 (branch 21) with the sales of seller Elsa on day 1: in L301 one sale of two alike item lines
+        /// Four stores of tenant 2 (branch 21) with the sales of seller Elsa on day 1: in L301 one sale of two alike item lines
         /// (50 each, a subtotal discount of 7 each and no surcharge, which the till leaves null); in L302 one item (100, a
         /// subtotal surcharge of 10, no discount) sold as part of a kit, whose SKU cost 10 on 2024-03-01 and 20 on 2024-01-01
         /// at the branch (the older record written after the newer); in L303 an upsell sale of 2 items of 30 and two returns of
-        /// one item each, paid back against the sale's payment.
+        /// one item each, paid back against the sale's payment; in L304 two items of 10 sold as the first of two SKUs of a kit that
+        /// are both made of two of those items.
         /// </summary>
         [OneTimeSetUp]
         public void InsertSalesOfLinesKitsAndUpsellReturns()
@@ -75,7 +76,7 @@ namespace Operacional.Loja.Cons01.Tests
             using (var db = new BeltaroOperacional())
             {
                 db.TBC_FILIAL.Add(new TBC_FILIAL { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = 21, CODIGO_FILIAL = "F21", NOME_FILIAL = "Filial Norte" });
-                var lojas = new[] { "L301", "L302", "L303" }.Select(c => db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = 21, COD_LOJA = c, DESC_LOJA = "Loja " + c, ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = Program.Day1, DATA_ATUALIZACAO = Program.Day1 })).ToArray();
+                var lojas = new[] { "L301", "L302", "L303", "L304" }.Select(c => db.LJV_LOJA.Add(new LJV_LOJA { ID_BELTARO = 2, ID_GPECON = 2, ID_FILIAL_PFJ = 21, COD_LOJA = c, DESC_LOJA = "Loja " + c, ID_LJV_CANAL_VENDA = 1, DATA_CADASTRO = Program.Day1, DATA_ATUALIZACAO = Program.Day1 })).ToArray();
                 var artigo = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 2, COD_ARTIGO = "A76", DESC_ARTIGO = "Camisa", LX_INDICADOR_MERCADORIA = "M", DATA_ATUALIZACAO = Program.Day1 });
                 var artigoKit = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 2, COD_ARTIGO = "KIT76", DESC_ARTIGO = "Kit camisas", LX_INDICADOR_MERCADORIA = "M", DATA_ATUALIZACAO = Program.Day1 });
                 db.SaveChanges();
@@ -86,6 +87,7 @@ namespace Operacional.Loja.Cons01.Tests
                 l301 = lojas[0].ID_LOJA;
                 l302 = lojas[1].ID_LOJA;
                 l303 = lojas[2].ID_LOJA;
+                l304 = lojas[3].ID_LOJA;
                 db.STK_CUSTO.Add(new STK_CUSTO { ID_BELTARO = 2, ID_FILIAL_PFJ = 21, ID_SKU = sku.ID_SKU, CUSTO_MEDIO = 10, QTDE_SALDO = 1, DATA_CUSTO = Program.Day1.AddDays(-3) });
                 db.SaveChanges();
                 db.STK_CUSTO.Add(new STK_CUSTO { ID_BELTARO = 2, ID_FILIAL_PFJ = 21, ID_SKU = sku.ID_SKU, CUSTO_MEDIO = 20, QTDE_SALDO = 1, DATA_CUSTO = Program.Day1.AddMonths(-2) });
@@ -112,6 +114,15 @@ namespace Operacional.Loja.Cons01.Tests
                     item(devolucao * 10 + 1, devolucao, 30, 1, null, null, null);
                     pagamento(devolucao * 10, devolucao, 30, 7620);
                 }
+                db.SaveChanges();
+                var kitPraia = db.PRD_ARTIGO.Add(new PRD_ARTIGO { ID_BELTARO = 2, COD_ARTIGO = "KIT77", DESC_ARTIGO = "Kit praia", LX_INDICADOR_MERCADORIA = "M", DATA_ATUALIZACAO = Program.Day1 });
+                db.SaveChanges();
+                var kitSkus = new[] { "K77A", "K77B" }.Select(c => db.PRD_SKU_PRODUTO.Add(new PRD_SKU_PRODUTO { ID_BELTARO = 2, COD_SKU = c, DESC_SKU = "Kit praia " + c, ID_ARTIGO = kitPraia.ID_ARTIGO })).ToArray();
+                db.SaveChanges();
+                foreach (var kitSku in kitSkus)
+                    db.PRD_SKU_EMBALAGEM.Add(new PRD_SKU_EMBALAGEM { ID_BELTARO = 2, ID_SKU = kitSku.ID_SKU, ID_SKU_UNIDADE_MENOR = sku.ID_SKU, QTDE = 2 });
+                atendimento(765, l304, 1, false, 2);
+                item(7651, 765, 10, 2, null, null, kitSkus[0].ID_SKU);
                 db.SaveChanges();
             }
         }
@@ -151,24 +162,30 @@ namespace Operacional.Loja.Cons01.Tests
             Assert.AreEqual(new object[] { "L301", 14m }, new object[] { (string)row["CodLoja"], (decimal?)row["ValorDescontoSubtotalRateio"] });
         }
 
-        /// <summary>The kit tab's markup of the kit sold in L302 is its net price (100 plus the surcharge of 10) over the cost of 10.</summary>
+        /// <summary>
+        /// The kit tab of the kit sold in L302: its cost of goods sold is the SKU's latest cost at the branch up to the sale's day
+        /// (10, not 20), and its markup is its net price (100 plus the surcharge of 10) over that cost.
+        /// </summary>
         [TestCase(false)]
         [TestCase(true)]
-        public void KitTabMarkupCountsTheSurchargeOnce(bool upsell)
+        public void KitTabMarkupCountsTheSurchargeOnceOverTheLatestCost(bool upsell)
         {
             var row = StoreRow("ConsResumoVendas", "Kit", l302, upsell);
 
-            Assert.AreEqual(new object[] { "KIT76", 110m, 11m }, new object[] { (string)row["CodKit"], (decimal)row["ValorLiquidoVenda"], (decimal)row["Markup"] });
+            Assert.AreEqual(new object[] { "KIT76", 110m, 11m, 10m }, new object[] { (string)row["CodKit"], (decimal)row["ValorLiquidoVenda"], (decimal)row["Markup"], (decimal)row["CustoMercadoriaVendida"] });
         }
 
-        /// <summary>The kit tab's cost of goods sold in L302 is the SKU's latest cost at the branch up to the sale's day (10, not 20).</summary>
-        [TestCase(false)]
-        [TestCase(true)]
-        public void KitTabCostOfGoodsSoldIsTheLatestCost(bool upsell)
+        /// <summary>
+        /// The kit tab of both screens in L304: two items sold as the first of two kit SKUs that are both made of two of the
+        /// same SKU count once, 1 kit for 20, not once for each SKU of the kit (2 kits for 40).
+        /// </summary>
+        [TestCase("ConsResumoVendasUpsell")]
+        [TestCase("ConsResumoVendas")]
+        public void KitTabCountsTheSalesOfAKitWhoseSkusShareOneCompositionOnce(string screen)
         {
-            var row = StoreRow("ConsResumoVendas", "Kit", l302, upsell);
+            var row = StoreRow(screen, "Kit", l304, false);
 
-            Assert.AreEqual(new object[] { "KIT76", 10m }, new object[] { (string)row["CodKit"], (decimal)row["CustoMercadoriaVendida"] });
+            Assert.AreEqual(new object[] { "KIT77", 1m, 20m }, new object[] { (string)row["CodKit"], (decimal)row["QtdeKitVenda"], (decimal)row["ValorLiquidoVenda"] });
         }
 
         /// <summary>
