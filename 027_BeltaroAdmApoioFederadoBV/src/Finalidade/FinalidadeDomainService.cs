@@ -903,12 +903,21 @@ namespace Beltaro.Adm.Apoio.Federado.BV.Finalidade
 		}
 
     	/// <summary>
-    	/// This count has no authorisation check and ignores any JSON condition, so it can differ
+    	/// This count ignores any JSON condition, so it can differ
     	/// from the paged results when a jEntitySearch is used.
     	/// </summary>
     	[Ignore]
 		public int GetLcfFinalidadeCounting(string serializedEntitySearch)
 		{
+		    if (!this.IsSecure 
+		        && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "GetLcfFinalidadeCounting"))
+		    {
+		        AuthorizationResult authResult = new LcfFinalidadeQueryCustomAuthorizationAutoAttribute().Authorize(this);
+		        if (authResult != AuthorizationResult.Allowed)
+		            throw new DomainException(authResult.ErrorMessage);
+		        this.IsSecure = true;
+		    }
+
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var whereEntityCondition = string.Empty;
             var queryParameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
