@@ -637,6 +637,9 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
             var hasMedia = Convert.ToBoolean(parameters[5]);
             var columnsMandatory = columnsOptions.ConvertToDictionary(",", "[", ":", "]"); // Parse Columns with Mandatory 
 
+            jEntitySearch = jEntitySearch.Replace("LcfIcmsInterestadual{", "LcfIcmsInterestadualParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("GeoUnidadeFederacao{", "LcfIcmsInterestadualParentComposition{");
+
             var jExpression = EntitySearch.ParseFromJEntitySearch(typeof(LcfIcmsInterestadualParentComposition), jEntitySearch);
             var result = repository.Context.GetLcfIcmsInterestadualParentCompositionByEntitySearchNoAssociations(jExpression, jEntitySearch);
             var metadata = repository.Context.GetMetaDataObject("Beltaro.Adm.Apoio.Federado.BV.CadastroReferenciaCruzadaUfIcms.LcfIcmsInterestadual", true);
