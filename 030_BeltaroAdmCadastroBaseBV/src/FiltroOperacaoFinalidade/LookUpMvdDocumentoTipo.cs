@@ -21,7 +21,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FiltroOperacaoFinalidade
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[MVD_DOCUMENTO_TIPO.ID_DOCUMENTO_TIPO]")]
         [Key()]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [EditableAttribute(true)]
         [DisplayAttribute(Name = "Código de Tipo de Documento", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         public short? IdDocumentoTipo
