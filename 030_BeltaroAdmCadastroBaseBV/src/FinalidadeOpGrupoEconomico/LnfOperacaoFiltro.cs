@@ -343,6 +343,14 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
         #endregion
 
         /// <summary>
+        /// Retorna o Grupo Econômico gravado para o registro informado; nulo quando o registro não é visível ao usuário (outro Beltaro).
+        /// </summary>
+        private static int? GetStoredIdGpecon(FinalidadeOpGrupoEconomicoDomainService context, int idOperacaoFiltro)
+        {
+            return context.GetEDM().LNF_OPERACAO_FILTRO.Where(f => f.ID_OPERACAO_FILTRO == idOperacaoFiltro).Select(f => (int?)f.ID_GPECON).FirstOrDefault();
+        }
+
+        /// <summary>
         /// Método executado antes de aplicar as operações de alteração.
         /// </summary>
         /// <param name="changeOperation">Tipo de operação realizada sobre a sobre a entidade.</param>
@@ -375,7 +383,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
             #region [ Grupo Econômico inválido ]
             if (changeOperation == ChangeOperation.Insert || changeOperation == ChangeOperation.Update)
             {
-                int? _idGpecon = idGpecon;
+                int? _idGpecon = changeOperation == ChangeOperation.Update ? GetStoredIdGpecon(context, IdOperacaoFiltro) : idGpecon;
                 if (_idGpecon != IdGpecon) throw new DomainException(string.Format("Não é possível incluir ou alterar o cadastro de outro Grupo Econômico. [ Código da Finalidade da Operação: {0} | Código do Grupo Econômico: {1} ]", this.IdOperacaoFinalidade, this.IdGpecon));
             }
             #endregion
@@ -395,7 +403,7 @@ namespace Beltaro.Adm.CadastroBase.BV.FinalidadeOpGrupoEconomico
             #region [ Exclusão de Cadastro de Outro Grupo Econômico ]
             if (changeOperation == ChangeOperation.Delete)
             {
-                int? _idGpecon = idGpecon;
+                int? _idGpecon = GetStoredIdGpecon(context, IdOperacaoFiltro);
                 if (IdGpecon != _idGpecon) throw new DomainException(string.Format("Não é possível excluir o cadastro de outro Grupo Econômico. [ Código da Finalidade da Operação: {0} | Código do Grupo Econômico: {1} ]", this.IdOperacaoFinalidade, this.IdGpecon));
             }
             #endregion
