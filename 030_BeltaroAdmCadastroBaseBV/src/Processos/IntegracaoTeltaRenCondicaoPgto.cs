@@ -20,14 +20,6 @@ namespace Beltaro.Adm.CadastroBase.BV.Processos
     public class IntegracaoTeltaRenCondicaoPgto
     {
         /// <summary>
-        /// These are static fields, so they are read once per AppDomain and keep the token and ids
-        /// of whichever user first touched the class.
-        /// </summary>
-        public static string token = BeltaroParameters.GetParameter<string>("TOKEN_ERP_NEO_API", null, 3);
-        public static int idlinx = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroAdministrativo", 2, null).GetValueOrDefault(0);
-        public static int idGpecon = UserServiceHelper.GetCurrentIdGpecon().GetValueOrDefault(0);
-
-        /// <summary>
         /// Updates an existing term by matching its exact code. It returns "OK", "ERRO" when
         /// nothing was saved, or a not-found message.
         /// </summary>
@@ -45,8 +37,8 @@ namespace Beltaro.Adm.CadastroBase.BV.Processos
                 // is null.
                 condicao.LX_TIPO_COND_PAGTO = Convert.ToByte(item.tipoCondicao.Trim() == "VISTA" ? 1 : 3);              
 
-                // Adds blank rows only when the remote term has more installments than the local
-                // one. Extra local rows are kept.
+                // Adds blank rows when the remote term has more installments than the local
+                // one. Extra local rows are removed.
                 var delete = (item.numeroParcelas - condicao.LNF_CONDICAO_PAGAMENTO_PARCELA_LISTA.Count());
 
                 if (delete > 0)
@@ -62,6 +54,11 @@ namespace Beltaro.Adm.CadastroBase.BV.Processos
                             DIAS_PARCELA = 0,
                             PORC_PARCELA = 0
                         });
+                }
+                else if (delete < 0)
+                {
+                    foreach (var excedente in condicao.LNF_CONDICAO_PAGAMENTO_PARCELA_LISTA.OrderBy(x => x.PARCELA).Skip(item.numeroParcelas.Value).ToList())
+                        contexto.Entry(excedente).State = EntityState.Deleted;
                 }
 
 
@@ -173,6 +170,8 @@ namespace Beltaro.Adm.CadastroBase.BV.Processos
 
             int cp = 100;
             var a = 1;
+            int idlinx = UserServiceHelper.GetCurrentIdBeltaro("connBeltaroAdministrativo", 2, null).GetValueOrDefault(0);
+            int idGpecon = UserServiceHelper.GetCurrentIdGpecon().GetValueOrDefault(0);
 
             BeltaroAdministrativo contexto = new BeltaroAdministrativo();
             
@@ -315,6 +314,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Processos
             try
             {
                 string url = BeltaroParameters.GetParameter<string>("URL_ERP_NEO_API", null, 3);
+                string token = BeltaroParameters.GetParameter<string>("TOKEN_ERP_NEO_API", null, 3);
 
                 if (string.IsNullOrEmpty(url) || string.IsNullOrEmpty(token))
                 {
@@ -389,6 +389,7 @@ namespace Beltaro.Adm.CadastroBase.BV.Processos
             }
 
            string url = BeltaroParameters.GetParameter<string>("URL_ERP_NEO_API", null, 3);
+            string token = BeltaroParameters.GetParameter<string>("TOKEN_ERP_NEO_API", null, 3);
 
             if (string.IsNullOrEmpty(url) || string.IsNullOrEmpty(token))
             {
