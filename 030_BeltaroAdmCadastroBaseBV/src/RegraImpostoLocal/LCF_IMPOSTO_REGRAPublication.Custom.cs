@@ -78,8 +78,8 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                         }
                     }
 
-                    // Copies the count from each adapted row back to every data row with the same
-                    // IdImpostoRegra.
+                    // Copies the count from each adapted row back to the data row at the same
+                    // position.
                     if (adapted != null)
                     {
                         // Contém todas as classes auxiliars que possuem propriedade agrupadora, atualmente foi feita manualmente para garantir que só execute quando necessário.
@@ -92,7 +92,8 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                         if (ImpostoRegraContainer.LcfImpostoRegraAutoriza.Any())
                         {
                             // All rows in one list share the parent IdImpostoRegra, so each pass
-                            // writes to all rows. The last row's count is what remains.
+                            // writes only to the row at its own position.
+                            var indice = 0;
                             var query = (from BeltaroAdmLcfImpostoRegraAutorizaList in ImpostoRegraContainer.LcfImpostoRegraAutoriza
                                          select new
                                          {
@@ -101,11 +102,12 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
                             query.ForEach(f =>
                             {
-                                // The Any check before Where only skips an empty match; Where
-                                // alone would behave the same.
+                                // The Any check only skips an empty match; the row is taken by
+                                // position.
+                                var posicao = indice++;
                                 if (adapted.LcfImpostoRegraAutoriza.Any(a => a.IdImpostoRegra == f.BeltaroAdmLcfImpostoRegraAutorizaList.IdImpostoRegra))
                                 {
-                                    var result = adapted.LcfImpostoRegraAutoriza.Where(a => a.IdImpostoRegra == f.BeltaroAdmLcfImpostoRegraAutorizaList.IdImpostoRegra);
+                                    var result = adapted.LcfImpostoRegraAutoriza.Skip(posicao).Take(1);
                                     result.ForEach(r =>
                                     {
                                         r.QuantidadeAutorizados = f.BeltaroAdmLcfImpostoRegraAutorizaList.QuantidadeAutorizados;
