@@ -61,10 +61,10 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                 if (IdMunicipioOrigem > 0 || IdMunicipioOrigem != null)
                 {
                     // The block runs whenever the city id has a value, because a non-null id
-                    // always satisfies the second test. The city's state must equal the origin
-                    // state, and a null origin state fails the match.
+                    // always satisfies the second test. The city must exist and its state must
+                    // equal the origin state, and a null origin state fails the match.
                     var registro = context.GetEDM().GEO_MUNICIPIO.Where(x => x.ID_MUNICIPIO == IdMunicipioOrigem).FirstOrDefault();
-                    if (registro.ID_UF != IdUfOrigem)
+                    if (registro == null || registro.ID_UF != IdUfOrigem)
                         throw new DomainException("O Município de Origem deve pertencer ao Estado de Origem selecionado");
                 }
                 //// Estado de origem deve pertencer ao País de Origem
@@ -171,6 +171,9 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                     // IdImpostoRegra.
                     if (!regraLocal.IsNull())
                         context.DeleteLcfImpostoRegraLocal(new LcfImpostoRegraLocal() { IdImpostoRegra = this.IdImpostoRegra });
+
+                    PontuacaoComplementar = null;
+                    PontuacaoGeral = Pontuacao;
                 }
             }
 
