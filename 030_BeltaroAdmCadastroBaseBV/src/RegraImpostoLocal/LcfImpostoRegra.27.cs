@@ -317,9 +317,9 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 					impostoRegra.DescNaturezaReceita,
 					impostoRegra.IdNaturezaReceita,
 					impostoRegra.IndicaOperacaoInterestadual,
-					ExIdPfjFornecedor = (impostoRegra.ExIdPfjFornecedor != null) ? (subFornecedor.ID_FORNECEDOR) : (impostoRegra.ExIdPfjFornecedor),
-					CodFornecedor = (impostoRegra.ExIdPfjFornecedor != null) ? (subFornecedor.CODIGO_FORNECEDOR) : (impostoRegra.CodFornecedor),
-					Fornecedor = (impostoRegra.ExIdPfjFornecedor != null) ? (subFornecedor.NOME_FORNECEDOR) : (impostoRegra.Fornecedor),
+					ExIdPfjFornecedor = (impostoRegra.ExIdPfjFornecedor != null && subFornecedor != null) ? (subFornecedor.ID_FORNECEDOR) : (impostoRegra.ExIdPfjFornecedor),
+					CodFornecedor = (impostoRegra.ExIdPfjFornecedor != null && subFornecedor != null) ? (subFornecedor.CODIGO_FORNECEDOR) : (impostoRegra.CodFornecedor),
+					Fornecedor = (impostoRegra.ExIdPfjFornecedor != null && subFornecedor != null) ? (subFornecedor.NOME_FORNECEDOR) : (impostoRegra.Fornecedor),
 					LxClassificacaoRegraImposto = (impostoRegra.IdBeltaroLocal == null) ? (short)ClassificacaoRegras.Federado : (short)ClassificacaoRegras.Especifica,
 					LxClassificacaoRegraImpostoName = (impostoRegra.IdBeltaroLocal == null) ? ("Federado") : ("Específica"),
 					LxSituacaoRegra = (autorizaList.Any(f => LxSituacaoRegrasValidas.Contains(f.LX_TIPO_ACEITE ?? 0))) ? (autorizaList.First(o => LxSituacaoRegrasValidas.Contains(o.LX_TIPO_ACEITE ?? 0)).LX_TIPO_ACEITE) : ((short)SituacaoRegras.NotAuthorized),
@@ -330,9 +330,9 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 					impostoRegra.LxTipoOperacao,
 					impostoRegra.LxTipoOperacaoName,
 
-					ExIdBandeiraRede = (impostoRegra.ExIdBandeiraRede != null) ? (subBandeira.ID_BANDEIRA_REDE) : (impostoRegra.ExIdBandeiraRede),
-					CodBandeiraRede = (impostoRegra.ExIdBandeiraRede != null) ? (subBandeira.COD_BANDEIRA_REDE) : (impostoRegra.CodBandeiraRede),
-					DescBandeiraRede = (impostoRegra.ExIdBandeiraRede != null) ? (subBandeira.DESC_BANDEIRA_REDE) : (impostoRegra.DescBandeiraRede),
+					ExIdBandeiraRede = (impostoRegra.ExIdBandeiraRede != null && subBandeira != null) ? (subBandeira.ID_BANDEIRA_REDE) : (impostoRegra.ExIdBandeiraRede),
+					CodBandeiraRede = (impostoRegra.ExIdBandeiraRede != null && subBandeira != null) ? (subBandeira.COD_BANDEIRA_REDE) : (impostoRegra.CodBandeiraRede),
+					DescBandeiraRede = (impostoRegra.ExIdBandeiraRede != null && subBandeira != null) ? (subBandeira.DESC_BANDEIRA_REDE) : (impostoRegra.DescBandeiraRede),
 					impostoRegra.IdCodigoBeneficioFiscal,
 					impostoRegra.CodBeneficioFiscal,
 					impostoRegra.DescBeneficioFiscal,
@@ -358,7 +358,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 					}).AsEnumerable().Where(o => 
 						(situacaoRegra == null
 							|| (autorizacoes.ContainsKey(o.IdImpostoRegra) && autorizacoes[o.IdImpostoRegra].Any(r => r.LX_TIPO_ACEITE == situacaoRegra))
-							|| situacaoRegra == (short)SituacaoRegras.NotAuthorized) 
+							|| (situacaoRegra == (short)SituacaoRegras.NotAuthorized && o.LxSituacaoRegra == (short)SituacaoRegras.NotAuthorized)) 
 						&& (classificacaoRegra == null || (short)(o.IdBeltaroLocal == null ? ClassificacaoRegras.Federado : ClassificacaoRegras.Especifica) == classificacaoRegra))
 				.Select(a =>
 				new LcfImpostoRegra
