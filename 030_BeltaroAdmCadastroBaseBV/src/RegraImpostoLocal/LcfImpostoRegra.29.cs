@@ -26,9 +26,11 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
             if (entitySearch.GetExpressionValue("IdClassifFiscal") != null)
                 idClassifFiscal = (int)entitySearch.GetExpressionValue("IdClassifFiscal");
 
-            // When no id arrives, the DescCest value is read as the classification id.
-            if (idClassifFiscal == 0 && entitySearch.GetExpressionValue("DescCest") != null)
-                idClassifFiscal = Convert.ToInt32(entitySearch.GetExpressionValue("DescCest"));
+            // When no id arrives, a numeric DescCest value is read as the classification id.
+            int idDescCest;
+            if (idClassifFiscal == 0 && entitySearch.GetExpressionValue("DescCest") != null
+                && int.TryParse(entitySearch.GetExpressionValue("DescCest").ToString(), out idDescCest))
+                idClassifFiscal = idDescCest;
 
 
             for (int i = 0; i < entitySearch.Expressions.Count() - 1; i++)
