@@ -232,7 +232,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
             // Origin is shared ("Federado") only when IdBeltaroLocal is null; any local id makes
             // the rule local ("Específica"). The short? cast stores the enum as its numeric value,
             // and the display name must stay in step with the same null test.
-            result.LxSituacaoRegra = autorizaList.Any(e => (e.LX_TIPO_ACEITE == (short?)Beltaro.Federado.BM.LxEvidenciaAceiteRegra.Aceita)) ? autorizaList.First(e => (e.LX_TIPO_ACEITE == (short?)Beltaro.Federado.BM.LxEvidenciaAceiteRegra.Aceita)).LX_TIPO_ACEITE : (short?)Beltaro.Federado.BM.LxSituacaoRegra.Nao_Definida;
+            result.LxSituacaoRegra = autorizaList.Any(e => (e.LX_TIPO_ACEITE == (short?)Beltaro.Federado.BM.LxEvidenciaAceiteRegra.Aceita)) ? autorizaList.First(e => (e.LX_TIPO_ACEITE == (short?)Beltaro.Federado.BM.LxEvidenciaAceiteRegra.Aceita)).LX_TIPO_ACEITE : (autorizaList.Any(r => (r.LX_TIPO_ACEITE == (short?)Beltaro.Federado.BM.LxEvidenciaAceiteRegra.Rejeitada)) ? (short?)Beltaro.Federado.BM.LxEvidenciaAceiteRegra.Rejeitada : (autorizaList.Any(x => (x.LX_TIPO_ACEITE == (short?)Beltaro.Federado.BM.LxEvidenciaAceiteRegra.Desativada)) ? (short?)Beltaro.Federado.BM.LxEvidenciaAceiteRegra.Desativada : (short?)Beltaro.Federado.BM.LxSituacaoRegra.Nao_Definida));
             // Display state follows a fixed precedence over all recorded approvals: any Aceita
             // gives "Aprovada", else any Rejeitada gives "Rejeitada", else any Desativada gives
             // "Desativada", else "Não Autorizada". With approvals [Rejeitada, Aceita] the result
