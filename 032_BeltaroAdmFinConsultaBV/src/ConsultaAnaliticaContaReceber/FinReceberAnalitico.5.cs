@@ -154,10 +154,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
 
 					// A customer name takes precedence over IdCliente. The first person whose
 					// trade name or full name equals the text exactly is used. When nobody
-					// matches, FirstOrDefault returns 0, the same value as "no customer filter",
-					// so the name filter silently widens to all customers.
+					// matches, FirstOrDefault returns 0, and the search returns no rows.
 					if (item.GetExpressionValue("NomeCliente", 1) != null)
+					{
 						_IdCliente = context.TBC_PFJ.Where(f => f.NOME_FANTASIA_APELIDO == _nomeCliente || f.RAZAO_SOCIAL_NOME_COMPLETO == _nomeCliente).Select(f => f.ID_PFJ).FirstOrDefault();
+						if (_IdCliente == 0)
+							return new List<FinReceberAnalitico>().AsQueryable();
+					}
 					else
 						_IdCliente = item.GetExpressionValue("IdCliente", 1) != null ? int.Parse(item.GetExpressionValue("IdCliente", 1).ToString()) : _IdCliente;
 
