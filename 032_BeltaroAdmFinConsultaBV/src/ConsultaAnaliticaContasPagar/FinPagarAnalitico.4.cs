@@ -114,18 +114,19 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar
 
                     }
 
-                    // The block runs when either the description or the code is present, but only
-                    // the description is read. If only the code is sent, GetExpressionValue
-                    // returns null for the description, and ToString throws a
-                    // NullReferenceException.
+                    // The block runs when either the description or the code is present. The
+                    // description is read when sent; if only the code is sent, the code is read.
                     if (entitySearch.GetExpressionValue("DescricaoContaCaixaCorrente", 1) != null || entitySearch.GetExpressionValue("CodigoContaCaixaCorrente", 1) != null)
                     {
                         strFiltroContaFinanceira = @"|";
-                        strContaFinanceira = entitySearch.GetExpressionValue("DescricaoContaCaixaCorrente", 1).ToString().Replace("'", "").Split(',').ToList();
+                        strContaFinanceira = (entitySearch.GetExpressionValue("DescricaoContaCaixaCorrente", 1) ?? entitySearch.GetExpressionValue("CodigoContaCaixaCorrente", 1)).ToString().Replace("'", "").Split(',').ToList();
 
-                        // Cash accounts are matched by their financial-account description, and
-                        // the result is built into the same "|id|id|" format as the branch filter.
-                        var contas = context.FIN_CONTA.Where(f => strContaFinanceira.Contains(f.DESC_CONTA_FINANCEIRA.TrimStart(new char[] { }).TrimEnd(new char[] { })));
+                        // Cash accounts are matched by their financial-account description, or by
+                        // their code when only the code is sent, and the result is built into the
+                        // same "|id|id|" format as the branch filter.
+                        var contas = entitySearch.GetExpressionValue("DescricaoContaCaixaCorrente", 1) != null
+                            ? context.FIN_CONTA.Where(f => strContaFinanceira.Contains(f.DESC_CONTA_FINANCEIRA.TrimStart(new char[] { }).TrimEnd(new char[] { })))
+                            : context.FIN_CONTA.Where(f => strContaFinanceira.Contains(f.CONTA_FINANCEIRA.TrimStart(new char[] { }).TrimEnd(new char[] { })));
 
                         List<int> idsContas = contas.Select(f => f.ID_CONTA_FINANCEIRA).ToList();
                         foreach (var idConta_ in idsContas)
