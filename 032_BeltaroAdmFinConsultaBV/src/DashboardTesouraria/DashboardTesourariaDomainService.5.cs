@@ -139,9 +139,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
                     }
 
                     // As with the reconciled balance, a Field value equal to this number's text
-                    // also selects the column. Each block uses 0, so "0" matches every block at
-                    // once.
-                    var totalSaldoAtual = 0;
+                    // also selects the column. Each block uses its own position, so "1" matches
+                    // only this block.
+                    var totalSaldoAtual = 1;
 
                     // Same three-entry Field/Operator/Value pattern as above, applied to the
                     // current balance.
@@ -220,9 +220,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
                         }
                     }
 
-                    // The projected-balance block repeats the pattern. Its numeric alias is 0 as
-                    // well.
-                    var totalSaldoPrevisto = 0;
+                    // The projected-balance block repeats the pattern. Its numeric alias is its
+                    // position, 2.
+                    var totalSaldoPrevisto = 2;
 
                     // This matches on the column name or the numeric alias, for the projected
                     // balance.
@@ -302,9 +302,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
                         }
                     }
 
-                    // The revenue block uses the same alias of 0, so a "0" field applies this
-                    // filter together with all the others.
-                    var totalReceita = 0;
+                    // The revenue block uses its position, 3, as its numeric alias.
+                    var totalReceita = 3;
 
                     // This matches revenue criteria by name or alias.
                     var totalReceitaEquals =
@@ -382,8 +381,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
                         }
                     }
 
-                    // The expense block follows the same three-entry layout and the same alias.
-                    var totalDespesa = 0;
+                    // The expense block follows the same three-entry layout, with its position, 4,
+                    // as its alias.
+                    var totalDespesa = 4;
 
                     // This matches expense criteria by name or alias.
                     var totalDespesaEquals =
@@ -461,8 +461,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DashboardTesouraria
                         }
                     }
 
-                    // The expense-versus-revenue block has the same numeric alias of 0.
-                    var totalDespesaReceita = 0;
+                    // The expense-versus-revenue block has its position, 5, as its numeric alias.
+                    var totalDespesaReceita = 5;
 
                     // This matches by the combined column name or by the alias.
                     var totalDespesaReceitaEquals =
