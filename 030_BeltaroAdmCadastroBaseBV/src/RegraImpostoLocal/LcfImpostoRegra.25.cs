@@ -71,13 +71,13 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                 if (IdUfOrigem > 0 || IdUfOrigem != null)
                 {
                     var registro = context.GetEDM().GEO_UNIDADE_FEDERACAO.Where(x => x.ID_UF == IdUfOrigem).FirstOrDefault();
-                    if (registro.ID_PAIS != IdPaisOrigem)
+                    if (registro == null || registro.ID_PAIS != IdPaisOrigem)
                         throw new DomainException("O Estado de Origem deve pertencer ao País de Origem selecionado");
                 }//// Município de Destino deve pertencer ao Estado de Destino
                 if (IdMunicipioDestino > 0 || IdMunicipioDestino != null)
                 {
                     var registro = context.GetEDM().GEO_MUNICIPIO.Where(x => x.ID_MUNICIPIO == IdMunicipioDestino).FirstOrDefault();
-                    if (registro.ID_UF != IdUfDestino)
+                    if (registro == null || registro.ID_UF != IdUfDestino)
                         throw new DomainException("O Município de Destino deve pertencer ao Estado de Destino selecionado");
                 }// Estado de Destino deve pertencer ao País de Destino
                 // When the destination state abbreviation is "EX", the state-to-country check is
@@ -85,7 +85,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
                 if (SiglaUfDestino != "EX" && (IdUfDestino > 0 || IdUfDestino != null))
                 {
                     var registro = context.GetEDM().GEO_UNIDADE_FEDERACAO.Where(x => x.ID_UF == IdUfDestino).FirstOrDefault();
-                    if (registro.ID_PAIS != IdPaisDestino)
+                    if (registro == null || registro.ID_PAIS != IdPaisDestino)
                         throw new DomainException("O Estado de Destino deve pertencer ao País de Destino selecionado");
                 }
 
