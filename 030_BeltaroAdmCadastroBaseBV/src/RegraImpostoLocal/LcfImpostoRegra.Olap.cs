@@ -29,10 +29,11 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
             if (entitySearch.GetExpressionValue("CodClassifFiscal") != null) codClasFiscal = entitySearch.GetExpressionValue("CodClassifFiscal").ToString();
             if (entitySearch.GetExpressionValue("IdClassifFiscal") != null) idClassifFiscal = (int)entitySearch.GetExpressionValue("IdClassifFiscal");
-            // When no classification id was supplied, the DescCest value is read as the id
+            // When no classification id was supplied, a numeric DescCest value is read as the id
             // instead. An id of 0 means none was given, so the join then matches only rows linked
             // to id 0.
-            if (idClassifFiscal == 0 && entitySearch.GetExpressionValue("DescCest") != null) idClassifFiscal = Convert.ToInt32(entitySearch.GetExpressionValue("DescCest"));
+            int idDescCest;
+            if (idClassifFiscal == 0 && entitySearch.GetExpressionValue("DescCest") != null && int.TryParse(entitySearch.GetExpressionValue("DescCest").ToString(), out idDescCest)) idClassifFiscal = idDescCest;
 
             for (int i = 0; i < entitySearch.Expressions.Count() - 1; i++)
             {
