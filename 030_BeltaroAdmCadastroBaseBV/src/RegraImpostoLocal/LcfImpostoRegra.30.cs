@@ -211,19 +211,19 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
             result.IndicaOperacaoInterestadual = _entity.IndicaOperacaoInterestadual;
 
             // Supplier data is taken from the tuple only when the loaded rule points at a
-            // supplier. In that case _fornecedor must be non-null, or Item1 throws. When
-            // ExIdPfjFornecedor is null the rule's own (null) id and its stored code and name are
-            // kept. All three supplier fields test the same condition, so they stay consistent
-            // with one another.
-            result.ExIdPfjFornecedor = _entity.ExIdPfjFornecedor != null
+            // supplier that was found. When ExIdPfjFornecedor is null, or no supplier was found
+            // (_fornecedor null), the rule's own id and its stored code and name are kept. All
+            // three supplier fields test the same condition, so they stay consistent with one
+            // another.
+            result.ExIdPfjFornecedor = _entity.ExIdPfjFornecedor != null && _fornecedor != null
                 ? _fornecedor.Item1
                 : _entity.ExIdPfjFornecedor;
 
-            result.CodFornecedor = _entity.ExIdPfjFornecedor != null
+            result.CodFornecedor = _entity.ExIdPfjFornecedor != null && _fornecedor != null
                 ? _fornecedor.Item2
                 : _entity.CodFornecedor;
 
-            result.Fornecedor = _entity.ExIdPfjFornecedor != null
+            result.Fornecedor = _entity.ExIdPfjFornecedor != null && _fornecedor != null
                 ? _fornecedor.Item3
                 : _entity.Fornecedor;
 
@@ -242,18 +242,18 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
             result.LxTipoOperacao = _entity.LxTipoOperacao;
             result.LxTipoOperacaoName = _entity.LxTipoOperacaoName;
 
-            // Same pattern as the supplier: with a store network id on the rule, _bandeiraRede
-            // must be non-null and replaces id, code and description. Without one, the rule's own
+            // Same pattern as the supplier: with a store network id on the rule and a network
+            // found, _bandeiraRede replaces id, code and description. Otherwise the rule's own
             // values are kept.
-            result.ExIdBandeiraRede = _entity.ExIdBandeiraRede != null
+            result.ExIdBandeiraRede = _entity.ExIdBandeiraRede != null && _bandeiraRede != null
                 ? _bandeiraRede.Item1
                 : _entity.ExIdBandeiraRede;
 
-            result.CodBandeiraRede = _entity.ExIdBandeiraRede != null
+            result.CodBandeiraRede = _entity.ExIdBandeiraRede != null && _bandeiraRede != null
                     ? _bandeiraRede.Item2
                     : _entity.CodBandeiraRede;
 
-            result.DescBandeiraRede = _entity.ExIdBandeiraRede != null
+            result.DescBandeiraRede = _entity.ExIdBandeiraRede != null && _bandeiraRede != null
                     ? _bandeiraRede.Item3
                     : _entity.DescBandeiraRede;
             
