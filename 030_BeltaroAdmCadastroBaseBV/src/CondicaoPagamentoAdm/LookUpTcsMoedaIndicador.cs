@@ -93,7 +93,7 @@ namespace Beltaro.Adm.CadastroBase.BV.CondicaoPagamentoAdm
 		/// </summary>
     	[Key()]
     	[DataMember()]
-		[XmlAttribute()]
+		[XmlElement()]
         [Editable(true)]
         [Display(Name = "Id", Description = "", Order = 2, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TCS_MOEDA_INDICADOR.ID_MOEDA_INDICADOR]")]

@@ -67,7 +67,7 @@ namespace Beltaro.Adm.CadastroBase.BV.GrupoEconomicoAdm
         /// </summary>
         [Key()]
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = @"Id Gpecon", Description = @"", AutoGenerateField = false, GroupName = @"", Order = 1)]
         [FunctionalPoint(@"IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_GRUPO_ECONOMICO.ID_GPECON]")]

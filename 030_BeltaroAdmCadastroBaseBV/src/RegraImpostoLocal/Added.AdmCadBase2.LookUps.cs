@@ -158,7 +158,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private byte? _LxTipoLogradouro;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.LX_TIPO_LOGRADOURO]")]
         [Display(Name = "LxTipoLogradouro", Order = 1, AutoGenerateField = true)]
         public byte? LxTipoLogradouro { get { return _LxTipoLogradouro; } set { if (_LxTipoLogradouro != value) _LxTipoLogradouro = value; } }
@@ -221,14 +221,14 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private int? _IdCep;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_CEP]")]
         [Display(Name = "IdCep", Order = 10, AutoGenerateField = true)]
         public int? IdCep { get { return _IdCep; } set { if (_IdCep != value) _IdCep = value; } }
 
         private int? _IdMunicipio;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_MUNICIPIO]")]
         [Display(Name = "IdMunicipio", Order = 11, AutoGenerateField = true)]
         public int? IdMunicipio { get { return _IdMunicipio; } set { if (_IdMunicipio != value) _IdMunicipio = value; } }
@@ -242,28 +242,28 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private short? _IdUf;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[W_GEO_ENDERECO.ID_UF]")]
         [Display(Name = "IdUf", Order = 13, AutoGenerateField = true)]
         public short? IdUf { get { return _IdUf; } set { if (_IdUf != value) _IdUf = value; } }
 
         private bool? _InativoCep;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_CEP]")]
         [Display(Name = "InativoCep", Order = 14, AutoGenerateField = true)]
         public bool? InativoCep { get { return _InativoCep; } set { if (_InativoCep != value) _InativoCep = value; } }
 
         private bool? _InativoMunicipio;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_MUNICIPIO]")]
         [Display(Name = "InativoMunicipio", Order = 15, AutoGenerateField = true)]
         public bool? InativoMunicipio { get { return _InativoMunicipio; } set { if (_InativoMunicipio != value) _InativoMunicipio = value; } }
 
         private bool? _InativoUf;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[W_GEO_ENDERECO.INATIVO_UF]")]
         [Display(Name = "InativoUf", Order = 16, AutoGenerateField = true)]
         public bool? InativoUf { get { return _InativoUf; } set { if (_InativoUf != value) _InativoUf = value; } }
@@ -453,14 +453,14 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private DateTime? _DataInicioBeneficio;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_CODIGO_BENEFICIO_FISCAL.DATA_INICIO]")]
         [Display(Name = "DataInicioBeneficio", Order = 3, AutoGenerateField = true)]
         public DateTime? DataInicioBeneficio { get { return _DataInicioBeneficio; } set { if (_DataInicioBeneficio != value) _DataInicioBeneficio = value; } }
 
         private DateTime? _DataFinalBeneficio;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_CODIGO_BENEFICIO_FISCAL.DATA_FINAL]")]
         [Display(Name = "DataFinalBeneficio", Order = 4, AutoGenerateField = true)]
         public DateTime? DataFinalBeneficio { get { return _DataFinalBeneficio; } set { if (_DataFinalBeneficio != value) _DataFinalBeneficio = value; } }
@@ -474,7 +474,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private short? _IdUfBeneficio;
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_CODIGO_BENEFICIO_FISCAL.ID_UF]")]
         [Display(Name = "IdUfBeneficio", Order = 6, AutoGenerateField = true)]
         public short? IdUfBeneficio { get { return _IdUfBeneficio; } set { if (_IdUfBeneficio != value) _IdUfBeneficio = value; } }

@@ -78,7 +78,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// </summary>
         [DataMemberAttribute()]
         [KeyAttribute()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [EditableAttribute(true)]
         [DisplayAttribute(Name="Id", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_FILIAL.ID_AGRUPADOR_REGRA]")]

@@ -74,7 +74,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// </summary>
         [DataMember()]
         [KeyAttribute()]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_AGRUPADOR_REGRA_PFJ.ID_AGRUPADOR_REGRA]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name="Id", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]

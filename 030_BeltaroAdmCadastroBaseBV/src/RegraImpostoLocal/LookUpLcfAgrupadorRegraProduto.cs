@@ -80,7 +80,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         ///Id
         /// </summary>
         [Key]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Id", Description = "", Order = 2, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [DataMember]

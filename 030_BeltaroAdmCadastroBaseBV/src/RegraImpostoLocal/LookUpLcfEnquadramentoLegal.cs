@@ -92,7 +92,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 		}
 
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Key()]
         [Editable(true)]
         [Display(Name = @"Id Enquadramento Legal", Order = 2, AutoGenerateField = false)]
@@ -114,7 +114,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 		}
 
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = @"Id Imposto", Order = 3, AutoGenerateField = false)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ENQUADRAMENTO_LEGAL.ID_IMPOSTO]")]
@@ -138,7 +138,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// Nullable group code; null means no group and maps to an empty LxGrupoCstName.
         /// </summary>
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = @"Grupo CST", Order = 4)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[ComboBox];FilterDataKey[LCF_ENQUADRAMENTO_LEGAL.LX_GRUPO_CST]")]

@@ -93,7 +93,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// Nullable byte, so a missing incidence is null rather than 0; range is 0 to 255 when set.
         /// </summary>
         [DataMemberAttribute()]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement()]
         [EditableAttribute(true)]
         [DisplayAttribute(Name="Lx Incidencia", Description="", Order=3, AutoGenerateField=false, GroupName="", ResourceType=null)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_IMPOSTO.LX_INCIDENCIA]")]

@@ -74,7 +74,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// </summary>
         [DataMember()]
         [KeyAttribute()]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_ORIGEM_MERCADORIA.ID_ORIGEM_MERCADORIA]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name="IdOrigemMercadoria", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]

@@ -75,7 +75,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// </summary>
         [DataMember()]
         [KeyAttribute()]
-        [XmlAttribute()]
+        [XmlElement()]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_REGIME_TRIBUTARIO.ID_REGIME_TRIBUTARIO]")]
         [EditableAttribute(true)]
         [DisplayAttribute(Name="Id ", Description="", Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]

@@ -90,7 +90,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// </summary>
         private Nullable<decimal> _PorcReducaoCbs;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "% Redução Aliquota CBS", Description = "", Order = 3, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.PORC_REDUCAO_CBS]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "% Redução Aliquota CBS", Description = "", Order = 3, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.PORC_REDUCAO_CBS]")]
         public Nullable<decimal> PorcReducaoCbs
         {
             get
@@ -108,7 +108,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private Nullable<decimal> _PorcReducaoIbs;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "% Redução Aliquota IBS", Description = "", Order = 4, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.PORC_REDUCAO_IBS]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "% Redução Aliquota IBS", Description = "", Order = 4, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.PORC_REDUCAO_IBS]")]
         public Nullable<decimal> PorcReducaoIbs
         {
             get
@@ -130,7 +130,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// </summary>
         private Nullable<int> _IdImpostoCST;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "", Description = "", Order = 5, GroupName = "", AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[null]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "", Description = "", Order = 5, GroupName = "", AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[null]")]
         public Nullable<int> IdImpostoCST
         {
             get
@@ -152,7 +152,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// </summary>
         private Nullable<bool> _IndicaCreditoPresumido;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "Indica Crédito Presumido", Description = "", Order = 6, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_CREDITO_PRESUMIDO]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "Indica Crédito Presumido", Description = "", Order = 6, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_CREDITO_PRESUMIDO]")]
         public Nullable<bool> IndicaCreditoPresumido
         {
             get
@@ -170,7 +170,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private Nullable<bool> _IndicaGrupoTribRegular;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "Indica Grupo Tributário Regular", Description = "", Order = 7, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_GRUPO_TRIB_REGULAR]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "Indica Grupo Tributário Regular", Description = "", Order = 7, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_GRUPO_TRIB_REGULAR]")]
         public Nullable<bool> IndicaGrupoTribRegular
         {
             get
@@ -188,7 +188,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private Nullable<bool> _IndicaReducaoBc;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "Indica Redução BC", Description = "", Order = 8, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_REDUCAO_BC]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "Indica Redução BC", Description = "", Order = 8, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_REDUCAO_BC]")]
         public Nullable<bool> IndicaReducaoBc
         {
             get

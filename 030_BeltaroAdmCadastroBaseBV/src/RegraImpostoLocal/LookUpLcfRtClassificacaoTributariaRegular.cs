@@ -80,7 +80,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// </summary>
         private Nullable<decimal> _PorcReducaoCbs;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "% Redução Aliquota CBS", Description = "", Order = 3, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.PORC_REDUCAO_CBS]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "% Redução Aliquota CBS", Description = "", Order = 3, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.PORC_REDUCAO_CBS]")]
         public Nullable<decimal> PorcReducaoCbs
         {
             get
@@ -98,7 +98,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private Nullable<decimal> _PorcReducaoIbs;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "% Redução Aliquota IBS", Description = "", Order = 4, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.PORC_REDUCAO_IBS]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "% Redução Aliquota IBS", Description = "", Order = 4, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.PORC_REDUCAO_IBS]")]
         public Nullable<decimal> PorcReducaoIbs
         {
             get
@@ -119,7 +119,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// <summary>
         /// This column is unnamed and unfiltered, so it travels with the row only as data.
         /// </summary>
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "", Description = "", Order = 5, GroupName = "", AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[null]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "", Description = "", Order = 5, GroupName = "", AutoGenerateField = false), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[null]")]
         public Nullable<int> IdImpostoCST
         {
             get
@@ -137,7 +137,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private Nullable<bool> _IndicaCreditoPresumido;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "Indica Crédito Presumido", Description = "", Order = 6, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_CREDITO_PRESUMIDO]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "Indica Crédito Presumido", Description = "", Order = 6, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_CREDITO_PRESUMIDO]")]
         public Nullable<bool> IndicaCreditoPresumido
         {
             get
@@ -159,7 +159,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// The flag shares the same column as in the non-regular lookup; any filtering on it is
         /// left to the query that feeds this grid.
         /// </summary>
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "Indica Grupo Tributário Regular", Description = "", Order = 7, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_GRUPO_TRIB_REGULAR]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "Indica Grupo Tributário Regular", Description = "", Order = 7, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_GRUPO_TRIB_REGULAR]")]
         public Nullable<bool> IndicaGrupoTribRegular
         {
             get
@@ -177,7 +177,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
 
         private Nullable<bool> _IndicaReducaoBc;
 
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "Indica Redução BC", Description = "", Order = 8, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_REDUCAO_BC]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "Indica Redução BC", Description = "", Order = 8, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[CheckBox];FilterDataKey[LCF_RT_CLASSIFICACAO_TRIBUTARIA.INDICA_REDUCAO_BC]")]
         public Nullable<bool> IndicaReducaoBc
         {
             get

@@ -18,7 +18,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// The code is nullable, so a row can exist without one; the hidden integer Key is what
         /// identifies the selection.
         /// </summary>
-        [DataMember(), XmlAttribute(), Editable(true), Display(Name = "Código Crédito Presumido", Description = "", Order = 0, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CREDITO_PRESUMIDO.COD_CREDITO_PRESUMIDO]")]
+        [DataMember(), XmlElement(), Editable(true), Display(Name = "Código Crédito Presumido", Description = "", Order = 0, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[LCF_RT_CREDITO_PRESUMIDO.COD_CREDITO_PRESUMIDO]")]
         public Nullable<int> CodCreditoPresumido
         {
             get

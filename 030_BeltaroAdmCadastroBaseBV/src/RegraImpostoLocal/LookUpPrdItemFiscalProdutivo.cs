@@ -91,7 +91,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// changes nothing.
         /// </summary>
         [DataMember]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = @"Ex Id Beltaro Origem", Order = 2, AutoGenerateField = false)]
 		[FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[PRD_ITEM_FISCAL.EX_ID_BELTARO_ORIGEM]")]

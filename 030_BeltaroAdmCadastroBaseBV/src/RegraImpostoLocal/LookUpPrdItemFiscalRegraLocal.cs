@@ -114,7 +114,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// <summary>
         ///Ex Id Beltaro Origem
         /// </summary>
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "Ex Id Beltaro Origem", Description = "", Order = 3, AutoGenerateField = false, GroupName = "", ResourceType = null)]
         [DataMember]

@@ -18,7 +18,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// A nullable Key means a row with a null id has no usable identity; unlike the other keys,
         /// this one is shown in the grid.
         /// </summary>
-        [DataMember(), Key, XmlAttribute(), Editable(true), Display(Name = "Id Filial Pfj", Description = "", Order = 0, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.ID_FILIAL_PFJ]")]
+        [DataMember(), Key, XmlElement(), Editable(true), Display(Name = "Id Filial Pfj", Description = "", Order = 0, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_FILIAL.ID_FILIAL_PFJ]")]
         public Nullable<int> IdFilialPfj
         {
             get

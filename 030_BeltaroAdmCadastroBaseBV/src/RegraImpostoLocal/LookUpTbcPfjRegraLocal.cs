@@ -17,7 +17,7 @@ namespace Beltaro.Adm.CadastroBase.BV.RegraImpostoLocal
         /// <summary>
         /// The Key is nullable and visible, so the grid displays the raw id as the only column.
         /// </summary>
-        [DataMember(), Key, XmlAttribute(), Editable(true), Display(Name = "Id Pfj", Description = "", Order = 0, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_PFJ]")]
+        [DataMember(), Key, XmlElement(), Editable(true), Display(Name = "Id Pfj", Description = "", Order = 0, GroupName = "", AutoGenerateField = true), FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[TBC_PFJ.ID_PFJ]")]
         public Nullable<int> IdPfj
         {
             get
