@@ -124,18 +124,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContaReceber
 
 						_lstMatrizContabil = _lstMatrizContabil.Replace("$", "|");
 					}
-					// The block runs when either the description or the code filter is present,
-					// but only the description value is read. When only the code is sent, the
-					// GetExpressionValue call on the next line returns null, and ToString on null
-					// throws.
+					// The block runs when either the description or the code filter is present.
+					// The description is read when sent; when only the code is sent, the code is
+					// read.
 					if(item.GetExpressionValue("DescricaoContaCaixaCorrente", 1) != null || item.GetExpressionValue("CodigoContaCaixaCorrente", 1) != null)
 					{
 						_lstContaCorrente = "|";
-						_ContaCorrente = item.GetExpressionValue("DescricaoContaCaixaCorrente", 1).ToString().Replace("'", "").Split(',').ToList();
+						_ContaCorrente = (item.GetExpressionValue("DescricaoContaCaixaCorrente", 1) ?? item.GetExpressionValue("CodigoContaCaixaCorrente", 1)).ToString().Replace("'", "").Split(',').ToList();
 
-						// Cash accounts are matched by trimmed description, and their
-						// financial-account ids are joined in the same "|id|" format.
-						var list = context.FIN_CONTA.Where(f => _ContaCorrente.Contains(f.DESC_CONTA_FINANCEIRA.TrimStart().TrimEnd())).Select(x => x.ID_CONTA_FINANCEIRA);
+						// Cash accounts are matched by trimmed description, or by trimmed code
+						// when only the code is sent, and their financial-account ids are joined
+						// in the same "|id|" format.
+						var list = item.GetExpressionValue("DescricaoContaCaixaCorrente", 1) != null
+							? context.FIN_CONTA.Where(f => _ContaCorrente.Contains(f.DESC_CONTA_FINANCEIRA.TrimStart().TrimEnd())).Select(x => x.ID_CONTA_FINANCEIRA)
+							: context.FIN_CONTA.Where(f => _ContaCorrente.Contains(f.CONTA_FINANCEIRA.TrimStart().TrimEnd())).Select(x => x.ID_CONTA_FINANCEIRA);
 
 						foreach (var ID_CONTA_FINANCEIRA in list)
 							_lstContaCorrente += $"{ID_CONTA_FINANCEIRA}$";
