@@ -146,9 +146,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.ConsultaAnaliticaContasPagar
                     nomeCliente = entitySearch.GetExpressionValue("NomeCliente", 1) != null ? entitySearch.GetExpressionValue("NomeCliente", 1).ToString() : nomeCliente;
                     // When a name is given it takes precedence over IdCliente. It is matched
                     // exactly against either the trade name or the full legal name. The first
-                    // match wins, and no match gives 0.
+                    // match wins, and no match gives 0, so the search returns no rows.
                     if (entitySearch.GetExpressionValue("NomeCliente", 1) != null)
+                    {
                         idCliente = context.TBC_PFJ.Where(f => f.NOME_FANTASIA_APELIDO == nomeCliente || f.RAZAO_SOCIAL_NOME_COMPLETO == nomeCliente).Select(f => f.ID_PFJ).FirstOrDefault();
+                        if (idCliente == 0)
+                            return new List<FinPagarAnalitico>().AsQueryable();
+                    }
                     else
                         idCliente = entitySearch.GetExpressionValue("IdCliente", 1) != null ? int.Parse(entitySearch.GetExpressionValue("IdCliente", 1).ToString()) : idCliente;
                     nrDoc = entitySearch.GetExpressionValue("NrDocumento", 1) != null ? entitySearch.GetExpressionValue("NrDocumento", 1).ToString() : nrDoc;
