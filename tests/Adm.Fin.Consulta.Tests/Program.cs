@@ -23,7 +23,9 @@ namespace Adm.Fin.Consulta.Tests
     {
         public const string Users = "{\"users\":[" +
             "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#*\",\"operations\":[\"*\"]}]}," +
-            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.*\",\"operations\":[\"*\"]}]}]}";
+            "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.*\",\"operations\":[\"*\"]}]}," +
+            "{\"login\":\"leo\",\"password\":\"pw3\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#*\",\"operations\":[\"Query\"]}]}," +
+            "{\"login\":\"gil\",\"password\":\"pw4\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#*\",\"operations\":[\"Insert\",\"Update\",\"Delete\",\"Mutation\"]}]}]}";
 
         public static SiteHost Host;
 
