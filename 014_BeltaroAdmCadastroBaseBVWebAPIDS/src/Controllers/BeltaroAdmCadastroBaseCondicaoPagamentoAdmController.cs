@@ -732,6 +732,7 @@ namespace Beltaro.Adm.CadastroBase.BV.WebAPI.DS.Controllers
             var extraArgs = parameters[3].ConvertToDictionary();
             var serviceBusUrl = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
+            jEntitySearch = jEntitySearch.Replace("LnfCondicaoPagamentoParcela{", "LnfCondicaoPagamentoParcelaParentComposition{");jEntitySearch = jEntitySearch.Replace("LnfCondicaoPagamento{", "LnfCondicaoPagamentoParcelaParentComposition{");
             var entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LnfCondicaoPagamentoParcelaParentComposition), jEntitySearch);
             var data = repository.Context.GetLnfCondicaoPagamentoParcelaParentCompositionByEntitySearchNoAssociations(entitySearch, jEntitySearch);
 
