@@ -1162,8 +1162,10 @@ string entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvLoteBancoLoj
             string reportName = parameters[0], jEntitySearch = parameters[1], jPreARQueryExpression = parameters[2], dictionary = parameters[3], serviceBusUrl = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
             var dictPropertiesCaption = StringExtension.ConvertToDictionary(dictionary, ",", "[", ":", "]");
-            // Unlike the Excel path, the search JSON is not renamed here. It is stored in the
-            // report as received.
+            // As in the Excel path, the entity names of the search are renamed to the composition
+            // type; the renamed search is stored in the report.
+            jEntitySearch = jEntitySearch.Replace("LjvLoteBancoLojaArquivoStep{", "LjvLoteBancoLojaArquivoStepParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LjvLoteBancoLojaArquivo{", "LjvLoteBancoLojaArquivoStepParentComposition{");
             string entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvLoteBancoLojaArquivoStepParentComposition), jEntitySearch, false, false, false);
             IQueryable<Beltaro.Operacional.Loja.Carga.BV.LjvLoteCargaLoja.LjvLoteBancoLojaArquivoStepParentComposition> ltResult = this.repository.Context.GetLjvLoteBancoLojaArquivoStepParentCompositionByEntitySearchNoAssociations(entitySearch, jEntitySearch);
             // Obtendo o Template Report
