@@ -612,6 +612,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
 
             Dictionary<string, string> headerDictionary = StringExtension.ConvertToDictionary(headerDisplayNames);
 
+            jEntitySearch = jEntitySearch.Replace("LcfImpostoCst{", "LcfImpostoCstParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LcfImposto{", "LcfImpostoCstParentComposition{");
             string querySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfImpostoCstParentComposition), jEntitySearch, false, false);
             IQueryable<LcfImpostoCstParentComposition> iQuery = repository.Context.GetLcfImpostoCstParentCompositionByEntitySearchNoAssociations(querySearch, jEntitySearch);
             List<BeltaroEntityReferenceInfo> entityMetaData = repository.Context.GetMetaDataObject("Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoCst", true, false);
@@ -719,6 +721,8 @@ namespace Beltaro.Adm.Apoio.Federado.BV.WebAPI.DS.Controllers
 
             Dictionary<string, string> headerDictionary = StringExtension.ConvertToDictionary(headerDisplayNames);
 
+            jEntitySearch = jEntitySearch.Replace("LcfImpostoModalidadeBase{", "LcfImpostoModalidadeBaseParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LcfImposto{", "LcfImpostoModalidadeBaseParentComposition{");
             string querySearch = EntitySearch.ParseFromJEntitySearch(typeof(LcfImpostoModalidadeBaseParentComposition), jEntitySearch, false, false);
             IQueryable<LcfImpostoModalidadeBaseParentComposition> iQuery = repository.Context.GetLcfImpostoModalidadeBaseParentCompositionByEntitySearchNoAssociations(querySearch, jEntitySearch);
             List<BeltaroEntityReferenceInfo> entityMetaData = repository.Context.GetMetaDataObject("Beltaro.Adm.Apoio.Federado.BV.Imposto.LcfImpostoModalidadeBase", true, false);
