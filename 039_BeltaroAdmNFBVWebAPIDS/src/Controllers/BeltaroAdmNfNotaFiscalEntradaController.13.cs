@@ -281,6 +281,8 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
             var hasMedia = Convert.ToBoolean(parameters[5]);
 
             var arrayBrowsFields = jTextArrayBrowsFields.ConvertToDictionary();
+            jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalItemEntrada{", "LnfNotaFiscalItemEntradaParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalEntrada{", "LnfNotaFiscalItemEntradaParentComposition{");
             var where = EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalItemEntradaParentComposition), jEntitySearch, false, false, false);
 
             var LnfNotaFiscalItemEntradaParentComposition = repository.Context.GetLnfNotaFiscalItemEntradaParentCompositionByEntitySearchNoAssociations(where, jEntitySearch);//Metodo completo que busca as entidades conforme criterio do front-end sem carregar as references
@@ -410,6 +412,8 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
             var hasMedia = Convert.ToBoolean(parameters[5]);
 
             var arrayBrowsFields = jTextArrayBrowsFields.ConvertToDictionary();
+            jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalItemRelacionada{", "LnfNotaFiscalItemRelacionadaParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalEntrada{", "LnfNotaFiscalItemRelacionadaParentComposition{");
             var where = EntitySearch.ParseFromJEntitySearch(typeof(LnfNotaFiscalItemRelacionadaParentComposition), jEntitySearch, false, false, false);
 
             var LnfNotaFiscalItemRelacionadaParentComposition = repository.Context.GetLnfNotaFiscalItemRelacionadaParentCompositionByEntitySearchNoAssociations(where, jEntitySearch);//Metodo completo que busca as entidades conforme criterio do front-end sem carregar as references

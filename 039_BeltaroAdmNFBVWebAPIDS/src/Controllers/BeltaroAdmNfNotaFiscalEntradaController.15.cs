@@ -128,9 +128,11 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
             // Converte os valores de propriedade recebidos no formato string para tipo Dictionary<string, string>
 			Dictionary<string, string> DisplayNames = jDisplayNames.ConvertToDictionary();
             
-			// Unlike the spreadsheet export, the search is not rewritten and no sort is applied.
-			// The same raw search is also stored in the report as JQueryExpression, so that the
-			// report can run it again later.
+			// As in the spreadsheet export, the search is rewritten to the composition type; no sort
+			// is applied. The same search is also stored in the report as JQueryExpression, so that
+			// the report can run it again later.
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalEntradaParcela{", $"LnfNotaFiscalEntradaParcelaParentComposition{{");
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalEntrada{", $"LnfNotaFiscalEntradaParcelaParentComposition{{");
 			var entitySearchFilter = EntitySearch.ParseFromJEntitySearch(typeof(Ltp.LnfNotaFiscalEntradaParcelaParentComposition), jEntitySearch);
             IQueryable<Ltp.LnfNotaFiscalEntradaParcelaParentComposition> filteredObjects = repository.Context.GetLnfNotaFiscalEntradaParcelaParentCompositionByEntitySearchNoAssociations(entitySearchFilter, jEntitySearch);
 
@@ -270,8 +272,11 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
             // Converte os valores de propriedade recebidos no formato string para tipo Dictionary<string, string>
 			Dictionary<string, string> DisplayNames = jDisplayNames.ConvertToDictionary();
             
-			// The raw search goes both to the query and into the report, without the name rewrite
-			// used by the spreadsheet export.
+			// The search goes both to the query and into the report, with the name rewrite used by
+			// the spreadsheet export.
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalItemEntradaVeiculo{", $"LnfNotaFiscalItemEntradaVeiculoParentComposition{{");
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalItemEntrada{", $"LnfNotaFiscalItemEntradaVeiculoParentComposition{{");
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalEntrada{", $"LnfNotaFiscalItemEntradaVeiculoParentComposition{{");
 			var entitySearchFilter = EntitySearch.ParseFromJEntitySearch(typeof(Ltp.LnfNotaFiscalItemEntradaVeiculoParentComposition), jEntitySearch);
             IQueryable<Ltp.LnfNotaFiscalItemEntradaVeiculoParentComposition> filteredObjects = repository.Context.GetLnfNotaFiscalItemEntradaVeiculoParentCompositionByEntitySearchNoAssociations(entitySearchFilter, jEntitySearch);
 
@@ -405,8 +410,10 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
             // Converte os valores de propriedade recebidos no formato string para tipo Dictionary<string, string>
 			Dictionary<string, string> DisplayNames = jDisplayNames.ConvertToDictionary();
             
-			// The raw search goes both to the query and into the report, without the name rewrite
-			// used by the spreadsheet export.
+			// The search goes both to the query and into the report, with the name rewrite used by
+			// the spreadsheet export.
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalRateio{", $"LnfNotaFiscalRateioParentComposition{{");
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalEntrada{", $"LnfNotaFiscalRateioParentComposition{{");
 			var entitySearchFilter = EntitySearch.ParseFromJEntitySearch(typeof(Ltp.LnfNotaFiscalRateioParentComposition), jEntitySearch);
             IQueryable<Ltp.LnfNotaFiscalRateioParentComposition> filteredObjects = repository.Context.GetLnfNotaFiscalRateioParentCompositionByEntitySearchNoAssociations(entitySearchFilter, jEntitySearch);
 

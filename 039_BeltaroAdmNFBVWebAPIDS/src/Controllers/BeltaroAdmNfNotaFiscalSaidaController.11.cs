@@ -375,7 +375,9 @@ namespace Beltaro.Adm.NF.BV.WebAPI.DS.Controllers
 			bool hasMedia = Convert.ToBoolean(parameters[5]);
 
 			Dictionary<string, string> ColumnsDef = jColumnDef.ConvertToDictionary();
-			// The search JSON goes to the parser and into the report unchanged.
+			// The search goes to the parser and into the report with the Excel export's name rewrite.
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalItemSaida{", "LnfNotaFiscalItemSaidaParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("LnfNotaFiscalSaida{", "LnfNotaFiscalItemSaidaParentComposition{");
 			string jEntitySearchFilterExpression = typeof(LnfNotaFiscalItemSaidaParentComposition).ParseFromJEntitySearch(jEntitySearch);
 			var entitiesToExport = repository.Context.GetLnfNotaFiscalItemSaidaParentCompositionByEntitySearchNoAssociations(jEntitySearchFilterExpression, jEntitySearch);
 			// Report columns also come from the LnfNotaFiscalItemSaida metadata.
