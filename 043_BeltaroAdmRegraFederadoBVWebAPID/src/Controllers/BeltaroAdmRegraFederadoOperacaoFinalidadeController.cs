@@ -512,6 +512,8 @@ namespace Beltaro.Adm.Regra.Federado.BV.WebAPI.DS.Controllers
             var hasMedia = Convert.ToBoolean(parameters[5]);
             var columns = jColumns.ConvertToDictionary();
 
+            jEntitySearch = jEntitySearch.Replace("LcfOperacaoRelacionada{", "LcfOperacaoRelacionadaParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LcfOperacaoFinalidade{", "LcfOperacaoRelacionadaParentComposition{");
             var qLcfOperacaoRelacionadaParentComposition = repository.Context.GetLcfOperacaoRelacionadaParentCompositionByEntitySearchNoAssociations(EntitySearch.ParseFromJEntitySearch(typeof(LcfOperacaoRelacionadaParentComposition), jEntitySearch, false, false, false), jEntitySearch);
 
             var lstEntities = repository.Context.GetMetaDataObject("Beltaro.Adm.Regra.Federado.BV.OperacaoFinalidade.LcfOperacaoRelacionada", true, false);
