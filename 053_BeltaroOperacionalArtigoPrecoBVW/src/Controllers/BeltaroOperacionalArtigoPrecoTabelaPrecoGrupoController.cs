@@ -585,6 +585,8 @@ namespace Beltaro.Operacional.ArtigoPreco.BV.WebAPI.DS.Controllers
 
             var dictColumnsToFormat = columnsToFormat.ConvertToDictionary(",", "[", ":", "]");
 
+            jEntitySearch = jEntitySearch.Replace("PrdTabelaPrecoLoja{", "PrdTabelaPrecoLojaParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("PrdTabelaPrecoGrupo{", "PrdTabelaPrecoLojaParentComposition{");
             var entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(TabelaPrecoGrupo.PrdTabelaPrecoLojaParentComposition), jEntitySearch);
 			var entities = repository.Context.GetPrdTabelaPrecoLojaParentCompositionByEntitySearchNoAssociations(entitySearch, jEntitySearch);
 
