@@ -729,6 +729,8 @@ namespace Beltaro.Operacional.Compra.BV.WebAPI.DS.Controllers
             var hasMedia = Convert.ToBoolean(parameters[5]);
 
             var dic = dictIndexCaption.ConvertToDictionary(",", "[", ":", "]");
+			jEntitySearch = jEntitySearch.Replace("GalralioPedidoItem{","GalralioPedidoItemParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("GalralioPedido{","GalralioPedidoItemParentComposition{");
 			var entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(GalralioPedidoItemParentComposition), jEntitySearch, false, false, false);
             var typeColl = repository.Context.GetGalralioPedidoItemParentCompositionByEntitySearchNoAssociations(entitySearch, jEntitySearch);
 			var classEntity = repository.Context.GetMetaDataObject("Beltaro.Operacional.Compra.BV.ConsultaPedidoCompra.GalralioPedidoItem", true, false);
