@@ -811,6 +811,8 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
 
             Dictionary<string, string> headerRowToExportDictionary = headerRowToExport.ConvertToDictionary(",", "[", ":", "]");
 
+            jEntitySearch = jEntitySearch.Replace("StkRomaneioItem{", "StkRomaneioItemParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioItemParentComposition{");
             var translatedEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(StkRomaneioItemParentComposition), jEntitySearch, defaultOrder: false, forceEquals: false, defaultCompareMethod: false);
             var result = repository.Context.GetStkRomaneioItemParentCompositionByEntitySearchNoAssociations(translatedEntitySearch, jEntitySearch);
 

@@ -661,6 +661,8 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
             Dictionary<string, string> reportOrder = opRep.ConvertToDictionary(",", "[", ":", "]");
 
             //Get Entities
+            jEntitySearch = jEntitySearch.Replace("StkRomaneioItem{", "StkRomaneioItemParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioItemParentComposition{");
             string clientWhere = EntitySearch.ParseFromJEntitySearch(typeof(StkRomaneioItemParentComposition), jEntitySearch);
             IQueryable<StkRomaneioItemParentComposition> entityList = repository.Context.GetStkRomaneioItemParentCompositionByEntitySearchNoAssociations(clientWhere, jEntitySearch);
 

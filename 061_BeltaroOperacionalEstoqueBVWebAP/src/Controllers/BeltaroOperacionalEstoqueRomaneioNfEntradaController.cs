@@ -1636,8 +1636,10 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers {
 
       Dictionary<string, string> attributesToExport = StringExtension.ConvertToDictionary(strAttributesToExport, ",", "[", ":", "]");
 
-      // The report path performs no "{" name replacement here. The incoming search must already
-      // target StkRomaneioItemParentComposition.
+      // As in the Excel export, the "{" names are replaced to target
+      // StkRomaneioItemParentComposition.
+      jEntitySearch = jEntitySearch.Replace("StkRomaneioItem{", "StkRomaneioItemParentComposition{");
+      jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioItemParentComposition{");
       string jEntitySearchParsed = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemParentComposition), jEntitySearch, false, false, false);
       var entity = repository.Context.GetStkRomaneioItemParentCompositionByEntitySearchNoAssociations(jEntitySearchParsed, jEntitySearch);
       List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItem", refreshMetaData: true);
@@ -1749,6 +1751,8 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers {
 
       Dictionary<string, string> attributesToExport = StringExtension.ConvertToDictionary(strAttributesToExport, ",", "[", ":", "]");
 
+      jEntitySearch = jEntitySearch.Replace("StkRomaneioNotasRelacionadas{", "StkRomaneioNotasRelacionadasParentComposition{");
+      jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioNotasRelacionadasParentComposition{");
       string jEntitySearchParsed = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadasParentComposition), jEntitySearch, false, false, false);
       var entity = repository.Context.GetStkRomaneioNotasRelacionadasParentCompositionByEntitySearchNoAssociations(jEntitySearchParsed, jEntitySearch);
       List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRelacionadas", refreshMetaData: true);
@@ -1861,6 +1865,9 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers {
 
       Dictionary<string, string> attributesToExport = StringExtension.ConvertToDictionary(strAttributesToExport, ",", "[", ":", "]");
 
+      jEntitySearch = jEntitySearch.Replace("StkRomaneioItemRelacao{", "StkRomaneioItemRelacaoParentComposition{");
+      jEntitySearch = jEntitySearch.Replace("StkRomaneioItem{", "StkRomaneioItemRelacaoParentComposition{");
+      jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioItemRelacaoParentComposition{");
       string jEntitySearchParsed = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacaoParentComposition), jEntitySearch, false, false, false);
       var entity = repository.Context.GetStkRomaneioItemRelacaoParentCompositionByEntitySearchNoAssociations(jEntitySearchParsed, jEntitySearch);
       List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemRelacao", refreshMetaData: true);
@@ -1970,6 +1977,8 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers {
 
       Dictionary<string, string> attributesToExport = StringExtension.ConvertToDictionary(strAttributesToExport, ",", "[", ":", "]");
 
+      jEntitySearch = jEntitySearch.Replace("StkRomaneioItemCriticas{", "StkRomaneioItemCriticasParentComposition{");
+      jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioItemCriticasParentComposition{");
       string jEntitySearchParsed = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticasParentComposition), jEntitySearch, false, false, false);
       var entity = repository.Context.GetStkRomaneioItemCriticasParentCompositionByEntitySearchNoAssociations(jEntitySearchParsed, jEntitySearch);
       List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioItemCriticas", refreshMetaData: true);
@@ -2079,6 +2088,8 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers {
 
       Dictionary<string, string> attributesToExport = StringExtension.ConvertToDictionary(strAttributesToExport, ",", "[", ":", "]");
 
+      jEntitySearch = jEntitySearch.Replace("StkRomaneioNotasRetornoDevolucao{", "StkRomaneioNotasRetornoDevolucaoParentComposition{");
+      jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioNotasRetornoDevolucaoParentComposition{");
       string jEntitySearchParsed = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRetornoDevolucaoParentComposition), jEntitySearch, false, false, false);
       var entity = repository.Context.GetStkRomaneioNotasRetornoDevolucaoParentCompositionByEntitySearchNoAssociations(jEntitySearchParsed, jEntitySearch);
       List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Estoque.BV.RomaneioNfEntrada.StkRomaneioNotasRetornoDevolucao", refreshMetaData: true);

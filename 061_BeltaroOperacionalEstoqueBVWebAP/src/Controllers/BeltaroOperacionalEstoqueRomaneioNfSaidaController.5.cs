@@ -118,9 +118,11 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
             var jServiceBusUrl = parameters[4];
             var hasMedia = Convert.ToBoolean(parameters[5]);
             var propertiesProp = props.ConvertToDictionary();
-            // Unlike the Excel export, no type-name rewrite happens here. The search string is
-            // parsed as sent and is also embedded verbatim in the report as JQueryExpression, so
-            // the report's data source replays exactly what the client sent.
+            // As in the Excel export, the type names are rewritten to the composition type. The
+            // rewritten search is parsed and also embedded in the report as JQueryExpression, so
+            // the report's data source replays it.
+            jEntitySearch = jEntitySearch.Replace("StkRomaneioNotasRelacionadas{", "StkRomaneioNotasRelacionadasParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioNotasRelacionadasParentComposition{");
             var jEntitySearchProp = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRelacionadasParentComposition), jEntitySearch);
 
             // The query stays deferred and is not enumerated here. The report carries only
@@ -275,6 +277,8 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
             var jServiceBusUrl = parameters[4];
             var hasMedia = Convert.ToBoolean(parameters[5]);
             var propertiesProp = props.ConvertToDictionary();
+            jEntitySearch = jEntitySearch.Replace("StkRomaneioNotasRetornoDevolucao{", "StkRomaneioNotasRetornoDevolucaoParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioNotasRetornoDevolucaoParentComposition{");
             var jEntitySearchProp = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioNotasRetornoDevolucaoParentComposition), jEntitySearch);
 
             var entities = repository.Context.GetStkRomaneioNotasRetornoDevolucaoParentCompositionByEntitySearchNoAssociations(jEntitySearchProp, jEntitySearch);
@@ -419,6 +423,9 @@ namespace Beltaro.Operacional.Estoque.BV.WebAPI.DS.Controllers
             var jServiceBusUrl = parameters[4];
             var hasMedia = Convert.ToBoolean(parameters[5]);
             var propertiesProp = props.ConvertToDictionary();
+            jEntitySearch = jEntitySearch.Replace("StkRomaneioItemRelacao{", "StkRomaneioItemRelacaoParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("StkRomaneioItem{", "StkRomaneioItemRelacaoParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkRomaneioItemRelacaoParentComposition{");
             var jEntitySearchProp = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.Operacional.Estoque.BV.RomaneioNfSaida.StkRomaneioItemRelacaoParentComposition), jEntitySearch);
 
             var entities = repository.Context.GetStkRomaneioItemRelacaoParentCompositionByEntitySearchNoAssociations(jEntitySearchProp, jEntitySearch);
