@@ -713,6 +713,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
 
             var ExcelPropertiesConversion = ExcelProperties.ConvertToDictionary(",", "[", ":", "]");
 
+            jQueryExpression = jQueryExpression.Replace("LnfCondicaoPagamentoFiltro{", "LnfCondicaoPagamentoFiltroParentComposition{");
+            jQueryExpression = jQueryExpression.Replace("LnfCondicaoPagamento{", "LnfCondicaoPagamentoFiltroParentComposition{");
             var bmEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LnfCondicaoPagamentoFiltroParentComposition), jQueryExpression, false, false, false);
             var queryable = repository.Context.GetLnfCondicaoPagamentoFiltroParentCompositionByEntitySearchNoAssociations(bmEntitySearch, jQueryExpression);
 

@@ -566,8 +566,10 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
             var serviceBusUrl = parameters[4];
             bool reportHasMedia = Convert.ToBoolean(parameters[5]);
             Dictionary<string, string> rotulos = rotulosPersonalizados.ConvertToDictionary();
-            // Unlike the Excel export of this type, the filter is not rewritten here, so it must
-            // already name LjvEcfConfigParentComposition.
+            // As in the Excel export of this type, the filter is rewritten to name
+            // LjvEcfConfigParentComposition.
+            jEntitySearch = jEntitySearch.Replace("LjvEcfConfig{", "LjvEcfConfigParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LjvEcf{", "LjvEcfConfigParentComposition{");
             string ParseEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvEcfConfigParentComposition), jEntitySearch);
             var data = this.repository.Context.GetLjvEcfConfigParentCompositionByEntitySearchNoAssociations(ParseEntitySearch, jEntitySearch);
             List<BeltaroEntityReferenceInfo> metadata = this.repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Apoio.BV.Ecf.LjvEcfConfig", true);

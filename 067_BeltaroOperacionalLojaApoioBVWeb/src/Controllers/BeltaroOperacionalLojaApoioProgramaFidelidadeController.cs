@@ -539,6 +539,8 @@ namespace Beltaro.Operacional.Loja.Apoio.BV.WebAPI.DS.Controllers
 
             Dictionary<string, string> alternativePropertyValues = alternativePropertiesHeaders.ConvertToDictionary(",", "[", ":", "]");
 
+            jEntitySearch = jEntitySearch.Replace("LjvFidelidadeProgramaMensagem{", "LjvFidelidadeProgramaMensagemParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LjvFidelidadePrograma{", "LjvFidelidadeProgramaMensagemParentComposition{");
             string convertedEntitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvFidelidadeProgramaMensagemParentComposition), jEntitySearch, false, false, false);
             var entities = repository.Context.GetLjvFidelidadeProgramaMensagemParentCompositionByEntitySearchNoAssociations(convertedEntitySearch, jEntitySearch);
             List<BeltaroEntityReferenceInfo> metaData = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Apoio.BV.ProgramaFidelidade.LjvFidelidadeProgramaMensagem", true, false);
