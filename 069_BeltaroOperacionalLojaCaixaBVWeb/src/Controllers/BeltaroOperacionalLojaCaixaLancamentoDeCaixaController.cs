@@ -742,6 +742,9 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 			bool hasMedia = Convert.ToBoolean(parameters[5]);
 			var dictionary = visiblePropertiesInfo.ConvertToDictionary();
 
+			jEntitySearch = jEntitySearch.Replace("LjvCaixaLancamento{", "LjvCaixaLancamentoParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("LjvCaixaCtrl{", "LjvCaixaLancamentoParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("LjvCtrl{", "LjvCaixaLancamentoParentComposition{");
 			var entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvCaixaLancamentoParentComposition), jEntitySearch);
 			var entities = repository.Context.GetLjvCaixaLancamentoParentCompositionByEntitySearchNoAssociations(entitySearch, jEntitySearch);
 			var metaData = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaLancamento", true, false);
@@ -851,6 +854,8 @@ namespace Beltaro.Operacional.Loja.Caixa.BV.WebAPI.DS.Controllers
 			bool hasMedia = Convert.ToBoolean(parameters[5]);
 			var dictionary = visiblePropertiesInfo.ConvertToDictionary();
 
+			jEntitySearch = jEntitySearch.Replace("LjvCaixaCtrl{", "LjvCaixaCtrlParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("LjvCtrl{", "LjvCaixaCtrlParentComposition{");
 			var entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvCaixaCtrlParentComposition), jEntitySearch);
 			var entities = repository.Context.GetLjvCaixaCtrlParentCompositionByEntitySearchNoAssociations(entitySearch, jEntitySearch);
 			var metaData = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Caixa.BV.LancamentoDeCaixa.LjvCaixaCtrl", true, false);
