@@ -520,6 +520,8 @@ namespace Beltaro.Operacional.Loja.Meta.BV.WebAPI.DS.Controllers
 
             Dictionary<string, string> dicOfColumnUI = jListColumnsUi.ConvertToDictionary();
 
+            jEntitySearch = jEntitySearch.Replace("LjvMetaValor{", "LjvMetaValorParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LjvMetaPeriodo{", "LjvMetaValorParentComposition{");
             string entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(LjvMetaValorParentComposition), jEntitySearch);
             var query = repository.Context.GetLjvMetaValorParentCompositionByEntitySearchNoAssociations(entitySearch, jEntitySearch);
             var metadata = repository.Context.GetMetaDataObject("Beltaro.Operacional.Loja.Meta.BV.DistribuicaoMetaLoja.LjvMetaValor", true);
