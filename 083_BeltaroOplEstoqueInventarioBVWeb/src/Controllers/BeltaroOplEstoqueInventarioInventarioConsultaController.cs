@@ -592,6 +592,8 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
 			bool hasMedia = Convert.ToBoolean(parameters[5]);
 
 			var attributeTranslated = parameters[3].ConvertToDictionary(",", "[", ":", "]");
+			jEntitySearch = jEntitySearch.Replace("StkInventarioSetor{", "StkInventarioSetorParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkInventarioSetorParentComposition{");
 			var entitySerchTranslated = EntitySearch.ParseFromJEntitySearch(typeof(StkInventarioSetorParentComposition), jEntitySearch);
 			var query = repository.Context.GetStkInventarioSetorParentCompositionByEntitySearchNoAssociations(entitySerchTranslated, jEntitySearch);
 			var metadataList = repository.Context.GetMetaDataObject("Beltaro.Opl.Estoque.Inventario.BV.InventarioConsulta.StkInventarioSetor", true);

@@ -1137,8 +1137,9 @@ namespace Beltaro.Opl.Estoque.Inventario.BV.WebAPI.DS.Controllers
             var hasMedia = Convert.ToBoolean(parameters[5]);
             var propertyConfig = stringConfig.ConvertToDictionary(",", "[", ":", "]");
 
-            // No name rewrite happens here, unlike the Excel action, so this search must already
-            // use the composition name.
+            // As in the Excel action, the search is rewritten to use the composition name.
+            jEntitySearch = jEntitySearch.Replace("StkInventarioSetor{", "StkInventarioSetorParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("StkRomaneio{", "StkInventarioSetorParentComposition{");
             var queryExpressions = EntitySearch.ParseFromJEntitySearch(typeof(StkInventarioSetorParentComposition), jEntitySearch, false, false, false);
             var queryable = repository.Context.GetStkInventarioSetorParentCompositionByEntitySearchNoAssociations(queryExpressions, jEntitySearch);
 
