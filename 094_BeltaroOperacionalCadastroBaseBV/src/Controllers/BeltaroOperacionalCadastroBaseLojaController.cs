@@ -1170,7 +1170,9 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
             string serviceBus = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
             Dictionary<string, string> columnsToShow = columnsToHide.ConvertToDictionary(",","[",":","]");
-            // This report variant parses the search as received, with no entity-name rewriting.
+            // As in the Excel export, the entity names are rewritten to the composition type.
+            jEntitySearch = jEntitySearch.Replace("LjvTerminal{", "LjvTerminalParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LjvLoja{", "LjvTerminalParentComposition{");
             string parsedFilter = EntitySearch.ParseFromJEntitySearch(typeof(LjvTerminalParentComposition), jEntitySearch, false, false, false);
             IQueryable<LjvTerminalParentComposition> ljvterminalParentCompositionQuery = repository.Context.GetLjvTerminalParentCompositionByEntitySearchNoAssociations(parsedFilter, jEntitySearch);
             List<BeltaroEntityReferenceInfo> metaData = repository.Context.GetMetaDataObject("Beltaro.Operacional.CadastroBase.BV.Loja.LjvTerminal",true, false);
@@ -1248,6 +1250,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
             string serviceBus = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
             Dictionary<string, string> columnsToShow = columnsToHide.ConvertToDictionary(",","[",":","]");
+            jEntitySearch = jEntitySearch.Replace("LjvLojaAtributo{", "LjvLojaAtributoParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LjvLoja{", "LjvLojaAtributoParentComposition{");
             string parsedFilter = EntitySearch.ParseFromJEntitySearch(typeof(LjvLojaAtributoParentComposition), jEntitySearch, false, false, false);
             IQueryable<LjvLojaAtributoParentComposition> ljvlojaatributoParentCompositionQuery = repository.Context.GetLjvLojaAtributoParentCompositionByEntitySearchNoAssociations(parsedFilter, jEntitySearch);
             List<BeltaroEntityReferenceInfo> metaData = repository.Context.GetMetaDataObject("Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaAtributo",true, false);
@@ -1326,6 +1330,8 @@ namespace Beltaro.Operacional.CadastroBase.BV.WebAPI.DS.Controllers
             string serviceBus = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
             Dictionary<string, string> columnsToShow = columnsToHide.ConvertToDictionary(",","[",":","]");
+            jEntitySearch = jEntitySearch.Replace("LjvLojaHorario{", "LjvLojaHorarioParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LjvLoja{", "LjvLojaHorarioParentComposition{");
             string parsedFilter = EntitySearch.ParseFromJEntitySearch(typeof(LjvLojaHorarioParentComposition), jEntitySearch, false, false, false);
             IQueryable<LjvLojaHorarioParentComposition> ljvlojahorarioParentCompositionQuery = repository.Context.GetLjvLojaHorarioParentCompositionByEntitySearchNoAssociations(parsedFilter, jEntitySearch);
             List<BeltaroEntityReferenceInfo> metaData = repository.Context.GetMetaDataObject("Beltaro.Operacional.CadastroBase.BV.Loja.LjvLojaHorario",true, false);
