@@ -304,8 +304,10 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
             var serviceBusUrl = parameters[4];
             var hasMedia = Convert.ToBoolean(parameters[5]);
             var colunmsOrder = browsableNewCaption.ConvertToDictionary(",", "[", ":", "]");
-            // No prefix rewriting is done before the report is parsed, unlike the Excel export of
-            // the same type.
+            // As in the Excel export of the same type, the prefixes are rewritten before the
+            // report is parsed.
+            jEntitySearch = jEntitySearch.Replace("PrdArtigoBandeira{", "PrdArtigoBandeiraParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("PrdArtigo{", "PrdArtigoBandeiraParentComposition{");
             var where = EntitySearch.ParseFromJEntitySearch(typeof(PrdArtigoBandeiraParentComposition), jEntitySearch);
 
             var entityResult = repository.Context.GetPrdArtigoBandeiraParentCompositionByEntitySearchNoAssociations(where, jEntitySearch);
@@ -450,6 +452,8 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
             var serviceBusUrl = parameters[4];
             var hasMedia = Convert.ToBoolean(parameters[5]);
             var colunmsOrder = browsableNewCaption.ConvertToDictionary(",", "[", ":", "]");
+            jEntitySearch = jEntitySearch.Replace("PrdArtigoCanalVenda{", "PrdArtigoCanalVendaParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("PrdArtigo{", "PrdArtigoCanalVendaParentComposition{");
             var where = EntitySearch.ParseFromJEntitySearch(typeof(PrdArtigoCanalVendaParentComposition), jEntitySearch);
 
             var entityResult = repository.Context.GetPrdArtigoCanalVendaParentCompositionByEntitySearchNoAssociations(where, jEntitySearch);

@@ -107,9 +107,10 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 			bool hasMedia = Convert.ToBoolean(parameters[5]);
 
 			Dictionary<string, string> properties = operand.ConvertToDictionary();
+			jEntitySearch = jEntitySearch.Replace("PrdArtigoVarianteValor3{", "PrdArtigoVarianteValor3ParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("PrdArtigo{", "PrdArtigoVarianteValor3ParentComposition{");
 			string expand = EntitySearch.ParseFromJEntitySearch(typeof(PrdArtigoVarianteValor3ParentComposition), jEntitySearch);
-			// Unlike the Excel export, no root-name rewrite and no ordering are applied, so
-			// jEntitySearch must already name the ParentComposition type.
+			// The root names are rewritten as in the Excel export; unlike it, no ordering is applied.
 			var prdartigovariantevalor3parentcomposition = repository.Context.GetPrdArtigoVarianteValor3ParentCompositionByEntitySearchNoAssociations(expand, jEntitySearch);
 			// The second argument asks for a metadata variant that the Excel export does not
 			// request.
@@ -246,9 +247,10 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 			bool hasMedia = Convert.ToBoolean(parameters[5]);
 
 			Dictionary<string, string> properties = operand.ConvertToDictionary();
+			jEntitySearch = jEntitySearch.Replace("PrdArtigoVarianteValor4{", "PrdArtigoVarianteValor4ParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("PrdArtigo{", "PrdArtigoVarianteValor4ParentComposition{");
 			string expand = EntitySearch.ParseFromJEntitySearch(typeof(PrdArtigoVarianteValor4ParentComposition), jEntitySearch);
-			// No rewrite or ordering here, so the search must already name the ParentComposition
-			// type.
+			// The root names are rewritten as in the Excel export; no ordering here.
 			var prdartigovariantevalor4parentcomposition = repository.Context.GetPrdArtigoVarianteValor4ParentCompositionByEntitySearchNoAssociations(expand, jEntitySearch);
 			var metadata = repository.Context.GetMetaDataObject("Beltaro.Opl.Artigo.BV.Artigo.PrdArtigoVarianteValor4", true);
 			
@@ -370,8 +372,10 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 			bool hasMedia = Convert.ToBoolean(parameters[5]);
 
 			Dictionary<string, string> properties = operand.ConvertToDictionary();
+			jEntitySearch = jEntitySearch.Replace("PrdSkuProduto{", "PrdSkuProdutoParentComposition{");
+			jEntitySearch = jEntitySearch.Replace("PrdArtigo{", "PrdSkuProdutoParentComposition{");
 			string expand = EntitySearch.ParseFromJEntitySearch(typeof(PrdSkuProdutoParentComposition), jEntitySearch);
-			// No rewrite or ordering, so the search must already name the ParentComposition type.
+			// The root names are rewritten as in the Excel export; no ordering.
 			var prdskuprodutoparentcomposition = repository.Context.GetPrdSkuProdutoParentCompositionByEntitySearchNoAssociations(expand, jEntitySearch);
 			var metadata = repository.Context.GetMetaDataObject("Beltaro.Opl.Artigo.BV.Artigo.PrdSkuProduto", true);
 			

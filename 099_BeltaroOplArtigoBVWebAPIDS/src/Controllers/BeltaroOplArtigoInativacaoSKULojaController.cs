@@ -684,6 +684,8 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
 
             Dictionary<String, String> propVisibleOrder = dimensionPropVisibleOrder.ConvertToDictionary(",", "[", ":", "]");
 
+            jEntitySearch = jEntitySearch.Replace("PrdSkuLoja{", "PrdSkuLojaParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("LjvLoja{", "PrdSkuLojaParentComposition{");
             string where = EntitySearch.ParseFromJEntitySearch(typeof(PrdSkuLojaParentComposition), jEntitySearch, false, false, false);
             IQueryable<PrdSkuLojaParentComposition> prdSkuLojaParentCompositionCollection = repository.Context.GetPrdSkuLojaParentCompositionByEntitySearchNoAssociations(where, jEntitySearch);
             List<BeltaroEntityReferenceInfo> metadata = repository.Context.GetMetaDataObject("Beltaro.Opl.Artigo.BV.InativacaoSKULoja.PrdSkuLoja", true, false);

@@ -584,6 +584,8 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers
             string serviceBusUrl = parameters[4];
             bool hasMedia = Convert.ToBoolean(parameters[5]);
             Dictionary<string, string> dic = propertiesCaption.ConvertToDictionary(",", "[", ":", "]");
+            jEntitySearch = jEntitySearch.Replace("PrdSkuFornecedor{", "PrdSkuFornecedorParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("TbcFornecedor{", "PrdSkuFornecedorParentComposition{");
             string jEntitySearchPrdSkuFornecedor = EntitySearch.ParseFromJEntitySearch(typeof(PrdSkuFornecedorParentComposition), jEntitySearch, false, false, false);
             var query = repository.Context.GetPrdSkuFornecedorParentCompositionByEntitySearchNoAssociations(jEntitySearchPrdSkuFornecedor, jEntitySearch);
 

@@ -539,6 +539,8 @@ namespace Beltaro.Opl.Artigo.BV.WebAPI.DS.Controllers {
             Dictionary<string, string> columnList = columns.ConvertToDictionary();
 
             //PREPARATION
+            jEntitySearch = jEntitySearch.Replace("TbcSequencialCodigoBarra{", "TbcSequencialCodigoBarraParentComposition{");
+            jEntitySearch = jEntitySearch.Replace("TbcTipoSequencialCodigoBarra{", "TbcSequencialCodigoBarraParentComposition{");
             string condition = ParseFromJEntitySearch(typeof(TbcSequencialCodigoBarraParentComposition), jEntitySearch);
             IQueryable<TbcSequencialCodigoBarraParentComposition> entitiesToExcel = repository.Context.GetTbcSequencialCodigoBarraParentCompositionByEntitySearchNoAssociations(condition, jEntitySearch);
             List<BeltaroEntityReferenceInfo> metadataInfo = repository.Context.GetMetaDataObject("Beltaro.Opl.Artigo.BV.TipoSequencialCodigoBarra.TbcSequencialCodigoBarra", true, false);
