@@ -505,15 +505,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
 			{
 				return this._DocumentoDetalhe;
 			}
-			// Setting the parent raises a change for "DocumentoDetalheList", not for
-			// "DocumentoDetalhe", and it runs no ValidateProperty or DataMemberChanging call. Code
-			// that listens for the "DocumentoDetalhe" name does not get notified by this setter.
+			// Setting the parent raises a change for "DocumentoDetalhe", and it runs no
+			// ValidateProperty or DataMemberChanging call. Code that listens for the
+			// "DocumentoDetalhe" name gets notified by this setter.
 			set
 			{
 				if (this._DocumentoDetalhe != value)
 				{					
 					this._DocumentoDetalhe = value;
-					this.RaisePropertyChanged("DocumentoDetalheList");
+					this.RaisePropertyChanged("DocumentoDetalhe");
 				}
 			}
 		}
