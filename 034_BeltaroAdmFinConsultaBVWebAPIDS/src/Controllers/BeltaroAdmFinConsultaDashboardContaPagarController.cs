@@ -159,7 +159,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
             DateTime dataHoje = DateTime.Today;
 
             List<DashFinAnalitico> finContaReceberAnalitico = context.FIN_RECEBER_ANALITICO.Where(finRec => finRec.VENCIMENTO_REAL.Month == objDash.dataSaldo.Month &&
-                                                             finRec.VENCIMENTO_REAL.Year == dataHoje.Year)
+                                                             finRec.VENCIMENTO_REAL.Year == objDash.dataSaldo.Year)
                                                              .OrderBy(finRec => finRec.VENCIMENTO_REAL.Day)
                                                              .Select(finRec => new DashFinAnalitico
                                                              {
