@@ -111,7 +111,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                         Tickets = wLoja.Sum(x => x.QTDE_TICKET_REALIZADO),
                         TM = wLoja.Sum(x => x.VALOR_MEDIO_TICKET_REALIZADO),
                         PM = wLoja.Sum(x => x.VALOR_MEDIO_TICKET_REALIZADO),
-                        PA = wLoja.Sum(x => x.VALOR_TOTAL_REALIZADO) / wLoja.Sum(x => x.VOLUME_TOTAL_REALIZADO)
+                        PA = wLoja.Sum(x => x.VOLUME_TOTAL_REALIZADO) == 0 ? 0 : wLoja.Sum(x => x.VALOR_TOTAL_REALIZADO) / wLoja.Sum(x => x.VOLUME_TOTAL_REALIZADO)
                     }).OrderByDescending(x => x.PA).ToList();
 
                 for (int i = 0; i < ranking.Count; i++)
@@ -124,8 +124,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                     objRanking.Vendas = ranking[i].Vendas;
                     objRanking.Itens = ranking[i].Itens;
                     objRanking.Tickets = ranking[i].Tickets;
-                    objRanking.TM = ranking[i].Tickets;
-                    objRanking.PM = ranking[i].Tickets;
+                    objRanking.TM = ranking[i].TM;
+                    objRanking.PM = ranking[i].PM;
                     objRanking.PA = ranking[i].PA;
 
                     dados.ranking.Add(objRanking);
@@ -159,8 +159,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                     objDesempenho.Vendas = metasDesempenho[i].Vendas;
                     objDesempenho.Itens = metasDesempenho[i].Itens;
                     objDesempenho.Tickets = metasDesempenho[i].Tickets;
-                    objDesempenho.TM = metasDesempenho[i].Tickets;
-                    objDesempenho.PM = metasDesempenho[i].Tickets;
+                    objDesempenho.TM = metasDesempenho[i].TM;
+                    objDesempenho.PM = metasDesempenho[i].PM;
                     objDesempenho.PA = metasDesempenho[i].PA;
 
                     dados.desempenho.Add(objDesempenho);
