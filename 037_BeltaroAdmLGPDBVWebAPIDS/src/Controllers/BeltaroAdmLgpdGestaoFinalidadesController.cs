@@ -118,7 +118,7 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
             foreach (var item in finalidades.Where(r => r.IdTenant != null))
             {
                 LJV_ZENRATIX_TENANT tenant = contextOperacional.LJV_ZENRATIX_TENANT.FirstOrDefault(rt => rt.ID_TENANT == item.IdTenant);
-                item.Tenant = tenant.DESC_TENANT;
+                item.Tenant = tenant?.DESC_TENANT;
             }
 
             return finalidades;
@@ -259,7 +259,7 @@ namespace Beltaro.Adm.LGPD.BV.WebAPI.DS.Controllers
             foreach (var item in finalidades.Where(r => r.IdTenant != null))
             {
                 LJV_ZENRATIX_TENANT tenant = contextOperacional.LJV_ZENRATIX_TENANT.FirstOrDefault(rt => rt.ID_TENANT == item.IdTenant);
-                item.Tenant = tenant.DESC_TENANT;
+                item.Tenant = tenant?.DESC_TENANT;
             }
 
             return finalidades;
