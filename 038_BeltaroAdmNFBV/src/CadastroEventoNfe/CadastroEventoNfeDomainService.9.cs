@@ -89,10 +89,11 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
                 UnidadeMedida = entity0.UNIDADE_MEDIDA,
                 ValorCbs = entity0.VALOR_CBS,
                 ValorIbs = entity0.VALOR_IBS
-            })).Skip(skip).Take(take);
-            // Business filters run on the already paged and mapped query, so they can shrink a
-            // page below take rows instead of pulling in further rows.
+            }));
+            // Business filters run on the mapped query before paging, so Skip and Take count only
+            // rows that pass them.
             this.SetLnfNotaFiscalItemEventoBusinessFilter(ref result, entitySearchs);
+            result = result.Skip(skip).Take(take);
             return result;
         }
         /// <summary>
@@ -146,10 +147,11 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
                 ValorCBS = (decimal?)(0),
                 ValorIBS = (decimal?)(0),
                 ValorItem = entity0.VALOR_ITEM
-            })).Skip(skip).Take(take);
-            // Applied after paging, the same as in the event query, so a page may hold fewer than
-            // take rows.
+            }));
+            // Applied before paging, the same as in the event query, so Skip and Take count only
+            // rows that pass the filter.
             this.SetLnfNotaFiscalItemSaidaBusinessFilter(ref result, entitySearchs);
+            result = result.Skip(skip).Take(take);
             return result;
         }
     }
