@@ -78,7 +78,8 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
             get
             {
                 // The context is created lazily, with a 180-second command timeout.
-                // HasGpeconControl is false until this getter has run at least once.
+                // HasGpeconControl is false until this getter has run at least once, unless a
+                // context was supplied to the constructor.
                 if ((_dbContext == null))
                 {
                     _dbContext = new BeltaroAdministrativo(connectionString, Headers);
@@ -147,6 +148,8 @@ namespace Beltaro.Adm.NF.BV.CadastroEventoNfe
             this.connectionString = connectionString;
             this.Headers = headers;
             this._dbContext = dataContext;
+            if (dataContext != null)
+                _hasGpeconControl = ((!dataContext.IsUserMultiGpecon || (dataContext.IdGpecon != dataContext.IdBeltaro)) && dataContext.IdGpecon > 0);
         }
 
         #endregion
