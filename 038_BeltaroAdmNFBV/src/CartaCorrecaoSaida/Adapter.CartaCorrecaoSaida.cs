@@ -110,7 +110,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
                 List<LnfNotaFiscalCc> dts = new List<LnfNotaFiscalCc>();
                 // Reached when only incoming ids were collected. Candidates are limited to those
                 // incoming invoices.
-                if (idsNotaEntrada != null && idsNotaEntrada.Count() > 0 && idsNotaSaida == null)
+                if (idsNotaEntrada != null && idsNotaEntrada.Count() > 0 && idsNotaSaida.Count() == 0)
                 {
                     // The candidate rows come from the incoming searchDefinition, not from db.
                     // Only rows whose invoice status is Autorizado are kept, so letters on
@@ -118,7 +118,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
                     dts = searchDefinition.Where(f => f.LxStatusNfe == (short)StatusNotaEletronica.Autorizado && idsNotaEntrada.Contains(f.IdNotaFiscalEntrada)).ToList();
                 }
 
-                else if (idsNotaSaida != null && idsNotaSaida.Count() > 0 && idsNotaEntrada == null)
+                else if (idsNotaSaida != null && idsNotaSaida.Count() > 0 && idsNotaEntrada.Count() == 0)
                 {
                     dts = searchDefinition.Where(f => f.LxStatusNfe == (short)StatusNotaEletronica.Autorizado && idsNotaSaida.Contains(f.IdNotaFiscalSaida)).ToList();
                 }
@@ -150,11 +150,11 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
                         if (nCC.IdNotaFiscalSaida != null)
                         {
                             // A letter that is authorized or rejected is listed only if its event
-                            // date equals the latest event date among the rows in dts for the same
+                            // date equals the latest event date among the final rows in dts for the same
                             // outgoing invoice. This collapses a note's final letters into one
                             // row. If two final letters share that latest date, both are added,
                             // and each carries the same joined text.
-                            if ((dts.Where(j => j.IdNotaFiscalSaida == nCC.IdNotaFiscalSaida).Max(f => f.DataEvento).Value == nCC.DataEvento.Value) && (nCC.LxStatusCc == (byte)StatusCartaCorrecao.Autorizada || nCC.LxStatusCc == (byte)StatusCartaCorrecao.Rejeitada))
+                            if ((dts.Where(j => j.IdNotaFiscalSaida == nCC.IdNotaFiscalSaida && (j.LxStatusCc == (byte)StatusCartaCorrecao.Autorizada || j.LxStatusCc == (byte)StatusCartaCorrecao.Rejeitada)).Max(f => f.DataEvento) == nCC.DataEvento) && (nCC.LxStatusCc == (byte)StatusCartaCorrecao.Autorizada || nCC.LxStatusCc == (byte)StatusCartaCorrecao.Rejeitada))
                             {
 
                                 lstView.Add(new LnfNotaFiscalCc
@@ -305,7 +305,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
                             // Incoming-invoice counterpart of the rule above: only the latest
                             // authorized or rejected letter per incoming invoice survives, and
                             // older final letters of the same invoice are dropped.
-                            if ((dts.Where(j => j.IdNotaFiscalEntrada == nCC.IdNotaFiscalEntrada).Max(f => f.DataEvento).Value == nCC.DataEvento.Value) && (nCC.LxStatusCc == (byte)StatusCartaCorrecao.Autorizada || nCC.LxStatusCc == (byte)StatusCartaCorrecao.Rejeitada))
+                            if ((dts.Where(j => j.IdNotaFiscalEntrada == nCC.IdNotaFiscalEntrada && (j.LxStatusCc == (byte)StatusCartaCorrecao.Autorizada || j.LxStatusCc == (byte)StatusCartaCorrecao.Rejeitada)).Max(f => f.DataEvento) == nCC.DataEvento) && (nCC.LxStatusCc == (byte)StatusCartaCorrecao.Autorizada || nCC.LxStatusCc == (byte)StatusCartaCorrecao.Rejeitada))
                             {
                                 lstView.Add(new LnfNotaFiscalCc
                                 {
