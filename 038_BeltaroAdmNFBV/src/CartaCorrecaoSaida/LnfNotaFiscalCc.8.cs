@@ -64,7 +64,7 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
 		[XmlAttribute]
 		[Editable(true)]
 		[Display(Name = "", Description = "", Order=0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint("Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[CASE WHEN LNF_NOTA_FISCAL_CC.ID_NOTA_FISCAL_ENTRADA <> null THEN 'Entrada' ELSE 'Saida' END];IsMeasure[false]")]
+		[FunctionalPoint("Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[CASE WHEN LNF_NOTA_FISCAL_CC.ID_NOTA_FISCAL_ENTRADA IS NOT NULL THEN 'Entrada' ELSE 'Saida' END];IsMeasure[false]")]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = @"", EdmKey = @"@Iif(LNF_NOTA_FISCAL_CC.ID_NOTA_FISCAL_ENTRADA != null;;""Entrada"";;""Saida"")")]
 		public string TipoNF
 		{
