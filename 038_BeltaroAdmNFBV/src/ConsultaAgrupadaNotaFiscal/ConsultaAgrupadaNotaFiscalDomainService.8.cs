@@ -75,10 +75,16 @@ namespace Beltaro.Adm.NF.BV.ConsultaAgrupadaNotaFiscal
                 where = "true";
 
             // Entity SQL Skip and Take need a defined sort, so the list is ordered by branch code
-            // before paging. Rows within one branch have no fixed order, so pages can overlap or
-            // skip rows between calls.
+            // and then by the invoice's issuer, model, series, number and direction (incoming or
+            // outgoing) before paging, so rows within one branch keep the same order between calls.
             return
-            DbContext.W_LNF_NOTA_FISCAL.Where(where, parameters.ToArray()).OrderBy(entity0 => entity0.CODIGO_FILIAL).Select(entity0 => new WLnfNotaFiscal
+            DbContext.W_LNF_NOTA_FISCAL.Where(where, parameters.ToArray()).OrderBy(entity0 => entity0.CODIGO_FILIAL)
+                .ThenBy(entity0 => entity0.ID_PFJ_EMISSOR)
+                .ThenBy(entity0 => entity0.COD_MODELO_FISCAL)
+                .ThenBy(entity0 => entity0.NF_SERIE)
+                .ThenBy(entity0 => entity0.NF_NUMERO)
+                .ThenBy(entity0 => entity0.LX_TIPO_NF)
+                .Select(entity0 => new WLnfNotaFiscal
             {
                 CodigoFilial = entity0.CODIGO_FILIAL,
                 CodigoPfjDestinatario = entity0.CODIGO_PFJ_DESTINATARIO,
