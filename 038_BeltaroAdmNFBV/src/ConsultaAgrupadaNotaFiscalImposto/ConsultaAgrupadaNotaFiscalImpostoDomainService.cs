@@ -1142,6 +1142,8 @@ return resultQuery;
 
 			IQueryable<WLnfNotaFiscalImposto> resultQuery = DbContext.W_LNF_NOTA_FISCAL_IMPOSTO
 			.Where(parametrizedFilter, filterParameters.ToArray()).OrderBy(entity0 => entity0.ALIQUOTA_IMPOSTO)
+			.ThenBy(entity0 => entity0.ID_FILIAL_PFJ).ThenBy(entity0 => entity0.COD_IMPOSTO).ThenBy(entity0 => entity0.COD_CFOP).ThenBy(entity0 => entity0.COD_CLASSIF_FISCAL).ThenBy(entity0 => entity0.COD_EX_TIPI)
+			.ThenBy(entity0 => entity0.COD_ORIGEM_MERCADORIA).ThenBy(entity0 => entity0.ID_OPERACAO_FINALIDADE).ThenBy(entity0 => entity0.DATA_EMISSAO).ThenBy(entity0 => entity0.DATA_FISCAL).ThenBy(entity0 => entity0.LX_TIPO_NF).ThenBy(entity0 => entity0.NF_SERIE)
 			.Select(entity0 =>
 			new WLnfNotaFiscalImposto { 
 			AliquotaImposto = entity0.ALIQUOTA_IMPOSTO,
