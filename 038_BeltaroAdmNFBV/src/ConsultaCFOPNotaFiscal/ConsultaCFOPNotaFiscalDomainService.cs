@@ -1744,7 +1744,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
                 whereClause = "true";
 
             IQueryable<LnfNotaFiscal> query = LnfNotaFiscal.OnSearchingReplacement(DbContext, whereClause, classificadorFilterParams, entitySearchList).Select(entity0 => entity0);
-            return query;
+            return query.OrderBy(entity0 => entity0.Id).Skip(skip).Take(take);
         }
         
         [LnfNotaFiscalItemQueryCustomAuthorizationAuto()]
@@ -1786,7 +1786,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
                 whereClause = "true";
 
             IEnumerable<LnfNotaFiscalItem> query = LnfNotaFiscalItem.OnSearchingReplacement(DbContext, whereClause, classificadorFilterParams, entitySearchList).Select(entity0 => entity0);
-            return query;
+            return query.AsQueryable().OrderBy(entity0 => entity0.IdNotaFiscalItem).Skip(skip).Take(take);
         }
         
         [LnfNotaFiscalItemConsolidadoQueryCustomAuthorizationAuto()]
@@ -1828,7 +1828,7 @@ namespace Beltaro.Adm.NF.BV.ConsultaCFOPNotaFiscal
                 whereClause = "true";
 
             IQueryable<LnfNotaFiscalItemConsolidado> query = LnfNotaFiscalItemConsolidado.OnSearchingReplacement(DbContext, whereClause, classificadorFilterParams, entitySearchList).Select(entity0 => entity0);
-            return query;
+            return query.OrderBy(entity0 => entity0.IdNotaFiscalItem).Skip(skip).Take(take);
         }
 
         [LnfNotaFiscalUpdateCustomAuthorizationAuto()]
