@@ -1539,9 +1539,9 @@ namespace Beltaro.Adm.NF.BV.ConsultaGeralNotasFiscais
 			if (expression.IsNullOrEmpty())
 				expression = "true";
 
-			// For this entity skip and take are not applied here, so paging is left to the caller
-			// of the returned query.
-			var query = WGeralNotasEInutilizacoes.OnSearchingReplacement(DbContext, expression, parameters, searchList).Select(entity0 => entity0);
+			// Rows are ordered by key and type (an outgoing and an incoming invoice can share an id)
+			// before skip and take so pages do not overlap or shift.
+			var query = WGeralNotasEInutilizacoes.OnSearchingReplacement(DbContext, expression, parameters, searchList).Select(entity0 => entity0).OrderBy(entity0 => entity0.IdNotaFiscal).ThenBy(entity0 => entity0.TipoNf).Skip(skip).Take(take);
 			return query;
 		}
 
