@@ -113,6 +113,8 @@ namespace Beltaro.Adm.NF.BV.ControlePrazoNFe
             this.connectionString = connectionString;
             this.Headers = headers;
             this._dbContext = dataContext;
+            if (!ObjectExtension.IsNull(dataContext))
+                _hasGpeconControl = (!dataContext.IsUserMultiGpecon || dataContext.IdGpecon != dataContext.IdBeltaro) && dataContext.IdGpecon > 0;
         }
         #endregion
         #region SaveEntities
