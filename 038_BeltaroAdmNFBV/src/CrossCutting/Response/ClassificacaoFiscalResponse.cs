@@ -33,25 +33,30 @@ namespace Beltaro.Adm.NF.BV.CrossCutting.Response
     public class ClassificacaoFiscalResponseData
     {
         /// <summary>
-        /// None of these properties carry DataMember, and the class has a DataContract, so the data
-        /// contract serializer sends none of them; the Column attributes only map them to database
-        /// columns.
+        /// Each of these properties carries DataMember, so the data contract serializer sends
+        /// them; the Column attributes map them to database columns.
         /// </summary>
+        [DataMember]
         [Column("ID_CLASSIF_FISCAL")]
         public short IdClassifFiscal { get; set; }
         
+        [DataMember]
         [Column("ID_PAIS")]
         public short IdPais { get; set; }
 
+        [DataMember]
         [Column("COD_CLASSIF_FISCAL")]
         public string CodClassifFiscal { get; set; }
 
+        [DataMember]
         [Column("COD_EX_TIPI")]
         public string CodExTipi { get; set; }
 
+        [DataMember]
         [Column("DESC_CLASSIF_FISCAL")]
         public string DescClassifFiscal { get; set; }
 
+        [DataMember]
         [Column("OBS_CLASSIF_FISCAL")]
         public string ObsClassifFiscal { get; set; }
 
@@ -59,15 +64,19 @@ namespace Beltaro.Adm.NF.BV.CrossCutting.Response
         /// IndicaSuperior and IdClassifFiscalSuperior go together; the parent id is nullable for
         /// rows with no parent.
         /// </summary>
+        [DataMember]
         [Column("INDICA_SUPERIOR")]
         public bool IndicaSuperior { get; set; }      
 
+        [DataMember]
         [Column("ID_CLASSIF_FISCAL_SUPERIOR")]
         public short? IdClassifFiscalSuperior { get; set; }
 
+        [DataMember]
         [Column("INATIVO")]
         public bool Inativo { get; set; }
 
+        [DataMember]
         [Column("LX_TIPO_CLASSIF_FISCAL")]
         public int? LxTipoClassifFiscal { get; set; }
     }
