@@ -27,7 +27,7 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         /// table.
         /// </summary>
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name= "Nf Numero",
                     Description = "",
