@@ -58,7 +58,7 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         /// </summary>
         [Key]
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name= "Id Pfj exportador",
                     Description = "",
