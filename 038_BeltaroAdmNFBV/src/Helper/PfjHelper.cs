@@ -86,9 +86,8 @@ namespace Beltaro.Adm.NF.BV.Helper
         }
         
         /// <summary>
-        /// ID_AGRUPADOR_REGRA_PFJ and the economic group are not restored, so an entity built here
-        /// and saved would hold them unset; TBC_FILIAL_LISTA is assigned as the same reference, not
-        /// copied.
+        /// The economic group is not restored, so an entity built here and saved would hold it
+        /// unset; TBC_FILIAL_LISTA is assigned as the same reference, not copied.
         /// </summary>
         public static TBC_PFJ ToSingleResponse(this PfjResponseData pfj)
         {
@@ -132,6 +131,7 @@ namespace Beltaro.Adm.NF.BV.Helper
                 INDICA_CLIENTE_LOJA = pfj.IndicaClienteLoja, 
                 ID_INDICADOR_FISCAL_PFJ = pfj.IdIndicadorFiscalPfj, 
                 ID_REGIME_TRIBUTARIO = pfj.IdRegimeTributario,
+                ID_AGRUPADOR_REGRA_PFJ = pfj.IdAgrupadorRegraPfj,
                 TBC_GRUPO_ECONOMICO = null,
                 TBC_FILIAL_LISTA = pfj.TBC_FILIAL_LISTA,
             };
