@@ -1594,7 +1594,7 @@ namespace Beltaro.Adm.NF.BV.ImportaXml {
             
             var entities = LnfNotaFiscalXmlImpDiretaLog.OnSearchingReplacement(this.DbContext, sqlFilter, filterParameters, entitySearchList).Select(entity0 => entity0);
             
-            return (IQueryable<LnfNotaFiscalXmlImpDiretaLog>)entities;
+            return ((IQueryable<LnfNotaFiscalXmlImpDiretaLog>)entities).OrderBy(r => r.IdLnfNotaFiscalXmlImpDiretaLog).Skip(skip).Take(take);
         }
 
         /// <summary>
