@@ -270,7 +270,7 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
         /// </summary>
         [DataMember()]
         [Key()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "Id Loja", Description = "", Order = 1, GroupName = "", AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[null]")]
@@ -310,7 +310,7 @@ namespace Beltaro.Adm.NF.BV.MonitorEmissaoNotas
         /// id, and may be null.
         /// </summary>
         [DataMember()]
-        [XmlAttribute()]
+        [XmlElement()]
         [Editable(true)]
         [Display(Name = "", Description = "", Order = 3, GroupName = "", AutoGenerateField = false)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey[null]")]
