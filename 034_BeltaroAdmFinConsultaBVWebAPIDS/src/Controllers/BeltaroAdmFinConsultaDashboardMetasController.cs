@@ -146,7 +146,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                         Tickets = wVendedor.Sum(x => x.QTDE_TICKET_REALIZADO),
                         TM = wVendedor.Sum(x => x.VALOR_MEDIO_TICKET_REALIZADO),
                         PM = wVendedor.Sum(x => x.VALOR_MEDIO_TICKET_REALIZADO),
-                        PA = wVendedor.Sum(x => x.VALOR_TOTAL_REALIZADO) / wVendedor.Sum(x => x.VOLUME_TOTAL_REALIZADO)
+                        PA = wVendedor.Sum(x => x.VOLUME_TOTAL_REALIZADO) == 0 ? 0 : wVendedor.Sum(x => x.VALOR_TOTAL_REALIZADO) / wVendedor.Sum(x => x.VOLUME_TOTAL_REALIZADO)
                     }).OrderByDescending(x => x.PA).ToList();
 
                 for (int i = 0; i < metasDesempenho.Count; i++)
