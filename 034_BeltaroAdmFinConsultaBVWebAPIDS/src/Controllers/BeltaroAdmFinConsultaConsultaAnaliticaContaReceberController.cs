@@ -81,6 +81,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
         public object AlteracaoEmLote(DateTime dataVencimento)
         {
             SortedSet<string> lstDocError = new SortedSet<string>();
+            System.Data.Entity.DbContextTransaction transacao = null;
 
             try
             {
@@ -88,6 +89,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                 dynamic lstok = JsonConvert.DeserializeObject(Request.Content.ReadAsStringAsync().Result);
 
                 BeltaroFinanceiro db = new BeltaroFinanceiro();
+                transacao = db.Database.BeginTransaction();
 
                 int idFinOpFinalidade = 0;
                 int idDoc = 0;
@@ -251,6 +253,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                     throw new Exception("Data de vencimento (" + dataVencimento.ToString("dd/MM/yyyy") + ") não pode ser menor que a data de emissão.");
                 }
 
+                transacao.Commit();
                 return Json(new {
                     Sucesso = true,
                     Mensagem = "Datas de vencimento alteradas para: " + dataVencimento.ToString("dd/MM/yyyy"),
@@ -259,6 +262,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
             }
             catch (Exception err)
             {
+                if (transacao != null)
+                    transacao.Rollback();
                 return Json(new
                 {
                     Sucesso = false,
