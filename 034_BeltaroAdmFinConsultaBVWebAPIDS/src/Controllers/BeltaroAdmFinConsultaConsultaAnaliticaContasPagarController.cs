@@ -62,15 +62,17 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
 
         [HttpPost]
         [Route("AlteracaoEmLote")]
-        [BeltaroAdmFinConsultaConsultaAnaliticaContaReceberControllerAuthorize]
+        [BeltaroAdmFinConsultaConsultaAnaliticaContasPagarControllerAuthorize]
         public object AlteracaoEmLote(DateTime dataVencimento)
         {
             SortedSet<string> registrosComDataInvalida = new SortedSet<string>();
+            System.Data.Entity.DbContextTransaction transacao = null;
             try
             {
                 dynamic itensDataGrid = JsonConvert.DeserializeObject(this.Request.Content.ReadAsStringAsync().Result);
 
                 BeltaroFinanceiro finBm = new BeltaroFinanceiro();
+                transacao = finBm.Database.BeginTransaction();
 
                 int tipoDoc = 0;
                 int idDoc = 0;
@@ -211,10 +213,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.WebAPI.DS.Controllers
                     throw new Exception("Data de vencimento (" + dataVencimento.ToString("dd/MM/yyyy") + ") não pode ser menor que a data de emissão.");
                 }
 
+                transacao.Commit();
                 return Json(new { success = true, message = "Datas de vencimento alteradas para: " + dataVencimento.ToString("dd/MM/yyyy"), registrosAlterados = alterados });
             }
             catch (Exception ex)
             {
+                if (transacao != null)
+                    transacao.Rollback();
                 return Json(new { success = false, message = ex.Message.ToString(), registrosAlterados = 0, registrosComDataInvalida = registrosComDataInvalida });
             }
         }
