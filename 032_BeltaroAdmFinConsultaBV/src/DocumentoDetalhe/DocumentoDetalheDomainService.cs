@@ -115,9 +115,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
                 if (!ReferenceEquals(_DocumentoDetalhe, value))
                 {
                     this._DocumentoDetalhe = value;
-                    // The notification is raised under the name "DocumentoDetalheList", not under
-                    // this property's own name.
-                    RaisePropertyChanged("DocumentoDetalheList");
+                    RaisePropertyChanged("DocumentoDetalhe");
                 }
             }
         }

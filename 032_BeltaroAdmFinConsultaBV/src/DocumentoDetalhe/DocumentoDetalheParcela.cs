@@ -550,13 +550,10 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe
             }
             set
             {
-                // Setting the parent raises a change notice named DocumentoDetalheList, not the
-                // name of this property.
                 if ((this._DocumentoDetalhe == value) == false)
                 {
                     this._DocumentoDetalhe = value;
-                    // Listeners watching for DocumentoDetalhe by name are not told of this change.
-                    this.RaisePropertyChanged("DocumentoDetalheList");
+                    this.RaisePropertyChanged("DocumentoDetalhe");
                 }
             }
         }

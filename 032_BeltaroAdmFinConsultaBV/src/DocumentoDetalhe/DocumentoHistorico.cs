@@ -461,9 +461,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.DocumentoDetalhe {
             set {
                 if ((this._DocumentoDetalhe != value)) {
                     this._DocumentoDetalhe = value;
-                    // The notification uses the name DocumentoDetalheList, not this property's
-                    // name, so bindings that listen for DocumentoDetalhe by name are not notified.
-                    this.RaisePropertyChanged("DocumentoDetalheList");
+                    this.RaisePropertyChanged("DocumentoDetalhe");
                 }
             }
         }
