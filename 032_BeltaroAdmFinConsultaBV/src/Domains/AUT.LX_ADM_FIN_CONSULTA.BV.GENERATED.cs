@@ -24,6 +24,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// Null until the first GetValues call, and never reset afterward.
         /// </summary>
         private static Dictionary<String, String> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtém a tabela de domínio contendo os valores
@@ -32,6 +33,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         public static Dictionary<String, String> GetValues() {
             // Built on the first call and cached. Callers share and can modify the returned
             // instance.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<String, String>();
                 // Add throws if two members share a Value, so the codes 3, 2 and 1 must stay
@@ -39,6 +41,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add(_Caixa.Value, _Caixa.DisplayName);
                 domainValues.Add(_Gerente.Value, _Gerente.DisplayName);
                 domainValues.Add(_Vendedor.Value, _Vendedor.DisplayName);
+            }
             }
             return domainValues;
         }
@@ -91,6 +94,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// Null until the first GetValues call, and never reset afterward.
         /// </summary>
         private static Dictionary<String, String> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtém a tabela de domínio contendo os valores
@@ -98,11 +102,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// <returns> Tabela de domínio </returns>
         public static Dictionary<String, String> GetValues() {
             // Built on the first call and cached; the same instance is returned to every caller.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<String, String>();
                 // Codes 1 and 2 must stay distinct, or Add throws.
                 domainValues.Add(_Oficial.Value, _Oficial.DisplayName);
                 domainValues.Add(_Simulação.Value, _Simulação.DisplayName);
+            }
             }
             return domainValues;
         }
@@ -141,6 +147,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// Null until the first GetValues call, and never reset afterward.
         /// </summary>
         private static Dictionary<String, String> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtém a tabela de domínio contendo os valores
@@ -148,12 +155,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// <returns> Tabela de domínio </returns>
         public static Dictionary<String, String> GetValues() {
             // Built on the first call and cached; the same instance is returned to every caller.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<String, String>();
                 // Codes 2 and 1 must stay distinct, or Add throws. Entries are added by member,
                 // not in code order.
                 domainValues.Add(_Aprovado.Value, _Aprovado.DisplayName);
                 domainValues.Add(_Gerado.Value, _Gerado.DisplayName);
+            }
             }
             return domainValues;
         }
@@ -192,6 +201,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// Null until the first GetValues call, and never reset afterward.
         /// </summary>
         private static Dictionary<String, String> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtém a tabela de domínio contendo os valores
@@ -200,6 +210,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         public static Dictionary<String, String> GetValues() {
             // Built on the first call and cached. Every later call returns the same dictionary
             // instance, so changes a caller makes to it are seen by all other callers.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<String, String>();
                 // Dictionary.Add throws on a duplicate key, so each Value in this domain must stay
@@ -220,6 +231,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add(_RetornoSimbolico.Value, _RetornoSimbolico.DisplayName);
                 domainValues.Add(_SimplesFaturamento.Value, _SimplesFaturamento.DisplayName);
                 domainValues.Add(_Transferencia.Value, _Transferencia.DisplayName);
+            }
             }
             return domainValues;
         }

@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     public class LX_FILTRO_TIPO_LOJA {
         
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -21,6 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // Built once and cached. The returned dictionary is shared, so changes a caller makes
             // persist.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 // Add throws on a duplicate code. Entries are in display-text order, so "2" comes
@@ -28,6 +30,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add("2", "Lojas não participantes");
 		domainValues.Add("1", "Lojas participantes");
 		domainValues.Add("3", "Todas as lojas");
+            }
             }
             return domainValues;
         }

@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     public class LX_FILTRO_TIPO_OPERACAO {
         
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -20,6 +21,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// </returns>
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // Filled on the first call only. Later calls return the same shared instance.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 // Keys are strings and must be unique, since Add throws on a repeat. Entries are
@@ -27,6 +29,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add("2", "Operações não participantes");
 		domainValues.Add("1", "Operações participantes");
 		domainValues.Add("3", "Todas as operações");
+            }
             }
             return domainValues;
         }

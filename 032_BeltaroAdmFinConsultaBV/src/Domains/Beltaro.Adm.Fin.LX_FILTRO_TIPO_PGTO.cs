@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     public class LX_FILTRO_TIPO_PGTO {
         
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -20,12 +21,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// </returns>
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // Created once and cached. Every caller receives the same dictionary.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 // Add throws on a duplicate code. Entries are ordered by display text.
                 domainValues.Add("2", "Tipos não participantes");
 		domainValues.Add("1", "Tipos participantes");
 		domainValues.Add("3", "Todos os tipos");
+            }
             }
             return domainValues;
         }

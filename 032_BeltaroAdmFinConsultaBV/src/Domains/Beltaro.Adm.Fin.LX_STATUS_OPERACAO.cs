@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     public class LX_STATUS_OPERACAO {
         
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -20,6 +21,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// </returns>
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // Built once and then reused. The returned dictionary is shared by all callers.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 // Add throws on a duplicate code. Entries are listed by display text, not by code,
@@ -28,6 +30,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 		domainValues.Add("3", "Loja Fechada");
 		domainValues.Add("4", "Movimento Integrado");
 		domainValues.Add("2", "Venda Encerrada");
+            }
             }
             return domainValues;
         }

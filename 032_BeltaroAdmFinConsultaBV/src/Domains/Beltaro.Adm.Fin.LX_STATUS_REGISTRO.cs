@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     public class LX_STATUS_REGISTRO {
         
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -21,6 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // Filled only on the first call. Later calls return the same cached instance, so
             // changes a caller makes are visible to all.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 // Keys are strings. A lookup by "3" succeeds, but a lookup by "03" or by an
@@ -28,6 +30,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add("3", "Enviado");
 		domainValues.Add("2", "Enviando");
 		domainValues.Add("1", "Pendente");
+            }
             }
             return domainValues;
         }

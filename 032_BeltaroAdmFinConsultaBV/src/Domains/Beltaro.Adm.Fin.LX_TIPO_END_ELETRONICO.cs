@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     public class LX_TIPO_END_ELETRONICO {
         
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -21,6 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // The map is built once and cached. Later calls return the same instance, so changes a
             // caller makes to it are shared.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 // Keys are string codes "1" to "5". Add throws on a duplicate code the first time
@@ -30,6 +32,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 		domainValues.Add("4", "LinkedIn");
 		domainValues.Add("2", "Site");
 		domainValues.Add("5", "Skype");
+            }
             }
             return domainValues;
         }

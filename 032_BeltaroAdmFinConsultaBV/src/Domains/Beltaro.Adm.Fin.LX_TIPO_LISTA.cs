@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     public class LX_TIPO_LISTA {
         
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -20,12 +21,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// </returns>
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // Built on the first call and cached. Later callers share the same instance.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 // Add throws on a repeated key. Entries are in display-text order, so "2" comes
                 // first.
                 domainValues.Add("2", "Casamento");
 		domainValues.Add("1", "Presente");
+            }
             }
             return domainValues;
         }

@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     public class LX_TIPO_RESGATE {
         
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -21,12 +22,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // The map is created on the first call and cached. Every later caller gets the same
             // instance.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 // Keys are string codes. A repeated key makes Add throw while the map is being
                 // built.
                 domainValues.Add("1", "Desconto");
 		domainValues.Add("2", "Pagamento");
+            }
             }
             return domainValues;
         }

@@ -16,6 +16,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         /// later call returns this same instance.
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         
         /// <summary>
         /// Obtem todos os valores do dominio como um conjunto de pares chave/valor, sendo a chave o valor interno e o valor o DisplayName do membro.
@@ -26,6 +27,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
         public static System.Collections.Generic.Dictionary<string, string> GetValues() {
             // Only the first call builds the map. Later calls skip straight to the return, so an
             // entry added here shows up only in a process started after the change.
+            lock (domainValuesLock) {
             if ((domainValues == null)) {
                 // Dictionary.Add throws ArgumentException on a repeated key, so a duplicated code
                 // fails on the first call rather than silently replacing an entry.
@@ -44,6 +46,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 		domainValues.Add("9", "Meios Próprios");
 		domainValues.Add("5", "Postal");
 		domainValues.Add("7", "Rodoviária");
+            }
             }
             // Callers receive the shared instance, not a copy. An entry a caller adds or removes
             // is seen by every later caller.

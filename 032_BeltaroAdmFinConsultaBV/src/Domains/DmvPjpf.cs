@@ -8,16 +8,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class DmvPjpf
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The cached map is shared. Code 0 is a real entry and does not mean an unset value.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
 			domainValues.Add("0","Pessoa Física");
 			domainValues.Add("1","Pesoa Jurídica");
+		}
 		}
 		return domainValues;
 	}

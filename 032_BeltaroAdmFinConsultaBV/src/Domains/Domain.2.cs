@@ -11,10 +11,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     /// </summary>
     public class LX_STATUS_GALRALIO_PEDIDO {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
             // The label table is built on the first call and kept in a static field. Every later
             // call returns that same instance, so an entry a caller adds or removes is seen by all
             // later callers, including in other screens.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 // Entries are added in label order, not code order. A dictionary with only
                 // additions usually enumerates in that order, but this is not guaranteed, so any
@@ -32,6 +34,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add("5", "Já Faturado e em trânsito");
                 domainValues.Add("6", "Encerrado");
                 domainValues.Add("7", "Não Aprovado Internamente");
+            }
             }
             
             return domainValues;
@@ -124,16 +127,19 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     /// </summary>
     public class LX_STATUS_ATENDIMENTO {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
             // Lazy, shared table, as in the other lookup classes. Reading a code that is not
             // present through the indexer throws KeyNotFoundException, so stored values outside
             // 0–3 need TryGetValue.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("3", "Atendimento Concluído");
                 domainValues.Add("1", "Atendimento em Andamento");
                 domainValues.Add("2", "Atendimento Suspenso");
                 domainValues.Add("0", "Indefinido");
+            }
             }
             
             return domainValues;
@@ -189,7 +195,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     /// </summary>
     public class LX_FATOR_STK_MOV {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Entrada");
@@ -197,6 +205,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 // sign finds Entrada instead, so the sign must be kept when reading the stored
                 // value.
                 domainValues.Add("-1", "Saída");
+            }
             }
             
             return domainValues;
@@ -239,9 +248,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     /// </summary>
     public class LX_COND_PAGTO_STATUS {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
             // Shared lazy table. Adding a status means adding the key here, in GetNames and as a
             // property with a matching attribute.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("4", "Aprovada");
@@ -249,6 +260,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add("2", "Em Aprovação Interna");
                 domainValues.Add("1", "Em Elaboração");
                 domainValues.Add("5", "Reprovada");
+            }
             }
             
             return domainValues;
@@ -306,7 +318,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     /// </summary>
     public class LX_TIPO_COND_PAGTO {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<string, string>();
                 // The label starts with an accented capital "À". The code name "AVista" drops the
@@ -314,6 +328,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add("1", "À Vista");
                 domainValues.Add("2", "Parcela Fixa");
                 domainValues.Add("3", "Parcela Variável");
+            }
             }
             
             return domainValues;
@@ -359,10 +374,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     /// </summary>
     public class LX_STATUS_NFE {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
-            // Shared lazy table with seventeen entries. Each key must appear exactly once, since a
-            // repeat throws on the first call and leaves the static field already assigned to a
-            // partly filled dictionary.
+            // Shared lazy table with seventeen entries, built under a lock. Each key must appear
+            // exactly once, since a repeat throws on the first call and leaves the static field
+            // already assigned to a partly filled dictionary.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("14", "Aguardando Informações");
@@ -386,6 +403,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 domainValues.Add("15", "Recebimento de NF-e de Entrada");
                 domainValues.Add("3", "Solicitando XML");
                 domainValues.Add("1", "Solicitar XML");
+            }
             }
             
             return domainValues;
@@ -531,7 +549,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     /// </summary>
     public class LX_TIPO_PARCEIRO {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Envio de e-mails");
@@ -543,6 +563,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
                 // three places must change together.
                 domainValues.Add("4", "Fornecedor de  Gift Card de conteúdo");
                 domainValues.Add("5", "Limpeza de dados");
+            }
             }
             
             return domainValues;
@@ -612,15 +633,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
     /// </summary>
     public class LX_STATUS_INTEGRACAO_FISCAL {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues() {
             // Shared lazy table. Callers must not change the returned dictionary, because it is
             // the one every later call receives.
+            lock (domainValuesLock) {
             if (domainValues == null) {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Integrado");
                 domainValues.Add("1", "Não Integrado");
                 domainValues.Add("3", "Reintegrar");
                 domainValues.Add("9", "Trânsito Integração");
+            }
             }
             
             return domainValues;

@@ -251,14 +251,17 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         #region ** Factory **
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         public static Dictionary<string, string> GetValues()
         {
+            lock (LX_PEDIDO_ORIGEM.domainValuesLock)
+            {
             if (LX_PEDIDO_ORIGEM.domainValues == null)
             {
                 LX_PEDIDO_ORIGEM.domainValues = new Dictionary<string, string>();
 
-                // Lazy, unlocked caching. The returned table is shared by
+                // Lazy caching under a lock. The returned table is shared by
                 // all callers.
                 LX_PEDIDO_ORIGEM.domainValues.Add("1", "Caixa");
 
@@ -277,6 +280,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 LX_PEDIDO_ORIGEM.domainValues.Add("5", "Showrooming");
 
                 LX_PEDIDO_ORIGEM.domainValues.Add("6", "Smart Sales");
+            }
             }
 
             return LX_PEDIDO_ORIGEM.domainValues;
@@ -379,10 +383,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         #region ** Factory **
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         public static Dictionary<string, string> GetValues()
         {
-            // Same lazy, unlocked caching as the other domains. The cached table is shared.
+            // Same lazy caching under a lock as the other domains. The cached table is shared.
+            lock (LX_STATUS_PEDIDO.domainValuesLock)
+            {
             if (LX_STATUS_PEDIDO.domainValues == null)
             {
                 LX_STATUS_PEDIDO.domainValues = new Dictionary<string, string>();
@@ -408,6 +415,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 LX_STATUS_PEDIDO.domainValues.Add("2", "Pronto");
 
                 LX_STATUS_PEDIDO.domainValues.Add("7", "Separado");
+            }
             }
 
             return LX_STATUS_PEDIDO.domainValues;
@@ -530,12 +538,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         #region ** Factory **
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Same lazy, unlocked caching. The shared table is returned to every caller.
+        /// Same lazy caching under a lock. The shared table is returned to every caller.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (LX_TIPO_ENTREGA.domainValuesLock)
+            {
             if (LX_TIPO_ENTREGA.domainValues == null)
             {
                 LX_TIPO_ENTREGA.domainValues = new Dictionary<string, string>();
@@ -543,6 +554,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 LX_TIPO_ENTREGA.domainValues.Add("1", "Pickup");
 
                 LX_TIPO_ENTREGA.domainValues.Add("2", "Shipment");
+            }
             }
 
             return LX_TIPO_ENTREGA.domainValues;
@@ -592,12 +604,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         #region ** Factory **
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Same lazy, unlocked caching. The shared table is returned to every caller.
+        /// Same lazy caching under a lock. The shared table is returned to every caller.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (LX_TIPO_PEDIDO.domainValuesLock)
+            {
             if (LX_TIPO_PEDIDO.domainValues == null)
             {
                 LX_TIPO_PEDIDO.domainValues = new Dictionary<string, string>();
@@ -613,6 +628,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 // The label has an accent, "Pré venda", while the name is "PreVenda". Compare
                 // against the name when matching text without diacritics.
                 LX_TIPO_PEDIDO.domainValues.Add("1", "Pré venda");
+            }
             }
 
             return LX_TIPO_PEDIDO.domainValues;
@@ -679,12 +695,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         #region ** Factory **
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Same lazy, unlocked caching. The shared table is returned to every caller.
+        /// Same lazy caching under a lock. The shared table is returned to every caller.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (LX_TIPO_OMS.domainValuesLock)
+            {
             if (LX_TIPO_OMS.domainValues == null)
             {
                 LX_TIPO_OMS.domainValues = new Dictionary<string, string>();
@@ -696,6 +715,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 LX_TIPO_OMS.domainValues.Add("2", "OMS");
 
                 LX_TIPO_OMS.domainValues.Add("1", "Zenratix");
+            }
             }
 
             return LX_TIPO_OMS.domainValues;
@@ -751,12 +771,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         #region ** Factory **
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Same lazy, unlocked caching. The shared table is returned to every caller.
+        /// Same lazy caching under a lock. The shared table is returned to every caller.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (LX_VALORIZACAO_PADRAO.domainValuesLock)
+            {
             if (LX_VALORIZACAO_PADRAO.domainValues == null)
             {
                 LX_VALORIZACAO_PADRAO.domainValues = new Dictionary<string, string>();
@@ -770,6 +793,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 // The label "Ultima Entrada" has no accent, and the name is "UltimaEntrada". Both
                 // must match byte for byte where text is compared.
                 LX_VALORIZACAO_PADRAO.domainValues.Add("3", "Ultima Entrada");
+            }
             }
 
             return LX_VALORIZACAO_PADRAO.domainValues;
@@ -826,12 +850,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         #region ** Factory **
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Same lazy, unlocked caching. The shared table is returned to every caller.
+        /// Same lazy caching under a lock. The shared table is returned to every caller.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (LX_INDICADOR_INTERMEDIADOR.domainValuesLock)
+            {
             if (LX_INDICADOR_INTERMEDIADOR.domainValues == null)
             {
                 LX_INDICADOR_INTERMEDIADOR.domainValues = new Dictionary<string, string>();
@@ -841,6 +868,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 LX_INDICADOR_INTERMEDIADOR.domainValues.Add("1", "Operação em site ou plataforma de terceiros (intermediadores/marketplace)");
 
                 LX_INDICADOR_INTERMEDIADOR.domainValues.Add("0", "Operação sem intermediador (em site ou plataforma própria)");
+            }
             }
 
             return LX_INDICADOR_INTERMEDIADOR.domainValues;

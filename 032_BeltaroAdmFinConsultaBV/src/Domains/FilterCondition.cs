@@ -9,17 +9,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 	/// </summary>
 	public class FilterCondition {
 		private static Dictionary<String, String> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		/// <summary>
 		/// Label and name tables hold the same text here; both are keyed by the symbol, so
 		/// comparisons are exact and case matters only for the values.
 		/// </summary>
 		public static Dictionary<String, String> GetValues() {
+			lock (domainValuesLock) {
 			if (domainValues == null) {
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("&&", "And");
 				domainValues.Add("!", "Not");
 				domainValues.Add("||", "Or");
+			}
 			}
 			return domainValues;
 		}

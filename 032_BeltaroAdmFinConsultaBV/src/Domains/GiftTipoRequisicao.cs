@@ -8,12 +8,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class GiftTipoRequisicao
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is filled once, with entries in alphabetical order by label, and the same instance
 	/// is returned to every caller afterwards.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
@@ -23,6 +26,7 @@ public class GiftTipoRequisicao
 			domainValues.Add("6","Estorno");
 			domainValues.Add("3","Resgate");
 			domainValues.Add("1","Saldo");
+		}
 		}
 		return domainValues;
 	}

@@ -10,12 +10,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 	/// </summary>
 	public class IdAplicativo {
 		private static Dictionary<String, String> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		/// <summary>
 		/// Built once and cached in a static, so callers share and can change one instance; adding
 		/// the same code twice throws ArgumentException on the first call.
 		/// </summary>
 		public static Dictionary<String, String> GetValues() {
+			lock (domainValuesLock) {
 			if (domainValues == null) {
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("10", "Carga Dados CRM");
@@ -31,6 +33,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 				domainValues.Add("12", "Serviço de Mídias");
 				domainValues.Add("11", "MID");
 				domainValues.Add("15", "Beltaro Services");
+			}
 			}
 			return domainValues;
 		}

@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// Filled once on first use, then the same instance is returned.
         /// </summary>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// "0" is a real code here, meaning "Não Identificado". Treating "0" as absent would lose
@@ -18,13 +19,16 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // No synchronization. Racing first calls build equal tables.
+            // Built under a lock, so concurrent first calls see only the filled table.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Caixa");
                 domainValues.Add("0", "Não Identificado");
                 domainValues.Add("2", "Mobile");
+            }
             }
             return domainValues;
         }

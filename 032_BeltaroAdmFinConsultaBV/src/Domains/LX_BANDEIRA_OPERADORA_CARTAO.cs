@@ -10,12 +10,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	public class LX_BANDEIRA_OPERADORA_CARTAO
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built once on first call and then shared; see the notes on the payment-method lookup for
 		/// the same caching and duplicate-key rules.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if(domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -36,6 +39,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				domainValues.Add("04","Sorocred");
 				domainValues.Add("01","Visa");
 
+			}
 			}
 			return domainValues;
 		}

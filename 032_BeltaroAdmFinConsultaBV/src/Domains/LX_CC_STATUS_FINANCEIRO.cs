@@ -13,13 +13,16 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
     {
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Cached on first use and shared by every caller. A change to the returned map changes it
-        /// for all callers, and the null check is not locked.
+        /// for all callers. The check and the first build run under a lock.
         /// </summary>
         public  static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // Insertion follows label order, not code order. Add throws if a code is repeated.
@@ -42,6 +45,7 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("91", "Histórico");  
                 domainValues.Add("1", "Não Conciliado");  
                 
+            }
             }
 
             return domainValues;

@@ -13,12 +13,15 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
     {
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Cached on the first call and shared by all callers. The first call is not synchronized.
+        /// Cached on the first call and shared by all callers. The first build runs under a lock.
         /// </summary>
         public  static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -33,6 +36,7 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("20", "20 - Liberado - Conciliação de Venda");  
                 domainValues.Add("1", "01 - Não Conciliado");  
                 
+            }
             }
 
             return domainValues;

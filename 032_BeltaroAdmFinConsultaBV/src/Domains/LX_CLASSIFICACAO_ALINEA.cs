@@ -8,6 +8,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_CLASSIFICACAO_ALINEA
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Built on the first call and shared afterwards. Entries are added in label order, not
@@ -15,6 +16,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -27,6 +30,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 // that shows labels must allow for it.
                 domainValues.Add("6", "A Serem Empregados pela Instituição Financeira");
                 domainValues.Add("2", "Impedimento ao Pagamento");
+            }
             }
 
             return domainValues;

@@ -8,11 +8,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_COLUNA {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built on the first call and then cached. Every caller shares the returned dictionary.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -25,6 +28,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
                 domainValues.Add("4", "Multa");
                 domainValues.Add("5", "Valor Informativo");
                 domainValues.Add("1", "Valor Original");
+            }
             }
 
             return domainValues;

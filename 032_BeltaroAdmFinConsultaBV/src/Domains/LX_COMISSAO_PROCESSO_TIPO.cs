@@ -344,6 +344,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// call.
         /// </summary>
         static Dictionary<string, string> domainValues;
+        static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Returns a map from code to display label. Keys are decimal strings with no padding, such
@@ -354,6 +355,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         public static Dictionary<string, string> GetValues()
         {
             // The map is filled only while the field is null, so later calls skip every Add below.
+            lock (LX_COMISSAO_PROCESSO_TIPO.domainValuesLock)
+            {
             if (LX_COMISSAO_PROCESSO_TIPO.domainValues == null)
             {
 				// Dictionary.Add throws ArgumentException on a repeated key. A code listed twice
@@ -422,6 +425,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				LX_COMISSAO_PROCESSO_TIPO.domainValues.Add("21", "Loja - Prêmio - Venda Produto");
 				LX_COMISSAO_PROCESSO_TIPO.domainValues.Add("48", "UF - Prêmio - Venda Produto");
 			}
+            }
 			// The same dictionary object is handed to every caller.
 			return LX_COMISSAO_PROCESSO_TIPO.domainValues;
 		}

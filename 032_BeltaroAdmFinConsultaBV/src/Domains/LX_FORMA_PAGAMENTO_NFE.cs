@@ -11,14 +11,16 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	public class LX_FORMA_PAGAMENTO_NFE
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Builds the shared code-to-label dictionary on first call and returns that same instance
 		/// afterwards, so a caller that edits it changes it for every later caller. The null check
-		/// has no lock, so two threads on the first call can each build a dictionary and one is
-		/// discarded.
+		/// and the build run under a lock, so no caller sees the dictionary before it is filled.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if(domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -43,6 +45,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				domainValues.Add("12","Vale Presente");
 				domainValues.Add("11","Vale Refeição");
 
+			}
 			}
 			return domainValues;
 		}

@@ -9,15 +9,19 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	{
 		
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new System.Collections.Generic.Dictionary<string, string>();
 				domainValues.Add("1", "Em Poder de Terceiro");
 				domainValues.Add("2", "De Terceiro");
 				domainValues.Add("0", "Próprio");
+			}
 			}
 			return domainValues;
 		}

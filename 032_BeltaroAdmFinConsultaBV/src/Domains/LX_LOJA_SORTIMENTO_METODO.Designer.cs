@@ -9,9 +9,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	{
 		
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -21,6 +24,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				domainValues.Add("2", "Estoque Mínimo");
 				domainValues.Add("8", "Importação");
 				domainValues.Add("1", "Venda Período");
+			}
 			}
 			return domainValues;
 		}

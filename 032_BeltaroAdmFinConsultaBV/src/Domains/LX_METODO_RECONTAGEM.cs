@@ -10,16 +10,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_METODO_RECONTAGEM
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built once on first call and shared; a duplicate key throws on that call.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Somente com Divergência");
 			domainValues.Add("1", "Todos os Itens do Setor");
+            }
             }
             return domainValues;
         }

@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// Null until first use, then shared by all callers.
         /// </summary>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Codes are not sequential: 1, 2, 3, 4, 9 and 100. Code "100" is the CIF entry, so "0" is
@@ -18,7 +19,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy fill without a lock. Concurrent first calls build equal tables.
+            // Lazy fill under a lock, so concurrent first calls see only the filled table.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -28,6 +31,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("9", "Sem Ocorrência de Transporte");
                 domainValues.Add("4", "Transporte Próprio por conta do Destinatário");
                 domainValues.Add("3", "Transporte Próprio por conta do Remetente");
+            }
             }
             return domainValues;
         }

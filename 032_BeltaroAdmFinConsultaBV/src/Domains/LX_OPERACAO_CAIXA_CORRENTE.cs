@@ -13,6 +13,7 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
     {
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Cached on first call and shared by all callers, so a change to the returned map affects
@@ -20,6 +21,8 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public  static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // Entries are added in label order, not code order. Dictionary enumeration order
@@ -32,6 +35,7 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("2", "Recebimento à Vista");  
                 domainValues.Add("4", "Transferência");  
                 
+            }
             }
 
             return domainValues;

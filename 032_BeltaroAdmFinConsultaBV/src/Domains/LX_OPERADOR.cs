@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// Null until the first GetValues call, then shared by every caller.
         /// </summary>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// The labels are the filter connectors as shown to the user. Codes 4, 5, 7 and 8 join a
@@ -18,8 +19,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy fill without a lock. Concurrent first calls may each build a table, but all
-            // such tables have the same contents.
+            // Lazy fill under a lock, so concurrent first calls see only the filled table.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -31,6 +33,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("8", ") OU");
                 domainValues.Add("2", "OU");
                 domainValues.Add("5", "OU (");
+            }
             }
             return domainValues;
         }

@@ -12,6 +12,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// life of the process.
         /// </summary>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Maps each code string to its display label. The same instance is returned on every call,
@@ -19,8 +20,10 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // Lazy fill without a lock: two threads arriving together may each build a table, and
-            // the last assignment wins. Both hold the same thirteen entries.
+            // Lazy fill under a lock: threads arriving together wait for the one table of thirteen
+            // entries.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -39,6 +42,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("12", "QR Beltaro");
                 domainValues.Add("13", "Remarcação Zenratix");
                 domainValues.Add("7", "Tabela de Preço");
+            }
             }
             return domainValues;
         }

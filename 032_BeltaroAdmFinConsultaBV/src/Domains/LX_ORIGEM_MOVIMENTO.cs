@@ -10,11 +10,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_ORIGEM_MOVIMENTO
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built once and shared; each of the five codes must be unique or the first call throws.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -23,6 +26,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 			domainValues.Add("1", "Capturada pelo Sistema");
 			domainValues.Add("2", "Digitada na Loja");
 			domainValues.Add("3", "Digitada na Retaguarda");
+            }
             }
             return domainValues;
         }

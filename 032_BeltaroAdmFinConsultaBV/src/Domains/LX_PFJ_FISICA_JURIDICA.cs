@@ -7,16 +7,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_PFJ_FISICA_JURIDICA {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Cached after the first call, and the same instance is shared by all callers.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Pessoa Física");
                 domainValues.Add("2", "Pessoa Jurídica");
+            }
             }
 
             return domainValues;

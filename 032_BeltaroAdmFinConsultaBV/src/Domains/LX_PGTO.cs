@@ -13,13 +13,15 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
     {
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Built once and cached. Callers share the instance, and two threads racing on the first
-        /// call may each build one.
+        /// Built once, under a lock, and cached. Callers share the instance.
         /// </summary>
         public  static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // The codes are strings, so "99" sorts before "5" as text. Convert to a number
@@ -33,6 +35,7 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("5", "TED");  
                 domainValues.Add("6", "Transferência");  
                 
+            }
             }
 
             return domainValues;

@@ -8,17 +8,21 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class LX_SEXO
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is cached after the first call and shared by every caller.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
 			domainValues.Add("2","Feminino");
 			domainValues.Add("1","Masculino");
 			domainValues.Add("3","Não Informado");
+		}
 		}
 		return domainValues;
 	}

@@ -7,17 +7,21 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_SINAL {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Cached on the first call. Lookups must use exactly "+" or "-"; any other string,
 		/// including one with spaces, has no entry.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("+", "Somar");
                 domainValues.Add("-", "Subtrair");
+            }
             }
 
             return domainValues;

@@ -9,6 +9,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_SITUACAO_DEVOLUCAO
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Built once and then shared by all callers. The dictionary has three entries, and there
@@ -16,6 +17,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -23,6 +26,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("1", "Somente Primeira Devolução");
                 domainValues.Add("2", "Somente Segunda Devolução");
                 domainValues.Add("3", "Todos");
+            }
             }
 
             return domainValues;

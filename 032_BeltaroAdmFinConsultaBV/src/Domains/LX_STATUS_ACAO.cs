@@ -9,12 +9,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class LX_STATUS_ACAO
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// Builds the label map once and then returns that same shared instance, so a caller that adds
 	/// or removes entries changes it for every later caller.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
@@ -23,6 +26,7 @@ public class LX_STATUS_ACAO
 			domainValues.Add("3","Em Execução");
 			domainValues.Add("1","Em Planejamento");
 			domainValues.Add("4","Encerrada");
+		}
 		}
 		return domainValues;
 	}

@@ -10,18 +10,22 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_CENARIO
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built on first call and cached; keys are strings, so a lookup with the number 2 finds
         /// nothing.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Ativo");
 			domainValues.Add("1", "Em Elaboração");
 			domainValues.Add("3", "Inativo");
+            }
             }
             return domainValues;
         }

@@ -11,10 +11,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	   /// process, so every caller shares and can change the same instance.
 	   /// </summary>
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         public static Dictionary<string, string> GetValues()
         {
             // Adding a duplicate code here throws ArgumentException on first use, so each code
             // must appear only once.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -24,6 +27,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 			domainValues.Add("4", "Financeiro Gerado");
 			domainValues.Add("1", "Não Conferido");
 			domainValues.Add("9", "Não Gera Financeiro");
+            }
             }
             return domainValues;
         }

@@ -10,6 +10,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_DOC
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// The dictionary is built on the first call and kept, so every caller gets the same
@@ -17,6 +18,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -25,6 +28,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("2", "Baixado");
                 domainValues.Add("1", "Em Aberto");
                 domainValues.Add("3", "Em Atraso");
+            }
             }
 
             return domainValues;

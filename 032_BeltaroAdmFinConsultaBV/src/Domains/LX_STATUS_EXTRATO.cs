@@ -13,14 +13,16 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
     {
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Builds the code-to-label map on first call and caches it, so later callers share and can
-        /// change the same instance. The null check has no lock, so two threads on the first call
-        /// can each build a map.
+        /// change the same instance. The null check and the build run under a lock.
         /// </summary>
         public  static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // Add throws on a duplicate key, so a repeated code fails the first call instead
@@ -32,6 +34,7 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("1", "Não Conciliado");  
                 domainValues.Add("2", "Não Localizado");  
                 
+            }
             }
 
             return domainValues;

@@ -7,11 +7,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_STATUS_INTEGRACAO_DOC_FINANCEIRO {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built on the first call and cached. Later calls get the same dictionary.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -22,6 +25,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
                 domainValues.Add("5", "Erro");
                 domainValues.Add("1", "Pendente");
                 domainValues.Add("4", "Processado");
+            }
             }
 
             return domainValues;

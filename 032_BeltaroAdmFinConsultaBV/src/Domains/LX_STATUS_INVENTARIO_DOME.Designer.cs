@@ -8,9 +8,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	{
 		
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -18,6 +21,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				domainValues.Add("3", "Com Erro");
 				domainValues.Add("2", "Processado");
 				domainValues.Add("1", "Em Processamento");
+			}
 			}
 			return domainValues;
 		}

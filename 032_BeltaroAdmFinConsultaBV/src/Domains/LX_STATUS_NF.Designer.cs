@@ -9,14 +9,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	{
 		
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new System.Collections.Generic.Dictionary<string, string>();
 				domainValues.Add("100", "Autorizado");
 				domainValues.Add("102", "Inutilizado");
+			}
 			}
 			return domainValues;
 		}

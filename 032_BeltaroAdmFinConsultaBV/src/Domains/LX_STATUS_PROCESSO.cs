@@ -10,12 +10,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_PROCESSO
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built once on first call and shared; callers that change the result change it for
         /// everyone.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -23,6 +26,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 			domainValues.Add("3", "Erro");
 			domainValues.Add("1", "Não Processado");
 			domainValues.Add("2", "Processado");
+            }
             }
             return domainValues;
         }

@@ -10,11 +10,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_REDUCAO
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built on first call and cached for later callers.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -24,6 +27,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 			domainValues.Add("9", "Erro");
 			domainValues.Add("1", "Não Processado");
 			domainValues.Add("2", "Validado");
+            }
             }
             return domainValues;
         }

@@ -10,17 +10,21 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_REQUISICAO
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built once on first use and shared by all callers afterwards.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Aguardando Pedido");
 			domainValues.Add("3", "Cancelado");
 			domainValues.Add("2", "Finalizado");
+            }
             }
             return domainValues;
         }

@@ -10,11 +10,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_REQUISICAO_ITEM
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Cached after the first call; the result is shared, not copied.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -22,6 +25,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 			domainValues.Add("3", "Cancelado");
 			// Code "2" means Pedido Gerado for an item but Finalizado in LX_STATUS_REQUISICAO.
 			domainValues.Add("2", "Pedido Gerado");
+            }
             }
             return domainValues;
         }

@@ -8,14 +8,17 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_TIPO {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Builds the code-to-label map on the first call and returns that same instance on every
 		/// later call. Callers therefore share one dictionary.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
-            // The null check is the only guard, so the map is filled just once per process after
-            // it has been set.
+            // The null check and the fill run under a lock, so the map is filled just once per
+            // process and no caller sees it half filled.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -41,6 +44,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
                 domainValues.Add("17", "Entrada de Conta - Receita");
                 domainValues.Add("18", "Saída de Conta - Despesa");
                 domainValues.Add("16", "Venda Dinheiro");
+            }
             }
 
             return domainValues;

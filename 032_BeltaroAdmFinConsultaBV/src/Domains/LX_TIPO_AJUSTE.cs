@@ -10,16 +10,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_AJUSTE
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Cached on the first call and shared after that.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("1", "Completo");
 			domainValues.Add("2", "Parcial");
+            }
             }
             return domainValues;
         }

@@ -13,12 +13,15 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
     {
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Lazily cached and shared by all callers. The first-call check has no lock.
+        /// Lazily cached and shared by all callers. The first-call check runs under a lock.
         /// </summary>
         public  static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // Entries go in label order, so "4" comes before "3". Callers must not rely on
@@ -29,6 +32,7 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("4", "Pix");  
                 domainValues.Add("3", "Saldo (Moedeiro)");  
                 
+            }
             }
 
             return domainValues;

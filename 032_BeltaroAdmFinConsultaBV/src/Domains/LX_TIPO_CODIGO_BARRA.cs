@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// Filled on the first GetValues call and returned as the same instance afterwards.
         /// </summary>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Codes 1 to 4 are the GTIN lengths in ascending order, 8, 12, 13 and 14. Code 9 stands
@@ -18,8 +19,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // No lock around the lazy fill. A concurrent first call may build a duplicate table
-            // with the same contents.
+            // The lazy fill runs under a lock, so a concurrent first call waits for the table.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -28,6 +30,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("4", "GTIN-14");
                 domainValues.Add("1", "GTIN-8");
                 domainValues.Add("9", "Próprio");
+            }
             }
             return domainValues;
         }

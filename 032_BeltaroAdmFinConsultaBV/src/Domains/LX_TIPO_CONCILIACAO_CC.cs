@@ -13,19 +13,23 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
     {
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Lazily built and cached, so the same map is shared by all callers. The first-call check
-        /// is not synchronized.
+        /// runs under a lock.
         /// </summary>
         public  static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Conta Corrente");  
                 domainValues.Add("1", "Extrato");  
                 
+            }
             }
 
             return domainValues;

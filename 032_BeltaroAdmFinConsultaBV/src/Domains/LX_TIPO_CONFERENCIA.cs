@@ -10,18 +10,22 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_CONFERENCIA
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built once on first call and shared afterwards; the key sets of GetValues and GetNames
         /// must stay the same.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("3", "Período");
 			domainValues.Add("2", "Terminal");
 			domainValues.Add("1", "Tipo de Pagamento");
+            }
             }
             return domainValues;
         }

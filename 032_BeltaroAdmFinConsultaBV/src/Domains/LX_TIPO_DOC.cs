@@ -9,12 +9,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_DOC
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Built on the first call and shared afterwards, like the other lists in this namespace.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -34,6 +37,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("4", "Previsão");
                 domainValues.Add("5", "Provisão");
                 domainValues.Add("12", "Tributos");
+            }
             }
 
             return domainValues;

@@ -7,11 +7,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_TIPO_DOC_PAGAR {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Filled on the first call and then cached. Later calls return the same instance.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -19,6 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
                 domainValues.Add("2", "Aviso de Crédito");
                 domainValues.Add("3", "Entrada de Conta Despesa");
                 domainValues.Add("4", "Transferência");
+            }
             }
 
             return domainValues;

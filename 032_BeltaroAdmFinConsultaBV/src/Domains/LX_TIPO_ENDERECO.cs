@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// Null until the first GetValues call, then shared.
         /// </summary>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Code 3's label "Retirada/Coleta" differs from its member name "Coleta". Match on the
@@ -18,7 +19,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // Unlocked lazy fill. Concurrent first callers may each build the same four entries.
+            // Lazy fill under a lock. Concurrent first callers wait for the four entries.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -26,6 +29,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("2", "Comercial");
                 domainValues.Add("4", "Entrega");
                 domainValues.Add("1", "Residencial");
+            }
             }
             return domainValues;
         }

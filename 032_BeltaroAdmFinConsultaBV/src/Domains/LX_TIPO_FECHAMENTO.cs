@@ -6,12 +6,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_TIPO_FECHAMENTO {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Filled once and shared after that. Adding a code that is already present throws on the
 		/// first call.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -19,6 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
                 domainValues.Add("2", "Contas a Pagar");
                 domainValues.Add("3", "Contas a Receber");
                 domainValues.Add("1", "Tesouraria");
+            }
             }
 
             return domainValues;

@@ -11,6 +11,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// Filled on first use and shared afterwards.
         /// </summary>
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Codes are three-digit strings from 100 to 105, apart from "99" for "Não se Aplica". A
@@ -18,8 +19,9 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
-            // The lazy fill is unsynchronized. Racing first calls produce equal tables, and the
-            // last assignment is kept.
+            // The lazy fill runs under a lock, so racing first calls see only the filled table.
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // The Add order here is alphabetical by label, not by code, and enumeration
@@ -32,6 +34,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("102", "NFe");
                 domainValues.Add("103", "Pré Venda");
                 domainValues.Add("105", "SAT");
+            }
             }
             return domainValues;
         }

@@ -9,6 +9,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_INTEGRACAO
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Built on the first call and shared afterwards. A caller that removes an entry removes it
@@ -16,6 +17,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -28,6 +31,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 // code "3". Labels therefore do not identify a code across lists.
                 domainValues.Add("2", "Nota Fiscal");
                 domainValues.Add("10", "Título Replicado");
+            }
             }
 
             return domainValues;

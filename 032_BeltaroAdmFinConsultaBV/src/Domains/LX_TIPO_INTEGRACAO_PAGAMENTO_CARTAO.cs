@@ -11,12 +11,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	public class LX_TIPO_INTEGRACAO_PAGAMENTO_CARTAO
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
-		/// Cached on first call and shared between callers; not guarded against concurrent first
-		/// calls.
+		/// Cached on first call, under a lock, and shared between callers.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if(domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -24,6 +26,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				domainValues.Add("1","Pagamento Integrado com Sistema de Automação da Empresa");
 				domainValues.Add("2","Pagamento não Integrado com Sistema de Automação da Empresa");
 
+			}
 			}
 			return domainValues;
 		}

@@ -8,16 +8,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class LX_TIPO_LOGRADOURO
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is cached on the first call and the same instance is returned afterwards.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
 			domainValues.Add("2","Avenida");
 			domainValues.Add("1","Rua");
+		}
 		}
 		return domainValues;
 	}

@@ -9,6 +9,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_OPERACAO
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Built once and then shared by all callers. Entries are added in label order, so "2" is
@@ -16,6 +17,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -24,6 +27,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("1", "Baixa de Título a Pagar");
                 domainValues.Add("3", "Entrada de Conta Despesa");
                 domainValues.Add("4", "Transferência");
+            }
             }
 
             return domainValues;

@@ -7,17 +7,21 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_TIPO_PAGAMENTO_INTEGRACAO_DOC_FINANCEIRO {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Cached after the first call. All callers receive the same instance.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Boleto");
                 domainValues.Add("1", "Cartão");
                 domainValues.Add("3", "Dinheiro");
+            }
             }
 
             return domainValues;

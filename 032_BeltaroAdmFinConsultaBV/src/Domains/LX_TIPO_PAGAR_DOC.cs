@@ -13,12 +13,15 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
     {
 
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
-        /// Lazily cached, not thread-safe on the first call, and shared by all callers.
+        /// Lazily cached under a lock and shared by all callers.
         /// </summary>
         public  static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 // Codes are not sequential in label order: 1, 4, 2, 5, 3. Look entries up by key,
@@ -30,6 +33,7 @@ namespace    Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("5", "TED - Presencial");  
                 domainValues.Add("3", "Transferência");  
                 
+            }
             }
 
             return domainValues;

@@ -9,6 +9,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_PGTO_LOJA
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         /// <summary>
         /// Built once and then shared. Adding the same code twice makes Dictionary.Add throw
@@ -17,6 +18,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -36,6 +39,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("9", "Outras Movimentações");
                 domainValues.Add("3", "Duplicata-Boleto");
                 domainValues.Add("12", "Troca");
+            }
             }
 
             return domainValues;

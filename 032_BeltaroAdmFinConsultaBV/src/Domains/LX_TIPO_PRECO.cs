@@ -8,12 +8,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class LX_TIPO_PRECO
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is built once and the same instance is returned to all later callers, so edits to it
 	/// persist.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
@@ -22,6 +25,7 @@ public class LX_TIPO_PRECO
 			domainValues.Add("1","Custo Reposição");
 			domainValues.Add("4","Preço de Venda Atacado");
 			domainValues.Add("3","Preço de Venda Varejo");
+		}
 		}
 		return domainValues;
 	}

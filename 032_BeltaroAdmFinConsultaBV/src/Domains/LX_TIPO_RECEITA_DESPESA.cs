@@ -7,12 +7,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
 	/// </summary>
 	public class LX_TIPO_RECEITA_DESPESA {
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Filled once and then reused. A duplicate code in the Add calls makes the first call
 		/// throw.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -26,6 +29,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains{
                 domainValues.Add("3", "Saída para Brinde");
                 domainValues.Add("4", "Saída para Demonstração");
                 domainValues.Add("5", "Saída para Doação");
+            }
             }
 
             return domainValues;

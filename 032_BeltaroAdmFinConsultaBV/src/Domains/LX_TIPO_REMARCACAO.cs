@@ -10,16 +10,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_REMARCACAO
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Cached after the first call and shared by all callers.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
                 domainValues.Add("2", "Promoção");
 			domainValues.Add("1", "Remarcação");
+            }
             }
             return domainValues;
         }

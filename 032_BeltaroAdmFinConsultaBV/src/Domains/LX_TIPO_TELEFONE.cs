@@ -8,18 +8,22 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class LX_TIPO_TELEFONE
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is built once and the same shared instance is returned. Callers should not modify it
 	/// if other callers rely on its contents.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
 			domainValues.Add("3","Celular");
 			domainValues.Add("2","Comercial");
 			domainValues.Add("1","Residencial");
+		}
 		}
 		return domainValues;
 	}

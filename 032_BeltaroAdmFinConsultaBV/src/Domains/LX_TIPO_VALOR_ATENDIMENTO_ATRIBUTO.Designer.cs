@@ -9,13 +9,17 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	{
 		
 		private static System.Collections.Generic.Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		public static System.Collections.Generic.Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if ((domainValues == null))
 			{
 				domainValues = new System.Collections.Generic.Dictionary<string, string>();
 				domainValues.Add("1", "Saldo de Pontos");
+			}
 			}
 			return domainValues;
 		}

@@ -8,9 +8,12 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_VISAO_TOTALIZA_COMO
     {
         private static Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
 
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -19,6 +22,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 // to decide the sign depends on that text.
                 domainValues.Add("0", "Soma (+)");
                 domainValues.Add("1", "Subtração (-)");
+            }
             }
 
             return domainValues;

@@ -11,11 +11,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class ParametroHierarquia
     {
 	   private static Dictionary<string, string> domainValues;
+	   private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Built on first call and shared; a repeated key here throws on first use.
         /// </summary>
         public static Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if (domainValues == null)
             {
                 domainValues = new Dictionary<string, string>();
@@ -27,6 +30,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 			domainValues.Add("3", "Variação Nível 3");
 			domainValues.Add("4", "Variação Nível 4");
 			domainValues.Add("5", "Variação Nível 5");
+            }
             }
             return domainValues;
         }

@@ -9,13 +9,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 	/// </summary>
 	public class PosicaoDaTransacao {
 		private static Dictionary<String, String> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		/// <summary>
 		/// Built once and cached in a static field, so every caller gets the same dictionary
-		/// instance; changes a caller makes to it are seen by later callers. The null check has no
-		/// lock, so two threads arriving first may each build a table.
+		/// instance; changes a caller makes to it are seen by later callers. The null check and the
+		/// build run under a lock.
 		/// </summary>
 		public static Dictionary<String, String> GetValues() {
+			lock (domainValuesLock) {
 			if (domainValues == null) {
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("5", "Painel Inferior");
@@ -24,6 +26,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 				domainValues.Add("1", "Página");
 				domainValues.Add("4", "Painel à Direita");
 				domainValues.Add("3", "Painel Superior");
+			}
 			}
 			return domainValues;
 		}

@@ -8,16 +8,20 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class ProvedorGiftCard
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is cached after the first call and shared by all callers.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
 			domainValues.Add("1","Peela");
 			domainValues.Add("2","Unik");
+		}
 		}
 		return domainValues;
 	}

@@ -11,11 +11,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	public class RegraAcesso
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built once and shared; Add throws if a code is repeated, so each code appears only once.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if(domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -38,6 +41,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				// "99" is set apart from the action codes 1 to 12.
 				domainValues.Add("99","Regra Transação");
 
+			}
 			}
 			return domainValues;
 		}

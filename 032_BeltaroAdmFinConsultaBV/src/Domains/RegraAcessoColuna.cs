@@ -12,11 +12,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	public class RegraAcessoColuna
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
-		/// Built on first call and shared between callers, with no lock on the first build.
+		/// Built on first call and shared between callers, with a lock on the first build.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if(domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -29,6 +32,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				// "3" (Visualizar) exists only in this column lookup.
 				domainValues.Add("3","Visualizar");
 
+			}
 			}
 			return domainValues;
 		}

@@ -9,15 +9,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 	/// </summary>
 	public class TipoFiltro {
 		private static Dictionary<String, String> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		/// <summary>
 		/// Cached once and shared by all callers; a code outside "1" and "2" has no entry.
 		/// </summary>
 		public static Dictionary<String, String> GetValues() {
+			lock (domainValuesLock) {
 			if (domainValues == null) {
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("1", "Filtro BO");
 				domainValues.Add("2", "Filtro EDM (Entity SQL)");
+			}
 			}
 			return domainValues;
 		}

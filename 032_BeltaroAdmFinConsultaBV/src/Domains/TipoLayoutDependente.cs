@@ -10,12 +10,13 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 	/// </summary>
 	public class TipoLayoutDependente {
 		private static Dictionary<String, String> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		/// <summary>
-		/// Cached on first call and shared by all callers; see the note on thread use in the other
-		/// lookups of this folder.
+		/// Cached on first call, under a lock, and shared by all callers.
 		/// </summary>
 		public static Dictionary<String, String> GetValues() {
+			lock (domainValuesLock) {
 			if (domainValues == null) {
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("6", "Grade de Dados em Baixo/Formulário em Cima");
@@ -25,6 +26,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 				domainValues.Add("3", "Grade de Dados à Esquerda/Formulário à Direita");
 				domainValues.Add("5", "Grade de Dados à Direita/Formulário à Esquerda");
 				domainValues.Add("4", "Grade de Dados em Cima/Formulário em Baixo");
+			}
 			}
 			return domainValues;
 		}

@@ -10,11 +10,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 	public class TipoTransacao
 	{
 		private static Dictionary<string,string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		/// <summary>
 		/// Built on first call and shared; edits by a caller persist for all later callers.
 		/// </summary>
 		public static Dictionary<string, string> GetValues()
 		{
+			lock (domainValuesLock)
+			{
 			if(domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>();
@@ -25,6 +28,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 				domainValues.Add("5","Mobile");
 				domainValues.Add("1","Todos");
 
+			}
 			}
 			return domainValues;
 		}

@@ -9,12 +9,14 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 	/// </summary>
 	public class UsoMultimidia {
 		private static Dictionary<String, String> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 		/// <summary>
 		/// Cached on first call and shared; internal names in GetNames drop the accents and spaces
 		/// of these labels, e.g. "Matriz Mínima" becomes MatrizMinima.
 		/// </summary>
 		public static Dictionary<String, String> GetValues() {
+			lock (domainValuesLock) {
 			if (domainValues == null) {
 				domainValues = new Dictionary<String, String>();
 				domainValues.Add("1", "Catálogo");
@@ -24,6 +26,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains {
 				domainValues.Add("3", "Miniatura");
 				domainValues.Add("5", "Zoom Ampliado");
 				domainValues.Add("4", "Zoom de Lente");
+			}
 			}
 			return domainValues;
 		}

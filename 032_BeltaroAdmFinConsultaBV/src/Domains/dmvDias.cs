@@ -9,12 +9,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class dmvDias
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// Entries are added in alphabetical order by label, not by bit value. The cached instance is
 	/// shared across callers.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
@@ -25,6 +28,7 @@ public class dmvDias
 			domainValues.Add("2","Segunda");
 			domainValues.Add("32","Sexta");
 			domainValues.Add("4","Terça");
+		}
 		}
 		return domainValues;
 	}

@@ -9,12 +9,15 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
 public class dmvLxTipoCartao
 {
 	static Dictionary<string, string> domainValues;
+	static readonly object domainValuesLock = new object();
 	/// <summary>
 	/// The map is built once and shared. Any change a caller makes to it persists for all later
 	/// callers.
 	/// </summary>
 	public static Dictionary<string,string> GetValues()
 	{
+		lock (domainValuesLock)
+		{
 		if (domainValues == null)
 		{
 			domainValues = new Dictionary<string,string>();
@@ -22,6 +25,7 @@ public class dmvLxTipoCartao
 			domainValues.Add("2","Cartão de débito");
 			domainValues.Add("4","Pix");
 			domainValues.Add("3","Saldo (Moedeiro)");
+		}
 		}
 		return domainValues;
 	}

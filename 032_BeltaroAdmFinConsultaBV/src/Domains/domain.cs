@@ -12,6 +12,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// follow the same pattern, so these notes apply to them too.
         /// </summary>
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         /// <summary>
         /// Returns code-to-label pairs, for example "5" maps to "Ativo". The cached dictionary is
         /// handed out directly, so a caller that adds, removes or relabels an entry changes the
@@ -20,6 +21,8 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
         /// </summary>
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 // Dictionary.Add throws ArgumentException on a repeated key. A code entered twice
@@ -33,6 +36,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("3", "Despesa");
                 domainValues.Add("6", "Passivo");
                 domainValues.Add("4", "Receita");
+            }
             }
 
             return domainValues;
@@ -97,14 +101,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_CARTEIRA_COBRANCA
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("3", "Caucionada");
                 domainValues.Add("2", "Descontada");
                 domainValues.Add("1", "Simples");
+            }
             }
 
             return domainValues;
@@ -138,13 +146,17 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_CONTRATO_CREDITO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("2", "Convênio");
                 domainValues.Add("1", "Crediário");
+            }
             }
 
             return domainValues;
@@ -177,13 +189,17 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_CLASSIFICAO_CONTRATO_CREDITO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("2", "Filial");
                 domainValues.Add("1", "Grupo Econômico");
+            }
             }
 
             return domainValues;
@@ -216,14 +232,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_CONTRATO_CREDITO_MOV
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("2", "Autorizado");
                 domainValues.Add("3", "Cancelado");
                 domainValues.Add("1", "Em Processamento");
+            }
             }
 
             return domainValues;
@@ -258,8 +278,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_CONTRATO_CREDITO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -268,6 +291,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("4", "Finalizado");
                 domainValues.Add("5", "Inativo");
                 domainValues.Add("2", "Liberado");
+            }
             }
 
             return domainValues;
@@ -311,13 +335,17 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_VENCIMENTO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("1", "Vencimento Fixo");
                 domainValues.Add("2", "Vencimento Variável");
+            }
             }
 
             return domainValues;
@@ -349,8 +377,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_IMPORTACAO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -362,6 +393,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("2", "Divergência na Importação");
                 domainValues.Add("3", "Importação Finalizada");
                 domainValues.Add("1", "Pendente de Validação");
+            }
             }
 
             return domainValues;
@@ -416,14 +448,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_TIPO_OCORRENCIA
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("3", "Exclusão");
                 domainValues.Add("1", "Inclusão");
                 domainValues.Add("2", "Manutenção");
+            }
             }
 
             return domainValues;
@@ -460,8 +496,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_ARTIGO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -469,6 +508,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("2", "Em Desenvolvimento");
                 domainValues.Add("1", "Inativo");
                 domainValues.Add("4", "Liberado");
+            }
             }
 
             return domainValues;
@@ -507,14 +547,18 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_CODIGO_ITEM_FISCAL
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
                 domainValues.Add("1", "Por Artigo");
                 domainValues.Add("3", "Por GTIN");
                 domainValues.Add("2", "Por Sku");
+            }
             }
 
             return domainValues;
@@ -551,8 +595,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_GRUPO_RELACAO_TIPO
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -566,6 +613,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("30", "Relação Logística ");
                 domainValues.Add("10", "Relação Pessoal");
                 domainValues.Add("35", "Relação Transporte");
+            }
             }
 
             return domainValues;
@@ -628,8 +676,11 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
     public class LX_STATUS_LOJA
     {
         private static System.Collections.Generic.Dictionary<string, string> domainValues;
+        private static readonly object domainValuesLock = new object();
         public static System.Collections.Generic.Dictionary<string, string> GetValues()
         {
+            lock (domainValuesLock)
+            {
             if(domainValues == null)
             {
                 domainValues = new System.Collections.Generic.Dictionary<string, string>();
@@ -639,6 +690,7 @@ namespace Beltaro.Adm.Fin.Consulta.BV.Domains
                 domainValues.Add("3", "Fechamento Temporário");
                 domainValues.Add("2", "Loja Aberta");
                 domainValues.Add("4", "Loja Fechada");
+            }
             }
 
             return domainValues;
