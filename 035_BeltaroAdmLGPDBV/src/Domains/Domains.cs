@@ -15,12 +15,15 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 		/// </summary>
 		public static Dictionary<string, string> GetValues() 
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>{
 				{"1","CPF"},
 				{"2","Email"}
 				};
+			}
 			}
 			return domainValues;
 		}
@@ -54,6 +57,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 			get { return _Email; }
 		}
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 	#region Private fields
 		
@@ -75,12 +79,15 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 	{
 		public static Dictionary<string, string> GetValues() 
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>{
 				{"1","Parcial"},
 				{"2","Total"}
 				};
+			}
 			}
 			return domainValues;
 		}
@@ -105,6 +112,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 			get { return _Total; }
 		}
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 	#region Private fields
 		
@@ -124,6 +132,8 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 	{
 		public static Dictionary<string, string> GetValues() 
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>{
@@ -132,6 +142,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 				{"3","Finalizado"},
 				{"1","Não Iniciado"}
 				};
+			}
 			}
 			return domainValues;
 		}
@@ -170,6 +181,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 			get { return _NaoIniciado; }
 		}
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 	#region Private fields
 		
@@ -190,6 +202,8 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 	{
 		public static Dictionary<string, string> GetValues() 
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>{
@@ -197,6 +211,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 				{"3","Finalizado"},
 				{"1","Não Iniciado"}
 				};
+			}
 			}
 			return domainValues;
 		}
@@ -227,6 +242,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 			get { return _NaoIniciado; }
 		}
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 	#region Private fields
 		
@@ -246,6 +262,8 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 	{
 		public static Dictionary<string, string> GetValues() 
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>{
@@ -257,6 +275,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 				{"1","Nulo"},
 				{"3","Randomizar"}
 				};
+			}
 			}
 			return domainValues;
 		}
@@ -313,6 +332,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 			get { return _Randomizar; }
 		}
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 	#region Private fields
 		
@@ -337,12 +357,15 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 	{
 		public static Dictionary<string, string> GetValues() 
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>{
 				{"1","Anonimizar"},
 				{"2","Excluir"}
 				};
+			}
 			}
 			return domainValues;
 		}
@@ -367,6 +390,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 			get { return _Excluir; }
 		}
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 	#region Private fields
 		
@@ -385,12 +409,15 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 	{
 		public static Dictionary<string, string> GetValues() 
 		{
+			lock (domainValuesLock)
+			{
 			if (domainValues == null)
 			{
 				domainValues = new Dictionary<string, string>{
 				{"1","Cpf"},
 				{"2","Email"}
 				};
+			}
 			}
 			return domainValues;
 		}
@@ -415,6 +442,7 @@ namespace Beltaro.Adm.LGPD.BV.Domains
 			get { return _Email; }
 		}
 		private static Dictionary<string, string> domainValues;
+		private static readonly object domainValuesLock = new object();
 		
 	#region Private fields
 		
