@@ -25,7 +25,8 @@ namespace Adm.Fin.Consulta.Tests
             "{\"login\":\"ana\",\"password\":\"pw1\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#*\",\"operations\":[\"*\"]}]}," +
             "{\"login\":\"rui\",\"password\":\"pw2\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Operacional.*\",\"operations\":[\"*\"]}]}," +
             "{\"login\":\"leo\",\"password\":\"pw3\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#*\",\"operations\":[\"Query\"]}]}," +
-            "{\"login\":\"gil\",\"password\":\"pw4\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#*\",\"operations\":[\"Insert\",\"Update\",\"Delete\",\"Mutation\"]}]}]}";
+            "{\"login\":\"gil\",\"password\":\"pw4\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#*\",\"operations\":[\"Insert\",\"Update\",\"Delete\",\"Mutation\"]}]}," +
+            "{\"login\":\"rec\",\"password\":\"pw5\",\"idBeltaro\":1,\"idGpecon\":1,\"permissions\":[{\"functionalPoint\":\"Beltaro.Adm.Fin.Consulta.BV#BeltaroAdmFinConsultaConsultaAnaliticaContaReceber#*\",\"operations\":[\"*\"]}]}]}";
 
         public static SiteHost Host;
 
