@@ -79,9 +79,9 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
         {
             get
             {
-                // Creation is lazy, and only this path sets the 180-second timeout and computes
-                // _hasGpeconControl. A context passed to the constructor keeps its own timeout and
-                // leaves HasGpeconControl false.
+                // Creation is lazy, and only this path sets the 180-second timeout. A context passed
+                // to the constructor keeps its own timeout; the constructor computes
+                // _hasGpeconControl from it.
                 if ((this._dbContext == null))
                 {
                     this._dbContext = new BeltaroAdministrativo(this.connectionString, this.Headers);
@@ -150,6 +150,9 @@ namespace Beltaro.Adm.NF.BV.CartaCorrecaoSaida
             this.connectionString = connectionString;
             this.Headers = headers;
             this._dbContext = dataContext;
+            if (this._dbContext != null)
+                _hasGpeconControl = ((!_dbContext.IsUserMultiGpecon || (_dbContext.IdGpecon != _dbContext.IdBeltaro)) 
+                            && (_dbContext.IdGpecon > 0));
         }
 
         /// <summary>

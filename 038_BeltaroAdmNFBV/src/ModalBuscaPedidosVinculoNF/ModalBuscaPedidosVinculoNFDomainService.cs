@@ -100,9 +100,9 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
                     // is, so BeltaroOperacional decides which connection it resolves to.
                     _dbContext = new BeltaroOperacional(this.connectionString, Headers);
                     ((IObjectContextAdapter)_dbContext).ObjectContext.CommandTimeout = 180;
-                    // The value is computed once, when the context is first created.
-                    // HasGpeconControl reads false until something has accessed DbContext. For
-                    // example, a multi-gpecon user with IdGpecon 5 and IdBeltaro 5 gets false. A
+                    // The value is computed once, when the context is first created (or, for a
+                    // context passed in, by the constructor). HasGpeconControl reads false until
+                    // something has accessed DbContext. For example, a multi-gpecon user with IdGpecon 5 and IdBeltaro 5 gets false. A
                     // user with IdGpecon 0 always gets false.
                     _hasGpeconControl = 
                         (!_dbContext.IsUserMultiGpecon || (_dbContext.IdGpecon != _dbContext.IdBeltaro)) && (_dbContext.IdGpecon > 0);
@@ -154,8 +154,11 @@ namespace Beltaro.Adm.NF.BV.ModalBuscaPedidosVinculoNF
             Headers = headers;
 
             // A context passed in here is used as is. The DbContext getter then skips the timeout
-            // setting and the gpecon computation, so HasGpeconControl stays false.
+            // setting, so the gpecon flag is computed here from the context.
             _dbContext = dataContext;
+            if (_dbContext != null)
+                _hasGpeconControl = 
+                    (!_dbContext.IsUserMultiGpecon || (_dbContext.IdGpecon != _dbContext.IdBeltaro)) && (_dbContext.IdGpecon > 0);
         }
 
         #endregion //Construtores
