@@ -56,7 +56,7 @@ namespace Beltaro.Adm.NF.BV.DeclaracaoImportacao
         /// </summary>
         [Key]
         [DataMember]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name= "IdUfAdquirente",
                     Description = "",
